@@ -67,20 +67,17 @@ EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         /// <summary>
-        /// The comparison is by JSON text, ignoring case, against the other object's ToJson; a
-        /// plain IPv4Subnet emits indented JSON, so it seldom equals a compact wrapped string.
+        /// a plain IPv4Subnet emits indented JSON, so it seldom equals a compact wrapped
+        /// string.
         /// </summary>
         public bool Equals(IPv4Subnet input) {
             if (input == null) {
                 return false;
             }
 
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
-        /// <summary>
-        /// This hash is case-sensitive, unlike Equals, so it does not follow that equality.
-        /// </summary>
         public override int GetHashCode() {
             return _jsonString.GetHashCode();
         }

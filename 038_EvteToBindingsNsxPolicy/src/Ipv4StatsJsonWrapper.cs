@@ -333,11 +333,6 @@ EvteTo.Bindings.Nsx.Policy.Model {
             return this.Equals(input as Ipv4Stats);
         }
 
-        /// <summary>
-        /// Equality is by JSON text, not by counters: two wrappers match only if their strings
-        /// match ignoring case, so the same data with different whitespace or key order compares
-        /// unequal.
-        /// </summary>
         public bool Equals(Ipv4Stats input) {
             if (input == null) {
                 return false;
@@ -345,13 +340,9 @@ EvteTo.Bindings.Nsx.Policy.Model {
 
             // The other side's ToJson is used, so a plain Ipv4Stats compares by its indented
             // serialization and will rarely match a compact wrapped string.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
-        /// <summary>
-        /// The hash is case-sensitive while Equals ignores case, so strings differing only in
-        /// letter case are equal yet may hash differently.
-        /// </summary>
         public override int GetHashCode() {
             return _jsonString.GetHashCode();
         }

@@ -257,10 +257,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Equality is an ordinal, case-insensitive comparison of the wrapped text against the
-            // other object's ToJson output. A non-wrapper input serializes indented, so whitespace
-            // or property-order differences make otherwise matching content unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A non-wrapper input serializes indented, so whitespace or property-order differences
+            // make otherwise matching content unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -268,9 +267,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash uses the case-sensitive string hash while Equals ignores case, so two
-            // wrappers differing only in letter case compare equal but may hash differently. A
-            // wrapper built with a null string throws here.
+            // A wrapper built with a null string throws here.
             return _jsonString.GetHashCode();
         }
 
@@ -505,9 +502,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// Returns true if objects are equal (string comparison used for property values)
         /// </summary>
         public override bool Equals(object input) {
-            // This binds to the wrapper's string-based Equals, so a wrapper compared with a
-            // deserialized subtype instance is equal only when the texts match apart from letter
-            // case.
             return Equals(input as TransportNodeVtepAction);
         }
 
@@ -520,9 +514,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and case-insensitive against the input's ToJson. A subtype
-            // input serializes indented, so compact wrapped text will not match it.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A subtype input serializes indented, so compact wrapped text will not match it.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -530,8 +523,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive although Equals ignores case. A null wrapped string
-            // throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 
@@ -770,9 +762,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive ordinal comparison of the raw text with the input's
-            // serialized JSON.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -780,8 +770,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive, so wrappers equal under Equals can hash differently. A
-            // null wrapped string throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

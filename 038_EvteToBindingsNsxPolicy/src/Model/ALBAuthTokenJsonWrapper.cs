@@ -62,15 +62,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The comparison ignores case across the whole text, so JSON that differs only in the
-            // case of a value still counts as equal. It also depends on whitespace and on member
-            // order.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // It also depends on whitespace and on member order.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, while Equals ignores case, so two equal wrappers can
-            // have different hashes. It throws when the wrapped string is null.
+            // It throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

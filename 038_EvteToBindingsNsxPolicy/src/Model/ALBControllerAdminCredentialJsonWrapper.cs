@@ -50,14 +50,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The comparison ignores case across the whole text and is sensitive to whitespace and
-            // member order; the other side's ToJson leaves out ClusteringId.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // the other side's ToJson leaves out ClusteringId.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, unlike Equals, and it throws when the wrapped string is
-            // null.
             return _jsonString.GetHashCode();
         }
 

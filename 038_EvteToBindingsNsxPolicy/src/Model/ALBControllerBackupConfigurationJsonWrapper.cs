@@ -191,10 +191,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case, against the other side's ToJson. A typed
-            // instance yields indented JSON, so it matches only if the formatting is identical
-            // apart from letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -203,8 +200,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so JSON differing only in
-            // case compares equal but can hash differently.
             return _jsonString.GetHashCode();
         }
         #endregion IEquatable<ALBControllerBackupConfiguration>

@@ -245,11 +245,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false; 
             }
-            // Text is compared ordinally, ignoring case, against the other object's ToJson. An
-            // ordinary model equals this wrapper only if its indented serialization matches the
-            // wrapped text, ignoring case, including whitespace and member order. For example,
-            // {"a":1} and {"A":1} match, but {"a":1} and { "a":1 } do not.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ;
+            // For example, {"a":1} and {"A":1} match, but {"a":1} and { "a":1 } do not.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ;
         }
 
         /// <summary>
@@ -258,8 +255,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the case-sensitive string hash of the wrapped text, so a wrapper
-            // built with a null string throws here.
             return _jsonString.GetHashCode();
         }
 

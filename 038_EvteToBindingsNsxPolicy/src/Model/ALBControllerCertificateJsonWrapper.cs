@@ -129,9 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // This is a case-insensitive ordinal compare against the other side's JSON text, so
-            // the formatting must match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -140,7 +138,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, which can disagree with the case-insensitive Equals.
             return _jsonString.GetHashCode();
         }
         #endregion IEquatable<ALBControllerCertificate>

@@ -143,15 +143,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the stored text with the other side's JSON using ordinal, case-insensitive
-            // matching. Against a plain request, that means its serialized form. Whitespace and
-            // key order must match exactly for the result to be true.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain request, that means its serialized form. Whitespace and key order
+            // must match exactly for the result to be true.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the stored text with the default string hash, which is case-sensitive.
             return _jsonString.GetHashCode();
         }
 

@@ -162,13 +162,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // For a plain ALBControllerClusterInfo, the right-hand side is its indented
             // serialization. That contains only Error, Nodes and extension data, so the read-only
-            // fields never take part in the match. Matching is ordinal and ignores case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // fields never take part in the match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Uses the case-sensitive default string hash of the stored text.
             return _jsonString.GetHashCode();
         }
 

@@ -57,17 +57,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The comparison ignores case on the whole text, so two JSON documents whose values
-            // differ only by letter case compare equal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         private readonly string _jsonString;
 
         public override int GetHashCode()
         {
-            // Case-sensitive, so the hash can disagree with the case-insensitive Equals. Null JSON
-            // text throws.
+            // Null JSON text throws.
             return _jsonString.GetHashCode();
         }
 

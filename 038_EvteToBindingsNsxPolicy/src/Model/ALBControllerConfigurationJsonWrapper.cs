@@ -144,16 +144,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Matches another configuration by its JSON text, ignoring case. A typed instance
-            // whose serialized text differs in formatting or key order does not match.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed instance whose serialized text differs in formatting or key order does
+            // not match.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         private readonly string _jsonString;
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals. Null text throws.
+            // Null text throws.
             return _jsonString.GetHashCode();
         }
 

@@ -108,10 +108,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Equality is text equality, ignoring case. JSON that differs only in whitespace or
-            // member order compares unequal. Against a non-wrapper, the other side's generated
-            // ToJson is compared.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // JSON that differs only in whitespace or member order compares unequal. Against a
+            // non-wrapper, the other side's generated ToJson is compared.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -120,8 +119,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case, so two equal wrappers whose text
-            // differs in case can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -149,14 +149,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       if (input == null)
         return false;
       // The input's ToJson is used. For a plain model this is indented Newtonsoft.Json output, so
-      // whitespace or member order differences make otherwise matching JSON unequal. Letter case
-      // is ignored.
-      return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+      // whitespace or member order differences make otherwise matching JSON unequal.
+      return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode() {
-      // This hash is case-sensitive while Equals ignores case, and it throws if the wrapped string
-      // is null.
       return _jsonString.GetHashCode();
     }
 

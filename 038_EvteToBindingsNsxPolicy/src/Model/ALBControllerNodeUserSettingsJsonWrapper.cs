@@ -81,13 +81,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public new bool Equals(ALBControllerNodeUserSettings input) {
       if (input == null)
         return false;
-      // This is a case-insensitive text comparison against the input's ToJson. Formatting
-      // differences make equal content compare unequal.
-      return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+      // Formatting differences make equal content compare unequal.
+      return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode() {
-      // This hash is case-sensitive, unlike Equals, and throws when the wrapped string is null.
       return _jsonString.GetHashCode();
     }
 

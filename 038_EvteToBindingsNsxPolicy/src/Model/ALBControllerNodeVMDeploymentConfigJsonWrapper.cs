@@ -73,9 +73,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // The comparison is textual and ignores case. Against a base instance it matches only
-            // the indented text from JsonConvert.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a base instance it matches only the indented text from JsonConvert.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -83,8 +82,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while equality ignores case, so equal wrappers may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
         #endregion

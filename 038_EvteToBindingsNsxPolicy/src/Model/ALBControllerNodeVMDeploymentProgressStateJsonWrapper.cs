@@ -98,11 +98,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             
-            // Compares the stored text with the other object's JSON, ignoring case. Key order and
-            // whitespace therefore matter, so the same data formatted differently compares
-            // unequal.
+            // Key order and whitespace therefore matter, so the same data formatted differently
+            // compares unequal.
             return 
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -111,8 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that are equal
-            // but differ only in case can hash differently. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

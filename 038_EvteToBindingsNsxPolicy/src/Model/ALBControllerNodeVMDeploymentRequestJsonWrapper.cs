@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // JSON. The wrapped text must match that exact layout, apart from case, for the two to
             // be equal.
             return 
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

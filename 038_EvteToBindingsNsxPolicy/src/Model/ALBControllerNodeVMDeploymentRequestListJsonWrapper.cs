@@ -65,9 +65,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Equality compares the stored text with the other object's serialized form, ignoring
-            // case, so any difference in formatting or key order makes them unequal.
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -76,8 +74,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two texts differing only in
-            // case compare equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

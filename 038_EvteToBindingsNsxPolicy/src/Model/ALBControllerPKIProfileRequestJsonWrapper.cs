@@ -117,10 +117,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The comparison is on text, ignoring case, against the other object's ToJson. For a
-            // plain model that is its indented serialization, so the same data with different
-            // whitespace or member order is unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain model that is its indented serialization, so the same data with
+            // different whitespace or member order is unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

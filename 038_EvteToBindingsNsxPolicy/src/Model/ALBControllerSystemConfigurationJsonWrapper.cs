@@ -95,16 +95,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return false;
          }
 
-         // Equality compares the held text with the other object's JSON, ordinal and ignoring
-         // case; whitespace, key order and formatting differences make otherwise equal objects
+         // whitespace, key order and formatting differences make otherwise equal objects
          // compare unequal.
-         return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+         return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       public override int GetHashCode()
       {
-         // This hash is case-sensitive while Equals ignores case, so two wrappers that are equal
-         // can still hash differently. A null JSON string throws here.
+         // A null JSON string throws here.
          return _jsonString.GetHashCode();
       }
 

@@ -58,15 +58,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return false;
          }
 
-         // Equality is an ordinal, case-insensitive comparison of the raw texts, so formatting
-         // differences matter.
-         return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+         return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       public override int GetHashCode()
       {
-         // A null string throws here, and the case-sensitive hash can differ for wrappers that
-         // Equals treats as equal.
          return _jsonString.GetHashCode();
       }
 

@@ -457,7 +457,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // The other side is serialized to text and compared without regard to case. Whitespace
             // and key order therefore matter: indented output from a plain instance will not match
             // compact wrapped text.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -466,8 +466,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashed with case, while Equals ignores case. Two wrappers whose text differs only in
-            // case are equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

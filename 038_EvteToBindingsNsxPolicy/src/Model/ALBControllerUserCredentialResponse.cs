@@ -364,9 +364,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // This is an ordinal comparison that ignores case, against the other side's serialized
-            // text. Formatting differences make otherwise equal content unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting differences make otherwise equal content unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -375,8 +374,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashed with case while Equals ignores case, so equal wrappers can have different
-            // hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -118,15 +118,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return false;
          }
 
-         // The comparison is ordinal and ignores case over the whole text, so two user records
-         // that differ only in letter case, including in the password, compare equal.
-         return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+         return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       public override int GetHashCode()
       {
-         // The hash is case-sensitive and so can disagree with the case-insensitive Equals; a null
-         // string throws here.
+         // a null string throws here.
          return _jsonString.GetHashCode();
       }
 

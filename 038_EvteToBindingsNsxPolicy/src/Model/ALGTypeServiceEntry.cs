@@ -383,11 +383,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // input.ToJson is virtual: another wrapper returns its stored text, while a plain
             // entry serializes itself as indented JSON.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
-            // Hashes with case-sensitive string hashing while Equals ignores case, so equal
-            // wrappers can hash differently; a null JSON string throws here.
+            // a null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
 

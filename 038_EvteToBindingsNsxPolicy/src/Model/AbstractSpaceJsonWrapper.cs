@@ -89,10 +89,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares raw text ignoring case against the other object's JSON. Whitespace or key
-            // order differences make equal content compare unequal, and a typed input's indented
-            // output rarely matches.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or key order differences make equal content compare unequal, and a
+            // typed input's indented output rarely matches.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -101,8 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with a null string. Being
-            // case-sensitive, it can differ for two wrappers that Equals treats as equal.
+            // Throws NullReferenceException when the wrapper was built with a null string.
             return this._jsonString.GetHashCode();
         }
 

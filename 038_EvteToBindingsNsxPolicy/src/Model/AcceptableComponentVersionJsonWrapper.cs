@@ -88,9 +88,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // A case-insensitive ordinal text match with the other object's JSON; formatting
-            // differences make it false.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // formatting differences make it false.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -99,8 +98,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A case-sensitive hash while Equals ignores case, so objects that compare equal can
-            // hash differently.
             return this._jsonString.GetHashCode();
         }
 

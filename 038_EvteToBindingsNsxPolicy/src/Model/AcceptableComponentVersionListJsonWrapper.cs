@@ -65,9 +65,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Compares text ignoring case, so JSON differing only in whitespace, key order or
-            // formatting counts as unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -75,8 +73,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws if the wrapper was built with a null string; case-insensitive equality paired
-            // with this case-sensitive hash can give equal objects different hashes.
+            // Throws if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

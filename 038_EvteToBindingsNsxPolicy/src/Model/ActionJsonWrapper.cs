@@ -70,9 +70,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Ordinal case-insensitive text match against the other object's JSON, which for a
-            // plain Action is indented Newtonsoft output.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -77,9 +77,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Equality is a case-insensitive string match on JSON text, so semantically equal
-            // documents with different formatting differ.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -87,8 +85,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws for a null wrapped string; case-sensitive hash against case-insensitive
-            // equality.
+            // Throws for a null wrapped string.
             return _jsonString.GetHashCode();
         }
 

@@ -68,12 +68,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(ActionableResourceListResult input)
         {
-            // Compares raw JSON text ignoring case, so the same data with different spacing or key
-            // order is unequal, while values differing only in letter case compare equal.
             if (input == null)
                 return false;
             else
-                return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -82,8 +80,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash alongside case-insensitive Equals: two wrappers that are equal
-            // can still hash differently. Throws if the wrapped string is null.
+            // Throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             else
-                return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -96,8 +96,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the ordinal, case-sensitive hash of the text, which does not line up with the
-            // case-insensitive Equals above.
             return _jsonString.GetHashCode();
         }
 

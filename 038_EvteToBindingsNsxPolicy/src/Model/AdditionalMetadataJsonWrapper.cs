@@ -505,7 +505,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // The other side may be a typed AdditionalMetadata. In that case its ToJson output,
             // not its fields, is what gets compared.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

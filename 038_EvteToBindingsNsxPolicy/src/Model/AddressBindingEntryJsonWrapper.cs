@@ -89,9 +89,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // This is a text comparison that ignores case. A typed entry is compared through its
-            // indented ToJson output, so it matches only text with identical formatting.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed entry is compared through its indented ToJson output, so it matches only
+            // text with identical formatting.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

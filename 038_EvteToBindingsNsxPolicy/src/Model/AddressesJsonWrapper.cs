@@ -75,9 +75,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(Addresses input)
         {
-            // Compares text, ignoring case, against the other side's ToJson output; differences in
-            // whitespace or property order make equal data compare unequal.
-            return input != null && String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // differences in whitespace or property order make equal data compare unequal.
+            return input != null && String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -86,8 +85,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that are equal
-            // can still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -72,9 +72,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(AdvanceClusterRestoreInput input)
         {
-            // Ordinal comparison that ignores case, against the other side's serialized text; a
-            // null _jsonString compares equal only to null output.
-            return input != null && String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a null _jsonString compares equal only to null output.
+            return input != null && String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -59,9 +59,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(AdvanceClusterRestoreRequest input)
         {
-            // Case-insensitive text match, so formatting differences between the wrapped JSON and
-            // the indented ToJson output make equal data compare unequal.
-            return input != null && String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return input != null && String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -70,7 +68,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses a case-sensitive hash while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

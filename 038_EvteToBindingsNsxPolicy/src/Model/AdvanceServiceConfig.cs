@@ -323,9 +323,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
             var otherString = input.ToJson();
-            // Ordinal case-insensitive text comparison; whitespace or key order differences make
-            // equal content compare unequal.
-            return string.Compare(_jsonString, otherString, StringComparison.OrdinalIgnoreCase) == 0;
+            // whitespace or key order differences make equal content compare unequal.
+            return string.Compare(_jsonString, otherString, StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -334,8 +333,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so wrappers that are Equals may hash
-            // differently; a null string throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }
 

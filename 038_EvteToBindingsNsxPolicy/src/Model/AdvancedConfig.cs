@@ -205,11 +205,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 return false;
             }
-            // Compares the raw text with the other object's JSON ignoring case, so formatting or
-            // key order differences make otherwise equal objects unequal, while values that differ
-            // only in letter case compare equal.
             var otherString = input.ToJson();
-            return string.Compare(_jsonString, otherString, StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, otherString, StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -218,8 +215,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so two wrappers that are Equals can
-            // still hash differently.
             return _jsonString.GetHashCode();
         }
 

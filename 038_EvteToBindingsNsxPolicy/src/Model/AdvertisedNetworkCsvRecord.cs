@@ -185,10 +185,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
             var otherString = input.ToJson();
-            // Unlike the base class, equality here is by ignoring-case text comparison, so a
-            // wrapper can equal another wrapper holding the same text even though plain records
-            // never compare equal.
-            return string.Compare(_jsonString, otherString, StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, otherString, StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -197,8 +194,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, so wrappers that are Equals but differ in letter case may hash
-            // differently; a null string throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -328,11 +328,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public bool Equals(AffectedProductDetail other) {
       if (other == null)
         return false;
-      // Ordinal and case-insensitive on the raw text. The same data with different whitespace or
-      // key order is unequal, and against a plain instance the indented serializer output must
-      // match character for character. Because case is ignored, two wrappers can be equal while
-      // their string hash codes differ.
-      return string.Compare(_jsonString, other.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // The same data with different whitespace or key order is unequal, and against a plain
+      // instance the indented serializer output must match character for character.
+      return string.Compare(_jsonString, other.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -340,7 +338,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hash code.</returns>
     public override int GetHashCode() {
-      // Case-sensitive hash over the exact text, and it throws when the wrapped string is null.
       return _jsonString.GetHashCode();
     }
 

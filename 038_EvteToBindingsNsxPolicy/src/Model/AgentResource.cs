@@ -363,10 +363,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public bool Equals(AgentResource other) {
       if (other == null)
         return false;
-      // Ordinal, case-insensitive text match. Reformatted but equivalent JSON is unequal, while
-      // text that differs only in case is equal. Because the hash below is case-sensitive, equal
-      // objects can hash differently.
-      return string.Compare(_jsonString, other.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(_jsonString, other.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -374,7 +371,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hash code.</returns>
     public override int GetHashCode() {
-      // Case-sensitive hash over the raw text. It throws if the wrapper was built with null.
+      // It throws if the wrapper was built with null.
       return _jsonString.GetHashCode();
     }
 

@@ -516,9 +516,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Ordinal comparison ignoring case. For a plain AgentStatusCount, input.ToJson() is
-            // indented output, so whitespace and member order must match exactly for equality.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain AgentStatusCount, input.ToJson() is indented output, so whitespace
+            // and member order must match exactly for equality.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -527,8 +527,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This uses the string hash, which is case-sensitive, and it throws if the wrapped
-            // string is null.
             return _jsonString.GetHashCode();
         }
 

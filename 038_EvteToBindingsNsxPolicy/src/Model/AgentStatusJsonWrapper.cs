@@ -138,10 +138,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case over the whole text, including string values. Whitespace
-            // differences count, so equal JSON with different layout compares unequal. A plain
-            // AgentStatus input is compared through its indented ToJson output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace differences count, so equal JSON with different layout compares unequal.
+            // A plain AgentStatus input is compared through its indented ToJson output.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -150,8 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException if the wrapper was built with null. The hash is
-            // case-sensitive, while Equals ignores case.
+            // Throws NullReferenceException if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

@@ -340,9 +340,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive ordinal comparison against the other object's ToJson. A plain model
-            // produces indented text, so its formatting must match the wrapped string exactly.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model produces indented text, so its formatting must match the wrapped
+            // string exactly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -351,7 +351,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A case-sensitive string hash; it throws when the wrapped string is null.
+            // it throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

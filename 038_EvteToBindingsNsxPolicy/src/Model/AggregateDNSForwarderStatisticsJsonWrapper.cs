@@ -88,10 +88,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case and compares text only. Whitespace or member order
-            // differences make objects unequal, and a non-wrapper input is compared through its
-            // indented serialization.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or member order differences make objects unequal, and a non-wrapper
+            // input is compared through its indented serialization.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -100,9 +99,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null. Hashing is
-            // case-sensitive, but Equals is not, so objects that differ only in case can be equal
-            // yet hash differently.
+            // Throws NullReferenceException when the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

@@ -87,10 +87,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison against the input's ToJson. For a non-wrapper input
-            // that is indented serialized output, so formatting differences alone make objects
-            // unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a non-wrapper input that is indented serialized output, so formatting
+            // differences alone make objects unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -99,7 +98,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the JSON string is null. The hash is case-sensitive while Equals is not.
+            // Throws when the JSON string is null.
             return _jsonString.GetHashCode();
         }
 

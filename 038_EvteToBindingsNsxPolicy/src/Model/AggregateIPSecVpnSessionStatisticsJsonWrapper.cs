@@ -91,9 +91,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-             // Compares the raw text with the other object's JSON ignoring case, so "Up" and "up"
-             // match. Whitespace or key order that differs makes the objects unequal.
-             return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+             // Whitespace or key order that differs makes the objects unequal.
+             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -102,8 +101,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact string, which is case-sensitive. Two wrappers that are Equal
-            // through the case-insensitive compare can therefore hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -90,9 +90,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-             // The compare ignores case, but whitespace or key order that differs makes the
-             // objects unequal. Comparing against a plain model uses its indented ToJson output.
-             return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+             // Comparing against a plain model uses its indented ToJson output.
+             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -101,8 +100,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so objects that are equal may hash
-            // differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -107,9 +107,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-             // The compare ignores case, so a path that differs only in letter case counts as
-             // equal. Whitespace or key order that differs makes the objects unequal.
-             return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+             // Whitespace or key order that differs makes the objects unequal.
+             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -118,8 +117,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so objects that are equal may hash
-            // differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -68,10 +68,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
 
-            // The match is made on text, ignoring case, against the other object's ToJson.
             // Formatting or key order differences make it unequal, and base fields are not looked
             // at.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -79,8 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code.</returns>
         public override int GetHashCode() {
-            // This throws if the wrapper was built with a null string. It hashes with case, while
-            // Equals ignores case, so equal wrappers can hash differently.
+            // This throws if the wrapper was built with a null string.
             return this._jsonString.GetHashCode();
         }
 

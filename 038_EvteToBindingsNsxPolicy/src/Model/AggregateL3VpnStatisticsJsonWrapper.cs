@@ -63,16 +63,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
       if (input == null)
         return false;
-      // Equality is a case-insensitive comparison of this text against the other object's JSON, so
-      // a typed instance matches only if its indented serialization matches exactly, apart from
-      // case.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode()
     {
-      // Hashing is case-sensitive while Equals ignores case, so two wrappers differing only in
-      // case are equal yet may hash differently. A null text makes this throw.
+      // A null text makes this throw.
       return _jsonString.GetHashCode();
     }
 

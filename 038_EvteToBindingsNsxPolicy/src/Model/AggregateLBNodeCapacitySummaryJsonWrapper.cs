@@ -56,12 +56,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       if (input == null)
         return false;
       // Matches another object only when its JSON text is equal apart from case.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode()
     {
-      // Case-sensitive hash while Equals ignores case; a null text throws here.
+      // a null text throws here.
       return _jsonString.GetHashCode();
     }
 

@@ -55,12 +55,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       if (input == null)
         return false;
       // Equal when the other object's JSON text matches apart from case.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode()
     {
-      // Hash is case-sensitive unlike Equals; a null text throws.
+      // a null text throws.
       return _jsonString.GetHashCode();
     }
 

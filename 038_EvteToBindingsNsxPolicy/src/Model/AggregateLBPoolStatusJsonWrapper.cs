@@ -79,10 +79,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Equality is a case-insensitive ordinal match of the stored text against the other
-            // object's ToJson, so differing whitespace or key order makes two equivalent payloads
-            // unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -91,8 +88,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so two objects that compare
-            // equal can still hash differently; a null wrapped string throws here.
+            // a null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -183,10 +183,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares its own text with the other object's ToJson output, ignoring case. Spacing
-            // and member order must match, so equal content written in a different format does not
-            // compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+            // Spacing and member order must match, so equal content written in a different format
+            // does not compare equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
 
         public override int GetHashCode()

@@ -176,9 +176,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive comparison of the raw text. Differences in whitespace or member
-            // order make the objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+            // Differences in whitespace or member order make the objects unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
 
         public override int GetHashCode()

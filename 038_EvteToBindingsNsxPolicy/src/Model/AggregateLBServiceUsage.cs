@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             // The other object's ToJson output is indented. Unless the wrapped text is formatted
             // the same way, this comparison fails.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
 
         public override int GetHashCode()

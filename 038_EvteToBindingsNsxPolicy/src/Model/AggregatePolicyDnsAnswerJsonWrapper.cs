@@ -57,10 +57,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The raw text is matched to the other side's ToJson, ignoring case. A plain model
-            // produces indented output, so whitespace or key-order differences make the result
-            // unequal even for equivalent JSON.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model produces indented output, so whitespace or key-order differences
+            // make the result unequal even for equivalent JSON.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

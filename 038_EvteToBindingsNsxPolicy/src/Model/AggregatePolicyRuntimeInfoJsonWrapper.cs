@@ -50,9 +50,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The comparison ignores case and needs the exact same characters otherwise. A plain
-            // model's ToJson is indented, so compact JSON with the same content does not match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model's ToJson is indented, so compact JSON with the same content does not
+            // match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -80,9 +80,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case, so JSON with different spacing or key order is not
-            // equal; comparing with a parsed instance uses its indented serialization.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // comparing with a parsed instance uses its indented serialization.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -91,8 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null JSON string makes this throw; text differing only in case compares equal yet
-            // can hash differently.
+            // A null JSON string makes this throw.
             return _jsonString.GetHashCode();
         }
 

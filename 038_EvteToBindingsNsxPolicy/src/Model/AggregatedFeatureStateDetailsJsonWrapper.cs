@@ -80,9 +80,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(AggregatedFeatureStateDetails input)
         {
             if (input == null) return false;
-            // Case-insensitive text comparison against the other object's serialized form; any
-            // formatting difference makes them unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // any formatting difference makes them unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

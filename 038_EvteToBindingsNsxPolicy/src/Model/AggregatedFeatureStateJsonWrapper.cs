@@ -68,9 +68,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public bool Equals(AggregatedFeatureState input)
         {
             if (input == null) return false;
-            // Compares this wrapper's raw text against the other object's serialized form,
-            // ignoring case, so whitespace or key order differences make them unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -67,9 +67,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(AggregatedLogicalRouterPortCounters input)
         {
             if (input == null) return false;
-            // Compares the stored text with the other object's ToJson ignoring case; indentation
-            // or field order differences make them unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // indentation or field order differences make them unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -75,19 +75,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Two values count as equal when their JSON texts match ignoring case, even when the
-            // keys are in a different order. The base ToJson indents its output, so a typed value
-            // whose text is not formatted the same way will not match.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The base ToJson indents its output, so a typed value whose text is not formatted
+            // the same way will not match.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         private readonly string _jsonString;
 
         public override int GetHashCode()
         {
-            // The hash uses case-sensitive string hashing, while Equals ignores case. Two wrappers
-            // that differ only in letter case are equal but can hash apart. A null JSON text
-            // throws here.
+            // A null JSON text throws here.
             return _jsonString.GetHashCode();
         }
 

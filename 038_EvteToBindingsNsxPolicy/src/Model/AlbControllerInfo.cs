@@ -431,10 +431,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
-            // Two objects are equal when their JSON texts match ordinally, ignoring case. A plain
-            // instance compared with a wrapper is reduced to its indented serialization, so
-            // formatting differences make them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain instance compared with a wrapper is reduced to its indented serialization,
+            // so formatting differences make them unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -442,8 +441,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode(){
-            // The hash uses the case-sensitive string hash, while Equals ignores case. A null JSON
-            // text makes this throw.
+            // A null JSON text makes this throw.
             return _jsonString.GetHashCode();
         }
 

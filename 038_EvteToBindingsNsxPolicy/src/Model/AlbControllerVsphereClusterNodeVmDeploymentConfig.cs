@@ -832,7 +832,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Wrapper equality compares JSON text ordinally without regard to case. A typed
             // instance is compared by its own ToJson output, so differences in whitespace or
             // member order make instances unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -284,17 +284,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return this.Equals(input as AllocatedByVpc);
         }
         /// <summary>
-        /// Case-insensitive comparison of text; a plain instance's ToJson contains only extension
-        /// members, so it can match a wrapper whose JSON holds just those.
+        /// a plain instance's ToJson contains only extension members, so it can match a wrapper
+        /// whose JSON holds just those.
         /// </summary>
         public bool Equals(AllocatedByVpc input) {
             if (input == null) {
                 return false;
             }
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
-            // Case-sensitive hash while Equals ignores case; throws when constructed with null.
+            // throws when constructed with null.
             return this._jsonString.GetHashCode();
         }
 

@@ -172,9 +172,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public new bool Equals(AllocationBasedOnFailureDomain input) {
             if (input == null)
                 return false;
-            // Compares the raw text against the other object's ToJson output ignoring case, so
-            // formatting or member order differences make two equal values compare unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

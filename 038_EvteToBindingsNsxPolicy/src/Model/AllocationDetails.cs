@@ -279,19 +279,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             return this.Equals(input as AllocationDetails);
         }
 
-        /// <summary>
-        /// Case-insensitive text comparison against the other object's serialized form, so
-        /// whitespace or member order changes count as differences.
-        /// </summary>
         public new bool Equals(AllocationDetails input) {
             if (input == null)
                 return false;
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Hashes the raw text with case, whereas Equals ignores case, so two instances that
-            // compare equal can still hash differently.
             return this._jsonString.GetHashCode();
         }
 

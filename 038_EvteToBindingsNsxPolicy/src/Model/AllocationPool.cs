@@ -316,9 +316,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Two wrappers with the same text compare equal ignoring case. A typed AllocationPool
-            // matches only if its indented serialization equals this text.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed AllocationPool matches only if its indented serialization equals this text.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <inheritdoc />
@@ -551,7 +550,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // Ordinal comparison with case ignored against the other side's ToJson. A wrapper's
             // ToJson is its own stored string, so wrapper-to-wrapper comparison is text-to-text.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <inheritdoc />
@@ -799,10 +798,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equality is a case-insensitive ordinal comparison of the stored text against the
-            // other side's ToJson output. A typed instance serializes with Formatting.Indented, so
-            // it matches only text laid out the same way.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed instance serializes with Formatting.Indented, so it matches only text laid
+            // out the same way.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <inheritdoc />

@@ -81,10 +81,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares raw text while ignoring case, so whitespace or member-order differences
-            // make two equivalent documents unequal, and a typed instance matches only if its
-            // indented output has the same text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,8 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case, unlike the case-insensitive Equals, so two instances equal by
-            // Equals may still hash differently; a null string throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }
         /// <summary>

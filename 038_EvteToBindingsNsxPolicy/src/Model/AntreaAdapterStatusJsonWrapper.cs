@@ -83,10 +83,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison, so formatting or member order differences make
-            // equivalent JSON unequal; this wrapper throws if the other side is itself a wrapper
-            // whose Status getter is reached during its serialization.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // this wrapper throws if the other side is itself a wrapper whose Status getter is
+            // reached during its serialization.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -126,10 +126,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison is ordinal and ignores case, so texts that differ only in letter case
-            // count as equal. Texts that differ only in whitespace or property order count as
-            // different.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Texts that differ only in whitespace or property order count as different.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -138,8 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case. Two wrappers that Equals
-            // treats as equal may therefore hash differently.
+            // Two wrappers that Equals treats as equal may therefore hash differently.
             return _jsonString.GetHashCode();
         }
 

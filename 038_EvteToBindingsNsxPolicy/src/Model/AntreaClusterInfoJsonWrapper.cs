@@ -151,10 +151,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Matching is ordinal and ignores case. Differences in whitespace or property order
-            // make texts unequal, so a wrapper rarely equals a plain model whose ToJson output is
-            // indented.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in whitespace or property order make texts unequal, so a wrapper rarely
+            // equals a plain model whose ToJson output is indented.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -163,8 +162,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, unlike Equals, so it holds only for wrappers whose
-            // texts match exactly.
             return _jsonString.GetHashCode();
         }
 

@@ -85,9 +85,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equality compares the raw text and ignores only letter case. Whitespace and property
-            // order still count, so "{\"a\":1}" and "{ \"a\": 1 }" are unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and property order still count, so "{\"a\":1}" and "{ \"a\": 1 }" are
+            // unequal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 
         }
 

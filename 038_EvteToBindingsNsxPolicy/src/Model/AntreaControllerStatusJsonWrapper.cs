@@ -118,10 +118,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The other side's ToJson is used. For a plain AntreaControllerStatus, that is its
-            // indented serialized form, so it matches the wrapped text only if that text is
-            // identical apart from letter case.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side's ToJson is used.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 
         }
 

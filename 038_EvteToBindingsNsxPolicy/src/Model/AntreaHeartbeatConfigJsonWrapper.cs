@@ -87,9 +87,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Comparison ignores case but not whitespace or property order. A plain config is
-            // compared through its indented serialized form.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain config is compared through its indented serialized form.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 
         }
 

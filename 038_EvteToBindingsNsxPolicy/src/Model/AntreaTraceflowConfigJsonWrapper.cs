@@ -124,11 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(AntreaTraceflowConfig input) {
             if (input == null)
                 return false;
-            // Two objects are equal when their JSON text matches, ignoring case, so a wrapper and
-            // a regular instance can be equal if the serialized text lines up exactly. GetHashCode
-            // here is case-sensitive, so two wrappers whose strings differ only in case are equal
-            // but can hash differently.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -231,9 +231,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Equality is a case-insensitive ordinal text match against the other object's ToJson,
-            // so the same data with different spacing or key order is unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -241,8 +239,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in letter case are equal yet can hash differently; a null string throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }
 

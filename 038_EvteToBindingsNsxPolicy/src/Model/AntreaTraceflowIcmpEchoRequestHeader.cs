@@ -265,9 +265,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Text match ignoring case, so equal data formatted differently, or with fields in
-            // another order, is unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -275,8 +273,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // A null string passed to the constructor makes this throw; the case-sensitive hash
-            // can differ for wrappers that Equals treats as equal.
+            // A null string passed to the constructor makes this throw.
             return _jsonString.GetHashCode();
         }
 

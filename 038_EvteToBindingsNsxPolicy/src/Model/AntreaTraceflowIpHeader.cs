@@ -382,9 +382,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Compares case-insensitively with the other object's ToJson; a typed header
-            // serializes with indentation, so it rarely matches compact wrapped text.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // a typed header serializes with indentation, so it rarely matches compact
+            // wrapped text.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -392,7 +392,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive, unlike Equals, and throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -80,15 +80,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares text ignoring case against the other object's ToJson output, so two headers
-            // with the same values but different whitespace or field order are not equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
-        /// <summary>
-        /// Hashes the exact string, so two wrappers that Equals treats as equal because they differ
-        /// only in letter case can still get different hash codes.
-        /// </summary>
         public override int GetHashCode() => _jsonString.GetHashCode();
 
 

@@ -65,15 +65,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares ignoring case against the other object's ToJson. Formatting differences
-            // such as indentation make otherwise matching headers unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting differences such as indentation make otherwise matching headers
+            // unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
-        /// <summary>
-        /// Case-sensitive hash, so it can differ for wrappers that Equals treats as equal because
-        /// the comparison ignores case.
-        /// </summary>
         public override int GetHashCode() => _jsonString.GetHashCode();
 
 

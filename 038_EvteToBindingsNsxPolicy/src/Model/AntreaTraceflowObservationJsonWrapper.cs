@@ -79,16 +79,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null) { return false; }
 
-            // The comparison is ordinal and ignores case, so JSON differing only in letter case or
-            // in whitespace layout counts as equal or unequal accordingly; the other side is
-            // serialized fresh for each call.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // the other side is serialized fresh for each call.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so two wrappers that differ only in
-            // letter case compare equal but may hash differently; a null string throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }
 

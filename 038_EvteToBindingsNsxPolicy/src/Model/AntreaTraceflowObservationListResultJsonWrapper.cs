@@ -49,14 +49,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null) { return false; }
 
-            // Equality is case-insensitive text comparison against the other side's serialized
-            // form, so the result depends on formatting as well as content.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive, so it can disagree with the case-insensitive Equals.
             return _jsonString.GetHashCode();
         }
 

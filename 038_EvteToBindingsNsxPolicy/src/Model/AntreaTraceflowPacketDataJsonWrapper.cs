@@ -182,10 +182,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality compares text, not structure. Two documents that differ only in letter case
-            // count as equal, but a difference in whitespace or key order makes them unequal.
+            // Equality compares text, not structure.
             return  (
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
             );
         }
 
@@ -194,8 +193,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash comes from the case-sensitive string hash. Documents differing only in case
-            // compare equal here but can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -109,11 +109,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // This is a case-insensitive text comparison. A plain AntreaTraceflowStatus is
-            // compared through its indented ToJson output, so its formatting must match the
-            // wrapped text exactly.
+            // A plain AntreaTraceflowStatus is compared through its indented ToJson output,
+            // so its formatting must match the wrapped text exactly.
             return  (
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
             );
         }
 
@@ -122,8 +121,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This is the case-sensitive string hash. Documents that differ only in case are equal
-            // but may hash differently.
             return _jsonString.GetHashCode();
         }
 

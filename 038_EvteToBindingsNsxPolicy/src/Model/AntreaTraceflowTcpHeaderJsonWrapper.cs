@@ -120,10 +120,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // This is a case-insensitive text comparison. A typed header is compared through its
-            // indented ToJson output, so whitespace and key order must match too.
+            // A typed header is compared through its indented ToJson output, so whitespace and
+            // key order must match too.
             return  (
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
             );
         }
 
@@ -132,8 +132,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This is the case-sensitive string hash. Documents that differ only in case are equal
-            // but may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -362,10 +362,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
            
-            // Equality compares this JSON text, ignoring case, against the other object's ToJson
-            // output, so a wrapper equals a plain header only when the indented serialized text
-            // matches.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -374,8 +371,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw text case-sensitively while Equals ignores case, so text differing
-            // only in case compares equal yet hashes differently.
             return _jsonString.GetHashCode();
         }
 

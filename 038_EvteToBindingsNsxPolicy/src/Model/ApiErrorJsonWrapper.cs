@@ -47,9 +47,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Comparison ignores case, so JSON differing only in letter case counts as equal,
-            // though the hash below is case-sensitive.
-            return string.Compare(_jsonString, input.ToJson(),  StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(),  StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() => _jsonString.GetHashCode();

@@ -45,14 +45,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison: the same JSON with different whitespace or
-            // formatting is not equal.
-            return string.Compare(_jsonString, input.ToJson(),  StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(),  StringComparison.Ordinal) == 0;
         }
 
-        /// <summary>
-        /// Case-sensitive hash of the raw string, unlike the case-insensitive Equals above.
-        /// </summary>
         public override int GetHashCode() => _jsonString.GetHashCode();
 
         /// <summary>

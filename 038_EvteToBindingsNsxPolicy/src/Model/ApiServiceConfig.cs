@@ -856,11 +856,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the wrapped string with the other object's ToJson using ordinal,
-            // case-insensitive comparison. Whitespace and property order count, so two equivalent
-            // JSON documents formatted differently are unequal. A plain ApiServiceConfig is
-            // compared through its indented serialization.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and property order count, so two equivalent JSON documents formatted
+            // differently are unequal. A plain ApiServiceConfig is compared through its indented
+            // serialization.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -869,8 +868,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash of the raw string is case-sensitive while Equals ignores case, so two strings
-            // that differ only in case compare equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

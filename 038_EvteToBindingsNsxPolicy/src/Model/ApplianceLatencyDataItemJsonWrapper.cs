@@ -96,18 +96,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality compares JSON text, ignoring letter case, with ordinal rules. Differences
-            // in whitespace, key order or formatting make two objects unequal. A plain
-            // ApplianceLatencyDataItem is compared through its indented ToJson output.
+            // Differences in whitespace, key order or formatting make two objects unequal. A
+            // plain ApplianceLatencyDataItem is compared through its indented ToJson output.
             return
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case. Two wrappers whose text
-            // differs only in letter case are equal under Equals but can hash differently.
             return this._jsonString.GetHashCode();
         }
 

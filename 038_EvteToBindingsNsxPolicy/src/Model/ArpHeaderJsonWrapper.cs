@@ -83,10 +83,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Case-insensitive ordinal text comparison against the other object's JSON. Whitespace
-            // or key order differences make two objects unequal, and a null wrapped string counts
-            // as equal only to a null ToJson result.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or key order differences make two objects unequal, and a null wrapped
+            // string counts as equal only to a null ToJson result.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -94,9 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null. The hash is
-            // case-sensitive even though Equals is not, so values equal under Equals may hash
-            // differently.
+            // Throws NullReferenceException when the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

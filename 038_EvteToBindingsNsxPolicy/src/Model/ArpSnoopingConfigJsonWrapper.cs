@@ -70,9 +70,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares text case-insensitively. Two semantically equal configs whose formatting
-            // differs are not equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Two semantically equal configs whose formatting differs are not equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -80,8 +79,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Throws when the wrapped string is null. The hash is case-sensitive while Equals is
-            // not.
+            // Throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

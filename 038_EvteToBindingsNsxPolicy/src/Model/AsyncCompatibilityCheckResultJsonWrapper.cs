@@ -76,11 +76,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equality is a case-insensitive ordinal comparison of the raw text against the other
-            // object's ToJson, so whitespace or key order differences make two equivalent
-            // documents unequal.
             return 
-                String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0
+                String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0
             ;
         }
 
@@ -90,9 +87,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with a null string. The hash is case-sensitive while
-            // Equals ignores case, so two equal wrappers differing only in letter case can hash
-            // differently.
+            // Throws if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -84,11 +84,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the raw text with whatever the other side's ToJson produces, so a typed
-            // instance equals a wrapper only when its indented serialization matches this text,
-            // ignoring case.
             return 
-                String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0
+                String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0
             ;
         }
 

@@ -76,10 +76,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equality rests only on the text, ignoring case; the base fields inherited from
-            // PolicyConfigResource are not consulted.
+            // the base fields inherited from PolicyConfigResource are not consulted.
             return 
-                String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0
+                String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0
             ;
         }
 
@@ -89,7 +88,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash over the raw text. It throws when the text is null.
+            // It throws when the text is null.
             return _jsonString.GetHashCode();
         }
 

@@ -81,9 +81,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // The other side's ToJson is used, so a parsed AtpSettings gives its indented
             // serializer output and rarely matches a compact wrapped string.
             string inputId = input.ToJson();
-            // Case is ignored throughout, values included, so JSON differing only in letter case
-            // compares equal.
-            return String.Compare(_jsonString, inputId, StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, inputId, StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -92,8 +90,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // String hashing is case sensitive while Equals ignores case, so two wrappers that
-            // compare equal can hash differently.
             return _jsonString.GetHashCode();
         }
 

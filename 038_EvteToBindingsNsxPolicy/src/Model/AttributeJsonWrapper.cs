@@ -140,9 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Calling this on a plain Attribute gives its indented serializer output; on another
             // wrapper it gives that wrapper's raw string.
             string inputId = input.ToJson();
-            // Case is ignored throughout, values included, so JSON that differs only in case, such
-            // as two values differing only in case, compares equal.
-            return String.Compare(_jsonString, inputId, StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, inputId, StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -151,8 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case sensitive, unlike Equals, so equal wrappers can hash differently; this throws
-            // if the wrapped string is null.
+            // this throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -81,9 +81,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // The other side goes through ToJson, so a typed instance gives indented serializer
-            // output and rarely matches unless the wrapped text has the same layout. The
-            // comparison ignores case, values included.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // output and rarely matches unless the wrapped text has the same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -92,8 +91,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so two wrappers that differ only in
-            // case are equal but may hash apart.
             return _jsonString.GetHashCode();
         }
 

@@ -81,9 +81,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Case is ignored over the whole text, values included; a null input gives false, not
-            // an exception.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a null input gives false, not an exception.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -92,7 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when constructed with null; the hash is case-sensitive though Equals is not.
+            // Throws when constructed with null.
             return _jsonString.GetHashCode();
         }
 

@@ -100,15 +100,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison ignores case and formatting is not normalized, so objects with the
-            // same content can still compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so equal wrappers may hash
-            // differently; a null JSON string throws here.
+            // a null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -504,10 +504,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares whole JSON text ordinally ignoring case; whitespace or member order
-            // differences make the result unequal. A null wrapped string is treated as less than
-            // any non-null string.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // whitespace or member order differences make the result unequal. A null wrapped
+            // string is treated as less than any non-null string.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -147,11 +147,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality here is the text of this wrapper's JSON against the other object's ToJson
-            // output, ignoring case. Against a plain BFDDiagnosticCount, that output is indented
-            // JSON with only the set fields, so a wrapped string in different formatting compares
-            // unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain BFDDiagnosticCount, that output is indented JSON with only the set
+            // fields, so a wrapped string in different formatting compares unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

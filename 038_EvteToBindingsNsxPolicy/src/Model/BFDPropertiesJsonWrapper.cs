@@ -178,9 +178,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // serialize it fully.
             if (input == null)
                 return false;
-            // The comparison ignores case and treats text as different bytes. For example, "UP"
-            // and "up" match, but a change in whitespace does not.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For example, "UP" and "up" match, but a change in whitespace does not.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -189,8 +188,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         override public int GetHashCode()
         {
-            // Throws when the wrapped string is null. This hash is case-sensitive while Equals is
-            // not, so strings equal under Equals can hash differently.
+            // Throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -126,9 +126,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The check is case-insensitive. Serialized key order and spacing still make otherwise
-            // equal payloads differ.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Serialized key order and spacing still make otherwise equal payloads differ.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -137,8 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         override public int GetHashCode()
         {
-            // The hash is case-sensitive, while Equals ignores case. It throws if the wrapped
-            // string is null.
+            // It throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

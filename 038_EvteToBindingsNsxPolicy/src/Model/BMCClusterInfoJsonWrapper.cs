@@ -93,17 +93,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // The comparison is on text, not on parsed content. It ignores case, but whitespace,
-            // key order and formatting all count. When input is a plain BMCClusterInfo, its
-            // indented ToJson output is what gets compared.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is on text, not on parsed content. When input is a plain
+            // BMCClusterInfo, its indented ToJson output is what gets compared.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>Gets the hash code</summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals ignores case. Two wrappers whose text
-            // differs only in case can compare equal yet give different hashes.
             return this._jsonString.GetHashCode();
         }
 

@@ -61,14 +61,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
             // Compares text without regard to case. Formatting differences make the objects
             // unequal even when the content is the same.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>Gets the hash code</summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws if the wrapper was built with null. The hash is case-sensitive, unlike
-            // Equals.
+            // Throws if the wrapper was built with null.
             return this._jsonString.GetHashCode();
         }
 

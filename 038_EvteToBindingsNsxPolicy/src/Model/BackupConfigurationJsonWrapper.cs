@@ -134,11 +134,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            // The match is a whole-string, ordinal, case-insensitive compare. It is not a
-            // structural JSON comparison, so whitespace or member order differences make otherwise
-            // equal objects unequal. Against a plain BackupConfiguration, the other side is its
-            // indented serializer output.
-            if (String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0) {
+            // It is not a structural JSON comparison, so whitespace or member order differences
+            // make otherwise equal objects unequal. Against a plain BackupConfiguration, the other
+            // side is its indented serializer output.
+            if (String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0) {
                 return true;
             } else {
                 return false;
@@ -151,8 +150,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case. Keys that differ only by case
-            // compare equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

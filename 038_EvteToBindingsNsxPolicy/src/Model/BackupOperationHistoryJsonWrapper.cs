@@ -91,14 +91,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public bool Equals(BackupOperationHistory input) {
       if (input == null) { return false; }
 
-      // Compares raw text ignoring case, so two JSON strings that differ only in whitespace or key
-      // order are unequal, while ones differing only in letter case are equal.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode() {
-      // The hash is case-sensitive while Equals ignores case, so two wrappers that compare equal
-      // can still hash differently.
       return _jsonString.GetHashCode();
     }
 

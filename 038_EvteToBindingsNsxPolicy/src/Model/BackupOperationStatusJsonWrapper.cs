@@ -119,14 +119,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public bool Equals(BackupOperationStatus input) {
       if (input == null) { return false; }
 
-      // Text comparison ignoring case; when input is an ordinary BackupOperationStatus, its
-      // indented serializer output must match exactly, including whitespace.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // when input is an ordinary BackupOperationStatus, its indented serializer output
+      // must match exactly, including whitespace.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode() {
-      // Case-sensitive hash against a case-insensitive Equals, so equal wrappers can hash
-      // differently.
       return _jsonString.GetHashCode();
     }
 

@@ -92,10 +92,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
             
-            // Compares this raw text with the other object's ToJson output, ignoring case. Two
-            // objects with the same content but different whitespace or key order are therefore
-            // unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Two objects with the same content but different whitespace or key order are
+            // therefore unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -103,8 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws NullReferenceException if the wrapper was built with a null string. The hash
-            // is case sensitive, while Equals is not.
+            // Throws NullReferenceException if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         } 
         /// <summary>

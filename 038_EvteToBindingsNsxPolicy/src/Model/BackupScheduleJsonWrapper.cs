@@ -59,9 +59,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
             
-            // Case-insensitive comparison with the other object's ToJson output. Formatting
-            // differences make otherwise equal content compare as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting differences make otherwise equal content compare as unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -69,7 +68,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws if the wrapped string is null. The hash is case sensitive, unlike Equals.
+            // Throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         } 
         public override IEnumerable<IValidationResult> Validate()

@@ -70,10 +70,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison against the other object's ToJson; for a
-            // non-wrapper that is indented serializer output, so it matches only JSON that was
-            // formatted the same way.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // for a non-wrapper that is indented serializer output, so it matches only JSON
+            // that was formatted the same way.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -64,9 +64,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the stored text with the other object's serialized JSON, ignoring case. Any
-            // difference in whitespace or key order makes the two unequal.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Any difference in whitespace or key order makes the two unequal.
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -273,7 +273,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Compares against the other object's JSON text with case ignored. When the other side
             // is a plain model its ToJson output is indented, so equal data can compare unequal if
             // whitespace differs.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -282,9 +282,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw text with case kept, while Equals ignores case, so two wrappers whose
-            // text differs only in case are equal but may hash differently. A null jsonString
-            // throws here.
+            // A null jsonString throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -52,15 +52,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public bool Equals(BaseCompatibilityCheckResult input)
         {
             if (input == null) return false;
-            // Compares case-insensitively against the other side's ToJson output, so two wrappers
-            // holding the same text in different letter case count as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The default string hash is case-sensitive, so two wrappers that Equals treats as
-            // equal can still hash differently when only letter case differs.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

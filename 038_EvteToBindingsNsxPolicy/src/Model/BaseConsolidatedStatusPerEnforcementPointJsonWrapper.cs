@@ -50,9 +50,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public bool Equals(BaseConsolidatedStatusPerEnforcementPoint input)
         {
             if (input == null) return false;
-            // The comparison ignores case, while GetHashCode does not, so the two can disagree on
-            // text that differs only in letter case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -107,10 +107,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The comparison is ordinal and ignores case over the whole text, so whitespace or
-            // property order differences make two values unequal while differences in letter case
-            // do not.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -119,9 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, so two wrappers that Equals treats as equal because
-            // they differ only in case can still get different hash codes; a null string throws
-            // here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }
 

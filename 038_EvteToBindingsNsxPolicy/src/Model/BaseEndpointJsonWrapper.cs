@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Calling ToJson on the other object reserializes it with indented formatting, so a
             // wrapper holding compact text will not equal a parsed BaseEndpoint that has the same
             // content.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -102,7 +102,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

@@ -247,10 +247,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The comparison is ordinal and ignores case, so JSON differing only in letter case
-            // compares equal. Whitespace and key order still matter: {"a":1} and { "a": 1 } are
-            // not equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and key order still matter: {"a":1} and { "a": 1 } are not equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -258,9 +256,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash here is case-sensitive while Equals ignores case. Two wrappers holding
-            // "ABC" and "abc" are equal but can hash differently, so they can miss each other in a
-            // hash set or dictionary.
+            // Two wrappers holding "ABC" and "abc" are equal but can hash differently, so they can
+            // miss each other in a hash set or dictionary.
             return _jsonString.GetHashCode();
         }
 

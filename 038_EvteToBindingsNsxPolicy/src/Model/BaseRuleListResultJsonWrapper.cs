@@ -50,8 +50,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // A plain BaseRuleListResult can equal a wrapper whose text matches the result's
-            // indented ToJson output, ignoring case.
             return this.Equals(input as BaseRuleListResult);
         }
 
@@ -64,8 +62,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The comparison ignores case. Whitespace and key order still count.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and key order still count.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -73,8 +71,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so equal instances can land in
-            // different hash buckets.
             return _jsonString.GetHashCode();
         }
 

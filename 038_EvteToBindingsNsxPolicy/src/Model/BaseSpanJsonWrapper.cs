@@ -61,8 +61,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // A plain BaseSpan is compared through its indented ToJson output against the stored
-            // text, ignoring case.
             return this.Equals(input as BaseSpan);
         }
 
@@ -75,8 +73,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The comparison ignores letter case but not whitespace or key order.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -84,8 +81,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so equal instances can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

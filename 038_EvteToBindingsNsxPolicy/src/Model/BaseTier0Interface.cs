@@ -418,10 +418,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison is case-insensitive over the whole text. For a plain model,
-            // input.ToJson() produces indented output, so differences in whitespace or property
-            // order make the result false.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain model, input.ToJson() produces indented output, so differences in
+            // whitespace or property order make the result false.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -360,8 +360,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // The cast targets the base type, so a wrapper can equal a plain BatchRequest whose
-            // indented serialization matches its text, ignoring case.
             return Equals(input as BatchRequest);
         }
 
@@ -378,7 +376,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // Only this overload is hidden with "new". A call made through a BatchRequest-typed
             // reference uses the base field-by-field comparison instead.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -119,9 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares raw text ignoring case, so JSON that differs only in whitespace or key
-            // order counts as unequal, while text differing only in letter case counts as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -130,8 +128,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash, so two wrappers that Equals treats as equal
-            // because they differ only in case can get different hash codes.
             return _jsonString.GetHashCode();
         }
 

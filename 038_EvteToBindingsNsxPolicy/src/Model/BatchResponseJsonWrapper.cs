@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Compares this text against input.ToJson(), which is indented Json.NET output when
             // input is a plain BatchResponse; a compact string therefore never equals an
             // equivalent model.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -86,17 +86,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Compares text, not meaning: the same data with other whitespace or key order is
-            // unequal, while a difference only in letter case counts as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
         /// Gets the hash code
         /// </summary>
         public override int GetHashCode() {
-            // Case-sensitive hash against a case-insensitive Equals, so two instances that Equals
-            // accepts can hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

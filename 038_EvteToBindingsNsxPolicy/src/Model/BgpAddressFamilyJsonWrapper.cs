@@ -99,9 +99,9 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the text ignoring case. A plain BgpAddressFamily serializes with indented
-            // formatting, so it matches only if the wrapped text uses the same layout and spacing.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain BgpAddressFamily serializes with indented formatting, so it matches only if
+            // the wrapped text uses the same layout and spacing.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -110,8 +110,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with null text. Equals ignores case but this hash
-            // does not, so two objects that are Equals may hash differently.
+            // Throws if the wrapper was built with null text.
             return _jsonString.GetHashCode();
         }
 

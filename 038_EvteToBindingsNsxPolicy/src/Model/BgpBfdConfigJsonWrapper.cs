@@ -93,9 +93,9 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the text ignoring case. A plain BgpBfdConfig emits indented JSON, so
-            // whitespace or key order that differs makes the two unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain BgpBfdConfig emits indented JSON, so whitespace or key order that
+            // differs makes the two unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -104,8 +104,6 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with null text, and this hash is case-sensitive
-            // while Equals is not.
             return _jsonString.GetHashCode();
         }
 

@@ -91,9 +91,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
-            // Compares the stored text with the other side's JSON, ignoring case. Formatting,
-            // member order and whitespace still matter.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting, member order and whitespace still matter.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -102,8 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case. Two objects that differ only
-            // in case are equal yet may hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -87,10 +87,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison against the other side's serialized form. It is not
-            // a structural comparison, so a typed timer with the same values but different
-            // formatting is not equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // It is not a structural comparison, so a typed timer with the same values but
+            // different formatting is not equal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -99,8 +98,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A case-sensitive hash while Equals ignores case. It throws if the wrapped string is
-            // null.
+            // It throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

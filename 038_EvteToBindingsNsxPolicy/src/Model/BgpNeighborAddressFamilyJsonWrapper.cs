@@ -168,9 +168,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			if (input == null) {
 				return false;
 			}
-			// Text comparison that ignores case, so whitespace or key order make instances
-			// unequal, while a difference only in letter case does not.
-			return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		
 		/// <summary>
@@ -179,8 +177,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// <returns>Hash code.</returns>
 		public override int GetHashCode()
 		{
-			// Uses the case-sensitive string hash, which does not match the case-insensitive
-			// Equals; a null JSON string throws here.
+			// a null JSON string throws here.
 			return _jsonString.GetHashCode();
 		}
 		

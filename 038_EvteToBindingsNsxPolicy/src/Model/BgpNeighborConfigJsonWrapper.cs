@@ -266,7 +266,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // BgpNeighborConfigJsonWrapper is used in requests only and never deserialized. 
             // So this implementation calls the framework object implementation which
             // will serialize both and compare the resulting JSON strings for simplicity.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
         }
 
         /// <summary>
@@ -275,8 +275,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is taken from the raw string with case kept, but Equals ignores case. Two
-            // wrappers that are equal under Equals can therefore produce different hash codes.
+            // Two wrappers that are equal under Equals can therefore produce different hash
+            // codes.
             return _jsonString.GetHashCode();
         }
 

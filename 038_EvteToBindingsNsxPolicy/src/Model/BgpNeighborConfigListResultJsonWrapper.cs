@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // BgpNeighborConfigListResultJsonWrapper is used in requests only and never deserialized. 
             // So this implementation calls the framework object implementation which
             // will serialize both and compare the resulting JSON strings for simplicity.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
         }
 
         /// <summary>

@@ -367,10 +367,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			if (input == null) {
 				return false;
 			}
-			// Compares text, not content: the same neighbour serialized with different whitespace
-			// or key order is unequal, while values that differ only in letter case compare equal.
 			// A plain BgpNeighbor is compared through its own ToJson output.
-			return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		
 		/// <summary>
@@ -379,8 +377,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// <returns>Hash code.</returns>
 		public override int GetHashCode()
 		{
-			// Uses the case-sensitive string hash while Equals ignores case, so two wrappers that
-			// are equal can still hash differently. A null JSON string throws here.
+			// A null JSON string throws here.
 			return _jsonString.GetHashCode();
 		}
 		

@@ -47,9 +47,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // The match is ordinal and ignores case, against the input's ToJson. A null input
-            // returns false before ToJson is called.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A null input returns false before ToJson is called.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }    
         /// <summary>
         /// Gets the hash code

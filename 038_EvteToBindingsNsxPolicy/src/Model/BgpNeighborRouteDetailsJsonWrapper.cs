@@ -77,18 +77,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // The comparison is a case-insensitive text comparison against the other object's
-            // ToJson. A plain model on the other side serializes without its read-only fields, so
-            // it rarely matches. Whitespace and member order also count.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model on the other side serializes without its read-only fields, so it
+            // rarely matches. Whitespace and member order also count.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }    
         /// <summary>
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case, so two equal wrappers that
-            // differ only in case can hash differently. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

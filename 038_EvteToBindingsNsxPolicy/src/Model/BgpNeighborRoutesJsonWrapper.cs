@@ -116,10 +116,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Case-insensitive text comparison with the other side's ToJson; a parsed
-            // BgpNeighborRoutes produces indented JSON without its read-only fields, so it seldom
-            // matches a raw payload.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a parsed BgpNeighborRoutes produces indented JSON without its read-only fields, so
+            // it seldom matches a raw payload.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -498,10 +498,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the raw text with the other side's serialized form, ignoring case; JSON
-            // that differs only in whitespace or member order is unequal, and case-only
+            // JSON that differs only in whitespace or member order is unequal, and case-only
             // differences in values count as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -699,10 +699,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the wrapped text with the other object's ToJson output ordinally, ignoring
-            // case. A plain BgpRoutingConfig is compared through its indented serialization. Texts
-            // that differ only in whitespace or member order are not equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain BgpRoutingConfig is compared through its indented serialization. Texts that
+            // differ only in whitespace or member order are not equal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -711,8 +710,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Hash of the exact string, so it is case sensitive even though Equals ignores case. A
-            // null wrapped string throws here.
+            // A null wrapped string throws here.
             return this._jsonString.GetHashCode();
         }
 

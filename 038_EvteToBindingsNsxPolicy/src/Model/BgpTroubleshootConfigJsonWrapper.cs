@@ -89,10 +89,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // The comparison is by the other object's JSON text, ignoring case, so a wrapper and a
-            // full model are equal only when their serialized text matches exactly apart from
-            // letter case. Whitespace and key order must also match.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and key order must also match.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc />

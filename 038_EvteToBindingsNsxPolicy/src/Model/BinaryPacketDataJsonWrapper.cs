@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
             // Equality is by the other object's ToJson text, compared ordinally with case ignored.
             // The text is not parsed.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc />

@@ -103,10 +103,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality compares the raw text with the other object's ToJson output, ignoring case.
             // A typed BondPnicStatus matches only if its indented serialization is textually the
             // same.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -115,7 +114,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the raw string and is case-sensitive, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

@@ -275,9 +275,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares the stored text with the other object's JSON case-insensitively, so
-            // formatting or key order differences make them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -286,8 +284,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapper was built with null text; this hash is case-sensitive,
-            // unlike Equals.
+            // Throws when the wrapper was built with null text.
             return _jsonString.GetHashCode();
         }
 

@@ -300,9 +300,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison against the other object's ToJson, so whitespace or
-            // member order differences count as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -311,8 +309,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws for null text, and is case-sensitive while Equals is not, so strings
-            // differing only in case can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -100,10 +100,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the wrapped text with the other object's JSON using ordinal rules that
-            // ignore case. Formatting still matters, so the same data with different whitespace or
-            // key order is not equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting still matters, so the same data with different whitespace or key order is
+            // not equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -78,10 +78,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the text with the other side's JSON, ignoring case. For a plain
-            // BridgeFirewallPolicy that JSON is the indented serializer output, so only text with
-            // identical layout matches.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain BridgeFirewallPolicy that JSON is the indented serializer output, so
+            // only text with identical layout matches.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

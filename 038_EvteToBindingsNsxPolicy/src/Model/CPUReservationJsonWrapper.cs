@@ -82,9 +82,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case against the other side's ToJson, which is indented
-            // output for a plain CPUReservation, so a compact JSON string will not match it.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -92,7 +90,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive while Equals ignores case, so equal wrappers can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -150,11 +150,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // This compares whole texts, ignoring case. Against a plain model, that model's ToJson
-            // is indented, so the comparison only matches when the wrapped text is formatted the
-            // same way. For example, "{\"A\":1}" does not equal an indented version of the same
-            // object.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain model, that model's ToJson is indented, so the comparison only
+            // matches when the wrapped text is formatted the same way. For example, "{\"A\":1}"
+            // does not equal an indented version of the same object.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -163,8 +162,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case. This throws
-            // NullReferenceException when the wrapper was built with null text.
+            // This throws NullReferenceException when the wrapper was built
+            // with null text.
             return this._jsonString.GetHashCode();
         }
 

@@ -354,9 +354,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison is ordinal and ignores case, made against the other object's ToJson.
             // Two instances holding the same data but formatted differently compare unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -365,8 +364,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Equal-ignoring-case strings can give different hash codes here, and a null string
-            // throws.
             return _jsonString.GetHashCode();
         }
 

@@ -92,10 +92,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                    return false;
             
-            // Compares text ordinal and case-insensitively, so the same data with different
-            // whitespace or key order is not equal. A normal model's ToJson is indented, so it
-            // seldom matches compact raw text.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A normal model's ToJson is indented, so it seldom matches compact raw text.
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -103,8 +101,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive, while Equals ignores case: strings differing only in case are equal
-            // but may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -83,9 +83,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                    return false;
             
-            // Case-insensitive ordinal text match against the other object's ToJson. Any
-            // formatting difference makes the two unequal.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Any formatting difference makes the two unequal.
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -93,7 +92,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws if the wrapped string is null, and is case-sensitive unlike Equals.
             return _jsonString.GetHashCode();
         }
 

@@ -164,15 +164,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Equality is a case-insensitive ordinal comparison of the stored text with the other
-            // object's ToJson output. A formatting difference alone makes two objects unequal, so
-            // it is not symmetric with the base Equals.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A formatting difference alone makes two objects unequal, so it is not symmetric
+            // with the base Equals.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // The hash is case sensitive while Equals ignores case, so texts differing only in
-            // case compare equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -229,7 +229,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
             // The other side is rendered with its own ToJson, which for a plain object is indented
             // Newtonsoft output, so a compact wrapper text never matches it.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

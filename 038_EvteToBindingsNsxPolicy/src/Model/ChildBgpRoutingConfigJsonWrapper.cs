@@ -62,16 +62,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive ordinal comparison of the raw text against the other
-            // object's JSON; whitespace or key order differences make two equivalent payloads
-            // unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // whitespace or key order differences make two equivalent payloads unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, and a null string throws
-            // here.
             return _jsonString.GetHashCode();
         }
 

@@ -58,15 +58,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares the raw text, ignoring case, against the other object's serialized JSON;
             // formatting differences make equivalent payloads unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, and a null string throws
-            // here.
             return _jsonString.GetHashCode();
         }
 

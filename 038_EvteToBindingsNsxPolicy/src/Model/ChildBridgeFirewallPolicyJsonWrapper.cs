@@ -58,15 +58,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive comparison of raw text against the other object's JSON; any change
-            // in whitespace or field order gives inequality.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // any change in whitespace or field order gives inequality.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, and a null string throws
-            // here.
             return _jsonString.GetHashCode();
         }
 

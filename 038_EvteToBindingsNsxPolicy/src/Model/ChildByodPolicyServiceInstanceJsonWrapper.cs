@@ -81,9 +81,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Compares the raw text to the other object's JSON, ignoring case; a parsed instance
-            // is serialized with indentation, so equal content laid out differently is not equal.
-            return string.Compare(_jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            // a parsed instance is serialized with indentation, so equal content laid out
+            // differently is not equal.
+            return string.Compare(_jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -91,8 +91,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes with case, while Equals ignores case, so two wrappers that compare equal can
-            // hash differently.
             return _jsonString.GetHashCode();
         }
 

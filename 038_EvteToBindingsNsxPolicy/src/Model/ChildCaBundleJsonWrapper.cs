@@ -79,9 +79,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison against the other object's JSON; differences in
-            // whitespace or indentation alone make it unequal.
-            return string.Compare(_jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            // differences in whitespace or indentation alone make it unequal.
+            return string.Compare(_jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -53,15 +53,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive ordinal comparison of the stored text with the other
-            // object's ToJson output, so formatting differences make two equal payloads unequal.
-            return String.Compare( _jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare( _jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals ignores case, so strings differing only in case
-            // compare equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

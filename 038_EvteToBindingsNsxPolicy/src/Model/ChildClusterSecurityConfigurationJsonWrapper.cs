@@ -53,15 +53,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality compares the stored text with the other object's ToJson output, ignoring
-            // case, so equal payloads with different formatting are unequal.
-            return String.Compare( _jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare( _jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals ignores case, so equal objects may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

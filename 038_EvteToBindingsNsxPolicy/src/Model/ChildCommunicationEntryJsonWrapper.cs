@@ -52,15 +52,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive comparison of stored text with the other object's
-            // ToJson output, so formatting must match exactly.
-            return String.Compare( _jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare( _jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals ignores case, so equal objects may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -248,10 +248,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <param name="input">Instance of ChildCommunicationMap to be compared</param>
         /// <returns>Boolean</returns>
         public bool Equals(ChildCommunicationMap input) {
-            // Compares the stored text with the other object's ToJson output using an ordinal,
-            // case-insensitive match. A plain instance equals a wrapper only if its indented
-            // serialization matches this text.
-            return input != null ? String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0 : false;
+            // A plain instance equals a wrapper only if its indented serialization matches
+            // this text.
+            return input != null ? String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0 : false;
         }
 
         /// <summary>

@@ -246,9 +246,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <param name="input">Instance of ChildCommunityList to be compared</param>
         /// <returns>Boolean</returns>
         public bool Equals(ChildCommunityList input) {
-            // Ordinal, case-insensitive comparison of the stored text against the other object's
-            // ToJson output.
-            return input != null ? String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0 : false;
+            return input != null ? String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0 : false;
         }
 
         /// <summary>

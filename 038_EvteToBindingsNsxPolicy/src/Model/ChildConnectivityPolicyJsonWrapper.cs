@@ -80,10 +80,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality compares this raw text with the other object's ToJson output, ignoring
-            // case. Differences in whitespace, property order or formatting make two wrappers with
-            // the same content unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in whitespace, property order or formatting make two wrappers with the
+            // same content unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -91,8 +90,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash uses case-sensitive string hashing while Equals ignores case. Two texts
-            // that differ only in case can be equal here but still get different hash codes.
             return this._jsonString.GetHashCode();
         }
 

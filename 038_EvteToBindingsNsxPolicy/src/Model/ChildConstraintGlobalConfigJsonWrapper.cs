@@ -78,9 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares raw text with case ignored, so JSON that differs only in whitespace or key
-            // order counts as unequal, while values differing only in letter case count as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -89,8 +87,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case kept while Equals ignores case, so two wrappers can be equal yet
-            // hash differently; a null string throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // Raw text comparison with case ignored, so whitespace or key order differences make
             // wrappers unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -89,8 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so equal wrappers can hash
-            // differently; a null string throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -78,11 +78,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The other side is compared through its ToJson output, ignoring case. For another
-            // wrapper that output is its raw string; for a generated object it is indented
-            // Newtonsoft output. Equal content with different formatting therefore compares
-            // unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For another wrapper that output is its raw string; for a generated object it is
+            // indented Newtonsoft output. Equal content with different formatting therefore
+            // compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

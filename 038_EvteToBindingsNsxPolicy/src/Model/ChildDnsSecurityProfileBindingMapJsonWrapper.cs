@@ -76,9 +76,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison is case-insensitive against the other object's ToJson. A generated
-            // instance emits indented JSON, so formatting differences alone make objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A generated instance emits indented JSON, so formatting differences alone make
+            // objects unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -223,14 +223,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The comparison is ordinal and ignores case against indented output, so two wrappers
-            // are equal only when their raw strings match apart from letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-	    // This is case-sensitive while Equals ignores case, so two wrappers that are equal can
-	    // still hash differently.
 	    return _jsonString.GetHashCode();
         }
 

@@ -81,10 +81,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compared as text ignoring case, so the same content with different whitespace or
-            // property order counts as unequal, while values differing only in letter case count
-            // as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)  == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal)  == 0;
         }
 
         /// <summary>
@@ -93,8 +90,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-           // This hash is case-sensitive while Equals ignores case, so two wrappers that are equal
-           // may still hash differently.
            return _jsonString.GetHashCode();
         }
 

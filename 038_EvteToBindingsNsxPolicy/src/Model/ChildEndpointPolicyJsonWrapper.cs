@@ -80,9 +80,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compared as text ignoring case against the other side's ToJson, so a typed instance
-            // matches only if its indented output is identical in layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)  == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal)  == 0;
         }
 
         /// <summary>
@@ -91,8 +89,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-           // Case-sensitive hash against a case-insensitive Equals, so two equal wrappers may hash
-           // apart.
            return _jsonString.GetHashCode();
         }
 

@@ -78,9 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison, so whitespace or member order differences make
-            // instances unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)  == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal)  == 0;
         }
 
         /// <summary>
@@ -89,8 +87,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-           // Case-sensitive hash against a case-insensitive Equals, so equal wrappers may hash
-           // differently.
            return _jsonString.GetHashCode();
         }
 

@@ -92,9 +92,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality compares this text with the other object's ToJson output, ignoring case, so
-            // formatting or property order differences make equal content compare unequal.
-            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -103,8 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null JSON string makes this throw a NullReferenceException; the hash is
-            // case-sensitive while Equals ignores case.
+            // A null JSON string makes this throw a NullReferenceException.
             return _jsonString.GetHashCode();
         }
 

@@ -81,15 +81,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares text ignoring case, so JSON differing only in letter case or in nothing but
-            // whitespace layout is treated differently: whitespace counts, case does not.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()
         {
-            // Hash uses the case-sensitive string hash, so two wrappers equal under the
-            // case-insensitive compare can still hash differently.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

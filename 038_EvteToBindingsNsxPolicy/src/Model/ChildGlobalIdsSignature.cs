@@ -246,15 +246,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		    {
 		         return false;
 		    }
-		    // Ordinal and case-insensitive, so JSON that differs only in letter case or whitespace
-		    // compares as equal or unequal on the text alone, not on its meaning.
-		    return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+		    return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
         public override int GetHashCode()
         {
-		    // Case-sensitive hashing, while Equals ignores case, so equal wrappers can hash
-		    // differently; throws when the wrapped string is null.
+		    // throws when the wrapped string is null.
 		    return this._jsonString.GetHashCode();
 	    }
 

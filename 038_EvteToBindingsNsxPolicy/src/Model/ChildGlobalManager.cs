@@ -242,15 +242,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		    {
 		         return false;
 		    }
-		    // The comparison is of text, ignoring case, against the other object's ToJson output,
-		    // which is indented when that object is not a wrapper.
-		    return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+		    return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
         public override int GetHashCode()
         {
-		    // The hash is case-sensitive although equality ignores case, and it throws if the JSON
-		    // string is null.
 		    return this._jsonString.GetHashCode();
 	    }
 

@@ -244,14 +244,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The comparison is case-insensitive and ordinal against the other object's ToJson
-            // output. Any difference in whitespace or member order makes the objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Any difference in whitespace or member order makes the objects unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // The hash uses the default string hash, which is case-sensitive, while Equals ignores
-            // case. This throws if the wrapper was built with a null string.
+            // This throws if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

@@ -241,13 +241,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Equality depends on the other object's ToJson text, compared ordinally and
-            // case-insensitively. Formatting differences count as inequality.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting differences count as inequality.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // The string hash is case-sensitive, unlike Equals. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

@@ -50,15 +50,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The stored text is compared ordinally and case-insensitively with the other object's
-            // ToJson. The formatting of both strings must match for them to be equal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+            // The formatting of both strings must match for them to be equal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, and it throws if the wrapped string
-            // is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -50,15 +50,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Two objects are equal when their JSON strings match ordinally, ignoring case.
             // Differences in spacing or field order make them unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
 
         public override int GetHashCode()
         {
-            // This uses the case-sensitive string hash, which can differ for values Equals treats
-            // as the same. A null wrapped string throws here.
+            // A null wrapped string throws here.
             return this._jsonString.GetHashCode();
         }
 

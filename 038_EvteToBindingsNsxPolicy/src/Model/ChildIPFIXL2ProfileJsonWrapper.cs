@@ -86,10 +86,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             
-            // The comparison is ordinal and ignores case, so JSON that differs only in letter
-            // case, including values, counts as equal, while any whitespace or key-order
-            // difference makes the objects unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -98,8 +95,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws when the wrapped string is null, and the hash is case-sensitive although
-            // Equals is not.
             return _jsonString.GetHashCode();
         }
 

@@ -86,9 +86,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             
-            // The comparison is ordinal and ignores case, so differences in letter case alone
-            // still count as equal, while differences in spacing or field order do not.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -97,7 +95,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws for a null string; the hash is case-sensitive, unlike Equals.
+            // This throws for a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -85,9 +85,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             
-            // The match is case-insensitive and ordinal, so any difference in formatting or field
-            // order makes the objects unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -96,7 +94,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws on a null string, and it is case-sensitive although Equals is not.
             return _jsonString.GetHashCode();
         }
 

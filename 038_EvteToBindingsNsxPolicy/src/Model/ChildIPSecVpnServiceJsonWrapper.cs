@@ -82,9 +82,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       if (input == null)
         return false;
 
-      // The comparison is ordinal and case-insensitive on the raw text. Whitespace or field order
-      // differences make equal data compare unequal, e.g. "{\"a\":1}" against an indented form.
-      return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+      // Whitespace or field order differences make equal data compare unequal, e.g. "{\"a\":1}"
+      // against an indented form.
+      return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -93,8 +93,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      // The hash is case-sensitive while Equals ignores case, so two equal wrappers that differ
-      // only in case can hash differently.
       return _jsonString.GetHashCode();
     }
     /// <summary>

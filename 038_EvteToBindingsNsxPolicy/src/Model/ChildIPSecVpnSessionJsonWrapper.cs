@@ -80,9 +80,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       if (input == null)
         return false;
 
-      // Text is compared ordinally, ignoring case; formatting or member order differences give
-      // false for equivalent JSON.
-      return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+      // formatting or member order differences give false for equivalent JSON.
+      return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -91,8 +90,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      // This is a case-sensitive hash paired with a case-insensitive Equals, so equal objects may
-      // land in different hash buckets.
       return _jsonString.GetHashCode();
     }
     /// <summary>

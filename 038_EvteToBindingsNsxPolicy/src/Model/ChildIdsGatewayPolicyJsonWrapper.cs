@@ -56,15 +56,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Equality is a case-insensitive ordinal comparison of this text against the other
-            // object's ToJson output, so formatting or key order differences make them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
-        /// <summary>
-        /// Hash is case-sensitive although Equals ignores case, and throws if the wrapped string is
-        /// null.
-        /// </summary>
         public override int GetHashCode() {
             return _jsonString.GetHashCode();
         }

@@ -56,14 +56,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Compares this text with the other object's ToJson ignoring case; any difference in
-            // whitespace or member order makes the objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // any difference in whitespace or member order makes the objects unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Uses a case-sensitive string hash while Equals ignores case; a null wrapped string
-        /// throws here.
+        /// a null wrapped string throws here.
         /// </summary>
         public override int GetHashCode() {
             return _jsonString.GetHashCode();

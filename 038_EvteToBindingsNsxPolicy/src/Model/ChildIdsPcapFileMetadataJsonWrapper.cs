@@ -54,15 +54,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive comparison of JSON text, so the same content with
-            // different whitespace or key order counts as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
         }
 
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals ignores case, so two equal instances differing
-            // only in letter case can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -54,14 +54,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison, so equivalent JSON with different formatting or
-            // key order counts as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

@@ -84,17 +84,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       if (input == null) {
         return false;
       }
-      // Case-insensitive text match against the other object's ToJson; any difference in
-      // whitespace or field order makes them unequal.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // any difference in whitespace or field order makes them unequal.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
     /// <summary>
     /// Gets the hash code
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // Throws on a null wrapped string; unlike Equals this is case-sensitive, so equal objects
-      // may hash differently.
+      // Throws on a null wrapped string.
       return _jsonString.GetHashCode();
     }
 

@@ -65,16 +65,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Matching ignores case and compares raw text, so two documents with the same data but
-            // different whitespace or key order count as different. When the input is a typed
-            // model, its indented serialized form is what gets compared.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // When the input is a typed model, its indented serialized form is what gets compared.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash uses the exact-case string while Equals ignores case, so two wrappers that
-            // differ only in letter case are equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 
@@ -304,15 +300,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Matching ignores case and compares raw text against the other object's ToJson
-            // output, so formatting differences make otherwise equal data unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so equal wrappers can land in
-            // different hash buckets.
             return _jsonString.GetHashCode();
         }
 
@@ -528,14 +520,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The comparison ignores case over the raw JSON text, so it is sensitive to whitespace
-            // and key order.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, unlike Equals.
             return _jsonString.GetHashCode();
         }
 

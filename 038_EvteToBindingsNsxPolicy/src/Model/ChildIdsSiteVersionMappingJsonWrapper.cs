@@ -85,10 +85,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
       if (input == null)
         return false;
-      // Compares the stored text with the other object's ToJson output, ignoring case but not
-      // whitespace, so an indented serialization differs from compact text carrying the same
-      // values.
-      return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>

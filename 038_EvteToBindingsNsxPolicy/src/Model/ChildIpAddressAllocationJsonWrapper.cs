@@ -65,10 +65,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Equality ignores case and compares the raw text, so two documents that differ only
-            // in whitespace or key order are not equal. The input's ToJson is used, so a plain
-            // ChildIpAddressAllocation is compared by its serialized form.
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // The input's ToJson is used, so a plain ChildIpAddressAllocation is compared by its
+            // serialized form.
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -76,8 +75,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hashcode</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case. So two wrappers that are
-            // Equals-equal but differ in letter case can get different hash codes.
             return _jsonString.GetHashCode();
         }
         #endregion

@@ -49,15 +49,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // The comparison is a text comparison that ignores case, so formatting and whitespace
-            // differences make two values unequal. When the other side is typed, its indented
-            // serialization is used.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // When the other side is typed, its indented serialization is used.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case, so values that are equal under
-            // Equals can hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -50,16 +50,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive ordinal match of the stored text against the other
-            // object's ToJson output. Whitespace or key-order differences therefore make two equal
-            // payloads compare unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+            // Whitespace or key-order differences therefore make two equal payloads compare
+            // unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive even though Equals ignores case, so "A" and "a" compare
-            // equal but may hash differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -67,16 +67,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Case is ignored, so two texts differing only in letter case count as equal. A
-            // different spacing or key order makes them unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A different spacing or key order makes them unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapper holds null text. The hash is case-sensitive while Equals is
-            // not, so equal wrappers can hash differently.
+            // Throws when the wrapper holds null text.
             return this._jsonString.GetHashCode();
         }
 

@@ -67,16 +67,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compared ignoring case against the other object's ToJson. A plain
-            // ChildLiveTraceConfig gives indented output, so it matches only if the whitespace is
-            // the same.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain ChildLiveTraceConfig gives indented output, so it matches only if the
+            // whitespace is the same.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws on null text. This hash is case-sensitive while Equals ignores case.
+            // Throws on null text.
             return this._jsonString.GetHashCode();
         }
 

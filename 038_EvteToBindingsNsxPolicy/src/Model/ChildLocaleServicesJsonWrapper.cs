@@ -67,15 +67,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Case-insensitive text comparison with the other object's ToJson; differences in
-            // whitespace or member order make the objects unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // differences in whitespace or member order make the objects unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null text makes this throw. The hash keeps letter case, unlike Equals.
+            // A null text makes this throw.
             return this._jsonString.GetHashCode();
         }
 

@@ -48,14 +48,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Case-insensitive string match with the other object's JSON; whitespace or key order
-            // differences break equality.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // whitespace or key order differences break equality.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // The hash is case-sensitive although Equals is not, so equal wrappers can disagree on
-            // hash.
             return _jsonString.GetHashCode();
         }
 

@@ -278,16 +278,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
       if (input == null)
         return false;
-      // Matching is ordinal and ignores case, and it runs on the raw text. Differences in spacing
-      // or key order make two wrappers unequal even when they hold the same JSON.
-      return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Differences in spacing or key order make two wrappers unequal even when they hold the
+      // same JSON.
+      return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     // @hashcode-annotations
     public override int GetHashCode()
     {
-      // Throws when the wrapper was built with null text. This hash is case-sensitive but Equals
-      // is not, so two wrappers equal by Equals can still hash differently.
+      // Throws when the wrapper was built with null text.
       return this._jsonString.GetHashCode();
     }
 

@@ -276,16 +276,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
       if (input == null)
         return false;
-      // Matching is ordinal, ignores case and uses the raw text, so formatting differences make
-      // two wrappers unequal.
-      return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     // @hashcode-annotations
     public override int GetHashCode()
     {
-      // Throws on null text. It is case-sensitive, unlike Equals, so equal wrappers can hash
-      // differently.
+      // Throws on null text.
       return this._jsonString.GetHashCode();
     }
 

@@ -58,10 +58,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares against the other object's JSON text, ignoring case. Two wrappers are equal
-            // when their texts match, and so are a wrapper and a model that serializes to the same
-            // text.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Two wrappers are equal when their texts match, and so are a wrapper and a model that
+            // serializes to the same text.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

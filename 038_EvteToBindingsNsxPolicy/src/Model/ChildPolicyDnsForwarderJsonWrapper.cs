@@ -74,9 +74,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       if (input == null) {
         return false;
       }
-      // Compares raw text ignoring case, so JSON equal in content but differing in whitespace or
-      // member order is unequal, while values differing only in letter case are equal.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
 
@@ -86,8 +84,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      // Case-sensitive hash, so two wrappers equal under the case-insensitive comparison above can
-      // hash differently.
       return _jsonString.GetHashCode();
     }
 

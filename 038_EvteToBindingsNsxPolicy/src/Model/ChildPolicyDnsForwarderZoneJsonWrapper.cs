@@ -72,9 +72,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       if (input == null) {
         return false;
       }
-      // Case-insensitive raw text comparison: whitespace or member order differences make it
-      // unequal, letter case differences alone do not.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
 
@@ -84,8 +82,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      // This hash is case-sensitive, so wrappers equal under the comparison above may still hash
-      // differently.
       return _jsonString.GetHashCode();
     }
 

@@ -291,7 +291,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Compares the text without regard to case, against whatever the other instance
             // serializes to. A typed instance therefore matches only if its indented output is
             // identical apart from case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -300,8 +300,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so two wrappers that differ only in
-            // case are equal but may hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
     }

@@ -269,9 +269,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The comparison ignores case and is made against the other instance's serialized
-            // text. Differences in formatting alone make the result unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in formatting alone make the result unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -280,8 +279,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive, unlike Equals, so equal wrappers that differ in case may
-            // hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
     }

@@ -76,9 +76,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
-            // Compares text against the other side's ToJson, ignoring case; the same data with
-            // different key order or whitespace is treated as unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // the same data with different key order or whitespace is treated as unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -87,8 +86,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hashcode of the object</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapped string is null; the hash is case sensitive while Equals is
-            // not, so two strings that differ only in case can be equal yet hash differently.
+            // Throws if the wrapped string is null.
             return this._jsonString.GetHashCode();
         }
 

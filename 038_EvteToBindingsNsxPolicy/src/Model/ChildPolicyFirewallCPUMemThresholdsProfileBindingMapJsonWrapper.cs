@@ -72,9 +72,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
-            // Text comparison that ignores case; semantically equal JSON with other spacing or key
-            // order is unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // semantically equal JSON with other spacing or key order is unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -83,8 +82,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hashcode of the object</returns>
         public override int GetHashCode()
         {
-            // A null string makes this throw; the hash is case sensitive while Equals is not, so
-            // strings that differ only in case can be equal yet hash differently.
+            // A null string makes this throw.
             return this._jsonString.GetHashCode();
         }
 

@@ -74,10 +74,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
-            // Ordinal comparison that ignores case; the result depends on the other side's ToJson,
-            // so a plain model compared with a wrapper matches only if its indented output is
-            // identical.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // the result depends on the other side's ToJson, so a plain model compared with a
+            // wrapper matches only if its indented output is identical.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -212,10 +212,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(ChildPolicyFirewallSessionTimerProfileBindingMap input) {
             if (input == null)
                 return false;
-            // Equality compares the wrapped text with the other object's JSON, ignoring case. A
-            // plain model therefore equals a wrapper only when its indented serialization matches
-            // the wrapped text.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model therefore equals a wrapper only when its indented serialization
+            // matches the wrapped text.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

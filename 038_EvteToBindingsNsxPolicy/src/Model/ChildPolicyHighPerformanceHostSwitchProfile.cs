@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             // Compares the raw text with the other object's JSON without regard to case. A
             // non-wrapper matches only if its indented serialization is the same text.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

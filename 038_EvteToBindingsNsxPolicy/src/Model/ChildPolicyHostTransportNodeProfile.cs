@@ -310,10 +310,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null) 
                 return false;
-            // Compares the stored text with the input's JSON using ordinal, case-insensitive
-            // matching. For a plain instance, that JSON is its indented serialization, so
-            // whitespace differences make the two unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain instance, that JSON is its indented serialization, so whitespace
+            // differences make the two unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

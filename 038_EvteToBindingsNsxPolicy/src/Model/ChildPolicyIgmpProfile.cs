@@ -291,9 +291,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null) 
                 return false;
-            // Uses ordinal, case-insensitive comparison of whole JSON strings. Whitespace and
-            // member order must match exactly.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and member order must match exactly.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

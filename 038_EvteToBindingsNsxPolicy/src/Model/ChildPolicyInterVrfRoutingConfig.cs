@@ -267,10 +267,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The comparison ignores case and compares text, so the same data with different
-            // whitespace or member order counts as unequal. A typed input is serialized with
-            // indentation, so it rarely matches compact text.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed input is serialized with indentation, so it rarely matches compact
+            // text.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -278,8 +277,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Uses case-sensitive string hashing while Equals ignores case, so two equal wrappers
-            // can hash differently.
             return this._jsonString.GetHashCode();
         }
 

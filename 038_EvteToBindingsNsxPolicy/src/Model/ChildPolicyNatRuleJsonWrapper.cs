@@ -84,9 +84,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                return false;
             }
-            // The comparison ignores case and formatting must match exactly, so JSON that differs
-            // only in whitespace or key order counts as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -94,8 +92,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This throws when the wrapped string is null, and it is case-sensitive, while Equals
-            // is not.
             return _jsonString.GetHashCode();
         }
 

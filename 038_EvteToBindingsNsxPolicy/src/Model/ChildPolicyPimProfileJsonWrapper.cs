@@ -84,9 +84,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                return false;
             }
-            // Case is ignored, but whitespace and key order must match exactly, so equivalent JSON
-            // laid out differently counts as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -94,8 +92,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This throws when the wrapped string is null, and it is case-sensitive, while Equals
-            // is not, so the two can disagree.
             return _jsonString.GetHashCode();
         }
 

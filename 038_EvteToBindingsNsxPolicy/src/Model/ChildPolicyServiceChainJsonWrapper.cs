@@ -92,10 +92,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Ordinal case-insensitive text comparison, so JSON that differs only in whitespace,
-            // key order or indentation compares unequal; a null wrapped string counts as equal to
-            // an input whose ToJson returns null.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0)
+            // a null wrapped string counts as equal to an input whose ToJson returns null.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0)
             ;
         }
         /// <summary>
@@ -103,8 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // This throws when the wrapper was built with null; it also hashes case-sensitively,
-            // while Equals ignores case.
+            // This throws when the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

@@ -92,9 +92,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Ordinal case-insensitive text comparison; formatting, whitespace or key order
-            // differences make the two objects unequal even when their JSON means the same thing.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0)
+            // formatting, whitespace or key order differences make the two objects unequal even
+            // when their JSON means the same thing.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0)
             ;
         }
         /// <summary>
@@ -102,8 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // This throws when the wrapper was built with null; it also hashes case-sensitively,
-            // while Equals ignores case.
+            // This throws when the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

@@ -55,9 +55,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(ChildPolicyUplinkHostSwitchProfile input)
         {
             if (input == null) return false;
-            // Compares against the other object's JSON case-insensitively, so a wrapper can equal
-            // a fully built instance that serializes to the same text.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Compares raw text with case ignored, so any difference in whitespace or member order
             // makes two otherwise equal documents unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -100,8 +100,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals ignores case, so two instances can be equal yet
-            // hash differently.
             return _jsonString.GetHashCode();
         }
 

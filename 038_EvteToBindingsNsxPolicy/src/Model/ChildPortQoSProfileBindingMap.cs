@@ -258,10 +258,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public bool Equals(ChildPortQoSProfileBindingMap input) {
             if (input == null)
                 return false;
-            // Equality compares the JSON text case-insensitively against the other instance's
-            // ToJson. Against a non-wrapper instance that means the indented serializer output, so
+            // Against a non-wrapper instance that means the indented serializer output, so
             // whitespace or member order differences make the two unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
          /// <summary>
@@ -269,8 +268,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-           // Hashing is case-sensitive while Equals ignores case, so two wrappers that differ only
-           // in letter case compare equal but may hash differently. A null string throws here.
+           // A null string throws here.
            return this._jsonString.GetHashCode();
         }
 

@@ -64,9 +64,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 {
                     return false;
                 }
-                // Ordinal case-insensitive text comparison with the other object's JSON;
                 // differences in field order or spacing count as unequal.
-                return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
             /// <summary>
@@ -75,8 +74,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             /// <returns>Hash code</returns>
             public override int GetHashCode()
             {
-                // Case-sensitive hash against a case-insensitive Equals, so equal instances need
-                // not share a hash; a null string here throws.
+                // a null string here throws.
                 return _jsonString.GetHashCode();
             }
         

@@ -61,9 +61,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 {
                     return false;
                 }
-                // Compares the raw text with the other side's serialized JSON ignoring case, so
-                // key order, whitespace or formatting differences make two equal objects unequal.
-                return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
             /// <summary>
@@ -72,8 +70,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             /// <returns>Hash code</returns>
             public override int GetHashCode()
             {
-                // Hashes the raw string case-sensitively while Equals ignores case, so two equal
-                // wrappers can still hash differently.
                 return _jsonString.GetHashCode();
             }
         

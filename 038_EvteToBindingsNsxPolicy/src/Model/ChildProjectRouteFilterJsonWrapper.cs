@@ -62,9 +62,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 {
                     return false;
                 }
-                // Case-insensitive text match with the other side's serialized JSON; semantically
-                // equal JSON with different layout is unequal.
-                return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                // semantically equal JSON with different layout is unequal.
+                return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
             /// <summary>
@@ -73,8 +72,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             /// <returns>Hash code</returns>
             public override int GetHashCode()
             {
-                // Case-sensitive hash, so case-differing but equal wrappers may hash apart; throws
-                // if the text was null.
+                // throws if the text was null.
                 return _jsonString.GetHashCode();
             }
         

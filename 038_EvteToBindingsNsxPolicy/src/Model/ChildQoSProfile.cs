@@ -245,10 +245,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares the raw text against the other object's JSON ignoring case, so whitespace
-            // or member order differences make instances unequal even when they hold the same
-            // data.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -256,8 +253,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case, so two instances that are equal can
-            // still get different hash codes. Throws when the wrapped string is null.
+            // Throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

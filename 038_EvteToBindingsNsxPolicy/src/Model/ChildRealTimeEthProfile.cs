@@ -226,8 +226,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Raw text compared case-insensitively, so formatting differences break equality.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -235,8 +234,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against case-insensitive equality; throws on a null wrapped
-            // string.
+            // throws on a null wrapped string.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

@@ -57,15 +57,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Equal when the other object's JSON matches the stored text ignoring case; whitespace
-            // and key order still count.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // whitespace and key order still count.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the text, while Equals ignores case, so equal wrappers can
-            // hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -86,9 +86,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Compares against the other object's ToJson, so a wrapper can equal a plain instance
-            // whose indented output has the same text. Letter case is ignored, so values differing
-            // only in case count as equal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // whose indented output has the same text.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -97,8 +96,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null. This hash is
-            // case sensitive while Equals is not.
+            // Throws NullReferenceException when the wrapper was built with null.
             return this._jsonString.GetHashCode();
         }
 

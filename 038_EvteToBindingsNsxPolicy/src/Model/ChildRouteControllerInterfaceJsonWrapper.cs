@@ -82,9 +82,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Uses the other object's ToJson, so a plain instance counts as equal when its
-            // indented output has the same text, ignoring letter case.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,8 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapped text is null. The hash is case sensitive, so two wrappers
-            // that are equal ignoring case may still get different hashes.
+            // Throws when the wrapped text is null.
             return this._jsonString.GetHashCode();
         }
 

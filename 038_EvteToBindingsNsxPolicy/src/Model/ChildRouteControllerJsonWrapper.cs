@@ -57,15 +57,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares the stored text with the other object's JSON ignoring case, so equality
-            // depends on exact formatting and key order, not on meaning.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the text, while Equals ignores case, so two equal wrappers
-            // that differ only in case can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -77,9 +77,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares with the other object's ToJson text, ignoring case; for a typed instance
-            // that is indented output, so compact JSON will not match it.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // for a typed instance that is indented output, so compact JSON will not match it.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -76,10 +76,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Compared ordinally, ignoring case, against the other side's ToJson output. A typed
-            // instance produces indented serializer output, so it matches only if the stored text
-            // has that exact layout apart from letter case.
-            if (String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0) {
+            if (String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0) {
                 return true;
             }
             return false;

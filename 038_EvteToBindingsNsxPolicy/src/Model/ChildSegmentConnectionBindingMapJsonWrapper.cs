@@ -75,10 +75,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Compared ordinally, ignoring case, against the other side's ToJson output. For a
-            // typed instance, that output is indented serializer text, so layout must match apart
-            // from letter case.
-            if (String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0) {
+            if (String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0) {
                 return true;
             }
             return false;

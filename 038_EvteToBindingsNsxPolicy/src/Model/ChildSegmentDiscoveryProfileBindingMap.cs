@@ -217,10 +217,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Two wrappers are equal when their stored JSON text matches ignoring case. Against an
-            // ordinary instance, the comparison uses that instance's indented serializer output,
-            // so only text with identical layout and field order matches.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against an ordinary instance, the comparison uses that instance's indented
+            // serializer output, so only text with identical layout and field order matches.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

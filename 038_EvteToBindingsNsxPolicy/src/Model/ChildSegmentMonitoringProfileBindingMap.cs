@@ -209,10 +209,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Equality here compares the stored JSON with the other object's ToJson output,
-            // ignoring case. An ordinary instance yields indented serializer text, so its layout
-            // and field order must match exactly.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // An ordinary instance yields indented serializer text, so its layout and field
+            // order must match exactly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

@@ -52,22 +52,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             return this.Equals(input as ChildSegmentPort);
         }
 
-        /// <summary>
-        /// Compares the stored text with the other object's JSON ignoring case, so formatting or
-        /// key order differences make otherwise identical content unequal.
-        /// </summary>
         public new bool Equals(ChildSegmentPort input)
         {
             if (input == null) {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws when the wrapper was built with a null string, and hashes case-sensitively
-            // although Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

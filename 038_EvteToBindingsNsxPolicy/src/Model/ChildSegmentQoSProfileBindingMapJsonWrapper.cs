@@ -52,22 +52,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             return this.Equals(input as ChildSegmentQoSProfileBindingMap);
         }
 
-        /// <summary>
-        /// Matches when the other object's JSON text equals the stored string ignoring case, so any
-        /// whitespace or key order difference counts as unequal.
-        /// </summary>
         public new bool Equals(ChildSegmentQoSProfileBindingMap input)
         {
             if (input == null) {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // A null string makes this throw, and the case-sensitive hash can differ for objects
-            // that Equals treats as equal.
             return _jsonString.GetHashCode();
         }
 

@@ -60,13 +60,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Boolean</returns>
         public bool Equals(ChildSegmentRealTimeEthProfileBindingMap input)
         {
-            // Compares the stored text with the other object's JSON ignoring case, so whitespace
-            // or key order differences make otherwise equal content unequal, while values that
-            // differ only in case compare equal.
             if (input == null)
                 return false;
             // Simple equal check for 2 json strings.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -74,8 +71,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws if the wrapper was built with a null string. The hash is case-sensitive
-            // although Equals ignores case, so two equal wrappers can hash differently.
+            // Throws if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -60,11 +60,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Boolean</returns>
         public bool Equals(ChildSegmentSecurityFeatures input)
         {
-            // Case-insensitive text comparison; formatting differences count as inequality.
+            // formatting differences count as inequality.
             if (input == null)
                 return false;
             // Simple equal check for 2 json strings.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws on a null string; case-sensitive, unlike Equals.
+            // Throws on a null string.
             return _jsonString.GetHashCode();
         }
 

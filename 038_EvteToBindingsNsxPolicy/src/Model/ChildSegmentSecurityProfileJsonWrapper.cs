@@ -78,9 +78,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // This is an ordinal, case-insensitive text comparison. Spacing and member order
-            // count, so {"a":1} and { "a": 1 } differ.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Spacing and member order count, so {"a":1} and { "a": 1 } differ.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

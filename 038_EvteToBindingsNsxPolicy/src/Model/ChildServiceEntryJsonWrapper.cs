@@ -87,9 +87,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(ChildServiceEntry input) {
             if (input == null)
                 return false;
-            // Compares text ignoring case only; differences in formatting or key order make the
-            // objects unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // differences in formatting or key order make the objects unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -97,8 +96,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash while Equals ignores case, so equal instances may hash
-            // differently. Throws when the string is null.
+            // Throws when the string is null.
             return _jsonString.GetHashCode();
         }
 

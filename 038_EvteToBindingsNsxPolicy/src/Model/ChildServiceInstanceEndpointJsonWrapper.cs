@@ -81,9 +81,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(ChildServiceInstanceEndpoint input) {
             if (input == null)
                 return false;
-            // Case-insensitive textual comparison; whitespace or key-order differences make the
-            // objects unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // whitespace or key-order differences make the objects unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -91,8 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash while Equals ignores case, so equal instances can hash
-            // differently. A null string throws.
+            // A null string throws.
             return _jsonString.GetHashCode();
         }
 

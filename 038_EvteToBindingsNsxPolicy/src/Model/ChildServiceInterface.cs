@@ -257,9 +257,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // A case-insensitive ordinal match on the text. For a typed input, its indented ToJson
-            // output is compared, so whitespace differences make the result unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a typed input, its indented ToJson output is compared, so whitespace differences
+            // make the result unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -268,8 +268,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash, so strings that differ only in letter case
-            // compare equal but may hash differently.
             return this._jsonString.GetHashCode();
         }
 

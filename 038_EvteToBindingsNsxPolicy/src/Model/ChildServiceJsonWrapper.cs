@@ -81,9 +81,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(ChildService input) {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive text comparison against the other object's JSON, so
-            // the same content with different whitespace or key order compares unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -91,8 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashing is case-sensitive while Equals ignores case, so two instances differing only
-            // in letter case can be equal yet hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -79,9 +79,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison; when input is a plain model, its indented ToJson
-            // output must match this text exactly apart from case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // when input is a plain model, its indented ToJson output must match this text
+            // exactly apart from case.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -90,8 +90,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against case-insensitive Equals, so equal wrappers can fall into
-            // different hash buckets.
             return _jsonString.GetHashCode();
         }
 

@@ -65,9 +65,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Text comparison ignoring case against the other side's JSON; an equal object
-            // serialized with different whitespace or indentation counts as unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // an equal object serialized with different whitespace or indentation counts
+            // as unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

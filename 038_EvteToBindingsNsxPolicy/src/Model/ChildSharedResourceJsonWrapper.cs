@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Compares text without case, not JSON structure; the same content with different
             // spacing or member order does not match.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

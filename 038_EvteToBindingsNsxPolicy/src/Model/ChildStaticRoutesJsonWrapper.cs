@@ -49,8 +49,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Compares the wrapped text with the other object's ToJson output, ignoring case; JSON
-        /// that means the same but differs in spacing does not match.
+        /// JSON that means the same but differs in spacing does not match.
         /// </summary>
         public bool Equals(ChildStaticRoutes input)
         {
@@ -58,7 +57,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -67,7 +66,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, unlike Equals, and throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

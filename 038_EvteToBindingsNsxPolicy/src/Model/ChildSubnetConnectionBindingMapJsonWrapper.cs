@@ -58,15 +58,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Comparison ignores case over the whole text, so differences in whitespace or member
-            // order make instances unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashing is case sensitive while Equals ignores case, so two equal instances may give
-            // different hashes. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -56,14 +56,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case is ignored but formatting is not, so equivalent JSON with different whitespace
-            // is unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashing is case sensitive, unlike Equals; a null string throws.
+            // a null string throws.
             return _jsonString.GetHashCode();
         }
 

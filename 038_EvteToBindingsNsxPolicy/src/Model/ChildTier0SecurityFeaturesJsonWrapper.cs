@@ -51,9 +51,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
     
-            // Compares text, not structure, ignoring case: JSON with the same content but
-            // different whitespace or key order counts as unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
     
         public override int GetHashCode() {

@@ -67,9 +67,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares JSON text ignoring case; against a typed instance the other side is its
-            // indented serialized output, so formatting differences make them unequal.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // against a typed instance the other side is its indented serialized output, so
+            // formatting differences make them unequal.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -78,8 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash on the stored text, unlike the case-insensitive Equals; a null
-            // string makes this throw.
+            // a null string makes this throw.
             return _jsonString.GetHashCode();
         }
 

@@ -51,9 +51,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
     
-            // Text comparison ignoring case; equivalent JSON with different formatting or key
-            // order is unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // equivalent JSON with different formatting or key order is unequal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
     
         public override int GetHashCode() {

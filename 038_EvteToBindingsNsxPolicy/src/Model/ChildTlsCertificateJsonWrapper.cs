@@ -82,18 +82,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return Equals(input as ChildTlsCertificate);
         }
 
-        /// <summary>
-        /// To check whether the JSON of the input matches the wrapped JSON, ignoring case
-        /// </summary>
         public bool Equals(ChildTlsCertificate input)
         {
             if (input == null)
             {
                 return false;
             }
-            // Case is ignored over the whole text, values included, so JSON differing only in the
-            // case of a name or value counts as equal; whitespace and key order still matter.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // whitespace and key order still matter.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -102,8 +98,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>To get hash code key</returns>
         public override int GetHashCode()
         {
-            // The hash uses case-sensitive text while Equals ignores case, so two wrappers equal
-            // by Equals can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -76,18 +76,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return Equals(input as ChildTlsCrl);
         }
 
-        /// <summary>
-        /// To check whether the JSON of the input matches the wrapped JSON, ignoring case
-        /// </summary>
         public bool Equals(ChildTlsCrl input)
         {
             if (input == null)
             {
                 return false;
             }
-            // Case is ignored across names and values alike, but whitespace and key order still
-            // have to match.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -96,7 +91,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>To get hash code key</returns>
         public override int GetHashCode()
         {
-            // The case-sensitive hash can differ for wrappers that Equals treats as equal.
             return _jsonString.GetHashCode();
         }
 

@@ -76,9 +76,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return Equals(input as ChildTlsPolicy);
         }
 
-        /// <summary>
-        /// To check whether the JSON of the input matches the wrapped JSON, ignoring case
-        /// </summary>
         public bool Equals(ChildTlsPolicy input)
         {
             if (input == null)
@@ -87,7 +84,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // Names and values are matched without regard to case; whitespace and key order must
             // still be the same.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -96,8 +93,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>To get hash code key</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is not, so equal wrappers may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

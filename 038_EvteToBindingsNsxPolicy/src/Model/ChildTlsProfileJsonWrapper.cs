@@ -80,9 +80,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive ordinal comparison of the raw text against the other object's
-            // ToJson, so the same data with different formatting or key order counts as unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -91,8 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapped string is null. The hash is case-sensitive while Equals is
-            // not, so texts differing only in case can be equal yet hash differently.
+            // Throws when the wrapped string is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // Compares text rather than fields. Two payloads with the same content but different
             // whitespace or key order are not equal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase)==0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal)==0;
         }
 
         /// <summary>

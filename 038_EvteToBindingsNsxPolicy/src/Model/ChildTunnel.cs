@@ -207,15 +207,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(ChildTunnel input)
         {
             if (input == null) return false;
-            // The text comparison ignores case but is sensitive to spacing and member order.
             // Against a typed ChildTunnel, it compares with that object's indented ToJson output.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash depends on exact case, while Equals ignores case. Two wrappers that differ
-            // only in case are equal but can hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -205,15 +205,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(ChildVirtualEndpoint input)
         {
             if (input == null) return false;
-            // Case is ignored, but whitespace and member order must match. A typed object is
-            // compared using its indented serialized form.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed object is compared using its indented serialized form.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Unlike Equals, this hash is case sensitive, so objects that are equal may still have
-            // different hashes.
             return this._jsonString.GetHashCode();
         }
 

@@ -262,12 +262,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // Equality compares the wrapped text with the other object's JSON without regard to
             // case. A typed ChildVpc is therefore equal only if its indented serialization matches
             // this text exactly, whitespace included.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case. Texts that differ only in case
-            // are equal but may hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -252,13 +252,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
                 
-            // Comparison ignores case, and the other side is compared through its indented JSON,
-            // so a differently formatted JSON text is not equal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // This hash is case-sensitive, while Equals ignores case.
             return this._jsonString.GetHashCode();
         }
 

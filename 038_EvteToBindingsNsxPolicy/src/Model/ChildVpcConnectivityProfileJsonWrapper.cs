@@ -84,10 +84,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the stored text with the other object's ToJson output, ignoring case. A
-            // plain instance serializes as indented JSON, so it matches only if the wrapped text
-            // has the same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain instance serializes as indented JSON, so it matches only if the wrapped
+            // text has the same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

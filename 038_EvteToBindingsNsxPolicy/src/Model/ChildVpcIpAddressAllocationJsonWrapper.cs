@@ -84,10 +84,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Uses a case-insensitive text match against the other object's ToJson output. A
-            // non-wrapper instance produces indented JSON, so only text with identical layout
-            // compares equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A non-wrapper instance produces indented JSON, so only text with identical
+            // layout compares equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -157,10 +157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The other side's ToJson output is compared ordinally, ignoring case; a parsed
-            // CidrInfo emits only its extension members, so it matches only when that output
-            // equals the stored text exactly apart from letter case.
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -169,8 +166,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing the exact stored string means two wrappers whose texts differ only in case
-            // can compare equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -349,10 +349,9 @@ public class CidrInfoListResultJsonWrapper : CidrInfoListResult, IJsonWrapper
                 return false;
             }
 
-            // Equality is an ordinal, case-insensitive text comparison of the stored string
-            // against the other side's ToJson. For an ordinary model that is indented
-            // serialization, so identical data in different formatting compares unequal.
-            return  string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For an ordinary model that is indented serialization, so identical data in
+            // different formatting compares unequal.
+            return  string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -363,7 +362,6 @@ public class CidrInfoListResultJsonWrapper : CidrInfoListResult, IJsonWrapper
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash comes from the raw string and is case-sensitive.
                 return this._jsonString.GetHashCode();
             }
         }

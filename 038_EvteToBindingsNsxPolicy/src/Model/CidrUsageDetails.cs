@@ -613,10 +613,9 @@ public class CidrUsageDetailsJsonWrapper : CidrUsageDetails, IJsonWrapper
                 return false;
             }
 
-            // Compares the stored text with the other side's ToJson, ordinal and ignoring case.
             // Against an ordinary model this means its indented serialization, so whitespace or
             // member order differences make the two unequal.
-            return  string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return  string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -627,7 +626,6 @@ public class CidrUsageDetailsJsonWrapper : CidrUsageDetails, IJsonWrapper
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Hash of the raw text, which is case-sensitive.
                 return this._jsonString.GetHashCode();
             }
         }

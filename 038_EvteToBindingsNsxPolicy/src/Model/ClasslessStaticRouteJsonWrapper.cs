@@ -78,9 +78,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Equality ignores case, so JSON that differs only in letter case, such as in an
-            // address, counts as equal. The other side's ToJson is serialized with indentation.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side's ToJson is serialized with indentation.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -89,8 +88,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Unlike Equals, this hash is case-sensitive, so equal objects may not share a hash
-            // code. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
         /// <summary>

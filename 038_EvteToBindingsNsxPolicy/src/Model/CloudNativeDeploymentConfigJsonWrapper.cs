@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // Compares the raw text against the other object's JSON without regard to case, so the
             // same data with different key order or whitespace counts as unequal; this makes
             // equality depend on exact formatting.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -125,8 +125,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() 
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that are equal
-            // apart from letter case can produce different hashes.
             return _jsonString.GetHashCode();
         }
         

@@ -136,9 +136,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
 
             // The other side's ToJson is an indented serialization unless it is also a wrapper, so
-            // a wrapper and a plain object holding the same data rarely compare equal. The
-            // comparison ignores case.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a wrapper and a plain object holding the same data rarely compare equal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -147,8 +146,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() 
         {
-            // Case-sensitive hashing alongside case-insensitive Equals means objects that differ
-            // only in case can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
         

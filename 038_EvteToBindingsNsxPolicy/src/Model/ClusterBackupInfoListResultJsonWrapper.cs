@@ -81,10 +81,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive text comparison with the other object's JSON, so the
-            // same data formatted differently counts as unequal, and values that differ only in
-            // letter case count as equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,8 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so equal wrappers can hash
-            // differently; a null JSON string makes this throw.
+            // a null JSON string makes this throw.
             return this._jsonString.GetHashCode();
         }
 

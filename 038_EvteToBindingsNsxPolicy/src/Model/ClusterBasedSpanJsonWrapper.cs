@@ -81,9 +81,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares raw text ignoring case against the other side's ToJson output, so key order
-            // and whitespace affect the result.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -92,8 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A case-sensitive hash of the wrapped text; this throws if the wrapper was built from
-            // null.
+            // this throws if the wrapper was built from null.
             return this._jsonString.GetHashCode();
         }
 

@@ -359,12 +359,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
             // Equality compares JSON text without regard to case, so formatting or key order
             // differences make otherwise equal objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash, while Equals ignores case, so JSON differing only in case can
-            // be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -198,14 +198,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
 
-            // Case-insensitive comparison of JSON text, so whitespace or key order differences
-            // mean inequality.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash, while Equals ignores case, so equal objects can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

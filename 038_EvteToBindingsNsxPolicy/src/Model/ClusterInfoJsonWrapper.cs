@@ -84,9 +84,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             return this.Equals(input as ClusterInfo);
         }
 
-        /// <summary>
-        /// Compares the wrapped JSON string with the JSON of the given object, ignoring case
-        /// </summary>
         /// <returns>A value indicating whether this instance is equal to a specified object</returns>
         public bool Equals(ClusterInfo input) {
             if (input == null) {
@@ -95,7 +92,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // Compares exact text, ignoring only case. The same content with different whitespace
             // or key order is unequal; for example, a one-line body against another object's
             // indented ToJson output does not match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

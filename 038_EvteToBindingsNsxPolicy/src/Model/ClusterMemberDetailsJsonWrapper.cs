@@ -115,17 +115,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             return this.Equals(input as ClusterMemberDetails);
         }
 
-        /// <summary>
-        /// Compares the wrapped JSON string with the JSON of the given object, ignoring case
-        /// </summary>
         /// <returns>A value indicating whether this instance is equal to a specified object</returns>
         public bool Equals(ClusterMemberDetails input) {
             if (input == null) {
                 return false;
             }
-            // Case-insensitive comparison of exact text. Whitespace, key order and the indentation
-            // from a plain model's ToJson all affect the result.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace, key order and the indentation from a plain model's ToJson all affect the
+            // result.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

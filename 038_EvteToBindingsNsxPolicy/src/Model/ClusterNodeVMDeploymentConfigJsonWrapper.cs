@@ -48,16 +48,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equality is a case-insensitive ordinal comparison of the stored text against the
-            // other object's ToJson output, so whitespace or key-order differences make two
-            // equivalent documents unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes with case-sensitive string hashing while Equals ignores case, so two wrappers
-            // that compare equal can still hash differently; throws if the wrapped string is null.
+            // throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

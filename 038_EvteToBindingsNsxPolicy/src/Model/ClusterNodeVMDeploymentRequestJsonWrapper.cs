@@ -83,15 +83,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares text only, ignoring case; a request built from the same data but serialized
-            // differently will not match.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a request built from the same data but serialized differently will not match.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals; throws if the wrapped string
-            // is null.
+            // throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

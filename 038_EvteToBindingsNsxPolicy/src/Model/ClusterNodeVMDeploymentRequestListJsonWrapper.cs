@@ -44,13 +44,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case-insensitive ordinal comparison against the other list's serialized form.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case; throws on a null string.
+            // throws on a null string.
             return _jsonString.GetHashCode();
         }
 

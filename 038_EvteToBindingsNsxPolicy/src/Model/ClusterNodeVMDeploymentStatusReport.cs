@@ -584,19 +584,16 @@ public class ClusterNodeVMDeploymentStatusReportJsonWrapper : ClusterNodeVMDeplo
     public bool Equals(ClusterNodeVMDeploymentStatusReport input)
     {
         if (input == null) return false;
-        // A plain text comparison ignoring case. JSON with the same data but different whitespace
-        // or key order counts as unequal, and input.ToJson() re-serializes any non-wrapper
-        // argument.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // JSON with the same data but different whitespace or key order counts as unequal, and
+        // input.ToJson() re-serializes any non-wrapper argument.
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
 #pragma warning disable CS0108 
     public override int GetHashCode()
 #pragma warning restore CS0108
     {
-        // Throws NullReferenceException when the wrapper was built with null. The hash is
-        // case-sensitive while Equals is not, so equal wrappers that differ only in case can hash
-        // differently.
+        // Throws NullReferenceException when the wrapper was built with null.
         return _jsonString.GetHashCode();
     }
 

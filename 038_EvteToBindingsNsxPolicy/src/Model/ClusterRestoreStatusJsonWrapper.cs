@@ -58,20 +58,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Compares the raw text with the other object's JSON, ordinal and ignoring case. Two
-        /// objects with the same data but different whitespace or key order are therefore not
-        /// equal.
+        /// Two objects with the same data but different whitespace or key order are therefore
+        /// not equal.
         /// </summary>
         public bool Equals(ClusterRestoreStatus input)
         {
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashes the stored text with case, while Equals ignores case, so two texts differing only
-        /// in case are equal yet may hash apart. A null text throws here.
+        /// A null text throws here.
         /// </summary>
         public override int GetHashCode()
         {

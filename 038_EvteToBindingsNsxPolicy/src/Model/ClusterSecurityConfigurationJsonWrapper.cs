@@ -42,20 +42,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return this.Equals(input as ClusterSecurityConfiguration);
         }
 
-        /// <summary>
-        /// Equal when the other object's JSON text matches ordinal and ignoring case, so formatting
-        /// differences make it unequal.
-        /// </summary>
         public bool Equals(ClusterSecurityConfiguration input)
         {
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
-        /// <summary>
-        /// Hashes with case while Equals ignores case, and a null text throws.
-        /// </summary>
         public override int GetHashCode()
         {
             return _jsonString.GetHashCode();

@@ -40,20 +40,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return this.Equals(input as ClusterSecurityConfigurationListResult);
         }
 
-        /// <summary>
-        /// Compares the JSON text ordinal and ignoring case, so only texts that match apart from
-        /// case are equal.
-        /// </summary>
         public bool Equals(ClusterSecurityConfigurationListResult input)
         {
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
-        /// <summary>
-        /// Hashes with case while Equals ignores case, and a null text throws.
-        /// </summary>
         public override int GetHashCode()
         {
             return _jsonString.GetHashCode();

@@ -45,16 +45,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive text match against the other side's JSON, so formatting or property
-            // order differences make equal data compare unequal.
-            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
                 
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so two equal wrappers can give
-            // different hash codes.
             return this._jsonString.GetHashCode();
         }
 

@@ -47,7 +47,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             // Base ToJson leaves out Code and Details, so comparing against a parsed object
             // matches only JSON that lacks those fields.
-            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
                 
         }
 

@@ -84,17 +84,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             return this.Equals(input as ClusteringConfig);
         }
 
-        /// <summary>
-        /// Compares the wrapped JSON string with the JSON of the given object, ignoring case
-        /// </summary>
         /// <returns>A value indicating whether this instance is equal to a specified object</returns>
         public bool Equals(ClusteringConfig input) {
             if (input == null) {
                 return false;
             }
-            // Text comparison ignoring case only. A compact body never equals the indented output
-            // of a plain ClusteringConfig with the same content.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A compact body never equals the indented output of a plain ClusteringConfig with
+            // the same content.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

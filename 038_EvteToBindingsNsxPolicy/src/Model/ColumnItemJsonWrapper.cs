@@ -161,10 +161,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       if (input == null) {
         return false;
       }
-      // Equality is by text, ignoring case only, so whitespace and member order still count. A
-      // plain ColumnItem matches only when the wrapped string equals its indented serialization.
-      // For example, a compact {"field":"a"} does not equal a ColumnItem whose Field is "a".
-      return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+      // A plain ColumnItem matches only when the wrapped string equals its indented
+      // serialization. For example, a compact {"field":"a"} does not equal a ColumnItem whose
+      // Field is "a".
+      return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
     }
 
     /// <summary>

@@ -54,9 +54,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
    {
     return false;
    }
-   // Equality compares JSON text ignoring case, so the same text with different letter case counts
-   // as equal.
-   return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+   return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
   }
 
   public override int GetHashCode()

@@ -455,8 +455,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
    }
 
    /// <summary>
-   /// Compares the stored text with the other object's ToJson output, ignoring case. A typed
-   /// instance whose serialized text matches, apart from case, counts as equal.
+   /// A typed instance whose serialized text matches, apart from case, counts as equal.
    /// </summary>
    public bool Equals(CommonAgentHostConfigurationInfo input)
    {
@@ -464,7 +463,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     {
      return false;
     }
-    return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+    return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
    }
 
    public override int GetHashCode()

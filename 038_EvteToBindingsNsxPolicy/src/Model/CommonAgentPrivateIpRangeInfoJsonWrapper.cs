@@ -87,11 +87,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
             return false;
-            // Compares the stored text with the other side's ToJson output, ignoring case, so a
-            // normal model only matches when its indented output is the same text. Both Equals
-            // overloads are reached only where the wrapper's type is known; through the base
-            // interface the value-based Equals runs.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Both Equals overloads are reached only where the wrapper's type is known; through
+            // the base interface the value-based Equals runs.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -100,8 +98,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so texts differing only in case
-            // can be equal yet hash differently. A null text throws here.
+            // A null text throws here.
             return _jsonString.GetHashCode();
         }
 

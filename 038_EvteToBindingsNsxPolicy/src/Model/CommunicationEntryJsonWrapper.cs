@@ -243,10 +243,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The other side is compared through its ToJson output, so a typed entry matches only
-            // if its indented serialization has identical text, ignoring only letter case.
             // Whitespace and property order must match too.
-            return string.Compare (_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare (_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -82,17 +82,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case and is otherwise exact text. Against a plain
-            // CommunicationMap it uses that map's indented serialization, so whitespace
-            // differences make the two unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain CommunicationMap it uses that map's indented
+            // serialization, so whitespace differences make the two unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>Gets the hash code</summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This throws when the wrapped string is null. Equals ignores case but this hash does
-            // not, so strings that differ only in case are equal yet may hash differently.
+            // This throws when the wrapped string is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -57,16 +57,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison is case-insensitive ordinal text equality against the other object's
-            // ToJson output.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>Gets the hash code</summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This throws on a null string, and because the hash is case-sensitive it can disagree
-            // with the case-insensitive Equals.
             return this._jsonString.GetHashCode();
         }
 

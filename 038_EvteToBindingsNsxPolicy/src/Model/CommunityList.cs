@@ -274,7 +274,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           // Two objects are equal when their JSON text matches without regard to case, for example
           // "A" against "a". Key order and whitespace therefore matter, and so does how the other
           // side formats its own ToJson output.
-          return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+          return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -283,8 +283,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-          // This hash is case-sensitive while Equals ignores case, so objects that are equal can
-          // hash differently. A null string throws here.
+          // A null string throws here.
           return _jsonString.GetHashCode();
         }
 

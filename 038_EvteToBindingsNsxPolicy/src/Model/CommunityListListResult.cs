@@ -254,9 +254,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           if (input == null)
           return false;
 
-          // The comparison ignores case but is otherwise exact text, so the same content
-          // serialized with different spacing or key order counts as different.
-          return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+          return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -265,8 +263,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-          // The hash is case-sensitive while Equals ignores case, so equal objects can hash
-          // differently. A null string throws here.
+          // A null string throws here.
           return _jsonString.GetHashCode();
         }
 

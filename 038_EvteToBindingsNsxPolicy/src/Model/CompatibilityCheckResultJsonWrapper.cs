@@ -75,9 +75,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Text comparison ignoring case; formatting, whitespace or key order differences make
-            // otherwise matching results unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // formatting, whitespace or key order differences make otherwise matching results
+            // unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         ////

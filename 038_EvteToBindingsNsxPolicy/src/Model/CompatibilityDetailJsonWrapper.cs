@@ -115,10 +115,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison against input.ToJson(); because the base ToJson
-            // never serializes the three declared fields, a parsed detail can compare equal to a
-            // wrapper holding only the same extra fields.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // because the base ToJson never serializes the three declared fields, a parsed
+            // detail can compare equal to a wrapper holding only the same extra fields.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         ////

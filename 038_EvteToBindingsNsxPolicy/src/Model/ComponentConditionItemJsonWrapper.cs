@@ -105,10 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the text ignoring case, so JSON differing only in letter case or key casing
-            // counts as equal, while any whitespace or key-order difference makes the instances
-            // unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -117,8 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case. Two instances can be equal but
-            // hash differently, and a null _jsonString throws here.
+            // Two instances can be equal but hash differently, and a null _jsonString throws here.
             return _jsonString.GetHashCode();
         }
 

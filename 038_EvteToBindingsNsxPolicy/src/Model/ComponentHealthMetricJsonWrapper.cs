@@ -94,9 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the text ignoring case, so whitespace or key-order differences make the
-            // instances unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -105,8 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case. Two instances can be equal but
-            // hash differently, and a null _jsonString throws here.
+            // Two instances can be equal but hash differently, and a null _jsonString throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -75,9 +75,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // This is a case-insensitive text comparison, so a different layout of the same list
-            // is unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -86,8 +84,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null string makes this call throw. The hash is case-sensitive while Equals ignores
-            // case.
+            // A null string makes this call throw.
             return this._jsonString.GetHashCode();
         }
 

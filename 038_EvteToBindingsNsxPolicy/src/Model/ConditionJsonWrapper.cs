@@ -126,11 +126,8 @@ public bool Equals(Condition input)
     {
       return false;
     }
-  // The comparison is an ordinal, case-insensitive match against the other object's ToJson. A
-  // plain Condition gets serialized and indented first, so it rarely matches raw text. Hashing, by
-  // contrast, is case-sensitive, which means two wrappers that differ only in case compare equal
-  // yet can hash differently.
-  return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+  // A plain Condition gets serialized and indented first, so it rarely matches raw text.
+  return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 }
 
 public override int GetHashCode()

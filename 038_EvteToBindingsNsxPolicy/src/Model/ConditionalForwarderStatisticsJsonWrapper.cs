@@ -87,10 +87,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null) return false;
 
-            // The other side is turned into its own JSON and compared ignoring case, so the
-            // wrapper is equal only when both texts match character for character apart from case;
             // a change in spacing or key order makes them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -99,8 +97,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Unlike Equals, the string hash is case-sensitive, so two wrappers that are equal by
-            // a case-insensitive compare can still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Calls ToJson on the other object, so a plain model is serialized with indentation
             // before the compare; its text has to match the wrapped text exactly, apart from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -100,9 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null) return false;
 
-            // Compares ignoring case, while GetHashCode below is case-sensitive, so equal wrappers
-            // can end up with different hashes.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -100,10 +100,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares this text with the other object's JSON, ignoring case. Differences in
-            // whitespace or property order still make two objects unequal. A plain model is
-            // compared through its indented serialized form.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in whitespace or property order still make two objects unequal. A
+            // plain model is compared through its indented serialized form.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -112,8 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, while Equals ignores case, so two wrappers can be equal yet
-            // hash differently. Throws if the wrapped text is null.
+            // Throws if the wrapped text is null.
             return _jsonString.GetHashCode();
         }
 

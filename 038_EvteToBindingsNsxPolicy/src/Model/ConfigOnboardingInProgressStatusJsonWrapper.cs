@@ -122,10 +122,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // The other side's serialized form is compared with this text, ignoring case.
             // Formatting counts: compact JSON from the caller will not match the indented output
             // of a plain instance even when the content is the same.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -133,8 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This throws when the wrapper was built with null. Since Equals ignores case but this
-            // hash does not, two equal wrappers that differ only in case get different hashes.
+            // This throws when the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

@@ -116,10 +116,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // This is an ordinal comparison that ignores case, against the other's ToJson. A plain
-            // instance serializes indented, so it matches only when the wrapped text has the same
-            // formatting.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain instance serializes indented, so it matches only when the wrapped text has
+            // the same formatting.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -127,9 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This throws when the wrapped text is null. It hashes with case sensitivity while
-            // Equals ignores case, so wrappers that differ only in case are equal but usually hash
-            // differently.
+            // This throws when the wrapped text is null.
             return _jsonString.GetHashCode();
         }
 

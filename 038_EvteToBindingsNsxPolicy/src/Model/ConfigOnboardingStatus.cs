@@ -440,9 +440,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text against the other side's ToJson, ignoring case. Whitespace or
-            // member order differences make the two unequal.
-            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // Whitespace or member order differences make the two unequal.
+            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -451,8 +450,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash. Two wrappers that Equals treats as equal can still hash
-            // differently if their letter case differs.
             return _jsonString.GetHashCode();
         }
 

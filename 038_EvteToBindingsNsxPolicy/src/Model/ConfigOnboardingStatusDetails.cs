@@ -390,10 +390,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares against the other side's ToJson, ignoring case. A typed instance matches
-            // only if its indented serialization equals this text exactly apart from letter case;
             // whitespace differences make them unequal.
-            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -402,8 +400,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash, while Equals ignores case. A null wrapped
-            // string throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -139,10 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison is on raw text, ordinal and ignoring case. Two JSON documents that
-            // differ only in whitespace or key order are unequal, while text that differs only in
-            // letter case is equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

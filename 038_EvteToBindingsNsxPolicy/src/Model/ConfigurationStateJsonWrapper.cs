@@ -144,11 +144,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison is on text, ordinal and case-insensitive, against the other object's
-            // ToJson. Whitespace or key order differences make two equivalent documents unequal,
-            // and letter case alone does not. For a plain ConfigurationState input, its serialized
-            // form leaves out the state, details and failure fields.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain ConfigurationState input, its serialized form leaves out the state,
+            // details and failure fields.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -157,7 +155,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the raw string and is case-sensitive, while Equals ignores case.
             // A null wrapped string throws NullReferenceException here.
             return _jsonString.GetHashCode();
         }

@@ -119,9 +119,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Against a plain response, the other side serializes indented while this side holds
-            // raw text, so a formatting difference alone makes them unequal. Letter case is
-            // ignored.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // raw text, so a formatting difference alone makes them unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -113,9 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison ignores case and is textual, so formatting or key-order differences
-            // make the objects unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -124,8 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash with a case-insensitive Equals: objects that compare equal may
-            // hash differently. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

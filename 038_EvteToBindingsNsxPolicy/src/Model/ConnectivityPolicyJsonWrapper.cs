@@ -98,10 +98,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case, so payloads with the same content but different
-            // whitespace or key order are not equal. Any ConnectivityPolicy may be passed, and its
-            // own ToJson output is what gets compared.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Any ConnectivityPolicy may be passed, and its own ToJson output is what gets
+            // compared.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -111,9 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with a null string. Equals
-            // ignores case but this hash does not, so two wrappers that differ only in case
-            // compare equal yet can hash differently.
+            // Throws NullReferenceException when the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

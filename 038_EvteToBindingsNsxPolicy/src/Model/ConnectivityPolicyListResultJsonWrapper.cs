@@ -76,9 +76,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison against the other side's ToJson, so formatting
-            // differences make instances unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -88,7 +86,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws on a null payload. Case-sensitive, unlike Equals.
+            // Throws on a null payload.
             return _jsonString.GetHashCode();
         }
 

@@ -76,9 +76,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive ordinal text match; JSON that is equivalent but formatted
-            // differently compares unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // JSON that is equivalent but formatted differently compares unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -88,7 +87,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Null payload throws here. Hashing is case-sensitive while Equals is not.
+            // Null payload throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -587,10 +587,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             
-            // Compares the stored text with the other object's ToJson. This is ordinal and
-            // case-insensitive, so whitespace and key order must match exactly. Against a plain
+            // Compares the stored text with the other object's ToJson. Against a plain
             // instance, that means its indented Newtonsoft output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

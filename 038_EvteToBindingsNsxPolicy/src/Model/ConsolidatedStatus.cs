@@ -330,10 +330,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             
-            // This is a text comparison, ordinal and case-insensitive. Against a plain instance,
-            // it compares with that instance's indented serialization, which never contains
-            // consolidated_status.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain instance, it compares with that instance's indented serialization,
+            // which never contains consolidated_status.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -268,14 +268,12 @@ public class ConsolidatedStatusNsxTJsonWrapper: ConsolidatedStatusNsxT, IJsonWra
         /// <returns>Boolean</returns>
         public new bool Equals(ConsolidatedStatusNsxT input)
         {
-            // Comparison is on text, ignoring case, so the same data with different whitespace or
-            // member order is unequal.
             if (input == null)
             {
                 return false;
             }
             // Compare deserialized input json file with original one
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
                 /// <summary>
@@ -284,8 +282,7 @@ public class ConsolidatedStatusNsxTJsonWrapper: ConsolidatedStatusNsxT, IJsonWra
         /// <returns>Hash code</returns>
 public override int GetHashCode()
         {
-             // Throws NullReferenceException when built with a null string; also case-sensitive
-             // while Equals ignores case, so equal objects can hash differently.
+             // Throws NullReferenceException when built with a null string.
              return _jsonString.GetHashCode();
         }
 

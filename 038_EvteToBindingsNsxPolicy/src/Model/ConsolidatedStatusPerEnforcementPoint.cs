@@ -212,14 +212,13 @@ public class ConsolidatedStatusPerEnforcementPointJsonWrapper: ConsolidatedStatu
         /// <returns>Boolean</returns>
         public new bool Equals(ConsolidatedStatusPerEnforcementPoint input)
         {
-            // Ordinal case-insensitive text match; differing whitespace or member order makes
-            // otherwise equal data unequal.
+            // differing whitespace or member order makes otherwise equal data unequal.
             if (input == null)
             {
                 return false;
             }
             // Compare deserialized input json file with original one
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
                 /// <summary>
@@ -228,8 +227,7 @@ public class ConsolidatedStatusPerEnforcementPointJsonWrapper: ConsolidatedStatu
         /// <returns>Hash code</returns>
 public override int GetHashCode()
         {
-             // Null input string makes this throw; case-sensitive hashing can differ for strings
-             // Equals treats as equal.
+             // Null input string makes this throw.
              return _jsonString.GetHashCode();
         }
 

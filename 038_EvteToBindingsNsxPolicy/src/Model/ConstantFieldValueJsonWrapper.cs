@@ -46,10 +46,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Equality is a case-insensitive ordinal comparison of the wrapped text with the other
-            // object's JSON, so differences in whitespace or key order make two equivalent
-            // documents unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

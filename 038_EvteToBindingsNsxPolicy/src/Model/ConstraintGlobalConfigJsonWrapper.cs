@@ -79,10 +79,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison ignores case but needs the same whitespace and property order; the
-            // base ToJson writes indented text.
+            // the base ToJson writes indented text.
             return
-                String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -90,8 +89,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so equal instances may hash
-            // differently.
             return (this._jsonString.GetHashCode());
         }
         /// <summary>

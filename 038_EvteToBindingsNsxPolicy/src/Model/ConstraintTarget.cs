@@ -364,10 +364,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equality compares the raw text case-insensitively with the other side's ToJson
-            // output. Whitespace, member order and indentation all matter. A typed object compares
-            // equal only if its indented serialization matches this string textually.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace, member order and indentation all matter. A typed object compares equal
+            // only if its indented serialization matches this string textually.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -376,8 +375,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case. Two wrappers that differ only
-            // in letter case are equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -125,11 +125,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // This compares text, not structure: the same data with different whitespace or key
-            // order is unequal, while values differing only in letter case are equal. The other
-            // side is serialized through its own ToJson, so a normal model is compared against its
-            // indented output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side is serialized through its own ToJson, so a normal model is compared
+            // against its indented output.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -139,8 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Ordinal and case-sensitive, while Equals ignores case, so two equal wrappers may
-            // still hash differently. This throws if the wrapper was built with null.
+            // This throws if the wrapper was built with null.
             return  _jsonString.GetHashCode();
         }
 

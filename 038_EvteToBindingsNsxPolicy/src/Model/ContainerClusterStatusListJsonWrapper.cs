@@ -73,10 +73,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The match is text-only and ignores letter case, so whitespace and member order count
-            // as differences. A normal list on the other side is rendered as indented JSON with
-            // Results left out.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A normal list on the other side is rendered as indented JSON with Results left out.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -86,8 +84,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case. It throws when the wrapped
-            // text is null.
+            // It throws when the wrapped text is null.
             return  _jsonString.GetHashCode();
         }
 

@@ -88,10 +88,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares against the other side's ToJson output ignoring case, so a typed instance
-            // matches only if its indented serialization equals this text character for character
-            // apart from letter case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -100,8 +97,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with null. Strings differing only in case compare
-            // equal above but can hash differently.
+            // Throws if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

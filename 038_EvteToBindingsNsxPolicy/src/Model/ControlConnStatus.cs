@@ -395,10 +395,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equality is a text match that ignores case against input.ToJson(), so a typed
-            // instance counts as equal only if its indented serialization has exactly the same
-            // text, including whitespace. Key order matters too.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Key order matters too.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -407,8 +405,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hashes the text with its case intact, while Equals ignores case, so two
-            // wrappers that differ only in letter case compare equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -401,10 +401,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // This is a case-insensitive text match against input.ToJson(). A typed instance
-            // serializes indented and skips read-only fields, so it rarely matches a raw server
-            // payload.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed instance serializes indented and skips read-only fields, so it rarely
+            // matches a raw server payload.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

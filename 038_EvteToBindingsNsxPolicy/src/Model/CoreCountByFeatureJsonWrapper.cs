@@ -64,11 +64,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // This is a text comparison that ignores case. A plain instance gives indented
-            // Json.NET output, so it matches only if the layout, order and whitespace match the
-            // wrapped text.
+            // A plain instance gives indented Json.NET output, so it matches only if the
+            // layout, order and whitespace match the wrapped text.
             return 
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -73,10 +73,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // This is a text comparison that ignores case, with no JSON parsing. Differences in
-            // whitespace or field order make the objects unequal.
+            // Differences in whitespace or field order make the objects unequal.
             return 
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

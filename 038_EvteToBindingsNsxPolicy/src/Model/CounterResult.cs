@@ -344,9 +344,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares this string with the other object's JSON text, ignoring case, so any
-            // difference in whitespace, member order or indentation makes them unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -355,8 +353,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact string while Equals ignores case, so strings differing only in case
-            // compare equal yet may hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -108,9 +108,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Text comparison ignoring case; against a plain CpuUsage this compares to its
-            // indented output, which holds only the extra keys.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // against a plain CpuUsage this compares to its indented output, which holds
+            // only the extra keys.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -118,7 +118,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive while Equals ignores case, so equal wrappers can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -296,10 +296,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             
-            // Compares against input.ToJson() ignoring case. A plain Criterion gives indented
-            // output made by the serializer, so it matches only if the wrapped text has exactly
-            // that layout.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain Criterion gives indented output made by the serializer, so it matches
+            // only if the wrapped text has exactly that layout.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -697,9 +697,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             
-            // Case-insensitive comparison of raw text. Two JSON documents that mean the same thing
-            // but differ in key order or whitespace count as unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Two JSON documents that mean the same thing but differ in key order or whitespace
+            // count as unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -90,10 +90,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         if (input == null)
             return false;
 
-        // The comparison is ordinal and ignores case, and it is textual only. JSON that differs in
-        // whitespace or member order compares unequal; text that differs only in letter case
-        // compares equal.
-        return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0; 
+        // JSON that differs in whitespace or member order compares unequal.
+        return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0; 
     }
 
     /// <summary>

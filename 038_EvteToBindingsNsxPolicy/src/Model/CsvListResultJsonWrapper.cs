@@ -86,9 +86,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         if (input == null)
             return false;
 
-        // Equality is ordinal, case-insensitive and textual. Differences in whitespace or member
-        // order make two values unequal, while differences in letter case alone do not.
-        return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0; 
+        return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0; 
     }
 
     /// <summary>

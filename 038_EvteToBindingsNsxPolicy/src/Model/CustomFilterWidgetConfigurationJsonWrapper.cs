@@ -69,15 +69,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares text, not fields: the same data with different spacing or key order counts
-            // as unequal, while differences in letter case alone count as equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Uses the default case-sensitive string hash, so equal values that differ only in
-            // case may still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -93,15 +93,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the stored text with the other object's ToJson output; spacing and key
-            // order matter, while letter case does not.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other object's ToJson output.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Uses the default case-sensitive string hash, so values that Equals treats as equal
-            // may still hash differently when they differ only in case.
             return _jsonString.GetHashCode();
         }
 

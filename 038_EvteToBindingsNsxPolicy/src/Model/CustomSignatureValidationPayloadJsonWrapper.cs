@@ -96,10 +96,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // A wrapper on either side is compared by its stored text; a plain payload is
             // serialized with indentation first.
             string jsonOfInput = input.ToJson();
-            // The comparison ignores case and whitespace matters, so the same data formatted
-            // differently counts as unequal while a difference only in letter case counts as
-            // equal.
-            return string.Compare(_jsonString, jsonOfInput, StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, jsonOfInput, StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -110,9 +107,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine
             {
-                // Throws if the wrapper was built with a null string. Because this uses the
-                // ordinal case sensitive hash, two wrappers that are equal only when case is
-                // ignored may have different hashes.
+                // Throws if the wrapper was built with a null string.
                 int hashCode = _jsonString.GetHashCode();
                 return hashCode;
             }

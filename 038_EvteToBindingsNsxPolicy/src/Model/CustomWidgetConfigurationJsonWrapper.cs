@@ -72,9 +72,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             string jsonOfInput = input.ToJson();
-            // Case is ignored but whitespace is not, so the same data in different layouts counts
-            // as unequal.
-            return string.Compare(_jsonString, jsonOfInput, StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, jsonOfInput, StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -85,8 +83,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine
             {
-                // Throws on a null string; this hash is case sensitive while equality ignores
-                // case, so equal objects can hash differently.
+                // Throws on a null string.
                 int hashCode = _jsonString.GetHashCode();
                 return hashCode;
             }

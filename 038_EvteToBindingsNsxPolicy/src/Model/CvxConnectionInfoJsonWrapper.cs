@@ -94,10 +94,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Equality is a whole-string comparison that ignores case, against the other object's
-            // ToJson. Whitespace, key order and indentation count, so the same data laid out
-            // differently is unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace, key order and indentation count, so the same data laid out differently
+            // is unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -106,8 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive string hash, while Equals ignores case: "A" and "a" wrappers are
-            // equal yet usually hash apart. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -77,10 +77,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
      
-            // Compares text ignoring case, so whitespace and property order matter but letter case
-            // does not; e.g. "A" and "a" as values still match. A null _jsonString equals a null
-            // ToJson result.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // e.g. "A" and "a" as values still match. A null _jsonString equals a null ToJson
+            // result.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -88,8 +87,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash with case-insensitive Equals, so two equal wrappers differing
-            // only in case can hash differently.
             return _jsonString.GetHashCode();
         }
 

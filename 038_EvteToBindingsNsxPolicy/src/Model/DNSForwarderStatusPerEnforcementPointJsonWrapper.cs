@@ -53,9 +53,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(DNSForwarderStatusPerEnforcementPoint input) {
             if (input == null)
                 return false;
-            // Compares the stored text with the other object's JSON, ignoring case, so two objects
-            // with the same data but different formatting or key order are unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -63,8 +61,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws if the wrapper was built with a null string. The hash is case-sensitive even
-            // though Equals ignores case.
+            // Throws if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -103,10 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares the whole text, ignoring case, against the other object's ToJson, so
-            // differences in spacing, indentation or key order make two otherwise equal counters
-            // unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -115,8 +112,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash while Equals ignores case, so equal wrappers can
-            // hash differently; a null JSON string throws here.
+            // a null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

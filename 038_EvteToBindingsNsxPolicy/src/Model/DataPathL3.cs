@@ -714,8 +714,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // The other side is turned into text through its virtual ToJson. A plain DataPathL3
             // gives indented serializer output, so it matches only if the wrapped text has the
-            // same layout and key order; the comparison ignores letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // same layout and key order.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -293,10 +293,9 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equal when this wrapper's raw text matches the other object's ToJson ignoring case.
             // A plain DatapathCounterResult never writes its two read-only members, so against one
             // its ToJson holds only the extension data.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc />

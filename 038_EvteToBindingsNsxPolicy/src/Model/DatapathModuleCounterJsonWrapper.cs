@@ -95,10 +95,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case, so JSON that differs only in letter case
-            // counts as equal. Equality also depends on which side calls it, because the base
-            // Equals compares fields instead.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            // Equality also depends on which side calls it, because the base Equals compares
+            // fields instead.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
         }
         /// <summary>
         /// Gets the hash code
@@ -106,8 +105,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is not. Two wrappers that differ only in
-            // case are equal but may hash differently.
             return this._jsonString.GetHashCode();
         }
 

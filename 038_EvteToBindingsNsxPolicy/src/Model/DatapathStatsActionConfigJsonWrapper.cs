@@ -73,10 +73,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares text, not content, ignoring case: the same data with different spacing, key
-            // order or indentation compares unequal, while values differing only in letter case
-            // compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -85,8 +82,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two equal wrappers whose
-            // text differs in case can hash differently; a null string throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -75,10 +75,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison with the other object's ToJson; a typed Datasource
-            // serializes indented, so it rarely matches compact wrapped text even with the same
-            // data.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a typed Datasource serializes indented, so it rarely matches compact wrapped text
+            // even with the same data.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -87,7 +86,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, unlike Equals; throws if the wrapped string is null.
+            // throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -178,14 +178,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         /// <summary>
-        /// Compares the stored text with the other object's ToJson output, ignoring case; a parsed
-        /// model is written indented, so it will often not match compact text.
+        /// a parsed model is written indented, so it will often not match compact text.
         /// </summary>
         public new bool Equals(DefaultFilterValue input) {
             if (input == null) {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

@@ -84,10 +84,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                return false;
-            // Compares by text against the other object's ToJson(). Letter case is ignored, but
-            // whitespace and property order still matter, so the same data formatted differently
-            // is unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares by text against the other object's ToJson().
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -96,8 +94,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, while Equals ignores case. Two wrappers that are equal
-            // but differ only in case can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -85,9 +85,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                return false;
-            // Text comparison that ignores case. Differences in whitespace or key order make the
-            // objects unequal even when the data is the same.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in whitespace or key order make the objects unequal even when the data
+            // is the same.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -96,8 +96,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so instances that are equal except
-            // for case may hash differently.
             return _jsonString.GetHashCode();
         }
 

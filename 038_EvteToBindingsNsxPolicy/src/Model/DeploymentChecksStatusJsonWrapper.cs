@@ -82,10 +82,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares raw text against the other object's ToJson output, ignoring case. Two
-            // objects with the same data but different whitespace or key order compare unequal,
-            // and values differing only in letter case compare equal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,8 +90,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Hashes the exact text while Equals ignores case, so two wrappers that are equal
-            // under Equals can still yield different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -63,9 +63,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Case-insensitive comparison of raw text against the other's serialized form, so
-            // formatting differences count as unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -73,8 +71,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with a case-insensitive Equals, so hashes of equal
-            // objects can differ.
             return _jsonString.GetHashCode();
         }
 

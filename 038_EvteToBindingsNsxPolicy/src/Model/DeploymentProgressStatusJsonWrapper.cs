@@ -83,9 +83,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The other side is re-serialized with indentation, so only text formatted the same
-            // way, ignoring case, counts as equal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,8 +91,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Ordinal hash over text compared case-insensitively, so equal wrappers differing only
-            // in letter case get different hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -90,10 +90,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is the raw text against the other object's ToJson, ignoring case, so
-            // whitespace or key order differences make objects unequal. A plain model compared
-            // this way is matched against its indented serialized form.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model compared this way is matched against its indented serialized form.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -111,9 +111,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison is on text, ignoring case. For example "{\"rx_dropped\":5}" does not
-            // equal a model with RxDropped 5, because that model serializes with indentation.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For example "{\"rx_dropped\":5}" does not equal a model with RxDropped 5, because
+            // that model serializes with indentation.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -122,8 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null wrapped string makes this throw. Two strings that differ only in case compare
-            // equal but usually give different hash codes.
+            // A null wrapped string makes this throw.
             return _jsonString.GetHashCode();
         }
 

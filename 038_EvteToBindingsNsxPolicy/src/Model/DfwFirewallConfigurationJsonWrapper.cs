@@ -70,15 +70,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // An ordinal comparison that ignores case; JSON that differs only in whitespace or
-            // member order is unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // JSON that differs only in whitespace or member order is unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // A case-sensitive hash paired with a case-insensitive Equals: two wrappers equal by
-            // Equals can have different hashes. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -171,10 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison is on the whole text, ignoring case. Two JSON texts with the same
-            // data but different whitespace or key order are unequal, while texts that differ only
-            // in letter case are equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -184,9 +181,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This uses the ordinary case-sensitive string hash, so two wrappers that Equals
-            // treats as equal, such as texts differing only in case, can still give different hash
-            // codes.
             return _jsonString.GetHashCode();
         }
 

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // Compares the whole text without regard to case. The typed DhcpConfig.Equals does not
             // mirror this, so a.Equals(b) can differ from b.Equals(a).
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -121,8 +121,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with a case-insensitive Equals: equal wrappers may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -99,9 +99,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The raw text is compared with the other object's JSON, ignoring case. Indented
-            // output from the base class matches only if the wrapped text has the same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Indented output from the base class matches only if the wrapped text has the
+            // same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -111,8 +111,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so hash-based collections can treat
-            // equal instances as different.
             return _jsonString.GetHashCode();
         }
 

@@ -61,15 +61,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       {
         return false;
       }
-      // Compares raw text ignoring case against the other object's JSON; equivalent JSON with
-      // different whitespace or member order compares unequal.
-      return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+      // equivalent JSON with different whitespace or member order compares unequal.
+      return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode()
     {
-      // Case-sensitive hash while Equals ignores case, so texts differing only in case are equal
-      // but may hash differently.
       return _jsonString.GetHashCode();
     }
 

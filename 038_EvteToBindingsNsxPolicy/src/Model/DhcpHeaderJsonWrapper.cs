@@ -61,15 +61,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       {
         return false;
       }
-      // Ordinal comparison ignoring case of raw text; the same data formatted differently counts
-      // as unequal.
-      return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+      // the same data formatted differently counts as unequal.
+      return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode()
     {
-      // Throws when the wrapper was built with a null string; the hash is case-sensitive although
-      // Equals is not.
+      // Throws when the wrapper was built with a null string.
       return _jsonString.GetHashCode();
     }
 

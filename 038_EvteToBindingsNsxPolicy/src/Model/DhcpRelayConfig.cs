@@ -273,10 +273,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the raw text against the other object's ToJson, ordinal and
-            // case-insensitive. Any difference in spacing, indentation or field order makes the
-            // two unequal.
-            return string.Compare(_jsonString,input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Any difference in spacing, indentation or field order makes the two unequal.
+            return string.Compare(_jsonString,input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

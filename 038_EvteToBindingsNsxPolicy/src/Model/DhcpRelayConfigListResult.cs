@@ -271,9 +271,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Text comparison against input.ToJson(), ordinal and case-insensitive. Formatting or
-            // field-order differences count as unequal.
-            return string.Compare(_jsonString,input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting or field-order differences count as unequal.
+            return string.Compare(_jsonString,input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

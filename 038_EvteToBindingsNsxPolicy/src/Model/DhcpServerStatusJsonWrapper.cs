@@ -116,10 +116,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Equality is textual and ignores case, so JSON that means the same but differs in
-            // spacing or key order is not equal. Key or value casing alone does not count as a
-            // difference.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Key or value casing alone does not count as a difference.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -128,8 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is not, so two wrappers that are equal can
-            // still hash differently; a null jsonString throws here.
+            // a null jsonString throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -72,9 +72,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Comparison is by JSON text, ignoring case; any difference in formatting or key order
-            // makes the two objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // any difference in formatting or key order makes the two objects unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -83,8 +82,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive while Equals is not, so equal wrappers can hash differently; a null
-            // jsonString throws here.
+            // a null jsonString throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -210,9 +210,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         public override bool Equals(object input)
         {
-            // A wrapper equals any instance of the base type whose ToJson text matches its own,
-            // ignoring case; a wrapper and a deserialized object are equal only when the
-            // serializer happens to produce the same indented text.
+            // a wrapper and a deserialized object are equal only when the serializer happens to
+            // produce the same indented text.
             return this.Equals(input as DhcpStaticBindingConfigListResult);
         }
 
@@ -227,9 +226,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Equality ignores case, but the hash below is case-sensitive, so two wrappers equal
-            // only up to case can hash differently and land in different buckets.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

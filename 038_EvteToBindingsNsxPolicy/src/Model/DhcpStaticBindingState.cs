@@ -152,8 +152,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         public override bool Equals(object input)
         {
-            // Compares the wrapped text with the other object's ToJson, ignoring case; a
-            // deserialized instance matches only if its indented output equals the wrapped string.
+            // a deserialized instance matches only if its indented output equals the wrapped
+            // string.
             return this.Equals(input as DhcpStaticBindingState);
         }
 
@@ -168,9 +168,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Case-insensitive equality paired with the case-sensitive hash below breaks the hash
-            // contract for strings differing only in case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -252,11 +252,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public new bool Equals(DhcpStatistics input) {
             if (input == null) return false;
 
-            // Compares texts ordinally and ignores case, but not whitespace or member order. For
-            // example, "{\"a\":1}" equals "{\"A\":1}" but not "{ \"a\": 1 }". Because the
-            // comparison ignores case while GetHashCode is case-sensitive, equal objects can hash
-            // differently.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // For example, "{\"a\":1}" equals "{\"A\":1}" but not "{ \"a\": 1 }".
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

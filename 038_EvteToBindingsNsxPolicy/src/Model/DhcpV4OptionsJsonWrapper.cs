@@ -78,9 +78,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(DhcpV4Options input) {
             if (input == null)
                 return false;
-            // Comparison is against the other object's serialized text and ignores case; a typed
-            // options object must produce identical indented text to match.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // a typed options object must produce identical indented text to match.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -88,8 +87,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive although Equals ignores case, and a null string throws
-            // here.
             return _jsonString.GetHashCode();
         }
 

@@ -607,16 +607,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison is ordinal and ignores case, and it is made against the other
-            // object's ToJson output. Two payloads that differ only in letter case compare equal.
             // Whitespace and property order still count as differences. A plain DhcpV6Lease is
             // compared through its indented serialized form.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // This throws if the wrapper was built with a null string. The hash is case-sensitive,
-            // while Equals ignores case, so two wrappers can be equal yet hash differently.
+            // This throws if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
         /// <summary>

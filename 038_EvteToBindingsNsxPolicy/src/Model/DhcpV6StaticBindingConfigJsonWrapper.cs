@@ -159,10 +159,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             
-                // The texts are compared without regard to letter case, so JSON that differs only
-                // in case, even inside values, counts as equal. The other object's ToJson is
-                // indented, so a compact wrapped string never matches an ordinary instance.
-                return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                // The other object's ToJson is indented, so a compact wrapped string never
+                // matches an ordinary instance.
+                return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -171,8 +170,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() 
         {
-            // This hash is case-sensitive, while Equals ignores case, so two wrappers that compare
-            // equal can still return different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -60,10 +60,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(Dhcpv4 input) {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive text comparison against the other side's ToJson, so a
-            // typed Dhcpv4 matches only if it serializes to the same text, spacing and indentation
-            // included.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -71,8 +68,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers can be equal
-            // yet hash differently; a null string throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }
 

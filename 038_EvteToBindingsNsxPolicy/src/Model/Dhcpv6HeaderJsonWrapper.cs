@@ -61,7 +61,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // When input is a typed Dhcpv6Header, it is serialized with indentation before
             // comparing, so a compact wrapped string will not equal an otherwise identical typed
             // header.
-            return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -70,7 +70,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, and a null string throws here.
             return this._jsonString.GetHashCode();
         }
 

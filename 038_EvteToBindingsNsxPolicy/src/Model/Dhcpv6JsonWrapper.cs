@@ -46,10 +46,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // A case-insensitive text comparison against input.ToJson(). When input is a typed
-            // Dhcpv6, its indented serialization has to match this text character for character,
-            // apart from letter case.
-            return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -58,8 +55,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash over a case-insensitive Equals, so equal wrappers can still hash
-            // differently. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -363,19 +363,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     }
 
     /// <summary>
-    /// Compares the text, ignoring case in both keys and values. Whitespace or key order that
-    /// differs makes equal data compare unequal.
+    /// Whitespace or key order that differs makes equal data compare unequal.
     /// </summary>
     public new bool Equals(DirectoryAdDomain input) {
       if (input == null) {
         return false;
       }
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
-    /// Case-sensitive hash, while Equals ignores case, so two wrappers can be equal and still hash
-    /// differently. Throws if the wrapper holds null.
+    /// Throws if the wrapper holds null.
     /// </summary>
     public override int GetHashCode() {
       return _jsonString.GetHashCode();

@@ -217,13 +217,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       if (input == null) {
         return false;
       }
-      // Case-insensitive compare of the text, so JSON that differs only in formatting or key order
-      // compares unequal.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode() {
-      // Case-sensitive hash, while Equals ignores case; throws if the held string is null.
+      // throws if the held string is null.
       return _jsonString.GetHashCode();
     }
 

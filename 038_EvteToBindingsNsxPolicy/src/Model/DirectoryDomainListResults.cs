@@ -276,10 +276,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison is ordinal and ignores case, and it is made against the other
-            // object's ToJson. For a plain DirectoryDomainListResults that is indented serializer
-            // output, so it matches only when the wrapped text has the same layout.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain DirectoryDomainListResults that is indented serializer output, so it
+            // matches only when the wrapped text has the same layout.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -288,8 +287,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null wrapped string makes this throw NullReferenceException. The hash is
-            // case-sensitive, while Equals ignores case.
+            // A null wrapped string makes this throw NullReferenceException.
             return this._jsonString.GetHashCode();
         }
 

@@ -80,10 +80,8 @@ public class DirectoryDomainSizeJsonWrapper : DirectoryDomainSize, IJsonWrapper 
     public new bool Equals(DirectoryDomainSize input) {
         if (input == null)
             return false;
-        // The comparison is ordinal but ignores case, so it also treats property names and string
-        // values that differ only in case as equal. A null stored string is equal only to an
-        // argument whose ToJson also returns null.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // A null stored string is equal only to an argument whose ToJson also returns null.
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -91,8 +89,7 @@ public class DirectoryDomainSizeJsonWrapper : DirectoryDomainSize, IJsonWrapper 
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-        // This hash is case-sensitive, so two wrappers that Equals treats as equal can still hash
-        // differently. A null stored string throws here.
+        // A null stored string throws here.
         return _jsonString.GetHashCode();
     }
 

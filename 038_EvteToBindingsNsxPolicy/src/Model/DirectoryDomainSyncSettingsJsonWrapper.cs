@@ -80,9 +80,7 @@ public class DirectoryDomainSyncSettingsJsonWrapper : DirectoryDomainSyncSetting
     public new bool Equals(DirectoryDomainSyncSettings input) {
         if (input == null)
             return false;
-        // The comparison ignores case across the whole text, including values such as the cron
-        // expression, so two strings that differ only in case are treated as equal.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -90,8 +88,7 @@ public class DirectoryDomainSyncSettingsJsonWrapper : DirectoryDomainSyncSetting
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-        // The hash is case-sensitive while Equals is not, so equal wrappers can still hash
-        // differently. A null stored string throws here.
+        // A null stored string throws here.
         return _jsonString.GetHashCode();
     }
 

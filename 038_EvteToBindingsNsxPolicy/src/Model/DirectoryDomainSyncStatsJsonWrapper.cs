@@ -163,16 +163,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // This compares against the other object's ToJson text ignoring case, so the order of
-            // fields, whitespace and indentation all affect the result. A plain base instance
-            // gives its indented serialization here.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain base instance gives its indented serialization here.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, but Equals ignores case, so two wrappers that are equal
-            // can still hash differently. This throws when the wrapped text is null.
+            // This throws when the wrapped text is null.
             return _jsonString.GetHashCode();
         }
 

@@ -126,21 +126,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         /// <summary>
-        /// Compares the stored text with the other object's JSON ignoring case, so values differing
-        /// only in letter case count as equal. Whitespace and member order still matter, so a plain
-        /// model with the same data may compare unequal.
+        /// Whitespace and member order still matter, so a plain model with the same data may
+        /// compare unequal.
         /// </summary>
         public bool Equals(DirectoryEventLogServer input)
         {
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
-        /// <summary>
-        /// Hashes with case taken into account, while Equals ignores case. Two wrappers that are
-        /// equal but differ in case can therefore hash differently.
-        /// </summary>
         public override int GetHashCode()
         {
             return _jsonString.GetHashCode();

@@ -52,20 +52,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         /// <summary>
-        /// Ignores case, and any other object's ToJson omits every status member because each
-        /// ShouldSerialize returns false. A wrapper therefore rarely equals a plain status, even
-        /// one holding the same data.
+        /// A wrapper therefore rarely equals a plain status, even one holding the same data.
         /// </summary>
         public bool Equals(DirectoryEventLogServerStatus input)
         {
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Case-sensitive, while Equals ignores case. It also throws NullReferenceException if the
-        /// wrapped text is null.
+        /// It also throws NullReferenceException if the wrapped text is null.
         /// </summary>
         public override int GetHashCode()
         {

@@ -84,10 +84,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null) return false;
 
-            // The other side is reduced to its ToJson text, so a typed DirectoryGroup matches only
-            // if its indented output equals this text, ignoring case; the reverse comparison uses
-            // field equality and disagrees.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // the reverse comparison uses field equality and disagrees.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -96,8 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, so two equal wrappers differing
-            // only in case can hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

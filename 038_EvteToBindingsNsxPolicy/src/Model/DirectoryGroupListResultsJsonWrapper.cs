@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Compares against the other side's ToJson text without regard to case; a typed
             // instance produces indented text and matches only when the strings agree.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals; a null string throws.
+            // a null string throws.
             return _jsonString.GetHashCode();
         }
 

@@ -161,10 +161,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             
-            // Compares raw text ordinally while ignoring case, so values that differ only in
-            // letter case compare equal, and whitespace or key order differences make equal data
-            // unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
             
         }
 
@@ -174,8 +171,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case, so two wrappers that are equal can
-            // still give different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             
             // A typed input is serialized with indentation before the compare, so compact wrapped
             // text never matches it even when the data is the same.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
             
         }
 
@@ -101,8 +101,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive although Equals ignores case, so equal wrappers can hash
-            // differently in a dictionary.
             return _jsonString.GetHashCode();
         }
 

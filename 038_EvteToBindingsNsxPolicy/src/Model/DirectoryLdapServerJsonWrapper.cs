@@ -99,15 +99,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Compares the wrapped text with the other object's ToJson ordinally, ignoring case. A
-        /// plain DirectoryLdapServer matches only if its indented output matches this text
+        /// A plain DirectoryLdapServer matches only if its indented output matches this text
         /// character for character, apart from case.
         /// </summary>
         new public bool Equals(DirectoryLdapServer input)
         {
             if (input == null)
                 return false;
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -115,7 +114,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw text case-sensitively, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

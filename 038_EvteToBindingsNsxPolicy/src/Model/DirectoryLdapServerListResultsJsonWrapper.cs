@@ -62,9 +62,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case, so JSON differing only in whitespace, key order or
-            // formatting counts as unequal, while values differing only in case count as equal.
-            return  string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return  string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -73,8 +71,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() 
         {
-            // Case-sensitive hash of the text, so two instances that Equals accepts for differing
-            // case can still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -73,9 +73,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case, so formatting differences make instances unequal,
-            // while values differing only in case count as equal.
-            return  string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return  string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -84,8 +82,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() 
         {
-            // Case-sensitive hash, so instances that Equals accepts for differing case can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

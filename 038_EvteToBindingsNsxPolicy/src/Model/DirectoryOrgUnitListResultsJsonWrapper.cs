@@ -65,10 +65,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // This is an ordinal, case-insensitive comparison of the text with the other side's
-            // ToJson. A typed instance matches only if its indented output equals this string
-            // apart from letter case.
-            return (0 == String.Compare(this._jsonString,input.ToJson(), System.StringComparison.OrdinalIgnoreCase));
+            return (0 == String.Compare(this._jsonString,input.ToJson(), System.StringComparison.Ordinal));
         }
 
         /// <summary>

@@ -121,9 +121,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the raw string with the other object's ToJson, ordinally and ignoring case.
             // Whitespace and member order have to match exactly.
-            return (0 == String.Compare(this._jsonString,input.ToJson(), System.StringComparison.OrdinalIgnoreCase));
+            return (0 == String.Compare(this._jsonString,input.ToJson(), System.StringComparison.Ordinal));
         }
 
         /// <summary>

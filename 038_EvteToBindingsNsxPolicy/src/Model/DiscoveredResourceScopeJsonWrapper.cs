@@ -68,14 +68,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Compares raw JSON text ignoring case, so differences in whitespace or member order
-            // make instances unequal even when the data matches.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash while Equals ignores case, so two equal wrappers differing only
-            // in letter case can hash differently.
             return _jsonString.GetHashCode();
         }       
 

@@ -98,14 +98,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Case-insensitive comparison of raw text against the other object's ToJson; JSON with
-            // equal data but different whitespace or member order compares unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // JSON with equal data but different whitespace or member order compares unequal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case, so wrappers whose text differs
-            // only by letter case can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }       
 

@@ -218,15 +218,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is ordinal text equality ignoring case, so the same data with different
-            // whitespace or member order compares unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores it, so strings differing only in case can be
-            // equal yet hash differently; a null string throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -602,11 +602,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares this wrapper's raw text with the other side's ToJson output, ignoring case.
             // Whitespace and property order still count, so two wrappers holding the same data
             // laid out differently are not equal, and neither is a wrapper compared with a typed
             // instance whose indented output differs from the stored text.
-            return string.Compare(this._jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -615,8 +614,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Returns hash code.</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash, while Equals above ignores case. Two wrappers
-            // whose text differs only in letter case are therefore equal but can hash differently.
             return this._jsonString.GetHashCode();
         }
 

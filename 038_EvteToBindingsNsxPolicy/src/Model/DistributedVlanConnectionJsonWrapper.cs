@@ -115,9 +115,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>JSON string presentation of the object</returns>
         public override string ToJson()
         {
-            // Because ToJson returns the raw text, comparing a plain DistributedVlanConnection
-            // with a wrapper from either side matches only if the indented serializer output
-            // equals this text, ignoring case.
             return _jsonString;
         }
 
@@ -153,9 +150,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Comparison is textual and ignores case; formatting or key order differences make it
-            // fail.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // formatting or key order differences make it fail.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -164,8 +160,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash Code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, and it throws when the
-            // wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

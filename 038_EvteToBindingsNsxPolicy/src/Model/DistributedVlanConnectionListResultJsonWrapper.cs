@@ -66,16 +66,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equality is a case-insensitive ordinal comparison of the raw text against the other
-            // object's ToJson output, so whitespace or key-order differences make two equivalent
-            // payloads unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the exact text, so two strings that differ only in letter case compare equal
-            // above but usually hash differently; a null string throws here.
+            // a null string throws here.
             return this._jsonString.GetHashCode();
         }
 

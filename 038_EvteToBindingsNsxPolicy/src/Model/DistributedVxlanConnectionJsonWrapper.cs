@@ -121,15 +121,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Text comparison ignoring case; equivalent JSON with different spacing or order, or
-            // with the indentation ToJson adds on ordinary instances, is unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // equivalent JSON with different spacing or order, or with the indentation ToJson
+            // adds on ordinary instances, is unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws when the wrapper was built with null, and strings differing only in case
-            // usually give different hashes even though Equals treats them as equal.
             return this._jsonString.GetHashCode();
         }
 

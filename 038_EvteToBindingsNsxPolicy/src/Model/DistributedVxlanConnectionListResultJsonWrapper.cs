@@ -95,10 +95,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Equality is a text comparison that ignores case. The other side is rendered through
-            // its own ToJson, so a typed object equals this wrapper only if it serializes to the
-            // same characters, including indentation and property order.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side is rendered through its own ToJson, so a typed object equals this
+            // wrapper only if it serializes to the same characters, including indentation and
+            // property order.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -93,10 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The comparison is ordinal and ignores case, against the other object's ToJson. A
-            // typed DnsClientConfig matches only if its indented output equals this text apart
-            // from letter case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -233,10 +233,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The comparison is ordinal and ignores case, against the other side's ToJson. A typed
-            // DnsFailedQuery is equal only when its indented output matches this text apart from
-            // case, including property order and whitespace.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed DnsFailedQuery is equal only when its indented output matches this text
+            // apart from case, including property order and whitespace.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -65,9 +65,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
      
-            // Ordinal case-insensitive match against the other side's ToJson, so layout
-            // differences such as indentation make equal data compare unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -75,8 +73,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash alongside case-insensitive equality; matches only when the texts
-            // agree in case too.
+            // matches only when the texts agree in case too.
             return _jsonString.GetHashCode();
         }
 

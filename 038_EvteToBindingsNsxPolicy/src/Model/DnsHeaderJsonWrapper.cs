@@ -46,9 +46,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(DnsHeader input) {
             if (input == null)
                 return false;
-            // Equality holds only when the text matches the other object's JSON, ignoring case.
             // The same data with different indentation or key order compares unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -61,15 +61,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive text comparison with the other object's JSON, so
-            // whitespace or member order differences make otherwise equal objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes with case-sensitive string hashing while Equals ignores case, so equal
-            // objects differing only in case can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -39,9 +39,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(DnsSecurityProfile input) {
             if (input == null)
                 return false;
-            // Equality is text-based against the other object's indented ToJson, ignoring case.
             // The base-resource comparison is not used.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -73,9 +73,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares the raw text with the other object's JSON ordinally, ignoring case, so
-            // differences in whitespace or key order make the two unequal.
-            return 0 ==String.Compare(this._jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase);
+            return 0 ==String.Compare(this._jsonString, input.ToJson(),StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -84,8 +82,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the text case-sensitively while Equals ignores case, so two objects can be
-            // equal yet have different hash codes.
             return  this._jsonString.GetHashCode();
         }
 

@@ -70,9 +70,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // An ordinal comparison that ignores case; differences in whitespace or key order
-            // between the two texts make them unequal.
-            return 0 ==String.Compare(this._jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase);
+            // differences in whitespace or key order between the two texts make them unequal.
+            return 0 ==String.Compare(this._jsonString, input.ToJson(),StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -81,8 +80,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals, so equal objects may hash
-            // differently.
             return  this._jsonString.GetHashCode();
         }
 

@@ -68,8 +68,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // A plain Domain serializes indented, so a wrapper holding compact JSON for the same
-            // data compares unequal; case is ignored.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // data compares unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when constructed with null; the hash is case-sensitive while Equals is not.
+            // Throws when constructed with null.
             return _jsonString.GetHashCode();
         }
 

@@ -68,9 +68,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares the text ordinally, ignoring case; any difference in whitespace or key
-            // order makes the two unequal.
-            return 0 ==String.Compare(this._jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase);
+            // any difference in whitespace or key order makes the two unequal.
+            return 0 ==String.Compare(this._jsonString, input.ToJson(),StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -79,8 +78,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, so equal objects can hash
-            // differently.
             return  this._jsonString.GetHashCode();
         }
 

@@ -146,9 +146,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares JSON text ignoring case. Whitespace or member-order differences make two
-            // equivalent objects unequal. For example, {"count":"a"} equals {"COUNT":"A"}.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or member-order differences make two equivalent objects unequal. For
+            // example, {"count":"a"} equals {"COUNT":"A"}.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -157,8 +157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash of the raw text, with case kept. Two wrappers whose text differs only in letter
-            // case are equal but may hash differently.
+            // Hash of the raw text, with case kept.
             return _jsonString.GetHashCode();
         }
 

@@ -67,11 +67,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 			if (input == null) {
 				return false;
 			}
-			// Equality is a whole-string comparison ignoring case, so any difference in
-			// whitespace, key order or indentation makes two otherwise equal JSON documents
-			// unequal, while values differing only in letter case compare equal.
 			return 
-				 string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+				 string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		///<summary>
@@ -79,9 +76,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 		///</summary>
 		///<returns>Hash code</returns>
 		public override int GetHashCode() {
-			// This hash is case-sensitive while Equals ignores case, so two wrappers that are
-			// equal can hash differently; avoid relying on them as dictionary or set keys with
-			// mixed-case JSON. A null wrapped string throws here.
+			// avoid relying on them as dictionary or set keys with mixed-case JSON. A null
+			// wrapped string throws here.
 			return this._jsonString.GetHashCode();
 		}
 
@@ -382,7 +378,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 			// ToJson, which for a plain DonutSection is indented output from JsonConvert, so a
 			// compact wrapped string will not match it.
 			return 
-				 string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+				 string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		///<summary>

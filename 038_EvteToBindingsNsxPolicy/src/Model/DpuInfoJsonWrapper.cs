@@ -92,9 +92,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false; 
             }
-            // Compares raw text ignoring case, so values differing only in letter case count as
-            // equal, while the same data with different whitespace or key order does not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -103,9 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hashcode</returns>
         public override int GetHashCode()
         {
-            // Hashes with case, unlike Equals which ignores case, so two wrappers that are equal
-            // may get different hash codes; also throws if the wrapper was built with a null
-            // string.
+            // also throws if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -87,9 +87,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false; 
             }
-            // Text comparison ignoring case; JSON with the same content but other spacing or key
-            // order compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // JSON with the same content but other spacing or key order compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -77,9 +77,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false; 
             }
-            // Text comparison ignoring case, with no regard to the base-class fields; JSON with
-            // the same content but other formatting compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // JSON with the same content but other formatting compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

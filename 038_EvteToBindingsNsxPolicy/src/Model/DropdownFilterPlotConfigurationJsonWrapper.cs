@@ -84,10 +84,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Equality compares the wrapped text with the other object's JSON, ignoring case.
             // Differences only in whitespace or member order make the objects unequal, and a
             // non-wrapper is compared through its indented serialization.
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -96,8 +95,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that are equal
-            // under Equals may still hash differently.
             return _jsonString.GetHashCode();
         }
 

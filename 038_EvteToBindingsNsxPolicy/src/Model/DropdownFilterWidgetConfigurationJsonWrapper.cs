@@ -142,10 +142,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Ordinal, case-insensitive text comparison, so formatting differences count as
-            // unequal. A plain model's ToJson output is indented, so it matches only wrapped text
-            // with identical layout.
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model's ToJson output is indented, so it matches only wrapped text with
+            // identical layout.
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -154,9 +153,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A case-sensitive hash paired with a case-insensitive Equals: wrappers differing only
-            // in letter case compare equal but may hash differently. It throws if the wrapped
-            // string is null.
+            // It throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

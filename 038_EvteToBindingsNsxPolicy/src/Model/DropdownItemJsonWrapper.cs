@@ -125,9 +125,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            // The comparison is case-insensitive text only. Different whitespace or key order
-            // counts as unequal, even when the JSON means the same thing.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Different whitespace or key order counts as unequal, even when the JSON means
+            // the same thing.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -136,8 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() 
         {
-            // This hash is case-sensitive, while Equals ignores case. Text that differs only in
-            // case is equal but can hash differently. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

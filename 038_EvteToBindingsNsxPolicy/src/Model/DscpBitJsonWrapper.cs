@@ -85,8 +85,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            // Case-insensitive text comparison, so formatting and member order affect the result.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -95,8 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() 
         {
-            // The hash is case-sensitive and does not match the case-insensitive Equals. A null
-            // string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -49,14 +49,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
         public bool Equals(DscpIndicator input)
         {
-            // Equality is a case-insensitive text comparison against the other side's ToJson, so
-            // differences in whitespace or key order make two equal payloads compare unequal.
-            return (input == null) ? false : (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (input == null) ? false : (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
         public override int GetHashCode()
         {
-            // Hashes with the default case-sensitive string hash, so two wrappers that Equals
-            // calls equal may still hash differently when only letter case differs.
             return this._jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

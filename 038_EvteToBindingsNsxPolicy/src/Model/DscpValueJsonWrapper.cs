@@ -48,9 +48,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
         public bool Equals(DscpValue input)
         {
-            // Case-insensitive match on the other object's ToJson; formatting or key order
-            // differences make the result false.
-            return (input == null) ? false : (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // formatting or key order differences make the result false.
+            return (input == null) ? false : (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
         public override int GetHashCode()
         {

@@ -49,14 +49,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
         public bool Equals(DuplicateAddressBindingEntry input)
         {
-            // Case-insensitive text comparison with the other object's ToJson, so semantically
-            // equal JSON that is formatted differently does not match.
-            return (input == null) ? false : (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (input == null) ? false : (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
         public override int GetHashCode()
         {
-            // The case-sensitive hash can differ for two wrappers that Equals considers equal when
-            // only letter case differs.
             return this._jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

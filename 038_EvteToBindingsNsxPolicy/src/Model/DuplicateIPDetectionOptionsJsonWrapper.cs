@@ -69,10 +69,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            // Compares against the other object's JSON case-insensitively. Whitespace and member
-            // order count, so an indented serialization of equal values will not match compact
-            // text.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and member order count, so an indented serialization of equal values
+            // will not match compact text.
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
       
         /// <summary>

@@ -79,9 +79,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            // Case-insensitive text comparison against the other side's ToJson output. Formatting
-            // differences make otherwise equal data unequal.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting differences make otherwise equal data unequal.
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
       
         /// <summary>
@@ -90,8 +89,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Fails on a null string, and the hash is case-sensitive even though equality is not,
-            // so two equal wrappers differing only in case can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -72,9 +72,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive ordinal match against the other object's ToJson text.
             // The same values with different spacing or property order compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ;
         }
 
         /// <summary>

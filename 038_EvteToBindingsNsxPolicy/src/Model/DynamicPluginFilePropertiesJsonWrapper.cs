@@ -90,10 +90,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equal only when the other object's ToJson text is identical apart from letter case.
             // A parsed model serializes indented, so it matches only text with exactly that
             // layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ;
         }
 
         /// <summary>

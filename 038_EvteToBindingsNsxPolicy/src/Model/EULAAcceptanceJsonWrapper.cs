@@ -80,9 +80,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
                 
-            // Compares raw text without case, so the same data with different whitespace or key
-            // order compares unequal, while values that differ only in case compare equal.
-            return 0 == string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            return 0 == string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -91,8 +89,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws on a null string, and since it is case-sensitive, two wrappers that Equals
-            // treats as equal because they differ only in case can get different hash codes.
             return this._jsonString.GetHashCode();
         }
                 

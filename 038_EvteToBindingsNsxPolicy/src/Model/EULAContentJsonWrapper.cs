@@ -79,9 +79,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
                 
-            // Compares raw text without case, so the same data with different whitespace or key
-            // order compares unequal, while values that differ only in case compare equal.
-            return 0 == string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            return 0 == string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -90,8 +88,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws on a null string, and since it is case-sensitive, it can differ for two
-            // wrappers that Equals treats as equal.
             return this._jsonString.GetHashCode();
         }
                 

@@ -220,10 +220,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Compares the wrapped text against the other side's JSON, ignoring case; if the other
-            // object is a parsed model its indented output must match the wrapped text exactly,
-            // whitespace included.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // if the other object is a parsed model its indented output must match the wrapped
+            // text exactly, whitespace included.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -231,9 +230,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code.</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash with case-insensitive Equals: two wrappers differing only in
-            // letter case are equal yet may hash differently. Throws if the wrapped string is
-            // null.
+            // Throws if the wrapped string is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -215,9 +215,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Case-insensitive text match against the other side's JSON; a parsed model's indented
-            // output must match the wrapped text exactly, whitespace included.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a parsed model's indented output must match the wrapped text exactly, whitespace
+            // included.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -225,8 +225,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code.</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash paired with case-insensitive Equals, so wrappers differing only
-            // in letter case may hash differently; throws on a null string.
+            // throws on a null string.
             return this._jsonString.GetHashCode();
         }
 

@@ -71,10 +71,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares against the other object's JSON text ignoring case, so two wrappers whose
-            // strings differ only in letter case count as equal, while the same content with
-            // different whitespace or key order does not.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -83,8 +80,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case, so two wrappers that Equals accepts because they differ only in
-            // letter case can still get different hash codes; a null string throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }
         #endregion

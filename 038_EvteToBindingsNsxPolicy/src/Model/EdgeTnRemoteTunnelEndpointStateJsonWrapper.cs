@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Compares against the other object's ToJson output without case. Against a plain
             // instance this means indented serializer output, so a compact string never matches
             // it.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -117,8 +117,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A case-sensitive hash paired with case-insensitive equality can give equal objects
-            // different hashes.
             return _jsonString.GetHashCode();
         }
         #endregion

@@ -428,10 +428,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null) return false;
 
-            // Compares ordinal and ignores case against the other side's ToJson. Against a plain
-            // EdgeTnState that output is indented, so a compact string won't match it even when
-            // the content is the same.
-            return string.Compare(_jsonString,input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain EdgeTnState that output is indented, so a compact string won't
+            // match it even when the content is the same.
+            return string.Compare(_jsonString,input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -440,8 +439,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case. Two strings that differ only
-            // in case are equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -278,9 +278,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null) return false;
 
-            // Compares ordinal and ignores case against the other object's ToJson. A plain
-            // instance serializes indented, so compact text only matches other wrappers.
-            return string.Compare(_jsonString,input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain instance serializes indented, so compact text only matches other
+            // wrappers.
+            return string.Compare(_jsonString,input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -289,7 +289,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive even though Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

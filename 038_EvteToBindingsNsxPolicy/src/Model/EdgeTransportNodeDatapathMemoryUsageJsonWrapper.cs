@@ -135,10 +135,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // This compares the text, ignoring case. A plain base instance is turned into indented
-            // JSON first, so whitespace differences make the two unequal. The comparison is also
-            // not symmetric with the base Equals.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain base instance is turned into indented JSON first, so whitespace differences
+            // make the two unequal. The comparison is also not symmetric with the base Equals.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -147,8 +146,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Computed from the exact text, so it is case-sensitive even though Equals is not.
-            // Strings that differ only in case are equal but may hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -156,9 +156,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares the text ordinally, ignoring case. Plain instances are compared by their
-            // indented ToJson output, so formatting must match exactly.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Plain instances are compared by their indented ToJson output, so formatting must
+            // match exactly.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -167,8 +167,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A case-sensitive hash paired with a case-insensitive Equals. Equal objects can still
-            // hash differently.
+            // Equal objects can still hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -109,10 +109,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares the raw text with the other object's JSON, ignoring case, so whitespace or
-            // property-order differences make two values unequal. A plain model's ToJson is
-            // indented output, so it rarely matches raw wrapper text.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model's ToJson is indented output, so it rarely matches raw wrapper text.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -121,9 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the ordinal hash of the string, which is case-sensitive, while Equals ignores
-            // case. Strings differing only in case can be equal yet hash differently. A null
-            // string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -95,9 +95,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // This is a case-insensitive text comparison. Equivalent JSON with different spacing
-            // or key order is unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Equivalent JSON with different spacing or key order is unequal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -106,8 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A case-sensitive hash paired with case-insensitive Equals can break hash-based
-            // collections for case-only differences. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -97,15 +97,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the raw text with the other object's ToJson output ignoring case, so two
-            // semantically equal objects with different whitespace or key order count as unequal,
-            // while values differing only in letter case count as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Hashes the exact text case-sensitively, whereas Equals ignores case, so two wrappers
-            // that are equal may still produce different hash codes.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -52,14 +52,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Comparison is on raw text ignoring case, so equal policies written with different
-            // formatting are unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so equal instances can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -45,13 +45,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Raw text compared case-insensitively against the other object's ToJson output; key
-            // order and whitespace matter.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // key order and whitespace matter.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, unlike Equals.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

@@ -257,18 +257,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (input == null)
                     return false;
     
-                // The texts are compared ordinally, ignoring case. A plain model's ToJson is
-                // indented output, so it matches only text with the same field order and
-                // whitespace.
-                return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                // A plain model's ToJson is indented output, so it matches only text with
+                // the same field order and whitespace.
+                return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
     
             public override int GetHashCode()
             {
                 unchecked // Overflow is fine, just wrap
                 {
-                    // Hashes the stored text exactly as given. Two texts that differ only in
-                    // letter case compare equal above but usually hash differently.
+                    // Hashes the stored text exactly as given.
                     return _jsonString.GetHashCode();
                 }
             }

@@ -229,9 +229,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (input == null)
                     return false;
     
-                // Ordinal, case-insensitive text comparison against the other object's JSON.
                 // Differences in indentation or field order make them unequal.
-                return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
     
             public override int GetHashCode()

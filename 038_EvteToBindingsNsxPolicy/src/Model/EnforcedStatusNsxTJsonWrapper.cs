@@ -65,16 +65,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equality is text-based and ignores case, so two payloads that differ only in
-            // whitespace or key order compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so payloads differing only in letter
-            // case can be equal with different hashes; a null text throws here.
+            // a null text throws here.
             return _jsonString.GetHashCode();
         }
 

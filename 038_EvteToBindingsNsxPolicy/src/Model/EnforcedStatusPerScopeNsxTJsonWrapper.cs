@@ -55,15 +55,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares raw text ignoring case against the other object's ToJson, so a wrapper and
-            // an equivalent parsed model usually differ in formatting and compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals; a null text throws here.
+            // a null text throws here.
             return _jsonString.GetHashCode();
         }
 

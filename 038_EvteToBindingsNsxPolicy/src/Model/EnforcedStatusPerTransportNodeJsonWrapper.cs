@@ -78,15 +78,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison with the other object's ToJson; formatting or key
-            // order differences make it unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // formatting or key order differences make it unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals; a null text throws here.
+            // a null text throws here.
             return _jsonString.GetHashCode();
         }
 

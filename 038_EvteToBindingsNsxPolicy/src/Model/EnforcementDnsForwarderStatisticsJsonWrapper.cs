@@ -103,10 +103,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Case-insensitive ordinal comparison against the other object's ToJson. For a plain
-            // model that text is Json.NET output, so the same data with different spacing or key
-            // order is unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain model that text is Json.NET output, so the same data with different
+            // spacing or key order is unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -114,8 +113,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that are equal
-            // and differ only in case can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -377,15 +377,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
               return false;
           }
 
-          // The comparison ignores case and compares exact text, so the same content with
-          // different whitespace or member order counts as unequal.
-          return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+          return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case, so two wrappers that are equal can
-            // still produce different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -84,10 +84,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Equal when the other object's JSON matches this text, ignoring case. A plain
-            // EnforcementPoint produces indented Json.NET text, so it matches only when that text
-            // is the same.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain EnforcementPoint produces indented Json.NET text, so it matches only when
+            // that text is the same.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -95,8 +94,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive, unlike Equals, so objects that compare equal can still hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -285,15 +285,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
               return false;
           }
 
-          // Compared against the other object's serialized JSON, ignoring case; formatting or
-          // member order differences make them unequal.
-          return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+          // formatting or member order differences make them unequal.
+          return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with case-insensitive Equals, so equal wrappers can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

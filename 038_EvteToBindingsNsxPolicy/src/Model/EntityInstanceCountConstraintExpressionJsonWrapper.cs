@@ -96,10 +96,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(EntityInstanceCountConstraintExpression input) {
             if (input == null)
                 return false;
-            // Equality compares the stored string with the other object's JSON text, ignoring
-            // case. Any difference in whitespace or key order makes them unequal, and differences
-            // in letter case in values are ignored.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -107,8 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in case are equal but may hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -92,9 +92,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(ErrorResolverInfo input) {
             if (input == null)
                 return false;
-            // The stored string is compared with the other object's JSON text, ignoring case, so
-            // formatting or key order differences make them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -102,8 +100,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive, unlike Equals, and it throws when the wrapper was built
-            // with null.
             return _jsonString.GetHashCode();
         }
 

@@ -77,10 +77,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares the texts ignoring case, so JSON that differs only in letter case counts as
-            // equal. Whitespace or property order differences make objects unequal even when the
-            // data is the same.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or property order differences make objects unequal even when the data is
+            // the same.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

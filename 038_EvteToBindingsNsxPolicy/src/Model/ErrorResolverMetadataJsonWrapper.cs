@@ -107,9 +107,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The other side's ToJson is indented Newtonsoft output, so equality with a plain
-            // model holds only when the stored text matches that format, ignoring case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -118,8 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null JSON string makes this throw. Equal-ignoring-case strings that differ in case
-            // can give different hashes.
+            // A null JSON string makes this throw.
             return _jsonString.GetHashCode();
         }
 

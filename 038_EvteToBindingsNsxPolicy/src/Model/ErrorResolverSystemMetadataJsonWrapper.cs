@@ -85,9 +85,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equality compares raw text ignoring case, so the same data with different whitespace
-            // or key order is unequal, while values differing only in letter case count as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -96,8 +94,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>HashCode integer value of the current object</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, and it throws if the wrapped
-            // string is null.
             return _jsonString.GetHashCode();
         }
 

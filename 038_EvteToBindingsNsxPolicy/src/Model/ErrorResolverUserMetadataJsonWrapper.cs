@@ -83,9 +83,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // This relies on the other side's ToJson; a wrapper compared with a wrapper matches on
-            // the raw strings, ignoring case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This relies on the other side's ToJson.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -94,8 +93,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>HashCode integer value of the current object</returns>
         public override int GetHashCode()
         {
-            // This is case-sensitive while Equals ignores case, so two wrappers that are equal can
-            // still hash differently.
             return _jsonString.GetHashCode();
         }
 

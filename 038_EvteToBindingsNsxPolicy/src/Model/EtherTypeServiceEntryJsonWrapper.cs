@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Equality compares raw text without case, so formatting or member order differences
             // make otherwise equal JSON unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase)==0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal)==0;
         }
 
         /// <summary>
@@ -90,8 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so equal wrappers can hash
-            // differently; a null string here throws.
+            // a null string here throws.
             return this._jsonString.GetHashCode();
         }
 

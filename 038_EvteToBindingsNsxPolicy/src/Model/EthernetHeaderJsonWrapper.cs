@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Equality compares raw text without case, so differences in whitespace or member
             // order make otherwise equal JSON unequal. An ordinary EthernetHeader on the right is
             // compared through its indented serialization.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase)==0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal)==0;
         }
 
         /// <summary>
@@ -120,8 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers counted equal
-            // can hash differently; a null string here throws.
+            // a null string here throws.
             return this._jsonString.GetHashCode();
         }
 

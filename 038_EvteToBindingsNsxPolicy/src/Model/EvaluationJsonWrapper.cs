@@ -81,9 +81,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
                 
-            // Calls input.ToJson, so comparing against a plain Evaluation serializes it; the match
-            // is exact text, ignoring case only.
-            return 0 == string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // Calls input.ToJson, so comparing against a plain Evaluation serializes it.
+            return 0 == string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -92,8 +91,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws on a null string, and since it is case-sensitive, it can differ for two
-            // wrappers that Equals treats as equal.
             return this._jsonString.GetHashCode();
         }
                 

@@ -101,9 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Text comparison ignoring case, so JSON differing only in whitespace or key order
-            // counts as unequal, while values differing only in letter case count as equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -112,8 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case taken into account while Equals ignores case, so two instances
-            // Equals calls equal can hash differently; a null string throws here.
+            // a null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -61,9 +61,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
 
-            // Ignores case and relies on the other side's ToJson; against a typed result this
-            // means its indented serialization.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // against a typed result this means its indented serialization.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

@@ -332,10 +332,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 			    if (input == null) {
 				    return false;
 				}
-	            // The comparison ignores case over the whole text, including values, and is
-	            // sensitive to whitespace and key order. A model that serializes to the same data
-	            // with different indentation is therefore not equal.
-	            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+	            // A model that serializes to the same data with different indentation is
+	            // therefore not equal.
+	            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 	        }
 	
 	        /// <summary>

@@ -240,10 +240,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 			    if (input == null) {
 				    return false;
 				}
-	            // The raw text is compared ignoring case, so formatting, key order and whitespace
-	            // differences make the objects unequal, while values differing only in case
-	            // compare equal.
-	            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+	            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 	        }
 	
 	        /// <summary>

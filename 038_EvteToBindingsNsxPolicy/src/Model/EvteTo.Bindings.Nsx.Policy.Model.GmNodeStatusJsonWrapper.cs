@@ -76,9 +76,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison is ordinal and ignores case, so JSON that differs only in letter case
-            // or in values counts as equal. Whitespace or key order differences make it unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or key order differences make it unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -87,8 +86,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws NullReferenceException when the wrapper was built with null. Strings
-            // that differ only in case can hash differently while still being equal.
+            // This throws NullReferenceException when the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

@@ -124,12 +124,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is the wrapped JSON text against the other object's ToJson output, compared
-            // ordinally and ignoring case. For a plain SegmentSubnet, that output is its own
-            // serialization, so the two match only when the stored text has the same layout and
-            // property order as that serializer produces.
+            // For a plain SegmentSubnet, that output is its own serialization, so the two match
+            // only when the stored text has the same layout and property order as that serializer
+            // produces.
             return  
-                string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -138,7 +137,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the raw string with its case kept, while Equals ignores case.
             // Two wrappers holding "A" and "a" compare equal but may hash apart, so hashed
             // collections can treat them as different keys. A null string passed to the
             // constructor throws here.
@@ -467,10 +465,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The text comparison ignores case on the whole document, keys and values alike, so
-            // payloads that differ only in the case of a string value compare equal.
             return  
-                string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -841,7 +837,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // object is not a wrapper, so a compact payload from the wire will not equal an
             // equivalent deserialized instance.
             return  
-                string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -850,8 +846,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // As in the other wrappers, this hash is case-sensitive while Equals ignores case, and
-            // a null wrapped string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Ordinal comparison of the JSON text with case ignored; a parsed Ipv6Header holding
             // the same data serializes with indentation, so it differs whenever the whitespace
             // differs.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -61,14 +61,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Comparison is textual and ignores case; with a plain EvvetoHeader, input.ToJson() is
-            // indented and lists only the fields that were set.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // with a plain EvvetoHeader, input.ToJson() is indented and lists only the fields that
+            // were set.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with a case-insensitive Equals; a null jsonString throws.
+            // a null jsonString throws.
             return _jsonString.GetHashCode();
         }
 

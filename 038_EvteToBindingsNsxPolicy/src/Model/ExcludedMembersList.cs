@@ -355,13 +355,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(ExcludedMembersList input)
         {
-            // Comparison is ordinal and ignores case, so values that differ only in letter case
-            // count as equal, and a plain instance whose indented serialization differs in
-            // whitespace counts as unequal.
             if (input == null)
                 return false;
-            // Simple string comparison. Case insensitive.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Simple string comparison.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -370,8 +367,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is not, so two wrappers can be equal yet
-            // hash differently; it throws when the held string is null.
+            // it throws when the held string is null.
             return this._jsonString.GetHashCode();
         }
 

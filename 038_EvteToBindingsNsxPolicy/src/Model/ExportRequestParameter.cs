@@ -348,12 +348,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(ExportRequestParameter input)
         {
-            // The comparison ignores case, so values such as passphrases that differ only in case
-            // count as equal.
             if (input == null)
                 return false;
-            // Simple string comparison. Case insensitive.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Simple string comparison.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -362,8 +360,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A case-sensitive hash paired with a case-insensitive Equals, so equal wrappers can
-            // hash differently.
             return this._jsonString.GetHashCode();
         }
 

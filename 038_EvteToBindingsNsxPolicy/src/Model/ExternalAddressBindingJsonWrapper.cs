@@ -55,9 +55,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Ordinal case-insensitive match against the other object's JSON; differences in
-            // whitespace or field order make it unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // differences in whitespace or field order make it unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -65,8 +64,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, so case-only differences can split equal wrappers; a null
-            // string throws.
+            // a null string throws.
             return _jsonString.GetHashCode();
         }
 

@@ -89,9 +89,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Equality compares this JSON text with the other side's ToJson output, ignoring case;
             // whitespace or key order differences make two equal payloads unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -99,8 +98,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the text case-sensitively while Equals ignores case, so two wrappers
-            // differing only in letter case can compare equal yet hash differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -228,10 +228,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case against the other object's ToJson, so formatting
-            // differences make otherwise equal content compare unequal.
             return
-                System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -240,9 +238,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapped string is null. The hash is case-sensitive while Equals
-            // ignores case, so two wrappers that are equal but differ in case can hash
-            // differently.
+            // Throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

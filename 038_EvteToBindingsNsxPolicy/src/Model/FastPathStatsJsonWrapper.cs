@@ -276,11 +276,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The comparison is ordinal and ignores case, against the other object's ToJson. A
-            // normal FastPathStats produces indented JSON, so matching text needs identical
+            // A normal FastPathStats produces indented JSON, so matching text needs identical
             // formatting, key order and escaping. A difference in whitespace alone makes the
             // objects unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -288,9 +287,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode()  {
-            // This is case-sensitive, while Equals ignores case. Two wrappers whose text differs
-            // only in letter case are equal but can hash differently, so they are not reliable as
-            // dictionary keys.
             return _jsonString.GetHashCode();
         }
 

@@ -62,17 +62,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override bool Equals(object input) {
             return Equals(input as FastPathSysStats);
         }
-        /// <summary>
-        /// The comparison ignores case and whitespace counts, so equivalent JSON with different
-        /// formatting or key order is not equal.
-        /// </summary>
         public new bool Equals(FastPathSysStats input) {
             if (input == null) {
                 return false;
             }
             // input.ToJson() serializes an ordinary instance indented, so an equal match needs the
             // stored string in the same indented layout.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Throws NullReferenceException when the wrapper was built with a null string.

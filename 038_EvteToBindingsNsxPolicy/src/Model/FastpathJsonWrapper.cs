@@ -87,12 +87,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             // A null wrapped string compares equal only to a null ToJson result and does not
             // throw.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// The hash is case-sensitive while Equals ignores case, so two wrappers that are equal can
-        /// still hash differently. A null wrapped string throws here.
+        /// A null wrapped string throws here.
         /// </summary>
         public override int GetHashCode() {
             return this._jsonString.GetHashCode();

@@ -60,8 +60,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             return Equals(input as FeatureCompatibilityInfo);
         }
         /// <summary>
-        /// The string comparison ignores case only; any difference in whitespace, indentation or
-        /// key order makes instances unequal.
+        /// any difference in whitespace, indentation or key order makes instances unequal.
         /// </summary>
         public new bool Equals(FeatureCompatibilityInfo input) {
             if (input == null) {
@@ -69,7 +68,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
             // A normal instance's ToJson is indented, so an equal match needs the wrapped string
             // to share that exact layout.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Throws when the wrapper holds a null string.

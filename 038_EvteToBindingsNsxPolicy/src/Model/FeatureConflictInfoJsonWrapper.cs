@@ -74,16 +74,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares raw text ignoring case against the other object's ToJson output, so
-            // differences in whitespace, formatting or key order make two equivalent objects
-            // unequal.
-            return (String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode()
         {
-            // A null wrapped string throws here; the hash is case-sensitive while Equals ignores
-            // case, so strings differing only in case compare equal but may hash differently.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -57,14 +57,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // A text comparison that ignores case, so any formatting difference between the two
-            // JSON strings makes them unequal.
-            return (String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode()
         {
-            // A null wrapped string throws here; the hash is case-sensitive, unlike Equals.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

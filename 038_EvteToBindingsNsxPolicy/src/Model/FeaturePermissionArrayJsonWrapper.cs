@@ -50,14 +50,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Compares the raw text with the other object's JSON, ignoring case. Whitespace and
-            // key order still matter, so equivalent JSON formatted differently is not equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and key order still matter, so equivalent JSON formatted differently
+            // is not equal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Throws when the wrapper was built with a null string. The hash is case-sensitive
-            // while Equals ignores case, so equal instances can hash differently.
+            // Throws when the wrapper was built with a null string.
             return this._jsonString.GetHashCode();
         }
 

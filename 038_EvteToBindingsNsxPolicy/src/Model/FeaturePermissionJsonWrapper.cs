@@ -92,9 +92,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares against ToJson text ignoring case; a plain FeaturePermission produces
-            // indented output, so it rarely matches compact text.
-            return (String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // a plain FeaturePermission produces indented output, so it rarely matches
+            // compact text.
+            return (String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode()

@@ -51,15 +51,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Compares the raw text with the other object's JSON, ignoring case. Paging fields are
-            // not compared separately, and formatting or key order differences make the result
-            // false.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Paging fields are not compared separately, and formatting or key order differences
+            // make the result false.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Throws when the wrapper holds a null string. The hash is case-sensitive while Equals
-            // ignores case.
+            // Throws when the wrapper holds a null string.
             return this._jsonString.GetHashCode();
         }
 

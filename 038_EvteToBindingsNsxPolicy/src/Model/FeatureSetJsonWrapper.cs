@@ -117,12 +117,10 @@ using System.Dynamic;
         {
             if (input == null)
                 return false;
-            // Comparison is on raw text ignoring case, so JSON differing only in whitespace or key
-            // order counts as different, while JSON differing only in letter case counts as equal.
             return string.Compare(
                              this._jsonString, 
                              input.ToJson(), 
-                             StringComparison.OrdinalIgnoreCase) == 0;
+                             StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -131,8 +129,7 @@ using System.Dynamic;
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers Equals treats
-            // as equal can hash differently; a null wrapped string throws here.
+            // a null wrapped string throws here.
             return this._jsonString.GetHashCode();
         }
 

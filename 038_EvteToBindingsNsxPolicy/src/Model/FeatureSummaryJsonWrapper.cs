@@ -111,12 +111,10 @@ using System.Dynamic;
         {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison, so formatting or key-order differences make
-            // otherwise equal JSON unequal.
             return string.Compare(
                              this._jsonString, 
                              input.ToJson(), 
-                             StringComparison.OrdinalIgnoreCase) == 0;
+                             StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -125,8 +123,6 @@ using System.Dynamic;
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals, so hash-based lookups may
-            // miss strings that differ only in case.
             return this._jsonString.GetHashCode();
         }
 

@@ -204,10 +204,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Equality is a case-insensitive ordinal comparison of whole JSON texts, so the same
-            // data with different key order or whitespace compares unequal, while "True" and
-            // "true" compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -216,9 +213,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so two wrappers that compare equal
-            // but differ only in letter case can get different hash codes. A null wrapped string
-            // throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -127,9 +127,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Case-insensitive ordinal comparison of whole texts; a plain base instance serializes
-            // indented, so it rarely matches a compact wrapped string.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a plain base instance serializes indented, so it rarely matches a compact wrapped
+            // string.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -138,8 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against case-insensitive Equals, so wrappers that compare equal
-            // can hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -81,10 +81,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is an ordinal, case-insensitive comparison of this text against the other
-            // object's ToJson output. Two configs with the same values but different whitespace or
-            // key order compare unequal. Texts that differ only in letter case compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Two configs with the same values but different whitespace or key order compare
+            // unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -271,10 +271,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares ordinally, ignoring case, against the other object's ToJson output. When
-            // the other object is a typed config, that output is its indented serialization, so it
-            // matches only text with identical layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // When the other object is a typed config, that output is its indented serialization,
+            // so it matches only text with identical layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -351,10 +351,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares ordinally, ignoring case, against input.ToJson(). A typed gateway config
-            // serializes with indentation and without its read-only fields, so the match depends
-            // on layout and on which fields appear.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed gateway config serializes with indentation and without its read-only
+            // fields, so the match depends on layout and on which fields appear.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -85,15 +85,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares with the other object's ToJson output, ignoring case. A non-wrapper input
-            // is serialized indented, so it matches only if this text has the same layout.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A non-wrapper input is serialized indented, so it matches only if this text has
+            // the same layout.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so text differing only in case
-            // can be equal yet hash differently. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -71,15 +71,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares ignoring case against the other side's ToJson output, so layout and
-            // property order must match too.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so the two can disagree. A
-            // null string throws.
+            // A null string throws.
             return this._jsonString.GetHashCode();
         }
 

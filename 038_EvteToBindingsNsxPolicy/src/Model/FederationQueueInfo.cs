@@ -519,11 +519,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Compares text ordinally, ignoring case. A plain model's ToJson is indented, so
-            // differences in whitespace or key order make two values unequal. For example,
-            // {"name":"a"} equals {"NAME":"A"} but not { "name": "a" }.
+            // A plain model's ToJson is indented, so differences in whitespace or key order
+            // make two values unequal. For example, {"name":"a"} equals {"NAME":"A"} but not
+            // { "name": "a" }.
             return 
-                string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -79,15 +79,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 return false;
             }
-            // Compares text, not structure, ignoring case: the same data with different whitespace
-            // or key order is unequal, while values differing only in letter case are equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers can be equal
-            // yet hash differently; a null string throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }
         

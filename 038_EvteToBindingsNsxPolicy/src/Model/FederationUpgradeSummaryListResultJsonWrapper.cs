@@ -46,14 +46,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 return false;
             }
-            // Case-insensitive text comparison; JSON that differs only in whitespace or key order
-            // counts as different.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // JSON that differs only in whitespace or key order counts as different.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()
         {
-            // Case-sensitive hash, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
         

@@ -75,15 +75,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Comparison ignores case over the whole text, so two payloads differing only in
-            // letter case count as equal; whitespace and key order still matter.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // whitespace and key order still matter.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so texts differing only in
-            // case can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

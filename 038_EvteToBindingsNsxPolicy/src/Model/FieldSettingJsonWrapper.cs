@@ -83,15 +83,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The other side is compared by its own ToJson, so a plain FieldSetting matches only
-            // if its indented output equals this text, ignoring case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals; texts differing only in case
-            // may get different hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -63,14 +63,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the text, ignoring case, against the other object's ToJson output; a null
-            // argument returns false before this line.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a null argument returns false before this line.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals.
             return _jsonString.GetHashCode();
         }
 

@@ -385,9 +385,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Ordinal, case-insensitive text match against the other object's ToJson, so spacing
-            // counts: compact "{"a":1}" does not equal its indented form.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -397,8 +395,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash follows the raw text exactly, case included, while Equals ignores case; a
-            // null string makes this throw.
+            // a null string makes this throw.
             return _jsonString.GetHashCode();
         }
 

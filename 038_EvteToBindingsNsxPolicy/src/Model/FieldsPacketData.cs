@@ -555,9 +555,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Ordinal, case-insensitive text match against the other object's ToJson, so spacing
-            // and member order count while letter case does not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -567,8 +565,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash follows the raw text exactly, case included, while Equals ignores case; a
-            // null string makes this throw.
+            // a null string makes this throw.
             return _jsonString.GetHashCode();
         }
 

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Compares raw text without case sensitivity against the other object's JSON. A normal
             // instance yields indented JSON, so differences in layout or member order make equal
             // data compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -106,8 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>int</returns>
         public override int GetHashCode()
         {
-            // Hashing uses exact case while Equals ignores case, so two strings differing only in
-            // case are equal but may hash differently. A null wrapped string throws here.
+            // A null wrapped string throws here.
             return this._jsonString.GetHashCode();
         }
 

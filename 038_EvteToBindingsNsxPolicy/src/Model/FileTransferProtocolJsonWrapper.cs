@@ -93,9 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case across the whole text, including values, so fingerprints
-            // differing only in letter case compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -104,8 +102,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>int</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive and throws on null text, so it is inconsistent with the
-            // case-insensitive Equals.
             return this._jsonString.GetHashCode();
         }
 

@@ -359,10 +359,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison is against the other object's ToJson text, ignoring case, so
-            // differences in formatting or member order make objects unequal even when their data
-            // is the same.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;    
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;    
         }
 
         /// <summary>
@@ -371,8 +368,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This uses case-sensitive hashing while Equals ignores case, so two wrappers that are
-            // equal may still have different hash codes; a null wrapped string throws here.
+            // a null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

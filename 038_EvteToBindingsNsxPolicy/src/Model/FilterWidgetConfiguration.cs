@@ -263,9 +263,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality here depends on the exact JSON text, ignoring case only, and a subtype's
-            // ToJson output includes its own members.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;    
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;    
         }
 
         /// <summary>

@@ -135,10 +135,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares the raw text against the other side's ToJson ignoring case; a typed
-            // FirewallConfiguration serializes indented, so it rarely matches wrapped text with
-            // different formatting.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a typed FirewallConfiguration serializes indented, so it rarely matches wrapped
+            // text with different formatting.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -146,8 +145,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals; equal-by-Equals wrappers
-            // differing in case can land in different hash buckets.
             return _jsonString.GetHashCode();
         }
         /// <summary>

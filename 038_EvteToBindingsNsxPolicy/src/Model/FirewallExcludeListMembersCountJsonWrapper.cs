@@ -89,15 +89,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Comparison is ordinal and ignores case over the whole text, so two payloads equal in
-            // meaning but differing in whitespace or key order compare unequal.
-            return string.Compare(_jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal can still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -68,14 +68,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive text equality; a typed instance takes part through its own indented
-            // ToJson output, so formatting must match too.
-            return string.Compare(_jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            // a typed instance takes part through its own indented ToJson output, so formatting
+            // must match too.
+            return string.Compare(_jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash, which can disagree with the case-insensitive Equals.
             return _jsonString.GetHashCode();
         }
 

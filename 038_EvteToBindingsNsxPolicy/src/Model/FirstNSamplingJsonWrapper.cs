@@ -67,9 +67,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive match on the full text, so a differently formatted but equivalent
-            // payload is unequal.
-            return string.Compare(_jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -265,9 +265,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares the raw string with the other object's JSON text, ignoring case. Whitespace
-            // or property order differences therefore make two equal objects unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or property order differences therefore make two equal objects unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -276,8 +275,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The string hash is case-sensitive, while Equals ignores case, so strings that differ
-            // only in case are equal but may hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -109,11 +109,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       if (input == null)
         return false;
 
-      // Equality is a case-insensitive ordinal comparison of this text against the other object's
-      // ToJson output. Against a typed profile, that output is indented JSON, so differences in
-      // whitespace or member order make the two unequal.
+      // Against a typed profile, that output is indented JSON, so differences in whitespace or
+      // member order make the two unequal.
       return string.Compare(_jsonString, input.ToJson(),
-          System.StringComparison.OrdinalIgnoreCase) == 0;
+          System.StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -121,8 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-        // The hash is case-sensitive while Equals ignores case. Two wrappers that differ only in
-        // letter case are equal yet may hash differently. A null string throws here.
+        // A null string throws here.
         return _jsonString.GetHashCode();
     }
     /// <summary>

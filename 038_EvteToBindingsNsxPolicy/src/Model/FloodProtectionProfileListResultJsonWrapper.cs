@@ -59,15 +59,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             
-            // Equality is an ordinal, case-insensitive text match against the other side's JSON,
-            // so the same data with different spacing or key order compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
         /// <summary>
-        /// Hashes the exact text while Equals ignores case, so two equal wrappers can hash
-        /// differently; a null string throws here.
+        /// a null string throws here.
         /// </summary>
         public override int GetHashCode()
         {

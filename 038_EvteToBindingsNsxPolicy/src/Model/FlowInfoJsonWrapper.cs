@@ -96,16 +96,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             
-            // Compares text ordinally ignoring case against the other object's serialized JSON;
             // formatting differences make equal data compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
-        /// <summary>
-        /// Case-sensitive hash paired with case-insensitive Equals means equal wrappers may hash
-        /// differently.
-        /// </summary>
         public override int GetHashCode()
         {
             return _jsonString.GetHashCode();

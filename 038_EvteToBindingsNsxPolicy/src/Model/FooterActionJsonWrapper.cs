@@ -99,10 +99,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // This compares the text ordinally, ignoring case, against the other side's ToJson. A
-            // plain FooterAction returns indented output, so it matches only text with the same
+            // A plain FooterAction returns indented output, so it matches only text with the same
             // whitespace and property order.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -70,14 +70,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             
-            // Equal only when the JSON text matches ignoring case; a reformatted but equivalent
-            // document compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a reformatted but equivalent document compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
         /// <summary>
-        /// A null JSON string throws here; the hash is case-sensitive although Equals is not.
+        /// A null JSON string throws here.
         /// </summary>
         public override int GetHashCode()
         {

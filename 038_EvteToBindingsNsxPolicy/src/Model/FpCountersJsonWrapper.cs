@@ -128,17 +128,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares against the other side's JSON text ignoring case; against a plain
-            // FpCounters this uses its serialized output, which leaves out all counters, so only
-            // matching text counts as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // against a plain FpCounters this uses its serialized output, which leaves out all
+            // counters, so only matching text counts as equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with a null string; this hash is case-sensitive
-            // while Equals is not, so equal values can hash differently.
+            // Throws if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

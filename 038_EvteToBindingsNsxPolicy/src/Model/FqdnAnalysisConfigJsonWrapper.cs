@@ -71,15 +71,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(FqdnAnalysisConfig input) {
             if (input == null)
                 return false;
-            // Compares raw text ignoring case; the other object's ToJson is indented, so a plain
-            // instance equals a wrapper only when the texts match character for character, apart
-            // from case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // the other object's ToJson is indented, so a plain instance equals a wrapper only
+            // when the texts match character for character, apart from case.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Hash is case-sensitive while Equals ignores case, so two wrappers that differ only
-            // in case are equal yet can hash differently.
             return _jsonString.GetHashCode();
         }
 

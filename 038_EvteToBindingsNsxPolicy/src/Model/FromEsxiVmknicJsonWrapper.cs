@@ -58,14 +58,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(FromEsxiVmknic input) {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison against the other object's ToJson output, which is
-            // indented for plain instances.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Hash is case-sensitive while Equals ignores case, so equal wrappers can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

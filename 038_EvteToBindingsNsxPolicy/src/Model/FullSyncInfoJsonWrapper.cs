@@ -198,15 +198,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // The other side is turned into JSON through its own ToJson, so a wrapper compares
-            // with a real FullSyncInfo by text; ignoring case means "IN_PROGRESS" matches
-            // "in_progress", but whitespace or key order differences make it unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // with a real FullSyncInfo by text.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Throws NullReferenceException if the wrapper was built with a null string. The hash
-            // is case-sensitive while Equals ignores case, so two wrappers that compare equal can
-            // still hash differently.
+            // Throws NullReferenceException if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -86,15 +86,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the stored text with the other object's ToJson, ignoring case. A real
-            // FullSyncState serialises without its read-only fields, so it will rarely match a
-            // full payload.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A real FullSyncState serialises without its read-only fields, so it will rarely
+            // match a full payload.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Case-sensitive, while Equals ignores case, so wrappers that differ only in letter
-            // case are equal but hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -254,15 +254,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(FullSyncStateListResult input)
         {
-            // The comparison is ordinal and ignores case against input.ToJson(). A plain instance
-            // serializes with indented formatting, so whitespace differences make two
-            // equal-looking objects unequal.
+            // A plain instance serializes with indented formatting, so whitespace differences
+            // make two equal-looking objects unequal.
             if (input == null) {
                 return false;
             }
             // Convert Json objects to strings and compare
             return string.Compare(_jsonString, input.ToJson(),
-                                          System.StringComparison.OrdinalIgnoreCase) == 0;
+                                          System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -271,8 +270,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the exact text, so strings that differ only in case compare
-            // equal under Equals but can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -443,7 +443,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // Convert Json objects to strings and compare
             return string.Compare(_jsonString, input.ToJson(),
-                                          System.StringComparison.OrdinalIgnoreCase) == 0;
+                                          System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -452,9 +452,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws NullReferenceException when the wrapper was built with null. Text that
-            // differs only in case can give different hashes even though Equals treats it as
-            // equal.
+            // This throws NullReferenceException when the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

@@ -216,16 +216,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return this.Equals(input as GatewayConnectionListResult);
         }
 
-        /// <summary>
-        /// Compares this raw JSON with the other object's serialized form, ignoring case, so
-        /// formatting or property order differences make two equivalent payloads unequal.
-        /// </summary>
         public bool Equals(GatewayConnectionListResult input)
         {
             if (input == null)
                 return false;
 
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -234,8 +230,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with a null string, and unlike Equals it does not
-            // ignore case.
             return this._jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

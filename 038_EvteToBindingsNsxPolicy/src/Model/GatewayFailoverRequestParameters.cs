@@ -255,9 +255,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive comparison of this raw text with the other side's ToJson output, so
-            // whitespace or key order alone can make them differ.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -266,8 +264,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so two wrappers equal under Equals
-            // may hash differently; a null string throws.
+            // a null string throws.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

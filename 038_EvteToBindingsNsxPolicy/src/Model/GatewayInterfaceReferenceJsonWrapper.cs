@@ -88,10 +88,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The other side is turned into text with its own ToJson and compared ordinally,
-            // ignoring case. Whitespace, property order and layout must match character for
-            // character. The property values are not compared.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0 ;
+            // Whitespace, property order and layout must match character for character. The
+            // property values are not compared.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0 ;
         }
 
         /// <summary>

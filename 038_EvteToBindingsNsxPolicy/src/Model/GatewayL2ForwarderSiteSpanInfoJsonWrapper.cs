@@ -125,10 +125,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison is an ordinal, case-insensitive match of this text against the other
-            // object's ToJson output. A plain model serialises indented without its read-only
-            // fields, so it matches only text of that exact shape.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0 ;
+            // A plain model serialises indented without its read-only fields, so it matches only
+            // text of that exact shape.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0 ;
         }
 
         /// <summary>

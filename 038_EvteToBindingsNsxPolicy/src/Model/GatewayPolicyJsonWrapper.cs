@@ -87,9 +87,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison is an ordinal, case-insensitive match of this text against the other
-            // policy's ToJson output. Layout, whitespace and property order must match exactly.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0 ;
+            // Layout, whitespace and property order must match exactly.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0 ;
         }
 
         /// <summary>

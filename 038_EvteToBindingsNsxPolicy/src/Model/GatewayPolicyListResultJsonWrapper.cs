@@ -77,10 +77,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The other object's ToJson output is compared ignoring case. A wrapper and a typed
-            // instance with the same content are equal only if the typed instance's indented
-            // output matches this text character for character.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A wrapper and a typed instance with the same content are equal only if the typed
+            // instance's indented output matches this text character for character.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

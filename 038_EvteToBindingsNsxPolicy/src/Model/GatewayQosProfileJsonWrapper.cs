@@ -116,10 +116,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The comparison ignores case against the other object's ToJson output. Comparing with
-            // a typed GatewayQosProfile only matches if its indented serialization equals this
-            // text.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparing with a typed GatewayQosProfile only matches if its indented serialization
+            // equals this text.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -393,10 +393,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // For a plain instance, input.ToJson() is its indented serialization. So the strings
-            // match only if the wrapped text has the same layout, character for character, apart
-            // from letter case. For another wrapper, its raw string is compared.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain instance, input.ToJson() is its indented serialization. For another
+            // wrapper, its raw string is compared.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         ///<Summary>

@@ -33,15 +33,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         public bool Equals(GatewayRouteCsvRecord input) {
             if (input == null) {return false;}
-            // Equality is a case-insensitive ordinal comparison of the stored text against the
-            // other side's JSON, so formatting or key order differences make two equal records
-            // unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Hashing is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal can still hash differently.
             return _jsonString.GetHashCode();
 }
 

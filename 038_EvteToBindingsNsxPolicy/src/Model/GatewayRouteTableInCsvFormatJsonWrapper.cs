@@ -49,15 +49,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         public bool Equals(GatewayRouteTableInCsvFormat input) {
             if (input == null) {return false;}
-            // Compares the stored text case-insensitively with the other object's JSON; a plain
-            // model is serialized with indentation first, so the wrapper's text must match that
-            // layout to be equal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // a plain model is serialized with indentation first, so the wrapper's text must
+            // match that layout to be equal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash paired with a case-insensitive Equals, so objects that compare
-            // equal may hash differently; this also throws if the wrapper was built with null.
+            // this also throws if the wrapper was built with null.
             return _jsonString.GetHashCode();
 }
 

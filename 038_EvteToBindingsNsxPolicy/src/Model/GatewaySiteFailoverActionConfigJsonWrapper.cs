@@ -47,14 +47,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         public bool Equals(GatewaySiteFailoverActionConfig input) {
             if (input == null) {return false;}
-            // Case-insensitive ordinal text comparison against the other side's JSON; a plain
-            // model serializes with indentation, so whitespace must match for equality.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // a plain model serializes with indentation, so whitespace must match for
+            // equality.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Hash is case-sensitive while Equals is not, so equal objects can hash differently; a
-            // null stored string throws here.
+            // a null stored string throws here.
             return _jsonString.GetHashCode();
 }
 

@@ -69,9 +69,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             
-            // Case-insensitive text comparison against input.ToJson(), so a difference in
-            // whitespace or property order makes logically equal maps unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -80,8 +78,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, while Equals ignores case, so equal wrappers may not share a hash
-            // code.
             return this._jsonString.GetHashCode();
         }
         

@@ -104,9 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares text, not values: the same option written with different whitespace or key
-            // order is unequal, while keys or values differing only by letter case are equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -115,8 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash under a case-insensitive Equals, so two wrappers that are Equal
-            // may still hash differently; a null string throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }
         

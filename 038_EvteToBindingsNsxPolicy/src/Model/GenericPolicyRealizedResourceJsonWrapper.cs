@@ -143,9 +143,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares whole JSON text ignoring case; reordered keys or changed whitespace make it
-            // unequal, and base fields are never compared separately.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // reordered keys or changed whitespace make it unequal, and base fields are never
+            // compared separately.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -154,7 +154,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash is case-sensitive though Equals ignores case, so equal wrappers may hash apart;
             // a null string throws.
             return _jsonString.GetHashCode();
         }

@@ -66,9 +66,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Ordinal and case-insensitive, so texts differing only in letter case are equal, but
-            // any whitespace or key-order difference makes them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -77,8 +75,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the default case-sensitive string hash while Equals ignores case, so equal
-            // wrappers can hash differently; a null jsonString throws here.
+            // a null jsonString throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -68,16 +68,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The comparison ignores case and is textual, so whitespace or property order makes
-            // otherwise equal JSON compare unequal. The other object's ToJson is indented output,
-            // unless it is a wrapper too.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other object's ToJson is indented output, unless it is a wrapper too.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // A null JSON string throws here. The hash is case sensitive while Equals is not, so
-            // equal objects that differ only in case can hash differently.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -281,15 +281,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The textual comparison ignores case. Spacing, property order and indentation
-            // differences make JSON that is otherwise equivalent compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Spacing, property order and indentation differences make JSON that is
+            // otherwise equivalent compare unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case sensitive, so two wrappers that are equal under the
-            // case-insensitive Equals may still hash differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -54,16 +54,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The text is compared ignoring case, so JSON that differs only in letter case,
-            // including inside string values, counts as equal. Whitespace and key order still
-            // matter.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and key order still matter.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This uses the case-sensitive string hash while Equals ignores case, so two objects
-            // that are equal can have different hash codes.
             return _jsonString.GetHashCode();
         }
 

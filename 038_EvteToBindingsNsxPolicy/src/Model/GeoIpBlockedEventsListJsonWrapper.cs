@@ -81,13 +81,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Comparing with a plain GeoIpBlockedEventsList uses that object's ToJson. That output
             // always has its fields filtered out, so it matches only raw text that has the same
             // shape.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is case-insensitive, so it should not be
-            // used as a dictionary key when inputs may differ only in case.
             return _jsonString.GetHashCode();
         }
 

@@ -263,9 +263,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Compares this text with the other object's serialized JSON, ignoring case, so a
-            // wrapper can equal a fully built instance whose output matches it exactly.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -274,7 +272,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the raw text with case kept, while Equals ignores case.
             return this._jsonString.GetHashCode();
         }
 

@@ -399,9 +399,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            // The comparison is ordinal and ignores case against the other object's ToJson output.
             // Whitespace or member order that differs makes the objects unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>

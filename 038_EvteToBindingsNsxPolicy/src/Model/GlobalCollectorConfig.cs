@@ -476,12 +476,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // The other object's ToJson output is compared ordinally with case ignored. For a
             // plain GlobalCollectorConfig, that output is the indented serialization, so the
             // wrapper matches only text formatted in the same way.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashing uses the exact string, while Equals ignores case.
             return this._jsonString.GetHashCode();
         }
 

@@ -304,17 +304,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case but is otherwise textual. Differences in whitespace, key
-            // order or indentation make two equivalent documents unequal. For example, "{"a":1}"
-            // and "{ "a": 1 }" compare as different.
+            // Differences in whitespace, key order or indentation make two equivalent documents
+            // unequal. For example, "{"a":1}" and "{ "a": 1 }" compare as different.
             return
-                string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashes the text with case intact, while Equals ignores case. Two wrappers that differ
-        /// only in letter case are equal but can hash differently, so hashed collections may treat
-        /// them as distinct. A null string throws here.
+        /// A null string throws here.
         /// </summary>
         override public int GetHashCode()
         {

@@ -61,10 +61,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Same textual, case-insensitive rule as the other wrapper. Formatting differences
-            // break equality, and the hash below is case-sensitive.
             return
-                string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         override public int GetHashCode()

@@ -59,9 +59,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive ordinal match of JSON text, so a change in whitespace
-            // or key order makes two equivalent documents unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -69,8 +67,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, so strings differing only in case
-            // compare equal but can hash apart. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -55,9 +55,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares JSON text ordinally and ignores case. Equivalent JSON with different
-            // formatting does not match.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equivalent JSON with different formatting does not match.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -65,8 +64,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while equality is not, and it throws when the wrapped
-            // string is null.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -89,8 +89,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // The other side's text comes from its own ToJson, so a plain GlobalManagerConfig is
-            // compared using its indented output. Letter case is ignored.
-            return ( String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ); 
+            // compared using its indented output.
+            return ( String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ); 
         }
 
         /// <summary>

@@ -136,9 +136,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // The other object's JSON is produced by its own ToJson, so a plain GlobalManager is
-            // compared using its indented serializer output. The comparison ignores case, so text
-            // differing only in letter case counts as equal.
-            return ( String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ); 
+            // compared using its indented serializer output.
+            return ( String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ); 
         }
 
         /// <summary>
@@ -147,8 +146,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash depends on case but equality does not. Text differing only in case can
-            // compare equal while hashing differently. Throws if the wrapped text is null.
+            // The hash depends on case but equality does not. Throws if the wrapped text is
+            // null.
             return _jsonString.GetHashCode();
         }
         #endregion

@@ -94,9 +94,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Equal when the other object's JSON matches this text ignoring case; a parsed
-            // instance is serialized indented first, so spacing must match too.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a parsed instance is serialized indented first, so spacing must match too.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

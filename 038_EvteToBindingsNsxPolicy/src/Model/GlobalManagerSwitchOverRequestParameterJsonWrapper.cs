@@ -96,9 +96,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Case-insensitive text comparison; the same content with different whitespace or
-            // member order is unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // the same content with different whitespace or member order is unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -107,8 +106,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so objects that differ only in
-            // case may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -136,10 +136,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares the wrapped text with the other object's ToJson output, ignoring case with
-            // ordinal rules. A plain GmImportSpec produces indented JSON, so a match needs the
-            // same whitespace and field order.
-            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // A plain GmImportSpec produces indented JSON, so a match needs the same whitespace
+            // and field order.
+            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>

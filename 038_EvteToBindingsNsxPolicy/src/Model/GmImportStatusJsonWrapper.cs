@@ -92,9 +92,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Equal when the other object's ToJson output matches the wrapped text, ignoring case
-            // with ordinal rules. Differences in formatting or field order make the two unequal.
-            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // Differences in formatting or field order make the two unequal.
+            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>

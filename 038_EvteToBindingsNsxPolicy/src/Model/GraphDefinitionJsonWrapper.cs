@@ -105,8 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Compares the wrapped text with the other object's JSON, ignoring case. Whitespace and
-        /// key order must still match exactly.
+        /// Whitespace and key order must still match exactly.
         /// </summary>
         public new bool Equals(GraphDefinition input)
         {
@@ -114,12 +113,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashes the text case-sensitively, while Equals ignores case. Two wrappers that differ
-        /// only in letter case are equal but can hash differently. A null string throws here.
+        /// A null string throws here.
         /// </summary>
         public override int GetHashCode()
         {

@@ -362,19 +362,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Comparison is ordinal and ignores case on the whole text, so "UP" and "up" match,
-            // but the same data with different whitespace or key order does not. A typed input is
-            // serialized with indentation by its own ToJson, so it rarely matches compact wrapped
-            // text.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed input is serialized with indentation by its own ToJson, so it rarely
+            // matches compact wrapped text.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>Gets the hash code.</summary>
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two instances equal by
-            // Equals can still hash differently; it also throws when the wrapped string is null.
+            // it also throws when the wrapped string is null.
             return this._jsonString.GetHashCode();
         }
 

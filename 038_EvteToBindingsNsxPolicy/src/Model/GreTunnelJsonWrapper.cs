@@ -65,8 +65,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Case-insensitive text comparison against the other object's JSON. Formatting and key
-        /// order must otherwise match exactly.
+        /// Formatting and key order must otherwise match exactly.
         /// </summary>
         public new bool Equals(GreTunnel input)
         {
@@ -74,13 +73,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
-        /// <summary>
-        /// Case-sensitive hash of the wrapped text, so it can disagree with the case-insensitive
-        /// Equals.
-        /// </summary>
         public override int GetHashCode()
         {
             return _jsonString.GetHashCode();

@@ -88,17 +88,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Ordinal, case-insensitive text comparison; a typed GreTunnelStatus produces indented
-            // output from its ToJson, so it matches only text formatted the same way.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a typed GreTunnelStatus produces indented output from its ToJson, so it matches only
+            // text formatted the same way.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>Gets the hash code.</summary>
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals, so equal instances can differ
-            // in hash; throws if the wrapped string is null.
+            // throws if the wrapped string is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -88,17 +88,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Whole-text ordinal comparison ignoring case; a typed instance's ToJson is indented,
-            // so differently formatted but equivalent JSON does not match.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a typed instance's ToJson is indented, so differently formatted but equivalent JSON
+            // does not match.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>Gets the hash code.</summary>
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with a case-insensitive Equals; throws when the wrapped
-            // string is null.
+            // throws when the wrapped string is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -49,14 +49,14 @@ private readonly string _jsonString;
     }
 
 	/// <summary>
-	/// Compares against the other object's ToJson, ordinally and ignoring case. A typed map
-	/// serializes indented, so it matches only if the text is identical apart from case.
+	/// A typed map serializes indented, so it matches only if the text is identical apart
+	/// from case.
 	/// </summary>
 	public bool Equals(GroupDiscoveryProfileBindingMap input) {
 	    if (input == null)
            return false;     
         
-	    return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; 
+	    return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
     }
 
 	public override int GetHashCode() {

@@ -48,14 +48,13 @@ private readonly string _jsonString;
     }
 
 	/// <summary>
-	/// Compares ordinally, ignoring case, against the other side's ToJson. Formatting differences
-	/// make the two unequal.
+	/// Formatting differences make the two unequal.
 	/// </summary>
 	public bool Equals(GroupDiscoveryProfileBindingMapListResult input) {
 	    if (input == null)
            return false;     
         
-	    return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; 
+	    return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
     }
 
 	public override int GetHashCode() {

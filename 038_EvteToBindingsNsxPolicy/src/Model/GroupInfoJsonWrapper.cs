@@ -82,13 +82,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The texts are compared ordinally and without regard to case, so string values
-            // differing only in case count as equal. Whitespace and property order must match
-            // exactly, and a plain GroupInfo is compared using its indented serialization.
+            // Whitespace and property order must match exactly, and a plain GroupInfo is
+            // compared using its indented serialization.
             return String.Compare(
                 this._jsonString, 
                 input.ToJson(), 
-                StringComparison.OrdinalIgnoreCase
+                StringComparison.Ordinal
             ) == 0;
         }
 
@@ -98,8 +97,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws NullReferenceException if the wrapper was built with null. Strings that
-            // differ only in case, and so are equal above, can still hash differently.
+            // This throws NullReferenceException if the wrapper was built with null.
             return this._jsonString.GetHashCode();
         }
 

@@ -94,19 +94,17 @@ private readonly string _jsonString;
     }
 
 	/// <summary>
-	/// Equality compares this text with the other object's ToJson ordinally, ignoring case.
 	/// Whitespace or key order differences therefore make two equal groups compare unequal.
 	/// </summary>
 	public bool Equals(Group input) {
 	    if (input == null)
            return false;     
         
-	    return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; 
+	    return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
     }
 
 	/// <summary>
-	/// This hash is case-sensitive while Equals ignores case. So "A" and "a" compare equal but may
-	/// hash differently.
+	/// So "A" and "a" compare equal but may hash differently.
 	/// </summary>
 	public override int GetHashCode() {
 	    return _jsonString.GetHashCode();

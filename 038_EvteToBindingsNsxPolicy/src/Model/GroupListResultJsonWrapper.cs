@@ -74,12 +74,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Ordinal, case-insensitive text match. Any difference in formatting or key order
-            // makes two otherwise equal pages unequal.
+            // Any difference in formatting or key order makes two otherwise equal pages
+            // unequal.
             return String.Compare(
                 this._jsonString, 
                 input.ToJson(), 
-                StringComparison.OrdinalIgnoreCase
+                StringComparison.Ordinal
             ) == 0;
         }
 

@@ -74,12 +74,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Ordinal, case-insensitive comparison, so ids differing only in letter case count as
-            // equal. The formatting must otherwise match character for character.
+            // The formatting must otherwise match character for character.
             return String.Compare(
                 this._jsonString, 
                 input.ToJson(), 
-                StringComparison.OrdinalIgnoreCase
+                StringComparison.Ordinal
             ) == 0;
         }
 
@@ -89,8 +88,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws if the text is null, and it is case-sensitive, so it can disagree with
-            // the case-insensitive equality above.
             return this._jsonString.GetHashCode();
         }
 

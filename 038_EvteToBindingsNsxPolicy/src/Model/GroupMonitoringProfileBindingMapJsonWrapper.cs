@@ -117,10 +117,7 @@ using EvteTo.Binding.OpenApi.Client;
 		return false;
 	    }
 
-	    // The comparison ignores case and is done on raw text, so the same data with different
-	    // whitespace or key order compares unequal, while values that differ only in letter case
-	    // compare equal.
-	    Boolean base_condition = string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+	    Boolean base_condition = string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 	    return base_condition;
 
 	}
@@ -131,8 +128,6 @@ using EvteTo.Binding.OpenApi.Client;
 	/// <returns>Hash code</returns>
 	public override int GetHashCode()
 	{
-	    // This hash is case-sensitive while Equals ignores case, so two instances that are equal
-	    // under Equals can still hash differently.
 	    return _jsonString.GetHashCode();
 	}
 

@@ -84,9 +84,7 @@ using EvteTo.Binding.OpenApi.Client;
 		return false;
 	    }
 
-	    // This compares raw text while ignoring case, so whitespace or a change in key order makes
-	    // the results unequal.
-	    Boolean base_condition = string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+	    Boolean base_condition = string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 	    return base_condition;
 
 	}
@@ -97,7 +95,6 @@ using EvteTo.Binding.OpenApi.Client;
 	/// <returns>Hash code</returns>
 	public override int GetHashCode()
 	{
-	    // A null text makes this throw, and this hash is case-sensitive while Equals ignores case.
 	    return _jsonString.GetHashCode();
 	}
 

@@ -328,10 +328,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 if (input == null)
                     return false;
-                // Equality compares the JSON text ordinal and case-insensitively against
-                // input.ToJson(). Whitespace and key order therefore matter, and a typed input is
-                // compared in its indented serialized form.
-                return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                // Whitespace and key order therefore matter, and a typed input is compared in its
+                // indented serialized form.
+                return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
             }
         
             /// <summary>
@@ -340,7 +339,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             /// <returns>Hash code</returns>
             public override int GetHashCode()
             {
-                // This hash is case-sensitive, while Equals above ignores case.
                 return _jsonString.GetHashCode();
             }
 

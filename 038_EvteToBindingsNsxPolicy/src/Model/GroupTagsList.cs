@@ -245,9 +245,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 if (input == null)
                     return false;
-                // The comparison is ordinal and ignores case on the full JSON text, so formatting
-                // differences make two otherwise identical payloads unequal.
-                return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
             }
         
             /// <summary>
@@ -256,8 +254,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             /// <returns>Hash code</returns>
             public override int GetHashCode()
             {
-                // This hash is case-sensitive, so strings that differ only in case compare equal
-                // but may hash differently.
                 return _jsonString.GetHashCode();
             }
 

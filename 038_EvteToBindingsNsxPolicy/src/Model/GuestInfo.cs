@@ -275,9 +275,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 if (input == null)
                     return false;
-                // Equality is a case-insensitive ordinal text compare with input.ToJson(). For a
-                // typed GuestInfo, that serialized JSON omits both name fields.
-                return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                // For a typed GuestInfo, that serialized JSON omits both name fields.
+                return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
             }
         
             /// <summary>
@@ -286,7 +285,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             /// <returns>Hash code</returns>
             public override int GetHashCode()
             {
-                // This hash is case-sensitive, unlike Equals. A null JSON string makes this throw.
+                // A null JSON string makes this throw.
                 return _jsonString.GetHashCode();
             }
 

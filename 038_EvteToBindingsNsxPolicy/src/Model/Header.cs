@@ -375,9 +375,7 @@ public bool ShouldSerializeSubHeaders() {
     /// <returns>Boolean</returns>
     public bool Equals(Header input) {
       if (input == null) { return false; }
-      // Compares the stored text against the other object's JSON ignoring case, so differences in
-      // whitespace, formatting or key order make them unequal.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
     /// <summary>
     /// Gets the hash code

@@ -297,9 +297,7 @@ public bool ShouldSerializeClusterExternalId() {
     /// <returns>Boolean</returns>
     public bool Equals(HealthCheckClusterScopeFilter input) {
       if (input == null) { return false; }
-      // Case-insensitive text comparison against the other side's serialized form, so it is not
-      // symmetric with the base Equals.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
     /// <summary>
     /// Gets the hash code
@@ -307,8 +305,6 @@ public bool ShouldSerializeClusterExternalId() {
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     { 
-      // Case-sensitive hash against case-insensitive Equals: JSON differing only in case can be
-      // equal yet hash differently.
       return _jsonString.GetHashCode();
     }
 

@@ -40,14 +40,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             return this.Equals(input as HeatMapTransportNodesAggregateStatus);
         }
         /// <summary>
-        /// The comparison is an ordinal, case-insensitive text comparison against the other
-        /// object's ToJson. Two values that differ only in whitespace or key order therefore
-        /// compare unequal.
+        /// Two values that differ only in whitespace or key order therefore compare unequal.
         /// </summary>
         public bool Equals(HeatMapTransportNodesAggregateStatus input) {
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
             // This throws when the wrapper was built with a null string.

@@ -37,13 +37,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             return this.Equals(input as HeatMapTransportZoneStatus);
         }
         /// <summary>
-        /// Equality compares the stored text with the other object's serialized JSON, ignoring
-        /// case. Semantically equal JSON with different formatting is not equal.
+        /// Semantically equal JSON with different formatting is not equal.
         /// </summary>
         public bool Equals(HeatMapTransportZoneStatus input) {
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
             // This throws NullReferenceException if the wrapper holds a null string.

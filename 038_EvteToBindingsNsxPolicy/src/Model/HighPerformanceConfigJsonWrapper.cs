@@ -92,10 +92,7 @@ public class HighPerformanceConfigJsonWrapper : HighPerformanceConfig, IJsonWrap
         {
             return false;
         }
-        // Equality is a case-insensitive ordinal comparison of the stored text against the other
-        // object's ToJson output, so two wrappers with the same text are equal even when the
-        // letter case differs.
-        return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -104,8 +101,6 @@ public class HighPerformanceConfigJsonWrapper : HighPerformanceConfig, IJsonWrap
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // The hash is case-sensitive while Equals ignores case, so two wrappers that compare equal
-        // can still land in different hash buckets.
         return _jsonString.GetHashCode();
     }
 

@@ -74,9 +74,7 @@ public class HighPerformanceConfigParamsJsonWrapper : HighPerformanceConfigParam
         {
             return false;
         }
-        // Compares the stored text case-insensitively against the other object's JSON output,
-        // which for a non-wrapper is the indented serialization.
-        return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -85,8 +83,6 @@ public class HighPerformanceConfigParamsJsonWrapper : HighPerformanceConfigParam
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // The hash is taken from the exact stored text, so it is case-sensitive even though
-        // equality is not.
         return _jsonString.GetHashCode();
     }
 

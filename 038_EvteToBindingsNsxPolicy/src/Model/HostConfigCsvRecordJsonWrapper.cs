@@ -45,9 +45,8 @@ public class HostConfigCsvRecordJsonWrapper : HostConfigCsvRecord, IJsonWrapper
         {
             return false;
         }
-        // Equality is a case-insensitive comparison against the other side's JSON text. Unlike the
-        // base record, a wrapper can therefore equal another object.
-        return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // Unlike the base record, a wrapper can therefore equal another object.
+        return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -56,7 +55,6 @@ public class HostConfigCsvRecordJsonWrapper : HostConfigCsvRecord, IJsonWrapper
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // Case-sensitive hash of the stored text.
         return _jsonString.GetHashCode();
     }
 

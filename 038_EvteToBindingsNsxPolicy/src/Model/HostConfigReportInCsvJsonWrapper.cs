@@ -82,9 +82,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equality is a case-insensitive ordinal comparison of the two JSON texts, so
-            // differences in key order or whitespace make otherwise equal objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -94,8 +92,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null wrapped string throws here, and the hash is case-sensitive while equality
-            // ignores case, so two equal wrappers differing only in case can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // Against a plain instance this compares with its indented serializer output, so the
             // texts match only if the wrapped string has that same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -98,7 +98,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapped string is null, and unlike equality it is case-sensitive.
             return _jsonString.GetHashCode();
         }
 

@@ -92,9 +92,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison: reordered keys, different whitespace or a
-            // differently ordered node list all make the result unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -104,8 +102,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws on a null wrapped string, and being case-sensitive it can differ for wrappers
-            // that equality treats as equal.
             return _jsonString.GetHashCode();
         }
 

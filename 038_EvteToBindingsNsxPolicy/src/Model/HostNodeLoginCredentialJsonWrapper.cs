@@ -147,10 +147,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares JSON text ignoring case, so values that differ only in letter case count as
-            // equal. Whitespace and property order still matter, and for a plain model the
-            // indented output of ToJson is compared.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and property order still matter, and for a plain model the indented
+            // output of ToJson is compared.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -159,8 +158,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers judged equal
-            // can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -406,10 +406,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equality is a case-insensitive text match against the other object's ToJson, so
-            // equal values with different spacing or key order compare unequal, while strings
-            // differing only in letter case compare equal.
-            return string.Compare(_jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }
         
 
@@ -419,8 +416,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that Equals
-            // calls equal can still hash differently; a null wrapped string throws here.
+            // a null wrapped string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -180,10 +180,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares against the other object's ToJson, so for a plain HostScrxMonitorStats the
-            // indented serializer output has to match this text ignoring case, and a difference in
-            // spacing alone makes them unequal.
-            return string.Compare(_jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }
         
 
@@ -193,8 +190,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A case-sensitive hash paired with the case-insensitive Equals above, so objects that
-            // compare equal may still land in different hash buckets.
             return this._jsonString.GetHashCode();
         }
 

@@ -463,13 +463,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 			if (input == null)
 				return false;
 
-			// Compares text only, ignoring case. A typed instance matches only if its indented
-			// ToJson output has the same characters apart from case.
-			return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// A typed instance matches only if its indented ToJson output has the same
+			// characters apart from case.
+			return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode() {
-			// Uses the default string hash of the exact text, which is case-sensitive.
 			return _jsonString.GetHashCode();
 		}
 

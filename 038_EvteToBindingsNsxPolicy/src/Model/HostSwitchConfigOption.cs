@@ -386,13 +386,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 			if (input == null)
 				return false;
 
-			// Case-insensitive text comparison against the other object's ToJson, which for a
-			// typed instance is its indented serialization.
-			return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode() {
-			// Hashes the exact text, which is case-sensitive. A null wrapped string throws here.
+			// A null wrapped string throws here.
 			return _jsonString.GetHashCode();
 		}
 

@@ -261,16 +261,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the stored text with the other object's JSON, ignoring case. For a plain
-            // model the other side is its indented Newtonsoft output, so spacing and field order
-            // must also match.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain model the other side is its indented Newtonsoft output, so spacing and
+            // field order must also match.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes with the string's default case-sensitive hash. Two texts that differ only in
-            // case are equal under Equals but can get different hash codes.
             return _jsonString.GetHashCode();
         }
 

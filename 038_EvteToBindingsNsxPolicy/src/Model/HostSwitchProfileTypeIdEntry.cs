@@ -310,14 +310,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equal when the other object's JSON matches this text ignoring case, including
-            // whitespace and member order.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Uses the string's default case-sensitive hash, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

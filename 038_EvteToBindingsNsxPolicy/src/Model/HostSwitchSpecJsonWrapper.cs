@@ -91,11 +91,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares against the other object's ToJson output, ignoring case. A plain
-            // HostSwitchSpec is equal only if its serialized text matches this string character
-            // for character, apart from case.
+            // A plain HostSwitchSpec is equal only if its serialized text matches this string
+            // character for character, apart from case.
             return
-                string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)
+                string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal)
                 == 0
                 ;
         }

@@ -202,11 +202,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares the text, ignoring case, against the other object's ToJson. For a plain
-            // HostSwitchState that is its indented serialized form, so it must match this string
-            // closely to count as equal.
+            // For a plain HostSwitchState that is its indented serialized form, so it must match
+            // this string closely to count as equal.
             return
-                string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)
+                string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal)
                 == 0
                 ;
         }

@@ -124,13 +124,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				
 			// Compares the stored text with the other side's JSON without regard to case, so any
 			// difference in formatting or key order counts as unequal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		
 		public override int GetHashCode()
 		{
-			// Throws when the wrapper was built with null text. This hash is case-sensitive, while
-			// Equals ignores case.
+			// Throws when the wrapper was built with null text.
 			return _jsonString.GetHashCode();
 		}
 		

@@ -52,14 +52,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			if (input == null)
 				return false;
 				
-			// Text comparison that ignores case, so formatting differences make the two sides
-			// unequal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		
 		public override int GetHashCode()
 		{
-			// Throws on null text; case-sensitive, unlike Equals.
+			// Throws on null text.
 			return _jsonString.GetHashCode();
 		}
 		

@@ -156,10 +156,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Compares raw text, ignoring case: a plain HostTransportNode equal in content but
-            // formatted with different whitespace or key order counts as unequal.
             return string.Compare(_jsonString, input.ToJson(),
-             StringComparison.OrdinalIgnoreCase) == 0;
+             StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -167,8 +165,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers equal under
-            // Equals can still hash differently.
             return (_jsonString.GetHashCode());
         }
 

@@ -241,10 +241,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       if (input == null) {
         return false;
       }
-      // The comparison ignores case and covers the whole text, so spacing or member order counts.
       // When the other object is not a wrapper it is serialized indented first, so compact text
       // never matches.
-      return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -252,8 +251,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // The hash is case-sensitive while Equals is not, so texts differing only in case are equal
-      // but may hash differently. A null string throws here.
+      // A null string throws here.
       return _jsonString.GetHashCode();
     }
 

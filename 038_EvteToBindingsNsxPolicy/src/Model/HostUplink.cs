@@ -626,7 +626,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       }
       // The other object's ToJson is indented serialization unless it is also a wrapper, so text
       // equality depends on matching whitespace and member order, compared without regard to case.
-      return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -634,8 +634,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // This hash is case-sensitive while Equals is not, which can break hashed lookups for texts
-      // that differ only in case; a null string throws here.
+      // a null string throws here.
       return _jsonString.GetHashCode();
     }
 

@@ -197,10 +197,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case. Against a plain HostVnic, whose ToJson
-            // is indented Newtonsoft output, the wrapped text must match that formatting character
-            // for character to be equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain HostVnic, whose ToJson is indented Newtonsoft output, the wrapped
+            // text must match that formatting character for character to be equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
 
@@ -210,8 +209,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case. A null JSON string makes this
-            // call throw.
+            // A null JSON string makes this call throw.
             return this._jsonString.GetHashCode();
         }
    

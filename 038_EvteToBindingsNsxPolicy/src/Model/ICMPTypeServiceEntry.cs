@@ -419,10 +419,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison is a case-insensitive match on raw text. Whitespace or member order
-            // differences make the objects unequal, and a non-wrapper input is compared through
-            // its indented ToJson output.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or member order differences make the objects unequal, and a non-wrapper
+            // input is compared through its indented ToJson output.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -431,8 +430,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals is case-insensitive, so two equal wrappers
-            // that differ only in case can hash differently. A null _jsonString throws here.
+            // A null _jsonString throws here.
             return this._jsonString.GetHashCode();
         }
 

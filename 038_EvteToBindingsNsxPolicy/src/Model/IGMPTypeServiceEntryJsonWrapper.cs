@@ -68,9 +68,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case against the other object's JSON, so differences in
-            // whitespace or member order make two logically equal objects unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -79,8 +77,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with null text; the hash is case-sensitive while
-            // Equals is not, so two wrappers equal by case can still hash differently.
+            // Throws if the wrapper was built with null text.
             return _jsonString.GetHashCode();
         }
 

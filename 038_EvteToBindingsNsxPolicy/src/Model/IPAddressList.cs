@@ -267,10 +267,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The match is on exact text, ignoring only letter case. Differences in whitespace or
-            // member order, such as indented output against compact input, make two otherwise
-            // equal lists unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in whitespace or member order, such as indented output against compact
+            // input, make two otherwise equal lists unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -147,10 +147,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case, yet GetHashCode is case-sensitive. Keep them consistent
-            // if either one changes.
+            // Keep them consistent if either one changes.
             return 
-                string.Compare(_jsonString,input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString,input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         
         /// <summary>

@@ -64,9 +64,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Ordinal and case-insensitive, yet GetHashCode below is case-sensitive, so texts
-            // differing only in case compare equal with different hashes.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

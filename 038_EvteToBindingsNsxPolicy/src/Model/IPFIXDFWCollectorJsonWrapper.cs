@@ -68,8 +68,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Case is ignored here but not in GetHashCode, so equal wrappers may hash differently.
-            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

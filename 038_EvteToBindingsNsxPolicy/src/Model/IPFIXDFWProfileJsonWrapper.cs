@@ -81,10 +81,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the stored text with the other object's JSON, ignoring case. For a plain
-            // model that JSON is its indented serialization, so formatting and member order must
-            // also match.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain model that JSON is its indented serialization, so formatting and
+            // member order must also match.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -72,10 +72,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison with the other object's JSON, so differences in
-            // whitespace or key order make two instances unequal. A typed input is compared using
-            // its indented serialized form.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed input is compared using its indented serialized form.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

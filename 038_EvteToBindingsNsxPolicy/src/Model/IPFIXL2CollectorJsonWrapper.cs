@@ -85,9 +85,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares with the other object's ToJson text ignoring case, so a typed collector
-            // matches only if its indented serialization is identical apart from letter case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -96,8 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw string exactly as stored, so two wrappers that Equals treats as equal
-            // but whose text differs in case get different hashes. Throws if the string is null.
+            // Throws if the string is null.
             return this._jsonString.GetHashCode();
         }
 

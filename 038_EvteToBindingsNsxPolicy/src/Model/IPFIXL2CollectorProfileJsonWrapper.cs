@@ -58,9 +58,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			{
 				return false;
 			}
-			// Compares the raw text against the other object's JSON ignoring case, so a difference
-			// in whitespace or member order makes them unequal even when the data matches.
-			return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -69,8 +67,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Case-sensitive hash while Equals ignores case, so two texts differing only in letter
-			// case are equal but may hash differently.
 			return _jsonString.GetHashCode();
 		}
 

@@ -58,9 +58,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			{
 				return false;
 			}
-			// Case-insensitive text comparison with the other object's JSON; the same data with
-			// different formatting or member order is unequal.
-			return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+			// the same data with different formatting or member order is unequal.
+			return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -69,8 +68,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Hash is case-sensitive while Equals ignores case, so equal objects can hash
-			// differently.
 			return _jsonString.GetHashCode();
 		}
 

@@ -199,17 +199,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null) return false;
 
-            // Equality is a case-insensitive ordinal match of the JSON text, so the same data with
-            // different whitespace or member order is unequal, while values differing only in
-            // letter case are counted equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that are equal
-            // by Equals can still hash differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -78,10 +78,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The raw string is compared against the other object's ToJson output, ignoring case.
             // Both texts must match character for character apart from case, so the same data with
             // different whitespace or key order is not equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; ;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0; ;
         }
 
         /// <inheritdoc/>

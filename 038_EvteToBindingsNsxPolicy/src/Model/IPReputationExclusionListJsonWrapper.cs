@@ -78,9 +78,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The comparison ignores case but is otherwise exact against the other object's ToJson
-            // text. Whitespace or member-order differences make two wrappers unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; ;
+            // Whitespace or member-order differences make two wrappers unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0; ;
         }
 
         /// <inheritdoc/>

@@ -138,9 +138,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The comparison ignores case but is otherwise exact against the other side's ToJson
-            // text. The same data with different whitespace does not compare equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; ;
+            // The same data with different whitespace does not compare equal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0; ;
         }
 
         /// <inheritdoc/>

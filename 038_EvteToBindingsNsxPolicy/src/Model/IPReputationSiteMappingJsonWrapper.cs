@@ -61,15 +61,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public new bool Equals(IPReputationSiteMapping input)
         {
             if (input == null) return false;
-            // Compares text case-insensitively against the other object's JSON, so matching data
-            // that differs in whitespace, indentation or property order compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so equal objects that differ only in
-            // case can hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -46,14 +46,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public new bool Equals(IPReputationSiteMappingListResult input)
         {
             if (input == null) return false;
-            // Text equality ignoring case; another object's JSON is indented, so it matches only
-            // if this string has exactly the same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // another object's JSON is indented, so it matches only if this string has exactly
+            // the same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the raw string, and it throws on a null string.
             return _jsonString.GetHashCode();
         }
 

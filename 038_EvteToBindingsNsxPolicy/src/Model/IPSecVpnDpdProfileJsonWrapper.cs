@@ -99,10 +99,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 if (input == null)
                     return false;
-                // Compares the wrapped text with the other side's JSON ignoring case, so a typed
-                // profile equals the wrapper only if its indented serialization matches the text
-                // character for character apart from case.
-                return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
             /// <summary>
@@ -112,8 +109,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             public override int GetHashCode()
             {
                 // Throws NullReferenceException when the wrapper holds null text.
-                // Equal-ignoring-case strings may hash differently, since this hash is
-                // case-sensitive.
                 return _jsonString.GetHashCode();
             }
 

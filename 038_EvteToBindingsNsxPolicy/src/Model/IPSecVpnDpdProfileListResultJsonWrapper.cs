@@ -63,9 +63,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 if (input == null)
                     return false;
-                // Case-insensitive comparison against the other object's serialized JSON; a typed
-                // page matches only if its indented output equals the stored text.
-                return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                // a typed page matches only if its indented output equals the stored text.
+                return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
             /// <summary>
@@ -74,7 +73,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             /// <returns>Hash code</returns>
             public override int GetHashCode()
             {
-                // Throws on null text and is case-sensitive, unlike Equals.
                 return _jsonString.GetHashCode();
             }
 

@@ -65,10 +65,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Compares the stored text with the other object's ToJson output, ignoring case. Two
-            // wrappers match when their strings match. A typed profile matches only if its
+            // Two wrappers match when their strings match. A typed profile matches only if its
             // indented serialization is the same text.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -76,8 +75,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes the raw string. Because it is case-sensitive, two wrappers that Equals treats
-            // as equal may still hash differently if their strings differ only in case.
+            // Hashes the raw string.
             return this._jsonString.GetHashCode();
         }
 

@@ -67,14 +67,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            // Case is ignored, so two payloads that differ only in letter case, including inside
-            // string values, count as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// A null wrapped string throws here. Equal objects may also hash differently, because this
-        /// hash is case-sensitive while Equals is not.
+        /// A null wrapped string throws here.
         /// </summary>
         public override int GetHashCode() {
             return _jsonString.GetHashCode();

@@ -86,9 +86,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            // Ordinal comparison ignoring case; a null wrapped string compares as less than any
-            // text, never throwing here.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a null wrapped string compares as less than any text, never throwing here.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -339,9 +339,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             if (input == null)
                 return false;
             
-            // The other side is turned into JSON and compared ignoring case, so a plain model,
-            // whose ToJson drops all counters, rarely matches a wrapper whose text includes them.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

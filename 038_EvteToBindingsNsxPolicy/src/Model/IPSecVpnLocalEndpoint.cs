@@ -410,10 +410,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             if (input == null)
                 return false;
             
-            // A plain model on the other side is serialized indented with only its flagged fields,
-            // so it equals the wrapper only if the wrapped text matches that output apart from
-            // letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -422,8 +419,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so two wrappers equal by Equals can
-            // still hash differently; a null string throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -87,10 +87,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares the raw text with the other object's JSON ignoring case, so whitespace or
-            // key order differences make otherwise equal objects unequal. Case-insensitive
-            // equality can disagree with the case-sensitive hash in GetHashCode.
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
 

@@ -134,9 +134,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Ignores case but not whitespace or member order; `input.ToJson()` on a plain
-            // instance gives indented serializer output, which rarely matches hand-written text.
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // `input.ToJson()` on a plain instance gives indented serializer output, which
+            // rarely matches hand-written text.
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
 
@@ -146,8 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-             // Case-sensitive hash while Equals ignores case, so two wrappers can be equal but
-             // hash differently. Throws if the wrapped string is null.
+             // Throws if the wrapped string is null.
              return _jsonString.GetHashCode();
         }
 

@@ -95,10 +95,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The raw text is compared with the other object's ToJson ignoring case. Differences
-            // in whitespace or member order make the two unequal. For a plain IPSecVpnService, the
-            // other side is its indented serialization.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in whitespace or member order make the two unequal. For a plain
+            // IPSecVpnService, the other side is its indented serialization.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

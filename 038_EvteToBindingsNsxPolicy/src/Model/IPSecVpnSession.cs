@@ -780,18 +780,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive ordinal comparison of the stored text against the
-            // other object's ToJson(). For a plain IPSecVpnSession that is indented output, so the
-            // same data held as compact JSON text does not compare equal. A null input returns
-            // false.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain IPSecVpnSession that is indented output, so the same data held as
+            // compact JSON text does not compare equal. A null input returns false.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash comes from the raw text while Equals ignores case. Two wrappers whose text
-            // differs only in letter case compare equal but can hash differently. A null
-            // jsonString throws here.
+            // A null jsonString throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -92,10 +92,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public bool Equals(IPSecVpnSessionListResult input)
         {
             if (input == null) return false;
-            // The comparison ignores case across the whole text, so values that differ only in
-            // letter case count as equal; a plain instance serializes indented, so it matches only
-            // when the wrapped text has the same layout.
-            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // a plain instance serializes indented, so it matches only when the wrapped text has
+            // the same layout.
+            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -104,8 +103,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code. Returns the hash code of the Json string.</returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive while Equals is not, so two wrappers equal under Equals
-            // can still produce different hashes.
             return _jsonString.GetHashCode();
         }
 

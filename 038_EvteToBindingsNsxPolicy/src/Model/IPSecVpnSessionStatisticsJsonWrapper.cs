@@ -152,10 +152,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public bool Equals(IPSecVpnSessionStatistics input)
         {
             if (input == null) return false;
-            // The match is case insensitive over the whole text; a plain instance serializes
-            // indented and leaves out unset members, so its text has to match exactly that layout
-            // for the two to be equal.
-            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // a plain instance serializes indented and leaves out unset members, so its text has
+            // to match exactly that layout for the two to be equal.
+            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -164,8 +163,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code. Returns the hash code of the Json string.</returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive while Equals ignores case, so the two can disagree; a
-            // null wrapped string throws here.
+            // a null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -439,9 +439,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The other side is serialized and compared as text, ignoring case. Any difference in
-            // whitespace or property order makes the two unequal.
-            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Any difference in whitespace or property order makes the two unequal.
+            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -449,8 +448,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals is not, so two wrappers that differ only in
-            // case compare equal yet can hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -225,9 +225,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is decided by serialized text, ignoring case. The other object's ToJson
-            // runs its full serializer unless it is itself a wrapper.
-            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // The other object's ToJson runs its full serializer unless it is itself a
+            // wrapper.
+            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -235,8 +235,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while the comparison ignores case, so equal wrappers can
-            // have different hashes. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

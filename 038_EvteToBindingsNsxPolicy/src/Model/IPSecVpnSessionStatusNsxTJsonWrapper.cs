@@ -139,10 +139,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The comparison is text-based and ignores case, so the same data with different
-            // formatting or key order is not equal. For any other instance, input.ToJson()
-            // produces indented serializer output, which rarely matches a raw string.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For any other instance, input.ToJson() produces indented serializer output,
+            // which rarely matches a raw string.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -151,8 +150,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-           // Hashes by exact string while Equals ignores case, so two equal wrappers that differ
-           // only in case can produce different hashes.
            return _jsonString.GetHashCode();
         }
 

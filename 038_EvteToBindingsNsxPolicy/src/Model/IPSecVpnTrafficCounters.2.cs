@@ -519,9 +519,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Raw text is compared with the other object's ToJson, ignoring case. For a
-            // non-wrapper input that is indented output holding only extension fields.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a non-wrapper input that is indented output holding only extension
+            // fields.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -225,16 +225,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares against the other object's serialized JSON, ignoring case. A typed instance
-            // matches only if its indented output equals the wrapped string character for
-            // character.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed instance matches only if its indented output equals the wrapped string
+            // character for character.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
-        /// <summary>
-        /// This hash is case-sensitive, while Equals ignores case. So two wrappers that differ only
-        /// in case are equal but can hash differently.
-        /// </summary>
         public override int GetHashCode() => 
             _jsonString.GetHashCode();
 

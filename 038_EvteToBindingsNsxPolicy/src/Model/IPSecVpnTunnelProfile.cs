@@ -743,10 +743,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if(input == null) {
                 return false;
             }
-            // Equality compares JSON text with an ordinal, case-insensitive comparison. Texts that
-            // differ only in letter case match, while differences in whitespace or member order do
-            // not. A typed profile is compared through its indented ToJson output.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed profile is compared through its indented ToJson output.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -62,14 +62,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
          }
 
         /// <summary>
-        /// This compares the wrapped text with the other object's ToJson output, ignoring case. A
-        /// plain IPSubnet with the same data matches only if its indented output has the same text.
+        /// A plain IPSubnet with the same data matches only if its indented output has the same
+        /// text.
         /// </summary>
         public bool Equals(IPSubnet input) {
              if (input == null) {
                 return false;
             }
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

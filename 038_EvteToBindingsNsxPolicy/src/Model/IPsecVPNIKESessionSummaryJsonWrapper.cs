@@ -115,10 +115,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return _jsonString;
         }
 
-        /// <summary>
-        /// A wrapper can equal a plain summary only when the summary's generated JSON matches this
-        /// string, ignoring case.
-        /// </summary>
         public override bool Equals(object input) {
             return this.Equals(input as IPsecVPNIKESessionSummary);
         }
@@ -127,13 +123,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
-        /// <summary>
-        /// This hash is case-sensitive while Equals ignores case, so values differing only in case
-        /// are equal but may hash apart.
-        /// </summary>
         public override int GetHashCode() {
             return _jsonString.GetHashCode();
         }

@@ -69,7 +69,7 @@ public class IPv4DiscoveryOptionsJsonWrapper : IPv4DiscoveryOptions, EvteTo.Bind
         if (input == null) {
             return false;
         }
-        return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode() {

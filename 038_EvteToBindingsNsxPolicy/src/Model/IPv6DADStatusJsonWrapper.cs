@@ -89,15 +89,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       if (input == null)
           return false;
 
-      // Compares JSON text ignoring case, so values that differ only in letter case count as equal
-      // and reordered members do not.
-      return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;            
+      return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;            
     }
 
     public override int GetHashCode()
     {
-        // The hash is case-sensitive while Equals ignores case, so two equal wrappers can hash
-        // differently. A null string throws here.
+        // A null string throws here.
         return this._jsonString.GetHashCode();
     }
 

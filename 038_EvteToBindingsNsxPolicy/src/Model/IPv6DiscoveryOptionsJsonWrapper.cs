@@ -91,14 +91,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       if (input == null)
           return false;
 
-      // The comparison ignores case; JSON with the same content but different spacing or member
-      // order is unequal.
-      return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;            
+      // JSON with the same content but different spacing or member order is unequal.
+      return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;            
     }
 
     public override int GetHashCode()
     {
-        // This hash is case-sensitive, so it can differ for instances that Equals treats as equal.
         return this._jsonString.GetHashCode();
     }
 

@@ -112,10 +112,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case, against the other side's ToJson. For a
-            // plain model, that is the indented serialization, so a compact wrapped string differs
-            // from it.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain model, that is the indented serialization, so a compact wrapped string
+            // differs from it.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
 
@@ -125,8 +124,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The string hash is case-sensitive, unlike Equals, and it throws when the wrapped
-            // string is null.
             return this._jsonString.GetHashCode();
         }
    

@@ -51,10 +51,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            // Equality compares raw JSON text to the other object's serialized form, ignoring
-            // case, so a wrapper can equal a fully typed instance whose ToJson output matches this
-            // string exactly apart from letter case.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
@@ -248,10 +245,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            // Equality compares raw JSON text to the other object's serialized form, ignoring
-            // case, so a wrapper can equal a fully typed instance whose ToJson output matches this
-            // string exactly apart from letter case.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
@@ -446,10 +440,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            // Equality compares raw JSON text to the other object's serialized form, ignoring
-            // case, so a wrapper can equal a fully typed instance whose ToJson output matches this
-            // string exactly apart from letter case.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {

@@ -382,11 +382,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Equality is plain text compared ordinal and case-insensitive against the other
-            // object's ToJson, so the same data with different spacing, key order or indentation
-            // compares unequal, while text differing only in letter case compares equal.
             return 
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -394,8 +391,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash comes from the exact JSON text, so two wrappers whose text differs only in
-            // case can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

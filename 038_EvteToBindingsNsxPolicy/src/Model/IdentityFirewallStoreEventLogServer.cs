@@ -420,10 +420,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Ordinal, case-insensitive text comparison against the other object's ToJson;
             // differing whitespace or key order makes the same data unequal.
             return 
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -431,8 +430,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash comes from the exact text, so wrappers whose text differs only by case can
-            // be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

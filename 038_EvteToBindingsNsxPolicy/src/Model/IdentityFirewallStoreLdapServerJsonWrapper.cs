@@ -184,10 +184,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case, including case inside values, and is sensitive to
-            // whitespace and key order. A null _jsonString equals only a null or empty ToJson
-            // result.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A null _jsonString equals only a null or empty ToJson result.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -196,9 +194,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null. Because Equals
-            // ignores case, two strings that differ only in case count as equal but can hash
-            // differently.
+            // Throws NullReferenceException when the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

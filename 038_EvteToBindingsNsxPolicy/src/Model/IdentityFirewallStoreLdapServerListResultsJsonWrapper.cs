@@ -53,9 +53,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
            if (input == null)
                return false;
-           // Compares raw text, ignoring case, with the other object's serialised JSON, so the
-           // same data with different whitespace or key order compares unequal.
-           return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+           return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -52,9 +52,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
            if (input == null)
                return false;
-           // Case-insensitive text match against the other object's JSON; formatting differences
-           // make otherwise equal data compare unequal.
-           return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+           // formatting differences make otherwise equal data compare unequal.
+           return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

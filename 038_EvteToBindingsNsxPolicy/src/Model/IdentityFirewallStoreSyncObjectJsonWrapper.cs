@@ -59,9 +59,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
            if (input == null)
                return false;
-           // Equal only when the other object's JSON matches this text ignoring case, so key order
-           // and whitespace matter.
-           return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+           return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -81,12 +81,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares JSON text ignoring case in ordinal mode, and input.ToJson() runs through
-            // the input's own override. Two payloads that differ only in whitespace or key order
-            // are therefore unequal.
+            // Two payloads that differ only in whitespace or key order are therefore unequal.
             return 
                 (
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
                 );
         }
 
@@ -96,8 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, while Equals ignores case, so payloads that Equals treats as equal
-            // can still hash differently. Throws when the wrapper was built with a null string.
+            // Throws when the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -134,11 +134,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the text of both sides ignoring case and ignores inherited base equality.
             // Whitespace or key-order differences still make two payloads unequal.
             return 
                 (
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
                 );
         }
 
@@ -148,8 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, while Equals ignores case, so payloads that Equals treats as equal
-            // can hash differently. Throws when the stored string is null.
+            // Throws when the stored string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -218,15 +218,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Compare the JSONs as strings - deserialization won't make any difference.
             if (input == null)
                 return false;
-            // Equality is an ordinal, case-insensitive comparison of the raw text with the other
-            // object's JSON, so differences in whitespace or property order make the two unequal.
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers whose JSON
-            // differs only in letter case compare equal yet may hash differently.
             return _jsonString.GetHashCode();
         }
 

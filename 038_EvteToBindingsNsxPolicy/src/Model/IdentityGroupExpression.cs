@@ -214,15 +214,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Compare the JSONs as strings - deserialization won't make any difference.
             if (input == null)
                 return false;
-            // Compares the raw text with the other object's ToJson output, ordinally and ignoring
-            // case, so JSON that differs only in layout is unequal.
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals, so equal wrappers can produce
-            // different hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // Compare the underlying json string after ignoring the case
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -121,9 +121,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code integer</returns>
         public override int GetHashCode()
         {
-            // Ordinal, case-sensitive hash of the text. Two wrappers whose text differs only in
-            // letter case compare equal but can hash differently, so they may not match as
-            // dictionary keys.
             return _jsonString.GetHashCode();
         }
 

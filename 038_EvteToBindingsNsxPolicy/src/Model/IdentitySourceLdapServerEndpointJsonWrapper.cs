@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // Compare the underlying json string after ignoring the case
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

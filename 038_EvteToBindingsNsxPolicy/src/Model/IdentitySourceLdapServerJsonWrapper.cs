@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // Compare the underlying json string after ignoring the case
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -149,8 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code integer</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, unlike the case-insensitive Equals. Values that are equal under
-            // Equals may hash differently.
+            // Values that are equal under Equals may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -412,9 +412,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text against the other side's ToJson, ignoring case. Differences in
-            // whitespace or key order make the two unequal even when the JSON is the same.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in whitespace or key order make the two unequal even when the JSON is
+            // the same.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -423,8 +423,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses case-sensitive string hashing while Equals ignores case, so text that differs
-            // only in case is equal but can hash differently. A null jsonString throws here.
+            // A null jsonString throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -58,10 +58,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive ordinal comparison of the raw text against the other
-            // object's ToJson, so the same data with different whitespace or key order compares
-            // unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -70,8 +67,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal can hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -61,8 +61,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // Unlike the base ToJson, which drops both ids, this wrapper's ToJson returns the full
-            // stored text. Equality is a case-insensitive match of the raw texts.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // stored text.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -71,8 +71,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is not, so values equal under Equals may
-            // not share a hash.
             return this._jsonString.GetHashCode();
         }
 

@@ -70,9 +70,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Equality is case-insensitive text comparison against the other object's JSON, so
-            // whitespace or key order differences make equal data compare unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -80,8 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal may hash differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
 

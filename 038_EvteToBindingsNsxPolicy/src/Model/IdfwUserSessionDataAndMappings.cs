@@ -336,16 +336,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Equality compares texts case-insensitively. The other side's ToJson is indented
-            // serializer output unless it is also a wrapper, so the formatting has to match for a
-            // true result.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side's ToJson is indented serializer output unless it is also a wrapper,
+            // so the formatting has to match for a true result.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash comes from the exact-case string, while Equals ignores case. Dictionary
-            // lookups therefore go by this hash first, and a null wrapped string throws here.
+            // Dictionary lookups therefore go by this hash first, and a null wrapped string
+            // throws here.
             return _jsonString.GetHashCode();
         }
 

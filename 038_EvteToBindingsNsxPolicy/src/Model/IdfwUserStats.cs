@@ -317,15 +317,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The comparison ignores case against the other object's ToJson. A non-wrapper input
-            // yields indented serializer output, so whitespace differences make the result false.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A non-wrapper input yields indented serializer output, so whitespace differences
+            // make the result false.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, unlike Equals, and it throws if the wrapped string is
-            // null.
             return _jsonString.GetHashCode();
         }
 

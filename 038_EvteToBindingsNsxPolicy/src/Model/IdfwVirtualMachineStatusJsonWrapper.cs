@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             // Compares raw text with no case sensitivity against the other object's indented JSON,
             // so key order and whitespace must match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -98,8 +98,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash. Two instances that differ only by case are Equal but can hash
-            // differently, and a null string throws here.
             return _jsonString.GetHashCode();
         }
 

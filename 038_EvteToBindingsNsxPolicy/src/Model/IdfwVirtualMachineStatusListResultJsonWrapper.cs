@@ -87,10 +87,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equality is a case-insensitive comparison of the raw text against the other object's
-            // ToJson. Two JSON strings that differ only in whitespace or key order compare
-            // unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Two JSON strings that differ only in whitespace or key order compare unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -99,8 +97,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is a case-sensitive hash, but Equals ignores case. Two wrappers whose text
-            // differs only in letter case can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

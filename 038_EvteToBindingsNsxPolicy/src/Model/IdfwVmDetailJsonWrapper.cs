@@ -103,10 +103,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The raw text is compared case-insensitively to the other object's ToJson. A plain
-            // IdfwVmDetail produces indented output, so it matches only text with identical
-            // formatting.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain IdfwVmDetail produces indented output, so it matches only text with
+            // identical formatting.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -115,7 +114,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, unlike Equals.
             return _jsonString.GetHashCode();
         }
 

@@ -57,15 +57,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison is on raw text ignoring case, so differences in whitespace or key
-            // order make two equal payloads unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the exact text while Equals ignores case, so two strings differing only in
-            // case are equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -153,11 +153,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // This compares the raw text against the other object's ToJson, ignoring case. An
-            // ordinary IdsCustomSignature produces indented JSON, so it matches only text laid out
-            // the same way. A null wrapped string throws when the other object is a wrapper.
+            // An ordinary IdsCustomSignature produces indented JSON, so it matches only text laid
+            // out the same way. A null wrapped string throws when the other object is a wrapper.
             return
-                string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
                         }
 
         /// <summary>
@@ -165,8 +164,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash depends only on the wrapped text and is case-sensitive. This throws when
-            // the text is null.
+            // This throws when the text is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -88,10 +88,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // The comparison ignores case. An ordinary list result serializes indented, so only
-            // matching layout compares equal.
+            // An ordinary list result serializes indented, so only matching layout compares
+            // equal.
             return
-                string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
                         }
 
         /// <summary>
@@ -99,7 +99,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive and throws when the wrapped text is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -76,9 +76,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Text comparison ignoring case, so the values true and TRUE count as equal, while
-            // reformatted JSON with the same meaning does not.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         }
         #endregion
@@ -86,8 +84,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash, unlike the case-insensitive Equals, and throws if the wrapped
-            // string is null.
             return this._jsonString.GetHashCode();
         }
         #endregion

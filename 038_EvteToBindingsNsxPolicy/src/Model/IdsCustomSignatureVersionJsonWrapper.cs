@@ -89,9 +89,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {            
             if (input == null)
                 return false;            
-            // The comparison is text-only and ignores case. Another instance's ToJson output is
-            // indented, so the two match only if the whitespace matches too.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Another instance's ToJson output is indented, so the two match only if the
+            // whitespace matches too.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;            
             // input.ToJson() is called on the other object, so two wrappers compare their raw
             // strings, while a normal object compares as its indented serialization.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

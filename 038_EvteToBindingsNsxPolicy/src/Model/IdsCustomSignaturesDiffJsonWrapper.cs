@@ -110,9 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares text ignoring case; JSON that differs only in whitespace or member order is
-            // unequal, and a string that differs only in case, values included, counts as equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         }
         #endregion
@@ -120,8 +118,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            // Case-sensitive, unlike Equals, so two wrappers that compare equal but differ in case
-            // can hash differently.
             return this._jsonString.GetHashCode();
         }
         #endregion

@@ -69,10 +69,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case, so two wrappers holding the same data with
-            // different whitespace or key order are not equal, while text differing only in letter
-            // case is.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -81,8 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <return>hash code as int.</return>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal can still hash differently; a null string throws here.
+            // a null string throws here.
             return this._jsonString.GetHashCode();
         }
 

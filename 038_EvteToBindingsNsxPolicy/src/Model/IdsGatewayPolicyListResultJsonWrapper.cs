@@ -89,9 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Comparing against a non-wrapper serializes it as indented JSON, so it matches only
-            // if this text has exactly that layout, apart from letter case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -100,8 +98,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <return>hash code as int.</return>
         public override int GetHashCode()
         {
-            // Case-sensitive hash beside case-insensitive Equals; text differing only in case
-            // compares equal but hashes apart.
             return this._jsonString.GetHashCode();
         }
 

@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // A plain IdsGlobalEventConfig is serialized as indented JSON before comparing, so
             // compact text never matches it even when the data is the same.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -138,8 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <return>hash code as int.</return>
         public override int GetHashCode()
         {
-            // Case-sensitive hash with case-insensitive Equals; throws if the wrapper was built
-            // with null.
+            // throws if the wrapper was built with null.
             return this._jsonString.GetHashCode();
         }
 

@@ -117,10 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The comparison is a case-insensitive string comparison, not a JSON comparison, so
-            // formatting and key order matter. For a normal model, input.ToJson() gives indented
-            // output that has to match this text exactly, apart from letter case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -129,8 +126,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that are
-            // equal can still produce different hashes.
             return _jsonString.GetHashCode();
         }
         #endregion Equality

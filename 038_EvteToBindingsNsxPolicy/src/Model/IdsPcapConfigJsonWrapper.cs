@@ -115,10 +115,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The check is a case-insensitive comparison of the text. It is not symmetric: a base
-            // instance compared to a wrapper uses field comparison instead, so the two directions
-            // can give different answers.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // It is not symmetric: a base instance compared to a wrapper uses field comparison
+            // instead, so the two directions can give different answers.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -73,13 +73,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // Compares against the other object's ToJson text with case ignored, so two exports
             // that hold the same data but differ in spacing, indentation or property order compare
             // unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <see cref="ValidatableObject.GetHashCode()"/>
         public override int GetHashCode() {
-            // Hashes with case kept while Equals ignores case, so two texts that differ only in
-            // letter case are equal but can land in different hash buckets.
             return this._jsonString.GetHashCode();
         }
 

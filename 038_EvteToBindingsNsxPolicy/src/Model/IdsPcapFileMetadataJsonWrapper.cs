@@ -122,17 +122,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares text, not structure, ignoring case. Two payloads that differ only in
-            // whitespace or key order compare unequal. When the input is a parsed object, its
-            // ToJson output is indented, so it rarely matches compact wrapped text.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Two payloads that differ only in whitespace or key order compare unequal. When
+            // the input is a parsed object, its ToJson output is indented, so it rarely
+            // matches compact wrapped text.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws NullReferenceException if the wrapper was built with null. This hash is
-            // case-sensitive while Equals ignores case, so two equal wrappers can hash
-            // differently.
+            // Throws NullReferenceException if the wrapper was built with null.
             return this._jsonString.GetHashCode();
         }
 

@@ -64,14 +64,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Ordinal, case-insensitive text comparison against the other object's ToJson output.
             // Formatting differences make the objects unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws NullReferenceException on null text, and it is case-sensitive unlike Equals.
             return this._jsonString.GetHashCode();
         }
 

@@ -63,13 +63,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equal only when the JSON texts match, ignoring case. Key order and whitespace count.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Key order and whitespace count.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws on null text. It is case-sensitive while Equals ignores case.
+            // Throws on null text.
             return this._jsonString.GetHashCode();
         }
 

@@ -47,14 +47,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            // Equal when the other object's JSON matches this string ignoring case, so key order
-            // or whitespace differences make them unequal.
-            return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash while Equals ignores case, and throws if the
-            // wrapped string is null.
             return this._jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

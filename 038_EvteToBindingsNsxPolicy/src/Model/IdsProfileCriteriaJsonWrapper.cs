@@ -46,13 +46,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            // Equality is an ordinal case-insensitive match between this string and the other
-            // object's ToJson output.
-            return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals is not, and a null wrapped string throws here.
             return this._jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

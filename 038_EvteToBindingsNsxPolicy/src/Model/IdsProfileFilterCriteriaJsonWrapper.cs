@@ -58,14 +58,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            // Matches another criteria by comparing its ToJson output with this string, ignoring
-            // case.
-            return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with a case-insensitive Equals; a null wrapped string
-            // throws.
+            // a null wrapped string throws.
             return this._jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

@@ -147,16 +147,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             
-            // Compares the texts with case ignored, so a change only in letter case, even inside
-            // string values, still counts as equal. Any difference in spacing or member order
-            // makes them unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Any difference in spacing or member order makes them unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash with case-insensitive Equals: two wrappers that are equal can
-            // hash differently. A null jsonString throws here.
+            // A null jsonString throws here.
             return this._jsonString.GetHashCode(); 
         }
 

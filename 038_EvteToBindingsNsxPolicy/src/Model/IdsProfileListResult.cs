@@ -173,9 +173,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public new bool Equals(IdsProfileListResult input) {
             if (input == null) return false;
 
-            // Compares raw text to the other object's JSON ignoring case, so formatting or member
-            // order differences make them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -122,9 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public new bool Equals(IdsProfileLocalSignature input) {
             if (input == null) return false;
 
-            // Raw text compared ignoring case with the other object's ToJson output, which for a
-            // normal instance is indented JSON.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

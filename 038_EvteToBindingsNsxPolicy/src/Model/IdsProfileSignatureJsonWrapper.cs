@@ -92,9 +92,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The other side's ToJson is compared with the wrapped string, ignoring case. A plain
-            // model on the other side is compared through its indented serialized form.
-            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // A plain model on the other side is compared through its indented serialized form.
+            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode()

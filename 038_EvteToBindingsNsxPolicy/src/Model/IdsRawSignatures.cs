@@ -284,10 +284,9 @@ public class IdsRawSignaturesJsonWrapper : IdsRawSignatures, IJsonWrapper {
             if (input == null) {
                 return false;
             }
-            // Compares the stored text against input.ToJson() ignoring case. A plain instance is
-            // serialized indented, so whitespace and property order in the stored text affect the
-            // result.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain instance is serialized indented, so whitespace and property order in the
+            // stored text affect the result.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

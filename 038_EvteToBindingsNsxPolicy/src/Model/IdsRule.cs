@@ -378,10 +378,7 @@ public class IdsRuleJsonWrapper : IdsRule, IJsonWrapper {
             if (input == null) {
                 return false;
             }
-            // Case-insensitive text comparison against input.ToJson(). A plain IdsRule is
-            // serialized indented, so its formatting must match the stored text exactly, apart
-            // from letter case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -64,16 +64,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			{
 				return false;
 			}
-			// Compares text, not content: the other side's ToJson is indented output, so the same
-			// data with different spacing or key order is not equal, though letter case is
-			// ignored.
-			return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+			return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal);
 		}
 
 		public override int GetHashCode()
 		{
-			// The hash is case-sensitive while Equals ignores case, so equal wrappers can hash
-			// differently; a null string throws here.
+			// a null string throws here.
 			return _jsonString.GetHashCode();
 		}
 

@@ -58,14 +58,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Equality compares the wrapped text with the other object's JSON ignoring case, so
-            // two wrappers whose text differs only in letter case count as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Hashes the text case-sensitively, so two wrappers that Equals calls equal can still
-            // hash differently when their text differs only in case.
             return _jsonString.GetHashCode();
         }
 

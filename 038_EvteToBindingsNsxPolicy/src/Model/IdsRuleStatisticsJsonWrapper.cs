@@ -48,14 +48,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			{
 				return false;
 			}
-			// Plain text comparison, ignoring case, against the other side's indented
-			// serialization; whitespace or key order alone makes them unequal.
-			return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+			// whitespace or key order alone makes them unequal.
+			return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal);
 		}
 
 		public override int GetHashCode()
 		{
-			// Case-sensitive hash against case-insensitive Equals; a null string throws here.
+			// a null string throws here.
 			return _jsonString.GetHashCode();
 		}
 

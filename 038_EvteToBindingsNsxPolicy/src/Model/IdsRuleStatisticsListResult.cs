@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
             // Compares against the other object's ToJson, which for a non-wrapper is indented
             // JSON, so the match depends on matching whitespace as well as content.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

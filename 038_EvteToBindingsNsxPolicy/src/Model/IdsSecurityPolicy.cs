@@ -139,14 +139,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Case-insensitive text comparison against the other side's serialized form;
             // whitespace and property order must match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash, so objects that Equals matches by case-insensitive text may
-            // hash differently; this throws if the text is null.
+            // this throws if the text is null.
             return _jsonString.GetHashCode();
         }
 

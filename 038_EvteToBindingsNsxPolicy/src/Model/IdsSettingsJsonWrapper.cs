@@ -118,10 +118,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares against the other instance's serialized text, so a wrapper can equal a
-            // plain IdsSettings whose ToJson output matches apart from letter case; ordinal
-            // comparison means no culture rules apply.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // ordinal comparison means no culture rules apply.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

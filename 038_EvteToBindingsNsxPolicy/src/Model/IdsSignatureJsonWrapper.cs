@@ -425,11 +425,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     }
 
                     /// <summary>
-                    /// Two signatures count as equal when the wrapped text matches the other
-                    /// object's ToJson output, compared ordinally and ignoring case. A plain
-                    /// IdsSignature produces its own ToJson text, so it is equal only if that text
-                    /// matches character for character apart from case. Differences in whitespace
-                    /// or key order make the result false.
+                    /// A plain IdsSignature produces its own ToJson text, so it is equal only if
+                    /// that text matches character for character apart from case. Differences in
+                    /// whitespace or key order make the result false.
                     /// </summary>
                     public bool Equals(IdsSignature input)
                     {
@@ -437,13 +435,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         if (input == null)
                             return false;
                         else
-                            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
                     }
 
                     /// <summary>
-                    /// The hash code is taken from the wrapped string as is, with a case-sensitive
-                    /// comparer. It throws NullReferenceException when the wrapper was built from a
-                    /// null string.
+                    /// It throws NullReferenceException when the wrapper was built from a null
+                    /// string.
                     /// </summary>
                     public override int GetHashCode()
                     {

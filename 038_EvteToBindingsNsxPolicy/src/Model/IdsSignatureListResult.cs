@@ -239,22 +239,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     }
 
                     /// <summary>
-                    /// Equality compares this wrapper's text with the other object's ToJson output,
-                    /// using an ordinal comparison that ignores case. Formatting differences make
-                    /// the result false. A null argument returns false.
+                    /// Formatting differences make the result false. A null argument returns false.
                     /// </summary>
                     public bool Equals(IdsSignatureListResult input)
                     {
                         if (input == null)
                             return false;
                         else
-                            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
                     }
 
                     /// <summary>
-                    /// The hash code is taken from the wrapped string as is, with a case-sensitive
-                    /// comparer. It throws NullReferenceException when the wrapper was built from a
-                    /// null string.
+                    /// It throws NullReferenceException when the wrapper was built from a null
+                    /// string.
                     /// </summary>
                     public override int GetHashCode()
                     {

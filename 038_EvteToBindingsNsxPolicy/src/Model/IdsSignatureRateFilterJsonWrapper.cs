@@ -95,10 +95,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive ordinal comparison of the stored text with the other object's
-            // ToJson. A plain model is serialized (indented) for the comparison, so equality
-            // depends on identical JSON text, not on matching values.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model is serialized (indented) for the comparison, so equality depends
+            // on identical JSON text, not on matching values.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -134,10 +134,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       if (input == null) {
         return false;
       }
-      // Compares this text with the other side's ToJson output ordinally, ignoring case. A wrapper
-      // can equal a regular model whose serialized text matches, but any difference in whitespace
-      // or key order makes them unequal.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // A wrapper can equal a regular model whose serialized text matches, but any difference in
+      // whitespace or key order makes them unequal.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -145,7 +144,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // Hashes the raw text case-sensitively, while Equals ignores case.
       return _jsonString.GetHashCode();
     }
 

@@ -124,9 +124,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       if (input == null) {
         return false;
       }
-      // Ordinal, case-insensitive comparison of the text against the other side's ToJson output.
       // Differences in formatting or key order make the two unequal.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -134,7 +133,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // Hashes the text case-sensitively, while Equals ignores case.
       return _jsonString.GetHashCode();
     }
 

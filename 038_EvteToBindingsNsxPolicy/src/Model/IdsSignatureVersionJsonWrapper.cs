@@ -230,15 +230,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(IdsSignatureVersion input)
         {
-            // The comparison ignores case and is done on the whole text, so differences in
-            // whitespace or member order make the objects unequal. For example, "LATEST" and
-            // "latest" compare equal here.
+            // For example, "LATEST" and "latest" compare equal here.
             return (input == null)
                 ? false
                 : string.Compare(
                     this._jsonString,
                     input.ToJson(),
-                    StringComparison.OrdinalIgnoreCase) == 0;
+                    StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -247,9 +245,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal can still have different hash codes. With a null string this throws
-            // NullReferenceException.
+            // With a null string this throws NullReferenceException.
             return this._jsonString.GetHashCode();
         }
 

@@ -83,7 +83,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         /// <summary>
         /// Returns true if IdsSignatureVersionListResultJsonWrapper instance is equal to the other.
-        /// The string comparison is case insensitive
         /// </summary>
         /// <param name="input">Instance of IdsSignatureVersionListResultJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
@@ -94,10 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares the stored text with the other object's ToJson output, ignoring case. A
-            // plain model is equal only when its indented serialization matches this text apart
-            // from letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
        
         /// <summary>

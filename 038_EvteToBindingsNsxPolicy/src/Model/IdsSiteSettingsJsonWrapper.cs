@@ -96,7 +96,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         /// <summary>
         /// Returns true if IdsSiteSettingsJsonWrapper instance is equal to the other.
-        /// The string comparison is case insensitive
         /// </summary>
         /// <param name="input">Instance of IdsSiteSettingsJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
@@ -107,10 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares the text with the other object's ToJson ignoring case, so a plain
-            // IdsSiteSettings is equal only if its indented output matches this text letter for
-            // letter apart from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
        
         /// <summary>

@@ -132,15 +132,13 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(IdsSiteVersionMappingActionsQueryParameters input) 
         {
-            // Compares raw text ignoring case, so JSON that differs only in whitespace or key
-            // order counts as unequal.
             if (input == null)
                 return false;
 
             // Comparing the json string value with input json string value
             // The json strings are not serialized by Newtonsoft's json serializer, can be of different format
             // Hence, JToken.DeepEquals can not be used to compare the json objects
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             
         }
 

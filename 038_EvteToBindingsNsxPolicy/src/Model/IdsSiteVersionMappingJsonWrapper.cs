@@ -170,7 +170,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
             // Comparing the json string value with input json string value
             // The json strings are not serialized by Newtonsoft's json serializer, can be of different format
             // Hence, JToken.DeepEquals can not be used to compare the json objects
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             
         }
 

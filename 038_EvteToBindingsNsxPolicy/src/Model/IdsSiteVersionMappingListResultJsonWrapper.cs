@@ -83,15 +83,13 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(IdsSiteVersionMappingListResult input) 
         {
-            // Case-insensitive ordinal text comparison: the same data with different spacing or
-            // key order is unequal.
             if (input == null)
                 return false;
 
             // Comparing the json string value with input json string value
             // The json strings are not serialized by Newtonsoft's json serializer, can be of different format
             // Hence, JToken.DeepEquals can not be used to compare the json objects
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             
         }
 

@@ -71,15 +71,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Text comparison, ignoring case, against the other side's ToJson output. If the other
-            // side is not a wrapper, its ToJson is indented, so a compact string never matches it.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // If the other side is not a wrapper, its ToJson is indented, so a compact string
+            // never matches it.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This is case-sensitive while Equals ignores case, and a wrapper built with null
-            // throws here.
             return _jsonString.GetHashCode();
         }
 

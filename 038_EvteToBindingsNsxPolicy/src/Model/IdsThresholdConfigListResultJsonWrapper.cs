@@ -126,9 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares text, not content: the other side's ToJson output must match ignoring case,
-            // so the same data with different spacing or key order is unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         #endregion
@@ -143,8 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so two wrappers that are equal
-            // may still hash differently; a null string throws here.
+            // a null string throws here.
             return this._jsonString.GetHashCode();
         }
 

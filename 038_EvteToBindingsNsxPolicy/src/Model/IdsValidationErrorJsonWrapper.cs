@@ -140,9 +140,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Equal only when the other's ToJson text matches, ignoring case; the same data laid
-            // out differently is unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // the same data laid out differently is unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         #endregion
@@ -157,8 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash beside a case-insensitive Equals, so equal wrappers can hash
-            // apart; a null string throws.
+            // a null string throws.
             return this._jsonString.GetHashCode();
         }
 

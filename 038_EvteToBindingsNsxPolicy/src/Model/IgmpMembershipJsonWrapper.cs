@@ -200,9 +200,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Text comparison that ignores case; differences in spacing or key order make the
-            // result unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // differences in spacing or key order make the result unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         #endregion
@@ -217,7 +216,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash beside a case-insensitive Equals; a null string throws.
+            // a null string throws.
             return this._jsonString.GetHashCode();
         }
 

@@ -674,10 +674,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the stored text against the argument's ToJson, using ordinal comparison
-            // that ignores case. A plain IgmpStats argument is serialized with indentation first,
-            // and another wrapper supplies its own raw text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain IgmpStats argument is serialized with indentation first, and another
+            // wrapper supplies its own raw text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -686,7 +685,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the default case-sensitive string hash of the wrapped text.
             return _jsonString.GetHashCode();
         }
 

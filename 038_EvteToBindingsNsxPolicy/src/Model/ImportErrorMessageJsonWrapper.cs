@@ -95,9 +95,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares text ignoring case; formatting or member order differences make equal
-            // content compare unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // formatting or member order differences make equal content compare unequal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -106,7 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws on null text; the hash is case-sensitive although Equals ignores case.
+            // Throws on null text.
             return _jsonString.GetHashCode();
         }
 

@@ -93,9 +93,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // This compares raw JSON text ignoring case, so JSON that differs only in whitespace
-            // or key order is not equal. For example, {"a":1} and {"a": 1} do not match.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For example, {"a":1} and {"a": 1} do not match.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -104,8 +103,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash depends on case, but Equals ignores case, so two wrappers that are equal
-            // apart from case can get different hash codes.
             return this._jsonString.GetHashCode();
         }
 

@@ -90,9 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // When the other object is a model, its ToJson output is indented Newtonsoft text, so
-            // it matches only if the wrapped string has exactly the same layout, ignoring case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -101,8 +99,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws NullReferenceException if the wrapper was built with null. It is also
-            // case-sensitive, unlike Equals.
+            // This throws NullReferenceException if the wrapper was built with null.
             return this._jsonString.GetHashCode();
         }
 

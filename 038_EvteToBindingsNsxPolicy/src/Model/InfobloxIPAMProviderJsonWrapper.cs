@@ -60,10 +60,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		{
 			if (input == null)
 				return false;
-			// Compares against the other object's serialized JSON, ignoring case; a typed provider
-			// equals this wrapper only if its ToJson output matches the stored text exactly apart
-			// from case.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// a typed provider equals this wrapper only if its ToJson output matches the stored
+			// text exactly apart from case.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode()

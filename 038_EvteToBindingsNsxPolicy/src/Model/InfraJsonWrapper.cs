@@ -52,9 +52,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		{
 			if (input == null)
 				return false;
-			// Equality is a case-insensitive ordinal comparison of the stored text with the other
-			// object's serialized JSON.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode()

@@ -92,13 +92,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <param name="input">Instance of IngressRateLimiter to be compared</param>
         /// <returns>Boolean</returns>
         public bool Equals(IngressRateLimiter input) {
-            // The argument's ToJson is compared against the wrapped string, so a plain
-            // IngressRateLimiter matches only if its indented serialization has the same text,
-            // ignoring letter case.
             if (input == null)
                 return false;
             // By default Json Comparison ignoring the case
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -106,8 +103,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash Code</returns>
         public override int GetHashCode() {
-            // Hashing is case-sensitive while Equals ignores case, so two wrappers differing only
-            // in letter case are equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

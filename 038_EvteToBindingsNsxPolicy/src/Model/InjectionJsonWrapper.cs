@@ -80,12 +80,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <param name="input">Instance of Injection to be compared</param>
         /// <returns>Boolean</returns>
         public bool Equals(Injection input) {
-            // A plain Injection compares by its indented ToJson output, ignoring case, so
-            // formatting differences make otherwise identical content unequal.
             if (input == null)
                 return false;
             // By default Json Comparison ignoring the case
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,8 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash Code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash against a case-insensitive Equals; a null wrapped string throws
-            // here.
+            // a null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

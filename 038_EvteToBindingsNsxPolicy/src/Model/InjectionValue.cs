@@ -257,15 +257,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text ignoring case, so inputs that differ only in whitespace or
-            // property order are unequal, and an input with different letter case counts as equal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes with case taken into account while Equals ignores case, so two equal wrappers
-            // can still give different hash codes.
             return _jsonString.GetHashCode();
         }
 

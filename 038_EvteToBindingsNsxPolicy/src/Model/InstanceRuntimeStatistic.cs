@@ -355,16 +355,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares against the other object's ToJson text ignoring case. For a non-wrapper
-            // that text is indented and has the read-only fields removed, so it seldom matches raw
-            // input.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a non-wrapper that text is indented and has the read-only fields removed, so it
+            // seldom matches raw input.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes with case taken into account while Equals ignores case, so equal wrappers can
-            // hash differently.
             return _jsonString.GetHashCode();
         }
 

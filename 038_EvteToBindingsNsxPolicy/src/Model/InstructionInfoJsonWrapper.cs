@@ -63,12 +63,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // Compares text against the other object's JSON with case ignored, so the result
             // depends on formatting; the same data indented differently is not equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash, built from the stored string only.
             return _jsonString.GetHashCode();
         }
 

@@ -53,14 +53,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Matches the text case-insensitively against the other object's ToJson, so a parsed
-            // object equals this only if its indented output matches the stored text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash over the stored string, which must not be null.
             return _jsonString.GetHashCode();
         }
 

@@ -35,14 +35,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Equality is case-insensitive comparison of JSON text, so key order or spacing
-            // matters.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals is not; null text throws.
+            // null text throws.
             return _jsonString.GetHashCode();
         }
 

@@ -58,9 +58,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null) { return false; }
 
-            // The comparison ignores case across the whole text, so values that differ only in
-            // letter case count as equal even though the hash codes below may differ.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() { return _jsonString.GetHashCode(); }
 

@@ -62,10 +62,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null) { return false; }
 
-            // Compares against the other object's ToJson output while ignoring case. A plain
-            // InterfaceArpEntry serializes with indentation, so its text rarely matches a compact
-            // wrapped string.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain InterfaceArpEntry serializes with indentation, so its text rarely matches a
+            // compact wrapped string.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Hashes the exact text with case kept, so two wrappers that Equals treats as equal can

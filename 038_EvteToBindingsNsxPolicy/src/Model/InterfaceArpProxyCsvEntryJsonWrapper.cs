@@ -71,10 +71,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares text, not fields, and ignores letter case, so two JSON strings that differ
-            // only in case count as equal, while a change in whitespace or key order makes them
-            // unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -83,8 +80,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case, so two wrappers that Equals treats as equal can still hash
-            // differently when their JSON differs only in case.
             return _jsonString.GetHashCode();
         }
 

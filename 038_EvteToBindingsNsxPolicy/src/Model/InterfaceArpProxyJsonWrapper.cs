@@ -62,9 +62,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null) { return false; }
 
-            // Matches only when the other object's JSON text is the same when case is ignored,
-            // with formatting included. Whitespace differences make the result false.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace differences make the result false.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() { return _jsonString.GetHashCode(); }
 

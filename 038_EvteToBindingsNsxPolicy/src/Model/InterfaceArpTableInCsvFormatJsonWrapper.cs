@@ -118,10 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The comparison ignores case across the whole JSON text, so values that differ only
-            // in letter case count as equal, while a different key order or whitespace makes two
-            // equal payloads differ.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -130,8 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is not, so two wrappers that Equals treats
-            // as the same may end up with different hash codes; a null string throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }
 

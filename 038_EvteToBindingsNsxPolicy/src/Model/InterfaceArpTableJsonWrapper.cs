@@ -106,11 +106,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison: JSON that differs only in letter case counts as
-            // equal, while a change in spacing or key order does not. When the argument is a plain
-            // InterfaceArpTable, its ToJson output is indented, so it matches only wrapped JSON
-            // with the same layout.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // When the argument is a plain InterfaceArpTable, its ToJson output is indented, so it
+            // matches only wrapped JSON with the same layout.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -119,8 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals is not, so equal wrappers may hash
-            // differently. A null string throws here but not in Equals.
+            // A null string throws here but not in Equals.
             return _jsonString.GetHashCode();
         }
 

@@ -110,9 +110,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Case-insensitive over the full text, including values such as paths; any change in
-            // formatting or key order breaks equality.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // any change in formatting or key order breaks equality.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -121,8 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash next to a case-insensitive Equals; a null jsonString throws
-            // here.
+            // a null jsonString throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -398,7 +398,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
              * class then the JSON string needs to be configured for sorting attributes
              * and beautify prior to following comparison.
              */
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

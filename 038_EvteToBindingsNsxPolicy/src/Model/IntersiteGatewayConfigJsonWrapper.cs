@@ -60,15 +60,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Case-insensitive text comparison, so formatting or key order differences make equal
-            // data unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, so text differing only in case is
-            // equal yet hashes differently; a null JSON string throws here.
+            // a null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

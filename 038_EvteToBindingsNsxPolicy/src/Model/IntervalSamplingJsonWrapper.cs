@@ -65,11 +65,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             
-            // The comparison is a case-insensitive text match against the other object's ToJson
-            // output. Differences in whitespace or member order count as unequal, even when the
-            // JSON means the same.
+            // Differences in whitespace or member order count as unequal, even when the JSON
+            // means the same.
             return 
-                string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0; 
+                string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0; 
         }
 
         /// <summary>
@@ -78,8 +77,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() 
         {
-            // Hashed with case, while Equals ignores case, so two wrappers that are equal may
-            // still hash differently. Throws if the string is null.
+            // Throws if the string is null.
             return _jsonString.GetHashCode();
         }
 

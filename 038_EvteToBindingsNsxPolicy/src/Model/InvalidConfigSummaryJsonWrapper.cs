@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // ordinary summary serializes indented and leaves out its read-only fields, so it will
             // rarely match the raw text.
             return 
-                string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0; 
+                string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0; 
         }
 
         /// <summary>
@@ -91,8 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() 
         {
-            // Case-sensitive hash combined with case-insensitive equality, so equal wrappers may
-            // hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

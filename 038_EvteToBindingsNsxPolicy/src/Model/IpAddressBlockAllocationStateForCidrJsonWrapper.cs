@@ -69,9 +69,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(IpAddressBlockAllocationStateForCidr input) {
             if(input == null)
                 return false;
-            // Compares text ignoring case against the other object's ToJson; a plain instance
-            // serializes indented, so whitespace differences make the two unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // a plain instance serializes indented, so whitespace differences make the two
+            // unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -79,8 +79,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws when the wrapped string is null, and is case-sensitive while Equals ignores
-            // case.
             return _jsonString.GetHashCode();
         }
 

@@ -79,9 +79,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(IpAddressBlockAllocationState input) {
             if(input == null)
                 return false;
-            // Compares the wrapped text with the other object's JSON, ignoring case. A plain
-            // instance produces indented output, so it matches only text formatted the same way.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain instance produces indented output, so it matches only text formatted the
+            // same way.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -89,9 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws if the wrapped string is null. This hash is case-sensitive while Equals
-            // ignores case, so instances that differ only in case are equal but can hash
-            // differently.
+            // Throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -77,10 +77,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison is on text only and ignores case, so values that differ only in
-            // letter case count as equal, while the same data with different whitespace or member
-            // order does not.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -89,9 +86,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built from null. It is also
-            // case-sensitive, unlike Equals, so two wrappers that Equals treats as equal can hash
-            // differently.
+            // Throws NullReferenceException when the wrapper was built from null.
             return _jsonString.GetHashCode();
         }
 

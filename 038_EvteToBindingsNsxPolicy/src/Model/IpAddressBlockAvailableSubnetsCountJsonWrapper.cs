@@ -73,9 +73,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // This is a text comparison that ignores case: "ABC" equals "abc", but an added space
-            // or a reordered member makes the two unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -84,8 +82,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A wrapper built from null throws here. Because this hash is case-sensitive while
-            // Equals ignores case, it breaks the rule that equal objects have equal hashes.
+            // A wrapper built from null throws here.
             return _jsonString.GetHashCode();
         }
 

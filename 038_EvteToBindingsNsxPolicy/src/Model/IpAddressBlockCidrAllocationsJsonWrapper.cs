@@ -77,16 +77,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality compares JSON text ignoring case, so two wrappers whose strings differ only
-            // in letter case or key order count as equal or unequal by text alone, not by parsed
-            // content.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the exact string, so two strings that differ only in case compare equal but
-            // may hash differently; a null string throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();   
         }
 

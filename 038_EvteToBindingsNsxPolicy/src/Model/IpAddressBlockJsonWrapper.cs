@@ -212,11 +212,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The comparison is case-insensitive text equality with no JSON parsing, so
-            // differences in whitespace, indentation or property order make otherwise equal
-            // content compare unequal. Against a plain IpAddressBlock, the other side is its
-            // indented serializer output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain IpAddressBlock, the other side is its indented serializer
+            // output.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -225,9 +223,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in letter case are equal yet may hash differently. A null wrapped string throws
-            // here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -63,15 +63,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             {
                 return false;
             }
-            // The comparison ignores case but not whitespace or property order, so indented versus
-            // compact JSON of the same data compares unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is not, so two wrappers that differ only in
-            // letter case are equal but may hash differently.
             return this._jsonString.GetHashCode();
         }
 

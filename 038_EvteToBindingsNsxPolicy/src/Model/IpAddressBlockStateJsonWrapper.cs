@@ -61,15 +61,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             {
                 return false;
             }
-            // The comparison ignores case only, so differences in formatting or key order make the
-            // two values unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so equal values may not share
-            // a hash.
             return this._jsonString.GetHashCode();
         }
 

@@ -131,9 +131,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The two JSON texts are compared case-insensitively as ordinals. Key order and
-            // whitespace therefore count, so the same data formatted differently is not equal.
-            return 0 == string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase);
+            // Key order and whitespace therefore count, so the same data formatted differently
+            // is not equal.
+            return 0 == string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal);
         }
 
         /// <summary>

@@ -65,9 +65,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // An ordinal, case-insensitive text match. The same data with different whitespace or
-            // key order does not match.
-            return 0 == string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase);
+            // The same data with different whitespace or key order does not match.
+            return 0 == string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal);
         }
 
         /// <summary>

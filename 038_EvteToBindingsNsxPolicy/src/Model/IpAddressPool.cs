@@ -517,10 +517,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison is on text, ignoring letter case only. A non-wrapper argument is
-            // serialized with indentation first, so a compact wrapped string will not match it
-            // even when the content is the same.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A non-wrapper argument is serialized with indentation first, so a compact
+            // wrapped string will not match it even when the content is the same.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -162,8 +162,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             // The other side is compared through its ToJson. For a plain model that output is
             // indented, serialized JSON, so it only matches when formatting and key order agree.
-            // The comparison ignores case, so values differing only in letter case count as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -172,8 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that are
-            // equal can have different hashes. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -46,14 +46,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
          if (input == null)
             return false;
 
-         // Equal when the other side's ToJson text matches this string ignoring case, so
-         // formatting or member order differences make them unequal.
-         return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+         return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
-      /// <summary>
-      /// Hash of the exact string is case-sensitive, while Equals ignores case.
-      /// </summary>
       public override int GetHashCode() { return _jsonString.GetHashCode(); }
 
       /// <summary>

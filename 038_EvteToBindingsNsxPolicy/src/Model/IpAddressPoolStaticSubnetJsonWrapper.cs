@@ -109,14 +109,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
          if (input == null)
             return false;
 
-         // Compares the stored text against the other object's ToJson ignoring case; any
-         // whitespace or member order difference makes them unequal.
-         return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+         // any whitespace or member order difference makes them unequal.
+         return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
-      /// <summary>
-      /// Case-sensitive hash while Equals ignores case.
-      /// </summary>
       public override int GetHashCode() { return _jsonString.GetHashCode(); }
 
       /// <summary>

@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Compares serialized text without regard to case; differently formatted but
             // equivalent JSON is unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -83,8 +83,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against case-insensitive Equals, so equal instances need not
-            // share a hash code.
             return _jsonString.GetHashCode();
         }
 

@@ -441,12 +441,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       if (input == null) {
         return false;
       }
-      // Equality here is a case-insensitive ordinal comparison of the wrapped text against the
-      // other object's ToJson output, so two wrappers match only if their JSON text is identical
-      // apart from letter case; differences in whitespace or property order make them unequal.
-      // When the other side is a plain IpBlockQuota, its indented serialization is what gets
-      // compared.
-      return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // differences in whitespace or property order make them unequal. When the other side is a
+      // plain IpBlockQuota, its indented serialization is what gets compared.
+      return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -454,8 +451,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // The hash is taken from the raw JSON string with ordinal, case-sensitive hashing. Two
-      // wrappers that differ only in case compare equal but can hash differently.
       return this._jsonString.GetHashCode();
     }
 

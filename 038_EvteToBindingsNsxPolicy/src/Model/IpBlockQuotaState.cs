@@ -494,10 +494,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case over the whole text, so values that differ only in
-            // letter case count as equal. A typed instance is compared through its indented
-            // serialized form, so whitespace differences make the result false.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed instance is compared through its indented serialized form, so
+            // whitespace differences make the result false.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

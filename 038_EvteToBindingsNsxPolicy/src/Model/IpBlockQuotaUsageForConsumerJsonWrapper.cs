@@ -127,10 +127,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the JSON text while ignoring case, so differences in whitespace, key order
-            // or formatting make two equivalent documents unequal.
             return 
-                string.Compare(_jsonString,input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString,input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -139,8 +137,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case, so two equal wrappers whose text
-            // differs only in case can get different hash codes.
             return _jsonString.GetHashCode();
         }
 

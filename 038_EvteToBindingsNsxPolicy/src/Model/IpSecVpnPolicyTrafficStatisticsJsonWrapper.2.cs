@@ -108,9 +108,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive ordinal comparison of whole JSON strings; a difference in
-            // whitespace or key order makes the objects unequal even when the data is the same.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // a difference in whitespace or key order makes the objects unequal even when the
+            // data is the same.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -119,8 +119,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, while Equals ignores case, so two wrappers that compare equal
-            // may hash differently if their letter case differs.
             return _jsonString.GetHashCode();
         }
 

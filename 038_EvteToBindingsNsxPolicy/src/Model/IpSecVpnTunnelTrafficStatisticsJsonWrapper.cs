@@ -254,9 +254,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
              if (input == null) {
                 return false;
             }
-            // The comparison is ordinal and ignores case, and it returns true only when the two
-            // strings compare as 0.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

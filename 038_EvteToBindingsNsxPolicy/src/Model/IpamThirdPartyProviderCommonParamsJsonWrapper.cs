@@ -61,12 +61,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // This compares serialized text without regard to case. Equal content with different
             // whitespace or key order compares unequal. When input is a plain model, its indented
             // ToJson output is what gets compared.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// The hash uses exact case while Equals ignores case, so two wrappers that differ only in
-        /// case can be equal yet hash differently. A null JSON string throws here.
+        /// A null JSON string throws here.
         /// </summary>
         public override int GetHashCode() => _jsonString.GetHashCode();
 

@@ -272,9 +272,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
           if (input == null) {
             return false;
           }
-          // The comparison is ordinal and ignores case. The other side is turned to text with its
-          // own ToJson, so a plain model is compared by its indented serialization.
-          return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0   ;
+          // The other side is turned to text with its own ToJson, so a plain model is compared by
+          // its indented serialization.
+          return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0   ;
         }
 
         /// <summary>

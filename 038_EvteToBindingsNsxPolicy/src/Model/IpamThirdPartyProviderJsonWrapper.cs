@@ -86,11 +86,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // This compares text without regard to case. When the input is a parsed model, its
             // indented ToJson output must match this string character for character, apart from
             // case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// The hash uses exact case while Equals ignores case. A null JSON string throws here.
+        /// A null JSON string throws here.
         /// </summary>
         public override int GetHashCode() => _jsonString.GetHashCode();
 

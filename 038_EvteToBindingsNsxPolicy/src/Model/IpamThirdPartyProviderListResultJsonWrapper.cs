@@ -54,15 +54,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares raw text ignoring case, so the same content with different whitespace or
-            // key order counts as unequal.
-            return string.Compare(_jsonString , input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString , input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash beside a case-insensitive Equals: texts differing only in case
-            // are equal yet may hash differently. Throws if the wrapped text is null.
+            // Throws if the wrapped text is null.
             return _jsonString.GetHashCode();
         }
 

@@ -60,16 +60,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison against the other object's JSON, so a typed
-            // instance equals the wrapper only if its indented serialization matches the text
-            // apart from case.
-            return string.Compare(_jsonString , input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString , input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals is not, and a null wrapped text makes this
-            // throw.
             return _jsonString.GetHashCode();
         }
 

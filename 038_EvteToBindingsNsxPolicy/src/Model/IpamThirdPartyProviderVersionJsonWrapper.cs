@@ -53,14 +53,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case-insensitive text match against the other object's JSON; a typed instance
-            // serializes without Version, so it rarely matches.
-            return string.Compare(_jsonString , input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // a typed instance serializes without Version, so it rarely matches.
+            return string.Compare(_jsonString , input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the text; throws when constructed with null.
+            // throws when constructed with null.
             return _jsonString.GetHashCode();
         }
 

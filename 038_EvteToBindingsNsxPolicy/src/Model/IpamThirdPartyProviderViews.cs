@@ -267,16 +267,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares raw text ignoring case, so formatting or member order differences make
-            // otherwise equal JSON unequal. Against a plain model, the other side is its indented
-            // serialization.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain model, the other side is its indented serialization.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws when the wrapper was built with a null string. The hash is case sensitive
-            // while Equals ignores case, so equal wrappers may hash differently.
+            // Throws when the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

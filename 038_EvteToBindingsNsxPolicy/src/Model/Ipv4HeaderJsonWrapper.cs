@@ -96,7 +96,7 @@ public class Ipv4HeaderJsonWrapper : Ipv4Header, EvteTo.Binding.OpenApi.Model.IJ
         if (input == null) {
             return false;
         }
-        return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode() {

@@ -85,9 +85,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equality is a case-insensitive ordinal text match against the other object's ToJson,
-            // so JSON that differs only in whitespace or key order compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -98,8 +96,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // A null wrapped string throws here, and this hash is case-sensitive while Equals
-                // ignores case, so two equal wrappers can hash differently.
                 return _jsonString.GetHashCode();
             }
         }

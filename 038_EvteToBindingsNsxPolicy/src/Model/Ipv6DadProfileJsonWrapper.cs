@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // The comparison is by text, without case, against the other object's serialized form;
             // whitespace or member order differences make the objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -131,8 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Throws if the wrapped string was null; this hash is case-sensitive although
-                // Equals is not.
+                // Throws if the wrapped string was null.
                 return _jsonString.GetHashCode();
             }
         }

@@ -591,10 +591,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             
-            // Compares the stored text with the other object's ToJson, ordinal and ignoring case.
             // A plain profile produces indented serialized JSON, so it matches only when the
             // wrapped text has exactly that layout.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

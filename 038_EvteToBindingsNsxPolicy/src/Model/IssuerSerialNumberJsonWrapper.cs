@@ -75,9 +75,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Text comparison ignoring case, so it is sensitive to whitespace and key order, yet
-            // it treats serial numbers or issuer names that differ only in case as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -86,8 +84,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with a case-insensitive Equals, so equal wrappers may
-            // hash differently; throws if constructed with null.
+            // throws if constructed with null.
             return _jsonString.GetHashCode();
         }
 

@@ -54,8 +54,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Compares the wrapped text with the other object's ToJson output, ignoring case. A typed
-        /// KeyStoreInfo matches only if its serialized form is textually identical apart from case.
+        /// A typed KeyStoreInfo matches only if its serialized form is textually identical apart
+        /// from case.
         /// </summary>
         public bool Equals(KeyStoreInfo input)
         {
@@ -63,13 +63,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash follows the exact text while equality ignores case, so two wrappers
-            // differing only in letter case compare equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -51,8 +51,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Equal when the other object's JSON text matches the wrapped text, ignoring case. This
-        /// can match a typed KeyValue whose indented serialization is identical apart from case.
+        /// This can match a typed KeyValue whose indented serialization is identical apart from
+        /// case.
         /// </summary>
         public bool Equals(KeyValue input)
         {
@@ -60,13 +60,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so keys that differ only in case may
-            // land in different hash buckets.
             return _jsonString.GetHashCode();
         }
 

@@ -48,23 +48,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return Equals(input as KeyValuePair);
         }
 
-        /// <summary>
-        /// Compares the wrapped text with the other object's ToJson output, ignoring case, so a
-        /// typed pair matches only if its serialized text is the same.
-        /// </summary>
         public bool Equals(KeyValuePair input)
         {
             if (input == null)
             {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so equal objects may hash
-            // differently when their texts differ in letter case.
             return _jsonString.GetHashCode();
         }
 

@@ -91,10 +91,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The text is compared case-insensitively with the other side's ToJson. A plain
-            // KubeconfigInfo is therefore compared through its indented serialization, and any
-            // difference in whitespace makes the two unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain KubeconfigInfo is therefore compared through its indented serialization,
+            // and any difference in whitespace makes the two unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -103,7 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Depends only on the text. The hash is case-sensitive, while Equals ignores case.
+            // Depends only on the text.
             int hashCode = this._jsonString.GetHashCode();
             return hashCode;
         }

@@ -93,9 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares text only, ignoring case, so the same data with different whitespace or
-            // member order is not equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; 
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
         }
 
         /// <summary>
@@ -104,8 +102,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, so two equal wrappers can give
-            // different hashes.
             return _jsonString.GetHashCode();
         }
   

@@ -148,10 +148,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Ordinal comparison ignoring case; differences in whitespace, member order or letter
-            // case in values are treated as follows: whitespace and order make instances unequal,
-            // case alone does not.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; 
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
         }
 
         /// <summary>
@@ -160,8 +157,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so equal wrappers can land in
-            // different hash buckets.
             return _jsonString.GetHashCode();
         }
   

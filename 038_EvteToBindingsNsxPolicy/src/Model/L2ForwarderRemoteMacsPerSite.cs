@@ -416,10 +416,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is decided by an ordinal, case-insensitive text comparison with the other
-            // object's JSON. Differences in whitespace, indentation or member order therefore make
-            // equal data compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in whitespace, indentation or member order therefore make equal data
+            // compare unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -428,9 +427,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // String.GetHashCode is case-sensitive, while Equals ignores case. Two wrappers that
-            // are equal apart from letter case can therefore hash differently. A null jsonString
-            // makes this throw a NullReferenceException.
+            // A null jsonString makes this throw a NullReferenceException.
             return _jsonString.GetHashCode();
         }
 

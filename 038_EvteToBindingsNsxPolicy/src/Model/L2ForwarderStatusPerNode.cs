@@ -347,9 +347,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is decided by an ordinal, case-insensitive text comparison with the other
-            // object's JSON, so formatting differences make equal data compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -358,8 +356,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // String.GetHashCode is case-sensitive, while Equals ignores case. A null jsonString
-            // makes this throw a NullReferenceException.
+            // A null jsonString makes this throw a NullReferenceException.
             return _jsonString.GetHashCode();
         }
 

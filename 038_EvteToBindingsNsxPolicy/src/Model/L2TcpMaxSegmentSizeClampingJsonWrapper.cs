@@ -99,9 +99,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison, so JSON differing only in whitespace or key order
-            // is unequal, while values differing only in letter case are equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -110,8 +108,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, so two wrappers that Equals treats as equal because they differ
-            // only in case can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -82,9 +82,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison; a typed L2VPNService on the other side is compared
-            // through its indented ToJson output, so it rarely matches the server text.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a typed L2VPNService on the other side is compared through its indented ToJson
+            // output, so it rarely matches the server text.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,8 +93,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash with case-insensitive Equals: equal wrappers can hash
-            // differently, and a null string throws here.
             return _jsonString.GetHashCode();
         }
 

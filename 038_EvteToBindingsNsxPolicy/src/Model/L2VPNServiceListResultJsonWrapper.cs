@@ -57,9 +57,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return _jsonString;
         }
 
-        /// <summary>
-        /// Comparison is case insensitive char to char comparison on the JSON string.
-        /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
         public override bool Equals(object input)
@@ -67,9 +64,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return Equals(input as L2VPNServiceListResult);
         }
 
-        /// <summary>
-        /// Comparison is case insensitive char to char comparison on the JSON string.
-        /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
         public bool Equals(L2VPNServiceListResult input)
@@ -78,10 +72,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The other side is turned into text through its own ToJson. A parsed instance
-            // therefore equals the wrapper only when its serialized text matches this text,
-            // ignoring letter case, with whitespace and field order counting.
-            return (String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // The other side is turned into text through its own ToJson.
+            return (String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>

@@ -68,16 +68,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The comparison is ordinal but ignores case, so JSON that differs only in letter
-            // case, even inside string values, counts as equal. Whitespace is not ignored, so
-            // indented and compact forms of the same data differ.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace is not ignored, so indented and compact forms of the same data
+            // differ.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so two wrappers that are equal may
-            // still hash differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

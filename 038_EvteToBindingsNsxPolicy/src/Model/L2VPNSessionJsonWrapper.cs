@@ -87,9 +87,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return _jsonString;
         }
 
-        /// <summary>
-        /// Comparison is case insensitive char to char comparison on the JSON string.
-        /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
         public override bool Equals(object input)
@@ -99,9 +96,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return Equals(input as L2VPNSession);
         }
 
-        /// <summary>
-        /// Comparison is case insensitive char to char comparison on the JSON string.
-        /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
         public bool Equals(L2VPNSession input)
@@ -110,9 +104,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // A parsed L2VPNSession is serialized with indented formatting before the compare. It
-            // matches only if the wrapped text has that exact layout, ignoring letter case.
-            return (String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // A parsed L2VPNSession is serialized with indented formatting before the compare.
+            return (String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>

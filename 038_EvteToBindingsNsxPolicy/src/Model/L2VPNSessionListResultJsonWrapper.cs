@@ -62,16 +62,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The other side is serialized and compared as text, ignoring case. A plain
-            // L2VPNSessionListResult is indented JSON, so it matches only if the wrapped string
-            // uses the same layout.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain L2VPNSessionListResult is indented JSON, so it matches only if the
+            // wrapped string uses the same layout.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Equal wrappers whose strings differ only in case get different hashes. A null string
-            // throws.
+            // A null string throws.
             return _jsonString.GetHashCode();
         }
 

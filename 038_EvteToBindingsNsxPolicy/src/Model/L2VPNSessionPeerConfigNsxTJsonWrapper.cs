@@ -61,14 +61,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Text is compared ignoring case. A real instance writes indented JSON without
-            // peer_codes, so it matches only a string with that exact shape.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A real instance writes indented JSON without peer_codes, so it matches only
+            // a string with that exact shape.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, and a null string throws.
             return _jsonString.GetHashCode();
         }
 

@@ -107,8 +107,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Any L2VPNSessionStatisticsNsxT matches when its JSON text equals this text ignoring
-            // case.
             return this.Equals(input as L2VPNSessionStatisticsNsxT);
         }
 
@@ -124,7 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
              // Whitespace or property order differences between the two texts make the objects
              // unequal even with the same data.
-             return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -133,8 +131,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-           // This hash is case-sensitive while equality ignores case, so two equal objects whose
-           // texts differ only in case hash differently.
            return _jsonString.GetHashCode();
         }
 

@@ -54,15 +54,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares against the other object's serialized JSON, ignoring case. Two JSON texts
-            // that differ only in whitespace or property order compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Two JSON texts that differ only in whitespace or property order compare unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two instances that are
-            // equal may still hash differently.
             return _jsonString.GetHashCode();
         }
 

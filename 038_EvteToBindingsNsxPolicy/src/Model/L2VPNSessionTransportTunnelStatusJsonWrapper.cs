@@ -57,15 +57,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Text comparison that ignores case. Formatting differences between the two JSON
-            // strings make the objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting differences between the two JSON strings make the objects unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive, unlike Equals, which breaks the hash contract for strings
-            // that differ only in case.
             return _jsonString.GetHashCode();
         }
 

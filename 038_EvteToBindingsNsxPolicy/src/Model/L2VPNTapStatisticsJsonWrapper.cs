@@ -91,9 +91,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public bool Equals(L2VPNTapStatistics input) {
       if (input == null)
         return false;
-      // Case-insensitive ordinal compare against the other object's JSON. A plain base instance
-      // gives only its extension data, so it matches only text that is equal to that output.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // A plain base instance gives only its extension data, so it matches only text that is
+      // equal to that output.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -101,8 +101,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-        // Case-sensitive hash, so two wrappers that Equals treats as equal but differ in letter
-        // case can hash differently.
         return _jsonString.GetHashCode();
     }
 

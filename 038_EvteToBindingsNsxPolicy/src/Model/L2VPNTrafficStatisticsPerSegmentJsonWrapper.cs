@@ -166,10 +166,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Compares raw text case-insensitively against the other object's JSON; a plain model
-            // compares by its ToJson output, so whitespace or field order differences make equal
-            // data unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a plain model compares by its ToJson output, so whitespace or field order
+            // differences make equal data unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -289,10 +289,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case, so JSON text that differs only in letter
-            // case counts as equal. When the input is another wrapper, its ToJson returns that
-            // wrapper's stored text; otherwise it is the base class's serialized output.
-            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // When the input is another wrapper, its ToJson returns that wrapper's stored text;
+            // otherwise it is the base class's serialized output.
+            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         
 
@@ -302,8 +301,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A wrapper built with a null string throws NullReferenceException here. The hash is
-            // case-sensitive while Equals ignores case.
+            // A wrapper built with a null string throws NullReferenceException here.
             return this._jsonString.GetHashCode();
         }
 

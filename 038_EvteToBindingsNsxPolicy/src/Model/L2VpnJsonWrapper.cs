@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Compares against the other object's ToJson; for a plain L2Vpn that is indented
             // output, so differences in formatting or key order give false.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -107,8 +107,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, so it can differ between wrappers that Equals treats as equal
-            // because they differ only in case.
             return _jsonString.GetHashCode();
         }
 

@@ -76,9 +76,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            // Ordinal comparison that ignores case. The other side's ToJson is indented, so
-            // compact stored text will not match it.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side's ToJson is indented, so compact stored text will not match
+            // it.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -87,8 +87,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A case-sensitive hash paired with case-insensitive equality, so this pair is not
-            // kept consistent for texts differing only in case.
             return _jsonString.GetHashCode();
         }
 

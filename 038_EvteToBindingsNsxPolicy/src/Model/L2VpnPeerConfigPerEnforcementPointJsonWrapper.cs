@@ -77,15 +77,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The other side's ToJson is indented output from the serializer unless it is also a
-            // wrapper, so equality depends on this text matching that formatting, ignoring case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hashing, unlike the case-insensitive Equals, so equal instances need
-            // not share a hash code.
             return _jsonString.GetHashCode();
         }
 

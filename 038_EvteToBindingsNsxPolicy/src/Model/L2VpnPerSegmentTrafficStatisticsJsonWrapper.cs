@@ -127,10 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares raw text ignoring case, so two payloads with the same data but different
-            // whitespace or key order are unequal, while ones differing only in letter case are
-            // equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -139,8 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, so two wrappers that are equal
-            // can still hash differently; a null string makes this throw.
+            // a null string makes this throw.
             return _jsonString.GetHashCode();
         }
 

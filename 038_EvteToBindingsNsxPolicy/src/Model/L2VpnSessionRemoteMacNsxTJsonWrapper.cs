@@ -70,9 +70,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(L2VpnSessionRemoteMacNsxT input) {
             if (input == null)
                 return false;
-			// The comparison is on raw text, ignoring case. Differences in whitespace or key order
-			// make two payloads unequal even when they hold the same data.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Differences in whitespace or key order make two payloads unequal even when they hold
+			// the same data.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

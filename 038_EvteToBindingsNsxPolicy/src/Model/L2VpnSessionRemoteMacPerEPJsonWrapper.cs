@@ -63,9 +63,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(L2VpnSessionRemoteMacPerEP input) {
             if (input == null)
                 return false;
-			// The comparison is on text, ignoring case, so formatting or key order affects the
-			// result.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

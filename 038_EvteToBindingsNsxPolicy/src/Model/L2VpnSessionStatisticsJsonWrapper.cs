@@ -105,9 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
              if (input == null)
                  return false;
 
-             // This compares whole text ignoring case, so spacing, property order or indentation
-             // differences make equal data unequal.
-             return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

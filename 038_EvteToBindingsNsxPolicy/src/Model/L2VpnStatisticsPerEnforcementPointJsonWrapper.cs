@@ -55,15 +55,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The two objects are equal only when the JSON texts match ignoring case, and
-            // whitespace and property order both count.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive even though Equals is not, so equal objects can produce
-            // different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -89,9 +89,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public bool Equals(L2VpnTapTrafficStatistics input) {
       if (input == null)
         return false;
-      // Ignores case in an ordinal compare with the other object's ToJson. A non-wrapper gives
-      // only its extension data, so it matches only text equal to that output.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // A non-wrapper gives only its extension data, so it matches only text equal to that
+      // output.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -99,8 +99,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-        // Hashing is case-sensitive while Equals ignores case, so equal wrappers that differ in
-        // letter case may hash differently.
         return _jsonString.GetHashCode();
     }
 

@@ -144,9 +144,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The comparison is ordinal and ignores case. Texts that differ in whitespace or key
-            // order are not equal. A typed L3VpnContext is compared by its indented ToJson output.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Texts that differ in whitespace or key order are not equal. A typed L3VpnContext is
+            // compared by its indented ToJson output.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -155,8 +155,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This uses the case-sensitive string hash, while Equals ignores case. Wrappers that
-            // differ only in case are equal but can hash differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

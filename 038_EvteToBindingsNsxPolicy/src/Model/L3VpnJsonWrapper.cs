@@ -248,10 +248,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // throw.
             if (input == null)
                 return false;
-            // The comparison is ordinal and ignores case, so texts that differ only in letter case
-            // count as equal. Texts that differ in whitespace or key order do not count as equal.
-            // A typed L3Vpn is compared by its own ToJson output.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Texts that differ in whitespace or key order do not count as equal. A typed L3Vpn is
+            // compared by its own ToJson output.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -260,8 +259,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This uses the case-sensitive string hash, while Equals ignores case. Two wrappers
-            // that differ only in case are equal but can hash differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

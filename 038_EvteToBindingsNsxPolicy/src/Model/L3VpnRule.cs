@@ -402,10 +402,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive text match against the other rule's ToJson. A typed
-            // rule takes part in its indented form, so differences in whitespace or field order
-            // make two rules unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed rule takes part in its indented form, so differences in whitespace or
+            // field order make two rules unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -414,8 +413,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case. Strings that differ only in
-            // case can therefore compare equal and still hash differently.
             return _jsonString.GetHashCode();
         }
 

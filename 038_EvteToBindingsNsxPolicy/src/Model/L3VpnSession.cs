@@ -280,10 +280,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(L3VpnSession input) {
             if (input == null)
                 return false;
-            // Compares this wrapper's text with whatever the other object's ToJson yields. For a
-            // plain instance that is indented serializer output, so the texts match only if they
-            // agree on layout, ignoring case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this wrapper's text with whatever the other object's ToJson yields.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -291,8 +289,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash comes only from the stored text, so two wrappers whose text differs only in
-            // case hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -303,9 +303,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(L3VpnStatisticsPerEnforcementPoint input) {
             if (input == null)
                 return false;
-            // The comparison ignores case and uses the other side's ToJson. Indentation and member
-            // order must therefore match exactly for equality.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Indentation and member order must therefore match exactly for equality.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -245,9 +245,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(L3VpnSubnet input) {
             if (input == null)
                 return false;
-            // Compares texts case-insensitively against the other object's ToJson. A plain
-            // L3VpnSubnet produces indented output for that comparison.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain L3VpnSubnet produces indented output for that comparison.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -95,10 +95,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The other side is compared through its ToJson. For a plain entry that is indented
-            // Newtonsoft output, so the two are equal only if the text matches character for
-            // character, ignoring case. Whitespace and property order both count.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side is compared through its ToJson. Whitespace and property order both
+            // count.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -107,7 +106,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the exact string and is case-sensitive.
             return this._jsonString.GetHashCode();
         }
 

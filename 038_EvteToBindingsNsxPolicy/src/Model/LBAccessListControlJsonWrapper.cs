@@ -86,14 +86,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Equality is case-insensitive ordinal text comparison, so differences in formatting
-            // or key order make two wrappers unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, which does not match the case-insensitive Equals.
             return _jsonString.GetHashCode();
         }
 

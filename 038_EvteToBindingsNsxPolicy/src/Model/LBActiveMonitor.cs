@@ -538,8 +538,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // The cast targets LBActiveMonitor, so a wrapper can compare equal to an ordinary
-            // monitor whose ToJson text matches the wrapped string ignoring case.
             return Equals(input as LBActiveMonitor);
         }
 
@@ -553,11 +551,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality here is a case-insensitive ordinal comparison of the wrapped string against
-            // the other object's ToJson output, so it depends on both sides producing identical
-            // JSON text; whitespace or property order differences make two equivalent monitors
-            // unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // whitespace or property order differences make two equivalent monitors unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -566,8 +561,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Ordinal string hashing is case-sensitive while Equals ignores case, so two wrappers
-            // that are equal may still give different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -295,11 +295,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-                        // Compares this wrapper's text with the other object's serialized form,
-                        // ignoring letter case; an ordinary profile serializes indented, so it
-                        // matches only if the wrapped text has the same layout.
+                        // an ordinary profile serializes indented, so it matches only if the
+                        // wrapped text has the same layout.
                         return 
-                String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -308,9 +307,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null. The hash is case
-            // sensitive while Equals is not, so two wrappers that are equal may still hash
-            // differently.
+            // Throws NullReferenceException when the wrapper was built with null.
             return this._jsonString.GetHashCode();
         }
         

@@ -260,10 +260,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-                        // Case-insensitive text comparison with the other object's JSON; an
-                        // ordinary result is serialized indented before comparing.
+                        // an ordinary result is serialized indented before comparing.
                         return 
-                String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -272,8 +271,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapped text is null, and is case sensitive
-            // unlike Equals.
             return this._jsonString.GetHashCode();
         }
         

@@ -77,13 +77,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality compares JSON text ignoring case, so formatting or member order differences
-            // make two equivalent objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
-        /// Hash is case-sensitive while Equals ignores case, so texts differing only in case are
-        /// equal yet may hash differently; a null text throws here.
+        /// a null text throws here.
         /// </summary>
         public override int GetHashCode() {
             return this._jsonString.GetHashCode();

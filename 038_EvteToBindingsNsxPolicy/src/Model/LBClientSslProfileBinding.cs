@@ -572,10 +572,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares the stored text with the other object's ToJson using ordinal,
-            // case-insensitive matching. Against a plain instance, that is the indented serializer
-            // output, so formatting differences make otherwise matching data unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; 
+            // Against a plain instance, that is the indented serializer output, so formatting
+            // differences make otherwise matching data unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
         }
 
         /// <summary>

@@ -258,9 +258,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Same text comparison as the binding wrapper: ordinal and case-insensitive against
-            // the other object's ToJson, so indentation and key order affect the result.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; 
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
         }
 
         /// <summary>

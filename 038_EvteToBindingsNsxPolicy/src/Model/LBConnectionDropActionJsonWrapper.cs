@@ -68,10 +68,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             
-            // Compares the raw text with the other object's JSON, ignoring case, so whitespace or
-            // member order counts as a difference while letter case does not; a null stored string
-            // sorts before any other text and so compares equal only to null JSON.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+            // a null stored string sorts before any other text and so compares equal only to null
+            // JSON.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
         /// <summary>
         /// Gets the has code.
@@ -79,9 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // A null stored string makes this throw NullReferenceException. The hash is
-            // case-sensitive while Equals ignores case, so two wrappers that are equal can still
-            // hash differently.
+            // A null stored string makes this throw NullReferenceException.
             return this._jsonString.GetHashCode();
         }
 

@@ -120,9 +120,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             
-            // Compares against the other object's JSON text, ignoring case. Two profiles with the
-            // same fields but different spacing or key order compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Two profiles with the same fields but different spacing or key order compare
+            // unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()

@@ -52,9 +52,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             
-            // Matches only when the other object's JSON text is the same apart from letter case;
             // spacing and key order count.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()

@@ -362,10 +362,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             
             // The other side is compared through its ToJson output, so a wrapper can be matched
             // against any LBEdgeNodeUsage, including a fully populated model that serializes to
-            // the same text. The comparison is ordinal and ignores case, so texts that differ only
-            // in letter case count as equal, while whitespace or key order differences make them
-            // unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // the same text.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -152,13 +152,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
              {
                  return false;
              }
-             // Equality is decided only by text. The wrapped string is compared with whatever the
-             // other object serializes to, ignoring case. Two profiles with the same values but
-             // different whitespace or property order compare unequal. For example, {"ntlm":true}
-             // and { "ntlm": true } are not equal.
+             // Equality is decided only by text. Two profiles with the same values but different
+             // whitespace or property order compare unequal. For example, {"ntlm":true} and {
+             // "ntlm": true } are not equal.
              return 
                  (
-                     String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+                     String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0
                  );
          }
 

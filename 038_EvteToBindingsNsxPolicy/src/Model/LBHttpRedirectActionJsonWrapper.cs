@@ -91,11 +91,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
              {
                  return false;
              }
-             // The comparison is textual and ignores case. A plain action serializes indented, so
-             // it matches only if the wrapped text uses exactly the same layout.
+             // A plain action serializes indented, so it matches only if the wrapped text uses
+             // exactly the same layout.
              return 
                  (
-                     String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+                     String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0
                  );
          }
 
@@ -105,8 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
          /// <returns>Hash code</returns>
          public override int GetHashCode()
          {
-                 // The hash comes from the exact text and is case-sensitive. It throws if the
-                 // wrapper was built with null.
+                 // It throws if the wrapper was built with null.
                  return _jsonString.GetHashCode();
          }
 

@@ -84,11 +84,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
              {
                  return false;
              }
-             // Equality depends only on text and ignores case, so layout differences such as
-             // indentation make otherwise identical actions unequal.
              return 
                  (
-                     String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+                     String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0
                  );
          }
 
@@ -98,8 +96,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
          /// <returns>Hash code</returns>
          public override int GetHashCode()
          {
-                 // Hashes the exact, case-sensitive text. It throws when the stored string is
-                 // null.
+                 // It throws when the stored string is null.
                  return _jsonString.GetHashCode();
          }
 

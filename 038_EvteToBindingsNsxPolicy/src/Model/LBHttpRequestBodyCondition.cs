@@ -360,7 +360,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// When set to true, case sensitive matching occurs when comparing the configured value with the actual value. When false, case insensitive matching is used. Default is true.
+        /// Default is true.
         /// </summary>
         /// <value>When set to true, case sensitive matching occurs when comparing the configured value with the actual value. When false, case insensitive matching is used. Default is true.</value>
         public new Nullable<bool> CaseSensitive 
@@ -397,15 +397,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case, and it runs against the other side's
-            // ToJson. Against a typed instance, this matches only when the stored text has that
-            // same indented form.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a typed instance, this matches only when the stored text has that same
+            // indented form.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash uses the exact text and is case-sensitive, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

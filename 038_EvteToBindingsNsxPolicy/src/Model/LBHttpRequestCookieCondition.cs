@@ -416,7 +416,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// When set to true, case sensitive matching occurs when comparing the configured value with the actual value. When false, case insensitive matching is used. Default is true.
+        /// Default is true.
         /// </summary>
         /// <value>When set to true, case sensitive matching occurs when comparing the configured value with the actual value. When false, case insensitive matching is used. Default is true.</value>
         public new Nullable<bool> CaseSensitive 
@@ -452,15 +452,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is an ordinal, case-insensitive comparison with the other side's ToJson
-            // output. Between two wrappers, this compares the raw texts directly.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Between two wrappers, this compares the raw texts directly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is taken over the exact text and is case-sensitive, whereas Equals ignores
-            // case.
             return _jsonString.GetHashCode();
         }
 

@@ -142,9 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case, so values that differ only by case count as equal,
-            // which includes differing case_sensitive content.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -153,8 +151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes case-sensitively, so equal wrappers whose text differs in case get different
-            // hashes; a null string throws.
+            // a null string throws.
             return _jsonString.GetHashCode();
         }
 

@@ -83,9 +83,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			{
 				return false;
 			}
-			// Equality compares raw JSON text while ignoring case, so differences in whitespace,
-			// field order or formatting make otherwise identical actions unequal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -94,8 +92,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// This hash is case-sensitive while Equals ignores case, so two wrappers that compare
-			// equal may still hash differently; a null string makes this throw.
+			// a null string makes this throw.
 			return _jsonString.GetHashCode();
 		}
 

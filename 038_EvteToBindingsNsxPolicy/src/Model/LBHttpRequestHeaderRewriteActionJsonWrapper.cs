@@ -97,9 +97,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			{
 				return false;
 			}
-			// The comparison is case-insensitive over the whole text, so formatting or field order
-			// differences make otherwise matching JSON unequal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -108,8 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// This hash is case-sensitive while Equals ignores case, so objects that compare equal
-			// may hash differently; a null string makes this throw.
+			// a null string makes this throw.
 			return _jsonString.GetHashCode();
 		}
 

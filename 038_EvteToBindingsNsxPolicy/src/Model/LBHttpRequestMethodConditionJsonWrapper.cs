@@ -71,10 +71,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Any LBHttpRequestMethodCondition is compared through its serialized JSON, ignoring
-            // case. A formatting difference, such as indentation from the base ToJson, makes the
-            // texts unequal even when the content is the same.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A formatting difference, such as indentation from the base ToJson, makes the texts
+            // unequal even when the content is the same.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

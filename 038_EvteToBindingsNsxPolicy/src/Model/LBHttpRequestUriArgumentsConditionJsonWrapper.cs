@@ -104,9 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case, so JSON that differs only in letter case
-            // inside string values, such as a uri_arguments value, also counts as equal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -115,8 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is case-sensitive while Equals is not, so two wrappers that are equal but
-            // differ in case can produce different hashes. It throws if the text is null.
+            // It throws if the text is null.
             return this._jsonString.GetHashCode();
         }
 		

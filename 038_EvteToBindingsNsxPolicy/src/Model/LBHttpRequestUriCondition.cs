@@ -338,10 +338,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public bool Equals(LBHttpRequestUriCondition input) {
         if (input == null)
             return false;
-        // Compares the wrapped text with the other side's serialized JSON, ignoring case.
         // Whitespace and property order must match exactly, and a typed instance is compared
         // through its indented output.
-        return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -349,8 +348,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-        // Hashes the exact string with case kept, so two wrappers that Equals treats as equal
-        // because they differ only in letter case can still have different hashes.
         return _jsonString.GetHashCode();
     }
 

@@ -264,9 +264,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public bool Equals(LBHttpRequestUriRewriteAction input) {
         if (input == null)
             return false;
-        // Ordinal comparison ignoring case, against the other object's ToJson output. A typed
-        // action serializes indented, so it matches only text formatted the same way.
-        return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // A typed action serializes indented, so it matches only text formatted the same way.
+        return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -274,7 +273,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-        // Uses the string's case-sensitive hash, while Equals ignores case.
         return _jsonString.GetHashCode();
     }
 

@@ -74,10 +74,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality means the other object's JSON text matches this string, ignoring case.
             // Whitespace and member order still count, so a compact string never equals the
             // indented output of a typed instance with the same content.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -86,8 +85,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws on a null JSON string. Hashing is case-sensitive while Equals ignores case,
-            // so two strings differing only in case are equal yet may hash differently.
+            // Throws on a null JSON string.
             return _jsonString.GetHashCode();
         }
         /// <summary>

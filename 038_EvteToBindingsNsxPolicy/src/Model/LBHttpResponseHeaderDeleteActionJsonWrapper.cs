@@ -94,10 +94,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The stored text is compared with the other object's ToJson, ignoring case.
             // Whitespace or key-order differences therefore make two wrappers unequal. Against a
             // plain model, the comparison uses that model's indented serialization.
-            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -108,9 +107,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash uses only the stored text and is case-sensitive, so text differing only
-                // in case can be equal yet hash differently. A null string throws
-                // NullReferenceException here.
+                // A null string throws NullReferenceException here.
                 return this._jsonString.GetHashCode();
             }
         }

@@ -84,9 +84,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison; any LBJwtPublicKey is serialized by its own ToJson
-            // before comparing.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // any LBJwtPublicKey is serialized by its own ToJson before comparing.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -95,7 +94,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null JSON string throws here, and the hash is case-sensitive while Equals is not.
             return _jsonString.GetHashCode();
         }
 

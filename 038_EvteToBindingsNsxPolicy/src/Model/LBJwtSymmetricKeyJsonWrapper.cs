@@ -37,15 +37,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	        if (input == null) {
 	            return false;
 			}
-			// Equality is a case-insensitive ordinal match of the raw text against the other
-			// object's ToJson output, so whitespace or key order differences make two equal
-			// payloads unequal.
-			return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
         public override int GetHashCode() {
-            // Hashes the raw string case-sensitively, while Equals ignores case, so two wrappers
-            // can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -42,13 +42,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	        if (input == null) {
 	            return false;
 			}
-			// Compares the raw text to the other object's serialized form ignoring case; a
-			// formatting difference makes the result false.
-			return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// a formatting difference makes the result false.
+			return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
         public override int GetHashCode() {
-            // Uses the case-sensitive string hash, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

@@ -43,9 +43,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	        if (input == null) {
 	            return false;
 			}
-			// Equality is a case-insensitive match of the raw text against the other object's
-			// ToJson output.
-			return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
         public override int GetHashCode() {

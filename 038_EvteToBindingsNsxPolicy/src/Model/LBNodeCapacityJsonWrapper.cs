@@ -194,10 +194,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares the wrapped text with the other object's JSON, ignoring case. A wrapper
-            // holding compact JSON does not equal a regular instance whose indented output has the
-            // same content.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A wrapper holding compact JSON does not equal a regular instance whose indented
+            // output has the same content.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -206,8 +205,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in letter case compare equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

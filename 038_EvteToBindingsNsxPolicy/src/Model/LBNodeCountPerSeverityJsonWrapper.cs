@@ -94,13 +94,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // When the input is a plain model, its indented ToJson output must match the wrapped
             // text character for character, apart from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
       
-        /// <summary>
-        /// Equal wrappers can hash differently, because the hash is case-sensitive while Equals
-        /// ignores case.
-        /// </summary>
         public override int GetHashCode()
         {
             return _jsonString.GetHashCode();

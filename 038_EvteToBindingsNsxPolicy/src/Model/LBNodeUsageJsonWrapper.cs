@@ -88,15 +88,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Ignores case but not whitespace or key order, so the same data formatted differently
-            // compares as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
       
         public override int GetHashCode()
         {
-            // Equal wrappers can hash differently, because the hash is case-sensitive while Equals
-            // ignores case.
             return _jsonString.GetHashCode();
         }
 

@@ -89,11 +89,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive ordinal comparison of the raw text against the other
-            // side's ToJson output. Whitespace or key-order differences make otherwise equal
-            // payloads unequal. A plain summary's ToJson is indented, so it rarely matches compact
-            // text.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or key-order differences make otherwise equal payloads unequal. A plain
+            // summary's ToJson is indented, so it rarely matches compact text.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -102,8 +100,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, while Equals ignores case. Two wrappers whose text
-            // differs only in case are equal but can hash differently.
             return this._jsonString.GetHashCode();
         }
           

@@ -350,10 +350,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive text comparison against the other side's JSON. For a
-            // plain model, that JSON is the indented serializer output, so whitespace or key-order
-            // differences make otherwise equal data unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain model, that JSON is the indented serializer output, so whitespace or
+            // key-order differences make otherwise equal data unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -362,8 +361,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, while Equals ignores case, so strings that differ only
-            // in case compare equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

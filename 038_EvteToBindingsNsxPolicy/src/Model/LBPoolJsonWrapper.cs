@@ -221,10 +221,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             return false;
         }
-        // The comparison ignores case but is sensitive to whitespace and property order.
         // Equivalent JSON with different indentation, such as the indented output of
         // LBPool.ToJson, does not match.
-        return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -233,8 +232,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-        // This hash is case-sensitive while Equals ignores case, so two wrappers whose text
-        // differs only in case compare equal but can hash differently.
         return this._jsonString.GetHashCode();
         }
 

@@ -77,9 +77,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text against the other object's JSON ignoring case, so formatting
-            // or key order differences make the two unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -88,8 +86,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case sensitive while Equals ignores case, so two texts differing only in
-            // case are equal but may hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -154,10 +154,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return false;
          }
 
-         // Comparison is ordinal and ignores case. Any other formatting difference, such as
-         // whitespace or property order, makes two equivalent documents unequal. A plain
-         // LBPoolMemberGroup is compared by its indented serialized output.
-         return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+         // Any other formatting difference, such as whitespace or property order, makes two
+         // equivalent documents unequal. A plain LBPoolMemberGroup is compared by its
+         // indented serialized output.
+         return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       /// <summary>

@@ -114,9 +114,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return false;
          }
 
-         // This is an ordinal comparison that ignores case. A plain instance is compared by its
-         // indented serialized form, which omits Port and IpAddress.
-         return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+         // A plain instance is compared by its indented serialized form, which omits Port and
+         // IpAddress.
+         return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       /// <summary>

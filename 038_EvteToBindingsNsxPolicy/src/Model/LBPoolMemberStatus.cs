@@ -440,15 +440,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return false;
          }
 
-         // Compares the raw text with the other object's ToJson output, ignoring case. Whitespace
-         // or field-order differences make the objects unequal.
-         return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+         // Whitespace or field-order differences make the objects unequal.
+         return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
       }
 
       public override int GetHashCode()
       {
          // Built on the same string as Equals, so wrappers that are equal by ordinal comparison
-         // hash alike. Strings that differ only in case are equal but can hash differently.
+         // hash alike.
          return _jsonString.GetHashCode();
       }
 

@@ -353,9 +353,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return false;
          }
 
-         // Case-insensitive comparison of the raw text with the other object's JSON. Formatting
-         // differences make the objects unequal.
-         return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+         // Formatting differences make the objects unequal.
+         return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
       }
 
       public override int GetHashCode()

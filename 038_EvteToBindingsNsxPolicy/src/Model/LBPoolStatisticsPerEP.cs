@@ -265,10 +265,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the raw text against the other object's ToJson output ignoring case, so
-            // formatting or property-order differences make otherwise equal data unequal.
             return
-                String.Compare(_jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+                String.Compare(_jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -365,10 +365,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Matches only when the other object's JSON text is the same apart from letter case; a
-            // non-wrapper input is serialized with indentation for the comparison.
+            // a non-wrapper input is serialized with indentation for the comparison.
             return
-                String.Compare(_jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+                String.Compare(_jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -235,12 +235,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public new bool Equals(LBPoolStatusPerEP input)
         {
-            // Compares the raw text case-insensitively against the other object's ToJson, so
-            // differences in whitespace or key order make two wrappers unequal.
             if (input == null)
                 return false;
             // For equal LBPoolStatusPerEPJsonWrapper, it is adequate to compare JsonString.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -249,8 +247,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal can give different hashes.
             return _jsonString.GetHashCode();
         }
 

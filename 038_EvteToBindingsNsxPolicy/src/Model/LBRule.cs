@@ -438,12 +438,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public new bool Equals(LBRule input)
         {
-            // Compares against the other object's ToJson case-insensitively, so the result depends
-            // on formatting and on the order of keys.
             if (input == null)
                 return false;
             // For equal LBRuleJsonWrapper, it is adequate to compare JsonString.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -452,8 +450,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive while Equals ignores case, and throws when the wrapper holds null
-            // text.
             return _jsonString.GetHashCode();
         }
 

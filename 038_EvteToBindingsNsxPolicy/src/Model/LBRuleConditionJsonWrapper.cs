@@ -116,9 +116,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // The other side is rendered through its own ToJson, so a wrapper can be compared with
-            // a typed LBRuleCondition by JSON text. The comparison is ordinal and ignores case.
+            // a typed LBRuleCondition by JSON text.
             return string.Compare(_jsonString,
-                input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -109,9 +109,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     if (input == null)
       return false;
 
-      // Text comparison ignoring case: JSON differing only in whitespace, key order or indentation
-      // is not equal, while values differing only in letter case are.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
   }
 
   /// <summary>
@@ -119,8 +117,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// </summary>
   /// <returns>Hash code</returns>
   public override int GetHashCode() {
-        // Case-sensitive hash beside a case-insensitive Equals: two wrappers equal by Equals can
-        // still hash differently.
         return _jsonString.GetHashCode();
     }
 

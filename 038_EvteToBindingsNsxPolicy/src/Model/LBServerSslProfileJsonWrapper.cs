@@ -144,9 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(LBServerSslProfile input) {
             if (input == null)
                 return false;
-            // The comparison ignores case and compares the text character by character, so the
-            // same data with different whitespace or key order compares unequal.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase)==0;
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal)==0;
         }
 
         /// <summary>
@@ -154,9 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns> 
         public override int GetHashCode() {
-            // This throws when the wrapper was built with a null string. Because hashing is
-            // case-sensitive while Equals ignores case, two wrappers that are equal can still hash
-            // differently.
+            // This throws when the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -57,9 +57,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     if (input == null)
       return false;
 
-      // Compares raw text ignoring case, so equivalent JSON with other spacing or key order is
-      // unequal.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
   }
 
   /// <summary>
@@ -67,7 +65,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// </summary>
   /// <returns>Hash code</returns>
   public override int GetHashCode() {
-        // This hash is case-sensitive while Equals is not, so equal wrappers may hash apart.
         return _jsonString.GetHashCode();
     }
 

@@ -77,10 +77,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares the raw text against the other side's JSON ignoring case. Whitespace and
-            // member order still count, so an indented serialization and a compact string with the
-            // same content are not equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and member order still count, so an indented serialization and a compact
+            // string with the same content are not equal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -89,8 +88,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, while Equals ignores case: two strings that differ only
-            // in case are equal but may hash differently. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
         

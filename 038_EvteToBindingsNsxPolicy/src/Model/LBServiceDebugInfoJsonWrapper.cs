@@ -116,10 +116,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Comparison is by text ignoring case, so formatting, whitespace and member order all
-            // affect the result. A wrapper compared with a parsed instance only matches when the
-            // string has exactly the indented layout Newtonsoft.Json produces.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A wrapper compared with a parsed instance only matches when the string has exactly
+            // the indented layout Newtonsoft.Json produces.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -128,8 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so strings equal apart from
-            // case may hash differently. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
         

@@ -128,9 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares raw text ignoring case, so JSON that differs only in whitespace, key order
-            // or formatting is unequal, while values differing only in letter case are equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -139,8 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so two wrappers that are equal can
-            // produce different hashes; throws if the wrapped string is null.
+            // throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

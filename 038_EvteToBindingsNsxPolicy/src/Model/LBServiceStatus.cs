@@ -693,17 +693,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
 
-            // Two objects count as equal when their JSON text matches, ignoring case. Any input's
-            // own ToJson is used, so a plain LBServiceStatus is compared through its indented
-            // serialization against the stored text. Any difference in whitespace or formatting
-            // makes them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Any input's own ToJson is used, so a plain LBServiceStatus is compared through its
+            // indented serialization against the stored text. Any difference in whitespace or
+            // formatting makes them unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the raw text with case taken into account. Equals ignores case, so two texts
-            // differing only in case are equal but may hash differently.
+            // Hashes the raw text with case taken into account.
             return _jsonString.GetHashCode();
         }
 

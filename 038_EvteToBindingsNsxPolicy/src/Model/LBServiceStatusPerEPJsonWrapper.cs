@@ -63,9 +63,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Equality compares the raw text with the other object's ToJson output, ignoring case.
             // Whitespace or property-order differences make otherwise equal JSON compare unequal.
-            return (System.String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (System.String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode()

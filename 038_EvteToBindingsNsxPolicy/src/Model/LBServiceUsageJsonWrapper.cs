@@ -129,11 +129,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Comparison is on raw text ignoring case, so the same data with different whitespace,
-            // key order or indentation counts as unequal, while text differing only in letter case
-            // counts as equal.
             return
-                string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0
+                string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0
             ;
         }
 
@@ -143,8 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that are equal
-            // can still hash differently; keep this in mind before using them as dictionary keys.
+            // keep this in mind before using them as dictionary keys.
             return this._jsonString.GetHashCode();
         }
 

@@ -75,10 +75,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Ordinal comparison that ignores case against the other object's ToJson, so
-            // formatting differences make objects unequal even when they carry the same data.
             return
-                string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0
+                string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0
             ;
         }
 
@@ -88,8 +86,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, and it throws NullReferenceException
-            // if the wrapper was built with null.
             return this._jsonString.GetHashCode();
         }
 

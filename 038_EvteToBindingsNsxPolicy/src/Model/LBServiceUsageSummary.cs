@@ -861,10 +861,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // A null input is never equal to the wrapper.
             if (input == null)
                 return false;
-            // Two summaries are equal here when their JSON texts match ordinally, ignoring case.
             // The other object's ToJson is used, so a plain summary is compared through its
             // serialized form, and a wrapper is compared through its stored text.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -873,8 +872,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the text with its case preserved. Texts that differ only in
-            // letter case count as equal but may hash differently.
+            // The hash comes from the text with its case preserved.
             return _jsonString.GetHashCode();
         }
 

@@ -63,10 +63,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns> Boolean</returns>
         public bool Equals(LBSnatAutoMap input)
         {
-            // The texts are compared ordinally, ignoring case. Any difference in whitespace or
-            // member order makes them unequal. Against a normal model, that model's indented
-            // ToJson output is what gets compared.
-            return input != null ? System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0 : false;
+            // Any difference in whitespace or member order makes them unequal. Against a
+            // normal model, that model's indented ToJson output is what gets compared.
+            return input != null ? System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0 : false;
         }
 
         /// <summary>

@@ -70,10 +70,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the raw text with the other object's JSON, ignoring case. Text that differs
-            // only in whitespace or member order compares unequal, and a typed LBSnatDisabled is
-            // compared by its indented serialized form.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text that differs only in whitespace or member order compares unequal, and a typed
+            // LBSnatDisabled is compared by its indented serialized form.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -82,8 +81,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so two equal wrappers can
-            // produce different hashes. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

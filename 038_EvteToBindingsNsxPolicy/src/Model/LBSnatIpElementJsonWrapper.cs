@@ -99,9 +99,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equality ignores case in the JSON text, so even differing address text in otherwise
-            // identical JSON compares equal. Whitespace and member order still matter.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and member order still matter.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -110,8 +109,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The case-sensitive hash can disagree with the case-insensitive Equals, so hash-based
-            // collections may miss equal items. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

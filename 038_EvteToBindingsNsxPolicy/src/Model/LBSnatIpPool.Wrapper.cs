@@ -76,16 +76,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if(input == null) {
                 return false;
             }
-            // Compares the raw text with the other object's ToJson ignoring case, so two equal
-            // pools that differ only in whitespace or key order count as different.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         #endregion Override Equals
 
         #region Override GetHashCode()
         public override int GetHashCode() {
-            // Hashes case-sensitively while Equals ignores case, so two wrappers that are equal
-            // may still hash differently; a null string throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }        
         #endregion Override GetHashCode()

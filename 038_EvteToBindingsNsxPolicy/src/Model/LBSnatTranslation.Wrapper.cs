@@ -74,16 +74,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if(input == null) {
                 return false;
             }
-            // Case-insensitive text comparison with the other object's JSON; differences in
-            // whitespace or key order make them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // differences in whitespace or key order make them unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         #endregion Override Equals
 
         #region Override GetHashCode()
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals is not, so equal wrappers can hash
-            // differently; a null string throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }        
         #endregion Override GetHashCode()

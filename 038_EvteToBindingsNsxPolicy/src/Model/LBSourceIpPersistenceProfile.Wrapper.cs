@@ -91,15 +91,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if(input == null) {
                 return false;
             }
-            // Case-insensitive text comparison; the same profile written with another key order or
-            // spacing counts as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // the same profile written with another key order or spacing counts as unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         #endregion Override Equals
 
         #region Override GetHashCode()
         public override int GetHashCode() {
-            // Case-sensitive hash against case-insensitive Equals; a null string throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }        
         #endregion Override GetHashCode()

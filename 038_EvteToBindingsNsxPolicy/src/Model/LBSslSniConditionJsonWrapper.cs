@@ -91,9 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive ordinal comparison of the stored text with the other side's ToJson
-            // output.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -102,8 +100,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the text; it can differ for two wrappers that Equals reports
-            // equal, and throws on a null text.
+            // it can differ for two wrappers that Equals reports equal, and throws on a null
+            // text.
             return _jsonString.GetHashCode();
         }
 

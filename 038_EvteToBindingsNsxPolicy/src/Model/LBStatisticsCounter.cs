@@ -831,10 +831,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // A null input never equals a wrapper.
             if (input == null)
                 return false;
-            // Compares the stored text with the other object's ToJson, ignoring case. A plain
-            // LBStatisticsCounter is therefore compared by its serialized form. For example, text
-            // differing only in indentation does not match.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain LBStatisticsCounter is therefore compared by its serialized form. For
+            // example, text differing only in indentation does not match.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 		/// <summary>

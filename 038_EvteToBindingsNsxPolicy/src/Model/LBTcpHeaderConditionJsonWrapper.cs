@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // Compares the raw text without regard to case. Whitespace and field order count, so
             // JSON that means the same thing but is laid out differently does not match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -81,8 +81,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with a null string. The hash is case-sensitive while
-            // Equals ignores case, so two wrappers can be equal yet hash differently.
+            // Throws if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

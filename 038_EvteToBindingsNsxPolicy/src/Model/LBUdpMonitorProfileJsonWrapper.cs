@@ -115,10 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equality compares JSON text ignoring case, so two profiles with the same fields in a
-            // different order or with different whitespace are unequal, while ones that differ
-            // only in letter case are equal.
-            return  string.Compare(_jsonString, input.ToJson(),System.StringComparison.OrdinalIgnoreCase) == 0  ;
+            return  string.Compare(_jsonString, input.ToJson(),System.StringComparison.Ordinal) == 0  ;
         }
 
         /// <summary>
@@ -127,8 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal can still hash differently; a null JSON string throws here.
+            // a null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

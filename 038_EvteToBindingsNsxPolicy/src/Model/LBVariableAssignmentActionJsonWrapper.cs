@@ -115,9 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison is plain text ignoring case, so field order and whitespace matter
-            // while letter case does not.
-            return  string.Compare(_jsonString, input.ToJson(),System.StringComparison.OrdinalIgnoreCase) == 0  ;
+            return  string.Compare(_jsonString, input.ToJson(),System.StringComparison.Ordinal) == 0  ;
         }
 
         /// <summary>
@@ -126,8 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive although Equals is not, so equal wrappers may hash
-            // apart; a null JSON string throws.
+            // a null JSON string throws.
             return _jsonString.GetHashCode();
         }
 

@@ -93,9 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Compares raw text, ignoring case: the same data with different whitespace, key order
-            // or indentation is unequal, while values differing only in letter case are equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -103,8 +101,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes the exact string, case included, so two wrappers that Equals treats as equal
-            // because they differ only in case can still get different hash codes.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -83,9 +83,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Text comparison ignoring case: reordered keys or changed whitespace make values
-            // unequal, while a difference only in letter case does not.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,8 +91,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash, so values equal under the case-insensitive Equals can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -226,12 +226,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (input == null)
                     return false;
 
-                // Equality is decided by the text alone: the other object's ToJson output is
-                // compared with the wrapped string, ignoring letter case. Any
-                // LBVirtualNetworkApplianceUsage can match a wrapper this way, not only another
-                // wrapper, so two objects are equal when they serialize to the same characters
-                // regardless of case.
-                return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
             public override int GetHashCode()

@@ -266,7 +266,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // The strings are compared ordinally with case ignored. Two JSON texts that differ
             // only in whitespace or key order are not equal, so a wrapper and a typed object match
             // only if the typed object's indented serialization is textually identical.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -275,7 +275,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash uses the default case-sensitive string hash of the stored text.
             return this._jsonString.GetHashCode();
         }
 

@@ -94,11 +94,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The comparison ignores case over the whole text, so JSON that differs only in the
-            // case of a key or string value counts as equal. Whitespace and key order still
-            // matter, so an indented ToJson from a plain model matches only if the wrapped text
-            // has the same layout.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and key order still matter, so an indented ToJson from a plain model
+            // matches only if the wrapped text has the same layout.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -106,8 +104,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case sensitive while Equals is not, so two wrappers that are equal by
-            // Equals can land in different hash buckets.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

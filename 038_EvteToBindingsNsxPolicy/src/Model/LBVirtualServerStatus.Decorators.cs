@@ -370,7 +370,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             // The other side's ToJson leaves out status, timestamp and path, so a wrapper can only
             // equal a plain model whose wrapped text also lacks those fields.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -378,7 +378,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case sensitive, while Equals ignores case.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

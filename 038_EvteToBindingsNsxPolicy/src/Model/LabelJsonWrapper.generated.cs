@@ -159,10 +159,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares the stored text with the other object's JSON, ignoring case, so plain
-            // objects and wrappers can be compared. Whitespace and key order still count, so the
-            // indented output of a plain Label matches only text written the same way.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and key order still count, so the indented output of a plain Label
+            // matches only text written the same way.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -171,8 +170,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the text with case, while Equals ignores case, so two wrappers that are equal
-            // apart from case can still give different hash codes. A null jsonString throws here.
+            // A null jsonString throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -96,10 +96,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Boolean</returns>
         public bool Equals(LacpMigrationConfig input) {
             if (input == null) { return false; }
-            // Equality is a case-insensitive text comparison of JSON, so whitespace, formatting or
-            // key order differences make equivalent objects unequal, while differences in letter
-            // case in values are ignored.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -107,8 +104,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Uses the case-sensitive string hash while Equals ignores case, so two wrappers that
-            // compare equal can hash differently.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

@@ -125,10 +125,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Boolean</returns>
         public bool Equals(Lag input) {
             if (input == null) { return false; }
-            // Case-insensitive text comparison against the other object's JSON; formatting or key
-            // order differences make equivalent groups unequal. If input is a plain Lag its ToJson
-            // serializes it and only assigned fields appear.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // formatting or key order differences make equivalent groups unequal. If input is a
+            // plain Lag its ToJson serializes it and only assigned fields appear.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -136,8 +135,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash while Equals ignores case, so equal wrappers may hash
-            // differently.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

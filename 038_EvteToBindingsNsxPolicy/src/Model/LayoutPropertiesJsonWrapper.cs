@@ -69,15 +69,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares JSON text ordinally and ignores case; text with different spacing or key
-            // order is not equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // text with different spacing or key order is not equal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive but Equals ignores case, so wrappers that are equal can
-            // hash differently.
             return _jsonString.GetHashCode();
         }
 

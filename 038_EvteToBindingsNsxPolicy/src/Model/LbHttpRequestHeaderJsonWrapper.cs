@@ -106,9 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares text ignoring case; different formatting of the same JSON counts as
-            // unequal, while values that differ only in case count as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -117,8 +115,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes case-sensitively although Equals ignores case, so two equal wrappers can end
-            // up with different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -286,9 +286,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			if (input == null)
 				return false;
 
-			// The comparison is ordinal and ignores case, and the other side is re-encoded by its
-			// own ToJson, so spacing or member order differences make it unequal.
-			return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>

@@ -513,10 +513,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and case-insensitive over the whole text. Differences in
-            // whitespace, key order or indentation make objects unequal. When the input is not a
-            // wrapper, its ToJson produces indented output.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in whitespace, key order or indentation make objects unequal. When the
+            // input is not a wrapper, its ToJson produces indented output.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -83,13 +83,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(LdapIdentitySourceListResult input)
         {
-            // Compares the raw text against the other object's JSON, ignoring case, so any
-            // difference in whitespace or member order makes them unequal, while "True" and "true"
-            // match.
             if (input == null)
                 return false;
             // Two instances of a JsonWrapper type are equal if their underlying _jsonString are equal 
-            return 0 == string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase);
+            return 0 == string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -98,8 +95,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so two equal wrappers can hash
-            // differently; this throws if the wrapped string is null.
+            // this throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

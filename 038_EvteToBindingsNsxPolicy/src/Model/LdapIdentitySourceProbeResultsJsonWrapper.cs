@@ -82,12 +82,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(LdapIdentitySourceProbeResults input)
         {
-            // Textual comparison ignoring case: semantically equal JSON with different spacing or
-            // member order is unequal.
             if (input == null)
                 return false;
             // Two instances of a JsonWrapper type are equal if their underlying _jsonString are equal 
-            return 0 == string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase);
+            return 0 == string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -96,8 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, unlike Equals, so wrappers that compare equal can produce different
-            // hashes; throws when the wrapped string is null.
+            // throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -58,16 +58,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the stored text against the other object's JSON ignoring case; a parsed
-            // item serializes indented, so it matches only if the wrapped text has the same
-            // layout.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a parsed item serializes indented, so it matches only if the wrapped text has
+            // the same layout.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case, so two equal wrappers differing only in
-            // letter case can hash differently; a null JSON string throws here.
+            // a null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
 

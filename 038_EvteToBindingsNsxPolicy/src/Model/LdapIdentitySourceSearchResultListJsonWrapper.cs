@@ -50,15 +50,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case-insensitive text match against the other object's serialized form; a parsed
-            // list serializes indented, so formatting must match too.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a parsed list serializes indented, so formatting must match too.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash of a possibly null string, which does not agree with the
-            // case-insensitive Equals.
             return this._jsonString.GetHashCode();
         }
 

@@ -50,14 +50,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Matches only when the other object's JSON equals the stored text apart from letter
-            // case, whitespace included.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive and throws if the wrapped string is null.
             return this._jsonString.GetHashCode();
         }
 

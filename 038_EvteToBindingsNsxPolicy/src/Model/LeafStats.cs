@@ -313,10 +313,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares ordinally, ignoring case, against the other side's ToJson. For a plain
-            // LeafStats that is its indented serialized form, so whitespace differences make
-            // instances unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain LeafStats that is its indented serialized form, so whitespace
+            // differences make instances unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

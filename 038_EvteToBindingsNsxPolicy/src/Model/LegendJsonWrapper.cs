@@ -121,10 +121,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The other side is compared through its ToJson output, ignoring case. A typed Legend
-            // only matches if it serializes to the very same text, so whitespace or a different
-            // property order makes them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed Legend only matches if it serializes to the very same text, so whitespace
+            // or a different property order makes them unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

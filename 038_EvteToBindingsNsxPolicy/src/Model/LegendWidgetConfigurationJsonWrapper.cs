@@ -71,9 +71,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // This compares against the other object's ToJson output, ignoring case. A typed
-            // instance is equal only if its indented serialization matches this exact text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed instance is equal only if its indented serialization matches this
+            // exact text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

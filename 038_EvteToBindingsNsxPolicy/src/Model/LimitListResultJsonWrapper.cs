@@ -91,9 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Equality is a case-insensitive text comparison against the other object's ToJson, so
-            // spacing or key order differences make it false.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -102,8 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so equal instances can hash
-            // differently; it also throws if the wrapper holds a null string.
+            // it also throws if the wrapper holds a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -108,9 +108,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // This is an ordinal comparison that ignores case; a plain LimitState serializes with
-            // indentation, so it matches only text formatted the same way.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a plain LimitState serializes with indentation, so it matches only text formatted
+            // the same way.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -119,8 +119,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Equals ignores case but this hash does not, so two wrappers that are equal can still
-            // hash differently.
             return _jsonString.GetHashCode();
         }
 

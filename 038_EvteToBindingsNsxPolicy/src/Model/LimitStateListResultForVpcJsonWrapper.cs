@@ -75,15 +75,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equal only if the other side's ToJson output matches this text, ignoring case.
             // Against a plain model this means matching its indented serializer output exactly.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashing uses the case-sensitive string hash, which can differ for texts that Equals
-            // treats as equal.
             return _jsonString.GetHashCode();
         }
         

@@ -133,10 +133,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Compared ordinal and case-insensitive against the other object's ToJson. For a plain
-            // model this is its indented serialization, so whitespace differences make the objects
-            // unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain model this is its indented serialization, so whitespace differences make
+            // the objects unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -144,8 +143,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive even though Equals ignores case, so two wrappers that are
-            // equal only by case can have different hash codes.
             return this._jsonString.GetHashCode();
         }
         

@@ -261,9 +261,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
 
-            // Equality is plain text comparison ignoring case, so the same data with different
-            // spacing or member order is unequal.
-            return (0 == String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase));
+            return (0 == String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal));
         }
 
 
@@ -273,8 +271,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals ignores case, so texts differing only in
-            // case are equal but may hash apart; a null text throws here.
+            // a null text throws here.
             return _jsonString.GetHashCode();
         }
 

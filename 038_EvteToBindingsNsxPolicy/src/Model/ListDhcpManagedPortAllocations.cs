@@ -260,9 +260,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
 
-            // Compares the texts ignoring case; any difference in spacing or member order makes
-            // them unequal.
-            return (0 == String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase));
+            // any difference in spacing or member order makes them unequal.
+            return (0 == String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal));
         }
 
 
@@ -272,8 +271,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash against a case-insensitive Equals: equal wrappers can hash
-            // apart. A null text throws.
+            // A null text throws.
             return _jsonString.GetHashCode();
         }
 

@@ -446,9 +446,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The other object's ToJson output is compared as text ignoring case, so an ordinary
-            // config is equal only when its indented serialization matches this string exactly.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -457,8 +455,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses a case-sensitive hash of the string, and throws if the wrapper was built with
-            // null.
             return _jsonString.GetHashCode();
         }
 

@@ -327,10 +327,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       {
         return false;
       }
-      // The stored string is compared, ignoring case, against the other side's ToJson. For a plain
-      // model that is indented Json.NET output, so differences in whitespace or key order make
-      // them unequal.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // For a plain model that is indented Json.NET output, so differences in whitespace or key
+      // order make them unequal.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
     //
     // Summary:
@@ -340,7 +339,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     //     Hash code.
     public override int GetHashCode()
     {
-      // This hash is case-sensitive, while Equals ignores case.
       return _jsonString.GetHashCode();
     }
     //

@@ -472,11 +472,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The check is an ordinal, case-insensitive comparison against input.ToJson(). A plain
-            // instance produces indented output without Id, so its layout has to match the wrapped
-            // text exactly.
+            // A plain instance produces indented output without Id, so its layout has to match the
+            // wrapped text exactly.
             return
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -485,8 +484,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is a case-sensitive ordinal hash of the raw text. It throws if the wrapper was
-            // built with null.
+            // It throws if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

@@ -85,9 +85,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Compares the raw text, ignoring case. Differences in whitespace or member order make
-            // equal settings unequal, and differences in casing alone count as equal.
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in whitespace or member order make equal settings unequal, and
+            // differences in casing alone count as equal.
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 
         }
 
@@ -95,8 +95,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hashcode</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive, while Equals ignores case, so two wrappers that are equal
-            // can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -157,10 +157,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case. Differences in whitespace or property
-            // order still count as unequal, and a plain LiveTraceStatus is compared by its
-            // indented serialized form.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in whitespace or property order still count as unequal, and a plain
+            // LiveTraceStatus is compared by its indented serialized form.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -168,8 +167,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers equal by
-            // Equals can hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -509,11 +509,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case. It compares the wrapped text with
-            // input.ToJson(), which for a plain instance is indented serializer output, so the
-            // whitespace has to match as well.
+            // It compares the wrapped text with input.ToJson(), which for a plain instance is
+            // indented serializer output, so the whitespace has to match as well.
             return
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -522,8 +521,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is the string's ordinal hash and is case-sensitive. A null _jsonString
-            // throws NullReferenceException here.
+            // A null _jsonString throws NullReferenceException here.
             return _jsonString.GetHashCode();
         }
 

@@ -80,9 +80,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case and works on the text itself. Two JSON strings that mean
-            // the same thing but differ in whitespace or key order are therefore unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Two JSON strings that mean the same thing but differ in whitespace or key order are
+            // therefore unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -91,8 +91,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-          // This hash is case-sensitive while Equals ignores case, so two instances that are equal
-          // can still hash differently.
           return _jsonString.GetHashCode();
         }
 

@@ -79,10 +79,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The text is compared ignoring case, and the other object's ToJson is the indented
-            // serializer output unless that object is also a wrapper. A wrapper therefore rarely
-            // equals a normal instance with the same data.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A wrapper therefore rarely equals a normal instance with the same data.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -91,8 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-          // The hash is case-sensitive and Equals is not, so equal objects may hash differently. A
-          // null string throws here.
+          // A null string throws here.
           return _jsonString.GetHashCode();
         }
 

@@ -90,9 +90,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Text compared ignoring case, against the other object's ToJson. For a normal entry
-            // that output is indented, so a compact wrapper string will not match it.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a normal entry that output is indented, so a compact wrapper string will not
+            // match it.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -101,8 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-          // The hash is case-sensitive, which does not match the case-insensitive Equals. A null
-          // JSON string throws here.
+          // A null JSON string throws here.
           return _jsonString.GetHashCode();
         }
 

@@ -134,10 +134,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 			if (input == null)
 				return false;
 
-			// Compares against the other side's JSON text ignoring case, so equality depends on
-			// its formatting and member order as well as its content; a plain model is compared
-			// through its indented output.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// a plain model is compared through its indented output.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>

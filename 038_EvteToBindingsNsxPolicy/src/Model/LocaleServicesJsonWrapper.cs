@@ -93,16 +93,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 return false;
             }
-            // Equality compares raw JSON text ignoring case, so differences in whitespace, key
-            // order or formatting make wrappers unequal even when the data is the same; a
-            // non-wrapper argument is compared through its indented ToJson output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a non-wrapper argument is compared through its indented ToJson output.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that are equal
-            // can return different hash codes; a null string throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -91,9 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 			if (input == null)
 				return false;
 
-			// Equality depends on the other side's JSON text, ignoring case, so identical data in
-			// a different layout is unequal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>

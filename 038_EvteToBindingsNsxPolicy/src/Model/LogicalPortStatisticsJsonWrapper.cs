@@ -85,10 +85,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Letter case is ignored, but whitespace and member order are not. Against a plain
-            // instance, the indented JSON of that instance must match the stored text. A null
-            // stored string sorts before any non-null text, so it never matches one.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain instance, the indented JSON of that instance must match the
+            // stored text. A null stored string sorts before any non-null text, so it never
+            // matches one.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -99,8 +99,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Case is not ignored here, so two wrappers that are equal apart from letter case
-                // can hash differently. A null stored string throws.
+                // A null stored string throws.
                 return _jsonString.GetHashCode();
             }
         }

@@ -229,17 +229,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Compares the wrapped text with the other side's ToJson output, ignoring case. Whitespace
-        /// or property order differences make otherwise equal data compare unequal, and against a
-        /// typed instance the other side is the indented serializer output.
+        /// Whitespace or property order differences make otherwise equal data compare unequal, and
+        /// against a typed instance the other side is the indented serializer output.
         /// </summary>
         public bool Equals(LogicalRouterPortCounters input)
         {
             if (input == null)
                 return false;
-            // Case-insensitive comparison while GetHashCode below is case-sensitive, so two
-            // strings differing only in case compare equal but may hash differently.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         override public int GetHashCode()

@@ -53,20 +53,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return this.Equals(input as LogicalRouterPortStatistics);
         }
 
-        /// <summary>
-        /// Ordinal, case-insensitive text comparison against the other side's ToJson, so formatting
-        /// differences make it unequal.
-        /// </summary>
         public bool Equals(LogicalRouterPortStatistics input)
         {
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Case-sensitive hash, so strings equal under the comparison above may still hash
-        /// differently. Throws if the wrapped text is null.
+        /// Throws if the wrapped text is null.
         /// </summary>
         override public int GetHashCode()
         {

@@ -125,10 +125,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares against the other side's ToJson, so a plain model can equal a wrapper. The
-            // case is ignored, but whitespace and key order still count. For example, "{\"a\":1}"
-            // and "{ \"a\": 1 }" are unequal.
-            return string.Compare(_jsonString,input.ToJson(),System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other side's ToJson, so a plain model can equal a wrapper. For
+            // example, "{\"a\":1}" and "{ \"a\": 1 }" are unequal.
+            return string.Compare(_jsonString,input.ToJson(),System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -137,8 +136,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case. Two wrappers that differ only
-            // in case are equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -121,10 +121,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The other side's ToJson is used, so a plain model matches only if its indented
-            // output has the same text, ignoring case. Differences in whitespace or key order make
-            // it unequal.
-            return string.Compare(_jsonString,input.ToJson(),System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in whitespace or key order make it unequal.
+            return string.Compare(_jsonString,input.ToJson(),System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -133,8 +131,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so equal wrappers that differ
-            // only in case may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -74,13 +74,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case, and the other side is serialized with indentation. The
-            // result therefore depends on whitespace and property order matching exactly; for
+            // The result therefore depends on whitespace and property order matching exactly; for
             // example, a compact wrapped string does not equal an indented model with the same
             // content.
             return
                 (
-                    string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0
+                    string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0
                 );
         }
 
@@ -90,9 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null. This hash is
-            // case-sensitive while Equals ignores case, so two wrappers that are equal can still
-            // hash differently.
+            // Throws NullReferenceException when the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

@@ -101,12 +101,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Case is ignored and the other side is serialized with indentation, so whitespace or
-            // property order differences make this false. Calling it through a base reference runs
-            // the base comparison, which reads the overridden enum properties and throws.
+            // Calling it through a base reference runs the base comparison, which reads the
+            // overridden enum properties and throws.
             return
                 (
-                    string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0
+                    string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0
                 );
         }
 
@@ -116,8 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapped string is null. Strings that differ only in case compare
-            // equal in Equals, but they will usually hash differently.
+            // Throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

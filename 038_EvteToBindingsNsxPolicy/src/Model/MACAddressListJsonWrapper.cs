@@ -75,9 +75,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares text against the other object's serialized form, ignoring case, so equal
-            // content with different whitespace or key order counts as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -85,8 +83,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Hashes the text case-sensitively, so two wrappers that are equal under the
-            // case-insensitive compare can still hash differently; a null string throws here.
+            // a null string throws here.
             return this._jsonString.GetHashCode();
         }
 

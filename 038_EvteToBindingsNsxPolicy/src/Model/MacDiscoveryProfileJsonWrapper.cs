@@ -151,9 +151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case-insensitive text match against the other object's JSON; a typed profile will
-            // match only if its indented serialization is identical apart from letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -161,8 +159,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the text, and a null string throws, unlike the
-            // case-insensitive equality above.
             return this._jsonString.GetHashCode();
         }
 

@@ -288,10 +288,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison runs against the other object's ToJson text, ignoring case. A wrapper
-            // matches a typed instance only when the indented serialization is identical text
-            // apart from case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A wrapper matches a typed instance only when the indented serialization is identical
+            // text apart from case.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -378,10 +378,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison ignores case and runs against input.ToJson(). For a plain
-            // MacLearningCounters, that is its indented serialization, so a match needs the same
-            // text layout.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain MacLearningCounters, that is its indented serialization, so a match
+            // needs the same text layout.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -390,7 +389,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the string's own case-sensitive hash, while Equals ignores case.
             // This throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }

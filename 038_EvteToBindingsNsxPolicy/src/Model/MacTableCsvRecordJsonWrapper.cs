@@ -39,15 +39,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Equal when the other record's ToJson text matches this text ignoring case, so
-            // differences in whitespace or property order make two records unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, so two instances equal under
-            // Equals can still hash differently.
             return _jsonString.GetHashCode();
         }
 

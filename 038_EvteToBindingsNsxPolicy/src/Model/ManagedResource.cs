@@ -749,10 +749,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Ordinal comparison that ignores case, against the other object's ToJson. An
-            // unwrapped instance is compared with its indented serialization, so whitespace and
-            // property order must also match.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // An unwrapped instance is compared with its indented serialization, so whitespace
+            // and property order must also match.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             return 
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
             ;
         }
 

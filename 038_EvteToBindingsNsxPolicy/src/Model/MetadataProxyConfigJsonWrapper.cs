@@ -131,12 +131,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(MetadataProxyConfig input)
         {
-            // Compares the wrapped text against the other object's ToJson, ignoring case. Any
-            // change in whitespace or key order makes otherwise equal content unequal.
+            // Any change in whitespace or key order makes otherwise equal content unequal.
             if (input == null)
                 return false;
 
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -145,9 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with a null string. The
-            // hash is case sensitive while Equals ignores case, so two equal wrappers can hash
-            // differently.
+            // Throws NullReferenceException when the wrapper was built with a null string.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

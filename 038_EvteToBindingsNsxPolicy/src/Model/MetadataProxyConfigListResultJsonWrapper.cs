@@ -68,9 +68,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares against the other object's serialized text, ignoring case, so formatting
-            // differences make content-equal lists unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -79,7 +77,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapped string is null. The hash is case sensitive, unlike Equals.
+            // Throws when the wrapped string is null.
             return this._jsonString.GetHashCode();
         }
         public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()

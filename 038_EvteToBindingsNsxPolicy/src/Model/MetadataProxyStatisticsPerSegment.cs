@@ -311,16 +311,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive ordinal comparison of the stored text with the other object's
-            // ToJson output. Differences in whitespace, indentation or property order make the two
-            // unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in whitespace, indentation or property order make the two unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hash of the raw text. It is case-sensitive while Equals ignores case, so texts that
-            // differ only in case can be equal yet hash differently.
+            // Hash of the raw text.
             return _jsonString.GetHashCode();
         }
 

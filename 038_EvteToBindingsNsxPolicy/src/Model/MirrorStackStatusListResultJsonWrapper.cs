@@ -108,10 +108,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equality compares the raw text with the other object's JSON ignoring case, so
-            // differences in whitespace, key order or indentation make otherwise equal objects
-            // unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -122,8 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers can be equal
-            // yet hash differently; a null string throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -104,9 +104,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Text comparison ignores case only; two JSON documents that differ just in formatting
-            // are treated as different.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // two JSON documents that differ just in formatting are treated as different.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -117,8 +116,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hashing does not match the case-insensitive Equals, and a null
-            // wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

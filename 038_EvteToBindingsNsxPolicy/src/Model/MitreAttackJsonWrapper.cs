@@ -101,10 +101,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares whole JSON texts ignoring case, so whitespace or member order differences
-            // make two equal payloads unequal; a null wrapped string with a non-null other is not
-            // equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a null wrapped string with a non-null other is not equal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -112,8 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with a null string. The hash is case-sensitive while
-            // Equals ignores case.
+            // Throws if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

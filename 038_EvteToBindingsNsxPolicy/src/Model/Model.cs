@@ -250,11 +250,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(GroupMemberTagsList input) {
             if (input == null)
                 return false;
-            // Compares the wrapped text with the other object's ToJson output, ordinally and
-            // ignoring case. For an ordinary model, that output is its indented Newtonsoft.Json
-            // form, so equality depends on matching text and whitespace, not just on matching
-            // values.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For an ordinary model, that output is its indented Newtonsoft.Json form, so
+            // equality depends on matching text and whitespace, not just on matching values.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -665,9 +663,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(GroupMemberTypeListResult input) {
             if (input == null)
                 return false;
-            // Ordinal, case-insensitive text comparison against the other side's ToJson output.
             // Whitespace and field order must match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

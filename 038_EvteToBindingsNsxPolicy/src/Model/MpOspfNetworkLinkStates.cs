@@ -420,10 +420,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(MpOspfNetworkLinkStates input) {
             if (input == null)
                 return false;
-            // The comparison is ordinal and case-insensitive over the whole text, so any
-            // difference in whitespace or member order makes two otherwise equivalent documents
-            // unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -431,7 +428,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive on the raw text.
             return _jsonString.GetHashCode();
         }
 

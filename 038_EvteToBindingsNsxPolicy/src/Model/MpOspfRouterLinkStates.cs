@@ -446,7 +446,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             // The whole text is compared ordinally and without regard to case. Different spacing
             // or member order makes the result unequal even when the data is the same.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -413,10 +413,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Two wrappers are equal when their JSON texts match ignoring case; for a plain
-            // instance the comparison is against its indented serialization, which omits every
-            // read-only field because their ShouldSerialize methods return false.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // for a plain instance the comparison is against its indented serialization, which
+            // omits every read-only field because their ShouldSerialize methods return false.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

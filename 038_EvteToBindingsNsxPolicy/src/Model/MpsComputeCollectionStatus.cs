@@ -447,10 +447,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Matches ignoring case against the other object's ToJson; a plain instance serializes
-            // without its read-only fields, so it matches only a wrapper whose text equals that
-            // reduced output.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a plain instance serializes without its read-only fields, so it matches only a
+            // wrapper whose text equals that reduced output.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -90,9 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			if (input == null)
 				return false;
 
-			// Compares raw text to the other object's JSON ignoring case, so differences in
-			// whitespace, key order or indentation make two equal payloads unequal.
-			return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; 
+			return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
 		}
 		
 		/// <summary>
@@ -101,8 +99,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// This hash is case-sensitive while Equals ignores case, so two wrappers that differ
-			// only in case are equal but may hash differently. A null string makes this throw.
+			// A null string makes this throw.
 			return this._jsonString.GetHashCode();
 		}
 

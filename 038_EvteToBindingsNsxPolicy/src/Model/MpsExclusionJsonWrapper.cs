@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
 			// When input is a plain MpsExclusion, its ToJson yields indented text from the
 			// serializer, so it seldom matches raw text exactly even when the data is the same.
-			return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; 
+			return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
 		}
 		
 		/// <summary>
@@ -105,8 +105,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// This hash is case-sensitive while Equals ignores case, and it throws if the wrapper
-			// was built with a null string.
 			return this._jsonString.GetHashCode();
 		}
 

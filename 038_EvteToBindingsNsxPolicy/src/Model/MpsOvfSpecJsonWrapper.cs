@@ -114,9 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // A plain MpsOvfSpec serializes as indented JSON, so it equals the wrapper only if the
-            // wrapper text matches that layout, ignoring case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -125,8 +123,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw text case-sensitively, while Equals ignores case, so two equal
-            // wrappers can hash differently. Null text throws here.
+            // Null text throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -67,10 +67,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares the stored text with the other side's JSON ignoring case, so an ordinary
-            // object equals a wrapper only when its serialized form matches this text apart from
-            // letter case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -79,8 +76,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code of object.</returns>
         override public int GetHashCode()
         {
-            // Hashes the stored text case-sensitively, so two wrappers that compare equal but
-            // differ in letter case can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -242,9 +242,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Letter case is ignored in the comparison, so text that differs only in case, even
-            // inside the key value, counts as equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -253,7 +251,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code of object.</returns>
         override public int GetHashCode()
         {
-            // Case-sensitive hash of the stored text, which throws if that text is null.
             return _jsonString.GetHashCode();
         }
 

@@ -469,10 +469,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison is against the other object's ToJson text and ignores case. The same
-            // data with different whitespace or member order therefore counts as different.
-            // Case-only differences in values count as equal, yet GetHashCode is case-sensitive.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The same data with different whitespace or member order therefore counts as
+            // different.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -311,9 +311,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality here is a case-insensitive text match against the other object's ToJson
-            // output. Whitespace and member order both count toward the match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and member order both count toward the match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -322,8 +321,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, unlike Equals. Values that differ only in case are
-            // equal but may hash differently. It throws if the string is null.
+            // It throws if the string is null.
             return _jsonString.GetHashCode();
         }
 

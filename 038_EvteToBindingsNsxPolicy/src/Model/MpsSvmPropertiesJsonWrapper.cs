@@ -105,10 +105,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
    public bool Equals(MpsSvmProperties input) {
      if (input == null)
        return false;
-     // For a base instance the comparison is against its indented serialized output, and case is
-     // ignored, so text that differs in layout counts as unequal. A wrapper holding null matches
-     // only input whose ToJson returns null.
-     return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+     // A wrapper holding null matches only input whose ToJson returns null.
+     return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
    }
 
    /// <summary>
@@ -116,8 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
    /// </summary>
    /// <returns>Hash code</returns>
    public override int GetHashCode() {
-     // Hashing is case-sensitive while Equals ignores case, so two wrappers that compare equal can
-     // return different hash codes. A null wrapped string throws NullReferenceException here.
+     // A null wrapped string throws NullReferenceException here.
      return _jsonString.GetHashCode();
    }
 

@@ -103,9 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
    public bool Equals(MpsTnComponentHealthStatus input) {
      if (input == null)
        return false;
-     // A base instance's ToJson gives only its extension members, so a wrapper equals a base
-     // object only when the text matches that output, ignoring case.
-     return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+     return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
    }
 
    /// <summary>
@@ -113,8 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
    /// </summary>
    /// <returns>Hash code</returns>
    public override int GetHashCode() {
-     // Hashing is case-sensitive while Equals ignores case, so equal wrappers can hash
-     // differently. A null wrapped string throws NullReferenceException here.
+     // A null wrapped string throws NullReferenceException here.
      return _jsonString.GetHashCode();
    }
 

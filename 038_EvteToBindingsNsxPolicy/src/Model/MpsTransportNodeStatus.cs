@@ -536,11 +536,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The wrapped text is compared with input.ToJson() ignoring case. A plain instance is
-            // serialized indented without its read-only fields, so it matches only if the wrapped
-            // text is exactly that output. A null wrapped string compares equal only to a null
-            // result from input.ToJson().
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain instance is serialized indented without its read-only fields, so it matches
+            // only if the wrapped text is exactly that output. A null wrapped string compares
+            // equal only to a null result from input.ToJson().
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

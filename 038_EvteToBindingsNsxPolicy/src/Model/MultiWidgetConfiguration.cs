@@ -235,15 +235,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         /// <summary>
-        /// Compares the exact text, ignoring case only. Any difference in formatting makes the two
-        /// unequal.
+        /// Any difference in formatting makes the two unequal.
         /// </summary>
         public bool Equals(EvteTo.Bindings.Nsx.Policy.Model.MultiWidgetConfiguration input) {
             if (input == null) {
                 return false;
             }
 
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

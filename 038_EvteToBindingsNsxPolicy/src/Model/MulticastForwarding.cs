@@ -402,9 +402,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The match is on text, ignoring case, against input.ToJson(). For a plain instance,
-            // that output is indented and has only IncomingInterface and unknown properties.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain instance, that output is indented and has only IncomingInterface and
+            // unknown properties.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -413,8 +413,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is a case-sensitive hash of the exact text, and it throws if the wrapped string
-            // is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -51,9 +51,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive comparison against the other object's JSON. A plain record's JSON
-            // is indented, so it matches only text with identical layout.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain record's JSON is indented, so it matches only text with identical layout.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -62,7 +61,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the stored string case-sensitively.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = _jsonString.GetHashCode();

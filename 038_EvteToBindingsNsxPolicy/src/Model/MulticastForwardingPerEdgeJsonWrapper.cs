@@ -78,10 +78,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares ignoring case against the other object's ToJson. For a plain instance that
-            // is indented Newtonsoft.Json output, so formatting must match character for
-            // character.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain instance that is indented Newtonsoft.Json output, so formatting must
+            // match character for character.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -92,7 +91,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Case-sensitive string hash of the wrapped text.
                 int hashCode = _jsonString.GetHashCode();
                 return hashCode;
             }

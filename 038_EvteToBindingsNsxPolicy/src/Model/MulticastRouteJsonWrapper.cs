@@ -88,8 +88,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return this.Equals(input as MulticastRoute);
         }
         /// <summary>
-        /// Compares the stored text with the other object's ToJson, ignoring case. Against a plain
-        /// MulticastRoute, that means comparing with its JSON of only the unknown fields.
+        /// Against a plain MulticastRoute, that means comparing with its JSON of only the unknown
+        /// fields.
         /// </summary>
         public new Boolean Equals(MulticastRoute input)
         {
@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             // If the wrapper was built with null text, a null ToJson on the other side compares as
             // equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

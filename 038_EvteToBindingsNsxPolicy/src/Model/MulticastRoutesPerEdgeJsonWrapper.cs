@@ -56,13 +56,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
 
-            // The comparison ignores case and is exact in every other way. Indentation, key order
-            // or spacing that differs makes the two unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Indentation, key order or spacing that differs makes the two unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Hashes the exact string, which is case-sensitive, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

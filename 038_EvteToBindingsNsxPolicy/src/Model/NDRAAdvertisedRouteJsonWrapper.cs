@@ -110,10 +110,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // The comparison ignores case and is done on the whole text, so whitespace or
-            // key-order differences make the instances unequal. A base-class input is compared
-            // through its indented serialized form.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A base-class input is compared through its indented serialized form.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -367,21 +367,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Compares JSON text, ignoring case, against the other object's ToJson output. A typed
-        /// instance produces indented JSON, so it only matches a wrapper whose text has the same
-        /// layout and field order.
+        /// A typed instance produces indented JSON, so it only matches a wrapper whose text has
+        /// the same layout and field order.
         /// </summary>
         public new bool Equals(NSXManagerDeploymentInfo input)
         {
             if (input == null)
                 return false;
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive, while Equals ignores case, so two wrappers that differ only by case
-            // are equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

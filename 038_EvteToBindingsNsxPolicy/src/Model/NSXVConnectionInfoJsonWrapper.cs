@@ -63,8 +63,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // A wrapper is equal to any NSXVConnectionInfo, wrapped or not, whose ToJson text
-            // matches ignoring case.
             return this.Equals(input as NSXVConnectionInfo);
         }
 
@@ -80,7 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // An ordinary instance's ToJson is indented output, so a compact string here will not
             // match it.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -89,8 +87,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hashing does not agree with the case-insensitive Equals. It throws
-            // when the wrapped string is null.
+            // It throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -32,9 +32,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public bool Equals(NamespaceMemberDetails input) {
             if (input == null)
                 return false;
-            // Equality is text comparison, ignoring case, against the other object's serialized
-            // JSON; the same data with different whitespace or property order compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // the same data with different whitespace or property order compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
             // Throws NullReferenceException if the wrapper was built with a null string.

@@ -220,10 +220,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // string compare.
             if (input == null)
                 return false;
-            // Equality compares raw JSON text ignoring case, so two documents with the same data
-            // but different whitespace, key order or indentation are not equal, while values
-            // differing only in letter case are.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -231,8 +228,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the exact string and is case sensitive, while Equals ignores
-            // case, so two wrappers that compare equal can still hash differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -62,9 +62,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Any NappRegistrationList is accepted and converted with its own ToJson, so a typed
-            // list and a wrapper match only when their serialized text is identical apart from
-            // letter case.
             return this.Equals(input as NappRegistrationList);
         }
         /// <summary>
@@ -77,7 +74,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // Compares text, not content, so formatting, whitespace and key order all count.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -85,8 +82,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive while the comparison ignores case, so equal objects may
-            // land in different hash buckets.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -104,8 +104,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison; whitespace and key order must match exactly.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // whitespace and key order must match exactly.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -113,8 +113,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive, unlike Equals, so equal wrappers differing only in
-            // letter case hash differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -417,15 +417,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the stored text with the other object's JSON ignoring case, so two entries
-            // that differ only in whitespace or member order are unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Uses a case-sensitive hash while Equals ignores case, so text differing only in
-            // letter case can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -62,13 +62,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Compares raw text without case sensitivity, so differences in whitespace or key
             // order make two equivalent documents unequal. Against a plain model, input.ToJson()
             // gives indented output, which rarely matches text from elsewhere.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals is not, so two strings that differ only in
-            // case compare equal but usually hash differently. A null jsonString throws here.
+            // A null jsonString throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -225,10 +225,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // The comparison is on raw text and ignores case, so differences in whitespace or key
-            // order make two instances unequal even when their content is the same. Case
-            // differences in values still count as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Case differences in values still count as equal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -237,8 +235,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash depends on case, while Equals ignores case. Two wrappers whose text
-            // differs only in case are equal but can hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -89,10 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares text, not structure: the same content with different whitespace, key order
-            // or indentation counts as unequal, while differences only in letter case count as
-            // equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -101,9 +98,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case taken into account while Equals ignores case, so two instances that
-            // are equal by Equals can still give different hash codes. A null wrapped string
-            // throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

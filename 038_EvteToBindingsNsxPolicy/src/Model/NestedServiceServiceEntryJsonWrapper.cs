@@ -85,10 +85,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Ordinal comparison that ignores case, made against the other side's ToJson; an
-            // unwrapped entry produces indented output, so it matches only text with identical
-            // layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // an unwrapped entry produces indented output, so it matches only text with
+            // identical layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -97,8 +96,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, unlike the case-insensitive Equals, and it throws when the
-            // wrapped text is null.
             return _jsonString.GetHashCode();
         }
 

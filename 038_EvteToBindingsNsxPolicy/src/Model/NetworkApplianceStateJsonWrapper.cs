@@ -101,9 +101,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Text comparison that ignores case. Equal content with different spacing or key order
-            // does not match, and a null wrapped string equals nothing.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal content with different spacing or key order does not match, and a null wrapped
+            // string equals nothing.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -112,8 +112,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with case-insensitive equality, so equal objects can hash
-            // differently; it throws on a null string.
+            // it throws on a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -85,9 +85,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // Compares the text against the other side's ToJson. For a plain NetworkInfo that is
             // indented serializer output, so it only matches text formatted exactly the same way.
-            // The comparison ignores case, which is looser than the base model's equality.
             return 
-                    string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                    string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -96,8 +95,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the text case-sensitively while Equals ignores case. Two wrappers equal by
-            // Equals can therefore have different hashes. A null string throws here.
+            // Two wrappers equal by Equals can therefore have different hashes. A null string
+            // throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -92,11 +92,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares this text case-insensitively with the other side's ToJson, which for a
-            // typed request is indented serializer output. Differences in formatting or property
-            // order make the two unequal.
+            // Differences in formatting or property order make the two unequal.
             return 
-                    string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                    string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -105,8 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so values that compare equal may
-            // hash differently. A null string throws.
+            // A null string throws.
             return this._jsonString.GetHashCode();
         }
 

@@ -108,9 +108,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The text comparison ignores case, so role ids that differ only in case, for example,
-            // count as equal. Differences in whitespace or key order make two payloads unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in whitespace or key order make two payloads unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -119,8 +118,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw string, which is case-sensitive, so two wrappers that Equals treats
-            // as equal but that differ in case get different hashes.
             return this._jsonString.GetHashCode();
         }
 

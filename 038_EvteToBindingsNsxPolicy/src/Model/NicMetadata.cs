@@ -455,14 +455,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
         public bool Equals (NicMetadata input) {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive text comparison against the other object's ToJson.
             // Whitespace or a different property order makes two logically equal objects unequal.
-            return String.Compare (_jsonString, input.ToJson (), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare (_jsonString, input.ToJson (), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode () {
-            // This throws NullReferenceException when the wrapper was built with a null string. It
-            // is also case-sensitive, while Equals ignores case.
+            // This throws NullReferenceException when the wrapper was built with a null string.
             return _jsonString.GetHashCode ();
         }
 

@@ -176,9 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
         public bool Equals (NoAssignment input) {
             if (input == null)
                 return false;
-            // The comparison is a case-insensitive match of raw text against the other object's
-            // JSON output, so it is sensitive to formatting.
-            return String.Compare (_jsonString, input.ToJson (), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare (_jsonString, input.ToJson (), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode () {

@@ -120,16 +120,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares the stored text with the other object's ToJson output, ordinally and
-            // ignoring case. The texts must match character for character apart from letter case,
-            // so whitespace or field order differences make the objects unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal)
                 == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash comes from the text alone and is case-sensitive.
             return _jsonString.GetHashCode();
         }
 

@@ -126,7 +126,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Equality compares the wrapped text with the other object's ToJson output, ignoring case.
         /// Whitespace, key order and indentation therefore count, so the same data written
         /// differently compares unequal.
         /// </summary>
@@ -137,12 +136,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// The hash is case-sensitive while Equals ignores case, so two wrappers that are equal can
-        /// still give different hash codes. A null wrapped string makes this call throw.
+        /// A null wrapped string makes this call throw.
         /// </summary>
         public override int GetHashCode()
         {

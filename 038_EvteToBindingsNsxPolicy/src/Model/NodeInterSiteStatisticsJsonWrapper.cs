@@ -117,9 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case and is text-based, so the same data with different
-            // spacing or key order compares unequal.
-            return string.Compare(this._jsonString , input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString , input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -128,8 +126,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals, so values equal only up to
-            // case can fall into different hash buckets.
             return _jsonString.GetHashCode();
         }
 

@@ -145,7 +145,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Equality compares the wrapped text with the other object's ToJson output, ignoring case.
         /// Formatting and key order therefore count, and a plain NodeInterfaceAlias produces
         /// indented JSON.
         /// </summary>
@@ -156,12 +155,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// The hash is case-sensitive, which does not match the case-insensitive Equals. A null
-        /// wrapped string makes this call throw.
+        /// A null wrapped string makes this call throw.
         /// </summary>
         public override int GetHashCode()
         {

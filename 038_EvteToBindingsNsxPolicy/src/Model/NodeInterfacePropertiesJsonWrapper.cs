@@ -224,18 +224,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The comparison is textual and ignores case, so JSON that differs only in whitespace
-            // or key order counts as different, while values that differ only in letter case count
-            // as equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
-        /// <summary>
-        /// The hash uses the case-sensitive string hash while Equals ignores case, so two wrappers
-        /// that are equal only by case can hash differently and may not be found as the same hash
-        /// key.
-        /// </summary>
         public override int GetHashCode()
         {
             // Throws NullReferenceException when the wrapper was built from a null string.

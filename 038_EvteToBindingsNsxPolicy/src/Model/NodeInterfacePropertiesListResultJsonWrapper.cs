@@ -51,10 +51,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return this.Equals(input as NodeInterfacePropertiesListResult);
         }
 
-        /// <summary>
-        /// Compares JSON text while ignoring case, so any difference in whitespace or key order
-        /// makes the results unequal.
-        /// </summary>
         public bool Equals(NodeInterfacePropertiesListResult input)
         {
             if (input == null)
@@ -62,14 +58,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
-        /// <summary>
-        /// The hash is case-sensitive while Equals ignores case, and it throws when the wrapped
-        /// text is null.
-        /// </summary>
         public override int GetHashCode()
         {
             return this._jsonString.GetHashCode();

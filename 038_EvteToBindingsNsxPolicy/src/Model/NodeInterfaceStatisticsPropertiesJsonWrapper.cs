@@ -336,10 +336,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the stored text with the other object's ToJson ignoring case. Two JSON
-            // texts for the same data that differ in spacing or key order compare unequal. A
-            // wrapper can also equal a plain model whose serialized text matches.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Two JSON texts for the same data that differ in spacing or key order compare
+            // unequal. A wrapper can also equal a plain model whose serialized text matches.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -348,8 +347,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals ignores case, so two objects that are equal only
-            // up to letter case can hash differently.
             return _jsonString.GetHashCode();
         }
 

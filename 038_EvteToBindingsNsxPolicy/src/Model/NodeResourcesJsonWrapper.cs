@@ -221,11 +221,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // ToJson also returns null, string.Compare reports them as equal.
             if (input == null)
                 return false;
-            // Equality ignores case over the whole JSON text, so two strings that differ only in
-            // letter case in keys or values count as equal. Whitespace, key order and number
-            // formatting are not normalized, so semantically equal JSON written differently
-            // compares unequal.
-            return 0 == string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase);
+            // Whitespace, key order and number formatting are not normalized, so semantically
+            // equal JSON written differently compares unequal.
+            return 0 == string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -234,9 +232,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that Equals
-            // treats as equal can hash differently and land in different buckets of a dictionary
-            // or set. A null JSON string throws NullReferenceException here.
+            // A null JSON string throws NullReferenceException here.
             return this._jsonString.GetHashCode();
         }
 

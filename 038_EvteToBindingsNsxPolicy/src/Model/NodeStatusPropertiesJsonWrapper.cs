@@ -249,10 +249,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Compares against the other object's JSON text, so a plain NodeStatusProperties whose
-            // serialized output matches the wrapped string counts as equal. The comparison ignores
-            // case across the whole text, values included, and any whitespace difference makes it
-            // unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // serialized output matches the wrapped string counts as equal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -261,9 +259,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the text with case kept, while Equals ignores case, so two wrappers that
-            // differ only in letter case are equal but may hash apart. Throws when the wrapped
-            // string is null.
+            // Throws when the wrapped string is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -78,18 +78,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                 {
                     return false;
                 }
-                // Compares raw text, ignoring case, against the other object's ToJson output. For
-                // a plain IdfwSystemStats that output is re-serialized text, so the same data with
-                // different whitespace, key order or casing of values can compare as equal or
+                // For a plain IdfwSystemStats that output is re-serialized text, so the same data
+                // with different whitespace, key order or casing of values can compare as equal or
                 // unequal.
-                return string.Compare(_jsonString,input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+                return string.Compare(_jsonString,input.ToJson(),StringComparison.Ordinal) == 0;
                 
         }
 
         
         public override int GetHashCode()
         {
-            // Uses the hash of the exact text, which is case-sensitive, while Equals ignores case.
             // Two wrappers that Equals treats as equal can therefore hash differently.
             return _jsonString.GetHashCode();
         }
@@ -438,16 +436,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                 }
                 // Raw text from this wrapper is compared to input.ToJson(). For a plain
                 // IdfwTransportNodeCondition that is indented re-serialized output, so equality
-                // depends on formatting as well as content. The comparison ignores case.
-                return string.Compare(_jsonString,input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+                // depends on formatting as well as content.
+                return string.Compare(_jsonString,input.ToJson(),StringComparison.Ordinal) == 0;
                 
         }
 
         
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the wrapped text, while Equals ignores case, so equal
-            // wrappers are not guaranteed to share a hash code.
             return _jsonString.GetHashCode();
         }
 
@@ -741,17 +737,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                 {
                     return false;
                 }
-                // Compares the wrapped text with input.ToJson(), ignoring case. Formatting
-                // differences between the wrapped text and indented serializer output make
-                // otherwise equal data compare unequal.
-                return string.Compare(_jsonString,input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+                // Formatting differences between the wrapped text and indented serializer
+                // output make otherwise equal data compare unequal.
+                return string.Compare(_jsonString,input.ToJson(),StringComparison.Ordinal) == 0;
                 
         }
 
         
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the text, while the equality check above ignores case.
             return _jsonString.GetHashCode();
         }
 

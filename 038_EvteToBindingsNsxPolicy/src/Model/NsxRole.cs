@@ -263,15 +263,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return this.Equals(input as NsxRole);
         }
 
-        /// <summary>
-        /// Case-insensitive text comparison against the other object's ToJson output, so formatting
-        /// and field order must match exactly.
-        /// </summary>
         public new bool Equals(NsxRole input)
         {
             if (input == null)
                 return false;
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

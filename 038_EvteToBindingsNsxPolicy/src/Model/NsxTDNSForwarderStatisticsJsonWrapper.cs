@@ -112,15 +112,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            // Comparison is ordinal and ignores case; indented base output and compact server JSON
-            // differ in whitespace and so are not equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // indented base output and compact server JSON differ in whitespace and so are not
+            // equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
             unchecked {
-                // Hashing is case-sensitive while Equals ignores case, and a null string makes
-                // this throw.
                 return _jsonString.GetHashCode();
             }
         }

@@ -93,15 +93,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            // Comparison is ordinal and ignores case, so JSON that differs only in letter case
-            // counts as equal, while whitespace or key order differences do not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
             unchecked {
-                // Hashing is case-sensitive although Equals ignores case, so two wrappers that
-                // differ only in case can be equal yet hash differently.
                 return _jsonString.GetHashCode();
             }
         }

@@ -357,10 +357,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             
-            // The wrapped text is compared case-insensitively with the other object's ToJson. A
-            // plain model produces indented output, so it matches only text with the same
+            // A plain model produces indented output, so it matches only text with the same
             // formatting and property order.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -369,9 +368,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws if the wrapper was built with null. The hash is case-sensitive while
-            // Equals ignores case, so two wrappers that differ only in letter case compare equal
-            // but can hash differently.
+            // This throws if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
         /// <summary>

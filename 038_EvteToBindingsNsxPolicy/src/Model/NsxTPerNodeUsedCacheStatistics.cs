@@ -336,9 +336,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             
-            // The comparison is case-insensitive against the other object's ToJson. For a plain
-            // model, that output omits all declared fields, so it seldom matches the wrapped text.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain model, that output omits all declared fields, so it seldom matches the
+            // wrapped text.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -347,8 +347,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws when the wrapped text is null. The hash is case-sensitive, so wrappers
-            // that Equals treats as equal can still hash differently.
+            // This throws when the wrapped text is null.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -332,9 +332,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             
-            // The comparison is case-insensitive against the other object's ToJson. A plain
-            // model's output leaves out all three counters, so it rarely equals the wrapped text.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model's output leaves out all three counters, so it rarely equals the
+            // wrapped text.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -343,7 +343,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws on null text. The hash is case-sensitive, while Equals ignores case.
+            // This throws on null text.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -124,13 +124,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(ObjectRolePermissionGroup input)
         {
-            // Equality compares this text with the other side's ToJson, ignoring case. A plain
-            // model therefore equals a wrapper only when its serialized form matches this string
-            // exactly, whitespace included.
+            // A plain model therefore equals a wrapper only when its serialized form matches
+            // this string exactly, whitespace included.
             if (input == null)
                 return false;
             // we only have one member, which is the string itself
-            return string.Compare(_jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
                 
         }
 
@@ -140,8 +139,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-              // This hash is case-sensitive while Equals ignores case, so two wrappers that differ
-              // only in letter case are equal but can hash differently.
               return _jsonString.GetHashCode();
         }
 

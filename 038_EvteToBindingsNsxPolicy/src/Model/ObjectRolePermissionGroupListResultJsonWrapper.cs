@@ -81,13 +81,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <returns>Boolean</returns>
     public bool Equals(ObjectRolePermissionGroupListResult input)
     {
-     // Compares raw text with the other side's serialized JSON, ignoring case. A plain list result
-     // serializes indented, so it matches only text in that exact layout.
+     // A plain list result serializes indented, so it matches only text in that exact layout.
      if (input == null) {
         return false;
      }
      // we only have one member, which is the string itself
-     return string.Compare(_jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+     return string.Compare(_jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -96,8 +95,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-          // Case-sensitive hash next to case-insensitive Equals; two strings that differ only in
-          // case may hash apart.
           return _jsonString.GetHashCode();
     }
 

@@ -122,15 +122,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive ordinal comparison of JSON text, so two values that
-            // differ only in whitespace or field order count as unequal.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals ignores case, and a null JSON string throws
-            // here.
             return _jsonString.GetHashCode();
         }
 

@@ -121,15 +121,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Compared case-insensitively against the other object's ToJson, so comparing with a
-            // typed instance matches only if its indented serialization is textually identical.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode()
         {
-            // A null JSON string throws here, and the hash is case-sensitive even though Equals is
-            // not.
             return _jsonString.GetHashCode();
         }
 

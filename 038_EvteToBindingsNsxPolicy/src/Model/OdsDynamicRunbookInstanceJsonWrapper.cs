@@ -88,15 +88,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            // The comparison ignores case over the whole text, so values that differ only in
-            // letter case count as equal, and any difference in whitespace or property order makes
-            // them unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Throws if the wrapper was built with null text. The hash is case-sensitive while
-            // Equals is not, so two equal wrappers can give different hashes.
+            // Throws if the wrapper was built with null text.
             return this._jsonString.GetHashCode();
         }
 

@@ -86,13 +86,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            // The comparison ignores case over the whole text, and when the argument is a typed
-            // state its ToJson leaves out every declared property.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals is not, and it throws if the text is null.
             return this._jsonString.GetHashCode();
         }
 

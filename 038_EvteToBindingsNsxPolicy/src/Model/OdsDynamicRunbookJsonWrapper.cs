@@ -111,16 +111,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case-insensitive ordinal comparison of the whole text.
             return string.Compare(_jsonString, input.ToJson(),
-                StringComparison.OrdinalIgnoreCase) == 0;
+                StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws when the wrapper was built with a null string. Hashing is case-sensitive
-            // while Equals ignores case, so strings differing only in case are equal yet may hash
-            // differently.
+            // Throws when the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -51,7 +51,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override bool Equals(object input)
         {
-            // Equal to any list result whose ToJson matches the text, ignoring case.
             return Equals(input as OdsDynamicRunbookListResult);
         }
 
@@ -66,11 +65,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // Whitespace and property order count, so the same data written differently compares
             // unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals is not, and it throws on null text.
             return this._jsonString.GetHashCode();
         }
 

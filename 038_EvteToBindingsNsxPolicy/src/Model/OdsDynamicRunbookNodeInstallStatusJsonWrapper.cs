@@ -133,10 +133,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(OdsDynamicRunbookNodeInstallStatus input) {
             if (input == null)
                 return false;
-            // The comparison is case-insensitive on the whole text, so the same data with
-            // different whitespace or key order compares unequal. Against a plain model, the
-            // comparison is with that model's indented ToJson output.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain model, the comparison is with that model's indented ToJson
+            // output.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -144,8 +143,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals ignores case, and a null wrapped string
-            // throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -65,17 +65,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares raw text ignoring case; JSON that differs only in whitespace or member
-            // order counts as different.
+            // JSON that differs only in whitespace or member order counts as different.
             return string.Compare(_jsonString, input.ToJson(),
-                StringComparison.OrdinalIgnoreCase) == 0;
+                StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws when the wrapper was built with a null string. Hashing is case-sensitive
-            // while Equals ignores case, so strings differing only in case are equal yet may hash
-            // differently.
+            // Throws when the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

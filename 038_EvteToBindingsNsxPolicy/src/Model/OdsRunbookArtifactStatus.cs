@@ -302,10 +302,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 return false;
             }
-            // Compares the raw text case-insensitively against the other object's ToJson, so
-            // whitespace or key order differences make it unequal and a plain model is compared
-            // through its indented serialization.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -313,8 +310,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so two equal wrappers differing in
-            // letter case can hash differently; throws when the stored text is null.
+            // throws when the stored text is null.
             return _jsonString.GetHashCode();
         }
 

@@ -224,9 +224,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 return false;
             }
-            // Case-insensitive raw-text match against the other side's ToJson; a plain model
-            // compares via its indented serialization, so formatting changes the result.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // a plain model compares via its indented serialization, so formatting changes
+            // the result.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash unlike the case-insensitive Equals; null text throws here.
+            // null text throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -262,9 +262,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 return false;
             }
-            // Ordinal case-insensitive comparison of raw texts; the other side is serialized by
-            // its own ToJson, so whitespace and key order count.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // the other side is serialized by its own ToJson, so whitespace and key order
+            // count.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -272,7 +272,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals is not; null text throws.
+            // null text throws.
             return _jsonString.GetHashCode();
         }
 

@@ -139,10 +139,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             
-            // The comparison is ordinal and ignores case, against whatever input.ToJson() yields.
             // A plain report gives indented output, so it matches only if the wrapped text has the
             // same layout and members.
-            return string.Compare(_jsonString, input.ToJson() , StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson() , StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()

@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // Compares raw text without case, against the other object's ToJson; a plain StepInfo
             // serializes itself for this.
-            return false || string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return false || string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -74,7 +74,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, unlike Equals, so equal wrappers may hash differently.
             return _jsonString.GetHashCode();
         }
 

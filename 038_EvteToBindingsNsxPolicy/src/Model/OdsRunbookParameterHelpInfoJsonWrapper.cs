@@ -96,10 +96,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Two values match when their JSON text matches ordinal and case-insensitively. A
-            // plain model's ToJson output is indented, so it matches the wrapper only when the
-            // wrapped text has the same layout.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model's ToJson output is indented, so it matches the wrapper only when
+            // the wrapped text has the same layout.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -108,9 +107,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is a case-sensitive hash, while Equals ignores case, so two wrappers that are
-            // equal under Equals can still hash differently. It throws when the wrapped string is
-            // null.
+            // It throws when the wrapped string is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -63,9 +63,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // A case-insensitive text comparison against the other side's ToJson, so formatting
-            // differences make two equal parameters unequal.
-            return false || string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return false || string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -74,7 +72,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

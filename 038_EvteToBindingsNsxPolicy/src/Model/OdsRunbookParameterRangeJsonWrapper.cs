@@ -94,9 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The texts are compared ignoring case, so JSON that differs only in letter case,
-            // values included, counts as equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -105,8 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, which does not match the case-insensitive Equals. A
-            // null wrapped string makes it throw.
+            // A null wrapped string makes it throw.
             return this._jsonString.GetHashCode();
         }
 

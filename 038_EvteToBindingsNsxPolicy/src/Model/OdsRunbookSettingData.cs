@@ -482,16 +482,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null) 
                 return false; 
-            // Compares the stored text with the other object's ToJson, ignoring case, so the same
-            // data with different whitespace or member order does not match.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; 
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
         }
         
         /// <inheritdoc/>
         public override int GetHashCode()
         {
-            // A null jsonString throws NullReferenceException here. The hash is case-sensitive
-            // although Equals ignores case, so two instances can be equal yet hash differently.
+            // A null jsonString throws NullReferenceException here.
             return _jsonString.GetHashCode(); 
         }
 

@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // When input is a plain OdsRunbookSysInfo, its ToJson output contains only the
             // extension data, so it rarely matches the raw text stored here.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -143,8 +143,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so equal wrappers may hash
-            // differently.
             return this._jsonString.GetHashCode();
         }
 

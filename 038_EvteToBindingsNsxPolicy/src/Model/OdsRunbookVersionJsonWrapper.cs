@@ -62,17 +62,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return this.Equals(input as OdsRunbookVersion);
         }
 
-        /// <summary>
-        /// Compares this raw text, ignoring case, against the other object's ToJson, so formatting
-        /// or key order differences make equal data compare unequal.
-        /// </summary>
         public bool Equals(OdsRunbookVersion input)
         {
             if (input == null)
             {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -78,23 +78,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return this.Equals(input as OnboardingAttribute);
         }
 
-        /// <summary>
-        /// Case is ignored in the text match, so values differing only in letter case compare
-        /// equal.
-        /// </summary>
         public bool Equals(OnboardingAttribute input)
         {
             if (input == null)
             {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hash is case sensitive while Equals is not, so case variants that compare equal may
-            // hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -75,22 +75,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return this.Equals(input as OnboardingFeatureInfo);
         }
 
-        /// <summary>
-        /// Matches raw text against the other object's ToJson, ignoring case, so whitespace or key
-        /// order differences give inequality.
-        /// </summary>
         public bool Equals(OnboardingFeatureInfo input)
         {
             if (input == null)
             {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case sensitive hash against a case insensitive Equals; null text throws here.
+            // null text throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -52,10 +52,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
             
-            // Two objects are equal when their JSON text matches ignoring case; a typed instance
-            // is compared through its indented serialization, so formatting differences make them
-            // unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a typed instance is compared through its indented serialization, so formatting
+            // differences make them unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -64,8 +63,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, while Equals ignores case, so two instances that
-            // compare equal can still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -84,9 +84,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
             
-            // Matching ignores case. A typed argument is turned into indented JSON first, and that
-            // text omits both flags because their ShouldSerialize methods return false.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed argument is turned into indented JSON first, and that text omits both flags
+            // because their ShouldSerialize methods return false.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -95,8 +95,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, so it can differ for instances that Equals reports as
-            // equal.
             return _jsonString.GetHashCode();
         }
 

@@ -635,10 +635,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison uses only the text, ignoring case. Semantically equal JSON with
-            // different whitespace or member order compares unequal. Against a plain
-            // OpsGlobalConfig, that object's indented serialization is what gets compared.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Semantically equal JSON with different whitespace or member order compares
+            // unequal. Against a plain OpsGlobalConfig, that object's indented serialization
+            // is what gets compared.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -649,8 +649,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </returns>
         public override int GetHashCode()
         {
-            // This hashes case-sensitively while Equals ignores case, so two wrappers can be equal
-            // yet have different hash codes. A null JSON string throws here.
+            // A null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
 

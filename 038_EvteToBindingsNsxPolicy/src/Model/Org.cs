@@ -320,9 +320,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case-insensitive comparison of text only, so reordered or reformatted but equivalent
-            // JSON is unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -333,8 +331,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </returns>
         public override int GetHashCode()
         {
-            // This is case-sensitive while Equals ignores case, and a null JSON string throws
-            // here.
             return this._jsonString.GetHashCode();
         }
 

@@ -92,9 +92,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares the stored text with the other object's ToJson, ignoring case. Two plain
-            // models therefore match only when their indented output has the same text.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Two plain models therefore match only when their indented output has the same
+            // text.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

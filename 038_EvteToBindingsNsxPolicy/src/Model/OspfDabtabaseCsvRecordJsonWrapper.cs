@@ -58,9 +58,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Matches the stored text against the other object's ToJson, ignoring case. For a
-            // plain record, that ToJson is indented output of its extension data.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain record, that ToJson is indented output of its extension data.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -105,16 +105,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Ordinal comparison ignoring case. Plain instances serialize with indentation and
-            // omit the read-only lists, so their text matches only when the wrapped text has the
-            // same layout and members.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Plain instances serialize with indentation and omit the read-only lists, so their
+            // text matches only when the wrapped text has the same layout and members.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
-        /// <summary>
-        /// Hashes the case-sensitive text while Equals ignores case, so two wrappers that are equal
-        /// except for letter case can hash differently.
-        /// </summary>
         public override int GetHashCode() => _jsonString.GetHashCode();
 
         /// <summary>

@@ -99,9 +99,7 @@ throw new System.NotSupportedException("This object is only used to wrap Json st
             {
                 return false;
             }
-            // Case is ignored, and the other side is rendered through its own ToJson, so a typed
-            // OspfNeighbor equals this wrapper only if its indented output matches this text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -110,8 +108,6 @@ throw new System.NotSupportedException("This object is only used to wrap Json st
         /// </summary>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only by case can compare equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -93,9 +93,8 @@ throw new System.NotSupportedException("This object is only used to wrap Json st
             {
                 return false;
             }
-            // Ignores case and compares against the other side's ToJson; a typed object matches
-            // only if its indented output has the same text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a typed object matches only if its indented output has the same text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -104,8 +103,6 @@ throw new System.NotSupportedException("This object is only used to wrap Json st
         /// </summary>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive but Equals is not, so texts that differ only by case can
-            // be equal and hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -109,9 +109,7 @@ throw new System.NotSupportedException("This object is only used to wrap Json st
             {
                 return false;
             }
-            // Comparison is ordinal and ignores case, against the other object's ToJson output,
-            // which for a typed result is indented.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -120,8 +118,6 @@ throw new System.NotSupportedException("This object is only used to wrap Json st
         /// </summary>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so case-only differences break
-            // the usual Equals/GetHashCode contract.
             return _jsonString.GetHashCode();
         }
 

@@ -60,10 +60,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // A null input is never equal.
             if (input == null)
                 return false;
-            // Ignores case when comparing with the other object's ToJson. A plain record returns
-            // its own indented output.
+            // A plain record returns its own indented output.
             return 
-                String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+                String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0
             ;
         }
 
@@ -73,7 +72,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash over the text, unlike the case-insensitive equality.
             return this._jsonString.GetHashCode();
         }
 

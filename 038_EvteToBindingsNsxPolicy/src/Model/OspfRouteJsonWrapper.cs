@@ -142,11 +142,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // A null input is never equal.
             if (input == null)
                 return false;
-            // Compares this text with the other object's ToJson, ignoring case. A plain OspfRoute
-            // yields its indented serialized form, so formatting differences make the objects
-            // unequal.
+            // A plain OspfRoute yields its indented serialized form, so formatting differences
+            // make the objects unequal.
             return 
-                String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+                String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0
             ;
         }
 
@@ -156,8 +155,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the text with case. Two wrappers that differ only in case are equal yet can
-            // hash differently.
+            // Hashes the text with case.
             return this._jsonString.GetHashCode();
         }
 

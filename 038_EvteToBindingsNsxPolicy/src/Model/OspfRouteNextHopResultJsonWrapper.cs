@@ -94,9 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			{
 				return false;
 			}
-			// Compares text, not values, ignoring case: the same data with different spacing or
-			// key order counts as unequal.
-			return string.Compare(_jsonString, input.ToJson(),System.StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(),System.StringComparison.Ordinal) == 0;
     	}
 
 		/// <summary>
@@ -105,8 +103,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Hashing is case-sensitive while equality ignores case, so two instances that differ
-			// only in letter case are equal but can hash differently.
 			return _jsonString.GetHashCode();
 		}
 

@@ -87,9 +87,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			{
 				return false;
 			}
-			// Case-insensitive text comparison; differing whitespace or key order makes otherwise
-			// equal data unequal, and a base instance's indented output rarely matches.
-			return string.Compare(_jsonString, input.ToJson(),System.StringComparison.OrdinalIgnoreCase) == 0;
+			// differing whitespace or key order makes otherwise equal data unequal, and a base
+			// instance's indented output rarely matches.
+			return string.Compare(_jsonString, input.ToJson(),System.StringComparison.Ordinal) == 0;
     	}
 
 		/// <summary>
@@ -98,8 +98,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// A case-sensitive hash against case-insensitive equality can break hash-based
-			// lookups; this throws when the stored string is null.
+			// this throws when the stored string is null.
 			return _jsonString.GetHashCode();
 		}
 

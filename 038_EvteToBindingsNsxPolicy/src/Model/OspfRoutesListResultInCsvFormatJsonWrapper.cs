@@ -101,10 +101,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (other == null)
                 return false;
 
-            // The comparison is ordinal text comparison that ignores case. JSON that differs only
-            // in whitespace or member order counts as unequal. For a plain instance,
-            // other.ToJson() serializes that object for the comparison.
-            return string.Compare(this._jsonString, other.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // JSON that differs only in whitespace or member order counts as unequal. For a plain
+            // instance, other.ToJson() serializes that object for the comparison.
+            return string.Compare(this._jsonString, other.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

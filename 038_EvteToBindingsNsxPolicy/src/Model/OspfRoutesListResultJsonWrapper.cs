@@ -90,9 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			{
 				return false;
 			}
-			// Ignores case but not formatting, so the same data laid out differently compares
-			// unequal.
-			return string.Compare(_jsonString, input.ToJson(),System.StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(),System.StringComparison.Ordinal) == 0;
     	}
 
 		/// <summary>
@@ -101,8 +99,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Case-sensitive hash against case-insensitive equality; equal instances may hash
-			// differently, and this throws if the stored string is null.
+			// equal instances may hash differently, and this throws if the stored string is
+			// null.
 			return _jsonString.GetHashCode();
 		}
 

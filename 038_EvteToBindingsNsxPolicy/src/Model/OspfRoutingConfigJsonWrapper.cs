@@ -174,10 +174,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (other == null)
                 return false;
 
-            // The comparison is ordinal text comparison that ignores case. Whitespace or member
-            // order differences make the objects unequal. A plain OspfRoutingConfig is serialized
-            // with indentation for the comparison, so it matches only identically formatted text.
-            return string.Compare(this._jsonString, other.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or member order differences make the objects unequal. A plain
+            // OspfRoutingConfig is serialized with indentation for the comparison, so it matches
+            // only identically formatted text.
+            return string.Compare(this._jsonString, other.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -194,10 +194,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text to the other object's JSON ignoring case; a plain
-            // OspfStatusInfo serializes only its unknown fields with indentation, so it seldom
-            // matches a raw reply.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a plain OspfStatusInfo serializes only its unknown fields with indentation, so
+            // it seldom matches a raw reply.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -206,8 +205,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case, so JSON differing only in letter case
-            // can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -55,10 +55,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The text is compared ordinal and ignoring case, so JSON that differs only in
-            // whitespace or key order is unequal. Comparing to a plain OtherCidrsMsg uses its
-            // indented ToJson output.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparing to a plain OtherCidrsMsg uses its indented ToJson output.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -235,17 +235,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares whole JSON texts, ignoring case. Differences in whitespace or key order
-            // make two otherwise equal objects unequal. A regular model's ToJson output is
-            // indented, so it matches only if the wrapped text has exactly the same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in whitespace or key order make two otherwise equal objects unequal.
+            // A regular model's ToJson output is indented, so it matches only if the wrapped
+            // text has exactly the same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the text with case, while Equals ignores case. Two wrappers whose text
-            // differs only in case are equal but can hash differently, which breaks the hashing
-            // contract for dictionaries and sets.
             return _jsonString.GetHashCode();
         }
 

@@ -56,16 +56,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Ignores case but is sensitive to layout. The other side's ToJson leaves out
-            // IntentPath and SitePath, so a wrapped text that includes them never matches a
-            // regular instance.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side's ToJson leaves out IntentPath and SitePath, so a wrapped text
+            // that includes them never matches a regular instance.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hashing alongside case-insensitive Equals. Equal objects can
-            // therefore produce different hashes.
+            // Equal objects can therefore produce different hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -42,15 +42,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equality is a case-insensitive ordinal comparison of JSON text, so formatting and
-            // property order count as differences.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash uses the case-sensitive hash of the text, so two wrappers equal under the
-            // case-insensitive comparison can still hash differently.
             return _jsonString.GetHashCode();
         }
 

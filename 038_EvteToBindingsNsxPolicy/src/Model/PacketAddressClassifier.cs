@@ -393,10 +393,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case and works on the text, not the JSON structure.
             // Differences in whitespace or member order make two wrappers unequal. A plain
             // PacketAddressClassifier is compared through its indented ToJson output.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -405,9 +404,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the string with its case preserved, while Equals ignores case. Wrappers whose
-            // text differs only in case compare equal but can have different hash codes. A null
-            // string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -515,10 +515,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares text while ignoring case, not JSON structure. A non-wrapper argument is
-            // compared through its indented ToJson output, which must match this text exactly
-            // apart from case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A non-wrapper argument is compared through its indented ToJson output, which
+            // must match this text exactly apart from case.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -527,8 +526,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the string with its case preserved, while Equals ignores case. Strings that
-            // differ only in case can be equal yet hash differently. A null string throws.
+            // A null string throws.
             return this._jsonString.GetHashCode();
         }
 

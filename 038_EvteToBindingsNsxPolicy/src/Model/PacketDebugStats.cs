@@ -454,10 +454,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // The other side's virtual ToJson is used. A wrapper gives its raw text, and a plain
-            // instance gives indented serialized JSON, so a match needs the same characters apart
-            // from letter case.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side's virtual ToJson is used.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -465,7 +463,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash comes from the wrapped text alone, taken case-sensitively.
             return _jsonString.GetHashCode();
         }
 

@@ -227,9 +227,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // through its indented serialized form.
             if (input == null) 
                 return false;
-            // The comparison ignores case and is text-based, so JSON with the same data but
-            // different spacing or member order counts as unequal.
-            return (String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -237,8 +235,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code.</returns>
         public override int GetHashCode() {
-            // Throws when the wrapped string is null. This is case-sensitive while Equals is not,
-            // so two instances that differ only in case can be equal yet hash differently.
+            // Throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

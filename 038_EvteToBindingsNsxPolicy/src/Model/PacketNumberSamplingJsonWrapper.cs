@@ -66,14 +66,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // The comparison is made against the other object's ToJson text, ignoring case.
             // Whitespace and key order therefore count, and a non-wrapper is compared by its
             // indented serialization.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         override public int GetHashCode() {
-            // The hash is taken from the case-sensitive string, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

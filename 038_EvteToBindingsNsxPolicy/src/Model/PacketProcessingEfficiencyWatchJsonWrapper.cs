@@ -100,10 +100,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison is ordinal and ignores case, so JSON that differs only in letter case
-            // counts as equal. Whitespace and key order still matter, so indented and compact text
-            // for the same data are unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and key order still matter, so indented and compact text for the same
+            // data are unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         } 
 
         /// <summary>
@@ -112,9 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is a case-sensitive hash, while Equals ignores case. Two wrappers whose text
-            // differs only in case are equal but may hash differently, so a dictionary lookup can
-            // miss. A null wrapped string throws here.
+            // A null wrapped string throws here.
             return this._jsonString.GetHashCode(); 
         }
         /// <summary>

@@ -92,7 +92,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return Equals(input as PacketTypeAndCounter);
         }
 
-        // Case-insensitive string comparison of the Json representations.
         public bool Equals(PacketTypeAndCounter input)
         {
             if (input == null)
@@ -102,13 +101,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Whitespace and property order count, so logically equal objects with different
             // formatting compare unequal; a null wrapped string sorts before any non-null JSON and
             // so never matches one.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals ignores case, so two wrappers that differ only
-            // in case are equal yet may hash differently; a null wrapped string makes this throw.
+            // a null wrapped string makes this throw.
             return _jsonString.GetHashCode();
         }
 

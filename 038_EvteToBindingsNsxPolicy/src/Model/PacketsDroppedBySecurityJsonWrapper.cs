@@ -92,9 +92,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison is ordinal and ignores case. It is textual, not semantic: reordered
-            // keys or different spacing compare unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // It is textual, not semantic: reordered keys or different spacing compare unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         } 
 
         /// <summary>
@@ -103,8 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, so it can differ for instances that Equals treats as
-            // equal. A null wrapped string throws here.
+            // A null wrapped string throws here.
             return this._jsonString.GetHashCode(); 
         }
         /// <summary>

@@ -69,23 +69,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return Equals(input as ParallelRedundancyProt);
         }
 
-        // Case-insensitive string comparison of the Json representations.
         public bool Equals(ParallelRedundancyProt input)
         {
             if (input == null)
             {
                 return false;
             }
-            // Compares the raw text ignoring case; formatting differences make equal
-            // configurations compare unequal, and a null wrapped string never matches non-null
-            // JSON.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // formatting differences make equal configurations compare unequal, and a null
+            // wrapped string never matches non-null JSON.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash alongside case-insensitive Equals, so case-only differences can
-            // give equal objects different hashes; throws if the wrapped string is null.
+            // throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -148,9 +148,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       {
         return false;
       }
-        // Compares against the other side's ToJson output, ordinal and ignoring case. Whitespace
-        // or key-order differences therefore make two configs unequal.
-        return  string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // Whitespace or key-order differences therefore make two configs unequal.
+        return  string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>

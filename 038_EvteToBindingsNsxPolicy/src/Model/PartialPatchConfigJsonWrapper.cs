@@ -86,9 +86,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       {
         return false;
       }
-        // Ordinal, case-insensitive text match against the other side's JSON, so formatting
-        // differences count as inequality.
-        return  string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        return  string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>

@@ -101,9 +101,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       {
         return false;
       }
-        // Ordinal, case-insensitive match against the other object's JSON text. Indentation or key
-        // order differences make them unequal.
-        return  string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // Indentation or key order differences make them unequal.
+        return  string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>

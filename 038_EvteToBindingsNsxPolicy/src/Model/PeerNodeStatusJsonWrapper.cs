@@ -140,10 +140,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Raw text compared ignoring case. The same data with different whitespace, key order
-            // or indentation compares unequal. A plain PeerNodeStatus argument is compared through
-            // its indented ToJson output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The same data with different whitespace, key order or indentation compares unequal.
+            // A plain PeerNodeStatus argument is compared through its indented ToJson output.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -152,9 +151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException if the wrapper was built with null. The hash is
-            // case-sensitive while Equals ignores case, so "UP" and "up" are equal but hash
-            // differently.
+            // Throws NullReferenceException if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
         

@@ -128,9 +128,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case-insensitive ordinal comparison of the raw text. Formatting or key-order
-            // differences make equal data compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting or key-order differences make equal data compare unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -139,8 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the text is null. The hash is case-sensitive,
-            // unlike Equals, so strings equal by Equals can hash differently.
+            // Throws NullReferenceException when the text is null.
             return _jsonString.GetHashCode();
         }
         

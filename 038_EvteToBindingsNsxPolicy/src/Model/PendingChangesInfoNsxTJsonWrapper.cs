@@ -71,10 +71,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             
-            // The comparison is case-insensitive and textual. JSON that is the same but laid out
-            // differently compares unequal, and a null _jsonString equals only an input whose
-            // ToJson returns null.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // JSON that is the same but laid out differently compares unequal, and a null
+            // _jsonString equals only an input whose ToJson returns null.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -83,8 +82,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException if the wrapper was built with null. This hash is
-            // case-sensitive, unlike Equals.
+            // Throws NullReferenceException if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

@@ -100,9 +100,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             
-            // Textual, case-insensitive comparison against the other object's JSON. Formatting
-            // differences make equal data compare unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting differences make equal data compare unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -111,8 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException if constructed with null. This hash is case-sensitive,
-            // while Equals ignores case.
+            // Throws NullReferenceException if constructed with null.
             return _jsonString.GetHashCode();
         }
 

@@ -73,10 +73,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Equality compares raw text ignoring case, so two bodies that differ only in
-            // whitespace or key order count as different, while ones differing only in letter case
-            // count as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -85,9 +82,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>The hash code.</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash, so two wrappers that Equals treats as equal
-            // because they differ only in case can hash differently. A null JSON string throws
-            // here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

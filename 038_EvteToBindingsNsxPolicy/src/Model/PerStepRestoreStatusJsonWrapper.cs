@@ -85,10 +85,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares against input.ToJson(). For a plain PerStepRestoreStatus that is the
-            // indented serializer output, so it rarely matches wrapped text unless the text is
-            // byte-for-byte identical apart from letter case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against input.ToJson().
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -97,8 +95,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>The hash code.</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, while Equals ignores case, so equal objects can land in
-            // different hash buckets. A null string throws.
+            // A null string throws.
             return _jsonString.GetHashCode();
         }
 

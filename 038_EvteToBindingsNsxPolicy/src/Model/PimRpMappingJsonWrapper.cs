@@ -115,11 +115,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Ordinal comparison that ignores case, with text that differs only in letter case
-            // treated as equal. A plain PimRpMapping serializes indented with only its extension
-            // members, so it matches wrapped text only when the texts agree exactly apart from
-            // case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain PimRpMapping serializes indented with only its extension members, so it
+            // matches wrapped text only when the texts agree exactly apart from case.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -128,8 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>The hash code.</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, so it can break the Equals/GetHashCode contract for text that
-            // differs only in case. A null _jsonString throws here.
+            // A null _jsonString throws here.
             return _jsonString.GetHashCode();
         }
 

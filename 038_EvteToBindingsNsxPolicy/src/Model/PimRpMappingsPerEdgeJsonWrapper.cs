@@ -44,8 +44,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override bool Equals(object input)
         {
-            // Equality compares JSON text ignoring case, so it can disagree with the base class's
-            // field-by-field Equals for the same pair.
             return Equals(input as PimRpMappingsPerEdge);
         }
 
@@ -56,7 +54,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // The other object's ToJson is indented JSON unless it is a wrapper too, so a wrapper
             // equals a plain model only when the stored text matches that layout.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

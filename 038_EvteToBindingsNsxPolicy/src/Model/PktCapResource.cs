@@ -241,9 +241,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(PktCapResource input) {
             if (input == null)
                 return false;
-            // Compares the wrapped text with the other object's JSON, ignoring case; equal data
-            // written with different spacing does not match.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // equal data written with different spacing does not match.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

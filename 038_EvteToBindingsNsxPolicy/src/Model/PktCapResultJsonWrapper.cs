@@ -104,10 +104,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The text is compared ordinally while ignoring case. Against a plain PktCapResult,
-            // input.ToJson() is Newtonsoft's indented output, so whitespace and field order must
-            // match exactly for equality.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain PktCapResult, input.ToJson() is Newtonsoft's indented output, so
+            // whitespace and field order must match exactly for equality.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -97,10 +97,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison is case-insensitive and ordinal against the other side's ToJson. For
-            // a plain PktCaptureOption that is indented Newtonsoft output, so the wrapped text
-            // must match that layout to compare equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain PktCaptureOption that is indented Newtonsoft output, so the wrapped
+            // text must match that layout to compare equal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

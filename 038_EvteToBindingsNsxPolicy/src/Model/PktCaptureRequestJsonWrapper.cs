@@ -292,16 +292,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Ordinal, case-insensitive text comparison: the same data with different spacing or
-            // key order is unequal, while text that differs only in letter case is equal. A
-            // base-class input is compared through its indented ToJson output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A base-class input is compared through its indented ToJson output.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive string hash, while Equals ignores case, so two wrappers that are
-            // equal can still give different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Returns true if objects are equal. Comparison is done by (case insensitively) comparing the original json string with the json string of the other object
+        /// Returns true if objects are equal.
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
@@ -209,15 +209,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(PktCaptureSession input)
         {
-            // The other side is serialized with its own ToJson. A plain PktCaptureSession produces
-            // indented JSON, so it matches only if the wrapped text has exactly the same layout
-            // apart from letter case.
+            // The other side is serialized with its own ToJson.
             if (input == null)
                 return false;
-            // OrdinalIgnoreCase also ignores case inside string values. For example, sessionname
-            // "A" and "a" compare equal here.
+            // For example, sessionname "A" and "a" compare equal here.
             return string.Compare(
-                this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

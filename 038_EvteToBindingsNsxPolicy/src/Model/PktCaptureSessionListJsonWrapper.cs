@@ -95,10 +95,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
-            // Compares text, not structure, ignoring letter case: the same data with different
-            // spacing or key order counts as unequal, while values differing only in case count as
-            // equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -107,8 +104,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-           // This hash is case-sensitive while Equals ignores case, so two wrappers that are equal
-           // can still hash differently.
            return _jsonString.GetHashCode();
         }
 

@@ -273,17 +273,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(PktcapActionConfig input) {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison against the other object's JSON, so formatting or
-            // member order differences make two equal payloads unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
         /// Gets the hash code
         /// </summary>
         public override int GetHashCode() {
-            // Case-sensitive hash, so two wrappers that Equals treats as equal but that differ in
-            // case can hash differently. Throws when the wrapped string is null.
+            // Throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
         

@@ -97,8 +97,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             // The wrapper's raw text is matched against input.ToJson(), which for a plain model is
             // indented serialized output, so a compact string never equals an equivalent model.
-            // Case is ignored.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -107,8 +106,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-           // This hash is case-sensitive while Equals ignores case, so equal wrappers can still
-           // hash differently.
            return _jsonString.GetHashCode();
         }
 

@@ -131,11 +131,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return this.Equals(input as PlatformCpuStats);
         }
 
-        /// <summary>
-        /// Equality compares JSON text ordinally and ignores case, so differences in whitespace or
-        /// key order between two equal models make them unequal. Letter case differences inside
-        /// string values still compare equal.
-        /// </summary>
         public new bool Equals(PlatformCpuStats input)
         {
             if (input == null)
@@ -143,12 +138,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashes the exact string, so two wrappers that Equals treats as equal only by ignoring
-        /// case can hash differently. A null JSON string throws here.
+        /// A null JSON string throws here.
         /// </summary>
         public override int GetHashCode()
         {

@@ -115,9 +115,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// The other object's ToJson output is compared to the stored text, ordinally and ignoring
-        /// case. For a non-wrapper model that output is indented, so it matches only text formatted
-        /// the same way.
+        /// For a non-wrapper model that output is indented, so it matches only text formatted the
+        /// same way.
         /// </summary>
         public new bool Equals(PlatformCpuUsageDebugStats input)
         {
@@ -126,12 +125,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashes the exact text, which is case-sensitive even though Equals is not. A null string
-        /// throws.
+        /// A null string throws.
         /// </summary>
         public override int GetHashCode()
         {

@@ -63,14 +63,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public bool Equals(PlatformCpuUsageMonitorStats input)
         {
             if (input == null) return false;
-            // Compares the raw text with the other object's JSON ignoring case, so differences in
-            // whitespace or key order make two equal payloads unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Hashes the raw text with case, while Equals ignores case, so two objects that
-            // compare equal can give different hashes; a null string throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }
         /// <summary>

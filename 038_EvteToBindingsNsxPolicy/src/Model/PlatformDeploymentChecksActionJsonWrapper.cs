@@ -44,9 +44,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public bool Equals(PlatformDeploymentChecksAction input)
         {
             if (input == null) return false;
-            // Both sides are compared as text ignoring case, so the other object's own ToJson
-            // decides the result, formatting included.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {

@@ -52,9 +52,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public bool Equals(PlatformDeploymentConfig input)
         {
             if (input == null) return false;
-            // Case-insensitive text equality against the other side's JSON; a null wrapped string
-            // is treated as smaller than any non-null text, so it never matches.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a null wrapped string is treated as smaller than any non-null text, so it never
+            // matches.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {

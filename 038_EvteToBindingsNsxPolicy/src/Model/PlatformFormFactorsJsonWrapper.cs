@@ -61,15 +61,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive ordinal comparison of text. A plain PlatformFormFactors matches
-            // only if its indented ToJson output has the same characters.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain PlatformFormFactors matches only if its indented ToJson output has the
+            // same characters.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hash of the raw text is case-sensitive, while Equals ignores case. Two wrappers
-            // whose text differs only in case compare equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -236,11 +236,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 return false;
             }
-            // Compares raw text with no case, so two payloads that differ only in letter case are
-            // equal, while the same data with other whitespace or field order is not. Against a
-            // plain model, input.ToJson() gives indented output, which matches only text written
-            // the same way.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain model, input.ToJson() gives indented output, which matches only
+            // text written the same way.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -249,8 +247,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text with case, so two wrappers that Equals treats as equal because
-            // they differ only in case can hash differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
             // Compares raw text with no case; against a plain model the other side is indented
             // serializer output, so equal data can still compare unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -111,8 +111,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text with case, so wrappers equal under the case-blind Equals can
-            // hash differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

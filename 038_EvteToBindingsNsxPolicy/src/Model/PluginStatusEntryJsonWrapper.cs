@@ -89,16 +89,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the stored text with the other object's serialized form, ignoring case.
             // Whitespace and property order still matter, so the same data formatted differently
             // compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         // Shouldn't ever be called, since actual type should be underlying type.
         public override int GetHashCode()
         {
-            // Hashes the text with case preserved, while Equals ignores case. Two texts that
-            // differ only in case can be equal but hash differently.
             return _jsonString.GetHashCode();
         }
         // Shouldn't ever be called, since actual type should be underlying type.

@@ -58,15 +58,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equal only if the other object serializes to the same text, ignoring case.
             // Formatting and key order must match too.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         // Shouldn't ever be called, since actual type should be underlying type.
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, unlike Equals, so the two can disagree for texts that
-            // differ only in case.
             return _jsonString.GetHashCode();
         }
         // Shouldn't ever be called, since actual type should be underlying type.

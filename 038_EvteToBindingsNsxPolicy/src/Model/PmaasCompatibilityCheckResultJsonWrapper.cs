@@ -64,13 +64,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Text comparison that ignores case. Layout and key order must match as well.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Layout and key order must match as well.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         // Shouldn't ever be called, since actual type should be underlying type.
         public override int GetHashCode()
         {
-            // The case-sensitive hash can differ for inputs that Equals treats as equal.
             return _jsonString.GetHashCode();
         }
         // Shouldn't ever be called, since actual type should be underlying type.

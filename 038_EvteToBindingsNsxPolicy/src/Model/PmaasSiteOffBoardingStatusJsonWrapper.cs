@@ -104,9 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares text, not structure: the same data with different whitespace or property
-            // order is unequal, while differences only in letter case are treated as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -115,8 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses case-sensitive hashing, so two wrappers equal under the case-insensitive Equals
-            // can have different hash codes. Throws if built with null text.
+            // Throws if built with null text.
             return this._jsonString.GetHashCode();
         }
 

@@ -538,10 +538,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text with the other object's JSON, ignoring case only. A typed
-            // instance produces indented JSON, so compact text with the same content compares
-            // unequal. For example, {"pnic_rxpps":1} differs from its indented form.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed instance produces indented JSON, so compact text with the same content
+            // compares unequal. For example, {"pnic_rxpps":1} differs from its indented form.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -288,16 +288,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive text comparison against the other object's ToJson.
             // Whitespace differences or a different property order make otherwise identical
             // objects unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash, so two wrappers that are Equal by the case-insensitive compare
-            // can hash differently. Throws if the wrapper was built with a null string.
+            // Throws if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -214,14 +214,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive compare of raw text against the other side's ToJson, so whitespace
-            // and key order matter.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the raw text; a null string throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -84,10 +84,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares the stored text with the other side's JSON ignoring case, so values
-            // differing only in letter case count as equal, while whitespace or key order
-            // differences do not.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -96,8 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the text case-sensitively, so two wrappers equal under the case-insensitive
-            // comparison can still hash differently; a null wrapped string throws here.
+            // a null wrapped string throws here.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

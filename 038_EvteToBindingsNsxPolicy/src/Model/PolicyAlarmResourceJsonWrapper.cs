@@ -162,10 +162,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Equality is text comparison ignoring case against the other side's ToJson, which for
-            // an ordinary PolicyAlarmResource is indented serializer output, so equal content in a
-            // different layout does not match.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -174,8 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the text, so objects equal under the case-insensitive
-            // comparison may hash apart; a null string throws.
+            // a null string throws.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

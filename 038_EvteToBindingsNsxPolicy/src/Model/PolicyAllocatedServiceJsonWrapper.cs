@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Calls input.ToJson, which serializes a plain model without its
             // HighAvailabilityStatus. A wrapped JSON that contains the status will never equal a
             // plain model built from it.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -223,8 +223,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapper was built with a null string. Hashing is case-sensitive,
-            // unlike Equals.
+            // Throws when the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

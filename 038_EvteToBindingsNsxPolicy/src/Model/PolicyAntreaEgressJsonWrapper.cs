@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // The other side is serialized without EgressIp, because ShouldSerializeEgressIp
             // always returns false. Wrapped JSON that contains egress_ip will never match a plain
             // model.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws on a null string. This hash is case-sensitive, while Equals ignores case.
+            // Throws on a null string.
             return _jsonString.GetHashCode();
         }
 

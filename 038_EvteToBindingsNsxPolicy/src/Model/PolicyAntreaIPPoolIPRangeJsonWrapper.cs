@@ -162,10 +162,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Text matching ignoring case only; equal ranges laid out differently compare unequal,
-            // and the reverse comparison from a plain range uses a different rule, so equality is
-            // not symmetric.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // equal ranges laid out differently compare unequal, and the reverse comparison from a
+            // plain range uses a different rule, so equality is not symmetric.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -174,8 +173,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, unlike Equals, and throws when the wrapper was built with a null
-            // string.
             return this._jsonString.GetHashCode();
         }
 

@@ -83,9 +83,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison against the other side's ToJson, so the same
-            // content with different whitespace or key order is unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -94,8 +92,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, though Equals ignores case: "A" and "a" are equal but can hash
-            // differently. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -70,15 +70,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Ordinal, case-insensitive text comparison against the other object's ToJson, so
-            // whitespace or member order differences make otherwise equal JSON unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with a null string. The
-            // hash is case-sensitive, while Equals ignores case.
+            // Throws NullReferenceException when the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 #endregion

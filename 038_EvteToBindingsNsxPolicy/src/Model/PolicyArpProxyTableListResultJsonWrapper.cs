@@ -70,14 +70,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive ordinal text match against input.ToJson(); semantically equal JSON
-            // with different formatting compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // semantically equal JSON with different formatting compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the raw text; throws on a null string.
+            // throws on a null string.
             return _jsonString.GetHashCode();
         }
 #endregion

@@ -133,15 +133,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
 
-            // Comparison is ordinal and ignores case over the whole text, so two payloads that
-            // differ only in whitespace or key order are unequal, while ones differing only in
-            // letter case are equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Uses the case-sensitive string hash while Equals ignores case, so two wrappers that
-            // compare equal can hash differently; a null string throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }
 

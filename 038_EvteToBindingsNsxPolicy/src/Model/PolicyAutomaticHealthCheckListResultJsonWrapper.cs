@@ -50,14 +50,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
 
-            // Case-insensitive ordinal text comparison against the other object's ToJson, so
-            // equality depends on exact formatting and member order.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash paired with a case-insensitive Equals; a null wrapped string
-            // throws here.
+            // a null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -61,14 +61,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
 
-            // Equality is a case-insensitive text match against the other side's ToJson, so a
-            // wrapper can equal a real model only if that model serializes to the same text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case, and it throws when the wrapped
-            // string is null.
             return _jsonString.GetHashCode();
         }
 

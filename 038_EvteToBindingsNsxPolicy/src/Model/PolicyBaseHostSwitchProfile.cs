@@ -370,10 +370,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares the raw text case-insensitively against the other object's serialized form.
             // Any difference in whitespace or member order makes them unequal, and a null stored
             // string counts as less than any text.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -381,8 +380,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws when the wrapper was built with null. This hash is case-sensitive, while
-            // Equals ignores case, so two instances that compare equal can hash differently.
+            // Throws when the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

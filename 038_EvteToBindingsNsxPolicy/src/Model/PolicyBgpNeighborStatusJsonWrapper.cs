@@ -251,7 +251,7 @@ public long? KeepAliveInterval
             // Compares the raw text against the other object's JSON without regard to case, so the
             // result depends on formatting: the same data with different spacing or key order
             // compares unequal.
-            return (String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0)
+            return (String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0)
 ;
         }
 
@@ -261,9 +261,6 @@ public long? KeepAliveInterval
         /// <returns>Hash Code</returns>
         public override int GetHashCode()
         {
-            // Hashes the text with case taken into account while Equals ignores case, so two
-            // wrappers that differ only in letter case are equal yet can land in different hash
-            // buckets.
             return this._jsonString.GetHashCode();
         }
 

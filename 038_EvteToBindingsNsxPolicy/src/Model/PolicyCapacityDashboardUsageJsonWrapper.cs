@@ -110,10 +110,8 @@ public new string DisplayName
                 return false;
             }
 
-            // The comparison ignores case but relies on exact text, so spacing or key order
-            // decides equality; comparing with a plain instance uses that instance's indented
-            // ToJson output.
-            return (String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0)
+            // comparing with a plain instance uses that instance's indented ToJson output.
+            return (String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0)
 ;
         }
 

@@ -288,7 +288,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Compares raw text without regard to case, so the same data serialized with different
             // whitespace or field order counts as unequal. A null wrapped string against non-null
             // JSON compares as unequal rather than throwing.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code

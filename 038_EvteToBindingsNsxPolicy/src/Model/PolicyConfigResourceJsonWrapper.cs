@@ -121,11 +121,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             
-            // Equality compares the raw text against the other object's ToJson, ordinal and
-            // ignoring case. Differences in whitespace or key order make two objects unequal,
-            // while differences only in letter case inside values still match. A null wrapped
-            // string compares equal only to a null ToJson result.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A null wrapped string compares equal only to a null ToJson result.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

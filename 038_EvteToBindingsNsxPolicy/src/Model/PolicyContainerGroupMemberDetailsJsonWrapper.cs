@@ -85,9 +85,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             
-            // This is a case-insensitive ordinal comparison against the other object's ToJson.
             // Formatting differences break equality.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -95,10 +95,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text against the other object's JSON ordinal and
-            // case-insensitively. Whitespace or property order differences therefore make equal
-            // data compare unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or property order differences therefore make equal data compare
+            // unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -107,8 +106,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses a case-sensitive hash, while Equals ignores case. Two strings differing only in
-            // case compare equal but can hash differently.
             return this._jsonString.GetHashCode();
         }
 

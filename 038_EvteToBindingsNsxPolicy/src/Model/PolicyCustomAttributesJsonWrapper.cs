@@ -186,9 +186,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Raw text comparison: differences in formatting or property order count as unequal,
-            // while differences in letter case are ignored.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -197,8 +195,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, so strings that differ only in case can compare equal in Equals yet
-            // hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -245,9 +245,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive ordinal match on the full JSON text; formatting differences between
-            // this string and the other object's indented output make them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // formatting differences between this string and the other object's indented output
+            // make them unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -256,8 +256,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null JSON string throws here, and the case-sensitive hash can differ for wrappers
-            // Equals treats as equal.
             return _jsonString.GetHashCode();
         }
 

@@ -79,26 +79,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return Equals(input as PolicyDnsForwarderZone);
         }
 
-        /// <summary>
-        /// Compares the wrapped text with the other object's ToJson ignoring case, so two wrappers
-        /// whose texts differ only in letter case count as equal, while the same data with other
-        /// whitespace does not.
-        /// </summary>
         public bool Equals(PolicyDnsForwarderZone input)
         {
             if (input == null)
             {
                 return false;
             }
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
         public override int GetHashCode()
         {
-            // Hashes the text case-sensitively, so two wrappers equal under the case-insensitive
-            // comparison above can still get different hash codes; a null wrapped text throws
-            // here.
+            // a null wrapped text throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -55,15 +55,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equal when the wrapped text matches the other's ToJson ignoring case, so a typed
-            // list result can equal a wrapper whose text matches its serialised form.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash; a null wrapped text throws here.
+            // a null wrapped text throws here.
             return _jsonString.GetHashCode();
         }
 

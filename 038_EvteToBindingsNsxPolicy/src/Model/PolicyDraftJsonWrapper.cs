@@ -226,10 +226,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             
-            // The comparison is ordinal and ignores case, and it is done on raw text: the same
-            // content with different whitespace or key order compares unequal, while texts
-            // differing only in letter case compare equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -237,9 +234,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // The hash is case sensitive while Equals ignores case, so two wrappers that Equals
-            // treats as equal can hash differently; keep this in mind before using them as
-            // dictionary or set keys.
+            // keep this in mind before using them as dictionary or set keys.
             return _jsonString.GetHashCode();
         }
 

@@ -84,10 +84,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             
-            // A case-insensitive ordinal match on raw text: formatting or key order differences
-            // make the objects unequal. Comparing against an unwrapped result uses its ToJson,
-            // which leaves out results.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparing against an unwrapped result uses its ToJson, which leaves out results.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -95,8 +93,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // This hash is case sensitive while Equals ignores case, so objects that are equal can
-            // produce different hashes.
             return _jsonString.GetHashCode();
         }
 

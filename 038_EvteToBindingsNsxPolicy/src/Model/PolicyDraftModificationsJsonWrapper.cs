@@ -132,9 +132,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             
             // When the other object is a plain PolicyDraftModifications, its ToJson leaves out all
-            // four fields, so it rarely matches wrapped server Json. Whitespace differences also
-            // make the texts unequal, while differences in letter case are ignored.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // four fields, so it rarely matches wrapped server Json.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -142,8 +141,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // The hash is case sensitive while Equals ignores case, so equal objects can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -365,16 +365,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Comparison is ordinal and ignores case, so JSON differing only in case or in
-            // whitespace or formatting relative to input.ToJson() is judged equal or unequal on
-            // that text alone.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so equal wrappers may hash
-            // differently. Constructing the wrapper with null makes this throw.
+            // Constructing the wrapper with null makes this throw.
             return _jsonString.GetHashCode();
         }
 

@@ -78,22 +78,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return this.Equals(input as PolicyEdgeClusterAllocationStatus);
         }
 
-        /// <summary>
-        /// Compares text case-insensitively against the other object's ToJson, which for a typed
-        /// instance is indented Newtonsoft output, so compact input text will not match it.
-        /// </summary>
         public bool Equals(PolicyEdgeClusterAllocationStatus input)
         {
             if (input == null)
             {
                 return false;
             }
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The case-sensitive hash can disagree with the case-insensitive Equals above.
             return _jsonString.GetHashCode();
         }
 

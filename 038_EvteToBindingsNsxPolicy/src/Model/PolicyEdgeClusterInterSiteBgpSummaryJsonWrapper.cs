@@ -75,14 +75,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equality is case-insensitive text equality, not structural; formatting differences
-            // make otherwise identical JSON unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // formatting differences make otherwise identical JSON unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // A null string throws here, and the hash stays case-sensitive while Equals is not.
             return _jsonString.GetHashCode();
         }
 

@@ -411,7 +411,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Compares the raw text against the other side's ToJson with case ignored, so
             // differences in whitespace or key order make them unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc/>

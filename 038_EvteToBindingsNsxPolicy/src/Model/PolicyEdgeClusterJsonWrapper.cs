@@ -150,16 +150,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equality compares raw text ignoring case, so JSON differing only in whitespace or
-            // key order is unequal, while values differing only in letter case, such as "A" and
-            // "a", count as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that are
-            // equal may still hash differently and be missed by dictionary or set lookups.
             return _jsonString.GetHashCode();
         }
 

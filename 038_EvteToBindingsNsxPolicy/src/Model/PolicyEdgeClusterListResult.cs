@@ -258,14 +258,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Compares text without regard to case, so JSON that is equal in meaning but formatted
             // differently compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc/>
         public override int GetHashCode()
         {
-            // Throws on a null wrapped string; equal strings that differ only in case hash
-            // differently even though Equals accepts them.
+            // Throws on a null wrapped string.
             return _jsonString.GetHashCode();
         }
 

@@ -102,9 +102,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // This is an ordinal comparison that ignores case, made against the other side's
-            // ToJson. Text that differs only in formatting does not match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text that differs only in formatting does not match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -113,7 +112,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, unlike Equals. It throws when the stored text is null.
+            // It throws when the stored text is null.
             return _jsonString.GetHashCode();
         }
 

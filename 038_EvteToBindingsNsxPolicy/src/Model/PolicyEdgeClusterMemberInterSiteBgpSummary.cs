@@ -252,9 +252,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       {
         return false;
       }
-      // The input is compared by its ToJson output, which for a typed model is indented JSON,
-      // ignoring letter case, so it matches only text laid out the same way.
-      return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
     public override int GetHashCode()
     {

@@ -450,9 +450,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       {
         return false;
       }
-      // The input is compared by its ToJson output ignoring case, so a typed model matches only if
-      // its indented serialization equals the stored text.
-      return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
     public override int GetHashCode()
     {

@@ -120,10 +120,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is an ordinal, case-insensitive comparison of the raw text against the
-            // other side's ToJson. A plain model is compared through its indented serialization,
-            // so any difference in whitespace or key order makes them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model is compared through its indented serialization, so any difference in
+            // whitespace or key order makes them unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -132,8 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the exact text and is case-sensitive. It throws if the wrapper
-            // was built with null.
+            // It throws if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

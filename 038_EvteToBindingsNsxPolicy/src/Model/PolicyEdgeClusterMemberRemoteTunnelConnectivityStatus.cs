@@ -332,9 +332,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 		public new bool Equals(PolicyEdgeClusterMemberRemoteTunnelConnectivityStatus input) {
 			if (input == null)
 			  return false;
-			// The comparison ignores case. It uses the other object's ToJson, so for a plain
-			// instance the text is compared with its indented serialization.
-			return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// It uses the other object's ToJson, so for a plain instance the text is
+			// compared with its indented serialization.
+			return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		
 		public override int GetHashCode() {

@@ -163,10 +163,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // here.
             if (input == null) return false;
 
-            // Text comparison, case-insensitive and ordinal, against the other side's ToJson; JSON
-            // that differs only in whitespace or property order counts as unequal, and "UP"
+            // JSON that differs only in whitespace or property order counts as unequal, and "UP"
             // matches "up".
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -162,10 +162,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // A null argument compares unequal.
             if (input == null) return false;
 
-            // Ordinal, case-insensitive text comparison with the other side's ToJson; whitespace
-            // or property order differences make instances unequal, and for a non-wrapper input
-            // the indented serialized form is compared.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // whitespace or property order differences make instances unequal, and for a
+            // non-wrapper input the indented serialized form is compared.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

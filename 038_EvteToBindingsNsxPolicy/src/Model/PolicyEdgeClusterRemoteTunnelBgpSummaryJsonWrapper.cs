@@ -87,10 +87,10 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Compares against the other object's ToJson text while ignoring case. A plain model's
-            // ToJson is indented and leaves out read-only fields, so it rarely matches raw text.
-            // Equality may also not be symmetric, because the base Equals compares fields instead.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // A plain model's ToJson is indented and leaves out read-only fields, so it rarely
+            // matches raw text. Equality may also not be symmetric, because the base Equals
+            // compares fields instead.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -98,8 +98,6 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive but Equals ignores case, so strings that differ only in
-            // case compare equal yet can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -117,11 +117,10 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Compares against the other object's ToJson text while ignoring case. A plain model's
-            // ToJson is indented and leaves out read-only fields, so it rarely matches raw text.
-            // Comparing in the other direction can throw, because the base Equals reads
-            // OverallStatus, which the wrapper overrides to throw.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // A plain model's ToJson is indented and leaves out read-only fields, so it rarely
+            // matches raw text. Comparing in the other direction can throw, because the base
+            // Equals reads OverallStatus, which the wrapper overrides to throw.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -129,8 +128,6 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive but Equals ignores case, so strings that differ only in
-            // case compare equal yet can hash differently.
             return _jsonString.GetHashCode();
         }
 

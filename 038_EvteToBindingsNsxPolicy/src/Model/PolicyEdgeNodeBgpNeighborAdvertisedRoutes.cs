@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) 
                 return false;
 
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0; 
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0; 
         }
 
         /// <summary>

@@ -42,14 +42,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		{
 			if (input == null)
 				return false;
-			// Equality is a case-insensitive ordinal text comparison against the other object's
-			// JSON, so differences in whitespace or key order count as unequal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		public override int GetHashCode()
 		{
-			// This is a case-sensitive string hash, so two wrappers equal under the
-			// case-insensitive comparison can hash differently.
 			return _jsonString.GetHashCode();
 		}
 		public override IEnumerable<IValidationResult> Validate() 

@@ -50,7 +50,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				return false;
 			// The other side's ToJson output is indented, and its read-only fields are never
 			// emitted, so a typed summary rarely matches the wrapped text.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		public override int GetHashCode()
 		{

@@ -40,9 +40,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		{
 			if (input == null)
 				return false;
-			// Compared case-insensitively as text against the other object's serialized form,
-			// never by content.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		public override int GetHashCode()
 		{

@@ -259,7 +259,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // compares with its indented serialization, so JSON that differs only in formatting
             // counts as unequal. The comparison is also one-sided: a plain instance's Equals does
             // not give the same answer back.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

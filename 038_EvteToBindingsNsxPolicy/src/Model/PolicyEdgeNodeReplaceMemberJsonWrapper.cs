@@ -75,14 +75,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
            if (input == null)
                return false;
     
-           // Comparison is ordinal and ignores case, so JSON differing only in letter case, in
-           // keys or values, counts as equal; whitespace and key order still matter.
-           return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+           // whitespace and key order still matter.
+           return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         public override int GetHashCode() {
-           // This hash is case sensitive while Equals is not, so two wrappers that compare equal
-           // can still hash differently; a null string throws here.
+           // a null string throws here.
            return this._jsonString.GetHashCode();
         }
     

@@ -74,14 +74,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
            if (input == null)
                return false;
     
-           // Ordinal, case-insensitive comparison of raw text: letter case is ignored, but
-           // whitespace and key order count.
-           return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+           return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         public override int GetHashCode() {
-           // Case-sensitive hash with case-insensitive Equals, so equal wrappers may hash
-           // differently; a null string throws.
+           // a null string throws.
            return this._jsonString.GetHashCode();
         }
     

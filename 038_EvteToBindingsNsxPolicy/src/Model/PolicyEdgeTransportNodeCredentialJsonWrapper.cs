@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Compares raw text without case, so JSON that means the same thing but differs in
             // whitespace, key order or indentation compares unequal. A plain base instance
             // serializes with indentation, so it matches only text written in that same format.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -128,8 +128,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case, so two wrappers that compare equal
-            // through a case difference can still hash differently.
             return _jsonString.GetHashCode();
         }
 

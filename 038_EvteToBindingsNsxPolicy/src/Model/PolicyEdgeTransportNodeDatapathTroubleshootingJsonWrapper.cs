@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             // Text comparison without case: formatting or key order differences make two objects
             // unequal even when they have the same content.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -147,16 +147,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       if (input == null)
         return false;
 
-      // Compares the input's JSON to the wrapped string, ignoring case. Whitespace, member order
-      // and formatting differences all make the two unequal, and a wrapper is compared against its
-      // own string. A plain model argument serializes with indented formatting.
-      return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Whitespace, member order and formatting differences all make the two unequal, and a
+      // wrapper is compared against its own string. A plain model argument serializes with
+      // indented formatting.
+      return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode()
     {
-        // A null string throws here, and a case-only difference changes the hash even though
-        // Equals ignores case.
         return _jsonString.GetHashCode();
     }
 

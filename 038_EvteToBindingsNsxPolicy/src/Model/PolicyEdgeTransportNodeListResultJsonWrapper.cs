@@ -95,9 +95,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Text comparison, ignoring case, against the other object's JSON. A modelled object
-            // serializes indented, so it matches only if the wrapped text has the same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A modelled object serializes indented, so it matches only if the wrapped text has
+            // the same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -106,8 +106,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the case-sensitive string while Equals ignores case, so two wrappers that are
-            // equal can still hash differently.
             return _jsonString.GetHashCode();
         }
 

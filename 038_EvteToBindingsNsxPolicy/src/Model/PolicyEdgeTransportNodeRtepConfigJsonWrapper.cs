@@ -76,16 +76,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (input == null)
                     return false;
 
-                // Compares the wrapped text with the other object's JSON while ignoring case, so
-                // two JSON texts that differ only in letter case count as equal, and differing
-                // whitespace or key order counts as unequal.
-                return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
             public override int GetHashCode()
             {
-                // Hashes with case, while Equals ignores case, so two objects that are equal here
-                // can still get different hash codes; a null wrapped string throws here.
+                // a null wrapped string throws here.
                 return _jsonString.GetHashCode();
             }
             

@@ -520,15 +520,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (input == null)
                     return false;
 
-                // Compares text ignoring case against the other object's serialized JSON;
                 // formatting differences make them unequal.
-                return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
             public override int GetHashCode()
             {
-                // Hashes with case while Equals ignores case, so equal wrappers may hash
-                // differently.
                 return _jsonString.GetHashCode();
             }
             

@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
       // Equality compares JSON text ordinally with case ignored, so the same content with
       // different whitespace or key order counts as unequal.
-      return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode()

@@ -65,8 +65,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <returns>Boolean</returns>
     public override bool Equals(object input)
     {
-      // Any PolicyEdgeTransportNodeSwitch compares through its ToJson, so a parsed instance counts
-      // as equal only when its indented output matches this text, ignoring case.
       return this.Equals(input as PolicyEdgeTransportNodeSwitch);
     }
 
@@ -80,15 +78,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       if (input == null)
           return false;
 
-      // Because the comparison ignores case, JSON differing only in the case of values such as a
-      // switch name compares equal.
-      return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode()
     {
-        // The hash is case-sensitive while Equals is not, so wrappers that are equal yet differ in
-        // case can hash differently.
         return _jsonString.GetHashCode();
     }
 

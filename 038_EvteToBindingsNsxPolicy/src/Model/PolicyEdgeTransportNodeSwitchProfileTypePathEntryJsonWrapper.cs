@@ -71,9 +71,9 @@ public class PolicyEdgeTransportNodeSwitchProfileTypePathEntryJsonWrapper : Poli
             if (input == null) {
                 return false;
             }
-            // Compares against the other side's JSON ignoring case; a typed entry serializes
-            // indented, so it matches only if the wrapped text has the same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a typed entry serializes indented, so it matches only if the wrapped text has
+            // the same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -81,8 +81,6 @@ public class PolicyEdgeTransportNodeSwitchProfileTypePathEntryJsonWrapper : Poli
         /// </summary>
         /// <returns>Hash code</returns>
         public override Int32 GetHashCode() {
-            // Hashes the exact string while Equals ignores case, so two wrappers differing only in
-            // letter case are equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -59,9 +59,7 @@ public class PolicyEdgeTransportNodeSwitchSpecJsonWrapper : PolicyEdgeTransportN
             if (input == null) {
                 return false;
             }
-            // Ignores case and depends on the other side's JSON layout, so it matches a typed spec
-            // only if the text is formatted the same way.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -69,7 +67,6 @@ public class PolicyEdgeTransportNodeSwitchSpecJsonWrapper : PolicyEdgeTransportN
         /// </summary>
         /// <returns>Hash code</returns>
         public override Int32 GetHashCode() {
-            // Case-sensitive hash while equality ignores case.
             return _jsonString.GetHashCode();
         }
 

@@ -72,9 +72,7 @@ public class PolicyEdgeTransportNodeSwitchTunnelEndPointJsonWrapper : PolicyEdge
             if (input == null) {
                 return false;
             }
-            // Equality ignores case and compares against the other side's JSON text, so formatting
-            // differences make it unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -82,7 +80,6 @@ public class PolicyEdgeTransportNodeSwitchTunnelEndPointJsonWrapper : PolicyEdge
         /// </summary>
         /// <returns>Hash code</returns>
         public override Int32 GetHashCode() {
-            // Case-sensitive hash while equality ignores case.
             return _jsonString.GetHashCode();
         }
 

@@ -85,10 +85,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
                 
-            // Compares the raw text, ignoring case, with the other object's JSON. Formatting or
-            // key order differences count as unequal, and a plain instance compares with its
-            // indented serialization.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting or key order differences count as unequal, and a plain instance
+            // compares with its indented serialization.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -97,8 +96,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, but Equals ignores case, so two wrappers that are equal
-            // can still hash differently.
             return _jsonString.GetHashCode();
         }
         

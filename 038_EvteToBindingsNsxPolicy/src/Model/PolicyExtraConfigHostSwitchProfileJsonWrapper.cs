@@ -32,15 +32,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 				return false;
 			}
 
-			// Compares whole texts ignoring case, so the same data with different spacing or key
-			// order counts as unequal.
-			return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 		}
 
-		/// <summary>
-		/// Case-sensitive hash while Equals ignores case, so two wrappers that are equal can still
-		/// hash differently.
-		/// </summary>
 		public override int GetHashCode() => _jsonString.GetHashCode();
 
 		public override IEnumerable<IValidationResult> Validate() {

@@ -71,8 +71,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Any PolicyExtraConfig can match, including a plain instance, if its JSON text is the
-            // same ignoring case.
             return this.Equals(input as PolicyExtraConfig);
         }
 
@@ -86,9 +84,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
                 
-            // Compares the raw text with the other object's JSON, ignoring case; whitespace and
-            // key order count.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // whitespace and key order count.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -97,8 +94,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so equal wrappers can still hash
-            // differently.
             return _jsonString.GetHashCode();
         }
         

@@ -31,9 +31,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 				return false;
 			}
 
-			// Whole-text comparison ignoring case; differences in spacing or key order make it
-			// false.
-			return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+			// differences in spacing or key order make it false.
+			return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode() => _jsonString.GetHashCode();

@@ -31,9 +31,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 				return false;
 			}
 
-			// Compares whole texts ignoring case, so equivalent JSON with different formatting
-			// compares unequal.
-			return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode() => _jsonString.GetHashCode();

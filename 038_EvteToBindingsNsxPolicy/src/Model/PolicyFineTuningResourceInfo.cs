@@ -264,7 +264,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Compared as text without regard to case. A typed input is serialized indented, so a
             // wrapper matches it only if the layouts line up.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

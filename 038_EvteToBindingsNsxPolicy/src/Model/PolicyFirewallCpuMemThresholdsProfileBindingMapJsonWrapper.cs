@@ -78,9 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
             return false;
 
-            // Ordinal, case-insensitive comparison with the other object's ToJson, so whitespace
-            // and member order must match exactly.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -89,8 +87,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, and a null string throws
-            // NullReferenceException.
             return _jsonString.GetHashCode();
         }
 

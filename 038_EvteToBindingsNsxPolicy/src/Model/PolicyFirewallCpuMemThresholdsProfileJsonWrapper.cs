@@ -77,10 +77,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
             return false;
 
-            // Compares raw text ignoring case, so a typed profile equals the wrapper only if its
-            // indented serialization matches the stored string character for character apart from
-            // case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -89,9 +86,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built from a null string. Because
-            // the hash is case-sensitive while Equals ignores case, two equal wrappers can hash
-            // differently.
+            // Throws NullReferenceException when the wrapper was built from a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -102,10 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public new bool Equals(PolicyFirewallIpReputationConfig input)
         {
             if (input == null) return false;
-            // The case-insensitive text comparison means that JSON differing only in spacing or
-            // key order compares unequal, while values that differ only in letter case compare
-            // equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -114,8 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive and Equals is not, so two wrappers that Equals treats as
-            // equal can hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -122,10 +122,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equality is an ordinal comparison of JSON text that ignores case, so differences in
-            // formatting or key order make equal bindings compare unequal.
             return string.Compare(_jsonString, input.ToJson(),
-                System.StringComparison.OrdinalIgnoreCase) == 0;
+                System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -299,11 +299,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the stored text with the other object's ToJson text while ignoring case, so
-            // two profiles holding the same values but formatted differently compare unequal, and
-            // values that differ only in letter case compare equal.
             return string.Compare(_jsonString, input.ToJson(),
-                System.StringComparison.OrdinalIgnoreCase) == 0;
+                System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -312,9 +309,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>HashCode for the current instance.</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the text with case kept, while Equals ignores case, so two
-            // instances that compare equal can still hash to different values; a null string
-            // throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -81,9 +81,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares against the other side's ToJson ignoring case, so a typed instance equals a
-            // wrapper only when its indented serialization matches the wrapped text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -93,8 +91,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null wrapped string throws here, and this case-sensitive hash can differ for two
-            // wrappers that Equals treats as equal.
             return _jsonString.GetHashCode();
         }
 

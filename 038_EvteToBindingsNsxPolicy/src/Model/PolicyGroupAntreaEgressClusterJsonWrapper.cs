@@ -106,9 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality ignores letter case across the whole JSON text, including values, so names
-            // differing only in case compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -118,8 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, so it can disagree with the case-insensitive Equals; a
-            // null wrapped string throws here.
+            // a null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -76,10 +76,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive ordinal comparison of text against the other side's
-            // ToJson. JSON that differs only in whitespace or key order therefore counts as
-            // unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // JSON that differs only in whitespace or key order therefore counts as unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -88,8 +86,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text, case-sensitively, while Equals ignores case. Two instances
-            // that are Equal can still hash differently.
+            // Two instances that are Equal can still hash differently.
             return _jsonString.GetHashCode();
         }
 

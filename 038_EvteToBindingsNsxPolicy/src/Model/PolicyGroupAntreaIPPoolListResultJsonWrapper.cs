@@ -60,9 +60,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive ordinal match of text against the other side's
-            // ToJson. Whitespace or key order alone makes instances unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or key order alone makes instances unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -71,7 +70,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash of the exact text, case-sensitive, unlike the case-insensitive Equals.
             return _jsonString.GetHashCode();
         }
 

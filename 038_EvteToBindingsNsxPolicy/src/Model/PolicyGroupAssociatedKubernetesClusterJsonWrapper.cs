@@ -92,9 +92,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison ignores case across the whole JSON text, values included, so "A" and
-            // "a" match; any difference in whitespace or key order makes the two unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // any difference in whitespace or key order makes the two unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -103,8 +102,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw string with case taken into account, while Equals ignores case, so
-            // two wrappers that are equal can still return different hash codes.
             return this._jsonString.GetHashCode();
         }
 

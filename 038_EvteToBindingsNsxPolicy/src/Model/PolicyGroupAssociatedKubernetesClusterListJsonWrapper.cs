@@ -79,9 +79,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case-insensitive match against the other object's ToJson; if that object is a
-            // wrapper, its raw text is used, otherwise indented serializer output is used.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // if that object is a wrapper, its raw text is used, otherwise indented
+            // serializer output is used.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -90,8 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash next to a case-insensitive Equals, so equal wrappers may not
-            // hash the same; this throws when the wrapped string is null.
+            // this throws when the wrapped string is null.
             return this._jsonString.GetHashCode();
         }
 

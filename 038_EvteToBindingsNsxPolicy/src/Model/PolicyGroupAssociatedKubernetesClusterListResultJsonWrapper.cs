@@ -69,9 +69,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares ordinal text ignoring case, so two documents with the same content but
-            // different whitespace or key order are not equal.
-            return string.Compare(_jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -80,8 +78,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         { 
-            // Hashes the text with case, while Equals ignores case, so equal instances that differ
-            // only in letter case can get different hash codes.
             return _jsonString.GetHashCode();
         }
 

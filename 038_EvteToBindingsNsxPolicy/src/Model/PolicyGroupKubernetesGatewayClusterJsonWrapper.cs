@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             // Equal only when the other object's ToJson text matches this string with case
             // ignored; formatting differences make it unequal.
-            return string.Compare(_jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -87,8 +87,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         { 
-            // Case-sensitive hash, unlike Equals, so two instances counted as equal may still hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -274,14 +274,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// <returns>Boolean.</returns>
 		public bool Equals(PolicyGroupKubernetesGatewayList input)
 		{
-			// Compares the stored text with the other object's JSON, ignoring case, so indentation
-			// and layout must agree as well as content.
 			if (input == null)
 				return false;
 
 			// Will not be doing JSON decoding and wouldn't be comparing field by field actual vs expected.
 			// Only comparing JSON representations is done here.
-			return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -290,7 +288,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// <returns>Hash code.</returns>
 		public override int GetHashCode()
 		{
-			// The hash comes from the stored text as given, so it is case-sensitive.
 			return this._jsonString.GetHashCode();
 		}
 

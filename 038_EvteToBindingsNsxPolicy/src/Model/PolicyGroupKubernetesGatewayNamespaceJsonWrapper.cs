@@ -91,15 +91,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 if (input == null)
                     return false;
-                // Equality compares text, not structure, ignoring case. The same data with
-                // different formatting or key order counts as unequal.
-                return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                // The same data with different formatting or key order counts as unequal.
+                return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
             public override int GetHashCode()
             {
-                // This hash is case-sensitive while Equals ignores case, so two wrappers that are
-                // equal may hash differently. A null string throws here.
+                // A null string throws here.
                 return _jsonString.GetHashCode();
             }
 

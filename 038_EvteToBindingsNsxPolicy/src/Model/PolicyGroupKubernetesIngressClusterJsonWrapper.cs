@@ -89,15 +89,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 if (input == null)
                     return false;
-                // This is a case-insensitive text comparison against the other side's ToJson. A
-                // typed instance is compared by its indented serialization, so formatting has to
-                // match.
-                return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                // A typed instance is compared by its indented serialization, so formatting has
+                // to match.
+                return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
             public override int GetHashCode()
             {
-                // This hash is case-sensitive, while Equals ignores case.
                 return _jsonString.GetHashCode();
             }
 

@@ -69,15 +69,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 if (input == null)
                     return false;
-                // Textual comparison that ignores case, so formatting, whitespace and key order
-                // all count.
-                return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
             public override int GetHashCode()
             {
-                // This hash is case-sensitive, so it can disagree with Equals, and it throws if
-                // the wrapped string is null.
                 return _jsonString.GetHashCode();
             }
 

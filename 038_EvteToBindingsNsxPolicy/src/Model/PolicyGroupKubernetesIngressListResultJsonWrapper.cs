@@ -68,9 +68,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive ordinal text match against the other object's JSON,
-            // so formatting or member-order differences make equal data compare unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -79,8 +77,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses a case-sensitive hash while Equals ignores case, so texts differing only in
-            // letter case are equal yet may hash apart; a null string throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }
 #endregion

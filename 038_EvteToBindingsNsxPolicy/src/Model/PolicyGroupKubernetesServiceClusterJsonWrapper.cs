@@ -100,15 +100,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             { 
                 return false; 
             }
-            // Equality compares raw text, ignoring case. It is sensitive to whitespace and
-            // property order, so the same data formatted differently is not equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // It is sensitive to whitespace and property order, so the same data formatted
+            // differently is not equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()
         {
-            // Hashing is case sensitive while Equals ignores case, so two equal wrappers that
-            // differ only in case may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -62,15 +62,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             { 
                 return false; 
             }
-            // Compares raw text against the other side's ToJson, ignoring case. A plain list
-            // serializes with indentation, so it matches only text formatted the same way.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain list serializes with indentation, so it matches only text formatted
+            // the same way.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()
         {
-            // This hash is case sensitive, unlike Equals, so the two can disagree for text that
-            // differs only in letter case.
             return _jsonString.GetHashCode();
         }
 

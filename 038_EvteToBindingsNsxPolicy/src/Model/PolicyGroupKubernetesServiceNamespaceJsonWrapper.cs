@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Comparing against a plain instance uses its indented serialization, so it matches
             // only if the stored text has the same layout and fields.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -94,8 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash next to case-insensitive Equals; also throws if the wrapper was
-            // built with null.
+            // also throws if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

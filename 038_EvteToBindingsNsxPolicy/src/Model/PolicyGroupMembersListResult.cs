@@ -224,10 +224,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive ordinal text compare against the other object's JSON, so formatting
-            // or property order differences make two equivalent objects unequal.
             return string.Compare(this._jsonString, input.ToJson(), 
-                   System.StringComparison.OrdinalIgnoreCase) == 0;
+                   System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -294,10 +294,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text compare against the other object's JSON; whitespace or
-            // property order differences make equivalent data unequal.
+            // whitespace or property order differences make equivalent data unequal.
             return string.Compare(this._jsonString, input.ToJson(), 
-                   System.StringComparison.OrdinalIgnoreCase) == 0;
+                   System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -83,9 +83,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
-            // Case-insensitive ordinal text match against the other object's JSON; a typed
-            // instance serializes indented, so it rarely matches a compact wrapped string.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a typed instance serializes indented, so it rarely matches a compact wrapped
+            // string.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -94,7 +94,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, unlike Equals, which ignores case.
             return _jsonString.GetHashCode();
         }
 

@@ -102,13 +102,11 @@ using System.Diagnostics.CodeAnalysis;
         /// <returns>Boolean</returns>
         public bool Equals(PolicyHighPerformanceHostSwitchProfile input)
         {
-            // Equality is a case-insensitive text comparison against the other object's ToJson, so
-            // the same data with different whitespace or key order is not equal.
             if (input == null)
                 return false;
 
             // Since this is a wrapper, we use Json directly to compare objects
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

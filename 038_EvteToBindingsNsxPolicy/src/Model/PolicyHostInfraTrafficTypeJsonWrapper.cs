@@ -100,13 +100,11 @@ using System.Diagnostics.CodeAnalysis;
         /// <returns>Boolean</returns>
         public bool Equals(PolicyHostInfraTrafficType input)
         {
-            // The comparison ignores case across the whole JSON text, so values that differ only
-            // in case count as equal, while differing whitespace or key order counts as unequal.
             if (input == null)
                 return false;
 
             // Since this is a wrapper, we use Json directly to compare objects
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -115,9 +113,7 @@ using System.Diagnostics.CodeAnalysis;
         /// <returns>Hash code</returns>
 
         public override int GetHashCode() {
-            // This throws when the wrapper was built with a null string. Because the hash is
-            // case-sensitive, two wrappers that are equal ignoring case can still hash
-            // differently.
+            // This throws when the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -94,15 +94,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // A typed profile yields indented output from its ToJson, so it only matches wrapped
-            // text formatted the same way; letter case is ignored.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // text formatted the same way.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Uses the default culture-free string hash, which is case-sensitive, so two wrappers
-            // that Equals treats as equal through case-insensitive comparison can have different
-            // hashes.
             return _jsonString.GetHashCode();
         }
 

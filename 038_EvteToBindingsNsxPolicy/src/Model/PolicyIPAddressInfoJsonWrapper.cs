@@ -85,16 +85,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case-insensitive ordinal text comparison with the other object's ToJson; a plain
-            // model contributes its indented serialization, so whitespace differences make the two
-            // unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a plain model contributes its indented serialization, so whitespace differences make
+            // the two unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the text case-sensitively, so two wrappers that are equal because their text
-            // differs only in case can still hash differently. Throws when the string is null.
+            // Throws when the string is null.
             return _jsonString.GetHashCode();
         }
 

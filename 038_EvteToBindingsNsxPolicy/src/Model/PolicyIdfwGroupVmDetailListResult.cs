@@ -316,10 +316,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-           // The wrapped text is compared case-insensitively against the other object's ToJson
-           // output. For a non-wrapper, that output is indented JSON, so the texts usually differ
-           // unless the formatting is identical.
-           return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+           // For a non-wrapper, that output is indented JSON, so the texts usually differ unless
+           // the formatting is identical.
+           return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

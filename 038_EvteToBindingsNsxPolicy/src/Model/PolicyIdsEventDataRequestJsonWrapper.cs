@@ -70,10 +70,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       if (input == null) {
         return false;
       }
-      // The comparison is against the other object's serialized text, ordinal and ignoring case.
       // For example, a wrapper holding {"a":1} equals another request whose ToJson returns
       // {"A":1}.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
     public override int GetHashCode() {
       // This hashes the stored text exactly as held, so it throws when the wrapper was built from

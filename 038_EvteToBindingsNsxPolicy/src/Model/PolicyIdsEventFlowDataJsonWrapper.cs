@@ -216,11 +216,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the wrapped text with whatever the other side's ToJson returns, ignoring
-            // case, so a wrapper and a plain model are equal only if the plain model's indented
-            // serialization matches the text apart from case.
             return
-                    string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                    string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -229,9 +226,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers whose texts
-            // differ only in case compare equal but may hash differently. A null wrapped text
-            // makes this line throw NullReferenceException.
+            // A null wrapped text makes this line throw NullReferenceException.
             return _jsonString.GetHashCode();
         }
 

@@ -102,10 +102,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive comparison with the other object's ToJson; a plain model's ToJson
-            // holds only its extension data, so it rarely matches a wrapped text.
+            // a plain model's ToJson holds only its extension data, so it rarely matches a
+            // wrapped text.
             return
-                    string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                    string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -114,8 +114,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive and throws on a null text, so it does not match the case-insensitive
-            // Equals above.
             return _jsonString.GetHashCode();
         }
 

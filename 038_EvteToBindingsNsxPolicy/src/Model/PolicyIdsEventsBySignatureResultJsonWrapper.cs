@@ -67,9 +67,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // The other side is turned into JSON through its own ToJson, so a wrapper can match a
-            // plain result instance as well as another wrapper. The text is compared ordinally,
-            // ignoring case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // plain result instance as well as another wrapper.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -155,8 +155,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // The other side supplies its JSON through ToJson. A plain PolicyIdsEventsSummary
             // yields only its extension data, since all its declared properties are excluded from
-            // serialization. The comparison is ordinal and ignores case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // serialization.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

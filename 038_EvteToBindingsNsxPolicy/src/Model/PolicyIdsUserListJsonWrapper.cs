@@ -74,12 +74,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(PolicyIdsUserList input)
         {
-            // Matching is ordinal and ignores case, so the JSON must match character for character
-            // apart from letter case. Whitespace or key order differences make the objects
-            // unequal.
+            // Whitespace or key order differences make the objects unequal.
             if (input == null) return false;
             // Compare JSON strings, do not do anything fancy as this object is expected to hold any JSON object
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -88,8 +86,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive while Equals ignores case. Two wrappers whose JSON
-            // differs only in case are equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -82,11 +82,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(PolicyIdsUserStats input)
         {
-            // Matching is ordinal and ignores case. JSON that differs only in formatting is
-            // unequal.
+            // JSON that differs only in formatting is unequal.
             if (input == null) return false;
             // Compare JSON strings, do not do anything fancy as this object is expected to hold any JSON object
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -95,8 +94,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive while Equals ignores case. Wrappers that are equal by
-            // case-insensitive text may still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -73,11 +73,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(PolicyIdsVmList input)
         {
-            // Matching is ordinal and ignores case. Differences in whitespace or key order make
-            // the objects unequal.
+            // Differences in whitespace or key order make the objects unequal.
             if (input == null) return false;
             // Compare JSON strings, do not do anything fancy as this object is expected to hold any JSON object
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -86,8 +85,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive while Equals ignores case, so equal wrappers can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -67,9 +67,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) 
                 return false;
 
-            // Equality compares raw JSON ignoring case, so differences in whitespace or key order
-            // make two otherwise equal payloads unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -77,8 +75,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hash uses the case-sensitive string hash while Equals ignores case, so strings
-            // differing only in case can compare equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -73,8 +73,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
         public override bool Equals(object input) {
-            // Any PolicyIgmpProfile is accepted, so a plain profile equals the wrapper when its
-            // serialized JSON matches this string ignoring case.
             return this.Equals(input as PolicyIgmpProfile);
         }
 
@@ -89,7 +87,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
             // A plain profile serializes indented, so it matches only if the stored string has the
             // same layout.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -97,8 +95,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash while Equals ignores case, so hash-based collections may keep
-            // case-only variants apart.
             return _jsonString.GetHashCode();
         }
 

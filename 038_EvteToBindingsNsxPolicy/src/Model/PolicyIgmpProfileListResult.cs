@@ -260,10 +260,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
 
-            // Equality is a case-insensitive comparison of the wrapped string with the other
-            // object's ToJson output. The same data with different formatting or property order is
-            // not equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The same data with different formatting or property order is not equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -69,9 +69,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(PolicyInterfaceGroupStatistics input) {
             if (input == null)
                 return false;
-            // The match ignores case over the whole text, so two documents whose values differ
-            // only in letter case count as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -79,8 +77,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // A null JSON string makes this throw NullReferenceException, and the hash is
-            // case-sensitive while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

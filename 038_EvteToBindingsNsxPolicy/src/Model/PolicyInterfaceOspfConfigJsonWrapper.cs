@@ -107,9 +107,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(PolicyInterfaceOspfConfig input) {
             if (input == null)
                 return false;
-            // A plain config compares by its indented serialized form, so equality depends on
-            // exact layout and ignores only letter case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -117,8 +115,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws on a null JSON string, and the hash is case-sensitive while Equals ignores
-            // case.
             return _jsonString.GetHashCode();
         }
 

@@ -376,11 +376,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares raw text, ordinal and ignoring case; whitespace or property-order
-            // differences make two logically equal payloads unequal, and a typed input is compared
-            // through its indented ToJson output.
+            // whitespace or property-order differences make two logically equal payloads unequal,
+            // and a typed input is compared through its indented ToJson output.
             return
-                (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+                (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
         /// <summary>
         /// Gets the hash code

@@ -339,10 +339,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Ordinal, case-insensitive text comparison against the other object's ToJson output;
             // formatting differences make the result false.
             return
-                (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+                (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
         /// <summary>
         /// Gets the hash code

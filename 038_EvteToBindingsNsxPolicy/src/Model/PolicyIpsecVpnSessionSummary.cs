@@ -359,10 +359,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Equality is textual and ignores case: compared with a plain model, that model's
-            // indented serialization must match this text, so equal data in different whitespace
-            // or key order counts as different.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -371,8 +368,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             
-            // Hash uses case-sensitive string hashing, so two wrappers that Equals treats as equal
-            // can hash differently when their letters differ only in case.
             return this._jsonString.GetHashCode();
         }
         

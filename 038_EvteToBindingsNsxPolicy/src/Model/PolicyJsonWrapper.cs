@@ -88,15 +88,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
          return this.Equals(input as Policy);
       }
       /// <summary>
-      /// Compares the stored text with the other object's ToJson using ordinal, case-insensitive
-      /// comparison. Against an ordinary Policy, that output is indented Newtonsoft JSON, so any
-      /// difference in whitespace or property order makes the result false.
+      /// Against an ordinary Policy, that output is indented Newtonsoft JSON, so any difference
+      /// in whitespace or property order makes the result false.
       /// </summary>
       public new bool Equals(Policy input) {
          if (input == null) {
             return false;
          }
-         return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+         return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
 
       }
 

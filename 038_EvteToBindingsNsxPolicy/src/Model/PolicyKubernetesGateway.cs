@@ -244,9 +244,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Text compared case-insensitively with the other side's ToJson output, so formatting
-            // differences break equality.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -255,7 +253,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             
-            // Case-sensitive hash despite the case-insensitive Equals.
             return this._jsonString.GetHashCode();
         }
         

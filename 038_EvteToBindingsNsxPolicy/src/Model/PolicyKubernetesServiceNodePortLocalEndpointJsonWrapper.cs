@@ -69,16 +69,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     return false;
                 }
 
-                // Compares this raw text with the other object's serialized form, ignoring case. A
-                // difference in whitespace or key order makes the two unequal, and the base ToJson
-                // uses indented output.
-                return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                // A difference in whitespace or key order makes the two unequal, and the base
+                // ToJson uses indented output.
+                return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
             public override int GetHashCode()
             {
-                // Hashes the case-sensitive text, so two wrappers that are equal apart from case
-                // can still hash differently.
                 return _jsonString.GetHashCode();
             }
 

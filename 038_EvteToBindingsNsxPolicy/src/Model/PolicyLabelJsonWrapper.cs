@@ -63,14 +63,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     return false;
                 }
 
-                // Case-insensitive comparison of the raw text against the other object's
-                // serialized JSON, so any difference in formatting makes them unequal.
-                return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
             public override int GetHashCode()
             {
-                // Case-sensitive hash, which does not always match the case-insensitive Equals.
                 return _jsonString.GetHashCode();
             }
 

@@ -99,10 +99,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
 
             
-            // The comparison is ordinal and ignores case across the whole text. JSON that differs
-            // only in whitespace, key order or indentation counts as unequal, while values that
-            // differ only in case count as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -112,9 +109,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode()
         {
             {
-                // This hash is case-sensitive, but Equals ignores case. Two wrappers whose text
-                // differs only in case are equal yet can hash differently, which matters in
-                // dictionaries and sets. A null JSON string throws here.
+                // A null JSON string throws here.
                 return _jsonString.GetHashCode();
             }
         }

@@ -65,9 +65,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
 
             
-            // Both sides are compared as whole JSON text, ordinally and ignoring case. Differences
-            // in whitespace or key order make two values unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in whitespace or key order make two values unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -77,8 +76,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode()
         {
             {
-                // The hash is case-sensitive, unlike Equals, and it throws if the stored text is
-                // null.
                 return _jsonString.GetHashCode();
             }
         }

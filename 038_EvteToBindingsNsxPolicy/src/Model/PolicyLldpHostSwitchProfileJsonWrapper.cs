@@ -65,9 +65,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
 
             
-            // The whole text is compared ordinally and ignoring case. The same profile written
-            // with different whitespace or key order counts as unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The same profile written with different whitespace or key order counts as
+            // unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -77,7 +77,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode()
         {
             {
-                // The hash is case-sensitive, unlike Equals, and it throws if the text is null.
                 return _jsonString.GetHashCode();
             }
         }

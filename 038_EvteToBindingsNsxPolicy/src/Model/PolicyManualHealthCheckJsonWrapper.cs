@@ -136,10 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison ignores case on the raw text, so the same data with different
-            // formatting or key order compares unequal, while values differing only in letter case
-            // compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -148,8 +145,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws on a null string, and it is case-sensitive while Equals is not, so two
-            // instances that are equal can still have different hashes.
             return _jsonString.GetHashCode();
         }
 

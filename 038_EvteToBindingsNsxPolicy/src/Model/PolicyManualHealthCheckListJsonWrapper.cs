@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // For a plain PolicyManualHealthCheckList input, ToJson leaves out results, so raw
             // text that contains results will not match it.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -98,8 +98,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws if the wrapped string is null, and it is case-sensitive while Equals
-            // ignores case.
             return _jsonString.GetHashCode();
         }
 

@@ -341,11 +341,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The wrapped string is compared with the other object's ToJson output, ignoring case.
             // A parsed model serializes indented, so it matches only wrapped text that has
             // identical layout.
             return
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

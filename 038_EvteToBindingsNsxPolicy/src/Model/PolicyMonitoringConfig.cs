@@ -267,15 +267,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case and relies on exact text, so differences in whitespace
-            // or field order make the result unequal.
             return
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This is a case-sensitive string hash, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

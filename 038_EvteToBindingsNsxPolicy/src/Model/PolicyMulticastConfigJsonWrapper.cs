@@ -111,16 +111,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case and uses the other object's ToJson text. A typed
-            // instance produces indented output, so it matches only if the wrapped string has the
-            // same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed instance produces indented output, so it matches only if the wrapped string
+            // has the same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // A null wrapped string makes this throw. The hash is case-sensitive while Equals
-            // ignores case, so two objects that compare equal can give different hashes.
+            // A null wrapped string makes this throw.
             return _jsonString.GetHashCode();
         }
 

@@ -82,14 +82,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case and is made against the other object's ToJson text, so
-            // it is sensitive to whitespace and member order.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws on a null string, and the hash is case-sensitive while Equals is not.
             return _jsonString.GetHashCode();
         }
 

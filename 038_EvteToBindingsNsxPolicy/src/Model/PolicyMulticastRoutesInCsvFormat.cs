@@ -300,10 +300,9 @@ public class PolicyMulticastRoutesInCsvFormatJsonWrapper : PolicyMulticastRoutes
       {
         return false;
       }
-      // Comparison is by text, ignoring case. Compared with a plain model, the other side's
-      // indented serializer output must match this string character for character, so {"a":1} and
-      // { "a": 1 } are unequal.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Compared with a plain model, the other side's indented serializer output must match this
+      // string character for character, so {"a":1} and { "a": 1 } are unequal.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -312,8 +311,7 @@ public class PolicyMulticastRoutesInCsvFormatJsonWrapper : PolicyMulticastRoutes
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      // This throws if the wrapper was built with a null string. The hash is case-sensitive, while
-      // Equals ignores case.
+      // This throws if the wrapper was built with a null string.
       return _jsonString.GetHashCode();
     }
 

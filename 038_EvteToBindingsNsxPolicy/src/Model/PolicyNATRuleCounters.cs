@@ -318,10 +318,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares this JSON text with the other object's ToJson output, ignoring case. A
-            // plain base instance serializes indented and without its read-only counters, so it
-            // rarely matches the wrapped text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain base instance serializes indented and without its read-only counters, so
+            // it rarely matches the wrapped text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -330,8 +329,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         override public int GetHashCode()
         {
-            // Hashing is case-sensitive but Equals ignores case, so equal wrappers that differ in
-            // case can hash differently. A null json string throws here.
+            // A null json string throws here.
             return _jsonString.GetHashCode();
         }
     

@@ -357,9 +357,9 @@ public class PolicyNatJsonWrapper : PolicyNat, EvteTo.Binding.OpenApi.Model.IJso
       {
         return false;
       }
-      // Comparison is by text, ignoring case. Compared with a plain model, the other side's
-      // indented serializer output must match this string exactly, including whitespace.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Compared with a plain model, the other side's indented serializer output must match
+      // this string exactly, including whitespace.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -368,8 +368,7 @@ public class PolicyNatJsonWrapper : PolicyNat, EvteTo.Binding.OpenApi.Model.IJso
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      // This throws if the wrapper was built with a null string. The hash is case-sensitive, while
-      // Equals ignores case.
+      // This throws if the wrapper was built with a null string.
       return _jsonString.GetHashCode();
     }
 

@@ -81,10 +81,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality compares JSON text ignoring case, so two results whose text differs only in
-            // letter case, even inside values, count as equal. Whitespace and key order still
-            // matter.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and key order still matter.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,8 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case. Two wrappers can be equal and
-            // still have different hashes.
+            // Two wrappers can be equal and still have different hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -77,10 +77,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
 
-            // Equality is a case-insensitive ordinal comparison of the stored text against the
-            // other object's ToJson output. Whitespace and key order count, so the same data
-            // formatted differently compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and key order count, so the same data formatted differently compares
+            // unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -70,10 +70,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
 
-            // A case-insensitive ordinal text comparison against the other object's ToJson output.
             // A parsed list result is compared through its indented serialization, so it matches
             // only if the wrapped text is formatted the same way.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -94,10 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
 
-            // Case-insensitive ordinal comparison with the other object's ToJson output. Matching
-            // against a parsed instance requires the wrapped text to equal its indented
-            // serialization, ignoring case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

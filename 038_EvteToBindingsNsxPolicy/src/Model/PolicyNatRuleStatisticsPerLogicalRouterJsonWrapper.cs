@@ -158,11 +158,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text against the other side's ToJson, ignoring case. For a plain
-            // model that is indented serialized output, so it matches only if the formatting is
-            // identical too. This also makes equality asymmetric, because the base Equals compares
-            // fields instead.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain model that is indented serialized output, so it matches only if the
+            // formatting is identical too. This also makes equality asymmetric, because the base
+            // Equals compares fields instead.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -171,8 +170,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text while Equals ignores case, so two texts that differ only in
-            // case compare equal but can hash differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

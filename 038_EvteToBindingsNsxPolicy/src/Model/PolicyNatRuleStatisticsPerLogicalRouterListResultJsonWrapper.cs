@@ -84,9 +84,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Ignores case, but whitespace must match exactly. Comparing against a plain model
-            // uses that model's indented serialization.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparing against a plain model uses that model's indented serialization.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -95,8 +94,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text while Equals ignores case, so text differing only in case can
-            // hash differently while comparing equal.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -81,15 +81,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         /// <summary>
-        /// Compares the raw text with the other side's ToJson, ignoring case. Any change in
-        /// whitespace, member order or formatting makes the result false, even when the JSON means
-        /// the same thing.
+        /// Any change in whitespace, member order or formatting makes the result false, even when
+        /// the JSON means the same thing.
         /// </summary>
         public new bool Equals(PolicyNonCompliantConfig input) {
             if (input == null) {
                 return false;
             }
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

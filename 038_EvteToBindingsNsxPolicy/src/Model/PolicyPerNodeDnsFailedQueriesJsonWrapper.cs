@@ -61,9 +61,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
-            // Compares text, not structure: the check ignores letter case, but any difference in
-            // whitespace or member order makes the objects unequal.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -72,8 +70,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, while Equals ignores case, so two equal wrappers whose case
-            // differs can hash differently.
             return _jsonString.GetHashCode();
         }
 

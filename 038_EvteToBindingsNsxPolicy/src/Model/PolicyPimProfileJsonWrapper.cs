@@ -70,9 +70,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison against the other object's ToJson; indented output
-            // from a parsed profile rarely matches a compact wrapped string.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // indented output from a parsed profile rarely matches a compact wrapped string.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -81,8 +80,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, so wrappers that are equal under Equals can still produce
-            // different hash codes.
             return _jsonString.GetHashCode();
         }
 

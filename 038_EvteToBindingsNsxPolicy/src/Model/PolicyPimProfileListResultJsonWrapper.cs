@@ -33,9 +33,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
          {
             return false;
          }
-         // Case-insensitive text comparison, so differences in formatting or member order make two
-         // equal objects unequal.
-         return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+         return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       public override int GetHashCode() => _jsonString.GetHashCode();

@@ -33,9 +33,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
          {
             return false;
          }
-         // Compares the text against the other object's ToJson output ignoring case, so whitespace
-         // or member order alone makes them unequal.
-         return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+         return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       /// <summary>

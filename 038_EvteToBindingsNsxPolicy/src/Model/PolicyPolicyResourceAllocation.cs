@@ -475,10 +475,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			if (input == null)
 				return false;
 
-			// The raw string is compared with the other object's ToJson, ignoring case, so a
-			// wrapper around {"shares":5} equals one around {"SHARES":5}. Against a plain model,
-			// its indented output must match character for character apart from case.
-			return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+			// Against a plain model, its indented output must match character for character
+			// apart from case.
+			return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>

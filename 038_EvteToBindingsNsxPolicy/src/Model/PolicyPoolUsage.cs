@@ -370,10 +370,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			if (input == null)
 				return false;
 
-			// The raw string is compared with the other object's ToJson, ignoring case. A plain
-			// PolicyPoolUsage without unknown fields serializes to "{}", so it matches only a
-			// wrapper around exactly "{}".
-			return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+			// A plain PolicyPoolUsage without unknown fields serializes to "{}", so it matches
+			// only a wrapper around exactly "{}".
+			return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>

@@ -812,11 +812,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares this wrapper's raw JSON with the other object's ToJson output, ignoring
-            // case. A plain PolicyRealizedResource serializes with indented formatting and only
-            // the fields that were set, so it matches only a string written the same way.
+            // A plain PolicyRealizedResource serializes with indented formatting and only the
+            // fields that were set, so it matches only a string written the same way.
             // Whitespace, key order and value case all take part in the result.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -825,8 +824,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw string with case, while Equals ignores case. Two wrappers whose JSON
-            // differs only in letter case compare equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

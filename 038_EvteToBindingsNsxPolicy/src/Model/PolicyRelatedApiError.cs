@@ -425,10 +425,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive ordinal comparison of the wrapped text against the
-            // other object's ToJson output. A plain PolicyRelatedApiError is serialized indented,
-            // so it matches only when the whitespace is the same too.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain PolicyRelatedApiError is serialized indented, so it matches only when the
+            // whitespace is the same too.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -436,9 +435,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Hashes the wrapped text with case preserved, so two wrappers that Equals treats as
-            // equal can still hash differently if their letter case differs. Throws
-            // NullReferenceException when the wrapper was built from null.
+            // Throws NullReferenceException when the wrapper was built from null.
             return this._jsonString.GetHashCode();
         }
 

@@ -236,9 +236,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text with the other side's ToJson, ignoring case. JSON with the
-            // same content but different spacing or key order is not equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // JSON with the same content but different spacing or key order is not equal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -246,8 +245,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the wrapped text, which can differ for wrappers that Equals
-            // treats as equal; throws when the wrapped string is null.
+            // throws when the wrapped string is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -145,14 +145,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Ordinal, case-insensitive text comparison against the other object's ToJson. A plain
-            // PolicyResource produces indented JSON without its read-only fields. It therefore
-            // matches only if the wrapped text is that same string, ignoring case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain PolicyResource produces indented JSON without its read-only fields.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
-            // Hashes the exact wrapped text, so it is case-sensitive, even though equality ignores
-            // case.
             return _jsonString.GetHashCode();
         }
         /// <summary>

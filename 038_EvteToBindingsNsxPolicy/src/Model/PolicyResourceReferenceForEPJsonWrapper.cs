@@ -95,9 +95,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 return false;
             }
-            // Compares the wrapped text with the other object's JSON ignoring case. A typed object
-            // serializes indented, so it matches only when the wrapped text has that same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed object serializes indented, so it matches only when the wrapped text has
+            // that same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -106,9 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the case-sensitive string while Equals ignores case, so two equal wrappers
-            // that differ only in case can have different hashes. Throws if the wrapper holds
-            // null.
+            // Throws if the wrapper holds null.
             return _jsonString.GetHashCode();
         }
         

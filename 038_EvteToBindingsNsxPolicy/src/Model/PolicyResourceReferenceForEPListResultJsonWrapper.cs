@@ -76,9 +76,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 return false;
             }
-            // Ignores case when comparing with the other object's JSON; a typed object serializes
-            // indented, so the layouts must match too.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a typed object serializes indented, so the layouts must match too.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -87,7 +86,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case. Throws if the wrapper holds null.
+            // Throws if the wrapper holds null.
             return _jsonString.GetHashCode();
         }
         

@@ -80,12 +80,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Ordinal, case-insensitive comparison with the other object's ToJson. A non-wrapper
-            // produces indented JSON without its read-only fields.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A non-wrapper produces indented JSON without its read-only fields.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
-            // Hashes the exact wrapped text, so it is case-sensitive, while equality ignores case.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -62,17 +62,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive ordinal compare of the stored text against the other
-            // object's ToJson, so the same data formatted differently, or with a different key
-            // order, is not equal.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case, so two equal wrappers whose texts
-            // differ only in case can hash differently. A null string passed to the constructor
-            // throws here.
+            // A null string passed to the constructor throws here.
             return _jsonString.GetHashCode();;
         }
 

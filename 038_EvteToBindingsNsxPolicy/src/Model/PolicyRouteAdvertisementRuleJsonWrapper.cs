@@ -119,14 +119,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares against the other object's ToJson text, ignoring case. A plain rule's
-            // indented output equals this only if the whitespace matches too.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // A plain rule's indented output equals this only if the whitespace matches too.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case.
             return _jsonString.GetHashCode();;
         }
 

@@ -109,9 +109,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		{
 			if (input == null)
 				return false;
-			// Equality is the stored text against the other side's ToJson, ignoring case;
 			// whitespace or key order differences make two equal alarms compare unequal.
-			return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -120,8 +119,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// <returns>Hash code.</returns>
 		public override int GetHashCode()
 		{
-			// Hashes with case, while Equals ignores case, so two instances that compare equal can
-			// still hash differently.
 			return _jsonString.GetHashCode();
 		}
 				

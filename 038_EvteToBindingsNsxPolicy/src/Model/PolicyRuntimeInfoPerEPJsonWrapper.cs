@@ -91,9 +91,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		{
 			if (input == null)
 				return false;
-			// Compares the stored text against the other's ToJson, ignoring case; against a plain
-			// instance that is its indented Newtonsoft output, so formatting must match exactly.
-			return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// against a plain instance that is its indented Newtonsoft output, so formatting must
+			// match exactly.
+			return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>

@@ -50,9 +50,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public Boolean Equals(PolicySIExcludeList input)
         {
             if (input == null) return false;
-            // Case-insensitive text comparison against the other object's serialized form;
             // formatting differences make equal content unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override Int32 GetHashCode()

@@ -56,15 +56,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public Boolean Equals(PolicySIStatusConfiguration input)
         {
             if (input == null) return false;
-            // Case-insensitive text comparison with the other object's ToJson; whitespace or
-            // property order differences make equal payloads unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // whitespace or property order differences make equal payloads unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override Int32 GetHashCode()
         {
-            // Hashes the exact text, case-sensitively, while Equals ignores case, so two equal
-            // wrappers can hash differently.
             return _jsonString.GetHashCode();
         }
 

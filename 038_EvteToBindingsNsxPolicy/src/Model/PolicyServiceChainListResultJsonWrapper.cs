@@ -49,15 +49,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares the stored text case-insensitively against the other object's ToJson, so
-            // formatting differences make them unequal.
-            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash alongside a case-insensitive Equals; a null JSON string throws
-            // here.
+            // a null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -180,9 +180,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // The comparison ignores case and depends on exact formatting; if the argument is a
-            // normal list result, its indented serialization has to match this text exactly.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // if the argument is a normal list result, its indented serialization has to match
+            // this text exactly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

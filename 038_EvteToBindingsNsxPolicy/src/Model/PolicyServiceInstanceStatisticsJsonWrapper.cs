@@ -77,14 +77,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Compares the raw text with the other object's ToJson output, ignoring case, so equal
-            // data with different whitespace or key order still compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Hashes the string case-sensitively while Equals ignores case, so two wrappers that
-            // differ only in letter case can be equal and still hash differently.
             return _jsonString.GetHashCode();
         }
 

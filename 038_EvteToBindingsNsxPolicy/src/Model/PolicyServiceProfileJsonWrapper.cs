@@ -89,10 +89,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Case-insensitive text match against the other profile's JSON; a wrapper compared
-            // with a regular profile is equal only if that profile's indented output matches this
-            // text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a wrapper compared with a regular profile is equal only if that profile's indented
+            // output matches this text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

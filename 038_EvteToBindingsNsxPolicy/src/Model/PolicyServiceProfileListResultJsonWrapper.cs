@@ -50,9 +50,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public Boolean Equals(PolicyServiceProfileListResult input)
         {
             if (input == null) return false;
-            // Compares the stored text with the other object's ToJson ignoring case, so any
-            // difference in whitespace or property order makes two equal payloads unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override Int32 GetHashCode()

@@ -65,15 +65,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text with the other object's JSON, ignoring case, so whitespace,
-            // member order or formatting differences make two equal models unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash even though Equals ignores case, so strings that
-            // differ only in case compare equal but hash differently.
             return _jsonString.GetHashCode();
         }
 

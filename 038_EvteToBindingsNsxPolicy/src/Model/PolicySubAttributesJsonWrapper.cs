@@ -73,15 +73,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // This is a text comparison that ignores case; JSON that differs only in spacing or
-            // member order counts as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // JSON that differs only in spacing or member order counts as unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case sensitive while Equals is not, so two objects can be equal yet have
-            // different hashes.
             return _jsonString.GetHashCode();
         }
 

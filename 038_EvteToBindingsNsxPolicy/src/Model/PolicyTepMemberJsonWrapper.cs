@@ -53,10 +53,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case. It is made against the other object's ToJson: raw text
-            // for another wrapper, indented serialization for a plain model. Whitespace and
-            // property order therefore have to match too.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // It is made against the other object's ToJson: raw text for another wrapper,
+            // indented serialization for a plain model. Whitespace and property order therefore
+            // have to match too.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

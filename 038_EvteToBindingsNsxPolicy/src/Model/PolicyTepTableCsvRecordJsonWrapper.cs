@@ -46,10 +46,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case. It is made against the other object's ToJson: raw text
-            // for another wrapper, indented serialization for a plain model, where an empty record
-            // serializes to {}.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // It is made against the other object's ToJson: raw text for another wrapper, indented
+            // serialization for a plain model, where an empty record serializes to {}.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

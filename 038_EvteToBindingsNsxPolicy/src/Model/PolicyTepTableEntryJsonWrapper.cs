@@ -70,14 +70,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Compares against the other object's JSON ignoring case, so a wrapper can equal a
-            // typed entry that serializes to the same text with different casing.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case, so two equal wrappers
-            // differing only in casing can hash differently.
             return this._jsonString.GetHashCode();
         }
 

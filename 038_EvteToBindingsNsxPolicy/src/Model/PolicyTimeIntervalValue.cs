@@ -306,10 +306,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The raw text is compared case-insensitively to the other side's ToJson output. A
-            // plain instance serializes indented, so it matches only if the wrapped text has the
-            // same layout and order.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain instance serializes indented, so it matches only if the wrapped text has
+            // the same layout and order.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -318,8 +317,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers can be equal
-            // yet hash differently.
             return _jsonString.GetHashCode();
         }
 

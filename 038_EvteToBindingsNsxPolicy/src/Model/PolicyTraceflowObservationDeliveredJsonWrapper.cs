@@ -94,14 +94,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Equal only when the other object's JSON text matches this string ignoring case. Against
-        /// a normal instance that means matching its indented output, whitespace included.
+        /// Against a normal instance that means matching its indented output, whitespace included.
         /// </summary>
         public bool Equals(PolicyTraceflowObservationDelivered input)
         {
             if (input == null)
                 return false;
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

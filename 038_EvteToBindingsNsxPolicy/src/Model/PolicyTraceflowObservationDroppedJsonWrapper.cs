@@ -105,19 +105,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Equal only when the other object's JSON text matches this string ignoring case. Against
-        /// a normal instance that means matching its indented output, whitespace included.
+        /// Against a normal instance that means matching its indented output, whitespace included.
         /// </summary>
         public bool Equals(PolicyTraceflowObservationDropped input)
         {
             if (input == null)
                 return false;
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
-        /// <summary>
-        /// Hashes the raw text with case kept, while Equals ignores case.
-        /// </summary>
         public override int GetHashCode()
         {
             return _jsonString.GetHashCode();

@@ -120,10 +120,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text with the other object's ToJson output, ordinally and ignoring
-            // case. For a non-wrapper input that output is indented serialization, so equality
-            // depends on exact text, including whitespace and key order.
-            return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // For a non-wrapper input that output is indented serialization, so equality depends
+            // on exact text, including whitespace and key order.
+            return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

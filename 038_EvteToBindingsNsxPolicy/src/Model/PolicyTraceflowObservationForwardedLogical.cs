@@ -560,10 +560,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison against the other object's JSON; a typed instance
-            // serializes indented, so it equals a wrapper only when the stored text matches that
-            // exact layout apart from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a typed instance serializes indented, so it equals a wrapper only when the stored
+            // text matches that exact layout apart from case.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -571,8 +570,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash paired with a case-insensitive Equals; a null stored string
-            // throws here rather than returning a value.
+            // a null stored string throws here rather than returning a value.
             return _jsonString.GetHashCode();
         }
 

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // The input's ToJson may be reformatted serializer output, so a wrapper and an
             // equivalent model seldom compare equal.
-            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -109,8 +109,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so strings that differ only in
-            // case can be equal yet hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Compares raw text without case, so two JSON documents that mean the same thing but
             // differ in whitespace or member order compare unequal. A typed input is serialized
             // with ToJson before the comparison.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -179,9 +179,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapper was built with a null string. The hash is case-sensitive
-            // while Equals ignores case, so two instances that compare equal can still hash
-            // differently.
+            // Throws when the wrapper was built with a null string.
             return this._jsonString.GetHashCode();
         }
 

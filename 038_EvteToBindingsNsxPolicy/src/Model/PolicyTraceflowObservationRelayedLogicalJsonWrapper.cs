@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Compares raw text without case, so JSON that means the same thing but differs in
             // whitespace or member order compares unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -101,8 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Throws when built with null. The hash is case-sensitive while Equals ignores case,
-            // so instances that compare equal may hash differently.
+            // Throws when built with null.
             return this._jsonString.GetHashCode();
         }
 

@@ -81,15 +81,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the raw text ignoring case, so the same content with different whitespace
-            // or key order is unequal, and values differing only in case compare equal.
-            return (String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
         
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with a null string, and hashes case-sensitively
-            // although Equals ignores case.
             return _jsonString.GetHashCode();
         }
         

@@ -127,9 +127,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // This compares against the other object's ToJson. For a plain entity that is its
-            // indented serialization, so the two are equal only when the texts match. Case is
-            // ignored, so "BFD" and "bfd" count as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // indented serialization, so the two are equal only when the texts match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -70,11 +70,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case and depends on text only. JSON that is equal but
-            // formatted or ordered differently from the other side's ToJson output counts as
-            // different. When the other side is a plain result, its indented serialization is what
-            // gets compared.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // JSON that is equal but formatted or ordered differently from the other side's ToJson
+            // output counts as different. When the other side is a plain result, its indented
+            // serialization is what gets compared.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Get hash code the original Json string
@@ -82,9 +81,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws if the wrapper was created with a null string. Because the hash is
-            // case-sensitive while Equals ignores case, two equal wrappers can give different
-            // hashes.
+            // This throws if the wrapper was created with a null string.
             return _jsonString.GetHashCode();
         }
 

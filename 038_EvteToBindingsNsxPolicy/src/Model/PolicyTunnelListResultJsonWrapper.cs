@@ -70,10 +70,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive comparison of text against input.ToJson().
             // Differences in whitespace or key order make instances unequal even when the JSON has
             // the same meaning.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Get hash code the original Json string
@@ -81,8 +80,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so strings that differ only in
-            // case can be equal but hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -66,9 +66,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public bool Equals(PolicyTunnelTepGroup input)
         {
             if (input == null) return false;
-            // Compares the wrapped text with the other object's ToJson output ignoring case, so
-            // equality depends on identical formatting and key order, not on meaning.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Returns the HashCode 
@@ -76,8 +74,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns></returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two instances that differ
-            // only in letter case can compare equal yet hash differently.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

@@ -109,9 +109,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public bool Equals(PolicyUplinkHostSwitchProfile input)
         {
             if (input == null) return false;
-            // Compares text ignoring case against the other object's ToJson, so a wrapper never
-            // equals a typed profile whose serialized layout differs, even with the same values.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Returns the HashCode 

@@ -371,10 +371,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Ordinal comparison that ignores case, against the other side's ToJson. Any
-            // difference in whitespace, indentation or member order makes the two unequal, even
-            // when the data is the same.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Any difference in whitespace, indentation or member order makes the two unequal,
+            // even when the data is the same.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -292,10 +292,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case-insensitive ordinal comparison against the other object's JSON. Differences in
-            // whitespace or member order make the two unequal. Against a plain instance, this
-            // compares with its indented serializer output.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in whitespace or member order make the two unequal. Against a plain
+            // instance, this compares with its indented serializer output.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -594,9 +594,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Ignores case, so JSON differing only in letter case, including inside string values,
-            // counts as equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -605,8 +603,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the default string hash. Two strings that differ only in case, which Equals
-            // treats as equal, can still hash differently.
+            // Uses the default string hash.
             return this._jsonString.GetHashCode();
         }
 

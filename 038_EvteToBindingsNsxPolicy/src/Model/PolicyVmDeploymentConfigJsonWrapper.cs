@@ -104,10 +104,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text case-insensitively with the other object's ToJson. Whitespace
-            // and member order must match exactly, so semantically equal JSON with different
-            // layout compares unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and member order must match exactly, so semantically equal JSON with
+            // different layout compares unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -116,8 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the string's own hash, which is case-sensitive. It throws if the wrapper was
-            // built with null.
+            // It throws if the wrapper was built with null.
             return this._jsonString.GetHashCode();
         }
 

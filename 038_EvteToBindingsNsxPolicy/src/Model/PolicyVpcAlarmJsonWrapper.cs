@@ -203,9 +203,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Raw text comparison that ignores case. Different whitespace or member order makes
-            // otherwise equal JSON compare unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Different whitespace or member order makes otherwise equal JSON compare unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -214,8 +213,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the string's own hash, which is case-sensitive. It throws if the wrapper holds
-            // null.
+            // It throws if the wrapper holds null.
             return this._jsonString.GetHashCode();
         }
 

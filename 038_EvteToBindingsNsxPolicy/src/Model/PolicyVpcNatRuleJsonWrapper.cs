@@ -161,15 +161,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // The comparison is ordinal and ignores case, and there is no JSON normalization. The
-            // same rule with different whitespace or key order is not equal, and values differing
-            // only in case are equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that are
-            // equal can still have different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -56,13 +56,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Ordinal comparison that ignores case. Whitespace and key order still count.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and key order still count.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals ignores case, so equal instances can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

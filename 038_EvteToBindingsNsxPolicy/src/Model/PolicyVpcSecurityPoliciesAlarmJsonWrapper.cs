@@ -73,13 +73,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // The comparison ignores case and is not JSON-aware. Text that differs in spacing or
-            // key order is not equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text that differs in spacing or key order is not equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Unlike Equals, this hash is case-sensitive. It throws if the wrapped string is null.
+            // It throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -92,10 +92,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares the stored text with the other object's JSON ignoring case, so a wrapper
-            // can equal a normal model only when that model's indented output matches this text
-            // exactly apart from case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -104,8 +101,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The case-sensitive hash does not match the case-insensitive Equals, so two wrappers
-            // differing only in case are equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -507,10 +507,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the raw text case-insensitively with the other object's JSON, so JSON that
-            // differs only in whitespace or key order is unequal, while JSON that differs only in
-            // letter case is treated as equal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override bool Equals(object input)
@@ -520,8 +517,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            // Case-sensitive string hash, while Equals ignores case; two objects can be equal yet
-            // hash differently.
+            // two objects can be equal yet hash differently.
             return this._jsonString.GetHashCode();
         }
 

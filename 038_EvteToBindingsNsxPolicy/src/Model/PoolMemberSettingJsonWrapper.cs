@@ -148,9 +148,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 			
-			// Ordinal, case-insensitive text comparison: JSON that differs only in spacing or key
-			// order compares unequal, while values differing only in letter case compare equal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -159,8 +157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Integer</returns>
         public override int GetHashCode()
         {
-			// Case-sensitive hash, while Equals ignores case; texts differing only in case are
-			// equal but may hash differently. A null string throws here.
+			// A null string throws here.
 			return _jsonString.GetHashCode();
         }
 

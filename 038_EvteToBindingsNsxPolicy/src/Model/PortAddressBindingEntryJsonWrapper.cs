@@ -116,9 +116,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 			
-			// Compares the wrapped text with the other object's JSON ignoring case; a typed entry
-			// serializes indented, so it matches only text formatted the same way.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// a typed entry serializes indented, so it matches only text formatted the same way.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -100,9 +100,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 			
-			// Ordinal text comparison that ignores case; the same content with other whitespace or
-			// key order is unequal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// the same content with other whitespace or key order is unequal.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -111,8 +110,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Integer</returns>
         public override int GetHashCode()
         {
-			// Uses the case-sensitive string hash, so two wrappers that are equal except for
-			// letter case may hash differently.
 			return _jsonString.GetHashCode();
         }
 

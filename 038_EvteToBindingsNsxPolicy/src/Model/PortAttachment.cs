@@ -754,10 +754,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares JSON text, not values, ignoring case. The same data with different key
-            // order or whitespace compares unequal, and "true" equals "TRUE". A typed
-            // PortAttachment on the other side is compared through its indented ToJson output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The same data with different key order or whitespace compares unequal, and
+            // "true" equals "TRUE". A typed PortAttachment on the other side is compared
+            // through its indented ToJson output.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -766,8 +766,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash. Two wrappers that Equals calls equal because they differ only
-            // in letter case can still get different hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -67,9 +67,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares text ignoring case against the other object's ToJson. A non-wrapper is
-            // serialized indented, so it matches only if the stored string has that exact layout.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A non-wrapper is serialized indented, so it matches only if the stored string has
+            // that exact layout.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -78,8 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with case-insensitive Equals; equal objects may hash
-            // differently. Throws when the JSON string is null.
+            // equal objects may hash differently. Throws when the JSON string is null.
             return _jsonString.GetHashCode();
         }
 

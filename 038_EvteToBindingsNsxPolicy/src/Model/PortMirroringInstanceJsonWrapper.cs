@@ -117,9 +117,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The two strings are compared as text, ignoring case, and the JSON is not parsed. The
-            // same data with different whitespace or key order compares unequal.
-            return (System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0);
+            // The same data with different whitespace or key order compares unequal.
+            return (System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -128,8 +127,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is not, so equal objects that differ only
-            // in case can produce different hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -84,9 +84,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The comparison is textual and ignores case. The argument's ToJson is serialized
-            // fresh, so formatting differences make the objects unequal.
-            return (System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0);
+            // The argument's ToJson is serialized fresh, so formatting differences make the
+            // objects unequal.
+            return (System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -95,8 +95,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so it can break hash lookups
-            // for values that differ only in letter case.
             return _jsonString.GetHashCode();
         }
 

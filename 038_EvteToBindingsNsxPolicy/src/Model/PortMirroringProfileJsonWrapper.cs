@@ -306,17 +306,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Equality compares this text with the other object's ToJson output, ignoring case. A
-            // typed profile serializes with its own formatting, so it matches only if that output
-            // is the same text up to case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed profile serializes with its own formatting, so it matches only if that
+            // output is the same text up to case.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two texts that differ only
-            // in case compare equal but can hash differently; keep this in mind before using
-            // wrappers as dictionary or set keys.
+            // keep this in mind before using wrappers as dictionary or set keys.
             return _jsonString.GetHashCode();
         }
 

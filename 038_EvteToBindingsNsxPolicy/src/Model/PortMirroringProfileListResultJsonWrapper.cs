@@ -77,15 +77,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison against the other object's ToJson; a typed list
-            // result matches only if its indented serialization matches this text apart from case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a typed list result matches only if its indented serialization matches this text
+            // apart from case.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // A case-sensitive hash paired with a case-insensitive Equals, so case-only
-            // differences can break hash lookups.
             return _jsonString.GetHashCode();
         }
 

@@ -65,15 +65,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares text, not fields, ignoring case, so two maps differing only in whitespace,
-            // key order or indentation are unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case, so two equal wrappers whose text
-            // differs only in case can give different hash codes.
             return _jsonString.GetHashCode();
         }
 

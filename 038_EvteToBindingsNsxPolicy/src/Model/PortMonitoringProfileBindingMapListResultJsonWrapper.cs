@@ -56,15 +56,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Text comparison ignoring case; JSON that differs only in layout or key order counts
-            // as unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // JSON that differs only in layout or key order counts as unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash alongside case-insensitive Equals can break hashed lookups for
-            // wrappers whose text differs only in case.
             return _jsonString.GetHashCode();
         }
 

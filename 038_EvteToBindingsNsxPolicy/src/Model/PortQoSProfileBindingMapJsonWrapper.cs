@@ -51,14 +51,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Text compared ignoring case against the other side's ToJson, which for a typed map
-            // is indented output, so compact wrapper text rarely matches it.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hash is case-sensitive though Equals is not.
             return _jsonString.GetHashCode();
         }
 

@@ -66,9 +66,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return (this.Equals)(input as PortRealTimeEthProfileBindingMapListResult);
         }
 
-        /// <summary>
-        /// A json wrapper is equals to a PortRealTimeEthProfileBindingMapListResult object if both json string are equal, case insensitive
-        /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
         public bool Equals(PortRealTimeEthProfileBindingMapListResult input)
@@ -78,10 +75,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares this text with the other object's ToJson output, ignoring case. A parsed
-            // model serializes indented, so spacing differences make otherwise equal content
-            // compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A parsed model serializes indented, so spacing differences make otherwise equal
+            // content compare unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -89,8 +85,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case, so two wrappers that differ only in
-            // letter case are equal yet can hash differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -82,9 +82,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return (this.Equals)(input as PortSecurityProfileBindingMap);
         }
 
-        /// <summary>
-        /// A json wrapper is equals to a PortSecurityProfileBindingMap object if both json string are equal, case insensitive
-        /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
         public bool Equals(PortSecurityProfileBindingMap input)
@@ -94,9 +91,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Equality is a text comparison that ignores case; JSON with the same content but
-            // different whitespace or member order is not equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // JSON with the same content but different whitespace or member order is not
+            // equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -104,8 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while equality is not, so wrappers that differ only in
-            // case may land in different hash buckets. A null string throws.
+            // A null string throws.
             return _jsonString.GetHashCode();
         }
 

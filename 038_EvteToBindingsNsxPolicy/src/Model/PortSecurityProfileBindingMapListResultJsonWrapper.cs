@@ -61,9 +61,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return (this.Equals)(input as PortSecurityProfileBindingMapListResult);
         }
 
-        /// <summary>
-        /// A json wrapper is equals to a PortSecurityProfileBindingMapListResult object if both json string are equal, case insensitive
-        /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
         public bool Equals(PortSecurityProfileBindingMapListResult input)
@@ -73,9 +70,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares against the other object's ToJson output, ignoring case. A parsed list
-            // serializes indented, so it matches only text with exactly that layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A parsed list serializes indented, so it matches only text with exactly that
+            // layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -83,7 +80,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Hashes with case, though equality ignores case.
             return _jsonString.GetHashCode();
         }
 

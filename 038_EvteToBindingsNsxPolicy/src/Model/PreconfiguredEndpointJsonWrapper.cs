@@ -62,15 +62,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            // Equality is a case-insensitive comparison of the raw text against the other object's
-            // JSON. Any difference in whitespace or key order makes the objects unequal, even when
-            // the data is the same.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Any difference in whitespace or key order makes the objects unequal, even when the
+            // data is the same.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode() {
-            // Case-sensitive hash paired with a case-insensitive Equals, so two equal wrappers
-            // whose text differs only in case can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -91,14 +91,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            // Case-insensitive text comparison against the other object's ToJson. Differences in
-            // formatting or key order make the objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in formatting or key order make the objects unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode() {
-            // Hash is case-sensitive while Equals ignores case, so equal objects may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

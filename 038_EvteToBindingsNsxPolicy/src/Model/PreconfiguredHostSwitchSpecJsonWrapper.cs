@@ -82,10 +82,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       if (input == null)
         return false;
 
-      // Equality is a case-insensitive ordinal comparison of the stored text with the other
-      // object's ToJson output, so differences in whitespace or key order make two equivalent
-      // documents unequal.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
     }
 
@@ -95,8 +92,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      // The hash is case-sensitive while Equals ignores case, so two instances that compare equal
-      // may still hash differently.
       return _jsonString.GetHashCode();
     }
 

@@ -115,9 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       if (input == null)
         return false;
 
-      // A case-insensitive comparison with the other side's ToJson, which for a plain PrefixEntry
-      // is indented output, so it matches only text formatted the same way.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
     }
 

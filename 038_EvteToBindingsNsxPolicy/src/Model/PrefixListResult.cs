@@ -291,9 +291,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // For a plain PrefixListResult, input.ToJson() gives indented Newtonsoft output, so
-            // whitespace differences make the result unequal. The letter case of the text is
-            // ignored.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // whitespace differences make the result unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -90,9 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equal when the other object's JSON matches this text ignoring case, so formatting,
-            // key order or whitespace differences make them unequal.
-            return String.Compare(this._jsonString,input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString,input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -101,8 +99,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text although Equals ignores case, so two equal wrappers whose text
-            // differs only in case can get different hash codes.
             return this._jsonString.GetHashCode();
         }
 

@@ -67,9 +67,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case-insensitive text match against the other object's JSON; two equal models laid
-            // out differently are reported unequal.
-            return String.Compare(this._jsonString,input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            // two equal models laid out differently are reported unequal.
+            return String.Compare(this._jsonString,input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -78,8 +77,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the text, so it can differ for wrappers that Equals treats as
-            // equal.
             return this._jsonString.GetHashCode();
         }
 

@@ -72,10 +72,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-                // Compares the stored text with the other object's JSON case-insensitively. A
-                // plain model is compared by its indented serialization, so a difference in
+                // A plain model is compared by its indented serialization, so a difference in
                 // whitespace or key order makes the result false.
-                return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) ==0;
+                return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) ==0;
         }
         /// <summary>
         /// Gets the hash code
@@ -83,8 +82,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, while Equals ignores case, so texts that differ only by case
-            // are equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

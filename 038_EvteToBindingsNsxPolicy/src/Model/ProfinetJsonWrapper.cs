@@ -101,9 +101,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-                // Case-insensitive text comparison. A plain Profinet is compared by its indented
-                // serialization, so the same data with different formatting compares unequal.
-                return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) ==0;
+                // A plain Profinet is compared by its indented serialization, so the same data
+                // with different formatting compares unequal.
+                return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) ==0;
         }
         /// <summary>
         /// Gets the hash code
@@ -111,8 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, while Equals ignores case, so texts that differ only by case
-            // are equal but can hash differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -424,10 +424,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Ordinal, case-insensitive text comparison against the other object's ToJson. A
-            // non-wrapper input yields its indented serialization, so layout and key order affect
-            // the result as well as the values.
-            return string.Compare(_jsonString, input.ToJson(),  StringComparison.OrdinalIgnoreCase) == 0;
+            // A non-wrapper input yields its indented serialization, so layout and key order
+            // affect the result as well as the values.
+            return string.Compare(_jsonString, input.ToJson(),  StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Compute hash code by computing hash code of Json string.

@@ -292,10 +292,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Ordinal, case-insensitive comparison with the other object's ToJson. For a
-            // non-wrapper input that is indented serialization, so formatting and key order must
-            // match as well as the values.
-            return string.Compare(_jsonString, input.ToJson(),  StringComparison.OrdinalIgnoreCase) == 0;
+            // For a non-wrapper input that is indented serialization, so formatting and key
+            // order must match as well as the values.
+            return string.Compare(_jsonString, input.ToJson(),  StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Compute hash code by computing hash code of Json string.

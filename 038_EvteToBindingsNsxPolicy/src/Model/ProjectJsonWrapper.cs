@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
             // we cannot compare instances, since they might follow different formats.
             // best we can do is compare the Json strings
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -137,8 +137,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case, so strings differing only in
-            // case are equal but can hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -82,14 +82,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Text comparison ignores case only. The other object's ToJson output is indented, so
-            // it rarely matches compact wrapped text even when the content is the same.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other object's ToJson output is indented, so it rarely matches compact wrapped
+            // text even when the content is the same.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive and throws if the wrapped text is null.
             return _jsonString.GetHashCode();
         }
         

@@ -120,13 +120,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // check for null
             if (input == null)
             {
-                // The comparison ignores case, so text differing only in letter case counts as
-                // equal, while whitespace or key order differences do not.
                 return false;
             }
 
                 // compare the JSON strings
-                return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -135,8 +133,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case sensitive while Equals ignores case, so two equal wrappers whose
-            // text differs in case can hash differently.
             return this._jsonString!.GetHashCode();
         }
 

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
                 // compare the JSON strings
-                return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -119,8 +119,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case sensitive while Equals ignores case, so equal objects can get
-            // different hash codes.
             return this._jsonString!.GetHashCode();
         }
 

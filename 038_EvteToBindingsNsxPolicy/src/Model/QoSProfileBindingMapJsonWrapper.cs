@@ -46,16 +46,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and case-insensitive against the other object's ToJson. A
-            // plain map produces indented output, so formatting has to match.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain map produces indented output, so formatting has to match.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <returns>hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, unlike Equals, so equal-ignoring-case texts may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

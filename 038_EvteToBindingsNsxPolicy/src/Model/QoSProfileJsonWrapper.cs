@@ -71,17 +71,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison is case-insensitive and ordinal against the other side's ToJson.
             // Against a plain QoSProfile, that means its indented serialization, so the whitespace
             // layout must match exactly.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <returns>hash code</returns>
         public override int GetHashCode()
         {
-            // This hashes with case, while Equals ignores case. Texts differing only in letter
-            // case compare equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -417,9 +417,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison is case-insensitive on the raw text. JSON that differs only in
-            // whitespace or member order compares unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; 
+            // JSON that differs only in whitespace or member order compares unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
         }
 
         public override int GetHashCode()

@@ -256,9 +256,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive text match against the other side's ToJson output.
             // Formatting differences therefore make the two unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; 
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
         }
 
         public override int GetHashCode()

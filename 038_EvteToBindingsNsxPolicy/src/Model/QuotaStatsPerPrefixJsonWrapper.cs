@@ -78,10 +78,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
               return false;
 
-            // Compares the stored text with the other object's serialized JSON, ignoring case. Any
-            // difference in whitespace or key order makes two logically equal objects unequal.
+            // Any difference in whitespace or key order makes two logically equal objects unequal.
             return string.Compare(this._jsonString, input.ToJson(),
-              StringComparison.OrdinalIgnoreCase) == 0;
+              StringComparison.Ordinal) == 0;
           }
 
           /// <summary>
@@ -90,8 +89,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           /// <returns></returns>
           public override int GetHashCode()
           {   
-            // Hashes the exact text, but Equals ignores case, so two wrappers that compare equal
-            // can have different hash codes.
             return this._jsonString.GetHashCode();
           }
         

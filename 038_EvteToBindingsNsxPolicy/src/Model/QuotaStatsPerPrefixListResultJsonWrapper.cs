@@ -68,10 +68,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
               return false;
 
-            // Matches any input whose serialized text is the same ignoring case. Indentation or
-            // member order that differs breaks equality.
+            // Indentation or member order that differs breaks equality.
             return string.Compare(this._jsonString, input.ToJson(),
-              StringComparison.OrdinalIgnoreCase) == 0;
+              StringComparison.Ordinal) == 0;
           }
 
           /// <summary>
@@ -80,8 +79,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           /// <returns></returns>
           public override int GetHashCode()
           {
-            // Case-sensitive hash paired with a case-insensitive Equals, so values that compare
-            // equal may hash apart.
             return this._jsonString.GetHashCode();
           }
 

@@ -61,15 +61,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the wrapped text with the other object's JSON ignoring case, so whitespace,
-            // key order or formatting differences make two equal configs compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()
         {
-            // Hashes the exact text, while Equals ignores case, so two wrapper objects that
-            // compare equal can still hash differently.
             return _jsonString.GetHashCode();
         }
 

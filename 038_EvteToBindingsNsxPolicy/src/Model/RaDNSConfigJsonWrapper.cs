@@ -51,15 +51,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the wrapped text with the other object's JSON ignoring case; any formatting
-            // difference makes equal content compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // any formatting difference makes equal content compare unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()
         {
-            // Hashes the exact text while Equals ignores case, so objects that compare equal can
-            // hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -154,9 +154,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares against the other side's ToJson text, ignoring case, so JSON with the same
-            // content but different whitespace, key order or indentation compares unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -164,8 +162,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, so two instances that compare
-            // equal can still give different hash codes; a null string makes this throw.
+            // a null string makes this throw.
             return _jsonString.GetHashCode();
         }
 

@@ -269,9 +269,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares text ignoring case, so JSON differing only in whitespace or member order is
-            // unequal, while values differing only in letter case are equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -281,8 +279,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The ordinary string hash is case-sensitive, but Equals ignores case, so two equal
-            // wrappers can hash differently; this throws when the wrapped string is null.
+            // this throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

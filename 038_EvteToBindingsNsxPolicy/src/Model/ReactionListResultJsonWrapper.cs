@@ -85,9 +85,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares the raw text against the other object's ToJson output, ignoring case, so
-            // two wrappers holding the same text are equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -95,7 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Hashes the stored text; equality ignores case but this hash does not.
+            // Hashes the stored text.
             return _jsonString.GetHashCode();
         }
 

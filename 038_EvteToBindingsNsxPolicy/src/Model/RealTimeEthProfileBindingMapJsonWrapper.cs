@@ -68,9 +68,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the text with the other side's serialized JSON, ignoring case; any
-            // difference in whitespace or key order makes them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // any difference in whitespace or key order makes them unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         }
 
@@ -80,8 +79,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the text is null, and because it is case-sensitive, can differ between
-            // values that Equals treats as equal.
             return _jsonString.GetHashCode();
         }
 

@@ -110,11 +110,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text with the other side's JSON, ignoring case. A typed profile
-            // serializes as indented JSON, so it matches only if the raw text has the same layout.
-            // Equals on the other side may not return the same answer, because it does not compare
-            // this way.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed profile serializes as indented JSON, so it matches only if the raw text has
+            // the same layout. Equals on the other side may not return the same answer, because it
+            // does not compare this way.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         }
 
@@ -124,8 +123,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException if the wrapper was constructed with null. The hash
-            // does not ignore case, so two strings equal under Equals can still hash differently.
+            // Throws NullReferenceException if the wrapper was constructed with null.
             return _jsonString.GetHashCode();
         }
 

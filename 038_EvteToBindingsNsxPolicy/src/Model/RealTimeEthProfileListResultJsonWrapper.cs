@@ -79,9 +79,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares against the other object's ToJson, so a typed instance equals a wrapper
-            // only when its indented output matches this text, ignoring case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -89,8 +87,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // A null string passed to the constructor makes this throw, and the hash is
-            // case-sensitive while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

@@ -355,16 +355,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The wrapped text is compared, ignoring case, with the other object's JSON. A
-            // non-wrapper argument is serialized with indentation first, so it matches only if the
-            // stored text is formatted the same way.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A non-wrapper argument is serialized with indentation first, so it matches only if
+            // the stored text is formatted the same way.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash uses the exact string and is case-sensitive, while Equals ignores case.
-            // Strings that differ only in letter case are equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

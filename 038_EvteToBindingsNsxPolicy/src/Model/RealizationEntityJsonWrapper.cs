@@ -102,9 +102,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Equal only when the other object's JSON text matches the stored text except for
-            // letter case; a change in formatting or property order makes them differ.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a change in formatting or property order makes them differ.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -112,7 +111,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Hashes the stored text as given, while equality ignores case.
             return _jsonString.GetHashCode();
         }
 

@@ -212,9 +212,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       if (input == null) {
         return false;
       }
-      // Compares the stored text against the other object's ToJson output without regard to case,
-      // so it matches only when the text is identical apart from letter case.
-      return _jsonString.Equals(input.ToJson(), StringComparison.OrdinalIgnoreCase);
+      return _jsonString.Equals(input.ToJson(), StringComparison.Ordinal);
     }
 
     public override int GetHashCode() {

@@ -221,14 +221,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       if (input == null) {
         return false;
       }
-      // Equal only when the other object's JSON text matches this text ignoring case; differences
-      // in whitespace or property order make them unequal.
-      return _jsonString.Equals(input.ToJson(), StringComparison.OrdinalIgnoreCase);
+      // differences in whitespace or property order make them unequal.
+      return _jsonString.Equals(input.ToJson(), StringComparison.Ordinal);
     }
 
     public override int GetHashCode() {
-      // Uses the string's case-sensitive hash, so two wrappers that Equals treats as equal but
-      // that differ in letter case can get different hash codes.
       return _jsonString.GetHashCode();
     }
 

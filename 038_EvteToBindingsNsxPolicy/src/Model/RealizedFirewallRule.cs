@@ -520,17 +520,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares the stored text with the other object's JSON, ignoring case. Formatting
-            // must match too, so the same data with different whitespace is unequal, and
-            // input.ToJson() on a plain rule leaves out its read-only fields.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting must match too, so the same data with different whitespace is
+            // unequal, and input.ToJson() on a plain rule leaves out its read-only fields.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This is the default string hash, which is case-sensitive, while Equals ignores case;
-            // two wrappers that differ only in case are equal but can hash differently. A null
-            // string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

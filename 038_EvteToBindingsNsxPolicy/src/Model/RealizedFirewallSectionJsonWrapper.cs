@@ -122,10 +122,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares this raw text against the other object's ToJson output ignoring case. A
-            // normal instance serializes with indentation, so it rarely matches the raw text even
-            // when the content is the same.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A normal instance serializes with indentation, so it rarely matches the raw text
+            // even when the content is the same.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -134,8 +133,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with null text, and equal-ignoring-case strings that
-            // differ in case hash differently.
             return _jsonString.GetHashCode();
         }
 

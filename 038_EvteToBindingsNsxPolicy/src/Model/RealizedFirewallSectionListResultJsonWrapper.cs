@@ -84,9 +84,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case against the other object's ToJson output; indented
-            // serialization from a normal instance usually differs from the raw text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // indented serialization from a normal instance usually differs from the raw
+            // text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -95,8 +95,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Ignoring case in Equals while hashing case-sensitively lets equal objects get
-            // different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -246,15 +246,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares the text ignoring case, so whitespace and field order must match; for a
-            // plain RealizedFirewalls, ToJson leaves out the read-only list.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // for a plain RealizedFirewalls, ToJson leaves out the read-only list.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, and it throws when the
-            // wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -77,10 +77,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares raw text ignoring case; whitespace or member order differences make
-            // otherwise equal JSON unequal. Against a plain RealizedGroup this uses its indented
-            // serialization.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // whitespace or member order differences make otherwise equal JSON unequal. Against
+            // a plain RealizedGroup this uses its indented serialization.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>

@@ -89,10 +89,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case over the whole text, so two payloads that differ only in
-            // letter case count as equal. The other side goes through its own ToJson, so a plain
-            // RealizedIp is compared by its serialized form.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side goes through its own ToJson, so a plain RealizedIp is compared by its
+            // serialized form.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -101,8 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-            // This hash is case-sensitive while Equals is not, so two instances that Equals treats
-            // as equal can hash differently. A null wrapped string throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
     }
 

@@ -80,9 +80,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality ignores case over the whole text. A non-wrapper argument is serialized
-            // first, and its ToJson leaves out Status and LogicalPortId.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A non-wrapper argument is serialized first, and its ToJson leaves out Status
+            // and LogicalPortId.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -91,8 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-            // A case-sensitive hash does not match the case-insensitive Equals. A null string
-            // throws.
+            // A null string throws.
             return _jsonString.GetHashCode();
     }
 

@@ -74,9 +74,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive comparison with the other object's ToJson. For a plain switch, that
-            // text leaves out both ids.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain switch, that text leaves out both ids.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -85,8 +84,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-            // A case-sensitive hash can differ for values that Equals treats as equal. A null
-            // wrapped string throws.
+            // A null wrapped string throws.
             return _jsonString.GetHashCode();
     }
 

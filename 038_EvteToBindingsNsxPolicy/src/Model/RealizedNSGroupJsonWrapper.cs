@@ -89,9 +89,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison is ordinal and ignores case across the whole text, including values;
             // any whitespace or key-order difference makes the objects unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -100,8 +99,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws if the wrapper was built with a null string. The hash is case-sensitive
-            // while Equals is not, so equal wrappers that differ only in case hash differently.
+            // This throws if the wrapper was built with a null string.
             return this._jsonString.GetHashCode();
         }
 

@@ -81,8 +81,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>JSON string (System.String)</returns>
         public override string ToJson()
         {
-            // The stored text is returned unchanged, so the indented output of a plain model
-            // compares equal only if it matches this text exactly, apart from letter case.
             return this._jsonString;
         }
 
@@ -116,9 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case is ignored across the whole text, so values that differ only in letter case
-            // count as equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -127,8 +123,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive and so can differ for wrappers that Equals treats as
-            // equal.
             return this._jsonString.GetHashCode();
         }
 

@@ -248,7 +248,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Compares the raw text with the other object's ToJson without regard to case.
             // Whitespace and member order must match; for example a compact string never equals
             // the indented output of a parsed object.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -257,8 +257,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>System.Int32 value for the hash code of the object</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text while Equals ignores case, so two wrappers that are equal but
-            // differ in case can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -46,14 +46,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
 
-            // Equality is a case-insensitive text comparison against the other object's JSON, so
-            // reordered or reformatted JSON compares unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Hashes the raw text case-sensitively, which can give different hashes for two
-            // wrappers that Equals treats as equal.
             return _jsonString.GetHashCode();
         }
 

@@ -59,15 +59,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 				return false;
 			}
 
-			// Compares JSON text case-insensitively; the input's ToJson is re-serialized unless
-			// the input is also a wrapper.
-			return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// the input's ToJson is re-serialized unless the input is also a wrapper.
+			return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode() {
 			unchecked // Overflow is fine, just wrap
 				{
-				// Case-sensitive string hash, so it can disagree with the case-insensitive Equals.
 				return _jsonString.GetHashCode();
 			}
 		}

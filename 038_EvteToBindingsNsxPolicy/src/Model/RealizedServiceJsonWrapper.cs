@@ -48,15 +48,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 				return false;
 			}
 
-			// Case-insensitive text comparison, so key order or spacing in the JSON affects
-			// equality.
-			return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode() {
 			unchecked // Overflow is fine, just wrap
 				{
-				// Case-sensitive hash, which can differ for texts that Equals treats as equal.
 				return _jsonString.GetHashCode();
 			}
 		}

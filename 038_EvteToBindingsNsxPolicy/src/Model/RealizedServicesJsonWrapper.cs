@@ -72,10 +72,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares this text, ignoring case, with the other object's ToJson. A plain
-            // RealizedServices is therefore compared through its indented serialization, which
-            // leaves out read-only members.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain RealizedServices is therefore compared through its indented
+            // serialization, which leaves out read-only members.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -134,10 +134,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares this text, ignoring case, with the other object's ToJson. For a plain
-            // RealizedVirtualMachine that is its indented serialization, which leaves out every
-            // read-only member.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain RealizedVirtualMachine that is its indented serialization, which
+            // leaves out every read-only member.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

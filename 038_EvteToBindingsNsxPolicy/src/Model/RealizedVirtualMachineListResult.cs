@@ -252,7 +252,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Equality compares the raw text without regard to case against the other object's
             // ToJson. Formatting or member order differences make otherwise equal content unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

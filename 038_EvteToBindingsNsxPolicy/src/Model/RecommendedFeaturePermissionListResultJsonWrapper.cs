@@ -75,9 +75,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Matches a typed list only when its indented serialization equals this text, ignoring
-            // case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -85,8 +83,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Uses the text's case-sensitive hash, so two wrappers that are equal by Equals can
-            // hash differently when their text differs only in case.
             return _jsonString.GetHashCode();
         }
 

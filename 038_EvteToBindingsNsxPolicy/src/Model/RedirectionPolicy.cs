@@ -374,10 +374,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Ordinal, case-insensitive text comparison. JSON that is equivalent but differs in
-            // whitespace or key order compares unequal. A null wrapped string sorts before any
-            // text and equals only another null.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // JSON that is equivalent but differs in whitespace or key order compares unequal.
+            // A null wrapped string sorts before any text and equals only another null.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -85,10 +85,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Compares against the other object's JSON text, ignoring case. A plain
-            // RedirectionRule serializes indented, so it matches only if the wrapped text has
-            // identical formatting.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain RedirectionRule serializes indented, so it matches only if the wrapped
+            // text has identical formatting.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -205,10 +205,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 				return false;
 			}
 
-			// Comparing against a plain RegTokenQuery uses its indented Newtonsoft output, so this
-			// is true only if the wrapped text matches that formatting exactly, apart from letter
-			// case.
-			return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+			return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 		}
 		public override int GetHashCode() {
 			return _jsonString.GetHashCode();

@@ -55,14 +55,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 				return false;
 			}
 
-			// Equality compares the whole JSON text ordinal and case-insensitively against the
-			// other object's ToJson output. Two objects with the same content but different
-			// whitespace or key order are therefore unequal.
-			return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+			// Two objects with the same content but different whitespace or key order are
+			// therefore unequal.
+			return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 		}
 		public override int GetHashCode() {
-			// Hashing is case-sensitive while Equals ignores case, and a null string passed to the
-			// constructor throws here.
 			return _jsonString.GetHashCode();
 		}
 		public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {

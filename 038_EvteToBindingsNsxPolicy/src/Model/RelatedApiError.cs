@@ -348,13 +348,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 				return false;
 			}
 
-			// Equality holds only if the wrapped text equals the other side's JSON, ignoring case.
 			// This means two wrappers around the same text compare equal, but ordering and
 			// whitespace changes break equality.
-			return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+			return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 		}
 		public override int GetHashCode() {
-			// The hash is case-sensitive and a null wrapped string throws here.
 			return _jsonString.GetHashCode();
 		}
 		public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {

@@ -236,14 +236,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Text comparison of the stored JSON with the other object's serialized form, ignoring
-            // case; formatting or key order differences make objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // formatting or key order differences make objects unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the raw string, whereas Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Compares raw text without regard to case, so the same data with different whitespace
             // or key order counts as unequal. Because the other side's ToJson is used, a plain
             // RemoteFileServer is compared by its indented serialization.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -110,8 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, so two wrappers equal by Equals
-            // can still hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -91,9 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison: different whitespace or key order makes equal data
-            // compare unequal, and a base-type argument is compared by its indented serialization.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -102,8 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash next to a case-insensitive Equals, so equal wrappers may hash
-            // apart; throws when the string is null.
+            // throws when the string is null.
             return _jsonString.GetHashCode();
         }
 

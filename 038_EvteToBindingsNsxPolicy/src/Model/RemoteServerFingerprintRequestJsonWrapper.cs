@@ -85,9 +85,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
       if (input == null)
         return false;
-      // Compares the raw text with the other side's serialized form ignoring case, so differences
-      // in whitespace or member order make the two unequal.
-      return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase)==0;
+      return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal)==0;
     }
 
       /// <summary>
@@ -96,8 +94,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {
-          // Hashes the raw string case-sensitively, while Equals ignores case, so two equal
-          // wrappers can give different hash codes.
           return _jsonString.GetHashCode();
       }
 

@@ -55,15 +55,10 @@ public class RemoteTunnelEndpointConfigStateJsonWrapper : RemoteTunnelEndpointCo
         if (input == null) {
             return false;
         }
-        // Equality is a case-insensitive ordinal comparison of this JSON text with the other
-        // object's ToJson output, so differences in whitespace or key order make two payloads
-        // unequal.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode() {
-        // Uses the case-sensitive string hash while Equals ignores case, so two equal wrappers
-        // whose text differs only in case can hash differently.
         return _jsonString.GetHashCode();
     }
 

@@ -70,9 +70,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
       if (input == null)
         return false;
-      // Ordinal, case-insensitive text comparison against the other side's ToJson, so formatting
-      // differences count as unequal.
-      return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase)==0;
+      return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal)==0;
     }
 
       /// <summary>
@@ -81,8 +79,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {
-          // Case-sensitive hash paired with a case-insensitive Equals, so equal instances can hash
-          // differently.
           return _jsonString.GetHashCode();
       }
 

@@ -62,8 +62,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         public override bool Equals(object input) {
-            // An ordinary model instance is compared through its indented serialization, so it
-            // matches only if the wrapped text has exactly that layout, ignoring case.
             return Equals(input as RemoteTunnelStatistics);
         }
 
@@ -75,11 +73,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Hashes the text case-sensitively while equality ignores case.
             return _jsonString.GetHashCode();
         }
 

@@ -71,18 +71,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Compares the wrapped text with the other object's ToJson output, ignoring case only.
         /// Formatting or key order differences make the result false.
         /// </summary>
         public new bool Equals(RemoteTunnelStatisticsPerSite input) {
             if (input == null) {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash over text that equality compares case-insensitively.
             return _jsonString.GetHashCode();
         }
 

@@ -526,10 +526,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equality is decided on JSON text, ignoring letter case ordinally. Formatting counts,
-            // so the same data with different whitespace compares unequal. A plain
-            // RenderConfiguration is compared through its indented ToJson output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting counts, so the same data with different whitespace compares unequal. A
+            // plain RenderConfiguration is compared through its indented ToJson output.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -538,7 +537,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is taken from the exact text, which is case-sensitive.
             return _jsonString.GetHashCode();
         }
 

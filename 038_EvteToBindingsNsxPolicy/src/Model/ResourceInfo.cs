@@ -297,10 +297,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the stored text with the other object's serialized JSON, ignoring case;
             // formatting and property order count, so equivalent JSON laid out differently is
             // unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Returns hash code for the object
@@ -308,9 +307,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text, case included, while Equals ignores case, so strings
-            // differing only in case are equal but may hash differently. A null string throws
-            // here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
         #endregion

@@ -73,15 +73,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equality is a case-insensitive text comparison against the other side's serialized
-            // form, so formatting differences count as inequality.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash comes from the exact text with case kept, while Equals ignores case; two
-            // wrappers that differ only in case compare equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -72,15 +72,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison with the other side's ToJson output; pretty-printed
-            // and compact forms of the same data are unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // pretty-printed and compact forms of the same data are unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, and it throws if the wrapped text is
-            // null.
             return _jsonString.GetHashCode();
         }
 

@@ -63,9 +63,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 			if (input == null)
 				return false;
 
-			// Equality compares the raw JSON text, ignoring case, with the other object's ToJson
-			// output. A difference in whitespace or member order makes two objects unequal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// A difference in whitespace or member order makes two objects unequal.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode() {

@@ -46,9 +46,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 			if (input == null)
 				return false;
 
-			// Case-insensitive ordinal comparison with the other object's JSON. Its ToJson output
-			// is indented, so only text in that same layout compares equal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Its ToJson output is indented, so only text in that same layout compares equal.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode() {

@@ -78,9 +78,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // Compares text to text: the other side is serialized with its own ToJson, so equal
-            // content with different spacing or key order compares unequal; letter case is
-            // ignored.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // content with different spacing or key order compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -89,8 +88,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash while Equals ignores case, so two texts
-            // differing only in case can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // difference in whitespace, indentation or key order makes them unequal. A null
             // input.ToJson() counts as less than any string, so it is unequal unless the wrapped
             // string is null as well.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -54,9 +54,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         return false;
       }
 
-      // Equality is a case-insensitive text comparison against the other object's ToJson, so
-      // formatting or key order differences make two equivalent documents unequal.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -64,8 +62,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hash code.</returns>
     public override int GetHashCode() {
-      // The hash comes from the case-sensitive string hash, so two wrappers that Equals treats as
-      // equal by ignoring case can still hash differently.
       return _jsonString.GetHashCode();
     }
 

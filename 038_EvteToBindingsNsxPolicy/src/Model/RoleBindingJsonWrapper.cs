@@ -128,9 +128,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         return false;
       }
 
-      // The other side is compared through its ToJson. A plain RoleBinding produces indented
-      // serialized output, so it matches only text with exactly that layout, ignoring case.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // The other side is compared through its ToJson.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -138,8 +137,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hash code.</returns>
     public override int GetHashCode() {
-      // Uses a case-sensitive hash, while Equals ignores case. Text that differs only in case can
-      // compare equal but hash differently.
       return _jsonString.GetHashCode();
     }
 

@@ -85,10 +85,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive comparison of the JSON text. The same data with
-            // different formatting or field order compares unequal, and so does an indented
-            // serialization from a plain Role.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The same data with different formatting or field order compares unequal, and
+            // so does an indented serialization from a plain Role.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -97,8 +96,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the string with case, while Equals ignores case. Two wrappers that differ
-            // only in case can be equal yet have different hash codes.
             return _jsonString.GetHashCode();
         }
 

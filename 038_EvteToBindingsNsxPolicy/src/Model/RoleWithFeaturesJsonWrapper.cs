@@ -52,12 +52,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(Model.RoleWithFeatures input) {
             if (input == null)
                 return false;
-            // Compares ignoring case against the other side's indented ToJson, so equality depends
-            // on text layout as well as content.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
         public override int GetHashCode() {
-            // Hashing is case-sensitive while Equals is not, so the two can disagree.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate() {

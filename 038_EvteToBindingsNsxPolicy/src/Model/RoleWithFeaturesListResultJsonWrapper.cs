@@ -40,12 +40,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(Model.RoleWithFeaturesListResult input) {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison with the other side's ToJson; whitespace and
-            // property order count.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+            // whitespace and property order count.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
         public override int GetHashCode() {
-            // Case-sensitive hash, unlike Equals.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate() {

@@ -68,13 +68,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(Model.RolesForPath input) {
             if (input == null)
                 return false;
-            // Compares text ignoring case against the other side's ToJson, so a model with the
-            // same content but different whitespace or property order is not equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
         public override int GetHashCode() {
-            // Uses case-sensitive hashing while Equals ignores case, so two instances that compare
-            // equal may still hash differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

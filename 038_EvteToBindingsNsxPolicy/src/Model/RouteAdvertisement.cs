@@ -261,10 +261,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-			// Comparison is ordinal and case-insensitive over the whole text, so differing
-			// whitespace or member order makes otherwise equal JSON unequal, while differing
-			// letter case in values still compares equal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -273,8 +270,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal can still produce different hashes.
             return _jsonString.GetHashCode();
         }
 

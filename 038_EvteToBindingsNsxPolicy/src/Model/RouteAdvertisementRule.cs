@@ -479,9 +479,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-			// Equality rests on text alone: an ordinal, case-insensitive comparison of the stored
-			// string with the other object's ToJson output, formatting included.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -490,8 +488,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash beside a case-insensitive Equals, so wrappers that compare equal
-            // may hash differently; a null jsonString throws here.
+            // a null jsonString throws here.
             return _jsonString.GetHashCode();
         }
 

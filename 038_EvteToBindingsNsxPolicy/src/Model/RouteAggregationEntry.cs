@@ -292,15 +292,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Compares this JSON text with the other side's ToJson, ignoring case; a regular entry
-        /// serializes indented, so it matches only if the wrapped text has the same layout.
+        /// a regular entry serializes indented, so it matches only if the wrapped text has the
+        /// same layout.
         /// </summary>
         public bool Equals(RouteAggregationEntry input)
         {
             if (input == null)
                 return false;
 
-            bool matches = string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            bool matches = string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
             return matches;
         }

@@ -293,10 +293,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Ordinal comparison that ignores case, against the other object's ToJson; a normal
-            // session produces indented output, so the wrapped text must use the same layout to
-            // match.
-            bool matches = string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a normal session produces indented output, so the wrapped text must use the same
+            // layout to match.
+            bool matches = string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
             return matches;
         }

@@ -426,10 +426,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Compares this text with the other object's ToJson, ignoring case. For a plain model
-            // instance that is indented serialized output, so it matches only when the text is the
-            // same character for character apart from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain model instance that is indented serialized output, so it matches only
+            // when the text is the same character for character apart from case.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -238,9 +238,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares text, not structure: the other side's ToJson must match ignoring case only,
-            // so differences in whitespace or property order make otherwise equal objects unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -249,9 +247,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, so two wrappers that differ only
-            // in letter case are equal yet can hash differently; this throws when the wrapped
-            // string is null.
+            // this throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // A typed instance serializes without its read-only fields, so it can match only a
             // string that has none of those fields and the same indentation.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -119,8 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case; this throws when the wrapped string
-            // is null.
+            // this throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -560,10 +560,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
             // The input's ToJson is used, so a wrapper can be compared with a fully built object
-            // through its serialized form. Text is compared ordinally and ignoring case. For
-            // example, {"a":1} and {"A":1} count as equal, but the same data with different
-            // whitespace or key order does not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // through its serialized form. For example, {"a":1} and {"A":1} count as equal, but
+            // the same data with different whitespace or key order does not.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

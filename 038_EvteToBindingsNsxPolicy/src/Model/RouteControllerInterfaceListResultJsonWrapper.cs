@@ -101,10 +101,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Text is compared ordinal and case-insensitive against the input's JSON. A
-            // non-wrapper input supplies indented JSON, so a layout difference alone makes the two
-            // unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A non-wrapper input supplies indented JSON, so a layout difference alone makes the
+            // two unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -115,8 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so two strings differing only
-            // in case are equal yet can hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -121,9 +121,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The comparison is ordinal and ignores case, against the input's JSON. A non-wrapper
-            // input gives indented output, so the two must match in whitespace as well as content.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A non-wrapper input gives indented output, so the two must match in whitespace as
+            // well as content.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -134,8 +134,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while equality ignores case, so equal objects can hash
-            // differently. A null string throws.
+            // A null string throws.
             return _jsonString.GetHashCode();
         }
 

@@ -54,16 +54,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
         {
             if (input == null)
                 return false;
-            // Equality compares JSON text ignoring case, so any difference in whitespace, key
-            // order or formatting makes two equivalent objects unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             
         }
 
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case, so two equal wrappers can hash
-            // differently; a null payload throws here.
+            // a null payload throws here.
             return _jsonString.GetHashCode();
         }
 

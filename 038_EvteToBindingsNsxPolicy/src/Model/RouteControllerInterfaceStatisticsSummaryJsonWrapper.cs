@@ -49,16 +49,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
         {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison, so formatting differences alone make otherwise
-            // equal payloads unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash against case-insensitive Equals; throws if the wrapped string is
-            // null.
+            // throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

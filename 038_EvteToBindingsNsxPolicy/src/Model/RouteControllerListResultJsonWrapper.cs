@@ -48,9 +48,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
         {
             if (input == null)
                 return false;
-            // Compares against the other object's serialized text ignoring case, so a parsed list
-            // and a wrapper of the same data match only if the formatting agrees exactly.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             
         }
 

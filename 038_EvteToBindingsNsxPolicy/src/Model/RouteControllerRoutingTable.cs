@@ -478,9 +478,8 @@ NOTFOUND = 3
             if (input == null)
                 return false;
 
-            // Compares raw text against the other object's ToJson, ignoring case. Whitespace or
-            // key-order differences make otherwise equal JSON unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or key-order differences make otherwise equal JSON unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         ///<inheritdoc/>

@@ -232,11 +232,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case, and it covers the whole text, whitespace
-            // included. A plain RouteDetails yields indented JSON of only its unknown fields, so
-            // it matches only wrapped text that has exactly that layout. For example, {"a":1} and
-            // {"A":1} compare equal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain RouteDetails yields indented JSON of only its unknown fields, so it matches
+            // only wrapped text that has exactly that layout. For example, {"a":1} and {"A":1}
+            // compare equal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -113,18 +113,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return Equals(input as RouteMapEntry);
         }
 
-        /// <summary>
-        /// Equality compares JSON text ignoring case, so two wrappers whose text differs only in
-        /// letter case are equal, yet their hash codes can differ because GetHashCode is
-        /// case-sensitive.
-        /// </summary>
         public bool Equals(RouteMapEntry input)
         {
             if (input == null)
             {
                 return false;
             }
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -142,15 +142,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case-insensitive text match: a typed RouteMapEntrySet is equal only when its
-            // indented ToJson output matches this text except for letter case.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash, so wrappers that are equal apart from letter case may hash
-            // differently.
             return this._jsonString.GetHashCode();
         }
 

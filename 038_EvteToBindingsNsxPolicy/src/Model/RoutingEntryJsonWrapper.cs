@@ -148,10 +148,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // A case-insensitive comparison against the other side's JSON; against a plain
-            // RoutingEntry that means its indented serializer output, so the two match only if the
-            // wrapped text has the same layout.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // against a plain RoutingEntry that means its indented serializer output, so the two
+            // match only if the wrapped text has the same layout.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode()

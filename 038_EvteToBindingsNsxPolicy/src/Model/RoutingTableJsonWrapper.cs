@@ -144,10 +144,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison ignores case on the raw text, so JSON that differs only in whitespace
-            // or key order is not equal. When the input is a plain RoutingTable, its serialized
-            // form is used.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // When the input is a plain RoutingTable, its serialized form is used.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -156,8 +154,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is case-sensitive while Equals ignores case, so two wrappers can be equal yet
-            // hash differently. It throws if the wrapped string is null.
+            // It throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

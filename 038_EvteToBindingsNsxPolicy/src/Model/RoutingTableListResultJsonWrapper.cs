@@ -77,9 +77,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The case-insensitive text comparison is sensitive to formatting and key order. A
-            // plain RoutingTableListResult is compared through its indented serialization.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain RoutingTableListResult is compared through its indented serialization.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -88,7 +87,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is case-sensitive, unlike Equals, and it throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

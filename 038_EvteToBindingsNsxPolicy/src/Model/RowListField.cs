@@ -293,7 +293,7 @@ public class RowListFieldJsonWrapper: RowListField, IJsonWrapper
 
         // The text is compared ordinally and without regard to case. A plain model is compared
         // through its indented ToJson output, so formatting differences make them unequal.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -302,8 +302,6 @@ public class RowListFieldJsonWrapper: RowListField, IJsonWrapper
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // This hash is case sensitive while Equals ignores case, so two strings that differ only
-        // in case can be equal yet hash differently.
         return _jsonString.GetHashCode();
     }
 

@@ -276,9 +276,9 @@ public class RpAddressMulticastRangesJsonWrapper: RpAddressMulticastRanges, IJso
         if (input == null)
             return false;
 
-        // The text comparison ignores case; formatting differences against a plain model's
-        // indented output make them unequal.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // formatting differences against a plain model's indented output make them
+        // unequal.
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -287,8 +287,6 @@ public class RpAddressMulticastRangesJsonWrapper: RpAddressMulticastRanges, IJso
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // This hash is case sensitive while Equals ignores case, so equal instances can hash
-        // differently.
         return _jsonString.GetHashCode();
     }
 

@@ -71,9 +71,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 return false;
             }
-            // Compares JSON text ignoring case, so two rules whose JSON differs only in whitespace
-            // or key order are unequal, while values differing only in letter case count as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -82,8 +80,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         override public int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two equal wrappers may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

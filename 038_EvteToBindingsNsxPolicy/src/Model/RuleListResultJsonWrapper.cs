@@ -76,9 +76,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 return false;
             }
-            // Compares the other object's JSON ignoring case; an ordinary RuleListResult gives
-            // indented output, so formatting differences make it unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // an ordinary RuleListResult gives indented output, so formatting differences make
+            // it unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -87,8 +87,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         override public int GetHashCode()
         {
-            // Case-sensitive hash, so objects equal under the case-ignoring Equals may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

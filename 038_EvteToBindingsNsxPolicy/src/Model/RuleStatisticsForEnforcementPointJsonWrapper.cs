@@ -102,12 +102,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(RuleStatisticsForEnforcementPoint input)
         {
-            // Equality compares this text against the other side's ToJson output ignoring case, so
-            // a regular instance equals a wrapper only when its indented serialization matches the
-            // stored text exactly apart from letter case.
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -116,8 +113,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so two wrappers equal by Equals
-            // can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -280,10 +280,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Without this check, calling input.ToJson() on a null input would throw.
             if (input == null)
                 return false;
-            // The comparison is textual and ignores case. A plain RuleStatistics is compared
-            // through its own indented serialization, so it matches only if it produces the same
-            // characters. For example, "{\"a\":1}" and "{ \"a\": 1 }" do not match.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain RuleStatistics is compared through its own indented serialization, so it
+            // matches only if it produces the same characters. For example, "{\"a\":1}" and "{
+            // \"a\": 1 }" do not match.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -587,15 +587,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the raw text against the other object's ToJson ignoring case, so equivalent
-            // JSON with different spacing or key order is not equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash comes from the exact string, while Equals ignores case, so strings that
-            // differ only in case compare equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

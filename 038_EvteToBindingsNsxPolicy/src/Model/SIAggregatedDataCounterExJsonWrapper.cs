@@ -85,14 +85,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Textual comparison that ignores case, against the other object's ToJson output;
             // whitespace or key order differences make instances unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash paired with case-insensitive equality, so equal instances may
-            // hash differently; a null string throws.
+            // a null string throws.
             return this._jsonString.GetHashCode();
         }
 

@@ -111,15 +111,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Compared with the other object's ToJson output, so comparing with a normal instance
-            // matches only when its indented serialization agrees with this text apart from letter
-            // case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash with case-insensitive equality: equal instances may hash
-            // differently, and a null string throws.
             return this._jsonString.GetHashCode();
         }
 

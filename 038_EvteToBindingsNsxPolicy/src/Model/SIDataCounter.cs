@@ -374,10 +374,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the stored text with the other instance's ToJson, ignoring case. For a
-            // plain SIDataCounter that is its indented serialization, so it matches only when the
-            // wrapped text has the same layout.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain SIDataCounter that is its indented serialization, so it matches only
+            // when the wrapped text has the same layout.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -378,10 +378,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the stored text with the other instance's ToJson, ignoring case. A plain
-            // SIMacLearningCounters yields indented output, so whitespace differences make this
-            // false.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain SIMacLearningCounters yields indented output, so whitespace differences
+            // make this false.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -251,10 +251,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       if (input == null) {
         return false;
       }
-      // The raw text is compared with the other object's serialized form, ignoring case.
       // Formatting differences make the objects unequal.
       return String.Compare(_jsonString, input.ToJson()
-            , StringComparison.OrdinalIgnoreCase) == 0;
+            , StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode() {

@@ -432,11 +432,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       if (input == null) {
         return false;
       }
-      // Equality compares raw JSON text, ignoring case, against the other object's ToJson output.
       // Two objects with the same values but different formatting or property order compare
       // unequal.
       return String.Compare(_jsonString, input.ToJson()
-            , StringComparison.OrdinalIgnoreCase) == 0;
+            , StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode() {

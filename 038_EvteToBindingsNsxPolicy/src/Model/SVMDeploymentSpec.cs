@@ -487,11 +487,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares raw text while ignoring case, against the other object's ToJson. For a
-            // plain spec that is indented serializer output, so it matches only when the text
-            // matches exactly apart from case. Two strings that differ only in letter case count
-            // as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain spec that is indented serializer output, so it matches only when the
+            // text matches exactly apart from case.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -500,8 +498,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException if the wrapper was built with null. The hash is
-            // case-sensitive, so two wrappers that Equals treats as equal can hash differently.
+            // Throws NullReferenceException if the wrapper was built with null.
             return  _jsonString.GetHashCode();
         }
 

@@ -478,9 +478,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Ordinal, case-insensitive comparison of the JSON text. Formatting or member-order
-            // differences make semantically equal objects unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting or member-order differences make semantically equal objects unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -489,7 +488,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case. A null jsonString throws here.
+            // A null jsonString throws here.
             return _jsonString.GetHashCode();
         }
 

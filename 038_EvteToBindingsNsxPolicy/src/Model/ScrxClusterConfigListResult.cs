@@ -288,9 +288,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares text, ignoring case; the same data with other whitespace or property order
-            // is not equal. A null wrapped string equals only a null ToJson result.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // the same data with other whitespace or property order is not equal. A null wrapped
+            // string equals only a null ToJson result.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

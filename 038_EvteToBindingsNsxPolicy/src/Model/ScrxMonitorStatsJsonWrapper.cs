@@ -88,10 +88,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares the raw JSON text ignoring case, so whitespace or key order differences
-            // make two equal objects unequal. For a plain ScrxMonitorStats, input.ToJson() is the
-            // indented output of the serializer.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain ScrxMonitorStats, input.ToJson() is the indented output of the
+            // serializer.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -100,8 +99,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive while Equals ignores case, so two texts that differ only
-            // in case are equal but can hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -96,9 +96,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares the JSON text ignoring case. A plain ScrxResizeStatus returns its
-            // serializer output, which leaves out every declared field.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain ScrxResizeStatus returns its serializer output, which leaves out
+            // every declared field.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -107,8 +107,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive while Equals ignores case, so texts that differ only in
-            // case are equal but can hash differently.
             return this._jsonString.GetHashCode();
         }
 

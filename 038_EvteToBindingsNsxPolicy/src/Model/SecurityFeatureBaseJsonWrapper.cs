@@ -67,9 +67,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public new bool Equals(SecurityFeatureBase input) {
             if (input == null)
                 return false;
-            // Text comparison ignoring case; semantically equal JSON with different layout is
-            // unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ;
+            // semantically equal JSON with different layout is unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ;
         }
 
         /// <summary>
@@ -78,7 +77,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>A hash code for the current object.</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with a case-insensitive Equals.
             return _jsonString.GetHashCode();
         }
 

@@ -67,9 +67,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public new bool Equals(SecurityFeature input) {
             if (input == null)
                 return false;
-            // Compares the wrapped text with the other side's ToJson output, ignoring case, so
-            // whitespace or key order differences make two equal-looking objects unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ;
         }
 
         /// <summary>
@@ -78,8 +76,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>A hash code for the current object.</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so texts differing only in
-            // case compare equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -66,9 +66,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public new bool Equals(SecurityFeatures input) {
             if (input == null)
                 return false;
-            // Ignores case in the text comparison; different formatting of the same data compares
-            // unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ;
+            // different formatting of the same data compares unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ;
         }
 
         /// <summary>
@@ -77,7 +76,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>A hash code for the current object.</returns>
         public override int GetHashCode()
         {
-            // Throws if constructed with null; case-sensitive unlike Equals.
+            // Throws if constructed with null.
             return _jsonString.GetHashCode();
         }
 

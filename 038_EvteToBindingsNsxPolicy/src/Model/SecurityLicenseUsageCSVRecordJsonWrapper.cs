@@ -74,11 +74,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
             {
                 return false;
             }
-            // Equality is an ordinal, case-insensitive text comparison of the wrapped JSON with
-            // the other object's ToJson output, so two JSON texts with the same content but
-            // different whitespace or key order are unequal.
             return String.Compare(this._jsonString, input.ToJson(),
-                StringComparison.OrdinalIgnoreCase) == 0;
+                StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -87,8 +84,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so JSON that differs only in
-            // letter case can compare equal yet hash differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
 

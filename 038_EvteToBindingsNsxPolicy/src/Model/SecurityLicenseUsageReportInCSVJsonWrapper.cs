@@ -90,9 +90,8 @@ using EvteTo.Bindings.Nsx.Policy.Model;
             {
                 return false;
             }
-            // Compares the wrapped text, ignoring case, with the other object's ToJson output.
             return String.Compare(this._jsonString, input.ToJson(),
-                StringComparison.OrdinalIgnoreCase) == 0;
+                StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -101,8 +100,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hashing can differ for values that Equals treats as equal. A null
-            // JSON string throws here.
+            // A null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
 

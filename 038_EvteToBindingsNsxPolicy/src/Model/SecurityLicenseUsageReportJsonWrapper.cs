@@ -172,11 +172,10 @@ using EvteTo.Binding.OpenApi.Model.Validation;
             {
                 return false;
             }
-            // Compares the wrapped text, ignoring case, with the other object's ToJson output. A
-            // plain report gives indented JSON without its read-only fields, so it seldom matches
-            // raw server JSON.
+            // A plain report gives indented JSON without its read-only fields, so it seldom
+            // matches raw server JSON.
             return String.Compare(this._jsonString, input.ToJson(),
-                StringComparison.OrdinalIgnoreCase) == 0;
+                StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -185,8 +184,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so values that compare equal
-            // can still hash differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -100,10 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Equality compares raw text ignoring case, so JSON that differs only in whitespace or
-            // key order counts as unequal, while values that differ only in letter case count as
-            // equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -112,8 +109,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that are
-            // equal may still hash differently; a null JSON string throws here.
+            // a null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
 

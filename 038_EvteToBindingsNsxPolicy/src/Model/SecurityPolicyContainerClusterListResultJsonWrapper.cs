@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             // The input is serialized through ToJson, so a non-wrapper side is re-serialized with
             // indentation and seldom matches the stored text exactly.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, unlike Equals; a null JSON string throws here.
+            // a null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
 

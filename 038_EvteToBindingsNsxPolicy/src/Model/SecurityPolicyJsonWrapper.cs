@@ -110,10 +110,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares text, ignoring case, against the other side's ToJson; a typed policy gives
-            // indented Json.NET output, so the same data written in another layout or member order
-            // is not equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a typed policy gives indented Json.NET output, so the same data written in another
+            // layout or member order is not equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -49,9 +49,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public bool Equals(SecurityPolicyStatisticsListResult input)
         {
             if (input == null) return false;
-            // Compares case-insensitively against the other object's JSON, so any whitespace
-            // difference in the text makes them unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

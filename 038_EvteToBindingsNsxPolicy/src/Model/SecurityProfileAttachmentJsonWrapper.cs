@@ -58,15 +58,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public bool Equals(SecurityProfileAttachment input)
         {
             if (input == null) return false;
-            // Compares case-insensitively against the other object's JSON, so two strings that
-            // differ only by case count as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws if the wrapper was created with null text, and values that differ only by
-            // case hash differently even though Equals treats them as equal.
             return _jsonString.GetHashCode();
         }
 

@@ -72,17 +72,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive ordinal text comparison with the other object's
-            // ToJson output, so two semantically equal objects with different whitespace or key
-            // order compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() 
         {
-            // The hash comes from the case-sensitive string while Equals ignores case, so strings
-            // differing only in case can be equal yet hash differently. A null string makes this
-            // call throw.
+            // A null string makes this call throw.
             return _jsonString.GetHashCode();
         }
 

@@ -59,14 +59,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive ordinal text comparison with the other object's ToJson, so
-            // whitespace or key order differences make objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() 
         {
-            // Case-sensitive hash while Equals ignores case; a null string makes this throw.
+            // a null string makes this throw.
             return _jsonString.GetHashCode();
         }
 

@@ -71,14 +71,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive ordinal text comparison, so whitespace or key order differences
-            // make objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() 
         {
-            // Case-sensitive hash while Equals ignores case; a null string throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }
 

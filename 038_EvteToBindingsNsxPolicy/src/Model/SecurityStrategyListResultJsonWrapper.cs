@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // This compares the raw text without regard to case, against whatever the other object
             // writes out, so a plain result compares equal only when its indented JSON matches
             // this string.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

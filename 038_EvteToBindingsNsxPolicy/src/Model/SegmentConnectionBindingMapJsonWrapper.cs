@@ -95,10 +95,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // The comparison uses text and ignores case. Two JSON documents that differ only in
-            // whitespace or key order are therefore unequal, while values that differ only in case
-            // count as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -106,8 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive, but Equals ignores case. Two instances can be Equal yet
-            // still hash differently.
+            // Two instances can be Equal yet still hash differently.
             return _jsonString.GetHashCode();
         }
 

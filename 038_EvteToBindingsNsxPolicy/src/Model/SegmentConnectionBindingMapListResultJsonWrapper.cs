@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
             // Compared against input.ToJson(). For a typed list result, that is indented JSON that
             // includes only the set fields, so it rarely matches a raw string exactly.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -85,8 +85,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // A case-sensitive hash next to an Equals that ignores case, so equal instances can
-            // hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -133,15 +133,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison is on raw text and ignores case, so JSON that differs only in
-            // whitespace or key order compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash comes from the exact string, while Equals ignores case. Two strings equal
-            // under Equals can therefore hash differently. If _jsonString is null, this throws.
+            // Two strings equal under Equals can therefore hash differently. If _jsonString is
+            // null, this throws.
             return _jsonString.GetHashCode();
         }
 

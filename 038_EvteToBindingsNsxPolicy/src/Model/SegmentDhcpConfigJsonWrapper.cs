@@ -128,15 +128,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison ignores case and is on raw text. A serialized model and equivalent
-            // hand-written JSON usually differ in formatting and so are unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A serialized model and equivalent hand-written JSON usually differ in formatting
+            // and so are unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so equal wrappers can land in
-            // different hash buckets. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

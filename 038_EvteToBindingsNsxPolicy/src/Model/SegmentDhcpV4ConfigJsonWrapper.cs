@@ -75,15 +75,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison is on raw text and ignores case, so equivalent JSON with different
-            // formatting compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This is case-sensitive while Equals is not, and it throws if the wrapped string is
-            // null.
             return _jsonString.GetHashCode();
         }
 

@@ -374,10 +374,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
-            // Compares this object's text with the other object's JSON ignoring letter case. So
-            // whitespace, field order or formatting differences make two objects unequal, while
-            // text that differs only in letter case counts as equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -385,9 +382,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the text with case taken into account, so two objects that are equal by the
-            // case-insensitive compare above can still give different hash codes. A null text
-            // throws here.
+            // A null text throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -271,9 +271,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
-            // Only text is compared, ignoring letter case, so the same content with different
-            // spacing or key order counts as unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -281,8 +279,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive while Equals ignores case, so strings equal except for case may hash
-            // differently. A null text throws.
+            // A null text throws.
             return _jsonString.GetHashCode();
         }
 

@@ -237,18 +237,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive ordinal comparison of the stored JSON with the other
-            // object's ToJson output. Wrapper text and a normally serialized object therefore
-            // match only if their formatting is the same.
+            // Wrapper text and a normally serialized object therefore match only if their
+            // formatting is the same.
             return
-                System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>Gets Hash code</summary>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while equality ignores case, so two "equal" wrappers can
-            // have different hashes. A null JSON string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -223,17 +223,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case and depends on the exact text, so whitespace differences
-            // make two configs unequal.
             return
-                System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>Gets Hash code</summary>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, unlike Equals, and it throws when the stored JSON is
-            // null.
             return _jsonString.GetHashCode();
         }
 

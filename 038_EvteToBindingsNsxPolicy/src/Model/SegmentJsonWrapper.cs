@@ -268,10 +268,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             /// <summary>
-            /// Equality compares the JSON text ordinal and case-insensitive against input.ToJson().
-            /// Two documents that differ only in whitespace, key order or indentation compare
-            /// unequal, while documents differing only in letter case compare equal. Comparing
-            /// against a plain Segment uses that object's own serialized form.
+            /// Comparing against a plain Segment uses that object's own serialized form.
             /// </summary>
             public bool Equals(Segment input)
             {
@@ -281,13 +278,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 // String.Compare treats a null wrapped text as less than any non-null string, so a
                 // wrapper built with null equals only input whose ToJson also returns null.
-                return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
             /// <summary>
-            /// The hash is case-sensitive while Equals ignores case. Two wrappers that are equal
-            /// under Equals, such as "{\"A\":1}" and "{\"a\":1}", can therefore produce different
-            /// hash codes.
+            /// Two wrappers that are equal under Equals, such as "{\"A\":1}" and "{\"a\":1}", can
+            /// therefore produce different hash codes.
             /// </summary>
             public override int GetHashCode()
             {

@@ -101,9 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Comparison ignores case but not whitespace or key order, so the same content
-            // formatted differently compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -112,8 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-          // Hash uses the case-sensitive string hash while Equals ignores case, so two equal
-          // wrappers differing only in letter case can hash differently; a null text throws here.
+          // a null text throws here.
           return _jsonString.GetHashCode();
         }
 

@@ -55,7 +55,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Matches any SegmentListResult whose ToJson output equals this text ignoring case.
             return this.Equals(input as SegmentListResult);
         }
 
@@ -70,7 +69,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Whitespace and key order count, so only identically formatted JSON compares equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -79,7 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-          // Case-sensitive hash against case-insensitive Equals; a null text throws here.
+          // a null text throws here.
           return _jsonString.GetHashCode();
         }
 

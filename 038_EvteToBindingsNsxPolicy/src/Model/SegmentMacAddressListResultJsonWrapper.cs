@@ -76,8 +76,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Matches a plain model too when its indented ToJson output equals this text ignoring
-            // case.
             return this.Equals(input as SegmentMacAddressListResult);
         }
 
@@ -93,7 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // A plain model never writes the timestamp or node id, so it matches only a text
             // lacking those fields.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -102,7 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-          // Hash is case-sensitive while Equals is not; a null text throws here.
+          // a null text throws here.
           return _jsonString.GetHashCode();
         }
 

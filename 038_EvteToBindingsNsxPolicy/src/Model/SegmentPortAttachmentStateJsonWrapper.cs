@@ -78,10 +78,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares the stored text with the other object's ToJson output, ordinal and ignoring
-            // case; a parsed instance matches only if its serialized text is the same character
-            // for character apart from case.
-            return 0 == string.Compare(_jsonString, input?.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // a parsed instance matches only if its serialized text is the same character for
+            // character apart from case.
+            return 0 == string.Compare(_jsonString, input?.ToJson(), StringComparison.Ordinal);
         }
 
         public override int GetHashCode()

@@ -55,9 +55,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Equal only when the other object's ToJson text matches the wrapped text, ordinal and
-            // ignoring case; differences in whitespace or member order make them unequal.
-            return 0 == string.Compare(_jsonString, input?.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // differences in whitespace or member order make them unequal.
+            return 0 == string.Compare(_jsonString, input?.ToJson(), StringComparison.Ordinal);
         }
 
         public override int GetHashCode()

@@ -67,10 +67,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Case-insensitive ordinal text match against the other object's ToJson; a parsed
-            // instance never emits the timestamp, so wrapped text that contains one will not match
-            // it.
-            return 0 == string.Compare(_jsonString, input?.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // a parsed instance never emits the timestamp, so wrapped text that contains one will
+            // not match it.
+            return 0 == string.Compare(_jsonString, input?.ToJson(), StringComparison.Ordinal);
         }
 
         public override int GetHashCode()

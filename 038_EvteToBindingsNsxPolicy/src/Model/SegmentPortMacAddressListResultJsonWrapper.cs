@@ -81,9 +81,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public new bool Equals(SegmentPortMacAddressListResult input) {
             if (input == null)
                 return false;
-            // Compared against the other side's ToJson, ignoring case; a plain model yields
-            // indented output, so it matches only text with the same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a plain model yields indented output, so it matches only text with the same
+            // layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -91,8 +91,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes with case, while Equals ignores case, so two wrappers equal by Equals can
-            // hash differently.
             return _jsonString.GetHashCode();
         }
 

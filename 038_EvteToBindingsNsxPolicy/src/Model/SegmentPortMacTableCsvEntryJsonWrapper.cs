@@ -46,10 +46,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public new bool Equals(SegmentPortMacTableCsvEntry input) {
             if (input == null)
                 return false;
-            // Matched against the other side's ToJson ignoring case; the base model always reports
-            // itself unequal, but through this override two wrappers holding the same text compare
-            // equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // the base model always reports itself unequal, but through this override two wrappers
+            // holding the same text compare equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -57,8 +56,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes with case while Equals ignores it, so text differing only in letter case can
-            // compare equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -62,9 +62,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         return false;
       }
 
-      // Compares the stored text with the other object's JSON, ignoring case. Another wrapper is
-      // compared by its raw text, and any other entry by its serialized form.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Another wrapper is compared by its raw text, and any other entry by its serialized form.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode() => _jsonString.GetHashCode();

@@ -130,8 +130,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       }
 
       // Another wrapper is matched by its raw text, and any other SegmentPortState by its indented
-      // serialized form. Case is ignored.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // serialized form.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode() => _jsonString.GetHashCode();

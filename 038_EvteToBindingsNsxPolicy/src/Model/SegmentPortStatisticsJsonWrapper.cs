@@ -47,9 +47,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Comparison ignores case over the whole text, so whitespace or property order
-            // differences make otherwise equal payloads unequal.
-            return 0 == string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            return 0 == string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         public override int GetHashCode() {

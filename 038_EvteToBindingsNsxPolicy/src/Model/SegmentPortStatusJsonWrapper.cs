@@ -37,15 +37,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return this.Equals(input as SegmentPortStatus);
         }
 
-        /// <summary>
-        /// Equal when the other object serializes to the same text, ignoring case.
-        /// </summary>
         public bool Equals(SegmentPortStatus input) {
             if (input == null) {
                 return false;
             }
 
-            return 0 == string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            return 0 == string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         public override int GetHashCode() {

@@ -53,14 +53,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Equal when the other object serializes to the same text, ignoring case; a typed map
-            // written with indentation seldom matches compact wrapped text.
-            return 0 == string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // a typed map written with indentation seldom matches compact wrapped text.
+            return 0 == string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         public override int GetHashCode() {
-            // Hash comes from the exact text and is case sensitive, so two instances that Equals
-            // treats as equal can hash differently when only case differs.
             return _jsonString.GetHashCode();
         }
 

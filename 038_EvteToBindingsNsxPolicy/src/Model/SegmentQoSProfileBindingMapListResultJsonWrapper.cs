@@ -75,9 +75,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           if (input == null) {
               return false;
           }
-          // Compares the raw text with the other object's JSON, ignoring case. Differences in
-          // whitespace or member order make the two unequal.
-          return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+          // Differences in whitespace or member order make the two unequal.
+          return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       /// <summary>
@@ -85,8 +84,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       /// </summary>
       /// <returns>Hash code</returns>
       public override int GetHashCode() {
-          // Throws when the wrapper was built with null. Uses a case-sensitive hash, so two
-          // wrappers that Equals matches by case alone can give different hash codes.
+          // Throws when the wrapper was built with null.
           return _jsonString.GetHashCode();
       }
 

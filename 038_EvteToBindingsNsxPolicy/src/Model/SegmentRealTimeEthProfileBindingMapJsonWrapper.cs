@@ -74,9 +74,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           if (input == null) {
               return false;
           }
-          // Compares the raw text with the other object's JSON, ignoring case. Whitespace or
-          // member order differences make the two unequal.
-          return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+          // Whitespace or member order differences make the two unequal.
+          return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       /// <summary>
@@ -84,8 +83,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       /// </summary>
       /// <returns>Hash code</returns>
       public override int GetHashCode() {
-          // Throws when the wrapper was built with null. Uses a case-sensitive hash, so values
-          // that Equals treats as equal can hash differently.
+          // Throws when the wrapper was built with null.
           return _jsonString.GetHashCode();
       }
 

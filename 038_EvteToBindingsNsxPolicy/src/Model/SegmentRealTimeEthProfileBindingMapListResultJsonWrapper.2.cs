@@ -51,16 +51,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equal when the other object's JSON matches this text ignoring case, so a parsed
-            // result equals a wrapper only if its indented output matches the stored string.
             return
-                string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
     
         public override int GetHashCode()
         {
-            // Hashes the text case-sensitively while Equals ignores case, so two equal wrappers
-            // whose text differs only in case can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -76,9 +76,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           if (input == null) {
               return false;
           }
-          // Compares the raw text with the other object's JSON, ignoring case. Formatting or
-          // member order differences make the two unequal.
-          return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+          // Formatting or member order differences make the two unequal.
+          return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       /// <summary>
@@ -86,8 +85,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       /// </summary>
       /// <returns>Hash code</returns>
       public override int GetHashCode() {
-          // Throws when the wrapper was built with null. Uses a case-sensitive hash, so two
-          // wrappers that Equals matches by case alone can give different hash codes.
+          // Throws when the wrapper was built with null.
           return _jsonString.GetHashCode();
       }
 

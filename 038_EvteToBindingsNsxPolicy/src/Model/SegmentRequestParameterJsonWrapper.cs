@@ -51,15 +51,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equal when the other object's JSON matches this text ignoring case.
             return
-                string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
     
         public override int GetHashCode()
         {
-            // Hashes the text case-sensitively, so case-only differences change the hash but not
-            // equality.
             return _jsonString.GetHashCode();
         }
 

@@ -62,9 +62,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case, so JSON equal in meaning but with other spacing,
-            // key order or indentation is not equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -73,8 +71,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when constructed with null; this hash is case-sensitive although Equals
-            // ignores case, so two wrappers judged equal may hash differently.
+            // Throws when constructed with null.
             return _jsonString.GetHashCode();
         }
 

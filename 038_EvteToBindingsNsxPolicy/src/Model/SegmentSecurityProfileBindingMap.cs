@@ -212,11 +212,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override string ToJson() => _jsonString;
         public string GetJson() => _jsonString;
         public override bool Equals(object input) => Equals(input as SegmentSecurityProfileBindingMap);
-        /// <summary>
-        /// Compares this text, case-insensitively, with the other map's full indented ToJson, so a
-        /// wrapper equals a parsed map only if its text matches that exact formatting.
-        /// </summary>
-        public bool Equals(SegmentSecurityProfileBindingMap input) => (input == null) ? false : string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        public bool Equals(SegmentSecurityProfileBindingMap input) => (input == null) ? false : string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         public override int GetHashCode() => _jsonString.GetHashCode();
         /// <summary>
         /// No validation, since the wrapper never exposes parsed fields.

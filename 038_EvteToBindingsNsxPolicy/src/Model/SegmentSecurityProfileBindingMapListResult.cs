@@ -185,10 +185,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public string GetJson() => _jsonString;
         public override bool Equals(object input) => Equals(input as SegmentSecurityProfileBindingMapListResult);
         /// <summary>
-        /// Case-insensitive text equality against the other result's ToJson; results that differ
-        /// only in spacing compare unequal.
+        /// results that differ only in spacing compare unequal.
         /// </summary>
-        public bool Equals(SegmentSecurityProfileBindingMapListResult input) => (input == null) ? false : string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        public bool Equals(SegmentSecurityProfileBindingMapListResult input) => (input == null) ? false : string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         public override int GetHashCode() => _jsonString.GetHashCode();
         /// <summary>
         /// Yields no results, since reading Results on the wrapper throws.

@@ -48,15 +48,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override string ToJson() => _jsonString;
         public string GetJson() => _jsonString;
         public override bool Equals(object input) => Equals(input as SegmentSecurityProfile);
-        /// <summary>
-        /// Equality is a case-insensitive text compare against the other object's ToJson, so two
-        /// profiles with the same data but different whitespace or key order are not equal.
-        /// </summary>
-        public bool Equals(SegmentSecurityProfile input) => (input == null) ? false : string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
-        /// <summary>
-        /// The hash is case-sensitive while Equals is not, so two wrappers that differ only in
-        /// letter case compare equal yet can hash differently.
-        /// </summary>
+        public bool Equals(SegmentSecurityProfile input) => (input == null) ? false : string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         public override int GetHashCode() => _jsonString.GetHashCode();
         /// <summary>
         /// Yields nothing, because validating would mean touching the hidden properties, which

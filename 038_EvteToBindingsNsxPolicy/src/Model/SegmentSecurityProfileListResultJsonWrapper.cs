@@ -75,10 +75,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
        if (input == null)
          return false;
 
-       // Equality is a case-insensitive comparison of the raw text against the other side's JSON.
        // Whitespace or key order differences make it false, and a non-wrapper side is compared
        // through its indented serialization.
-       return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+       return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
      }
 
      /// <summary>
@@ -87,8 +86,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
      /// <returns>Hash code</returns>
      public override int GetHashCode()
      {
-       // This hash is case-sensitive while Equals ignores case, so two wrappers that are equal can
-       // still hash differently.
        return _jsonString.GetHashCode();
      }
 

@@ -58,9 +58,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
        if (input == null)
          return false;
 
-       // The comparison ignores case on the raw text, so semantically equal JSON with different
-       // formatting compares unequal.
-       return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+       return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
      }
 
      /// <summary>

@@ -45,10 +45,9 @@ public class SelfResourceLinkJsonWrapper : SelfResourceLink, EvteTo.Binding.Open
 			if (input == null) {
 				return false;
 			}
-			// The other object is serialized and compared without regard to letter case.
 			// Whitespace and member order still count, so the same data with a different layout is
 			// unequal.
-			return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -56,8 +55,7 @@ public class SelfResourceLinkJsonWrapper : SelfResourceLink, EvteTo.Binding.Open
 		/// </summary>
 		/// <returns>Hash code</returns>
 		public override int GetHashCode() {
-			// Follows the exact-case text, so two wrappers that are equal except for letter case
-			// can hash differently. A null string throws here.
+			// A null string throws here.
 			return this._jsonString.GetHashCode();
 		}
 

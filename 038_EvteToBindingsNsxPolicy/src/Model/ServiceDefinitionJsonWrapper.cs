@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Not reversible because the wrapper is defined.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -199,8 +199,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hashes the raw text with case intact, while Equals ignores case. Two wrappers
-            // that compare equal may therefore hash differently.
+            // Two wrappers that compare equal may therefore hash differently.
             return _jsonString.GetHashCode();
         }
 

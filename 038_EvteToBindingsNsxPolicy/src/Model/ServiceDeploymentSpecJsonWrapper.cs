@@ -104,10 +104,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares this raw text with the other side's ToJson output, ignoring case. A plain
-            // ServiceDeploymentSpec yields indented serializer output, so it matches only if the
-            // wrapped text has the same layout.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain ServiceDeploymentSpec yields indented serializer output, so it matches
+            // only if the wrapped text has the same layout.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <Summary>
@@ -116,8 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, so texts that differ only in case
-            // are equal but can hash differently. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -81,9 +81,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares this raw text with the other side's ToJson output, ignoring case. For a
-            // plain ServiceEntry that is indented serializer output.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain ServiceEntry that is indented serializer output.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <Summary>
@@ -92,7 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -79,8 +79,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             // Compares the text against the other side's ToJson. For a plain model that is
             // indented serialized output, so two objects with the same content still differ if
-            // their whitespace or key order differs. Letter case is ignored.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // their whitespace or key order differs.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         // <summary>
         /// Gets the hash code

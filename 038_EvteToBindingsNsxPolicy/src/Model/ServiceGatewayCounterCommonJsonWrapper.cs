@@ -59,16 +59,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return this.Equals(input as ServiceGatewayCounterCommon);
         }
 
-        /// <summary>
-        /// Equality is a case-insensitive text match against the other object's JSON, and hashing
-        /// below is case-sensitive.
-        /// </summary>
         public new bool Equals(ServiceGatewayCounterCommon input)
         {
             if (input == null)
                 return false;
 
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) ==
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) ==
                    0;
         }
 

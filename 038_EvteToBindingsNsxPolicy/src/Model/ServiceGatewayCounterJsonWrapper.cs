@@ -148,8 +148,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Compares the stored text with the other object's JSON, ignoring case; a typed model only
-        /// matches if its indented output equals this text exactly apart from case.
+        /// a typed model only matches if its indented output equals this text exactly apart from
+        /// case.
         /// </summary>
         public new bool Equals(ServiceGatewayCounter input)
         {
@@ -157,13 +157,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Texts that differ only in whitespace or key order compare unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) ==
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) ==
                    0;
         }
 
         /// <summary>
-        /// Hashing is case-sensitive while Equals ignores case, so two texts differing only in case
-        /// are equal yet may hash differently; a null text throws here.
+        /// a null text throws here.
         /// </summary>
         public override int GetHashCode()
         {

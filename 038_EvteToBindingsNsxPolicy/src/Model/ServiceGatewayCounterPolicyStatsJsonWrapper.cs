@@ -64,16 +64,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive ordinal text comparison against the other side's
-            // ToJson, so two payloads with the same data but different whitespace or key order
-            // compare unequal.
-            return 0 == string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase);
+            return 0 == string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal);
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, and a null JSON string throws
-            // here.
             return this._jsonString.GetHashCode();
         }
 

@@ -104,8 +104,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
             // Plain models compare with their indented serialized form, so equal content in a
-            // different layout compares unequal. Letter case is ignored.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // different layout compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         // <summary>
         /// Gets the hash code

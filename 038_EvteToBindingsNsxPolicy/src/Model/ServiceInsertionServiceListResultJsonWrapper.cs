@@ -63,15 +63,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive ordinal text comparison with the other side's ToJson; formatting or
-            // key-order differences make equal data compare unequal.
-            return 0 == string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase);
+            // formatting or key-order differences make equal data compare unequal.
+            return 0 == string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal);
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, and a null JSON string throws
-            // here.
             return this._jsonString.GetHashCode();
         }
 

@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            if (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) != 0) {
+            if (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) != 0) {
                 return false;
             }
             return true;

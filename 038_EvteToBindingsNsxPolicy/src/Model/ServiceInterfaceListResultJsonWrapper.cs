@@ -81,10 +81,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares JSON text, not parsed content, so the same data with different whitespace
-            // or key order compares unequal, while the match ignores letter case.
             return
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
             ;
         }
 
@@ -94,8 +92,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact string, whereas Equals ignores case, so two wrappers that compare
-            // equal can still produce different hash codes.
             return _jsonString.GetHashCode();
         }
 

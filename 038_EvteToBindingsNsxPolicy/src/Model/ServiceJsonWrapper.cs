@@ -83,9 +83,8 @@ public class ServiceJsonWrapper : Service, EvteTo.Binding.OpenApi.Model.IJsonWra
 			if (input == null) {
 				return false;
 			}
-			// Case-insensitive ordinal comparison against the other object's JSON. Layout
-			// differences make the two unequal.
-			return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Layout differences make the two unequal.
+			return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>

@@ -116,10 +116,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(ServicePathHop input)
         {
-            // Compares the wrapped text, ignoring case, with the other object's ToJson. For a
-            // plain ServicePathHop that text is indented serializer output, so whitespace and
-            // member order must match exactly.
-            return input != null && (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // For a plain ServicePathHop that text is indented serializer output, so
+            // whitespace and member order must match exactly.
+            return input != null && (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>

@@ -121,11 +121,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares JSON text ignoring case, so the same data with different whitespace or key
-            // order compares unequal. Against a plain ServicePath, the other side's ToJson never
-            // includes the three IDs, so a string that contains them will not match.
+            // Against a plain ServicePath, the other side's ToJson never includes the three IDs,
+            // so a string that contains them will not match.
             return
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
             ;
         }
 
@@ -135,8 +134,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact string while Equals ignores case, so equal wrappers can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

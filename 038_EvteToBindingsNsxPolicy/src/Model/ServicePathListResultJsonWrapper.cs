@@ -68,9 +68,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(ServicePathListResult input)
         {
-            // Case-insensitive text comparison against the other object's ToJson. Formatting
-            // differences make otherwise matching lists unequal.
-            return input != null && (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // Formatting differences make otherwise matching lists unequal.
+            return input != null && (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>

@@ -305,10 +305,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Case-insensitive ordinal comparison against the other side's ToJson; for a
-            // non-wrapper that is indented Newtonsoft output, so compact raw JSON will not match
-            // it.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // for a non-wrapper that is indented Newtonsoft output, so compact raw JSON will not
+            // match it.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -318,8 +317,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             unchecked {
-                // Case-sensitive hash beside case-insensitive Equals: two strings differing only
-                // in case are equal but can hash differently.
                 return _jsonString.GetHashCode();
             }
         }

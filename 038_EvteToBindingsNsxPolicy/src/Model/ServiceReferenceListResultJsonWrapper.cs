@@ -43,9 +43,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(ServiceReferenceListResult input){
             if (input == null)
                 return false;
-            // Ordinal, case-insensitive comparison of raw text. Whitespace or field order
-            // differences make otherwise matching JSON compare unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or field order differences make otherwise matching JSON compare
+            // unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

@@ -53,9 +53,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(ServiceSegment input){
             if (input == null)
                 return false;
-            // The comparison is case-insensitive and textual. A plain model's ToJson output is
-            // indented, so it matches only when whitespace and field order agree exactly.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model's ToJson output is indented, so it matches only when whitespace
+            // and field order agree exactly.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

@@ -43,9 +43,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(ServiceSegmentListResult input){
             if (input == null)
                 return false;
-            // Case-insensitive text comparison against the other object's ToJson. Formatting
-            // differences make otherwise equal content unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting differences make otherwise equal content unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

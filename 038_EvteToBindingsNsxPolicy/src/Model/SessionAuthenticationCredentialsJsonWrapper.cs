@@ -88,10 +88,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The comparison is against the other side's ToJson text, ignoring case. Against a
-            // normal model that text is indented Newtonsoft output, so the match depends on
-            // identical whitespace and property order as well as content.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a normal model that text is indented Newtonsoft output, so the match
+            // depends on identical whitespace and property order as well as content.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -72,10 +72,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The match is a case-insensitive text match against the other side's serialized
-            // output. It is not a structural comparison, so a difference in formatting alone makes
-            // two pages unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // It is not a structural comparison, so a difference in formatting alone makes two
+            // pages unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

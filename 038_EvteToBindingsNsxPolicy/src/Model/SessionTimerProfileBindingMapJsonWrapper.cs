@@ -45,15 +45,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 return false;
             }
-            // Equality compares JSON text ordinally ignoring case, so whitespace or key order
-            // differences make two equivalent objects unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with a null string; the
-            // case-sensitive hash can differ for strings Equals treats as equal.
+            // Throws NullReferenceException when the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

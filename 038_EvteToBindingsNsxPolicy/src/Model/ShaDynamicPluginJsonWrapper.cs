@@ -60,15 +60,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 return false;
             }
-            // Case-insensitive ordinal text comparison; differing whitespace or member order gives
-            // false.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // differing whitespace or member order gives false.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Null text throws here; the case-sensitive hash may differ for values Equals treats
-            // as equal.
+            // Null text throws here.
             return _jsonString.GetHashCode();
         }
 

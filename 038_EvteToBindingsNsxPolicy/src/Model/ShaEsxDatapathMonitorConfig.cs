@@ -214,15 +214,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public string GetJson() => _jsonString;
         public override bool Equals(object input) => Equals(input as ShaEsxDatapathMonitorConfig);
         /// <summary>
-        /// Compares the stored text with the other object's serialized form, ignoring case.
         /// Whitespace or member order differences make the result false, so it can be false even
         /// when the content matches.
         /// </summary>
-        public bool Equals(ShaEsxDatapathMonitorConfig input) => input != null && string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
-        /// <summary>
-        /// This hash is case-sensitive while Equals ignores case, so two wrappers that are Equal
-        /// can still hash differently.
-        /// </summary>
+        public bool Equals(ShaEsxDatapathMonitorConfig input) => input != null && string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         public override int GetHashCode() => _jsonString.GetHashCode();
         /// <summary>
         /// The raw text is not parsed, so nothing is ever reported.

@@ -210,14 +210,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public string GetJson() => _jsonString;
         public override bool Equals(object input) => Equals(input as ShaEsxHealthMonitorConfig);
         /// <summary>
-        /// Compares the text with the other object's serialized JSON, ignoring case. Formatting or
-        /// member-order differences make the result false.
+        /// Formatting or member-order differences make the result false.
         /// </summary>
-        public bool Equals(ShaEsxHealthMonitorConfig input) => input != null && string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
-        /// <summary>
-        /// Case-sensitive hash, whereas Equals ignores case, so strings that differ only in case
-        /// compare equal but may hash differently.
-        /// </summary>
+        public bool Equals(ShaEsxHealthMonitorConfig input) => input != null && string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         public override int GetHashCode() => _jsonString.GetHashCode();
         /// <summary>
         /// The wrapped text is never checked, so validation always yields nothing.

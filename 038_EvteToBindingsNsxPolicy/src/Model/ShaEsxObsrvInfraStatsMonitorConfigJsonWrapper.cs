@@ -68,13 +68,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equality compares the stored string with the other side's serialized form ignoring
-            // case, so differences in whitespace, key order or indentation make instances unequal.
             return
                 String.Compare(
                     _jsonString,
                     input.ToJson(),
-                    StringComparison.OrdinalIgnoreCase) == 0;
+                    StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

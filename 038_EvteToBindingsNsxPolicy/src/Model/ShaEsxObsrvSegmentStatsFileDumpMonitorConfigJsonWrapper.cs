@@ -99,15 +99,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case-insensitive exact text match; differences in whitespace, key order or
-            // indentation make instances unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // differences in whitespace, key order or indentation make instances
+            // unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash, which can disagree with the case-insensitive Equals for text
-            // differing only in case.
             return _jsonString.GetHashCode();
         }
 

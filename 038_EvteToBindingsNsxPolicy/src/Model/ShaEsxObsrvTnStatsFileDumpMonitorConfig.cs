@@ -367,10 +367,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public new bool Equals(ShaEsxObsrvTnStatsFileDumpMonitorConfig input) {
             if (input == null)
                 return false;
-            // The other object is rendered with its own ToJson. Against a non-wrapper, that is the
-            // indented Json.NET output, so equality depends on both texts matching character for
-            // character apart from letter case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other object is rendered with its own ToJson.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -378,7 +376,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is taken over the raw string with the default case-sensitive string hash.
             return _jsonString.GetHashCode();
         }
 

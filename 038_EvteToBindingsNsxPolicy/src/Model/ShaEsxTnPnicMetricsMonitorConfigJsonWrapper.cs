@@ -50,9 +50,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares raw text ignoring case, so JSON that differs only in whitespace or key
-            // order counts as unequal.
-            return string.Equals(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            return string.Equals(this._jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         public override int GetHashCode()

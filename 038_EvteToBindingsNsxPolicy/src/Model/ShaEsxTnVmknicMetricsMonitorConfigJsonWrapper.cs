@@ -91,12 +91,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean value indicating if the supplied object is equal to the current one</returns>
         public bool Equals(ShaEsxTnVmknicMetricsMonitorConfig input)
         {
-            // The comparison is of JSON text ignoring case, so the same data with different
-            // spacing or key order is not equal.
             if (input == null)
                 return false;
                 // Because this class is wrapper for JSON string, we only do string comparison
-                return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -105,8 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapped string is null; hashing is case-sensitive while Equals
-            // ignores case, so texts equal under Equals can hash differently.
+            // Throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -421,16 +421,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case-insensitive ordinal comparison of the raw text against the other object's
-            // ToJson; a typed config matches only when its indented serialization is identical
-            // apart from letter case.
             return
-                System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
-        /// Hashes the text case sensitively, while Equals ignores case; a null wrapped string
-        /// throws here.
+        /// a null wrapped string throws here.
         /// </summary>
         public override int GetHashCode()
         {

@@ -61,17 +61,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case-insensitive ordinal match against the other object's ToJson, so this differs
-            // from the base comparison, and whitespace or member order changes make texts unequal.
             // It is also not symmetric when the other side is a plain base object.
-            return 0 == string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase);
+            return 0 == string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal);
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash, while Equals ignores case, so two texts differing only in case
-            // can be equal yet hash differently. It throws NullReferenceException when the wrapped
-            // text is null.
+            // It throws NullReferenceException when the wrapped text is null.
             return _jsonString.GetHashCode();
         }
 

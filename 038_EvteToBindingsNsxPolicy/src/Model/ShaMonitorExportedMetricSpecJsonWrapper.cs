@@ -54,14 +54,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison with the other object's ToJson; formatting
-            // differences make texts unequal.
-            return 0 == string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase);
+            // formatting differences make texts unequal.
+            return 0 == string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal);
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals; it throws on null text.
+            // it throws on null text.
             return _jsonString.GetHashCode();
         }
 

@@ -183,17 +183,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The other side is compared through its own ToJson, so a typed ShaMonitor equals a
-            // wrapper only when its serialized text matches character for character apart from
-            // letter case; whitespace or key order differences make them unequal.
+            // whitespace or key order differences make them unequal.
             return
-                System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
-        /// Hashes the exact text, which is case sensitive, while Equals ignores case; two wrappers
-        /// of "A" and "a" are equal but may hash differently. Throws NullReferenceException when
-        /// the wrapped string is null.
+        /// two wrappers of "A" and "a" are equal but may hash differently. Throws
+        /// NullReferenceException when the wrapped string is null.
         /// </summary>
         public override int GetHashCode()
         {

@@ -137,16 +137,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public new bool Equals(ShaMonitorProfile input)
         {
-            // This compares the wrapped text against the other object's ToJson, ignoring case, so
-            // whitespace or key order differences make the result unequal. For example, a wrapped
-            // string in one layout will not equal the indented output of an equivalent plain
-            // profile.
+            // For example, a wrapped string in one layout will not equal the indented output of
+            // an equivalent plain profile.
             if (input == null)
             {
                 return false;
             }
             // For JsonWrapper object, compare the Json strings when comparing equality
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -155,8 +153,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is a case-sensitive hash of the text, while Equals ignores case. Two wrappers
-            // that differ only in letter case are equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -74,14 +74,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public new bool Equals(ShaMonitorProfileListResult input)
         {
-            // Equality is a case-insensitive text match against the other object's ToJson, so
-            // formatting differences count as unequal.
             if (input == null)
             {
                 return false;
             }
             // For JsonWrapper object, compare the Json strings when comparing equality
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -90,7 +88,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, unlike Equals.
             return _jsonString.GetHashCode();
         }
 

@@ -247,16 +247,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Boolean</returns>
         public bool Equals(ShaMonitorStatusListResult input) {
 
-            // The comparison is case-insensitive, so JSON that differs only in letter case counts
-            // as equal. The order of arguments matters: a typed object on the left compares fields
-            // instead, so equality is not symmetric.
+            // The order of arguments matters: a typed object on the left compares fields instead,
+            // so equality is not symmetric.
             if(input == null) {
                 return false;
             }
 
             // Simple string comparison should be enough since the generator framework outputs
             // the same JSON string for same object.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -264,8 +263,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code of JSON string</returns>
         public override int GetHashCode() {
-            // This throws if the wrapper was built with a null string. The hash is case-sensitive
-            // while Equals is not, so equal wrappers that differ in case can hash differently.
+            // This throws if the wrapper was built with a null string.
             return this._jsonString.GetHashCode();
         }
 

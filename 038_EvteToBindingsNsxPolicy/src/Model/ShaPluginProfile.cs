@@ -403,16 +403,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Boolean</returns>
         public bool Equals(ShaPluginProfile input) {
 
-            // The wrapper's own string is compared against input.ToJson() case-insensitively. A
-            // typed profile has a different layout, so it would only be equal if its JSON matched
-            // exactly, apart from case.
+            // A typed profile has a different layout, so it would only be equal if its JSON
+            // matched exactly, apart from case.
             if(input == null) {
                 return false;
             }
 
             // Simple string comparison should be enough since the generator framework outputs
             // the same JSON string for same object.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

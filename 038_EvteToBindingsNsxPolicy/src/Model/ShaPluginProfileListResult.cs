@@ -237,10 +237,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 return false;
             }
-            // Compares the wrapped text with the other object's JSON by ordinal comparison that
-            // ignores case. A plain model's ToJson is indented JSON, so it matches only when the
-            // wrapped text has the same layout.
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model's ToJson is indented JSON, so it matches only when the wrapped text
+            // has the same layout.
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -249,8 +248,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw text, which is case-sensitive. Two wrappers whose text differs only
-            // in case are equal by Equals but can get different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -302,10 +302,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case and is textual only, so JSON that differs just in
-            // whitespace or key order is unequal. The other side's ToJson output is indented, so a
-            // compact wrapped string will rarely match a built object.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side's ToJson output is indented, so a compact wrapped string will rarely
+            // match a built object.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -314,9 +313,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws on a null jsonString, since the constructor accepts null unchecked. It
-            // is also case-sensitive while Equals ignores case, so strings that differ only in
-            // case are equal but can hash differently.
+            // This throws on a null jsonString, since the constructor accepts null unchecked.
             return _jsonString.GetHashCode();
         }
 

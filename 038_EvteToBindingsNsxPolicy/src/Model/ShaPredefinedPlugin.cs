@@ -375,9 +375,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 return false;
             }
-            // Ordinal comparison that ignores case, against the other object's ToJson. A model
-            // instance gives indented JSON, so matching depends on the wrapped text's layout.
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A model instance gives indented JSON, so matching depends on the wrapped text's
+            // layout.
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -386,7 +386,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash of the exact text, which is case-sensitive, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

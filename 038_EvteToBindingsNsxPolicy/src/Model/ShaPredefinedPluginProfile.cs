@@ -299,9 +299,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Ignores case and compares text only, so differing whitespace or key order makes
-            // equal content unequal. The other side is serialized indented.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side is serialized indented.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -310,8 +309,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws if the wrapped string is null. The hash is case-sensitive while Equals
-            // is not, so strings that differ only in case are equal but may hash differently.
+            // This throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -114,14 +114,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Compares text ignoring case: a typed instance matches only if its indented output
-            // equals this text, formatting included.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Hashing is case-sensitive while Equals ignores case, so two equal wrappers can have
-            // different hash codes; a null string throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }
 

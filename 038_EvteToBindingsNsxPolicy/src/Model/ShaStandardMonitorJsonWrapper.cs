@@ -71,11 +71,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Text comparison, ordinal and ignoring case: the same content with different spacing
-            // or property order is unequal.
             return 0 == String.Compare(
                         _jsonString, input.ToJson(),
-                        StringComparison.OrdinalIgnoreCase);
+                        StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -84,8 +82,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against case-insensitive Equals, so equal instances may hash
-            // differently; throws when the wrapped string is null.
+            // throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

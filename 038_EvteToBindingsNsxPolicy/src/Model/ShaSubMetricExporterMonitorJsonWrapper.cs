@@ -91,10 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // A plain text comparison that ignores case, so JSON equal in content but differing in
-            // whitespace or property order counts as unequal, while text differing only in letter
-            // case counts as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }      
         
         /// <summary>
@@ -103,8 +100,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal can still produce different hash codes.
             return _jsonString.GetHashCode();
         }
 

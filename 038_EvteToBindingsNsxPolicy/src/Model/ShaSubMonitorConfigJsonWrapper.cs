@@ -84,9 +84,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compared as text while ignoring case, against the other object's ToJson output; a
-            // non-wrapper input is compared using its indented serialization.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a non-wrapper input is compared using its indented serialization.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }      
         
         /// <summary>
@@ -95,7 +94,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built from null, and is case-sensitive unlike Equals.
             return _jsonString.GetHashCode();
         }
 

@@ -100,9 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case, so texts differing only in letter case count as equal,
-            // while any difference in formatting or key order makes them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }      
         
         /// <summary>
@@ -111,8 +109,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive string hash, so equal wrappers that differ in case can hash
-            // differently; a null text throws here.
+            // a null text throws here.
             return _jsonString.GetHashCode();
         }
 

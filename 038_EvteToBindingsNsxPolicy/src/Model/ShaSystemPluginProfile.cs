@@ -252,14 +252,12 @@ public string Config  {
             {
                 return false;
             }
-            // Two objects are equal when the wrapped text matches the other object's ToJson
-            // output, ignoring case. Whitespace and property order must still match exactly.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and property order must still match exactly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-               // Hashes the exact text, which is case-sensitive, while Equals ignores case.
                return _jsonString.GetHashCode();
        }
 

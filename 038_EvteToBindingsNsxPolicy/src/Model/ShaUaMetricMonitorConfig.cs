@@ -224,14 +224,12 @@ public long? CheckInterval  {
             {
                 return false;
             }
-            // Two objects are equal when the wrapped text matches the other object's ToJson
-            // output, ignoring case. Formatting differences make them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting differences make them unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-               // Hashes the exact text, which is case-sensitive, while Equals ignores case.
                return _jsonString.GetHashCode();
        }
 

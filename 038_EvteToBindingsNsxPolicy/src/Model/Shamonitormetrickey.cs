@@ -320,10 +320,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares raw text case-insensitively with the other side's JSON; for a non-wrapper
-            // input that is its freshly serialized form, which leaves out metric_key and
-            // destination.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // for a non-wrapper input that is its freshly serialized form, which leaves out
+            // metric_key and destination.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -332,8 +331,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Ordinal hash while Equals ignores case, so inputs differing only in letter case
-            // compare equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

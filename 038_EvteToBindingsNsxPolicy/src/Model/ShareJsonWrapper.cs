@@ -64,13 +64,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Case-insensitive text comparison against the other object's JSON; against another
-            // wrapper this compares the two raw strings.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // against another wrapper this compares the two raw strings.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash while Equals ignores case; throws if the wrapped text is null.
+            // throws if the wrapped text is null.
             return _jsonString.GetHashCode();
         }
 

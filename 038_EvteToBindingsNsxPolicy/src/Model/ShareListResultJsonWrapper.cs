@@ -83,12 +83,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Ordinal, case-insensitive comparison of JSON text: whitespace, property order or
-            // indentation differences make equal content unequal, while differences only in letter
-            // case compare equal.
             return 0 == String.Compare(
                         _jsonString, input.ToJson(),
-                        StringComparison.OrdinalIgnoreCase);
+                        StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -97,8 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals, so texts that differ only in
-            // case compare equal yet hash differently. A null wrapped string throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

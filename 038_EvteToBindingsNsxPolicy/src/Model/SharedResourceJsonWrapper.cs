@@ -101,10 +101,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case for the whole text, values included. Against a plain
-            // SharedResource, the other side is its indented ToJson output, so any whitespace
-            // difference makes them unequal.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain SharedResource, the other side is its indented ToJson output, so
+            // any whitespace difference makes them unequal.
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -113,8 +112,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case. Two wrappers that differ only
-            // in letter case compare equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -79,9 +79,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Case is ignored over the entire text. A non-wrapper input is compared through its
-            // indented serialization, so the formatting must match as well.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A non-wrapper input is compared through its indented serialization, so the
+            // formatting must match as well.
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -90,8 +90,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, unlike Equals, so wrappers that differ only in case may
-            // hash differently.
             return _jsonString.GetHashCode();
         }
 

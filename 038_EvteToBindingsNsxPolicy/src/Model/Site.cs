@@ -618,10 +618,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Ordinal, case-insensitive comparison of the raw text with the other side's ToJson:
-            // whitespace or member order differences make them unequal, letter case does not. A
-            // plain Site compared here is serialized indented.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain Site compared here is serialized indented.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -630,8 +628,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so two wrappers that are equal
-            // can have different hash codes. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

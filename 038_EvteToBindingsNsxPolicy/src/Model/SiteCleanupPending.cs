@@ -363,10 +363,9 @@ using IValidationResult = Binding.OpenApi.Model.Validation.IValidationResult;
             if (input == null)
                 return false;
 
-            // Two objects are equal when their JSON text matches ordinal and case-insensitive.
             // Whitespace or member-order differences make them unequal. The comparison calls
             // input.ToJson(), so a plain instance is compared through its serializer output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -375,8 +374,7 @@ using IValidationResult = Binding.OpenApi.Model.Validation.IValidationResult;
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case. Texts that differ only in case
-            // compare equal but may hash differently. A null jsonString throws here.
+            // A null jsonString throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -279,9 +279,8 @@ using IValidationResult = Binding.OpenApi.Model.Validation.IValidationResult;
             if (input == null)
                 return false;
 
-            // The match is textual and case-insensitive. Equal data written with other whitespace
-            // or member order is treated as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal data written with other whitespace or member order is treated as unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

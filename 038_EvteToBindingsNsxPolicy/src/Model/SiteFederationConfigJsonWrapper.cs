@@ -95,15 +95,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Two objects are equal when the texts match, ignoring case; a parsed SiteFederationConfig
-        /// is compared through its own ToJson output, so formatting differences make it unequal.
+        /// a parsed SiteFederationConfig is compared through its own ToJson output, so formatting
+        /// differences make it unequal.
         /// </summary>
         public bool Equals(SiteFederationConfig input)
         {
             if (input == null)
                 return false;
 
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -78,15 +78,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Compares texts ignoring case; a parsed SiteInfo is compared through its indented ToJson
-        /// output, so differently formatted but equivalent JSON is unequal.
+        /// a parsed SiteInfo is compared through its indented ToJson output, so differently
+        /// formatted but equivalent JSON is unequal.
         /// </summary>
         public new bool Equals(SiteInfo input)
         {
             if (input == null)
                 return false;
 
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override Int32 GetHashCode()

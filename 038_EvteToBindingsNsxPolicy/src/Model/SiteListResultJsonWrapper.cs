@@ -47,16 +47,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return Equals(input as SiteListResult);
         }
 
-        /// <summary>
-        /// Matches on text ignoring case against the other side's ToJson output, so formatting
-        /// differences count as unequal.
-        /// </summary>
         public new bool Equals(SiteListResult input)
         {
             if (input == null)
                 return false;
 
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override Int32 GetHashCode()

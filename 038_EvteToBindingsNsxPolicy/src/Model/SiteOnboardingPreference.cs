@@ -266,10 +266,7 @@ public class SiteOnboardingPreferenceJsonWrapper : SiteOnboardingPreference, IJs
 		if (input == null)
 			return false;
 
-		// Case-insensitive text comparison, so JSON that differs only in whitespace or key order
-		// is unequal. GetHashCode below is case-sensitive, so two wrappers that are equal here can
-		// still hash differently.
-		return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+		return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 	}
 
 	/// <summary>

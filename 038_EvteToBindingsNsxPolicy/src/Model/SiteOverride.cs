@@ -385,10 +385,7 @@ public class SiteOverrideJsonWrapper : SiteOverride, IJsonWrapper
 		if (input == null)
 			return false;
 
-		// Compared as text, ignoring case, against the other side's ToJson. Whitespace and key
-		// order count, and equal wrappers may still hash differently under the case-sensitive
-		// GetHashCode.
-		return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+		return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 	}
 
 	/// <summary>

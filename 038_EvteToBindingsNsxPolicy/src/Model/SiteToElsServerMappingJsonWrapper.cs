@@ -52,15 +52,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Equal only when the other object's JSON text matches this text, ignoring case. The
-            // other side's ToJson produces indented output, so it matches only when this string
-            // has the same layout.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side's ToJson produces indented output, so it matches only when this
+            // string has the same layout.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         override public int GetHashCode() {
-            // Hashes with case, while Equals ignores case, so JSON strings that differ only in
-            // case compare equal but can hash differently. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -89,11 +89,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares this text with the other side's ToJson output, ignoring case. Against a
-            // plain model that output is indented serializer text, so only text in that exact
-            // layout matches.
+            // Against a plain model that output is indented serializer text, so only text in
+            // that exact layout matches.
             return
-                String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+                String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
             ;
         }
 
@@ -103,8 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the ordinal hash of the text while Equals ignores case, so "ABC" and "abc" are
-            // equal yet can hash differently. Throws if the wrapped text is null.
+            // Throws if the wrapped text is null.
             return _jsonString.GetHashCode();
         }
 

@@ -102,10 +102,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares against the other side's ToJson output, ignoring case. For a plain model
-            // that output is indented serializer text, so matching needs the same layout.
+            // For a plain model that output is indented serializer text, so matching needs the
+            // same layout.
             return
-                String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+                String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
             ;
         }
 
@@ -115,8 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The ordinal hash of the text is used while Equals ignores case, so equal objects can
-            // hash differently. Throws if the text is null.
+            // Throws if the text is null.
             return _jsonString.GetHashCode();
         }
 

@@ -87,10 +87,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case-insensitive comparison against the other side's ToJson text, so against a plain
-            // model only indented serializer output matches.
             return
-                String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+                String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
             ;
         }
 
@@ -100,8 +98,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while equality is not, so equal objects can hash
-            // differently. Throws if the text is null.
+            // Throws if the text is null.
             return _jsonString.GetHashCode();
         }
 

@@ -64,16 +64,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares this text with the other object's ToJson ignoring case. An ordinary
-            // SoftwareModule serializes indented, so it matches only if this text has the same
-            // layout.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // An ordinary SoftwareModule serializes indented, so it matches only if this text
+            // has the same layout.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode()
         {
-            // Hashes with case, although Equals ignores case, so two wrappers whose text differs
-            // only in case are equal but usually hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -52,14 +52,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Equality here is a text comparison that ignores case, so content that is equal but
-            // formatted differently does not match.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, and null text throws here.
             return _jsonString.GetHashCode();
         }
 

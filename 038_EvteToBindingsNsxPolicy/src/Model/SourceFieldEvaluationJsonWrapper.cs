@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Text compare without case; the other side's ToJson may be indented, so a compact
             // string will not match it.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against case-insensitive Equals; a null string throws.
+            // a null string throws.
             return _jsonString.GetHashCode();
         }
 

@@ -53,9 +53,7 @@ public bool Equals(SpacerWidgetConfiguration input)
   {
     return false;
   }
-  // Compares the text ignoring case, so JSON that differs only in letter case counts as equal,
-  // while any difference in whitespace or key order makes instances unequal.
-  return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+  return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 }
 
 /// <summary>
@@ -64,8 +62,7 @@ public bool Equals(SpacerWidgetConfiguration input)
 /// <returns>Hash code</returns>
 public override int GetHashCode()
 {
-  // Throws when the wrapper was built with null text; the hash is case-sensitive, so two instances
-  // equal under the case-insensitive comparison can hash differently.
+  // Throws when the wrapper was built with null text.
   return this._jsonString.GetHashCode();
 }
 

@@ -81,9 +81,9 @@ public bool Equals(Span input)
   {
     return false;
   }
-  // Case-insensitive on the text; when input is a plain Span, its indented serialized form must
-  // match exactly apart from case.
-  return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+  // when input is a plain Span, its indented serialized form must match exactly apart from
+  // case.
+  return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 }
 
 /// <summary>
@@ -92,7 +92,7 @@ public bool Equals(Span input)
 /// <returns>Hash code</returns>
 public override int GetHashCode()
 {
-  // Throws when the text is null; the hash is case-sensitive while equality is not.
+  // Throws when the text is null.
   return this._jsonString.GetHashCode();
 }
 

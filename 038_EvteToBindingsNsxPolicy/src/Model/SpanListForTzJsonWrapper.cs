@@ -60,8 +60,7 @@ public bool Equals(SpanListForTz input)
   {
     return false;
   }
-  // Equality ignores letter case but is sensitive to whitespace and member order.
-  return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+  return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 }
 
 /// <summary>
@@ -70,7 +69,7 @@ public bool Equals(SpanListForTz input)
 /// <returns>Hash code</returns>
 public override int GetHashCode()
 {
-  // Throws when the text is null; the hash is case-sensitive.
+  // Throws when the text is null.
   return this._jsonString.GetHashCode();
 }
 

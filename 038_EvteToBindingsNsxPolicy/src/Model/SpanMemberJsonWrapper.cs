@@ -128,10 +128,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive ordinal comparison of the raw text with the other
-            // object's ToJson. Whitespace or key order differences therefore make two equivalent
-            // documents unequal, and a plain SpanMember compares by its indented serialized form.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or key order differences therefore make two equivalent documents
+            // unequal, and a plain SpanMember compares by its indented serialized form.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code.

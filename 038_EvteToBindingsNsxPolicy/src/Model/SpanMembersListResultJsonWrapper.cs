@@ -98,10 +98,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Comparison is case-insensitive and ordinal on the raw text. A plain
-            // SpanMembersListResult is compared through its indented serialization, so formatting
-            // differences make them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain SpanMembersListResult is compared through its indented serialization, so
+            // formatting differences make them unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code.

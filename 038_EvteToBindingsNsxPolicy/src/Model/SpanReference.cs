@@ -285,11 +285,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the wrapped text against the other side's serialized form, ignoring case.
             // Whitespace, key order or formatting differences make equal data compare unequal. A
             // wrapper built from a null string equals only an input whose ToJson also returns
             // null.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -299,7 +298,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // This throws NullReferenceException if the wrapper was built with a null string.
-            // Strings that differ only in case compare equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

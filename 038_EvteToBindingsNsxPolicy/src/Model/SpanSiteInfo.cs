@@ -273,9 +273,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Text comparison ignoring case against input.ToJson(). A plain SpanSiteInfo input
-            // serializes without both of its fields, so only its extension data can match.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain SpanSiteInfo input serializes without both of its fields, so only its
+            // extension data can match.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

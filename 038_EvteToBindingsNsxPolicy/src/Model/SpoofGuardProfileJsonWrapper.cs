@@ -36,15 +36,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive ordinal comparison of the stored text with the other
-            // object's JSON, so two profiles match only when their serialized text matches
-            // character for character apart from letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the stored string with its default case-sensitive hash.
             return _jsonString.GetHashCode();
 		}
 

@@ -428,17 +428,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            // Compares the raw text with the other object's ToJson output, ordinal and ignoring
-            // case. Against a plain StandardHostSwitch that output is its indented serialization,
-            // so the same data with different spacing or key order compares unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain StandardHostSwitch that output is its indented serialization, so
+            // the same data with different spacing or key order compares unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             
         }
 
-        /// <summary>
-        /// String hash of the stored text, which is case-sensitive, unlike the comparison in
-        /// Equals.
-        /// </summary>
         public override int GetHashCode()
         {
             return this._jsonString.GetHashCode();

@@ -70,9 +70,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
         
         /// <summary>
-        /// Chosen only when the static type is this wrapper. The raw text is compared ordinal and
-        /// ignoring case against the other object's ToJson, so formatting differences make the
-        /// objects unequal.
+        /// Chosen only when the static type is this wrapper.
         /// </summary>
         public new bool Equals(StandardHostSwitchSpec input)
         {
@@ -80,14 +78,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             
             
         }
 
-        /// <summary>
-        /// Case-sensitive string hash of the stored text.
-        /// </summary>
         public override int GetHashCode()
         {
             return this._jsonString.GetHashCode();

@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // simply compare whether the json string is exactly the same. to compare the meaning of the json strings, there is object Parity tool
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -133,10 +133,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the wrapped text with the other object's JSON, ignoring case. A typed
-            // StatItem produces indented output, so the text must match that formatting exactly to
-            // be equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed StatItem produces indented output, so the text must match that formatting
+            // exactly to be equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

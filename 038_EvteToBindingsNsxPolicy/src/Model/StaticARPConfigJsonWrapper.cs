@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // simply compare whether the json string is exactly the same. to compare the meaning of the json strings, there is object Parity tool
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -91,8 +91,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text, whereas Equals ignores case; two wrappers that differ only in
-            // letter case compare equal yet can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // simply compare whether the json string is exactly the same. to compare the meaning of the json strings, there is object Parity tool
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -111,8 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the text, while Equals ignores case; equal wrappers can still
-            // hash differently. Throws if the text is null.
+            // equal wrappers can still hash differently. Throws if the text is null.
             return _jsonString.GetHashCode();
         }
 

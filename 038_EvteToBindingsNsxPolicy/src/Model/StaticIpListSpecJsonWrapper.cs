@@ -80,9 +80,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // The texts are compared ordinally and ignoring case. The other object's ToJson is
-            // indented, so whitespace and member order must match as well.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other object's ToJson is indented, so whitespace and member order must match
+            // as well.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -333,15 +333,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the stored text against the other object's JSON ignoring case, so
-            // whitespace and member order both count. Against a normal instance this compares with
-            // its indented serialization.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a normal instance this compares with its indented serialization.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so equal wrappers that differ
-            // only in case get different hashes. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

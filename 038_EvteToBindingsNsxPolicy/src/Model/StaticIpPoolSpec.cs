@@ -243,14 +243,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Text comparison ignoring case, so differences in whitespace or member order make two
-            // wrappers unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Case-sensitive hash, which does not line up with the case-insensitive Equals. Throws
-            // if the wrapper was built with null.
+            // Throws if the wrapper was built with null.
             return this._jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

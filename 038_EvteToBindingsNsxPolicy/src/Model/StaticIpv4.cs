@@ -221,14 +221,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             if (input == null)
                 return false;
             
-            // Compares text against the other side's ToJson ignoring case, so key order, spacing
-            // or indentation differences make equal data unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash while Equals ignores case, so instances equal by Equals can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -319,7 +319,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Compares the stored text to the other side's ToJson without case sensitivity. A
             // typed instance serializes indented, so whitespace and member order must match
             // exactly for it to count as equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -327,8 +327,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashing is case-sensitive, but Equals is not, so two wrappers that differ only in
-            // letter case are equal yet may hash differently. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

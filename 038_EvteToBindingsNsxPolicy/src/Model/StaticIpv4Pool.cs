@@ -226,9 +226,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public new bool Equals(StaticIpv4Pool input) {
             if (input == null)
                 return false;
-            // The comparison ignores case but not whitespace or member order, against the other
-            // side's ToJson output.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -236,8 +234,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This case-sensitive hash can differ for wrappers that Equals treats as equal. A null
-            // string throws.
+            // A null string throws.
             return this._jsonString.GetHashCode();
         }
 

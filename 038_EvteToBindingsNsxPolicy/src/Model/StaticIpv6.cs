@@ -340,10 +340,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) 
                 return false;
 
-            // The comparison is ordinal and ignores case. Against a plain StaticIpv6, the stored
-            // text must match that object's indented serialization character for character, apart
-            // from case.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain StaticIpv6, the stored text must match that object's indented
+            // serialization character for character, apart from case.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -352,8 +351,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash must agree with Equals, so it depends only on the wrapped string. Two
-            // strings that differ only in case compare equal here but usually hash differently.
+            // The hash must agree with Equals, so it depends only on the wrapped string.
             int hash = this._jsonString.GetHashCode();
             return hash;
         }

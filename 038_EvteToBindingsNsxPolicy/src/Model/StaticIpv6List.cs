@@ -387,10 +387,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) 
                 return false;
 
-            // The comparison is ordinal and ignores case. When the input is a populated
-            // StaticIpv6List, its indented ToJson output must match this string exactly, apart
-            // from case.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // When the input is a populated StaticIpv6List, its indented ToJson output must
+            // match this string exactly, apart from case.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Compares against the other object's JSON with case ignored. Against a typed
             // instance, this only matches if the wrapped text equals that instance's indented
             // Newtonsoft output.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         ///<inheritdoc/>

@@ -82,9 +82,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
             // Compares against the other object's ToJson: a plain model is serialized indented, so
-            // only text that matches that layout is equal. Case is ignored throughout, including
-            // in string values.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // only text that matches that layout is equal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,8 +92,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override  int GetHashCode()
         {
-            // This hash is case sensitive while Equals is not, so two wrappers that differ only in
-            // case are equal yet may hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -378,14 +378,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
         }
 
         /// <summary>
-        /// Compares the raw text with the other object's ToJson, ignoring letter case only. Any
-        /// change in whitespace or property order makes them unequal, for example compact text
-        /// against the indented output of a regular instance.
+        /// Any change in whitespace or property order makes them unequal, for example compact
+        /// text against the indented output of a regular instance.
         /// </summary>
         public bool Equals(StaticRouteBfdPeer input) {
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

@@ -177,14 +177,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             return this.Equals(input as StaticRouteBfdPeerListResult);
         }
 
-        /// <summary>
-        /// Equality is a case-insensitive match of the raw text against the other object's ToJson,
-        /// so formatting differences alone make them unequal.
-        /// </summary>
         public bool Equals(StaticRouteBfdPeerListResult input) {
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

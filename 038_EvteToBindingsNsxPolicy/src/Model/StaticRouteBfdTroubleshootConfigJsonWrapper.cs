@@ -75,10 +75,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
 
-            // Compares the raw text with the other object's JSON ignoring case; whitespace or key
-            // order differences make otherwise equal objects unequal, and a typed instance's
-            // indented output rarely matches.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // whitespace or key order differences make otherwise equal objects unequal, and a
+            // typed instance's indented output rarely matches.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -83,9 +83,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
 
-            // A case-insensitive text comparison, so objects with the same values but different
-            // formatting or key order compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,8 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes the stored text case-sensitively while Equals ignores case, so two equal
-            // wrappers can hash differently; throws when the string is null.
+            // throws when the string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -427,10 +427,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The comparison is ordinal and ignores case, against the other object's ToJson. A
-            // plain StatsConfiguration is serialized with indentation first, so a difference in
-            // whitespace alone makes the two unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain StatsConfiguration is serialized with indentation first, so a difference
+            // in whitespace alone makes the two unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -197,10 +197,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
               return false;
            }
 
-           // Compares the raw text against whatever the other object serializes to, ignoring case.
            // A wrapper holding compact JSON therefore never equals a normal StatusCount, whose
            // ToJson output may be laid out differently.
-           return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+           return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -209,9 +208,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns> Integer </returns>
         public override int GetHashCode()
         {
-           // Hashes with case, while Equals ignores case. Two wrappers whose text differs only in
-           // letter case compare equal but can hash differently, which matters for dictionary and
-           // set keys.
            return _jsonString.GetHashCode();
         }
 

@@ -81,10 +81,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
               return false;
            }
 
-           // Case-insensitive text comparison against the other object's ToJson. Formatting
-           // differences, such as indented versus compact JSON, make otherwise equal objects
-           // unequal.
-           return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+           // Formatting differences, such as indented versus compact JSON, make otherwise
+           // equal objects unequal.
+           return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,8 +92,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns> Integer </returns>
         public override int GetHashCode()
         {
-           // Case-sensitive hash, while Equals ignores case, so equal wrappers may hash
-           // differently.
            return _jsonString.GetHashCode();
         }
         /// <summary>

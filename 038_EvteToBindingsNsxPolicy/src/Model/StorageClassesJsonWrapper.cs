@@ -88,9 +88,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
               return false;
            }
 
-           // Case-insensitive text comparison with the other object's ToJson, so formatting
-           // differences such as indentation make the objects unequal.
-           return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+           return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -99,7 +97,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns> Integer </returns>
         public override int GetHashCode()
         {
-           // Case-sensitive hash, while Equals ignores case.
            return _jsonString.GetHashCode();
         }
 

@@ -70,9 +70,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Text comparison, ignoring case, with the other object's ToJson; for a plain SubPool
-            // that output is indented JSON without the read-only fields, so it seldom matches.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // for a plain SubPool that output is indented JSON without the read-only fields, so
+            // it seldom matches.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -81,8 +81,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals, so equal wrappers can hash
-            // differently; null text throws here.
+            // null text throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -284,10 +284,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // This compares JSON text, ignoring case in ordinal order, against the other object's
-            // ToJson, so a plain instance matches only when its indented serialization is
-            // identical apart from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -296,8 +293,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null string throws here. The hash is case-sensitive while Equals is not, so two
-            // instances that are equal can hash differently.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -271,9 +271,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // This compares text only, ignoring case, against the other object's indented ToJson
-            // output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -282,7 +280,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null string throws here. The hash is case-sensitive while Equals is not.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

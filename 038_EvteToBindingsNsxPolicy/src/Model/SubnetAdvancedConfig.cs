@@ -383,10 +383,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is an ordinal, case-insensitive comparison of the stored text against the
-            // other object's ToJson output. Whitespace or member-order differences make two
-            // objects unequal even when they describe the same data.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or member-order differences make two objects unequal even when they
+            // describe the same data.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -396,9 +395,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             
-            // This throws if the wrapper was constructed with a null string. The hash is
-            // case-sensitive while Equals ignores case, so two strings differing only in case are
-            // equal but may hash differently.
+            // This throws if the wrapper was constructed with a null string.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -243,9 +243,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Two objects are equal when their JSON texts match ordinally, ignoring case. Any
-            // formatting difference makes them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Any formatting difference makes them unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -255,8 +254,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             
-            // This throws if the stored string is null. The hash is case-sensitive, unlike Equals,
-            // so strings equal under Equals can still produce different hashes.
+            // This throws if the stored string is null.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -68,17 +68,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares text, not structure: differences in whitespace or key order make two
-            // equivalent objects unequal, while case is ignored everywhere, including in values.
             // For example, {"a":1} does not equal { "a": 1 }.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This throws NullReferenceException if the wrapper was built with a null string. The
-            // hash is case-sensitive while Equals ignores case, so two wrappers can be equal yet
-            // have different hash codes.
+            // This throws NullReferenceException if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         } 
         

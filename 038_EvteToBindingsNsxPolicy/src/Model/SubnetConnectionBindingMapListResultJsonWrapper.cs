@@ -53,15 +53,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // This is an ordinal, case-insensitive comparison against the other object's JSON, so
-            // formatting differences make otherwise equal pages unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This throws when the wrapped string is null, and being case-sensitive it can
-            // disagree with the case-insensitive Equals.
             return _jsonString.GetHashCode();
         } 
         

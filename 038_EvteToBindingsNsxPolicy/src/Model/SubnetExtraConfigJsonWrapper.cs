@@ -40,15 +40,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares whole JSON text ignoring case; the other side is serialized indented, so
-            // formatting differences make objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // the other side is serialized indented, so formatting differences make objects
+            // unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the text, so Equal wrappers differing in letter case may hash
-            // differently; a null string throws.
+            // a null string throws.
             return _jsonString.GetHashCode();
         }
 

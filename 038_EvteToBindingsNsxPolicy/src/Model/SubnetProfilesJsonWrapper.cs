@@ -77,15 +77,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Whole-text compare ignoring case; the other object's ToJson output is indented, so a
-            // compact string never equals a typed instance with the same content.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // the other object's ToJson output is indented, so a compact string never equals a
+            // typed instance with the same content.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Ordinal, case-sensitive hash, so objects Equal under the case-insensitive compare
-            // may hash apart; null text throws.
+            // null text throws.
             return _jsonString.GetHashCode();
         }
 

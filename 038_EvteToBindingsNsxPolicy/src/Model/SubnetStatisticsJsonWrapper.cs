@@ -66,9 +66,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares raw text, ignoring case, against the other side's ToJson output;
             // differences in whitespace or key order make equal data unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -77,8 +76,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals, so two equal wrappers
-            // differing only in case can hash differently; throws if the text is null.
+            // throws if the text is null.
             return _jsonString.GetHashCode();
         }
 

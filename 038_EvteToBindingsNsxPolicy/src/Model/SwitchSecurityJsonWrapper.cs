@@ -227,11 +227,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The comparison ignores case and runs against the other object's ToJson() output, so
-            // two objects count as equal only when their JSON texts match apart from letter case.
             // Whitespace and key order still matter, so the same data written differently compares
             // unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -326,9 +326,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // A case-insensitive text comparison against the other side's ToJson. Whitespace or
-            // property order differences make two objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or property order differences make two objects unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -337,7 +336,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapped string is null. It is case-sensitive, unlike Equals.
+            // Throws if the wrapped string is null.
             return  _jsonString.GetHashCode();
         }
 

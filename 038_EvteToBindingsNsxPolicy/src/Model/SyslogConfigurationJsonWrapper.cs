@@ -158,20 +158,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Compares raw text ignoring case against the other side's ToJson. Two objects holding the
-        /// same data in a different property order or whitespace compare unequal.
+        /// Two objects holding the same data in a different property order or whitespace compare
+        /// unequal.
         /// </summary>
         public bool Equals(SyslogConfiguration input)
         {
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the raw string case-sensitively while Equals ignores case. Strings differing
-            // only in case are equal but may hash differently. A null jsonString throws here.
+            // A null jsonString throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -70,9 +70,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(TXDispatchQueueStats input) {
             if (input == null)
                 return false;
-            // Compares raw text ignoring case, so a difference in whitespace, property order or
-            // indentation makes two equal payloads unequal.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0 ? true : false;
         }
 
         /// <summary>
@@ -80,8 +78,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case sensitive while Equals ignores case, so two wrappers that Equals
-            // accepts can still give different hash codes.
             return _jsonString.GetHashCode();
         }
 

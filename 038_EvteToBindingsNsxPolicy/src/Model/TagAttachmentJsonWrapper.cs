@@ -63,15 +63,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Case-insensitive text comparison with the other side's ToJson. Property order,
-        /// whitespace and indentation must all match, and base resource fields are not compared
-        /// separately.
+        /// Property order, whitespace and indentation must all match, and base resource fields
+        /// are not compared separately.
         /// </summary>
         public bool Equals(TagAttachment input)
         {
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -69,9 +69,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Compares the stored text with the other object's ToJson output ignoring case, so
-        /// whitespace or property-order differences make them unequal. A typed instance yields
-        /// indented JSON.
+        /// A typed instance yields indented JSON.
         /// </summary>
         public bool Equals(TagAttachmentResponse input)
         {
@@ -79,7 +77,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             return string.Compare(this._jsonString,
                 input.ToJson(),
-                System.StringComparison.OrdinalIgnoreCase) == 0;
+                System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -67,17 +67,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return this.Equals(input as TagBulkOperation);
         }
 
-        /// <summary>
-        /// Compares the text ignoring case, so JSON with the same meaning but different whitespace
-        /// or property order is unequal.
-        /// </summary>
         public bool Equals(TagBulkOperation input)
         {
             if (input == null)
                 return false;
             return string.Compare(this._jsonString,
                 input.ToJson(),
-                System.StringComparison.OrdinalIgnoreCase) == 0;
+                System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

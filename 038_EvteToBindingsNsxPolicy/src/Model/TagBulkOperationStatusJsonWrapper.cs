@@ -90,9 +90,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Case is ignored across the whole text, keys and values alike; a null _jsonString
-            // compares equal only if the other side's ToJson also returns null.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // a null _jsonString compares equal only if the other side's ToJson also returns
+            // null.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -101,8 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals: strings differing only in
-            // case are equal but may hash differently. Throws if constructed with null.
+            // Throws if constructed with null.
             return this._jsonString.GetHashCode();
         }
 

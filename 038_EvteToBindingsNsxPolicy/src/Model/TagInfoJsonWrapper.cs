@@ -52,9 +52,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive comparison with the other object's JSON; a parsed TagInfo emits
-            // indented text, so layout must match exactly.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // a parsed TagInfo emits indented text, so layout must match exactly.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -63,7 +62,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapper was built with null; case-sensitive, unlike Equals.
+            // Throws when the wrapper was built with null.
             return this._jsonString.GetHashCode();
         }
 

@@ -64,20 +64,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Compares the stored text against input.ToJson() ignoring case. For a plain Tag that is
-        /// indented Newtonsoft output, so it matches only if the wrapped string has the same
-        /// layout.
+        /// For a plain Tag that is indented Newtonsoft output, so it matches only if the wrapped
+        /// string has the same layout.
         /// </summary>
         public bool Equals(Tag input)
         {
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws if constructed with null, and is case-sensitive unlike Equals.
             return _jsonString.GetHashCode();
         }
 

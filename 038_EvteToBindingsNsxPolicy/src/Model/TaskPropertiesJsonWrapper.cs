@@ -148,11 +148,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison is the wrapped text against the other object's ToJson, ignoring case.
-            // Differences in whitespace or member order make two objects unequal, while
-            // differences only in case make them equal. When the argument is a plain
-            // TaskProperties, its serialized form is what gets compared.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // When the argument is a plain TaskProperties, its serialized form is what gets
+            // compared.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -161,8 +159,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case. Texts differing only in case
-            // compare equal yet can hash differently. A null wrapped string throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -327,10 +327,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(TcpHeader input) {
             if (input == null)
                 return false;
-            // This compares the text, ignoring case, against the other side's serialized form.
             // Formatting, key order or whitespace differences make it unequal even when the
             // content matches. A null stored string compares less than any string except null.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -338,8 +337,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This throws NullReferenceException when the wrapper was built with a null string. It
-            // hashes case-sensitively, while Equals ignores case.
+            // This throws NullReferenceException when the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -311,9 +311,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(TcpMaximumSegmentSizeClamping input) {
             if (input == null)
                 return false;
-            // This compares the text, ignoring case, against the other object's serialized form.
             // Whitespace or key order differences make it unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -321,8 +320,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This throws when the wrapper was built with a null string. It hashes
-            // case-sensitively, while Equals ignores case.
+            // This throws when the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

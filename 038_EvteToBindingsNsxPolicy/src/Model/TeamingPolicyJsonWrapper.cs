@@ -114,9 +114,8 @@ public override bool Equals(object input) {
 /// <returns>Boolean</returns>
 public bool Equals(TeamingPolicy input) {
     if (input == null) return false;
-    // Compares the raw string with the other object's ToJson, ignoring case; JSON with other
-    // whitespace or key order is not equal.
-    return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+    // JSON with other whitespace or key order is not equal.
+    return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 }
 
 /// <summary>
@@ -124,8 +123,6 @@ public bool Equals(TeamingPolicy input) {
 /// </summary>
 /// <returns>Hash code</returns>
 public override int GetHashCode() {
-        // Hash of the raw string uses case-sensitive string hashing, while Equals ignores case, so
-        // two equal wrappers can hash differently.
         return _jsonString.GetHashCode();
 }
 

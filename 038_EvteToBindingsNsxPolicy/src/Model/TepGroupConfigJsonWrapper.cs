@@ -68,9 +68,8 @@ public override bool Equals(object input) {
 /// <returns>Boolean</returns>
 public bool Equals(TepGroupConfig input) {
     if (input == null) return false;
-    // Case-insensitive comparison of raw text against the other object's ToJson; different
-    // whitespace or key order makes them unequal.
-    return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+    // different whitespace or key order makes them unequal.
+    return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 }
 
 /// <summary>
@@ -78,7 +77,6 @@ public bool Equals(TepGroupConfig input) {
 /// </summary>
 /// <returns>Hash code</returns>
 public override int GetHashCode() {
-        // The hash is case-sensitive while Equals is not, so equal wrappers may hash differently.
         return _jsonString.GetHashCode();
 }
 

@@ -34,15 +34,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (input == null) {
                     return false;
                 }
-                // Compares raw text case-insensitively against the other object's JSON, so equal
-                // content with different whitespace or key order counts as unequal.
-                return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
-            /// <summary>
-            /// Hashes with case-sensitive string hashing, so two wrappers equal under the
-            /// case-insensitive compare above can still hash differently.
-            /// </summary>
             public override int GetHashCode() => _jsonString.GetHashCode();
 
         public override System.Collections.Generic.IEnumerable<IValidationResult> Validate() {

@@ -33,15 +33,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (input == null) {
                     return false;
                 }
-                // Case-insensitive text comparison against the other side's serialized JSON;
                 // formatting differences make it unequal.
-                return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
-            /// <summary>
-            /// Case-sensitive hash, so objects the case-insensitive Equals treats as equal may hash
-            /// differently.
-            /// </summary>
             public override int GetHashCode() => _jsonString.GetHashCode();
 
         public override System.Collections.Generic.IEnumerable<IValidationResult> Validate() {

@@ -97,16 +97,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			if (input == null)
 				return false;
 
-			// Equality compares JSON text ordinal and case-insensitive, so texts that differ only
-			// in letter case count as equal, while differences in whitespace or key order make
-			// them unequal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode()
 		{
-			// This hash is case-sensitive while Equals ignores case, so two wrappers that are
-			// equal may still hash differently; a null text throws here.
+			// a null text throws here.
 			return _jsonString.GetHashCode();
 		}
 

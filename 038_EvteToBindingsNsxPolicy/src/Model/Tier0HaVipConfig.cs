@@ -65,13 +65,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
 			// Comparing against input.ToJson() means a plain config is matched by its indented
 			// serialized form, so it equals the wrapper only when the texts match apart from case.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode()
 		{
-			// The hash is case-sensitive although Equals ignores case, and a null text throws
-			// here.
 			return _jsonString.GetHashCode();
 		}
 

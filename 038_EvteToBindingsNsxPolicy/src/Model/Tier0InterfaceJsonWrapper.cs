@@ -242,11 +242,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Ordinal, case-insensitive comparison of the raw text against the other object's
-            // ToJson. Against a plain Tier0Interface, the two match only if this string equals its
-            // indented serialization except for letter case. Whitespace or property order
-            // differences make them unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or property order differences make them unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -255,9 +252,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-              // Hashes the text case-sensitively, while Equals ignores case, so two wrappers that
-              // differ only in case compare equal but can hash differently. If the wrapper was
-              // built with null, this throws NullReferenceException.
+              // If the wrapper was built with null, this throws NullReferenceException.
               return this._jsonString.GetHashCode();
         }
 

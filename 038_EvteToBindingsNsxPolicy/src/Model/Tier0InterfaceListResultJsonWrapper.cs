@@ -87,9 +87,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // compared by its serialized, indented form against the stored string.
             string inputJsonString = input.ToJson();
 
-            // The comparison ignores case and formatting is not normalized, so the same data with
-            // different whitespace or key order compares unequal.
-            return string.Compare(this._jsonString, inputJsonString, StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, inputJsonString, StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -98,8 +96,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash uses ordinal, case-sensitive hashing, so two wrappers that differ only in
-            // letter case are Equal yet may hash differently; a null JSON string throws here.
+            // a null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -104,9 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // its own stored string.
             string inputJsonString = input.ToJson();
 
-            // Case is ignored but whitespace and key order are not, so equivalent JSON in another
-            // layout compares unequal.
-            return string.Compare(this._jsonString, inputJsonString, StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, inputJsonString, StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -115,8 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with a case-insensitive Equals; a null stored string
-            // throws here.
+            // a null stored string throws here.
             return _jsonString.GetHashCode();
         }
 

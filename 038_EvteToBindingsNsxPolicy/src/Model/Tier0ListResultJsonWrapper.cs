@@ -85,9 +85,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // string.
             string inputJsonString = input.ToJson();
 
-            // Case-insensitive text match; differing whitespace or key order makes equivalent
-            // results unequal.
-            return string.Compare(this._jsonString, inputJsonString, StringComparison.OrdinalIgnoreCase) == 0;
+            // differing whitespace or key order makes equivalent results unequal.
+            return string.Compare(this._jsonString, inputJsonString, StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -96,7 +95,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash; a null stored string throws.
+            // a null stored string throws.
             return _jsonString.GetHashCode();
         }
 

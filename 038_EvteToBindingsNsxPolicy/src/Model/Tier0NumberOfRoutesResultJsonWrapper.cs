@@ -69,10 +69,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case, not parsed JSON. Different whitespace or member
-            // order makes two equivalent documents unequal, and the other side's ToJson is
-            // indented output.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Different whitespace or member order makes two equivalent documents unequal, and
+            // the other side's ToJson is indented output.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -81,7 +80,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -59,9 +59,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Text comparison ignoring case. Formatting or member-order differences make two
-            // equivalent documents unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting or member-order differences make two equivalent documents unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -70,8 +69,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while equality is not, so two objects that are equal can
-            // hash differently. A null wrapped string throws.
+            // A null wrapped string throws.
             return _jsonString.GetHashCode();
         }
 

@@ -97,9 +97,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public bool Equals(Tier0RouteMapListResult input)
         {
             if (input == null) { return false; }
-            // Compares text against the other object's ToJson, ignoring case; the same data with
-            // different whitespace or key order counts as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // the same data with different whitespace or key order counts as unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -111,8 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </returns>
         public override int GetHashCode()
         {
-            // Uses an ordinal, case-sensitive hash while Equals ignores case, so two equal
-            // wrappers can hash differently; a null string throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }
 

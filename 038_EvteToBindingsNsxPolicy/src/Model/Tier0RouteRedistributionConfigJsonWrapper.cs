@@ -114,9 +114,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public bool Equals(Tier0RouteRedistributionConfig input)
         {
             if (input == null) { return false; }
-            // Text comparison ignoring case, against whatever the other object's ToJson returns; a
-            // plain config yields indented JSON, so it matches only text formatted the same way.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a plain config yields indented JSON, so it matches only text formatted the same way.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -128,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash beside a case-insensitive Equals; a null string throws here.
+            // a null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -58,15 +58,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares against the other object's ToJson text, ignoring case. A typed
-            // Tier0SecurityFeature produces indented output, so it only matches text with
-            // identical formatting.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed Tier0SecurityFeature produces indented output, so it only matches
+            // text with identical formatting.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals is not, and a null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -59,14 +59,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison is textual and ignores case, so formatting and key order affect the
-            // result. A null input returns false.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A null input returns false.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // A null string throws here, and the hash is case-sensitive while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

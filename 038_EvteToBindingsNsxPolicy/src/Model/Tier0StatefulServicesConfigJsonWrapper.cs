@@ -108,9 +108,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The comparison is ordinal and ignores case, and it is done on the whole text. The
-            // same JSON with different whitespace or member order therefore compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The same JSON with different whitespace or member order therefore compares
+            // unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -119,8 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is the hash of the raw string and is case-sensitive. It throws if the wrapper
-            // was built with a null string.
+            // It throws if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -207,10 +207,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares text only, ignoring case, against the other side's ToJson. Reordered keys
-            // or changed whitespace make two equal documents unequal, and differing case in values
-            // still counts as equal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+            // Reordered keys or changed whitespace make two equal documents unequal, and differing
+            // case in values still counts as equal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
 
         /// <summary>
@@ -219,8 +218,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two strings that differ
-            // only in case are equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -194,9 +194,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares strings while ignoring case. The base serializes with indented formatting,
-            // so compact JSON that is otherwise the same does not match.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+            // The base serializes with indented formatting, so compact JSON that is otherwise the
+            // same does not match.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
 
         /// <summary>
@@ -205,8 +205,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, unlike Equals, so instances that are equal by Equals may
-            // hash differently in hashed collections.
             return _jsonString.GetHashCode();
         }
 

@@ -77,17 +77,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             else {
-                // Compares the stored text against the other object's ToJson, ignoring case. A
-                // plain Tier0VrfConfig produces indented output, so it matches only if the wrapped
-                // text has the same layout.
-                return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                // A plain Tier0VrfConfig produces indented output, so it matches only if the
+                // wrapped text has the same layout.
+                return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
         }
 
         public override int GetHashCode() {
-            // Hashes the raw text with case preserved. Wrappers that differ only in case are
-            // Equals but may hash differently. A null string passed to the constructor makes this
-            // throw.
+            // Hashes the raw text with case preserved. A null string passed to the constructor
+            // makes this throw.
             return _jsonString.GetHashCode();
         }
 

@@ -78,10 +78,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison is text-based and ignores case. A real Tier1DeploymentMap is compared
-            // through its indented ToJson, so it matches only wrapped text with identical
-            // formatting.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A real Tier1DeploymentMap is compared through its indented ToJson, so it matches
+            // only wrapped text with identical formatting.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -90,8 +89,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so equal instances can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

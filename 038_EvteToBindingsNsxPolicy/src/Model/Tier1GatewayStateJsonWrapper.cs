@@ -120,16 +120,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares text, not content: the same object with different whitespace or key order
-            // is unequal, and a difference only in letter case still counts as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // This hash is case sensitive while Equals ignores case, so two instances that are
-            // equal by Equals can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -116,17 +116,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Text comparison ignoring case: for a plain Tier1Interface, input.ToJson() gives
-            // indented serializer output, so it matches only when the wrapped string has exactly
-            // that layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // Case sensitive hash, while Equals ignores case; strings differing only in case are
-            // equal yet can hash differently.
             return _jsonString.GetHashCode();
         }
 

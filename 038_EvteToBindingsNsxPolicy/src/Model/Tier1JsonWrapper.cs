@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Equality compares raw text without regard to case, so the same object serialized
             // with different whitespace or indentation compares unequal. For example, a wrapper
             // holding compact JSON never equals a Tier1 whose ToJson gives indented output.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -212,9 +212,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that are equal
-            // but differ only in letter case can get different hash codes. A null stored string
-            // throws here.
+            // A null stored string throws here.
             return _jsonString.GetHashCode();
         }
 

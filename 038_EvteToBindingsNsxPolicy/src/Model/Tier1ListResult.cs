@@ -253,16 +253,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive comparison of the stored text with the other object's
-            // JSON. Formatting or key order therefore matters, and an input with the same values
-            // may not compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting or key order therefore matters, and an input with the same values may not
+            // compare equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is not, so two wrappers that differ only in
-            // letter case are equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             // Since '_jsonString' is messed up with whitespace chars we had to find another way to
             // compare two json strings
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

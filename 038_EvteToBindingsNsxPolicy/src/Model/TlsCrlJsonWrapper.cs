@@ -78,10 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares text ignoring case, against the other side's ToJson, so a typed TlsCrl
-            // equals a wrapper only when its indented serialization matches the wrapped text
-            // exactly apart from case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -90,7 +87,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals is not, so equal wrappers can hash differently.
             // A null string throws here.
             return _jsonString.GetHashCode();
         }

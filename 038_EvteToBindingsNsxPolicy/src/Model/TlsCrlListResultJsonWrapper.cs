@@ -82,10 +82,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public bool Equals(TlsCrlListResult input) {
             if (input == null)
                 return false;
-            // Compares raw text while ignoring case, so JSON that differs only in whitespace or
-            // key order is unequal. A plain TlsCrlListResult is serialized with indented
-            // formatting for the comparison.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain TlsCrlListResult is serialized with indented formatting for the
+            // comparison.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,8 +92,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash, while Equals ignores case, so two wrappers that are equal can
-            // still hash differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -149,10 +149,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public bool Equals(TlsCsr input) {
             if (input == null)
                 return false;
-            // Compares raw text while ignoring case, so formatting or key order differences make
-            // two wrappers unequal. A plain TlsCsr is serialized with indenting, which also leaves
-            // PemEncoded out.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain TlsCsr is serialized with indenting, which also leaves PemEncoded out.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -160,8 +158,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash, while Equals ignores case, so two wrappers that are equal can
-            // still hash differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -260,9 +260,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison against the other side's ToJson; differences in
-            // whitespace or key order make the objects unequal even when the JSON means the same.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // differences in whitespace or key order make the objects unequal even when the JSON
+            // means the same.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -271,8 +271,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with a null string. The hash is also case-sensitive,
-            // while Equals is not.
+            // Throws if the wrapper was built with a null string.
             return this._jsonString.GetHashCode();
         }
 

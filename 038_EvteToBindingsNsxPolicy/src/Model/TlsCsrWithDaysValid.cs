@@ -244,9 +244,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
-            // Compares raw text ignoring case, so formatting differences between this string and
-            // the other side's indented ToJson output make the two unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -255,8 +253,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null wrapped string throws here. Strings that differ only by case are Equal but
-            // may hash differently.
+            // A null wrapped string throws here.
             return this._jsonString.GetHashCode();
         }
 

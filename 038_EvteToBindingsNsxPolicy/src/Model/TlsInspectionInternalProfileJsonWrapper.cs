@@ -103,8 +103,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override String ToJson()
         {
-        // Returns the stored text unchanged, so two wrappers for the same content compare equal
-        // only when their JSON text matches apart from letter case.
         return _jsonString;
         }
 
@@ -138,10 +136,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             return false;
         }
-           // The comparison is by text and ignores case, so the same data with different
-           // whitespace or key order counts as unequal. When the input is a plain model, its
-           // indented serialized form is compared with the wrapped text.
-           return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+           // When the input is a plain model, its indented serialized form is compared with
+           // the wrapped text.
+           return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -151,8 +148,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-        // This hash is case sensitive, while Equals ignores case, so two wrappers that are equal
-        // apart from letter case can get different hash codes.
         return _jsonString.GetHashCode();
         }
 

@@ -106,9 +106,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             return false;
         }
-           // Equality is text identity ignoring case. A plain model is compared through its
-           // indented JSON, so matching data can differ here by formatting alone.
-           return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+           // A plain model is compared through its indented JSON, so matching data can
+           // differ here by formatting alone.
+           return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -118,8 +118,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-        // This hash is case sensitive while Equals is not, so wrappers that are equal apart from
-        // letter case can land in different hash buckets.
         return _jsonString.GetHashCode();
         }
 

@@ -78,9 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             return false;
         }
-           // The comparison is by text and ignores case, so key order and whitespace affect the
-           // result.
-           return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+           return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -90,7 +88,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-        // The case-sensitive hash can separate objects that Equals treats as equal.
         return _jsonString.GetHashCode();
         }
 

@@ -100,9 +100,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // A case-insensitive text comparison against the other side's serialized form; any
-            // difference in whitespace or member order makes the two unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // any difference in whitespace or member order makes the two unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -110,8 +109,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Uses the default string hash, which is case-sensitive, while Equals ignores case, so
-            // values that differ only in case compare equal but usually hash differently.
             return _jsonString.GetHashCode();
         }
         

@@ -223,14 +223,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Equal when the other object's JSON matches this text ignoring case; an indented
-            // serialization from a plain TlsRule seldom matches text written another way.
-            return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // an indented serialization from a plain TlsRule seldom matches text written
+            // another way.
+            return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hash is case-sensitive, unlike Equals.
             return _jsonString.GetHashCode();
         }
 

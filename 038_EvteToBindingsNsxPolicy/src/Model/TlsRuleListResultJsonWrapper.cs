@@ -79,10 +79,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Compares the texts ordinally and ignores case, so JSON that differs only in letter
-            // case counts as equal, while JSON that differs only in whitespace or key order does
-            // not.
-            return 0 == string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase);
+            return 0 == string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal);
         }
         
         /// <summary>
@@ -90,9 +87,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive, but Equals ignores case, so two wrappers can be equal
-            // and still have different hash codes; a null string given to the constructor throws
-            // here.
+            // a null string given to the constructor throws here.
             return _jsonString.GetHashCode();
         }
         

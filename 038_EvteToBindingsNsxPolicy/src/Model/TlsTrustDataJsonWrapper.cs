@@ -54,18 +54,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return this.Equals(input as TlsTrustData);
         }
         /// <summary>
-        /// Equality is a case-insensitive comparison of the raw JSON text. Whitespace or member
-        /// order differences make otherwise equal objects unequal.
+        /// Whitespace or member order differences make otherwise equal objects unequal.
         /// </summary>
         public new bool Equals(TlsTrustData input)
         {
             if (input == null) return false;
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two instances can be equal
-            // but have different hashes. A null jsonString throws here.
+            // A null jsonString throws here.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -53,12 +53,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public new bool Equals(TnHyperbusStatus input)
         {
             if (input == null) return false;
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // A case-sensitive hash paired with case-insensitive Equals breaks the hash contract
-            // for inputs that differ only in case. A null string throws.
+            // A null string throws.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

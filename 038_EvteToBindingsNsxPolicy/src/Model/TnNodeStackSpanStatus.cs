@@ -575,10 +575,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
-            // The comparison ignores case and is done textually against input.ToJson(). Whitespace
-            // or key order differences make it unequal even when the JSON is semantically the
-            // same.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or key order differences make it unequal even when the JSON is
+            // semantically the same.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /**
@@ -586,8 +585,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         */
         public override int GetHashCode()
         {
-            // This hashes the raw string case-sensitively, while Equals ignores case. Two strings
-            // that differ only in case are equal but may hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -354,9 +354,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
-            // The comparison ignores case and compares text against input.ToJson(). Formatting
-            // differences make two semantically equal strings unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting differences make two semantically equal strings unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /**
@@ -364,8 +363,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         */
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, while Equals ignores case, so it can disagree with
-            // Equals when strings differ only in case.
             return this._jsonString.GetHashCode();
         }
 

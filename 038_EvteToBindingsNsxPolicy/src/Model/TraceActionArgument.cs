@@ -380,10 +380,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // This is a case-insensitive text comparison against the other object's JSON, so
-            // whitespace or member order differences make equal data compare unequal. Comparing
-            // against a plain TraceActionArgument uses its indented serialized form.
-            return System.String.Equals(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase);
+            // Comparing against a plain TraceActionArgument uses its indented serialized form.
+            return System.String.Equals(this._jsonString, input.ToJson(), System.StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -392,9 +390,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hashing sits beside case-insensitive Equals, so two wrappers that
-            // differ only in letter case are equal but may hash differently. This throws if the
-            // wrapper was built with null.
+            // This throws if the wrapper was built with null.
             return this._jsonString.GetHashCode();
         }
 

@@ -286,9 +286,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // This is a case-insensitive ordinal text comparison with the other object's ToJson,
-            // so formatting differences make semantically equal configs compare unequal.
-            return System.String.Equals(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase);
+            return System.String.Equals(this._jsonString, input.ToJson(), System.StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -297,8 +295,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so configs that differ only in
-            // case may be equal yet land in different hash buckets. This throws on a null string.
+            // This throws on a null string.
             return this._jsonString.GetHashCode();
         }
 

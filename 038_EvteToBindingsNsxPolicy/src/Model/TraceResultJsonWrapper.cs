@@ -147,7 +147,7 @@ public new List<TraceflowObservation> Observations
                 return false;
             // Compares with the other object's ToJson output. A plain TraceResult serializes
             // indented and without its read-only fields, so it rarely matches the raw text.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -156,8 +156,6 @@ public new List<TraceflowObservation> Observations
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case sensitive while Equals ignores case, so equal wrappers can still
-            // hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -723,12 +723,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             // The other side is turned into text through its own ToJson, which for a plain
             // Traceflow is indented Newtonsoft output. Equal data in different whitespace or key
-            // order therefore compares unequal. The comparison ignores letter case.
+            // order therefore compares unequal.
             if (input == null)
                 return false;
 
             // Return true if both Json Strings have same value
-            return (String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
 

@@ -527,9 +527,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text with whatever the other side serializes to, ignoring case, so
-            // a plain TraceflowConfig is compared through its indented JSON output.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -538,8 +536,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case taken into account while Equals ignores case, so two wrappers that
-            // are equal may still give different hash codes.
             return _jsonString.GetHashCode();
         }
 

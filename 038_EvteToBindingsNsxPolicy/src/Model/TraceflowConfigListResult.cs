@@ -298,9 +298,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Text comparison that ignores case; a typed list result on the other side is compared
-            // by its indented serialized form.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // a typed list result on the other side is compared by its indented serialized form.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -309,8 +308,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case taken into account, which does not match the case-insensitive
-            // Equals.
             return _jsonString.GetHashCode();
         }
 

@@ -122,10 +122,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             
-            // Ignores case but not whitespace. A typed instance's ToJson returns indented
-            // extension data only, with no counters, so it matches a wrapper only when the wrapped
-            // text is that same output.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;     
+            // A typed instance's ToJson returns indented extension data only, with no counters, so
+            // it matches a wrapper only when the wrapped text is that same output.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;     
         }
 
         /// <summary>

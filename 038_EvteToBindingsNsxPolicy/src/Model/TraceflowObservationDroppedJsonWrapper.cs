@@ -232,10 +232,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares against the other object's serialized text, ignoring case. A typed instance
-            // matches only if its ToJson output has the same layout, indentation and property
-            // order as the stored text.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed instance matches only if its ToJson output has the same layout, indentation
+            // and property order as the stored text.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -117,10 +117,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares case-insensitively against the other object's ToJson output. An indented
-            // serialization of a typed instance matches only if the stored text has the identical
-            // layout.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // An indented serialization of a typed instance matches only if the stored text has
+            // the identical layout.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -160,11 +160,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Compares the stored text against the other object's JSON case-insensitively, so
-            // differences in letter case alone, in keys or in values, still count as equal.
             // Formatting differences such as whitespace or key order do make them unequal.
             return String.Compare(this._jsonString, input.ToJson(), 
-                StringComparison.OrdinalIgnoreCase) == 0;
+                StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -172,8 +170,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case, so two objects that are equal
-            // but differ in letter case can hash differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
 

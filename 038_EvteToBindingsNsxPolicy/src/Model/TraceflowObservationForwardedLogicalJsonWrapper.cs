@@ -249,10 +249,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (input == null)
                     return false;
 
-                // Compares the stored text with the other object's ToJson ignoring case, so JSON
-                // that differs only in letter case counts as equal while any change in whitespace
-                // or key order does not.
-                return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
             /// <summary>
@@ -261,8 +258,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             /// <returns>Hash code</returns>
             public override int GetHashCode()
             {
-                // The hash is case-sensitive although Equals ignores case, so two wrappers that
-                // Equals calls equal can hash differently when their text differs only in case.
                 return _jsonString.GetHashCode();
             }
 

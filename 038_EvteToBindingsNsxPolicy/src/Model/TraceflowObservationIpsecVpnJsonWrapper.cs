@@ -137,10 +137,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (input == null)
                     return false;
 
-                // Case-insensitive text comparison against the other object's ToJson; against a
-                // plain TraceflowObservationIpsecVpn this compares with its serialized extra
-                // fields only.
-                return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                // against a plain TraceflowObservationIpsecVpn this compares with its
+                // serialized extra fields only.
+                return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
             /// <summary>
@@ -149,8 +148,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             /// <returns>Hash code</returns>
             public override int GetHashCode()
             {
-                // Case-sensitive hash while Equals ignores case, so objects that Equals calls
-                // equal may still hash differently.
                 return _jsonString.GetHashCode();
             }
         

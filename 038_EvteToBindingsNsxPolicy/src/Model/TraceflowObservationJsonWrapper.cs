@@ -213,12 +213,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             
-            // Equality is a case-insensitive ordinal comparison of the raw text against the other
-            // object's ToJson. For example, {"a":1} equals {"A":1}, but {"a": 1} does not, because
-            // whitespace and key order count. A typed instance is compared through its own ToJson
-            // output, so it matches only if that output is textually identical to the wrapped
-            // string.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;     
+            // For example, {"a":1} equals {"A":1}, but {"a": 1} does not, because whitespace and
+            // key order count. A typed instance is compared through its own ToJson output, so it
+            // matches only if that output is textually identical to the wrapped string.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;     
         }
 
         /// <summary>

@@ -235,10 +235,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <returns>Boolean</returns>
     public new bool Equals(TraceflowObservationListResult input) {
         if (input != null) {
-            // This matches against input.ToJson(). For an ordinary instance that is indented
-            // Json.NET output, so the wrapped text must equal it character for character, ignoring
-            // case only.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This matches against input.ToJson().
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         return false;
     }

@@ -295,8 +295,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public new bool Equals(TraceflowObservationProtected input) {
         if (input != null) {
             // An ordinary instance's ToJson is indented output, so it matches only text laid out
-            // the same way. Letter case is ignored.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // the same way.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         return false;
     }

@@ -208,10 +208,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the wrapped text with the other object's JSON ignoring case, so text that
-            // differs only in letter case counts as equal. Formatting differences such as
-            // whitespace or member order make the two unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting differences such as whitespace or member order make the two unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -222,8 +220,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-               // The hash is case-sensitive while Equals ignores case, so two wrappers can be
-               // equal yet hash differently. A null wrapped string throws here.
+               // A null wrapped string throws here.
                return this._jsonString.GetHashCode();
             }
         }

@@ -110,10 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 return false;
 
-            // This is a plain text comparison that ignores case, not a structural comparison. The
-            // same JSON with different whitespace or key order counts as unequal, while values
-            // that differ only in letter case count as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -122,8 +119,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that are equal
-            // can still have different hash codes.
             return _jsonString.GetHashCode();
         }
 

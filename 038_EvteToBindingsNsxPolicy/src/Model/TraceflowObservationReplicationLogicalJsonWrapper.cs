@@ -110,9 +110,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 return false;
 
-            // The comparison is textual and ignores case. Whitespace or key order differences make
-            // wrappers unequal, even when the JSON has the same meaning.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or key order differences make wrappers unequal, even when the JSON has
+            // the same meaning.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -121,8 +121,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash here is case-sensitive, but Equals ignores case, so values that are equal
-            // may land in different hash buckets.
             return _jsonString.GetHashCode();
         }
 

@@ -87,9 +87,7 @@ public TraceflowVlanExtensionResultInfoJsonWrapper(string jsonString) {
         {
             if (input == null)
                 return false;
-            // The comparison is ordinal but ignores case, so two JSON texts that differ only in
-            // letter case count as equal, including the case of string values.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -98,8 +96,7 @@ public TraceflowVlanExtensionResultInfoJsonWrapper(string jsonString) {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case sensitive while Equals ignores case, so two wrappers that are
-            // equal can still hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -171,11 +171,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(TransitGatewayAttachmentInterfaceState input) {
             if (input == null)
                 return false;
-            // The comparison against the other object's JSON ignores case. A plain instance
-            // compares through its indented serialized output, so it matches only text with that
-            // same layout.
+            // A plain instance compares through its indented serialized output, so it matches
+            // only text with that same layout.
             return string.Compare(_jsonString, input.ToJson(),
-                   StringComparison.OrdinalIgnoreCase) == 0;
+                   StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -183,8 +182,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case sensitive while Equals is not, so instances that Equals treats as
-            // equal can give different hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -99,10 +99,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(TransitGatewayAttachment input) {
             if (input == null)
                 return false;
-            // The comparison ignores case, so two strings that differ only in letter case count as
-            // equal, even inside values.
             return string.Compare(_jsonString, input.ToJson(),
-                   StringComparison.OrdinalIgnoreCase) == 0;
+                   StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -110,8 +108,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case sensitive while Equals is not, so two instances that Equals treats
-            // as equal can give different hashes. A null wrapped string throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

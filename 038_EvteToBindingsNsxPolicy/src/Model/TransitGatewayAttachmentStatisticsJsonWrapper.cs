@@ -116,11 +116,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the stored text to the other object's JSON ignoring case, so whitespace or
-            // key-order differences make two logically equal documents unequal, and a wrapper
-            // around the text "A" equals one around "a".
             return string.Compare(
-                this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -129,8 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash while Equals ignores case, so two wrappers that
-            // compare equal can hash differently; a null JSON string throws here.
+            // a null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -90,10 +90,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive ordinal comparison of whole JSON strings; formatting or member
-            // order differences make otherwise equal content unequal.
+            // formatting or member order differences make otherwise equal content unequal.
             return string.Compare(
-                this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -102,8 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals, so equal wrappers may hash
-            // differently; a null JSON string throws here.
+            // a null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -65,10 +65,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equal only when both JSON strings match ignoring case, so reordered or reformatted
-            // members make the objects unequal.
             return string.Compare(
-                this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -77,7 +75,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case; a null JSON string throws here.
+            // a null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
 

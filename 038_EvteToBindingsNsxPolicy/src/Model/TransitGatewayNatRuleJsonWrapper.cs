@@ -67,8 +67,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns><c>true</c> if the objects are equal, otherwise <c>false</c></returns>
         public override bool Equals(object input) 
         {
-            // A plain TransitGatewayNatRule whose ToJson gives the same text, ignoring case, also
-            // counts as equal.
             return this.Equals(input as TransitGatewayNatRule);
         }
 
@@ -83,9 +81,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The text must be identical apart from letter case; formatting or member-order
-            // differences make it unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // formatting or member-order differences make it unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -94,8 +91,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, unlike Equals, so case-only differences break the hash
-            // contract.
             return _jsonString.GetHashCode();
         }
 

@@ -57,15 +57,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the held text with the other object's ToJson output, ignoring case, so
-            // formatting differences between the two JSON texts make the result false.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash comes from the exact string and is case-sensitive, so two instances that
-            // Equals treats as equal because they differ only in letter case can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -287,10 +287,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // The comparison is textual and ignores case, using ordinal rules. The same data with
-            // different whitespace or key order does not match. A plain instance's ToJson is
-            // indented, so a wrapped compact string differs from it.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The same data with different whitespace or key order does not match. A plain
+            // instance's ToJson is indented, so a wrapped compact string differs from it.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -262,10 +262,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // The comparison ignores case, using ordinal rules, and runs against the other
-            // object's ToJson. An indented plain instance and a compact wrapped string do not
-            // match.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // An indented plain instance and a compact wrapped string do not match.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -55,9 +55,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         public bool Equals(TransitGatewaySecurityFeatures input) {
             if (input == null) return false;
-            // The comparison ignores case and is made against the other side's ToJson output, so
-            // whitespace or key order differences make the two unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

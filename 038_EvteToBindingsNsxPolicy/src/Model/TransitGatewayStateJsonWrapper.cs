@@ -83,9 +83,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         public bool Equals(TransitGatewayState input) {
             if (input == null) return false;
-            // The comparison ignores case. A plain TransitGatewayState compares by its ToJson
-            // output, which holds only its extension data.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain TransitGatewayState compares by its ToJson output, which holds only its
+            // extension data.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

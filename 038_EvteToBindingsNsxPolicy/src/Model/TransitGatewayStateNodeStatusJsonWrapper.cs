@@ -83,13 +83,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         public bool Equals(TransitGatewayStateNodeStatus input) {
             if (input == null) return false;
-            // The comparison ignores case and uses the other side's ToJson. A plain instance
-            // yields only its extension data, so it rarely matches the wrapped text.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain instance yields only its extension data, so it rarely matches the
+            // wrapped text.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // The hash uses the exact text, so the result depends on letter case.
             return _jsonString.GetHashCode();
         }
 

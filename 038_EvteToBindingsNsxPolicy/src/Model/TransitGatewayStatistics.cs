@@ -351,10 +351,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the raw text against the other object's ToJson, ordinally and ignoring
-            // case. For a plain TransitGatewayStatistics that is its indented serialization, so
+            // For a plain TransitGatewayStatistics that is its indented serialization, so
             // whitespace differences make them unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -363,8 +362,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // String hash of the raw text. Two wrappers that Equals treats as equal but that
-            // differ only in letter case can still hash differently.
+            // String hash of the raw text.
             return this._jsonString.GetHashCode();
         }
 

@@ -480,9 +480,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Ordinal comparison that ignores case. A plain TransportInfo argument contributes its
-            // indented serialization, so whitespace must match exactly.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain TransportInfo argument contributes its indented serialization, so whitespace
+            // must match exactly.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -491,8 +491,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Derived from the raw text alone, so it ignores the case-insensitive matching that
-            // Equals uses.
             return this._jsonString.GetHashCode();
         }
 

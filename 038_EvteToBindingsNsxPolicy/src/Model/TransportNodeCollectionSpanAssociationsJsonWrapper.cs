@@ -96,10 +96,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive text compare with the other object's JSON. Formatting
-            // differences such as whitespace or key order therefore make otherwise equal data
-            // unequal, and comparing with a non-wrapper uses its indented serialized form.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting differences such as whitespace or key order therefore make otherwise
+            // equal data unequal, and comparing with a non-wrapper uses its indented serialized
+            // form.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -109,8 +109,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This uses a case-sensitive string hash, so two wrappers that Equals treats as equal,
-            // differing only in case, can hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -191,9 +191,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // This is a case-insensitive text compare with the other object's JSON, so any
-            // difference in formatting or key order counts as unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -203,8 +201,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This uses a case-sensitive hash, so it can differ for wrappers that Equals treats as
-            // equal because they differ only in case.
             return _jsonString.GetHashCode();
         }
 

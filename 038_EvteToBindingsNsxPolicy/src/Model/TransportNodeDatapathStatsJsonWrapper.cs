@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // unequal. A plain base instance serializes indented and without read-only fields, so
             // it rarely matches raw input. Equality is not symmetric, because the base Equals
             // compares properties instead.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -111,8 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Json Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, while Equals ignores case: strings that differ only in case are
-            // equal but can hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

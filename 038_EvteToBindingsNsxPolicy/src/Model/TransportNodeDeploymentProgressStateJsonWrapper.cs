@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // This is a text comparison, so a change in key order or whitespace makes the objects
             // unequal. Comparing with another wrapper uses that wrapper's raw text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -114,8 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Json Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, while Equals ignores case: strings that differ only in case are
-            // equal but can hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

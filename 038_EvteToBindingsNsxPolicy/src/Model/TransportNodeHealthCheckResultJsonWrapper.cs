@@ -109,10 +109,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality compares raw text ignoring case, so whitespace or member order differences
-            // make equal data unequal; a non-wrapper argument is serialized with indentation
-            // first.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a non-wrapper argument is serialized with indentation first.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -123,8 +121,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // A null wrapped string throws here, and the hash is case-sensitive while Equals
-                // is not, so two wrappers that are equal by Equals can still hash differently.
                 return _jsonString.GetHashCode();
             }
         }

@@ -98,9 +98,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Comparison is by case-insensitive text; a typed argument is first serialized to
-            // indented JSON, so it rarely matches wrapped text formatted any other way.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a typed argument is first serialized to indented JSON, so it rarely matches
+            // wrapped text formatted any other way.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -111,8 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Throws when constructed with null; this hash is case-sensitive while equality is
-                // not.
+                // Throws when constructed with null.
                 return _jsonString.GetHashCode();
             }
         }

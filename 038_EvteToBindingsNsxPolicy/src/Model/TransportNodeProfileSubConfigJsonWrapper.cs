@@ -93,9 +93,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Ordinal comparison that ignores case against the other object's ToJson; formatting
-            // differences alone make the result false.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // formatting differences alone make the result false.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -104,8 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null wrapped string makes this throw. Two wrappers that compare equal ignoring
-            // case can still hash differently, since this hash is case-sensitive.
+            // A null wrapped string makes this throw.
             return this._jsonString.GetHashCode();
         }
         

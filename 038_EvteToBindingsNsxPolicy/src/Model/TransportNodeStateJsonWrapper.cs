@@ -115,10 +115,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares against the other side's ToJson. A plain TransportNodeState produces
-            // indented output, so it equals this wrapper only if the wrapped text has the same
-            // formatting, ignoring case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other side's ToJson.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -127,8 +125,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with a case-insensitive Equals, so objects that are equal
-            // may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -288,8 +288,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares this text with the other object's JSON text, ignoring case.
-            return 0 == string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            return 0 == string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -298,8 +297,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash while Equals ignores case, so two wrappers that
-            // differ only in letter case are equal yet can hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -76,9 +76,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Ignores case when comparing the text, so a parsed list result matches only if its
-            // indented serialized form has the same text.
-            return 0 == string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            return 0 == string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -87,7 +85,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The case-sensitive hash can differ for wrappers that Equals treats as equal.
             return this._jsonString.GetHashCode();
         }
 

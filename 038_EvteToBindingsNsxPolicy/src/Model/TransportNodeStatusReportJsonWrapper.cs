@@ -134,10 +134,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Ordinal comparison that ignores case, over the whole text. Differences in
-            // whitespace, property order or indentation make two objects unequal. A typed input is
-            // turned into indented JSON before the comparison.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in whitespace, property order or indentation make two objects unequal. A
+            // typed input is turned into indented JSON before the comparison.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

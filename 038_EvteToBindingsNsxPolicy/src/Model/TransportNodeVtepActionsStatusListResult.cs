@@ -265,10 +265,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the stored text with the other object's ToJson, ignoring case; whitespace
-            // and property order count, so the same data formatted differently is not equal.
+            // whitespace and property order count, so the same data formatted differently is not
+            // equal.
             return 
-                String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -277,8 +277,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the text with case, while Equals ignores case, so two equal wrappers can have
-            // different hash codes.
             return this._jsonString.GetHashCode();
         }
 

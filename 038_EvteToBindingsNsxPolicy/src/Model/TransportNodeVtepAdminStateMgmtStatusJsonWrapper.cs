@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
 			// Compares the raw text against the other object's serialized form without regard to
 			// case, so whitespace and member order must match as well.
-			return String.Equals(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+			return String.Equals(_jsonString, input.ToJson(), StringComparison.Ordinal);
 		}
 
 		/// <summary>

@@ -493,16 +493,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Two objects are equal when the wrapped string and the other object's JSON match
-            // character for character, ignoring case. A plain TransportProtocolHeader takes part
-            // through its indented ToJson output, so its formatting must match the wrapped string
-            // exactly.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain TransportProtocolHeader takes part through its indented ToJson output, so
+            // its formatting must match the wrapped string exactly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // The hash comes from the wrapped text with its case kept. Strings that differ only in
-            // case count as equal in Equals but can hash differently.
+            // The hash comes from the wrapped text with its case kept.
             return _jsonString.GetHashCode();
         }
 

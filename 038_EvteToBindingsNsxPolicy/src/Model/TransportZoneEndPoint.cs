@@ -271,9 +271,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The comparison ignores case and uses the other object's ToJson output. A plain
-            // TransportZoneEndPoint serializes indented, so whitespace must match too.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain TransportZoneEndPoint serializes indented, so whitespace must match
+            // too.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {

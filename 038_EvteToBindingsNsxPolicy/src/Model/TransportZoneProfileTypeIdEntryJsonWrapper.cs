@@ -70,9 +70,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       if (input == null) {
         return false;
       }
-      // Compares text, ignoring case. Whitespace or key order that differs from the indented
-      // output of the base ToJson makes equal data compare unequal.
-      return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Whitespace or key order that differs from the indented output of the base ToJson
+      // makes equal data compare unequal.
+      return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -80,8 +80,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hashcode</returns>
     public override int GetHashCode() {
-      // Hashes with case, while Equals ignores it. Two wrappers that differ only in letter case
-      // are equal but can hash differently.
+      // Hashes with case, while Equals ignores it.
       return this._jsonString.GetHashCode();
     }
 

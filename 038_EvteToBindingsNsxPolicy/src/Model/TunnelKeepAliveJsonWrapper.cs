@@ -130,10 +130,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Equality compares the wrapper's text with the other object's JSON, ignoring case. A
-            // plain TunnelKeepAlive produces indented output, so the two match only when the
+            // A plain TunnelKeepAlive produces indented output, so the two match only when the
             // formatting is identical.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -143,7 +142,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // This throws NullReferenceException when the wrapper was built with a null string.
-            // The hash is case-sensitive while Equals ignores case.
             return this._jsonString.GetHashCode();
         }
 

@@ -83,9 +83,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Comparison is against the other object's JSON output, ignoring case, so any
-            // difference in whitespace or field order makes the two unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -94,8 +92,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, while Equals ignores case. It throws if the wrapper was
-            // built with a null string.
+            // It throws if the wrapper was built with a null string.
             return this._jsonString.GetHashCode();
         }
 

@@ -303,11 +303,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The text is compared ordinally and ignoring case, against the other side's ToJson. A
-            // normal model serializes indented, so it matches only if the wrapped string has the
+            // A normal model serializes indented, so it matches only if the wrapped string has the
             // same layout and member order. A null stored string is treated as less than any
             // non-null JSON.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -316,9 +315,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with ordinary case-sensitive ordinal hashing while Equals ignores case, so
-            // strings differing only in case are equal but usually hash differently. A null stored
-            // string throws NullReferenceException here.
+            // A null stored string throws NullReferenceException here.
             return _jsonString.GetHashCode();
         }
 

@@ -48,19 +48,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     }
 
     /// <summary>
-    /// Compares the stored string with the other object's ToJson output, ignoring case; any
-    /// difference in whitespace or key order makes them unequal.
+    /// any difference in whitespace or key order makes them unequal.
     /// </summary>
     public bool Equals(TunnelSubnet input) {
       if (input == null) {
         return false;
       }
-      return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode() {
-      // Uses the default string hash, which is case-sensitive, so two wrappers can be Equals while
-      // having different hash codes.
       return _jsonString.GetHashCode();
     }
 

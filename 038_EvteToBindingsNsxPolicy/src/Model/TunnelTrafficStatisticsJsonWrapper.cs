@@ -39,19 +39,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       return Equals(input as TunnelTrafficStatistics);
     }
 
-    /// <summary>
-    /// Equality is a case-insensitive text comparison against input.ToJson, so formatting
-    /// differences make two objects unequal.
-    /// </summary>
     public bool Equals(TunnelTrafficStatistics input) {
       if (input == null) {
         return false;
       }
-      return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode() {
-      // The hash is case-sensitive, so it can differ for wrappers that Equals treats as equal.
       return _jsonString.GetHashCode();
     }
 

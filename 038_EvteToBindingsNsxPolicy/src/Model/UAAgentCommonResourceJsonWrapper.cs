@@ -103,9 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Only case is ignored, so a difference in spacing or property order makes otherwise
-            // equal payloads unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false ;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false ;
         }
 
         /// <summary>
@@ -114,8 +112,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case sensitive unlike Equals, so payloads differing only by case compare equal but
-            // may hash differently.
             return _jsonString.GetHashCode();
         }
 

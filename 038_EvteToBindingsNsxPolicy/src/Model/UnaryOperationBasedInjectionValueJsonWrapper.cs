@@ -89,9 +89,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Ordinal text match that ignores case. Formatting differences, or another instance's
-            // indented output, can make equal data compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting differences, or another instance's indented output, can make equal data
+            // compare unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -100,8 +100,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, so strings that differ only in case compare equal but can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -277,15 +277,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Equality is an ordinal, case-insensitive text comparison with the other object's
-            // ToJson output. Whitespace and field order count, so the same data formatted
-            // differently compares unequal.
-            return 0 == string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase);
+            // Whitespace and field order count, so the same data formatted differently
+            // compares unequal.
+            return 0 == string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal);
         }
 
 
         public override int GetHashCode() {
-            // Case-sensitive string hash, computed over the same text that Equals compares.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

@@ -314,14 +314,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Ordinal, case-insensitive text comparison with the other side's ToJson result.
             // Values that are numerically equal but formatted differently compare unequal.
-            return 0 == string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase);
+            return 0 == string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal);
         }
 
 
         public override int GetHashCode() {
-            // Case-sensitive hash of the stored text, matching the text Equals compares.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

@@ -415,10 +415,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case and uses the other side's ToJson. Against a plain
-            // instance, that means that object's indented serialization, so whitespace differences
-            // make the two unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain instance, that means that object's indented serialization, so
+            // whitespace differences make the two unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

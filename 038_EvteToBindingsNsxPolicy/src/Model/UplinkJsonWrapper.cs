@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Another instance's ToJson is indented serialized output, so it rarely matches raw
             // text unless the other side is also a wrapper.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

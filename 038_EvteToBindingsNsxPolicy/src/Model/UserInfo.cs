@@ -371,9 +371,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The wrapped text is compared with the other object's ToJson, ignoring case. A plain
-            // UserInfo serializes indented, so it matches only text formatted the same way.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain UserInfo serializes indented, so it matches only text formatted the same
+            // way.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -382,7 +382,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, unlike the comparison in Equals.
             return _jsonString.GetHashCode();
         }
 

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         return false;
       // Compares the raw text with the other object's JSON without regard to case, so differences
       // in whitespace or formatting make them unequal even when the data is the same.
-      return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>

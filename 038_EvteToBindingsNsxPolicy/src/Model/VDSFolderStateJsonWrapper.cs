@@ -97,10 +97,8 @@ public class VDSFolderStateJsonWrapper : VDSFolderState, EvteTo.Binding.OpenApi.
         {
             return false;
         }
-        // Equality is a case-insensitive ordinal comparison of the stored text with the other
-        // object's JSON. Values that differ only in letter case compare equal. The same data with
-        // different formatting or field order does not.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // The same data with different formatting or field order does not.
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -109,8 +107,7 @@ public class VDSFolderStateJsonWrapper : VDSFolderState, EvteTo.Binding.OpenApi.
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // This hash is case-sensitive, while Equals ignores case. Two wrappers that Equals treats
-        // as equal can therefore have different hash codes.
+        // Two wrappers that Equals treats as equal can therefore have different hash codes.
         return _jsonString.GetHashCode();
     }
 

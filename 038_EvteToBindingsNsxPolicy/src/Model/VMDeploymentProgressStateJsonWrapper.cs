@@ -67,13 +67,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		    if (input == null) {
 		        return false;
 		    }
-		    // Equality is a case-insensitive text match against the other object's ToJson. JSON
-		    // that differs only in spacing or field order compares unequal.
-		    return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+		    // JSON that differs only in spacing or field order compares unequal.
+		    return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		public override int GetHashCode() {
-		    // This hash is case-sensitive while Equals ignores case, so two wrappers can be equal
-		    // yet hash differently.
 		    return _jsonString.GetHashCode();
 		}
 		/// <summary>

@@ -164,9 +164,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case and is a plain text match, so whitespace or property
-            // order differences make two equivalent JSON documents unequal.
-            return string.Equals(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            return string.Equals(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -175,8 +173,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built from null text; the hash is
-            // case-sensitive while Equals ignores case.
+            // Throws NullReferenceException when the wrapper was built from null text.
             return _jsonString.GetHashCode();
         }
 

@@ -73,15 +73,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The other side is compared through its ToJson, so a plain list result that
-            // serialises to the same text, ignoring case, counts as equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with a null string; Equals can still return true for
-            // strings that differ only in case while their hashes differ.
+            // Throws if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

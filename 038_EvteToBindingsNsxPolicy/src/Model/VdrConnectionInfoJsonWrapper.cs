@@ -67,8 +67,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         /// <summary>
         /// This is declared `new`, not `override`. A call typed against `VdrConnectionInfo` with a
-        /// compile-time base receiver reaches the base field comparison. Only this overload and
-        /// `Equals(object)` use the case-insensitive text match against the other side's `ToJson`.
+        /// compile-time base receiver reaches the base field comparison.
         /// </summary>
         public new bool Equals(VdrConnectionInfo input)
         {
@@ -77,7 +76,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

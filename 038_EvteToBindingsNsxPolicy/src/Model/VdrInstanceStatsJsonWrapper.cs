@@ -171,11 +171,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The match is on text, and ignores case, against the other object's ToJson output. A
-            // plain VdrInstanceStats serializes with indentation, so it matches only if the
+            // A plain VdrInstanceStats serializes with indentation, so it matches only if the
             // wrapped text has exactly the same layout. Equality can also differ depending on
             // which side the comparison is called from.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -184,8 +183,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // String hashing is case-sensitive while Equals ignores case, so two objects that are
-            // equal can have different hash codes. It throws if the wrapped text is null.
+            // It throws if the wrapped text is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -98,9 +98,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
  
         /// <summary>
-        /// Two values match only when their JSON texts match ignoring case, so the same data with
-        /// different spacing or key order is unequal. Compared with a typed VdrLifStats, this
-        /// relies on that object's ToJson output.
+        /// Compared with a typed VdrLifStats, this relies on that object's ToJson output.
         /// </summary>
         public bool Equals(VdrLifStats input)
         {
@@ -108,13 +106,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
  
-        /// <summary>
-        /// The hash uses the exact string with case kept, while Equals ignores case, so two values
-        /// that are equal can still produce different hashes.
-        /// </summary>
         public override int GetHashCode()
         {
             return _jsonString.GetHashCode();

@@ -59,22 +59,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return this.Equals(input as VdrSystemCounterRequestParameters);
         }
  
-        /// <summary>
-        /// Equality is a case-insensitive comparison with the other object's JSON text, so JSON
-        /// that differs only in formatting does not match.
-        /// </summary>
         public bool Equals(VdrSystemCounterRequestParameters input)
         {
             if (input == null)
             {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
  
-        /// <summary>
-        /// Case-sensitive, unlike Equals, so values that compare equal may still hash differently.
-        /// </summary>
         public override int GetHashCode()
         {
             return _jsonString.GetHashCode();

@@ -218,9 +218,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         /// <summary>
         /// Equality is textual. The other side's `ToJson` is virtual, so a wrapper contributes its
-        /// raw string, while a plain `VdrbCounters` contributes its indented serialisation. The two
-        /// match only if the characters agree ignoring case. For example, `{"rx_ipv4":1}` equals
-        /// `{"RX_IPV4":1}` but not `{ "rx_ipv4": 1 }`.
+        /// raw string, while a plain `VdrbCounters` contributes its indented serialisation. For
+        /// example, `{"rx_ipv4":1}` equals `{"RX_IPV4":1}` but not `{ "rx_ipv4": 1 }`.
         /// </summary>
         public bool Equals(VdrbCounters input)
         {
@@ -231,7 +230,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // `OrdinalIgnoreCase` compares character codes after case folding, with no culture
             // rules and no JSON awareness. Key order and whitespace therefore count.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -369,10 +369,9 @@ public class VdsUplinkJsonWrapper : VdsUplink, EvteTo.Binding.OpenApi.Model.IJso
         {
             return false;
         }
-        // Both sides are compared as JSON text, ignoring case. A plain VdsUplink contributes its
-        // indented serialization, so it equals the wrapper only if the wrapped text matches that
-        // formatting.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // A plain VdsUplink contributes its indented serialization, so it equals the wrapper
+        // only if the wrapped text matches that formatting.
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -381,8 +380,6 @@ public class VdsUplinkJsonWrapper : VdsUplink, EvteTo.Binding.OpenApi.Model.IJso
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // A case-sensitive hash, while Equals ignores case. Text that differs only in case
-        // compares equal but can hash differently.
         return _jsonString.GetHashCode();
     }
 

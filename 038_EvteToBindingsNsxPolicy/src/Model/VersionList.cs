@@ -290,9 +290,8 @@ public class VersionListJsonWrapper : VersionList, EvteTo.Binding.OpenApi.Model.
         {
             return false;
         }
-        // A case-insensitive match against the other object's JSON text. The base resource fields
-        // are not compared separately.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // The base resource fields are not compared separately.
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -301,7 +300,6 @@ public class VersionListJsonWrapper : VersionList, EvteTo.Binding.OpenApi.Model.
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // A case-sensitive hash of the text, while Equals ignores case.
         return _jsonString.GetHashCode();
     }
 

@@ -109,10 +109,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Compares this wrapper's raw text with the other object's ToJson output, ignoring
-            // case; a plain VidmInfo serializes re-indented, so it matches only if its text
-            // happens to line up exactly.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a plain VidmInfo serializes re-indented, so it matches only if its text happens
+            // to line up exactly.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -120,8 +119,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Uses the case-sensitive string hash, while Equals ignores case, so two wrappers that
-            // are equal under Equals can still hash differently when their letter case differs.
             return _jsonString.GetHashCode();
         }
 

@@ -218,9 +218,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the stored text with the other object's ToJson output, ignoring case. A
-            // parsed ViewList matches only when its indented serialization has the same text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;        
+            // A parsed ViewList matches only when its indented serialization has the same
+            // text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;        
         }
         
         public override int GetHashCode()

@@ -220,9 +220,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive comparison of the raw text with the other object's
-            // indented ToJson output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;        
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;        
         }
         
         public override int GetHashCode()

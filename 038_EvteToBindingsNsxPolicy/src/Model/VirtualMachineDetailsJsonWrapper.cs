@@ -100,11 +100,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case over the whole text, so two bodies differing only in
-            // letter case, key names included, count as equal, while a change in whitespace or key
-            // order makes them unequal. A parsed input is compared through its own serialized
-            // text.
-            return String.Compare(this._jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            // A parsed input is compared through its own serialized text.
+            return String.Compare(this._jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -113,8 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that are
-            // equal may hash differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -162,9 +162,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality compares text while ignoring case, so JSON that is semantically equal but
-            // formatted differently or ordered differently counts as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -173,8 +171,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive while equality ignores case, so two wrappers that are
-            // equal but differ only in letter case can produce different hashes.
             return _jsonString.GetHashCode();
         }
 

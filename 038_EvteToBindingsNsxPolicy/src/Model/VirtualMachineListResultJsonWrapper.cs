@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // A parsed input is turned into text first and then compared without regard to case.
             // Differences in formatting or key order make two bodies unequal.
-            return String.Compare(this._jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -91,8 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is not, so equal objects can hash
-            // differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Compares the text without regard to case against the other object's serialized form.
             // Whitespace or key order differences make the objects unequal.
-            return String.Compare(this._jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -89,8 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so objects that compare equal can
-            // hash differently. A null string throws.
+            // A null string throws.
             return this._jsonString.GetHashCode();
         }
 

@@ -240,14 +240,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the stored text with the other object's ToJson output, ignoring case, so
-            // key order and whitespace must match exactly for equality.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Hashes the stored text with case, while Equals ignores case, so two instances can be
-            // equal yet hash differently.
             return this._jsonString.GetHashCode();
         }
 

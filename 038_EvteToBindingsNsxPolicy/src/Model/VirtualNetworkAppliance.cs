@@ -368,14 +368,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive text comparison against the other object's ToJson, so
-            // formatting and member order differences make instances unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Uses the case-sensitive string hash while Equals ignores case, so equal instances
-            // need not share a hash.
             return this._jsonString.GetHashCode();
         }
 

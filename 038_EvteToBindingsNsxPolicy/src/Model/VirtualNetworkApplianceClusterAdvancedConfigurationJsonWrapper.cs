@@ -90,9 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Comparison is on raw text, ignoring case: the same data with different whitespace or
-            // key order compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
 
         /// <summary>
@@ -101,8 +99,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case sensitivity while Equals ignores case, so two equal wrappers
-            // differing only in letter case can hash differently.
             return _jsonString.GetHashCode();
         }
 

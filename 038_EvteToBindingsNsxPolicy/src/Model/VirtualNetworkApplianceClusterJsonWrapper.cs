@@ -174,10 +174,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares text against the other side's ToJson ignoring case. Against a plain
-            // cluster, that means the indented serializer output, so differences in whitespace or
-            // property order count as unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain cluster, that means the indented serializer output, so differences
+            // in whitespace or property order count as unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -186,7 +185,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the ordinal, case-sensitive hash of the stored string.
             return _jsonString.GetHashCode();
         }
 

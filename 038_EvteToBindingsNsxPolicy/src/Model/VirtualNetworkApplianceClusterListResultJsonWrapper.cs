@@ -77,9 +77,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Plain text comparison ignoring case; formatting or key order differences make it
-            // unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+            // formatting or key order differences make it unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
 
         /// <summary>
@@ -88,8 +87,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null wrapped string throws here; the hash is case-sensitive while Equals ignores
-            // case.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -335,10 +335,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case. It runs against the other object's
-            // ToJson, so a plain model is serialized first. For example, the texts {"a":1} and
-            // {"A":1} count as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // It runs against the other object's ToJson, so a plain model is serialized first.
+            // For example, the texts {"a":1} and {"A":1} count as equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

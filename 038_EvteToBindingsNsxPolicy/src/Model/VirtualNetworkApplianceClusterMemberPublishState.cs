@@ -373,11 +373,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the raw string against the other object's ToJson case-insensitively, so a
-            // plain instance equals a wrapper only if its indented serialization matches this
-            // text.
             return
-            string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

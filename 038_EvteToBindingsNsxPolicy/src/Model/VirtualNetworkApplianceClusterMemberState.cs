@@ -341,10 +341,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive comparison with the other object's ToJson; a plain instance matches
-            // only if its indented output equals this text.
+            // a plain instance matches only if its indented output equals this text.
             return
-            string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -119,11 +119,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the wrapped text against the other object's ToJson output, ordinal and
-            // case-insensitive. "SUCCESS" and "success" would match, but differences in whitespace
-            // or key order make the two unequal. For a non-wrapper argument, the comparison is
-            // against its serialized output.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // "SUCCESS" and "success" would match, but differences in whitespace or key order make
+            // the two unequal. For a non-wrapper argument, the comparison is against its
+            // serialized output.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -132,7 +131,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact stored string using the default case-sensitive string hash.
             return this._jsonString.GetHashCode();
         }
 

@@ -110,10 +110,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Ordinal, case-insensitive comparison against the other object's ToJson text. Key
-            // order and whitespace still matter. A plain model is compared through its indented
-            // serialized form.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Key order and whitespace still matter. A plain model is compared through its
+            // indented serialized form.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -122,7 +121,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash of the exact stored string, case-sensitive.
             return this._jsonString.GetHashCode();
         }
 

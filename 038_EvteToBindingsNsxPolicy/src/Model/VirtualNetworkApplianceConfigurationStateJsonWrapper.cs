@@ -106,12 +106,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Compares against the other object's ToJson; a non-wrapper input is serialized
             // indented and without its read-only fields, so it rarely matches raw server text.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, and a null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -133,10 +133,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares text ignoring case, so secrets that differ only in letter case compare
-            // equal, while reformatted but identical JSON compares unequal. Equality is not
-            // symmetric with the base class, which compares field by field.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is not symmetric with the base class, which compares field by field.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -145,8 +143,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with a null string, and hashes case-sensitively even
-            // though Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

@@ -92,19 +92,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Compares the stored text with the other object's ToJson, ignoring case. Two configs
-        /// holding the same data with different whitespace or key order are therefore unequal.
+        /// Two configs holding the same data with different whitespace or key order are
+        /// therefore unequal.
         /// </summary>
         public bool Equals(VirtualNetworkApplianceDeploymentConfig input)
         {
             if (input == null)
                 return false;
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashing is case-sensitive while Equals ignores case, so strings differing only in case
-        /// compare equal but may hash differently. A null JSON string throws here.
+        /// A null JSON string throws here.
         /// </summary>
         public override int GetHashCode()
         {

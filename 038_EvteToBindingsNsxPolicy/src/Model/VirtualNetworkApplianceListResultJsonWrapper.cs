@@ -51,20 +51,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Matches only when the other object's ToJson has the same text, ignoring case. A typed
-        /// list result serializes indented, so it matches only text in that exact form.
+        /// A typed list result serializes indented, so it matches only text in that exact form.
         /// </summary>
         public bool Equals(VirtualNetworkApplianceListResult input)
         {
             if (input == null)
                 return false;
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so strings differing only in
-            // case compare equal but may hash differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -46,10 +46,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
 
-        /// <summary>
-        /// Returns stored text as-is, so equality against a typed instance needs the text to match
-        /// the indented serialization ignoring case.
-        /// </summary>
         public override string ToJson()
         {
             return _jsonString;
@@ -65,15 +61,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return this.Equals(input as VirtualNetworkApplianceManagementInterface);
         }
 
-        /// <summary>
-        /// The comparison is case-insensitive, but GetHashCode below is case-sensitive, so strings
-        /// differing only in case compare equal but may hash differently.
-        /// </summary>
         public bool Equals(VirtualNetworkApplianceManagementInterface input)
         {
             if (input == null)
                 return false;
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

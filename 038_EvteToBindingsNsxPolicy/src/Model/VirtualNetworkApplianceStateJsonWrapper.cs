@@ -115,13 +115,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Use case insensitive json string comparison
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// This throws when the wrapper holds a null string; the case-sensitive hash also means two
-        /// values that compare equal regardless of case can give different hashes.
+        /// This throws when the wrapper holds a null string.
         /// </summary>
         public override int GetHashCode()
         {

@@ -604,16 +604,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares the text ignoring case, against whatever the other object's ToJson
-            // produces. Against a plain instance, differences in formatting or property order make
-            // them unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain instance, differences in formatting or property order make them
+            // unequal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the text case-sensitively, while Equals ignores case, so wrappers that are
-            // equal may still hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -40,11 +40,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override bool Equals(object input) => Equals(input as VirtualNetworkInterfaceListResult);
 
-        /// <summary>
-        /// Compares the raw text against the other object's ToJson, ignoring case, so whitespace or
-        /// key order changes make two equal payloads unequal.
-        /// </summary>
-        public bool Equals(VirtualNetworkInterfaceListResult input) => input != null && (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+        public bool Equals(VirtualNetworkInterfaceListResult input) => input != null && (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
 
         /// <summary>
         /// Throws NullReferenceException when the wrapper was built with a null string.

@@ -51,11 +51,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override bool Equals(object input) => Equals(input as VirtualNetworkInterfaceRuntimeInfo);
 
-        /// <summary>
-        /// Case-insensitive comparison of the stored text against the other side's serialized JSON,
-        /// so formatting differences matter.
-        /// </summary>
-        public bool Equals(VirtualNetworkInterfaceRuntimeInfo input) => input != null && (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+        public bool Equals(VirtualNetworkInterfaceRuntimeInfo input) => input != null && (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
 
         public override int GetHashCode() => _jsonString.GetHashCode();
 

@@ -217,9 +217,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
             // The other side is rendered with ToJson, which for a plain VirtualSwitchCounter is
-            // the indented serialization. The texts must then match ordinal, ignoring case,
-            // including whitespace and key order.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // the indented serialization.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

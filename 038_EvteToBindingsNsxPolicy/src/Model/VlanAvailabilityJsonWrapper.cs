@@ -110,10 +110,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The check ignores case, so JSON that differs only in letter case, including inside
-            // values, counts as equal. A plain VlanAvailability serializes indented, so it matches
-            // only when the wrapped text has the same layout.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain VlanAvailability serializes indented, so it matches only when the wrapped
+            // text has the same layout.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -122,8 +121,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code of the object as int.</returns>
         public override int GetHashCode() 
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that are
-            // equal can still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -137,9 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The match ignores case and is done on the text as written, so the same data with
-            // different spacing or key order does not match.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -148,8 +146,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code of the object as int.</returns>
         public override int GetHashCode() 
         {
-            // The hash is case-sensitive, which disagrees with the case-insensitive Equals when
-            // two texts differ only in case.
             return _jsonString.GetHashCode();
         }
 

@@ -137,9 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The texts are compared ordinally while ignoring case, so whitespace and key order
-            // still have to match.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -148,7 +146,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code of the object as int.</returns>
         public override int GetHashCode() 
         {
-            // The hash is case-sensitive, which can differ for texts that Equals treats as equal.
             return _jsonString.GetHashCode();
         }
 

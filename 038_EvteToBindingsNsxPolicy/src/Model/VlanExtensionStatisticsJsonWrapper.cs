@@ -96,14 +96,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(VlanExtensionStatistics input)
         {
-            // The comparison ignores case for the whole text, so JSON that differs only in the
-            // case of keys or values counts as equal.
             if (input == null)
                 return false;
 
             // This is a wrapper for a json string and we will simply compare
             // the strings to evaluate equality
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -112,8 +110,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is case-sensitive while Equals ignores case, so two wrappers that are equal can
-            // still produce different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -95,14 +95,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(VlanVniRangePair input)
         {
-            // The comparison ignores case across the whole string, so values inside "vlans" or
-            // "vnis" that differ only in case count as equal.
             if (input == null)
                 return false;
 
             // This is a wrapper for a json string and we will simply compare
             // the strings to evaluate equality
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -111,8 +109,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive but Equals ignores case, so instances that are equal may
-            // land in different hash buckets.
             return _jsonString.GetHashCode();
         }
 

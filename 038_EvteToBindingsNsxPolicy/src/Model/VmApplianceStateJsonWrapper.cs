@@ -125,14 +125,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		    if (input == null) {
 		        return false;
 		    }
-		    // This compares the two JSON texts while ignoring case. Documents that are equal in
-		    // meaning but differ in formatting or key order compare unequal. A plain
-		    // VmApplianceState on the other side is compared through its indented serialization.
-		    return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+		    // Documents that are equal in meaning but differ in formatting or key order compare
+		    // unequal. A plain VmApplianceState on the other side is compared through its
+		    // indented serialization.
+		    return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		public override int GetHashCode() {
-		    // This hash is case-sensitive while Equals is not, so wrappers that differ only in
-		    // case break hash-based lookups.
 		    return _jsonString.GetHashCode();
 		}
 		/// <summary>

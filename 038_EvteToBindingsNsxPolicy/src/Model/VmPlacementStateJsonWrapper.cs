@@ -98,10 +98,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     {
                         return false;
                     }
-                    // The comparison is ordinal and ignores case, against the other object's
-                    // ToJson. A plain VmPlacementState supplies indented output that never
-                    // contains FormFactor or HostMoref.
-                    return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                    // A plain VmPlacementState supplies indented output that never contains
+                    // FormFactor or HostMoref.
+                    return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 		
 	    /// <summary>
@@ -109,7 +108,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash uses the exact stored string with default case-sensitive hashing.
             return _jsonString.GetHashCode();
         }
 		

@@ -90,10 +90,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     {
                         return false;
                     }
-                    // The comparison is ordinal but ignores case. It compares against the other
-                    // object's ToJson. For a plain VmknicNetwork that is its indented
-                    // serialization, so it matches only if the stored text has the same layout.
-                    return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                    // It compares against the other object's ToJson. For a plain VmknicNetwork
+                    // that is its indented serialization, so it matches only if the stored text
+                    // has the same layout.
+                    return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 		
 	    /// <summary>
@@ -101,7 +101,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash uses the exact stored string with default case-sensitive string hashing.
             return _jsonString.GetHashCode();
         }
 		

@@ -480,10 +480,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // The other side is turned into text through ToJson. For a plain collector that text
-            // is indented output, so the two match only if the wrapped string has the same layout,
-            // apart from letter case.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side is turned into text through ToJson.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -492,8 +490,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is taken from the raw string. Two wrappers that differ only in letter case
-            // compare equal but can give different hashes.
+            // The hash is taken from the raw string.
             return this._jsonString.GetHashCode();
             }
 

@@ -501,13 +501,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// <returns>Boolean</returns>
 		public bool Equals(VpcAndChildrenStatus input)
 		{
-			// This compares the stored text with the other object's JSON, ignoring case. A normal
-			// instance produces indented serializer output, so it matches only when the stored
-			// text has that exact layout.
+			// A normal instance produces indented serializer output, so it matches only when the
+			// stored text has that exact layout.
 			if (input == null)
 				return false;
 			// ignore all the others, but check what Json string.
-			return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		
 		/// <summary>
@@ -518,8 +517,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		{
 			unchecked // Overflow is fine, just wrap
 			{
-				// Unlike Equals, the string hash is case-sensitive. Two wrappers that differ only
-				// in letter case compare equal but may hash differently.
 				return _jsonString.GetHashCode();
 			}
 		}

@@ -307,12 +307,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// <returns>Boolean</returns>
 		public bool Equals(VpcAttachment input)
 		{
-			// Equality is a case-insensitive comparison of the stored text against the other
-			// object's ToJson. Key order and whitespace therefore affect the result.
+			// Key order and whitespace therefore affect the result.
 			if (input == null)
 				return false;
 			// ignore all the others, but check what Json string.
-			return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		
 		/// <summary>
@@ -323,8 +322,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		{
 			unchecked // Overflow is fine, just wrap
 			{
-				// The string hash is case-sensitive, while Equals ignores case, so texts differing
-				// only in case compare equal but can hash differently.
 				return _jsonString.GetHashCode();
 			}
 		}

@@ -100,9 +100,7 @@ public class VpcAttachmentListResultJsonWrapper : VpcAttachmentListResult,IJsonW
 		if (input == null) {
 			return false;
 		}
-		// Compares the stored text with the other object's JSON ignoring case, so formatting or
-		// property order differences make them unequal.
-		return (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+		return (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
 	}
 
 
@@ -112,8 +110,6 @@ public class VpcAttachmentListResultJsonWrapper : VpcAttachmentListResult,IJsonW
 	/// <returns>the hashCode in Integer format.</returns>
 
 	public override int GetHashCode() {
-		// Hashes the case-sensitive string, so two wrappers equal under the case-insensitive
-		// comparison can hash differently.
 		return this._jsonString.GetHashCode();
 	}
 

@@ -177,10 +177,8 @@ public class VpcConnectivityProfileJsonWrapper : VpcConnectivityProfile,IJsonWra
 		if (input == null) {
 			return false;
 		}
-		// Compares the text ignoring case, so the same data with different whitespace or property
-		// order is unequal. Against an ordinary profile it uses that object's indented serializer
-		// output.
-		return (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+		// Against an ordinary profile it uses that object's indented serializer output.
+		return (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
 	}
 
 
@@ -190,8 +188,6 @@ public class VpcConnectivityProfileJsonWrapper : VpcConnectivityProfile,IJsonWra
 	/// <returns>the hashCode in Integer format.</returns>
 
 	public override int GetHashCode() {
-		// Hashes the case-sensitive string, so wrappers equal under the case-insensitive
-		// comparison can hash differently.
 		return this._jsonString.GetHashCode();
 	}
 

@@ -80,11 +80,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The comparison is text-based and ignores case. For a non-wrapper input, ToJson gives
-            // indented output, so it matches only if the wrapped text has exactly the same
-            // whitespace, key order and omitted fields. The reverse call from the base class does
-            // not use this rule, so equality is not symmetric.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a non-wrapper input, ToJson gives indented output, so it matches only if the
+            // wrapped text has exactly the same whitespace, key order and omitted fields. The
+            // reverse call from the base class does not use this rule, so equality is not
+            // symmetric.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,8 +93,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so strings that differ only in
-            // case are equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

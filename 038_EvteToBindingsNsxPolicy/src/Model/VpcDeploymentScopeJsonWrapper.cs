@@ -91,11 +91,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Comparing with a plain instance matches only if the wrapped text equals that
-            // instance's indented serialization, ignoring case only. Whitespace, property order
-            // and omitted unset fields must line up exactly. The base Equals does not do the
-            // reverse check, so a.Equals(b) can differ from b.Equals(a).
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace, property order and omitted unset fields must line up exactly. The
+            // base Equals does not do the reverse check, so a.Equals(b) can differ from
+            // b.Equals(a).
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -104,8 +103,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive but Equals ignores case, so two equal wrappers may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

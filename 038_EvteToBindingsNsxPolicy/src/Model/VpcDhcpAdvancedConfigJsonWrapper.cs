@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // No properties in this object are populated. They are either not used or we use json string directly somewhere
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

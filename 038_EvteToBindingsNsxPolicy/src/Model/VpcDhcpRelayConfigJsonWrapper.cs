@@ -59,10 +59,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return this.Equals(input as global::EvteTo.Bindings.Nsx.Policy.Model.VpcDhcpRelayConfig);
         }
 
-        /// <summary>
-        /// The match ignores case on the whole text, so differences in whitespace or member order
-        /// make the objects unequal.
-        /// </summary>
         public bool Equals(global::EvteTo.Bindings.Nsx.Policy.Model.VpcDhcpRelayConfig input)
         {
             if (input == null)
@@ -70,13 +66,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // No properties in this object are populated. They are either not used or we use json string directly somewhere
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
-        /// <summary>
-        /// Uses the case-sensitive string hash while Equals ignores case, so texts that differ only
-        /// in case compare equal but can hash differently.
-        /// </summary>
         public override int GetHashCode()
         {
             return _jsonString.GetHashCode();

@@ -98,10 +98,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return this.Equals(input as global::EvteTo.Bindings.Nsx.Policy.Model.VpcDhcpServerConfig);
         }
 
-        /// <summary>
-        /// The match is on whole JSON text ignoring case. input.ToJson on a plain object includes
-        /// only the fields flagged as set.
-        /// </summary>
         public bool Equals(global::EvteTo.Bindings.Nsx.Policy.Model.VpcDhcpServerConfig input)
         {
             if (input == null)
@@ -109,11 +105,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // No properties in this object are populated. They are either not used or we use json string directly somewhere
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Requires non-null text. Equal case-insensitive texts can still produce different hashes.
+        /// Requires non-null text.
         /// </summary>
         public override int GetHashCode()
         {

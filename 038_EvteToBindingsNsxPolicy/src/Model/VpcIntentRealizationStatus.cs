@@ -410,10 +410,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the raw text with the other side's JSON, ignoring case. Whitespace or key
-            // order differences make otherwise equal content unequal. When the other side is a
-            // plain model, its indented serialization is what gets compared.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or key order differences make otherwise equal content unequal. When the
+            // other side is a plain model, its indented serialization is what gets compared.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -422,9 +421,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses ordinal, case-sensitive hashing while Equals ignores case, so two wrappers that
-            // are equal but differ in case can hash differently. Construction with a null string
-            // makes this throw.
+            // Construction with a null string makes this throw.
             return _jsonString.GetHashCode();
         }
 

@@ -267,10 +267,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison against the other object's ToJson. A plain
-            // VpcIpAddress serializes without Address and Path, so it rarely matches the raw
-            // server JSON.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain VpcIpAddress serializes without Address and Path, so it rarely matches
+            // the raw server JSON.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -279,8 +278,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with a case-insensitive Equals, so equal wrappers that
-            // differ in case may hash differently. A null string makes this throw.
+            // A null string makes this throw.
             return _jsonString.GetHashCode();
         }
 

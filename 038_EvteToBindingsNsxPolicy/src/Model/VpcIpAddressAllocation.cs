@@ -464,15 +464,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 return false;
             }
-            // The comparison ignores case over the whole text, and a typed instance is compared
-            // through its indented ToJson output, so equal data in different whitespace or member
-            // order compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Hashes the exact text case-sensitively, while Equals ignores case; texts differing
-            // only in case can be equal yet hash differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

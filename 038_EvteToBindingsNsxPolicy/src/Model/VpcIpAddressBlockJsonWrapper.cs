@@ -178,11 +178,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The stored text is compared with the other object's ToJson ignoring case. Against a
-            // plain instance, that is the other object's serialized form, which holds only
-            // allocated_by_vpc, so such matches are rare. If the stored text is null, only another
-            // null ToJson result compares equal.
-            return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain instance, that is the other object's serialized form, which holds
+            // only allocated_by_vpc, so such matches are rare. If the stored text is null, only
+            // another null ToJson result compares equal.
+            return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -191,9 +190,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This uses the string's case-sensitive hash while Equals ignores case, so two
-            // wrappers that are equal but differ in letter case can hash differently. It throws if
-            // the stored string is null.
+            // It throws if the stored string is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -84,9 +84,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case and uses the other object's ToJson. For a plain instance
-            // that output carries no ip_blocks, so it rarely matches.
-            return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain instance that output carries no ip_blocks, so it rarely matches.
+            return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -95,8 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is a case-sensitive hash paired with a case-insensitive Equals. It throws if
-            // the stored string is null.
+            // It throws if the stored string is null.
             return this._jsonString.GetHashCode();
         }
 

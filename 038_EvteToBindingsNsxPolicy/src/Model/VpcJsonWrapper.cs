@@ -237,11 +237,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison is ordinal and case-insensitive against the other instance's ToJson.
             // For a plain Vpc that is indented Newtonsoft output, so the wrapped text must match
             // that exact layout and whitespace to be equal. For example, "{\"a\":1}" does not
             // equal the indented form of the same object.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Only compares underlying json string.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -101,8 +101,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // String hashing is case sensitive, so two wrappers that are Equal under the
-            // case-insensitive comparison can hash differently.
             return _jsonString.GetHashCode();
         }
                 

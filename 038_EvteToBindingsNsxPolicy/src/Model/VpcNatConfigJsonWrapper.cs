@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Only compares underlying json string.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -114,8 +114,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash paired with a case-insensitive Equals, so equal wrappers may not
-            // share a hash.
             return _jsonString.GetHashCode();
         }
                        

@@ -409,7 +409,7 @@ VpcNatConfig NatConfig
         if (input == null)
             return false;
 
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode()

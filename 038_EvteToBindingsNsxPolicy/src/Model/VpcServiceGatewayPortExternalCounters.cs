@@ -343,7 +343,7 @@ ServiceGatewayCounter Tx
         if (input == null)
             return false;
 
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode()

@@ -112,11 +112,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares raw text case-insensitively with the other side's ToJson. Against a plain
-            // model that is indented serializer output, so equal data in differently formatted
-            // JSON compares unequal, and letter case in values is ignored. A null stored string
-            // equals only a null ToJson result.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A null stored string equals only a null ToJson result.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -125,9 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null. The hash is
-            // case-sensitive, unlike Equals, so two wrappers that compare equal can have different
-            // hash codes.
+            // Throws NullReferenceException when the wrapper was built with null.
             return this._jsonString.GetHashCode();
         }
 

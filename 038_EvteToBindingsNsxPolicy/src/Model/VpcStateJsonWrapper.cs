@@ -106,16 +106,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality compares this JSON text against the other object's ToJson output ignoring
-            // case, so a plain VpcState matches only if its indented serialization matches the
-            // text.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so texts that differ only in
-            // letter case compare equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -86,9 +86,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares the wrapped text with the other object's JSON, ignoring case; a difference
-            // only in whitespace or key order counts as unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a difference only in whitespace or key order counts as unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -97,8 +96,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so two objects can be equal yet
-            // have different hash codes. This throws when the wrapped string is null.
+            // This throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -68,10 +68,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The wrapped text is compared with the other object's serialized form, ignoring case.
-            // So formatting or key order that differs makes two equal values unequal, while JSON
-            // differing only in letter case counts as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -79,8 +76,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash uses exact case while Equals ignores case. Two instances that are equal can
-            // therefore land in different hash buckets.
+            // Two instances that are equal can therefore land in different hash buckets.
             return _jsonString.GetHashCode();
         }
 

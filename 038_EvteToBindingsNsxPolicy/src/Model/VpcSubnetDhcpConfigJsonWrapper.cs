@@ -118,9 +118,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares raw text ignoring case. For example, a compact and an indented form of the
-            // same object are unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            // For example, a compact and an indented form of the same object are unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
         }
 
         ///
@@ -129,8 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         ///
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so equal wrappers can hash
-            // differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="input">Instance of VpcSubnet to be compared</param>
         /// <returns>Boolean</returns>
         public new bool Equals(VpcSubnet input) =>
-            (input != null) && (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            (input != null) && (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
 
         /// <summary>
         /// Gets the hash code

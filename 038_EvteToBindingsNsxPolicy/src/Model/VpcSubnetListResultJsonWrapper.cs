@@ -45,15 +45,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
-            // The comparison ignores case, and the other side is reformatted by its own ToJson, so
-            // a typed object equals a wrapper only if the stored text matches its indented output
-            // exactly.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so wrappers differing only in
-            // case can be equal but hash differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

@@ -43,13 +43,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
-            // The text is compared case-insensitively against the other object's indented ToJson
-            // output, so whitespace or field-order differences make the two unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Case-sensitive, unlike Equals; a null JSON string throws.
+            // a null JSON string throws.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

@@ -61,14 +61,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
 
-            // Compares serialized text case-insensitively, so any JSON differing only in letter
-            // case counts as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Hashes case-sensitively, so two wrappers that Equals treats as equal can still give
-            // different hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -44,14 +44,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
-            // Case-insensitive text match against the other object's indented ToJson, so any
-            // formatting difference makes the two unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Case-sensitive while Equals is not, so equal wrappers can hash differently; a null
-            // JSON string throws.
+            // a null JSON string throws.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

@@ -99,14 +99,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
 
-            // Case-insensitive text match, so the result depends on the other side's formatting
-            // and key order, not only its values.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash of the raw string, and it throws if the wrapper was built with
-            // null.
             return _jsonString.GetHashCode();
         }
 

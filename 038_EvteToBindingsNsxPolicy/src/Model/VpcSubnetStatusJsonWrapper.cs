@@ -123,10 +123,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       if (input == null)
         return false;
 
-      // The comparison ignores case and compares the raw text. Whitespace or member order that
-      // differs makes two equal-looking objects unequal. A plain VpcSubnetStatus argument is
-      // compared through its serialized form.
-      return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Whitespace or member order that differs makes two equal-looking objects unequal. A
+      // plain VpcSubnetStatus argument is compared through its serialized form.
+      return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -134,8 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // This hash is case-sensitive while Equals ignores case, so instances that differ only in
-      // letter case are equal but may hash differently. A null _jsonString throws here.
+      // A null _jsonString throws here.
       return _jsonString.GetHashCode();
     }
 

@@ -124,9 +124,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       if (input == null) {
         return false;
       }
-      // The comparison is ordinal and ignores case, so JSON differing only in letter case,
-      // including inside values, counts as equal; whitespace differences do not.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // whitespace differences do not.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -135,8 +134,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      // Hashing is case-sensitive while equality ignores case, so two instances that are equal can
-      // hash differently; a null wrapped string throws here.
+      // a null wrapped string throws here.
       return _jsonString.GetHashCode();
     }
 

@@ -80,9 +80,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       if (input == null) {
         return false;
       }
-      // Ordinal case-insensitive text match: JSON that differs only in letter case is equal, while
-      // reordered members or changed whitespace are not.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -91,8 +89,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      // The hash is case-sensitive while equality is not, and it throws when the wrapped string is
-      // null.
       return _jsonString.GetHashCode();
     }
 

@@ -129,10 +129,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The comparison ignores case, so values that differ only in letter case are treated
-            // as equal. Whitespace and key order still count. When the other side is an ordinary
-            // model, its indented serialization must match this text exactly.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and key order still count. When the other side is an ordinary model,
+            // its indented serialization must match this text exactly.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -141,8 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case. Two wrappers that are equal
-            // under Equals can therefore hash differently.
+            // Two wrappers that are equal under Equals can therefore hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -71,8 +71,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Any VrfEvpnL2VniConfig qualifies as an argument. An ordinary model matches only if
-            // its indented JSON equals this text, ignoring case.
+            // Any VrfEvpnL2VniConfig qualifies as an argument.
             return this.Equals(input as VrfEvpnL2VniConfig);
         }
 
@@ -85,9 +84,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Letter case is ignored, but whitespace and key order are not. Equal content in a
-            // different layout does not match.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal content in a different layout does not match.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -96,8 +94,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is a case-sensitive hash paired with an Equals that ignores case. Equal
-            // wrappers that differ only in case can fall into different hash buckets.
             return this._jsonString.GetHashCode();
         }
 

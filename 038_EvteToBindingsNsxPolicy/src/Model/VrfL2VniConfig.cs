@@ -322,16 +322,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares raw text without case, so the same data with different whitespace or key
-            // order is unequal, while values differing only in letter case are equal; the other
-            // side's ToJson is indented output unless it is also a wrapper.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // the other side's ToJson is indented output unless it is also a wrapper.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the text case-sensitively while Equals ignores case, so equal wrappers can
-            // hash differently; a null JSON string throws here.
+            // a null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

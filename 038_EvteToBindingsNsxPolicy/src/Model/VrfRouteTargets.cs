@@ -341,15 +341,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Text comparison that ignores case; formatting or member order differences make
-            // wrappers unequal even for the same data.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // formatting or member order differences make wrappers unequal even for the same
+            // data.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals, so equal wrappers need not
-            // hash alike; a null JSON string throws here.
+            // a null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -335,11 +335,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // A null argument is never equal, even when the wrapped text is itself null.
             if (input == null)
                 return false;
-            // Compares text, not content: two JSON strings with the same data but different
-            // spacing or key order are unequal, and letter case is ignored. When the argument is a
-            // typed model, its ToJson output is the indented serializer text, so it matches only
-            // if the wrapped text is identical apart from case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // When the argument is a typed model, its ToJson output is the indented serializer
+            // text, so it matches only if the wrapped text is identical apart from case.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -348,9 +346,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case sensitivity while Equals ignores case, so "A" and "a" compare equal
-            // but can hash differently; keep that in mind before relying on hashed collections. A
-            // null wrapped string throws here.
+            // keep that in mind before relying on hashed collections. A null wrapped string throws
+            // here.
             return _jsonString.GetHashCode();
         }
 

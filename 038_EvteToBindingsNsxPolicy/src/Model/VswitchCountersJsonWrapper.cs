@@ -203,10 +203,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // A text comparison that ignores case; a typed VswitchCounters is compared by its
-            // indented serialized output, so differences in whitespace or key order make the two
-            // unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a typed VswitchCounters is compared by its indented serialized output, so
+            // differences in whitespace or key order make the two unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -215,8 +214,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hashing, unlike the case-insensitive Equals; throws when the wrapped
-            // text is null.
+            // throws when the wrapped text is null.
             return _jsonString.GetHashCode();
         }
 

@@ -107,10 +107,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The other side is compared through its ToJson, ordinally and ignoring case. Against
-            // a plain instance, its indented serialisation must match this text character for
-            // character apart from case, including whitespace and member order.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain instance, its indented serialisation must match this text character
+            // for character apart from case, including whitespace and member order.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -88,10 +88,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison uses the other object's ToJson with ordinal, case-insensitive
-            // matching. Whitespace, member order and indentation must match for a plain instance
-            // to compare equal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace, member order and indentation must match for a plain instance to
+            // compare equal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

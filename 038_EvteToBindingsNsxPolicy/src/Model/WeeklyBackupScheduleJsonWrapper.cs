@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Compares the raw text with the other object's JSON without regard to case.
             // Whitespace and member order count, so a parsed instance, whose ToJson output is
             // indented, rarely equals a wrapper built from compact text.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -113,9 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws NullReferenceException when the wrapper was built with null. Equals can
-            // still return true when the text differs only in letter case, and then the hash codes
-            // can differ.
+            // This throws NullReferenceException when the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

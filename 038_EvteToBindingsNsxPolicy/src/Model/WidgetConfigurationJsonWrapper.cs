@@ -324,15 +324,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares the JSON text case-insensitively, so "True" and "true" match. Text that
-            // differs only in whitespace or key order does not match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text that differs only in whitespace or key order does not match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// This hash is case-sensitive while Equals ignores case, so two wrappers whose text
-        /// differs only in case are equal yet may hash differently. A parsed object that equals a
-        /// wrapper also hashes by other rules, so hashed collections must not mix the two.
+        /// A parsed object that equals a wrapper also hashes by other rules, so hashed
+        /// collections must not mix the two.
         /// </summary>
         public override int GetHashCode()
         {

@@ -705,10 +705,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Equality is plain text comparison, ignoring case, against the other side's ToJson.
             // For example, {"a":1} and {"A":1} are equal, but {"a":1} and { "a": 1 } are not,
             // because whitespace and key order count.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

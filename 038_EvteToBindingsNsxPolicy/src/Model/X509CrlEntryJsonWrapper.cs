@@ -93,11 +93,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the raw JSON text with the other instance's serialized form, ignoring case,
-            // so a wrapper equals a fully typed X509CrlEntry only when its ToJson output matches
-            // character for character apart from case. Differences in whitespace, indentation or
-            // property order make them unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in whitespace, indentation or property order make them unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -107,8 +104,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code for this instance.</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case. Two wrappers whose JSON
-            // differs only in case compare equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

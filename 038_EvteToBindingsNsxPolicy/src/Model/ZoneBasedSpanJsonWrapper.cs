@@ -92,10 +92,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality means case-insensitive equality of the raw text against the other side's
-            // ToJson. For a typed ZoneBasedSpan that output is indented JSON, so compact wrapped
-            // text will not match it.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a typed ZoneBasedSpan that output is indented JSON, so compact wrapped text
+            // will not match it.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -105,8 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code for this instance.</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, so it can disagree with the case-insensitive Equals. It
-            // throws when the wrapped string is null.
+            // It throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -267,14 +267,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public new bool Equals(AggregatedDataCounter input) {
             if (input == null) 
                 return false;
-            // Compares the stored text with the other object's ToJson using ordinal,
-            // case-insensitive matching. Differences in whitespace, member order or indentation
-            // make the objects unequal.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in whitespace, member order or indentation make the objects unequal.
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
-            // The hash comes from the exact stored text and is case-sensitive. A wrapper built
-            // with null text throws NullReferenceException here.
+            // A wrapper built with null text throws NullReferenceException here.
             return _jsonString.GetHashCode();
         }
         public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {

@@ -272,13 +272,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public new bool Equals(AggregatedDataCounterEx input) {
             if (input == null) 
                 return false;
-            // Ordinal, case-insensitive comparison of the stored text with the other object's
-            // ToJson. Formatting or member-order differences make the objects unequal.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting or member-order differences make the objects unequal.
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
-            // The hash is case-sensitive on the exact text. A wrapper built with null text throws
-            // NullReferenceException here.
+            // A wrapper built with null text throws NullReferenceException here.
             return _jsonString.GetHashCode();
         }
         public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {

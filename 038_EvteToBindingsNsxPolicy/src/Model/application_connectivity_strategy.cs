@@ -384,9 +384,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive text match with the other side's ToJson; a normal instance
-            // serializes indented, so it can differ in whitespace from the raw text.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a normal instance serializes indented, so it can differ in whitespace from
+            // the raw text.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -405,9 +405,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Ordinal, case-insensitive text comparison: {"a":1} and {"A":1} are equal, but {
-            // "a":1} with an extra space is not.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -416,8 +414,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, while Equals ignores case. Two wrappers equal under Equals can
-            // hash differently.
+            // Two wrappers equal under Equals can hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -317,9 +317,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares case-insensitively against the other object's ToJson; an ordinary instance
-            // serializes indented, so it matches only if the wrapped text has the same layout.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // an ordinary instance serializes indented, so it matches only if the wrapped text
+            // has the same layout.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -328,8 +328,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals ignores case, so wrappers that differ only in
-            // letter case are equal but may hash differently.
             return this._jsonString.GetHashCode();
         }
 

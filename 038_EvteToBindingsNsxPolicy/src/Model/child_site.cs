@@ -286,10 +286,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality is an ordinal, case-insensitive text match against the other object's
-            // ToJson output. Formatting differences such as indentation make two otherwise
-            // equivalent bodies unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting differences such as indentation make two otherwise equivalent
+            // bodies unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -298,8 +297,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws if the wrapper was built with a null string. It is also case-sensitive
-            // while Equals ignores case, so two equal wrappers can have different hash codes.
+            // This throws if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -280,9 +280,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Text comparison that ignores case. Whitespace or key-order differences make the
-            // objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or key-order differences make the objects unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -291,8 +290,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException for a null string. It is case-sensitive, so it can
-            // disagree with the case-insensitive Equals.
+            // Throws NullReferenceException for a null string.
             return _jsonString.GetHashCode();
         }
 

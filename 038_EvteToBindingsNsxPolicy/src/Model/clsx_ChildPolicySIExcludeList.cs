@@ -208,9 +208,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // The comparison ignores case and uses the other side's ToJson, which for a
-            // non-wrapper is the indented serialization.
-            return ( System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0 );
+            return ( System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0 );
         }
 
         public override int GetHashCode() {

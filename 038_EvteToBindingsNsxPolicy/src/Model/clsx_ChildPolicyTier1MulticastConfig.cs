@@ -207,9 +207,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // The check is an ordinal, case-insensitive comparison against input.ToJson(). The
-            // hash below is taken from the exact string.
-            return ( System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0 );
+            // The hash below is taken from the exact string.
+            return ( System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0 );
         }
 
         public override int GetHashCode() {

@@ -208,9 +208,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // The text is matched ignoring case against the other object's ToJson output, which is
-            // indented JSON unless that object is also a wrapper.
-            return ( System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0 );
+            return ( System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0 );
         }
 
         public override int GetHashCode() {

@@ -376,10 +376,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         return false;
       }
 
-      // Compares the stored text with the other object's ToJson output, ignoring case. Differences
-      // in whitespace or property order make two rules unequal. For a plain EndpointRule, ToJson
-      // output is indented.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Differences in whitespace or property order make two rules unequal. For a plain
+      // EndpointRule, ToJson output is indented.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>

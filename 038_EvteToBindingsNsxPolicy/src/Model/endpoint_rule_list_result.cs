@@ -253,9 +253,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         return false;
       }
 
-      // Case-insensitive ordinal comparison against the other object's ToJson. Formatting must
-      // match exactly apart from letter case.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>

@@ -223,10 +223,9 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         {
             if (input == null)
                 return false;
-            // Two instances are equal when the wrapped text matches the other object's ToJson
-            // output, ignoring case. A regular ChildNetworkSpan is compared through its indented
-            // serialization, so it matches only if that text lines up exactly apart from case.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase)==0;
+            // A regular ChildNetworkSpan is compared through its indented serialization, so it
+            // matches only if that text lines up exactly apart from case.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal)==0;
         }
 
         /// <summary>
@@ -234,8 +233,6 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes the raw text, so two wrappers whose text differs only in case are equal under
-            // Equals but can hash differently.
             return _jsonString.GetHashCode();
         }
 
@@ -450,10 +447,9 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         {
             if (input == null)
                 return false;
-            // Equality ignores case and compares against the other object's ToJson output. A typed
-            // instance therefore matches only if its indented serialization lines up with the
-            // wrapped text.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase)==0;
+            // A typed instance therefore matches only if its indented serialization lines up with
+            // the wrapped text.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal)==0;
         }
 
         /// <summary>

@@ -325,11 +325,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality here is a case-insensitive ordinal comparison of the wrapped text against
-            // the other object's ToJson output. A plain StaticIpv6PoolSpec is compared through its
-            // indented serialized form, so it matches only if that text is identical apart from
-            // letter case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -338,9 +334,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash comes from the exact string, while Equals ignores case. Two wrappers
-            // differing only in letter case compare equal but can hash differently, so they should
-            // not be mixed as keys.
             return _jsonString.GetHashCode();
         }
 
@@ -816,10 +809,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality here is a case-insensitive ordinal comparison of the wrapped text against
-            // the other object's ToJson output. A plain StaticMimeContent is compared through its
-            // indented serialized form, so whitespace and property order must line up exactly.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain StaticMimeContent is compared through its indented serialized form, so
+            // whitespace and property order must line up exactly.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -828,8 +820,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash comes from the exact string, while Equals ignores case. Two wrappers
-            // differing only in letter case compare equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

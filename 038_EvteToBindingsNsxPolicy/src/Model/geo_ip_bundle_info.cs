@@ -492,9 +492,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive ordinal match between the stored text and the other side's JSON; a
-            // plain GeoIpBundleInfo on the other side is compared through its own ToJson output.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // a plain GeoIpBundleInfo on the other side is compared through its own ToJson
+            // output.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -324,10 +324,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equal when the other object's JSON matches this text with letter case ignored.
             // Whitespace and property order still count, so a formatted model and compact raw JSON
             // with the same data compare unequal.
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0; 
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0; 
         }
 
         /// <summary>

@@ -244,9 +244,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares against the other object's JSON with letter case ignored. A regular
-            // instance renders indented JSON, so it matches only text formatted the same way.
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0; 
+            // A regular instance renders indented JSON, so it matches only text formatted the
+            // same way.
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0; 
         }
 
         /// <summary>

@@ -439,15 +439,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Compares the wrapped text with the other object's ToJson output, ignoring case. A
-            // typed LBService serializes with indentation, so it matches only when the wrapped
-            // text has exactly the same layout.
-            return String.Compare(this._jsonString, input.ToJson() , StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed LBService serializes with indentation, so it matches only when the
+            // wrapped text has exactly the same layout.
+            return String.Compare(this._jsonString, input.ToJson() , StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Taken from the raw text with case kept, so two wrappers that Equals treats as equal
-            // because they differ only in case can still get different hash codes.
             return this._jsonString.GetHashCode();
         }
 

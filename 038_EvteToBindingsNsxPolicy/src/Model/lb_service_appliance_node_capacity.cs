@@ -160,14 +160,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Matches only when the other object's ToJson text equals the wrapped text, ignoring
-            // case. A typed instance produces indented output, so whitespace has to line up too.
-            return String.Compare(this._jsonString, input.ToJson() , StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed instance produces indented output, so whitespace has to line up too.
+            return String.Compare(this._jsonString, input.ToJson() , StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Hashes the text with case kept, so wrappers that differ only in case compare equal
-            // but can hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -215,13 +215,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         /// <summary>
-        /// This compares the stored text with the other object's serialized JSON, ignoring case.
         /// Whitespace and member order must match exactly, so equivalent JSON with different
         /// formatting is not equal.
         /// </summary>
         public new bool Equals(LBServiceInstanceDetailPerTransportNode input) {
             if (input == null) return false;
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

@@ -172,10 +172,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         public new bool Equals(LBServiceListResult input) {
             if (input == null) return false;
-            // Ignores case but is sensitive to whitespace and member order. The other side is
-            // serialized in indented form, so the stored text matches only if it was produced the
-            // same way.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side is serialized in indented form, so the stored text matches only if
+            // it was produced the same way.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

@@ -284,9 +284,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             
-            // Just do string comparison between the 2 Json representation. Ignore case
-            // Potentially insufficent? E.g. Json is not sorted, but semantically they are the same
-            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // Just do string comparison between the 2 Json representation. E.g. Json is not
+            // sorted, but semantically they are the same
+            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>

@@ -377,10 +377,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The comparison is ordinal and ignores case, against the other object's ToJson. A
-            // plain model produces indented JSON, so it matches only if the wrapped text has
+            // A plain model produces indented JSON, so it matches only if the wrapped text has
             // exactly that formatting.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
         }
 
         /// <summary>

@@ -214,15 +214,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
 			if (input == null) {
 				return false;
 			}
-      // Equality compares this raw string against the other object's ToJson, ignoring case.
       // Whitespace or member order that differs from the indented output of ToJson makes the
       // objects unequal.
-      return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
 		public override int GetHashCode() {
-      // Throws when the wrapper was built with a null string. Because equality ignores case, two
-      // wrappers that count as equal can still hash differently.
+      // Throws when the wrapper was built with a null string.
       return _jsonString.GetHashCode();
     }
 

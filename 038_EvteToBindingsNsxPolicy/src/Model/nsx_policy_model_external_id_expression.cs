@@ -250,9 +250,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
 			if (input == null) {
 				return false;
 			}
-      // Compares the wrapped text with the other object's serialized form, ignoring case.
       // Formatting differences make the two unequal.
-      return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
 		public override int GetHashCode() {

@@ -185,15 +185,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison against the other object's JSON, so "A" and "a" in
-            // values count as equal, while reordered or reformatted but equal JSON does not.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws when the wrapper was built with a null string; this hash is case-sensitive
-            // while Equals ignores case, so equal wrappers can hash differently.
+            // Throws when the wrapper was built with a null string.
             return this._jsonString.GetHashCode();
         }
 

@@ -321,13 +321,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the raw text with the other object's ToJson output, ignoring case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws when the wrapper holds null; the hash is case-sensitive, unlike Equals.
+            // Throws when the wrapper holds null.
             return this._jsonString.GetHashCode();
         }
 

@@ -471,15 +471,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison ignores case and is done character by character, so whitespace or key
-            // order differences make two otherwise equal payloads unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so two texts that differ only in case
-            // are equal yet may hash differently; a null text throws here.
+            // a null text throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -384,12 +384,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // Compared as text with case ignored; differences in formatting or key order make the
             // result unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash, unlike Equals, and it throws if the wrapped text is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -241,11 +241,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The comparison is against the other object's ToJson text, ignoring case. Differences
-            // in whitespace or property order make the two unequal.
+            // Differences in whitespace or property order make the two unequal.
             return string.Compare(_jsonString,
                                     input.ToJson(),
-                                    StringComparison.OrdinalIgnoreCase) == 0;
+                                    StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

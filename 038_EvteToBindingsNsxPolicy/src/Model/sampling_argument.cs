@@ -230,9 +230,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       {
          if (input == null)
             return false;
-         // Equality compares the wrapped text with the other object's ToJson output, ignoring
-         // case. Any difference in whitespace or property order makes the two unequal.
-         return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+         // Any difference in whitespace or property order makes the two unequal.
+         return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
       }
 
       public override int GetHashCode()

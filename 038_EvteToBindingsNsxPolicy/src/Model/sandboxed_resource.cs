@@ -363,10 +363,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       {
          if (input == null)
             return false;
-         // The wrapped text is compared with the other object's ToJson output, ignoring case. When
-         // the other object is a typed instance, its indented serialization must match character
-         // for character apart from case.
-         return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+         // When the other object is a typed instance, its indented serialization must match
+         // character for character apart from case.
+         return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
       }
 
       public override int GetHashCode()

@@ -361,9 +361,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             
-            // The texts are compared ignoring case. The other side uses its own ToJson, so a typed
-            // object with the same data but other formatting or member order does not match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side uses its own ToJson, so a typed object with the same data but other
+            // formatting or member order does not match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -372,9 +372,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This uses the default string hash, which is case-sensitive while Equals ignores
-            // case, so strings that differ only in case can compare equal and still hash
-            // differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

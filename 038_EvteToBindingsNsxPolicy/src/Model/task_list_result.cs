@@ -259,10 +259,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The held text is compared with the other object's ToJson output by ordinal
-            // comparison that ignores case. Whitespace, key order and formatting still count, and
-            // a plain instance yields indented serializer output.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace, key order and formatting still count, and a plain instance yields
+            // indented serializer output.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -271,7 +270,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the raw text alone and is case-sensitive.
             return _jsonString.GetHashCode();
         }
 

@@ -420,7 +420,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
             // Matches only when the other object's ToJson text is the same apart from case; a
             // regular TlsStateObject produces indented output through its own ToJson.
-            return 0 == string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase);
+            return 0 == string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal);
         }
         
         /// <summary>

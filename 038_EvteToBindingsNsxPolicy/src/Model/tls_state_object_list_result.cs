@@ -245,9 +245,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Ignores case, but the hash from GetHashCode is case-sensitive, so these wrappers are
-            // unreliable as keys in hash-based collections.
-            return 0 == string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase);
+            return 0 == string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal);
         }
         
         /// <summary>

@@ -563,16 +563,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             if (input == null)
                 return false;
             
-            // The text is compared case-insensitively against the other side's ToJson. With a
-            // plain WidgetItem that means its indented output, so the same values written with
-            // other spacing or member order do not match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // With a plain WidgetItem that means its indented output, so the same values
+            // written with other spacing or member order do not match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case. Strings that differ only in
-            // case are equal yet may hash differently. A null _jsonString throws here.
+            // A null _jsonString throws here.
             return _jsonString.GetHashCode();
         }
     

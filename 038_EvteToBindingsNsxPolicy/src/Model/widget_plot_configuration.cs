@@ -298,15 +298,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             if (input == null)
                 return false;
             
-            // The comparison ignores case and runs against the other side's ToJson, which for a
-            // plain instance is its indented serialization.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so equal objects can hash
-            // differently. A null _jsonString throws.
+            // A null _jsonString throws.
             return _jsonString.GetHashCode();
         }
     
