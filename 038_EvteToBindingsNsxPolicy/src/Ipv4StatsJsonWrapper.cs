@@ -18,8 +18,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
     /// 
     public class Ipv4StatsJsonWrapper : Ipv4Stats, IJsonWrapper {
         /// <summary>
-        /// The raw JSON is kept as given and is the only state; ToJson, GetJson, equality and
-        /// hashing all read it, so a null string makes GetHashCode throw.
+        /// The raw JSON is kept as given and is the only state.
         /// </summary>
         private readonly String _jsonString;
 
@@ -344,7 +343,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

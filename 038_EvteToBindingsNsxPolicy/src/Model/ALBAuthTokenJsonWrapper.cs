@@ -67,8 +67,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
         public override int GetHashCode()
         {
-            // It throws when the wrapped string is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -14,8 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as given and is not parsed or checked here. A null string makes
-        /// GetHashCode throw.
+        /// The string is stored as given and is not parsed or checked here.
         /// </summary>
         public ALBControllerBackupConfigurationJsonWrapper(string jsonString)
         {
@@ -200,7 +199,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         #endregion IEquatable<ALBControllerBackupConfiguration>
 

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is not checked. A null value causes GetHashCode to throw.
+        /// The string is not checked.
         /// </summary>
         public ALBControllerCertificateJsonWrapper(string jsonString)
         {
@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         #endregion IEquatable<ALBControllerCertificate>
 

@@ -64,8 +64,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            // Null JSON text throws.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -153,8 +153,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            // Null text throws.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

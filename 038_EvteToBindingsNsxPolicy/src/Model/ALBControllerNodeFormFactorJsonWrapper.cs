@@ -38,8 +38,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public ALBControllerNodeFormFactorJsonWrapper(string jsonString)
         {
-            // The text is stored as given without being checked. A null string makes GetHashCode
-            // throw.
+            // The text is stored as given without being checked.
             _jsonString = jsonString;
         }
 
@@ -119,7 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public ALBControllerNodeFormFactorsJsonWrapper(string jsonString)
         {
-            // Stored without being checked. A null string makes GetHashCode throw.
+            // Stored without being checked.
             _jsonString = jsonString;
         }
 
@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -65,7 +65,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <param name="jsonString">String typed Json input</param>
         public ALBControllerNodeVMClusterConfigJsonWrapper(string jsonString) {
-            // Null is accepted here, but GetHashCode will then throw.
             _jsonString = jsonString;
         }
 
@@ -110,7 +109,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         #endregion
         #region Methods

@@ -38,7 +38,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <param name="jsonString">String typed Json input</param>
         public ALBControllerNodeVMDeploymentConfigJsonWrapper(string jsonString) {
-            // Passing null is allowed, but GetHashCode then throws NullReferenceException.
             _jsonString = jsonString;
         }
 
@@ -82,7 +81,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         #endregion
         #region Methods

@@ -22,7 +22,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public ALBControllerPKIProfileRequestJsonWrapper(string jsonString)
         {
-            // A null jsonString is accepted here, but it makes GetHashCode throw.
             this._jsonString = jsonString;
         }
         /// <summary>
@@ -129,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // The hash is computed from the raw text alone, with no field values.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -367,8 +367,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class ALBControllerUserCredentialJsonWrapper : ALBControllerUserCredential, IJsonWrapper
     {
         /// <summary>
-        /// Holds the raw text exactly as passed in. It may be null, in which case GetHashCode
-        /// throws.
+        /// Holds the raw text exactly as passed in.
         /// </summary>
         private readonly string _jsonString;
 
@@ -466,7 +465,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

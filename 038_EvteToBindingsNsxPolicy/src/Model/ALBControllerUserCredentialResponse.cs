@@ -291,7 +291,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class ALBControllerUserCredentialResponseJsonWrapper : ALBControllerUserCredentialResponse, IJsonWrapper
     {
         /// <summary>
-        /// The raw text, stored as given. A null here makes GetHashCode throw.
+        /// The raw text, stored as given.
         /// </summary>
         private readonly string _jsonString;
 
@@ -374,7 +374,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

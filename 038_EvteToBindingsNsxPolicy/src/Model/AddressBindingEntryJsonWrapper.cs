@@ -96,8 +96,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            // This hashes the exact stored text. It throws if the wrapper was built with null.
-            return _jsonString.GetHashCode();
+            // This hashes the exact stored text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()

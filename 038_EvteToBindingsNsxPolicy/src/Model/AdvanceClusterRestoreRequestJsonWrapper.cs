@@ -12,7 +12,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public AdvanceClusterRestoreRequestJsonWrapper(string jsonString) 
         {
-            // A null value is stored as given and causes GetHashCode to throw later.
             _jsonString = jsonString;
         }
 
@@ -68,7 +67,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -160,7 +160,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         private readonly string _jsonString;
 
         public AdvancedConfigJsonWrapper(string jsonString) {
-            // A null string is stored as is; GetHashCode would then throw NullReferenceException.
+            // A null string is stored as is.
             _jsonString = jsonString;
         }
 
@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// class.
     /// </summary>
     public AffectedProductDetailJsonWrapper(string jsonString) {
-        // No null check. A null string makes ToJson return null and GetHashCode throw.
+        // No null check.
         _jsonString = jsonString;
     }
     #region Properties
@@ -338,7 +338,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hash code.</returns>
     public override int GetHashCode() {
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

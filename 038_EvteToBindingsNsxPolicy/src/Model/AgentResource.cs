@@ -286,7 +286,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// class.
     /// </summary>
     public AgentResourceJsonWrapper(string jsonString) {
-        // Stored unchecked. A null string makes GetHashCode throw.
+        // Stored unchecked.
         _jsonString = jsonString;
     }
     #region Properties
@@ -371,8 +371,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hash code.</returns>
     public override int GetHashCode() {
-      // It throws if the wrapper was built with null.
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

@@ -25,7 +25,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">Input string.</param>
         public AggregateL2VpnPeerConfigJsonWrapper(string jsonString)
         {
-            // A null string is accepted here, but GetHashCode will then throw.
             this._jsonString = jsonString;
         }
 
@@ -117,7 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -68,8 +68,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
     public override int GetHashCode()
     {
-      // A null text makes this throw.
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
 

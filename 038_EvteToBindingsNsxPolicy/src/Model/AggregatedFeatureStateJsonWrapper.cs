@@ -39,9 +39,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
-        /// <summary>
-        /// A null string is stored as is, but GetHashCode will then throw.
-        /// </summary>
         public AggregatedFeatureStateJsonWrapper(string jsonString)
         {
             _jsonString = jsonString;
@@ -73,7 +70,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

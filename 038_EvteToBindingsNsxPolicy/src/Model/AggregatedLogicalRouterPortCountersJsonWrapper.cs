@@ -73,8 +73,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         public override int GetHashCode()
         {
-            // Hash of the raw text; a null string makes this throw.
-            return _jsonString.GetHashCode();
+            // Hash of the raw text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

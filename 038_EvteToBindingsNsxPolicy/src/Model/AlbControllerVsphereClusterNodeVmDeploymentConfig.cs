@@ -842,8 +842,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // The hash uses the stored JSON string, matching the text-based Equals for identical
-            // strings. A null string throws here.
-            return _jsonString.GetHashCode();
+            // strings.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -322,7 +322,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         
         /// <inheritdoc />
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode(); 
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode(); 
         }
             
         /// <summary>
@@ -555,7 +555,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         
         /// <inheritdoc />
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode(); 
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode(); 
         }
             
         /// <summary>
@@ -805,9 +805,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         
         /// <inheritdoc />
         public override int GetHashCode() {
-            // Hashing the raw string calls into the stored text, so a wrapper built with null
-            // throws here while Equals does not.
-            return this._jsonString.GetHashCode(); 
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode(); 
         }
             
         /// <summary>

@@ -94,9 +94,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case while Equals ignores it, so equal instances may hash differently;
-            // null text throws here.
-            return _jsonString.GetHashCode();
+            // Hashes with case while Equals ignores it, so equal instances may hash differently.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

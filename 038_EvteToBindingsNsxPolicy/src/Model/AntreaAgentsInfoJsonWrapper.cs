@@ -21,10 +21,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// A null string is accepted here, but GetHashCode then throws, and ToJson and GetJson
-        /// return null.
-        /// </summary>
         public AntreaAgentsInfoJsonWrapper(string jsonString)
         {
             _jsonString = jsonString;
@@ -137,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // Two wrappers that Equals treats as equal may therefore hash differently.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -36,9 +36,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
         }
 
-        /// <summary>
-        /// A null string is accepted here, but GetHashCode then throws and ToJson returns null.
-        /// </summary>
         public AntreaClusterInfoJsonWrapper(string jsonString)
         {
             _jsonString = jsonString;
@@ -162,7 +159,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">Json String that needs to be wrapped</param>
         public AntreaClusterListResultJsonWrapper(string jsonString)
         {
-            // A null string is stored as is. GetHashCode then throws NullReferenceException.
+            // A null string is stored as is.
             _jsonString = jsonString;   
         }
         
@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

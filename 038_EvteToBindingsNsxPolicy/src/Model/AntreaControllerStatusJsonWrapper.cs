@@ -129,8 +129,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is taken from the wrapped text directly. A null string throws here.
-            return _jsonString.GetHashCode();
+            // The hash is taken from the wrapped text directly.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -25,7 +25,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">Json String that needs to be wrapped</param>
         public AntreaHeartbeatConfigJsonWrapper(string jsonString)
         {
-            // A null string is accepted here, but GetHashCode later throws on it.
             _jsonString = jsonString;   
         }
         
@@ -98,7 +97,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -23,8 +23,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <param name="jsonString">the json string</param>
         public AntreaHeartbeatConfigListResultJsonWrapper(string jsonString) : base() {
-            // A null jsonString is accepted here, but GetHashCode will then throw
-            // NullReferenceException.
             _jsonString = jsonString;
         }
 
@@ -83,7 +81,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

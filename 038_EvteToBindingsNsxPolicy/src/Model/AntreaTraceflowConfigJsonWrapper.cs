@@ -24,8 +24,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <param name="jsonString">the json string</param>
         public AntreaTraceflowConfigJsonWrapper(string jsonString) : base() {
-            // A null jsonString is accepted here, but GetHashCode will then throw
-            // NullReferenceException.
             _jsonString = jsonString;
         }
 
@@ -132,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -50,7 +50,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return string.Compare(_jsonString, input.ToJson(),  StringComparison.Ordinal) == 0;
         }
 
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// Wrapped JSON is never inspected, so there is nothing to validate.

@@ -48,7 +48,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return string.Compare(_jsonString, input.ToJson(),  StringComparison.Ordinal) == 0;
         }
 
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// Skips base validation because the wrapped JSON is never parsed.

@@ -26,8 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override StatusEnum? Status { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         /// <summary>
-        /// The string is stored as given, with no parsing or validation. A null string is accepted
-        /// here, and GetHashCode would then throw.
+        /// The string is stored as given, with no parsing or validation.
         /// </summary>
         public ApplianceLatencyDataItemJsonWrapper(string jsonString)
         {
@@ -105,7 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         
         
         /// <summary>
-        /// The text is stored as given; a null string makes GetHashCode throw.
+        /// The text is stored as given.
         /// </summary>
         public ApplianceProcessDataJsonWrapper(string jsonString)
         {
@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -64,8 +64,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
 		public override int GetHashCode()
 		{
-			// A null wrapped string makes this throw NullReferenceException.
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		public override IEnumerable<IValidationResult> Validate()

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public AutoRejectIPOptionsGatewayFirewallConfigJsonWrapper(string jsonString)
         {
-            // Stored as given; a null string is kept and makes GetHashCode throw.
+            // Stored as given.
             _jsonString = jsonString;
         }
 
@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         #endregion Equality Methods

@@ -105,8 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            // a null JSON string throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 #pragma warning restore 1591
     {
         /// <summary>
-        /// Held verbatim and never parsed. Null is accepted, but GetHashCode will then throw.
+        /// Held verbatim and never parsed.
         /// </summary>
         private readonly string _jsonString;
 
@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <summary>Gets the hash code</summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -20,8 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <param name="jsonString"> JSON formatted string representation of an object</param>
         public BackupConfigurationJsonWrapper(string jsonString) {
-            // The string is kept exactly as given, with no parsing or check that it is JSON. A
-            // null string is accepted here, but it makes GetHashCode throw.
+            // The string is kept exactly as given, with no parsing or check that it is JSON.
             _jsonString = jsonString;
         }
 
@@ -150,7 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -34,8 +34,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public BareMetalServerInterfaceJsonWrapper(string jsonString)
         {
-            // The string is stored as given; a null string makes GetHashCode throw, and Equals
-            // then compares null against the other object's JSON.
+            // The string is stored as given.
             _jsonString = jsonString;
         }
 
@@ -141,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -91,11 +91,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // String hashing does not overflow; the unchecked block has no effect here. A null
-            // string makes this throw NullReferenceException.
+            // String hashing does not overflow; the unchecked block has no effect here.
             unchecked // Overflow is fine, just wrap
             {
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
         }
 

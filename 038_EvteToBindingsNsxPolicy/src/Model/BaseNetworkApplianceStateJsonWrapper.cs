@@ -92,9 +92,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // A null string makes this throw NullReferenceException. The unchecked block has
-                // no effect on a plain string hash.
-                return _jsonString.GetHashCode();
+                // The unchecked block has no effect on a plain string hash.
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
         }
 

@@ -39,9 +39,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         /// <summary>
-        /// A null jsonString is accepted here, but GetHashCode will then throw
-        /// NullReferenceException. Equals will then match only an input whose ToJson also returns
-        /// null.
+        /// Equals will then match only an input whose ToJson also returns null.
         /// </summary>
         public BaseRuleJsonWrapper(string jsonString)
         {
@@ -258,7 +256,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             // Two wrappers holding "ABC" and "abc" are equal but can hash differently, so they can
             // miss each other in a hash set or dictionary.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

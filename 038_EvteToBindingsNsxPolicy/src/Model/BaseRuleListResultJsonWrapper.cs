@@ -17,9 +17,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// default, since the base constructor sets nothing from this text.
         /// </summary>
         private readonly string _jsonString;
-        /// <summary>
-        /// A null jsonString is accepted here, but GetHashCode will then throw.
-        /// </summary>
         public BaseRuleListResultJsonWrapper(string jsonString)
         {
             _jsonString = jsonString;
@@ -71,7 +68,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -28,9 +28,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
-        /// <summary>
-        /// A null jsonString is accepted here, but GetHashCode will then throw.
-        /// </summary>
         public BaseSpanJsonWrapper(string jsonString)
         {
             _jsonString = jsonString;
@@ -81,7 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

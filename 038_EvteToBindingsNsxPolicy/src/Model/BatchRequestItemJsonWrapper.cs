@@ -42,7 +42,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public BatchRequestItemJsonWrapper(string jsonString)
         {
-            // A null string is stored as is, and GetHashCode then throws on it.
             _jsonString = jsonString;
         }
 
@@ -128,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

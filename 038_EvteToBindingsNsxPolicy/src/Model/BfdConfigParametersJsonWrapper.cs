@@ -93,8 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// Gets the hash code
         /// </summary>
         public override int GetHashCode() {
-            // A null string throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

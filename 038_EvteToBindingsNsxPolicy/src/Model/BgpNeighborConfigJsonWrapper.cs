@@ -57,8 +57,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// A null jsonString is not rejected here. ToJson and GetJson would then return null, and
-        /// GetHashCode would throw NullReferenceException.
+        /// A null jsonString is not rejected here.
         /// </summary>
         public BgpNeighborConfigJsonWrapper(string jsonString) { 
             _jsonString = jsonString;
@@ -277,7 +276,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             // Two wrappers that are equal under Equals can therefore produce different hash
             // codes.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

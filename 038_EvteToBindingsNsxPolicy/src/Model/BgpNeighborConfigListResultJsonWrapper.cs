@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             // The hash keeps case while Equals ignores it, so two wrappers that are equal can have
             // different hash codes.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

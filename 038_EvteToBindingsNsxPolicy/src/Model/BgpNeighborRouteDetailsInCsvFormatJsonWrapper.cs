@@ -90,8 +90,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // Hashes the exact stored text, so two wrappers that are Equal only through case
-            // differences can still hash differently; a null string throws here.
-            return this._jsonString.GetHashCode();
+            // differences can still hash differently.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

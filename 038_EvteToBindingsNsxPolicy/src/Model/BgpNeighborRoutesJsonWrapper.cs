@@ -127,8 +127,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // Hash follows the exact stored text, so wrappers equal only up to case may hash
-            // differently; a null string throws.
-            return this._jsonString.GetHashCode();
+            // differently.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -87,8 +87,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Tied to the exact stored text; a null string throws here.
-            return this._jsonString.GetHashCode();
+            // Tied to the exact stored text.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

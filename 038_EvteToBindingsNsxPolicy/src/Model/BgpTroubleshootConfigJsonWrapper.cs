@@ -95,8 +95,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         /// <inheritdoc />
         public override int GetHashCode() {
-            // This throws a NullReferenceException when the wrapper was built with a null string.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <inheritdoc />

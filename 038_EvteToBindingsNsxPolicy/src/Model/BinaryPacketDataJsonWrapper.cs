@@ -67,8 +67,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         /// <inheritdoc />
         public override int GetHashCode() {
-            // This throws when the wrapped string is null.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <inheritdoc />

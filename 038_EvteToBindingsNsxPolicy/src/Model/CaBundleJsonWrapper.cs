@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <inheritdoc/>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// Returns no validation results

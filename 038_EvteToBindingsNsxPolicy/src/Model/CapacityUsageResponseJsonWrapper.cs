@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public class CapacityUsageResponseJsonWrapper : CapacityUsageResponse, IJsonWrapper {
 
         /// <summary>
-        /// May be null; ToJson then returns null and GetHashCode throws.
+        /// May be null.
         /// </summary>
         private readonly string _jsonString;
 
@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

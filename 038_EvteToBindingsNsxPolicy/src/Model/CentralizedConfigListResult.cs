@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public class CentralizedConfigListResultJsonWrapper : CentralizedConfigListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
         private readonly string _jsonString;
         /// <summary>
-        /// The text is kept as given; a null string makes GetHashCode throw.
+        /// The text is kept as given.
         /// </summary>
         public CentralizedConfigListResultJsonWrapper(string jsonString) {
             this._jsonString = jsonString;
@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate() {

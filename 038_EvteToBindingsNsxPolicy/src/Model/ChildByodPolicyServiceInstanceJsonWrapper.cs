@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <param name="jsonString"> The Json response</param>
         public ChildByodPolicyServiceInstanceJsonWrapper(string jsonString) : base() {
-            // Kept as given; a null value here makes GetHashCode throw.
+            // Kept as given.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

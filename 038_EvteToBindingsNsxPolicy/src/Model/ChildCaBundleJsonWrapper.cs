@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
             // The hash takes case into account though Equals ignores it, so equal wrappers can get
             // different hashes.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

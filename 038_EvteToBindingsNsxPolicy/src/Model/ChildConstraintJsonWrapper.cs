@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">string read from json</param>
         public ChildConstraintJsonWrapper(string jsonString)
         {
-            // A null jsonString is stored as is. GetHashCode then throws, and ToJson returns null.
+            // A null jsonString is stored as is.
             _jsonString = jsonString;
         }
             
@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

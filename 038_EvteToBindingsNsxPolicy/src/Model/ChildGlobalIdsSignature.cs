@@ -251,8 +251,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-		    // throws when the wrapped string is null.
-		    return this._jsonString.GetHashCode();
+		    return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 	    }
 
         public override IEnumerable<IValidationResult> Validate()

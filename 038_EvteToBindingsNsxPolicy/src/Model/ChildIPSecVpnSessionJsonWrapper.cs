@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class ChildIPSecVpnSessionJsonWrapper : ChildIPSecVpnSession, EvteTo.Binding.OpenApi.Model.IJsonWrapper
   {
     /// <summary>
-    /// The text is stored verbatim without parsing; a null string makes GetHashCode throw.
+    /// The text is stored verbatim without parsing.
     /// </summary>
     public ChildIPSecVpnSessionJsonWrapper(string jsonString)
     {
@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
     /// <summary>
     /// To validate all properties of the instance

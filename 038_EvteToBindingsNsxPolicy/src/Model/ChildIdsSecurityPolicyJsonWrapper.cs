@@ -93,9 +93,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // Throws if the wrapper was built with a null string; case-differing strings that Equals
-      // accepts can hash differently.
-      return _jsonString.GetHashCode();
+      // case-differing strings that Equals accepts can hash differently.
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

@@ -286,8 +286,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     // @hashcode-annotations
     public override int GetHashCode()
     {
-      // Throws when the wrapper was built with null text.
-      return this._jsonString.GetHashCode();
+      return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 
     // @validation-annotations

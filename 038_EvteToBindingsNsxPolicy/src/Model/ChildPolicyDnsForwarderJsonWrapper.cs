@@ -18,8 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <param name="jsonString">JSON string content</param>
     public ChildPolicyDnsForwarderJsonWrapper(string jsonString) {
-      // The text is stored as given, with no parsing; null is accepted here but makes GetHashCode
-      // throw.
+      // The text is stored as given, with no parsing.
       _jsonString = jsonString;
     }
 
@@ -84,7 +83,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <param name="jsonString">JSON string content</param>
     public ChildPolicyDnsForwarderZoneJsonWrapper(string jsonString) {
-      // Stored without parsing; a null value is accepted but GetHashCode then throws.
+      // Stored without parsing.
       _jsonString = jsonString;
     }
 
@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

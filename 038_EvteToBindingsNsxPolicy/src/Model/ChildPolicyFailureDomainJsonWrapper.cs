@@ -86,8 +86,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hashcode of the object</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapped string is null.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
 

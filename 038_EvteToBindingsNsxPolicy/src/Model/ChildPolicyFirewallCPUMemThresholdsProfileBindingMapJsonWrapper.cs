@@ -82,8 +82,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hashcode of the object</returns>
         public override int GetHashCode()
         {
-            // A null string makes this throw.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
 

@@ -85,9 +85,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hashcode of the object</returns>
         public override int GetHashCode()
         {
-            // Throws if constructed with null, while ToJson and GetJson just return null in that
-            // case.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
 

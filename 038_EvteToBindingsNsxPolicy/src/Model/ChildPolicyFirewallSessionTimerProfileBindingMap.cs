@@ -222,9 +222,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns></returns>
         public override int GetHashCode() {
-            // Throws when the wrapper was built with null text, and so does this method's use in
-            // hashing.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

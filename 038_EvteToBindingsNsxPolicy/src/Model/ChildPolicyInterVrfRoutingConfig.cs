@@ -218,8 +218,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <param name="jsonString">String Representation of json object</param>
         public ChildPolicyInterVrfRoutingConfigJsonWrapper(String jsonString):base() {
-            // Any string is accepted, including null; with null, GetHashCode throws and Equals
-            // compares against null.
+            // Any string is accepted, including null.
             this._jsonString = jsonString;
         }
 
@@ -277,7 +276,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString"></param>
         public ChildPolicyVtepHAHostSwitchProfileJsonWrapper(string jsonString)
         {
-            // A null string is stored as given; GetHashCode then throws NullReferenceException.
+            // A null string is stored as given.
             _jsonString = jsonString;
         }
 
@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -244,9 +244,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash depends on case although equality ignores it. A null wrapped string throws
-            // here.
-            return _jsonString.GetHashCode();
+            // Hash depends on case although equality ignores it.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()
         {

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             // Fails when the stored string is null; case-differing strings equal under Equals may
             // still hash differently.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

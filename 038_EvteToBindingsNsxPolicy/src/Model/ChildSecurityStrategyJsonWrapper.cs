@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
 
             // The hash comes from the stored text alone, since no typed fields exist to mix in.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -223,8 +223,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         public override int GetHashCode() {
-            // This follows the stored JSON text, so a wrapper built with null throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate() {

@@ -28,8 +28,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">JSON String that can be used to construct child object or this.</param>
         public ChildTlsCertificateJsonWrapper(string jsonString)
         {
-            // A null string is stored as is; GetHashCode would then throw and Equals compares it
-            // as a null string.
+            // A null string is stored as is.
             _jsonString = jsonString;
         }
 
@@ -98,7 +97,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>To get hash code key</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

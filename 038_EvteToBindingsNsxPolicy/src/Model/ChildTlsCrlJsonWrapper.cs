@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>To get hash code key</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -17,8 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         
         public ChildTraceflowConfigJsonWrapper(string jsonString)
         {
-            // The string is stored as given; a null here makes GetHashCode throw and ToJson return
-            // null.
+            // The string is stored as given.
             _jsonString = jsonString;
         }
       
@@ -95,7 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

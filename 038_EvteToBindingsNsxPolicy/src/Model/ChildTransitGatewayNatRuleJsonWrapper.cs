@@ -120,9 +120,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the stored text alone. It throws when the wrapper was built with
-            // a null string.
-            return _jsonString.GetHashCode();
+            // The hash comes from the stored text alone.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 #endregion

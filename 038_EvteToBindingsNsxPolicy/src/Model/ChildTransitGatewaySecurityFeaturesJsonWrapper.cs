@@ -121,8 +121,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing uses the exact stored text. It throws when the wrapper holds a null string.
-            return _jsonString.GetHashCode();
+            // Hashing uses the exact stored text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 #endregion

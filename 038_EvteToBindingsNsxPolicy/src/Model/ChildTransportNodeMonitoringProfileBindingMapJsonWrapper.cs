@@ -119,9 +119,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash depends on the exact stored text. It throws when the wrapper was
-            // constructed with null.
-            return _jsonString.GetHashCode();
+            // The hash depends on the exact stored text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 #endregion

@@ -219,8 +219,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         private readonly String _jsonString;
 
         /// <summary>
-        /// The JSON text is stored as given and never parsed or checked. A null string makes
-        /// GetHashCode throw.
+        /// The JSON text is stored as given and never parsed or checked.
         /// </summary>
         public ChildVpcJsonWrapper(string jsonString) {
             this._jsonString = jsonString;
@@ -266,7 +265,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate(){

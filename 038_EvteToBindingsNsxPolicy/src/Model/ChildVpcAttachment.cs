@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         private readonly String _jsonString;
 
         /// <summary>
-        /// The text is stored without parsing. A null string makes GetHashCode throw.
+        /// The text is stored without parsing.
         /// </summary>
         public ChildVpcAttachmentJsonWrapper(string jsonString) {
             this._jsonString = jsonString;
@@ -256,7 +256,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate(){

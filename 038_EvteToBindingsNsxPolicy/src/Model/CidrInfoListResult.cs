@@ -362,7 +362,7 @@ public class CidrInfoListResultJsonWrapper : CidrInfoListResult, IJsonWrapper
         {
             unchecked // Overflow is fine, just wrap
             {
-                return this._jsonString.GetHashCode();
+                return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
             }
         }
 

@@ -626,7 +626,7 @@ public class CidrUsageDetailsJsonWrapper : CidrUsageDetails, IJsonWrapper
         {
             unchecked // Overflow is fine, just wrap
             {
-                return this._jsonString.GetHashCode();
+                return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
             }
         }
 

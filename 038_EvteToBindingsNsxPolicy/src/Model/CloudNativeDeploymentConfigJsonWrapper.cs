@@ -19,10 +19,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         private readonly string _jsonString;
         #endregion
 
-        /// <summary>
-        /// A null jsonString is accepted here, but GetHashCode will then throw
-        /// NullReferenceException.
-        /// </summary>
         public CloudNativeDeploymentConfigJsonWrapper(string jsonString)
         {            
             this._jsonString = jsonString;
@@ -125,7 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() 
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         

@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         #endregion
 
         /// <summary>
-        /// Nothing is parsed, so invalid JSON is accepted; a null jsonString makes GetHashCode
-        /// throw.
+        /// Nothing is parsed, so invalid JSON is accepted.
         /// </summary>
         public ClusterBackupInfoJsonWrapper(string jsonString)
         {            
@@ -146,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() 
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         

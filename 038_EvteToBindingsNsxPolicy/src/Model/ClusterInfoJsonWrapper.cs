@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
             // The hash comes from the stored text alone, so it depends on the wrapped string and
             // not on any property.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

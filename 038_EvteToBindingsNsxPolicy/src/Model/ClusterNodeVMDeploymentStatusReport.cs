@@ -593,8 +593,7 @@ public class ClusterNodeVMDeploymentStatusReportJsonWrapper : ClusterNodeVMDeplo
     public override int GetHashCode()
 #pragma warning restore CS0108
     {
-        // Throws NullReferenceException when the wrapper was built with null.
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
 #pragma warning disable CS0108

@@ -68,12 +68,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
-        /// <summary>
-        /// A null text throws here.
-        /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>A hash code for the current object.</returns>
         public override int GetHashCode() {
             // The hash depends only on the wrapped string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

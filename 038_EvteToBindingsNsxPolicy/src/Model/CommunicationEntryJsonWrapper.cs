@@ -36,8 +36,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// The text is stored as given, with no parsing or check. Null is accepted here, but
-        /// GetHashCode then throws.
+        /// The text is stored as given, with no parsing or check.
         /// </summary>
         public CommunicationEntryJsonWrapper(string jsonString)
         {
@@ -253,8 +252,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes only from the stored text. A null text throws NullReferenceException.
-            return _jsonString.GetHashCode();
+            // The hash comes only from the stored text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

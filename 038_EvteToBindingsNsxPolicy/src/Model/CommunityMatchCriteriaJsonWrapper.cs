@@ -117,9 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         //// Hash code
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with a null string,
-            // although Equals with a null string still works.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

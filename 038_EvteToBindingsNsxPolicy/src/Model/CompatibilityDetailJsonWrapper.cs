@@ -128,8 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         //// Hash code
         public override int GetHashCode()
         {
-            // Throws when constructed with a null string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public ComputeClusterIdfwConfigurationJsonWrapper(string jsonString)
         {
-            // The string is stored as given. A null here makes GetHashCode throw.
+            // The string is stored as given.
             this._jsonString = jsonString;
         }
 
@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

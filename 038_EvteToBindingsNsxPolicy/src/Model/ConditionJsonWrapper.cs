@@ -132,8 +132,7 @@ public bool Equals(Condition input)
 
 public override int GetHashCode()
 {
-    // This throws a NullReferenceException if the wrapper was built from a null string.
-    return _jsonString.GetHashCode();
+    return _jsonString == null ? 0 : _jsonString.GetHashCode();
 }
 
 public override IEnumerable<IValidationResult> Validate()

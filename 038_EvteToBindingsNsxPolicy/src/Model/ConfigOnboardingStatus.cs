@@ -361,7 +361,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class ConfigOnboardingStatusJsonWrapper : ConfigOnboardingStatus, IJsonWrapper
     {
         /// <summary>
-        /// The raw JSON text, stored unparsed. It may be null, which makes GetHashCode throw.
+        /// The raw JSON text, stored unparsed.
         /// </summary>
         private readonly string _jsonString;
 
@@ -450,7 +450,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

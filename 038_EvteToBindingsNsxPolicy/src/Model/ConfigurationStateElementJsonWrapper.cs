@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// Validate the current data annotations. Since this wrapper doesn't have any properties, we are passing empty list of validation errors.

@@ -84,8 +84,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public ConflictingEntityListResponseJsonWrapper (string jsonString)
         {
-            // The string is kept verbatim and null is not rejected. GetHashCode throws later if it
-            // is null.
+            // The string is kept verbatim and null is not rejected.
             _jsonString = jsonString;
         }
 
@@ -127,7 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// Validate the current data annotations. Since this wrapper doesn't have any properties, we are passing empty list of validation errors.

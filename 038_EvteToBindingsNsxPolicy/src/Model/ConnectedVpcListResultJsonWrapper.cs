@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is not parsed or checked here; a null string makes GetHashCode throw.
+        /// The text is not parsed or checked here.
         /// </summary>
         public ConnectedVpcListResultJsonWrapper(string jsonString)
         {
@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as is; a null one later throws in GetHashCode.
+        /// The string is stored as is.
         /// </summary>
         public ConnectivityAdvancedConfigJsonWrapper(string jsonString)
         {
@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

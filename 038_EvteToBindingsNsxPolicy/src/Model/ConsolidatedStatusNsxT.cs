@@ -282,8 +282,7 @@ public class ConsolidatedStatusNsxTJsonWrapper: ConsolidatedStatusNsxT, IJsonWra
         /// <returns>Hash code</returns>
 public override int GetHashCode()
         {
-             // Throws NullReferenceException when built with a null string.
-             return _jsonString.GetHashCode();
+             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

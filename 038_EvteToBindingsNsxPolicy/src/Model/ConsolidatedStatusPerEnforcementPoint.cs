@@ -227,8 +227,7 @@ public class ConsolidatedStatusPerEnforcementPointJsonWrapper: ConsolidatedStatu
         /// <returns>Hash code</returns>
 public override int GetHashCode()
         {
-             // Null input string makes this throw.
-             return _jsonString.GetHashCode();
+             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

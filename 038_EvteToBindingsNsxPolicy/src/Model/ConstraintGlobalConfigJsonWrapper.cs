@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
         public ConstraintGlobalConfigJsonWrapper(string jsonString)
         {
-            // Null is stored as given; GetHashCode would then throw a NullReferenceException.
+            // Null is stored as given.
             this._jsonString = jsonString;
         }
         /// <summary>
@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return (this._jsonString.GetHashCode());
+            return (this._jsonString == null ? 0 : this._jsonString.GetHashCode());
         }
         /// <summary>
         /// To validate all properties of the instance

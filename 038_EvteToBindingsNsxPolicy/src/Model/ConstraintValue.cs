@@ -239,8 +239,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">The Json string to create this object from</param>
         public ConstraintValueJsonWrapper(string jsonString)
         {
-            // The string is stored without parsing or checking. A null is accepted here, but
-            // GetHashCode will then throw.
+            // The string is stored without parsing or checking.
             this._jsonString = jsonString;
         }
 
@@ -291,7 +290,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

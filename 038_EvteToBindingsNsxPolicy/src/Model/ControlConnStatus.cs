@@ -343,7 +343,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public ControlConnStatusJsonWrapper(string jsonString)
         {
-            // A null jsonString is accepted here, but GetHashCode then throws on it.
             this._jsonString = jsonString;
         }
 
@@ -405,7 +404,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -76,8 +76,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the wrapped text. A null text throws here.
-            return _jsonString.GetHashCode();
+            // The hash comes from the wrapped text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -69,8 +69,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is taken from the wrapped text. A null text throws.
-            return _jsonString.GetHashCode();
+            // The hash is taken from the wrapped text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

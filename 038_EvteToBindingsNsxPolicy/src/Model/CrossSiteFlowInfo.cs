@@ -708,9 +708,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // A null wrapped string makes this throw. A case-only difference gives a different
-            // hash even though Equals says the objects are equal.
-            return this._jsonString.GetHashCode();
+            // A case-only difference gives a different hash even though Equals says the
+            // objects are equal.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -48,8 +48,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// The JSON text is stored as given; a null string is accepted here but makes GetHashCode
-        /// throw later.
+        /// The JSON text is stored as given.
         /// </summary>
         public CurrentBackupOperationStatusJsonWrapper(string jsonString) : base()
         {
@@ -144,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

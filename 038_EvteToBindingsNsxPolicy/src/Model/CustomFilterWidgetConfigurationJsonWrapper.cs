@@ -16,8 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The JSON text is stored as given, without parsing or checks; a null string makes
-        /// GetHashCode throw.
+        /// The JSON text is stored as given, without parsing or checks.
         /// </summary>
         public CustomFilterWidgetConfigurationJsonWrapper(string jsonString) : base()
         {
@@ -74,7 +73,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -107,8 +107,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine
             {
-                // Throws if the wrapper was built with a null string.
-                int hashCode = _jsonString.GetHashCode();
+                int hashCode = _jsonString == null ? 0 : _jsonString.GetHashCode();
                 return hashCode;
             }
         }

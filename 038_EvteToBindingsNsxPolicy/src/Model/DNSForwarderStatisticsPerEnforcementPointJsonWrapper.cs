@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
         public DNSForwarderStatisticsPerEnforcementPointJsonWrapper(string jsonString) {
-            // Not checked for null; a null string makes GetHashCode throw.
+            // Not checked for null.
             this._jsonString = jsonString;
         }
         // This object is only used to wrap Json string. Non of the properties are used in anyway
@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -223,8 +223,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
 
         public DatapathCounterResultJsonWrapper(string jsonString)
         {
-            // Kept as given and returned unchanged by ToJson and GetJson; a null string makes
-            // GetHashCode throw.
+            // Kept as given and returned unchanged by ToJson and GetJson.
             _jsonString = jsonString;
         }
 
@@ -301,7 +300,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <inheritdoc />

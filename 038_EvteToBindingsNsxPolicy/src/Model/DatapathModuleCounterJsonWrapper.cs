@@ -24,8 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">Json string returned from server in raw format</param>
         public DatapathModuleCounterJsonWrapper(string jsonString)
         {
-            // The string is kept exactly as received. ToJson, GetJson, Equals and GetHashCode all
-            // use it, and a null here makes GetHashCode throw.
+            // The string is kept exactly as received.
             this._jsonString = jsonString;
         }
 
@@ -105,7 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -188,8 +188,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         public override int GetHashCode() {
-            // A null string passed to the constructor makes this throw.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate() {

@@ -29,8 +29,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name ="jsonString">Json string of DeploymentChecksAction</param>
         public DeploymentChecksActionJsonWrapper(string jsonString)
         {
-            // The string is not checked, so null or malformed JSON is accepted here. A null string
-            // later makes GetHashCode throw.
+            // The string is not checked, so null or malformed JSON is accepted here.
             _jsonString = jsonString;
         }
 
@@ -94,7 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

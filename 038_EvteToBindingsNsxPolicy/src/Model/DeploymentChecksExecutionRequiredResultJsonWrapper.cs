@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name ="jsonString">Json string of DeploymentChecksExecutionRequiredResult</param>
         public DeploymentChecksExecutionRequiredResultJsonWrapper(string jsonString)
         {
-            // The string is stored without checks. A null value makes GetHashCode throw later.
+            // The string is stored without checks.
             _jsonString = jsonString;
         }
 
@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -46,8 +46,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public DeploymentProgressStatusJsonWrapper(string jsonString)
         {
-            // Kept by reference without null checks, so a null input makes GetHashCode throw
-            // later.
             _jsonString = jsonString;
         }
 
@@ -91,7 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

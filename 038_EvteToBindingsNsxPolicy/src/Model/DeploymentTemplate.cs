@@ -300,7 +300,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             // The hash comes from the raw string, so it differs from the base hash of the same
             // data.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -29,8 +29,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">Json string.</param>
         public DfwHeapMemoryUsageJsonWrapper(string jsonString)
         {
-            // The text is stored as given, with no parsing or null check. A null here makes
-            // GetHashCode throw later.
+            // The text is stored as given, with no parsing or null check.
             _jsonString = jsonString;
         }
 
@@ -181,7 +180,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

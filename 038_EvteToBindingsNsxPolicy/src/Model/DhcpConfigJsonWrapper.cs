@@ -24,8 +24,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">Json string.</param>
         public DhcpConfigJsonWrapper(string jsonString)
         {
-            // The text is stored as given without checking that it is valid JSON, and a null here
-            // makes GetHashCode throw.
             _jsonString = jsonString;
         }
 
@@ -121,7 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

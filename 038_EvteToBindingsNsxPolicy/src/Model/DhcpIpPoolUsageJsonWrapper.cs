@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         /// <param name="jsonString">JSON object represented as a string.</param>
         public DhcpIpPoolUsageJsonWrapper(string jsonString) {
-            // No null check is made; a null string makes GetHashCode throw and ToJson return null.
+            // No null check is made.
             _jsonString = jsonString;
         }
 
@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         ///</summary>
         public override int GetHashCode() {
             //return hashcode of the underlying json string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         ///<summary>

@@ -19,7 +19,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         /// <param name="jsonString">JSON object represented as a string.</param>
         public DhcpLeasePerIPJsonWrapper(string jsonString) {
-            // A null string is accepted here but makes GetHashCode throw later.
             _jsonString = jsonString;
         }
 
@@ -135,7 +134,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         ///</summary>
         public override int GetHashCode() {
             //return hashcode of the underlying json string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         ///<summary>

@@ -237,8 +237,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Throws NullReferenceException when the wrapper was built with a null string.
-                return this._jsonString.GetHashCode();
+                return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
             }
         }
 

@@ -613,8 +613,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
         public override int GetHashCode()
         {
-            // This throws if the wrapper was built with a null string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// No rules are checked, so this always yields an empty sequence.

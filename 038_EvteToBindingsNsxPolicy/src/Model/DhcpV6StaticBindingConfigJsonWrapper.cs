@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public DhcpV6StaticBindingConfigJsonWrapper(string jsonString)
         {         
             // The string is kept exactly as given, and ToJson, Equals and GetHashCode all rely on
-            // it; a null string makes GetHashCode throw.
+            // it.
             _jsonString = jsonString;      
         }
 
@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() 
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

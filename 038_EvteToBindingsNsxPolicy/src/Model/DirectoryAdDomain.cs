@@ -372,11 +372,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
-    /// <summary>
-    /// Throws if the wrapper holds null.
-    /// </summary>
     public override int GetHashCode() {
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
 

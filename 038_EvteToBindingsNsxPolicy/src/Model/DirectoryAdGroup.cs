@@ -221,8 +221,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     }
 
     public override int GetHashCode() {
-      // throws if the held string is null.
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
 

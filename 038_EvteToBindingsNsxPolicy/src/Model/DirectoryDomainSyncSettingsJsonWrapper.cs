@@ -88,8 +88,7 @@ public class DirectoryDomainSyncSettingsJsonWrapper : DirectoryDomainSyncSetting
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-        // A null stored string throws here.
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

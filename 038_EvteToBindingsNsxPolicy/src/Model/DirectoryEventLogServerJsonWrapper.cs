@@ -13,8 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as given. A null string makes GetHashCode throw
-        /// NullReferenceException.
+        /// The string is stored as given.
         /// </summary>
         public DirectoryEventLogServerJsonWrapper(string jsonString)
         {
@@ -138,7 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

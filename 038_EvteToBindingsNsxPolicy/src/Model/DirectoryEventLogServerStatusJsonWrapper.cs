@@ -61,12 +61,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
-        /// <summary>
-        /// It also throws NullReferenceException if the wrapped text is null.
-        /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -18,8 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class DirectoryGroupMemberJsonWrapper : DirectoryGroupMember, IJsonWrapper
     {
         /// <summary>
-        /// Every output and comparison of the wrapper comes from this text; a null string makes
-        /// GetHashCode throw.
+        /// Every output and comparison of the wrapper comes from this text.
         /// </summary>
         private readonly string _jsonString;
 	    
@@ -171,7 +170,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

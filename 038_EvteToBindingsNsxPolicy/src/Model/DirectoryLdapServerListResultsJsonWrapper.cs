@@ -19,10 +19,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// A null string is accepted here, but GetHashCode then throws, so callers should pass
-        /// non-null text.
-        /// </summary>
         public DirectoryLdapServerListResultsJsonWrapper(string jsonString) 
         {
             _jsonString = jsonString;
@@ -71,7 +67,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() 
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         #region IValidatableObject

@@ -19,9 +19,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// A null string is accepted here, but GetHashCode then throws.
-        /// </summary>
         public DirectoryOrgUnitJsonWrapper(string jsonString) 
         {
             _jsonString = jsonString;
@@ -82,7 +79,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() 
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         #region IValidatableObject

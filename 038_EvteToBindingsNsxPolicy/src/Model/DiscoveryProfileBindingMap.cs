@@ -178,8 +178,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            // Throws when built with a null string; hashing keeps case, unlike Equals.
-            return _jsonString.GetHashCode();
+            // hashing keeps case, unlike Equals.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -26,8 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         /// <summary>
         /// The string is stored exactly as passed and is never parsed here, so malformed JSON is
-        /// not detected at construction and only surfaces wherever the text is consumed later. A
-        /// null string is accepted here, but GetHashCode will then throw.
+        /// not detected at construction and only surfaces wherever the text is consumed later.
         /// </summary>
         public DistributedFirewallJsonWrapper(string jsonString)
         {
@@ -614,7 +613,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Returns hash code.</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             // The hash comes from the raw text, so two wrappers whose text differs only in
             // whitespace get different hashes.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         

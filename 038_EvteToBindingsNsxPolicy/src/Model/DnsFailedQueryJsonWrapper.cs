@@ -246,7 +246,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             // The hash is taken from the raw text, so it follows the exact characters of the
             // stored JSON.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         private readonly string _jsonString;
 
         public DnsForwarderStatsJsonWrapper(string jsonString) {
-            // Stored as given; null makes GetHashCode throw.
+            // Stored as given.
             this._jsonString = jsonString;
         }
         // This object is only used to wrap Json string. Non of the properties are used in anyway
@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             // matches only when the texts agree in case too.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -23,8 +23,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         ///</summary>
         public DomainDeploymentMapJsonWrapper(string jsonString)
         {
-        // No null check: a null here makes GetHashCode throw, while ToJson and GetJson return
-        // null.
         _jsonString=jsonString;
         }
 
@@ -82,7 +80,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return  this._jsonString.GetHashCode();
+            return  this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -23,7 +23,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         ///</summary>
         public DomainDeploymentMapListResultJsonWrapper(string jsonString)
         {
-        // No null check: a null here makes GetHashCode throw.
         _jsonString=jsonString;
         }
 
@@ -80,7 +79,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return  this._jsonString.GetHashCode();
+            return  this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         ///</summary>
         public DomainListResultJsonWrapper(string jsonString)
         {
-        // Not checked for null; a null makes GetHashCode throw.
+        // Not checked for null.
         _jsonString=jsonString;
         }
 
@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return  this._jsonString.GetHashCode();
+            return  this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

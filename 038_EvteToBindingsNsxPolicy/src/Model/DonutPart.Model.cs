@@ -76,9 +76,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 		///</summary>
 		///<returns>Hash code</returns>
 		public override int GetHashCode() {
-			// avoid relying on them as dictionary or set keys with mixed-case JSON. A null
-			// wrapped string throws here.
-			return this._jsonString.GetHashCode();
+			// avoid relying on them as dictionary or set keys with mixed-case JSON.
+			return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 		}
 
 		///<summary>
@@ -386,7 +385,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 		///</summary>
 		///<returns>Hash code</returns>
 		public override int GetHashCode() {
-			return this._jsonString.GetHashCode();
+			return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 		}
 
 		///<summary>

@@ -101,8 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hashcode</returns>
         public override int GetHashCode()
         {
-            // also throws if the wrapper was built with a null string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

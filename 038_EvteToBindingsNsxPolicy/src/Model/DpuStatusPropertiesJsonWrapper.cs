@@ -98,8 +98,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // This hash keeps case while Equals ignores it, so wrappers that are equal may not
-            // share a hash code; a null string throws here.
-            return _jsonString.GetHashCode();
+            // share a hash code.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -87,9 +87,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hashcode</returns>
         public override int GetHashCode()
         {
-            // Keeps case while Equals ignores it, so equal wrappers can hash differently; throws
-            // if built with null.
-            return _jsonString.GetHashCode();
+            // Keeps case while Equals ignores it, so equal wrappers can hash differently.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

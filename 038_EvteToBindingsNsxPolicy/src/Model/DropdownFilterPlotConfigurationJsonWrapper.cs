@@ -25,8 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public DropdownFilterPlotConfigurationJsonWrapper(string jsonString) 
         {
-            // The string is stored as given. Null is accepted here, but GetHashCode will then
-            // throw.
+            // The string is stored as given.
             _jsonString = jsonString;
         }
 
@@ -95,7 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public EdgeTnRemoteTunnelEndpointStateJsonWrapper(String jsonString)
         {
-            // Stored without parsing; a null value later makes GetHashCode throw.
+            // Stored without parsing.
             _jsonString = jsonString;
         }
 
@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         #endregion
 

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The argument is stored without checks. A null string makes GetHashCode throw.
+        /// The argument is stored without checks.
         /// </summary>
         public EdgeTransportNodeDatapathMemoryUsageJsonWrapper(string jsonString)
         {
@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -17,9 +17,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// property accessor shown here throws.
         /// </summary>
         private readonly string _jsonString;
-        /// <summary>
-        /// A null string is accepted here, but GetHashCode would then throw NullReferenceException.
-        /// </summary>
         public EndpointJsonWrapper(string jsonString)
         {
             this._jsonString = jsonString;
@@ -101,7 +98,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// The wrapped text is never parsed, so no validation results are ever produced.

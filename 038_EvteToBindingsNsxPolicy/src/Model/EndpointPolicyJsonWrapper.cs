@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
         /// <summary>
-        /// The string is kept as given; a null string makes GetHashCode throw.
+        /// The string is kept as given.
         /// </summary>
         public EndpointPolicyJsonWrapper(string jsonString)
         {
@@ -56,7 +56,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// Skips the 499 SequenceNumber limit check, because the text is never parsed.

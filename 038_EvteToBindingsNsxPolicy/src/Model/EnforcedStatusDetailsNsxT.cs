@@ -267,7 +267,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 unchecked // Overflow is fine, just wrap
                 {
                     // Hashes the stored text exactly as given.
-                    return _jsonString.GetHashCode();
+                    return _jsonString == null ? 0 : _jsonString.GetHashCode();
                 }
             }
     

@@ -239,7 +239,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 {
                     // The constructor accepts any string, and the hash is taken from that text as
                     // stored.
-                    return _jsonString.GetHashCode();
+                    return _jsonString == null ? 0 : _jsonString.GetHashCode();
                 }
             }
     

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public class EnforcementPointJsonWrapper : EnforcementPoint, IJsonWrapper {
         private readonly string _jsonString;
         public EnforcementPointJsonWrapper(string jsonString) {
-            // Stored as given; a null string makes GetHashCode throw.
+            // Stored as given.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

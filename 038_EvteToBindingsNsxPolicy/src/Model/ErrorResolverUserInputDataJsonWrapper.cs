@@ -120,8 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>HashCode integer value of the current object</returns>
         public override int GetHashCode()
         {
-            // This throws if the wrapper was built with a null string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -285,7 +285,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">json string or byte array</param>
         public ExportRequestParameterJsonWrapper(string jsonString)
         {
-            // Held exactly as given; passing null makes GetHashCode throw later.
+            // Held exactly as given.
             this._jsonString = jsonString;
         }
 
@@ -360,7 +360,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

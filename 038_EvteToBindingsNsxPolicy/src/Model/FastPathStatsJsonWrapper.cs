@@ -17,8 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">Json string used for initialization.</param>
         public FastPathStatsJsonWrapper(string jsonString)
         {
-            // The text is kept verbatim and is not parsed. Null is accepted here, but GetHashCode
-            // then throws a NullReferenceException.
+            // The text is kept verbatim and is not parsed.
             _jsonString = jsonString;
             
         }
@@ -287,7 +286,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode()  {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -70,11 +70,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // stored string in the same indented layout.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
-        /// <summary>
-        /// Throws NullReferenceException when the wrapper was built with a null string.
-        /// </summary>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate() {
             yield break;

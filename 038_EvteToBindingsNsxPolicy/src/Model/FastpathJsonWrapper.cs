@@ -90,11 +90,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
-        /// <summary>
-        /// A null wrapped string throws here.
-        /// </summary>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -70,11 +70,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // to share that exact layout.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
-        /// <summary>
-        /// Throws when the wrapper holds a null string.
-        /// </summary>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate() {
             yield break;

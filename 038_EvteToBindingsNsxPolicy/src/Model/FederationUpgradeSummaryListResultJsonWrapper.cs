@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public class FederationUpgradeSummaryListResultJsonWrapper : FederationUpgradeSummaryListResult, IJsonWrapper {
         private readonly String _jsonString;
         /// <summary>
-        /// The string is stored as given; a null string makes GetHashCode throw.
+        /// The string is stored as given.
         /// </summary>
         public FederationUpgradeSummaryListResultJsonWrapper(String jsonString) { _jsonString = jsonString; }
         
@@ -52,7 +52,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

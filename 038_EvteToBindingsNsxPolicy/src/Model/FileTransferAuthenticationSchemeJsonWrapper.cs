@@ -106,8 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>int</returns>
         public override int GetHashCode()
         {
-            // A null wrapped string throws here.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -40,8 +40,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// A null string is stored as is; GetHashCode would then throw, and ToJson would return
-        /// null.
+        /// A null string is stored as is.
         /// </summary>
         public FirewallExcludeListMembersCountJsonWrapper(string jsonString)
         {
@@ -94,7 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
             /// <summary>

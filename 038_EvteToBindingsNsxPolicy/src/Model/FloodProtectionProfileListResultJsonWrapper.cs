@@ -63,12 +63,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
 
-        /// <summary>
-        /// a null string throws here.
-        /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

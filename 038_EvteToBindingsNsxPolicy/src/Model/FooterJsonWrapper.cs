@@ -75,12 +75,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
 
-        /// <summary>
-        /// A null JSON string throws here.
-        /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// Any string is accepted, including null; a null string makes GetHashCode throw.
+        /// Any string is accepted, including null.
         /// </summary>
         public FqdnAnalysisConfigJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

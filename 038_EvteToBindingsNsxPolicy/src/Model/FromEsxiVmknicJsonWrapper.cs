@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// Any string is accepted, including null; a null string makes GetHashCode throw.
+        /// Any string is accepted, including null.
         /// </summary>
         public FromEsxiVmknicJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
       }
         /// <summary>
-        /// Stored without parsing; a null string here makes GetHashCode throw later.
+        /// Stored without parsing.
         /// </summary>
         public FullSyncStateJsonWrapper(string jsonString)
         {
@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

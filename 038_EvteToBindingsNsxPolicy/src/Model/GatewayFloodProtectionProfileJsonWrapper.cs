@@ -9,8 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
   public class GatewayFloodProtectionProfileJsonWrapper : GatewayFloodProtectionProfile, IJsonWrapper {
     /// <summary>
-    /// The text is stored as given. Nothing parses or checks it, and a null string makes
-    /// GetHashCode throw.
+    /// The text is stored as given.
     /// </summary>
     public GatewayFloodProtectionProfileJsonWrapper(string jsonString) {
       this._jsonString = jsonString;
@@ -51,7 +50,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     }
 
     public override int GetHashCode() {
-      return this._jsonString.GetHashCode();
+      return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 
     override public IEnumerable<IValidationResult> Validate() {

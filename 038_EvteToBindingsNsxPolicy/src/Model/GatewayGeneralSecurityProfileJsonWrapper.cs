@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
   public class GatewayGeneralSecurityProfileJsonWrapper : GatewayGeneralSecurityProfile, IJsonWrapper {
     /// <summary>
-    /// The string is kept exactly as passed in. A null string makes GetHashCode throw.
+    /// The string is kept exactly as passed in.
     /// </summary>
     public GatewayGeneralSecurityProfileJsonWrapper(string jsonString) {
       this._jsonString = jsonString;
@@ -50,7 +50,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     }
 
     public override int GetHashCode() {
-      return this._jsonString.GetHashCode();
+      return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 
     override public IEnumerable<IValidationResult> Validate() {

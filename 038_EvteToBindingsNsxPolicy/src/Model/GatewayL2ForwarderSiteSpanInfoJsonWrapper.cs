@@ -136,8 +136,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash Code</returns>
         override public int GetHashCode()
         {
-            // This assumes a non-null string. A wrapper built from null throws here.
-            return this._jsonString.GetHashCode();
+            // This assumes a non-null string.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

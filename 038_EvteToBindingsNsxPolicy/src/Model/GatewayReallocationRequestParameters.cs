@@ -403,8 +403,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         ///</Summary>
         public override int GetHashCode()
         {
-            // A wrapper built with a null string throws here.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         ///<summary>

@@ -386,8 +386,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         ///</Summary>
         public override int GetHashCode()
         {
-            // This throws when the wrapper was built with a null string.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         ///<summary>

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">Json string representing the object</param>
         public GeneralSecurityProfileBindingMapJsonWrapper(string jsonString)
         {
-            // The text is stored unvalidated; a null value makes GetHashCode throw.
+            // The text is stored unvalidated.
             this._jsonString = jsonString;
         }
         
@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         
         /// <summary>

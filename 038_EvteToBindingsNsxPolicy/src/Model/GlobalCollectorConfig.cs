@@ -404,8 +404,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// The string is stored as given, with no parsing or checking. A null string makes
-        /// GetHashCode throw.
+        /// The string is stored as given, with no parsing or checking.
         /// </summary>
         public GlobalCollectorConfigJsonWrapper(String jsonString)
         {
@@ -481,7 +480,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -310,12 +310,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
-        /// <summary>
-        /// A null string throws here.
-        /// </summary>
         override public int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -99,9 +99,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash depends on case while equality ignores it. Throws if the wrapped text is
-            // null.
-            return _jsonString.GetHashCode();
+            // The hash depends on case while equality ignores it.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         #endregion
 

@@ -146,9 +146,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash depends on case but equality does not. Throws if the wrapped text is
-            // null.
-            return _jsonString.GetHashCode();
+            // The hash depends on case but equality does not.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         #endregion
 

@@ -20,10 +20,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Every inherited data property stays unset.
         /// </summary>
         private readonly string _jsonString;
-        /// <summary>
-        /// A null string is accepted here, but GetHashCode will then throw and ToJson will return
-        /// null.
-        /// </summary>
         public GreTunnelTrafficStatisticsJsonWrapper(string jsonString)
         {
             _jsonString = jsonString;
@@ -105,7 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

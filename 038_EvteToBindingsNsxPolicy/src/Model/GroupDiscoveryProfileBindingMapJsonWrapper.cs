@@ -60,7 +60,7 @@ private readonly string _jsonString;
     }
 
 	public override int GetHashCode() {
-	    return _jsonString.GetHashCode();
+	    return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
 	/// <summary>

@@ -107,7 +107,7 @@ private readonly string _jsonString;
 	/// So "A" and "a" compare equal but may hash differently.
 	/// </summary>
 	public override int GetHashCode() {
-	    return _jsonString.GetHashCode();
+	    return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
 	/// <summary>

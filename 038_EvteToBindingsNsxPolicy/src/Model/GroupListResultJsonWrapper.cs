@@ -89,9 +89,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws if the text is null. Case-only differences may give different hashes for
-            // instances that Equals treats as equal.
-            return this._jsonString.GetHashCode();
+            // Case-only differences may give different hashes for instances that Equals treats as
+            // equal.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

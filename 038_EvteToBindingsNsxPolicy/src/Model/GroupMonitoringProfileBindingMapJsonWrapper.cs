@@ -128,7 +128,7 @@ using EvteTo.Binding.OpenApi.Client;
 	/// <returns>Hash code</returns>
 	public override int GetHashCode()
 	{
-	    return _jsonString.GetHashCode();
+	    return _jsonString == null ? 0 : _jsonString.GetHashCode();
 	}
 
 	/// <summary>

@@ -278,8 +278,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             /// </summary>
             public GroupScopeExpressionJsonWrapper(string jsonString)
             {
-                // The string is stored as given, with no parsing or validation. A null string
-                // makes GetHashCode throw.
+                // The string is stored as given, with no parsing or validation.
                 _jsonString = jsonString;
             }
             /// <summary>
@@ -339,7 +338,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             /// <returns>Hash code</returns>
             public override int GetHashCode()
             {
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
 
             /// <summary>

@@ -383,8 +383,7 @@ public bool ShouldSerializeSubHeaders() {
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     { 
-      // Throws NullReferenceException when constructed with a null string.
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

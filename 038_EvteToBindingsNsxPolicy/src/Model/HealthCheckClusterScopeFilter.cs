@@ -305,7 +305,7 @@ public bool ShouldSerializeClusterExternalId() {
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     { 
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

@@ -295,8 +295,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // Hashes with case, unlike Equals, so two wrappers equal by Equals can give different
-            // hash codes; a null string throws here.
-            return this._jsonString.GetHashCode();
+            // hash codes.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -48,8 +48,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
-            // This throws when the wrapper was built with a null string.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate() {
             yield break;

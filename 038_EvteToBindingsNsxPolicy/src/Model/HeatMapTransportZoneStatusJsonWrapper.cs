@@ -45,8 +45,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
-            // This throws NullReferenceException if the wrapper holds a null string.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate() {
             yield break;

@@ -101,7 +101,7 @@ public class HighPerformanceConfigJsonWrapper : HighPerformanceConfig, IJsonWrap
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     public override IEnumerable<IValidationResult> Validate()

@@ -83,7 +83,7 @@ public class HighPerformanceConfigParamsJsonWrapper : HighPerformanceConfigParam
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     public override IEnumerable<IValidationResult> Validate()

@@ -55,7 +55,7 @@ public class HostConfigCsvRecordJsonWrapper : HostConfigCsvRecord, IJsonWrapper
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     public override IEnumerable<IValidationResult> Validate()

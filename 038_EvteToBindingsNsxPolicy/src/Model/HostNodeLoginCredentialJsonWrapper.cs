@@ -48,7 +48,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public HostNodeLoginCredentialJsonWrapper(string jsonString)
         {
-            // Null is accepted here, but GetHashCode then throws NullReferenceException.
             _jsonString = jsonString;
         }
 
@@ -158,7 +157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -43,8 +43,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">The json string to wrap.</param>
         public HostScrxDebugStatsJsonWrapper(string jsonString)
         {
-            // A null string is stored as is, so GetHashCode then throws and Equals compares null
-            // against the other side's JSON.
             this._jsonString = jsonString;
         }
 
@@ -416,8 +414,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // a null wrapped string throws here.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         

@@ -43,7 +43,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">The json string to wrap.</param>
         public HostScrxMonitorStatsJsonWrapper(string jsonString)
         {
-            // Stored without checking; a null string later makes GetHashCode throw.
+            // Stored without checking.
             this._jsonString = jsonString;
         }
 
@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         

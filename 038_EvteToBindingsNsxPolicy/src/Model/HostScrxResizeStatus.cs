@@ -386,7 +386,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	/// </summary>
 	public class HostScrxResizeStatusJsonWrapper : HostScrxResizeStatus, IJsonWrapper {
 		public HostScrxResizeStatusJsonWrapper(string jsonString) : base() {
-			// Stored as given. A null string makes ToJson return null and makes GetHashCode throw.
+			// Stored as given.
 			_jsonString = jsonString;
 		}
 		private readonly string _jsonString;
@@ -469,7 +469,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 		}
 
 		public override int GetHashCode() {
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		/// <summary>

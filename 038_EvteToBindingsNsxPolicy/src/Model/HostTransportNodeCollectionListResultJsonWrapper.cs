@@ -57,8 +57,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		
 		public override int GetHashCode()
 		{
-			// Throws on null text.
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 		
 		// custom validation method

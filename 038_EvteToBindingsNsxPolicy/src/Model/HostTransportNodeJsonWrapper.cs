@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <param name="jsonString">Json String</param>
         public HostTransportNodeJsonWrapper(string jsonString) {
-            // No check is made here; a null string is accepted, and GetHashCode would then throw.
+            // No check is made here.
             _jsonString = jsonString;
         }
 
@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return (_jsonString.GetHashCode());
+            return (_jsonString == null ? 0 : _jsonString.GetHashCode());
         }
 
         /// <summary>

@@ -33,7 +33,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </param>
         public IPDiscoveryProfileJsonWrapper(string jsonString) 
         {
-            // A null string is stored as given, and GetHashCode will then throw.
             _jsonString = jsonString;
         }
 
@@ -158,7 +157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

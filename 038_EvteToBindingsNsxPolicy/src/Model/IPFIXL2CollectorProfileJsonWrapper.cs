@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
 		public IPFIXL2CollectorProfileJsonWrapper(string jsonString)
 		{
-			// Stored as given, with no parsing or checking; a null string makes GetHashCode throw.
+			// Stored as given, with no parsing or checking.
 			_jsonString = jsonString;
 		}
 		/// <summary>
@@ -67,7 +67,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
 		public IPFIXL2CollectorProfileListResultJsonWrapper(string jsonString)
 		{
-			// Kept verbatim; a null string makes GetHashCode throw.
+			// Kept verbatim.
 			_jsonString = jsonString;
 		}
 		/// <summary>
@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
         /// <summary>

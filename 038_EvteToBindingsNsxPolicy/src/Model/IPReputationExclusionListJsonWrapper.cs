@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <inheritdoc/>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         ///<inheritdoc/>

@@ -346,8 +346,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public IPSecVPNTrafficCountersJsonWrapper(string jsonString)
         {
-            // A null jsonString is stored as given, and GetHashCode then throws
-            // NullReferenceException.
             _jsonString = jsonString;
         }
         
@@ -530,7 +528,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // The hash comes from the raw text alone, with case taken into account.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

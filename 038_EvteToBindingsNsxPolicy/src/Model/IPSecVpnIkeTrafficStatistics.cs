@@ -348,9 +348,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built from a null string; Equals
-            // with a null _jsonString still works because string.Compare accepts null.
-            return _jsonString.GetHashCode();
+            // Equals with a null _jsonString still works because string.Compare accepts null.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

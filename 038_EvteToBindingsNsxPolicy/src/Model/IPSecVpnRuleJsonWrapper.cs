@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
     
         /// <summary>
-        /// No null check; a null string makes GetHashCode throw.
+        /// No null check.
         /// </summary>
         public IPSecVpnRuleJsonWrapper(string jsonString)
         {
@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class IPSecVpnSessionListResultJsonWrapper: IPSecVpnSessionListResult, IJsonWrapper
     {
         /// <summary>
-        /// The raw text is held as given; nothing parses or checks it, and a null string makes
-        /// GetHashCode throw.
+        /// The raw text is held as given.
         /// </summary>
         private readonly string _jsonString;
 
@@ -103,7 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code. Returns the hash code of the Json string.</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

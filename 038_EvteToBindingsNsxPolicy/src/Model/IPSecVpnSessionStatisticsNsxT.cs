@@ -329,7 +329,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class IPSecVpnSessionStatisticsNsxTJsonWrapper : IPSecVpnSessionStatisticsNsxT, IJsonWrapper {
         private readonly string _jsonString;
         /// <summary>
-        /// The string is stored as given; a null string makes GetHashCode throw.
+        /// The string is stored as given.
         /// </summary>
         public IPSecVpnSessionStatisticsNsxTJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -448,7 +448,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

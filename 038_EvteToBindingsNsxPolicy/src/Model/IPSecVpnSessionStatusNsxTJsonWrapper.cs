@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// The string is stored as given. A null string makes GetHashCode throw.
+        /// The string is stored as given.
         /// </summary>
         public IPSecVpnSessionStatusNsxTJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-           return _jsonString.GetHashCode();
+           return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -347,8 +347,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public IPSecVpnTrafficCountersJsonWrapper(string jsonString)
         {
-            // A null jsonString is stored as given, and GetHashCode then throws
-            // NullReferenceException.
             _jsonString = jsonString;
         }
         
@@ -531,7 +529,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // The hash comes from the raw text alone, with case taken into account.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         public override int GetHashCode() => 
-            _jsonString.GetHashCode();
+            _jsonString == null ? 0 : _jsonString.GetHashCode();
 
 
         /// <summary>

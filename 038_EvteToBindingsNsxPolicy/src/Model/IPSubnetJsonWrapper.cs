@@ -72,11 +72,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
-        /// <summary>
-        /// This throws when the wrapper was built with null text.
-        /// </summary>
         public override int GetHashCode() {
-             return _jsonString.GetHashCode();
+             return _jsonString == null ? 0 : _jsonString.GetHashCode();
          }
          /// <summary>
          /// The wrapper always passes validation, even if the text holds a prefix length outside 1

@@ -73,7 +73,7 @@ public class IPv4DiscoveryOptionsJsonWrapper : IPv4DiscoveryOptions, EvteTo.Bind
     }
 
     public override int GetHashCode() {
-        return this._jsonString.GetHashCode();
+        return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 
     public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {

@@ -20,9 +20,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// </summary>
     private readonly string _jsonString;
 
-    /// <summary>
-    /// A null string is accepted, but GetHashCode will then throw.
-    /// </summary>
     public IPv6DiscoveryOptionsJsonWrapper(string jsonString)
     {
         _jsonString = jsonString;
@@ -97,7 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
     public override int GetHashCode()
     {
-        return this._jsonString.GetHashCode();
+        return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 
     /// <summary>

@@ -30,8 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString"> Json string containing IdentityGroupInfo</param>
         public IdentityGroupInfoJsonWrapper(string jsonString)
         {
-            // No null or format check is made. A null string makes GetHashCode throw and makes
-            // ToJson return null.
+            // No null or format check is made.
             _jsonString = jsonString;
         }
 
@@ -121,7 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code integer</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -25,7 +25,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString"> Json string containing IdentitySourceLdapServerEndpoint</param>
         public IdentitySourceLdapServerEndpointJsonWrapper(string jsonString)
         {
-            // Null is accepted here, but GetHashCode on that wrapper then throws.
             _jsonString = jsonString;
         }
 
@@ -103,7 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code integer</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString"> Json string containing IdentitySourceLdapServer</param>
         public IdentitySourceLdapServerJsonWrapper(string jsonString)
         {
-            // The string is not checked. A null value makes GetHashCode throw.
+            // The string is not checked.
             _jsonString = jsonString;
         }
 
@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // Values that are equal under Equals may hash differently.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// The string is stored as given. A null string makes GetHashCode throw.
+        /// The string is stored as given.
         /// </summary>
         public IdfwVirtualMachineConditionJsonWrapper(string jsonString) : base()
         {
@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -102,9 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // A wrapper built with a null string throws here, and also on equality checks that
-                // call ToJson.
-                int hashCode = _jsonString.GetHashCode();
+                int hashCode = _jsonString == null ? 0 : _jsonString.GetHashCode();
                 return hashCode;
             }
         }

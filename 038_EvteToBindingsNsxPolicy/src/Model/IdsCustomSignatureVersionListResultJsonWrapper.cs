@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // Uses only the wrapped text, so wrappers with the same string always share a hash
                 // code.
-                int hashCode = _jsonString.GetHashCode();
+                int hashCode = _jsonString == null ? 0 : _jsonString.GetHashCode();
                 return hashCode;
             }
         }

@@ -78,8 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <return>hash code as int.</return>
         public override int GetHashCode()
         {
-            // a null string throws here.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
 

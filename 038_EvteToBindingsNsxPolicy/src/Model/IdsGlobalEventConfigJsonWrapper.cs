@@ -138,8 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <return>hash code as int.</return>
         public override int GetHashCode()
         {
-            // throws if the wrapper was built with null.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
 

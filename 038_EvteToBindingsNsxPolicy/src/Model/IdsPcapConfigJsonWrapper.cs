@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>        
         public IdsPcapConfigJsonWrapper(string jsonString)
         {
-            // Stored without a null check; a null string makes GetHashCode throw.
+            // Stored without a null check.
             _jsonString = jsonString;
         }
 
@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         #endregion Equality
 

@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         /// <see cref="ValidatableObject.GetHashCode()"/>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <see cref="ValidatableObject.Validate(ValidationContext)"/>

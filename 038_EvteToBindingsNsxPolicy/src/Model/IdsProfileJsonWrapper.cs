@@ -153,8 +153,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            // A null jsonString throws here.
-            return this._jsonString.GetHashCode(); 
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode(); 
         }
 
         /// <summary>

@@ -294,7 +294,7 @@ public class IdsRawSignaturesJsonWrapper : IdsRawSignatures, IJsonWrapper {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -386,7 +386,7 @@ public class IdsRuleJsonWrapper : IdsRule, IJsonWrapper {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -54,8 +54,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
 		public override int GetHashCode()
 		{
-			// a null string throws here.
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		/// <summary>

@@ -144,8 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         public override int GetHashCode() {
-            // this throws if the text is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -16,8 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class IdsSecurityPolicyStatisticsForEnforcementPointJsonWrapper : IdsSecurityPolicyStatisticsForEnforcementPoint, IJsonWrapper
     {
         /// <summary>
-        /// The raw reply text is kept verbatim; ToJson, GetJson, equality and the hash all read it,
-        /// so a null string makes GetHashCode throw.
+        /// The raw reply text is kept verbatim.
         /// </summary>
         private readonly string _jsonString;
         public IdsSecurityPolicyStatisticsForEnforcementPointJsonWrapper(string jsonString)
@@ -118,7 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -17,8 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class IdsSecurityPolicyStatisticsListResultJsonWrapper : IdsSecurityPolicyStatisticsListResult, IJsonWrapper
     {
         /// <summary>
-        /// The raw reply text is kept as received; every member below reads it, and a null string
-        /// makes GetHashCode throw.
+        /// The raw reply text is kept as received.
         /// </summary>
         private readonly string _jsonString;
         public IdsSecurityPolicyStatisticsListResultJsonWrapper(string jsonString)
@@ -97,7 +96,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -41,8 +41,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                     /// <summary>
                     /// The string is stored as is. Null and malformed JSON are accepted here, and
-                    /// nothing reports the problem at this point. A null string later makes
-                    /// GetHashCode throw NullReferenceException.
+                    /// nothing reports the problem at this point.
                     /// </summary>
                     public IdsSignatureJsonWrapper(String jsonString)
                     {
@@ -438,13 +437,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
                     }
 
-                    /// <summary>
-                    /// It throws NullReferenceException when the wrapper was built from a null
-                    /// string.
-                    /// </summary>
                     public override int GetHashCode()
                     {
-                        return this._jsonString.GetHashCode();
+                        return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
                     }
 
                     /// <summary>

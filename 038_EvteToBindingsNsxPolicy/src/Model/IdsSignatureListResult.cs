@@ -249,13 +249,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
                     }
 
-                    /// <summary>
-                    /// It throws NullReferenceException when the wrapper was built from a null
-                    /// string.
-                    /// </summary>
                     public override int GetHashCode()
                     {
-                        return this._jsonString.GetHashCode();
+                        return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
                     }
 
                     /// <summary>

@@ -53,8 +53,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     public IdsSignatureStatusJsonWrapper( string jsonString)
     {
-      // The text is stored as given, with no parsing or check. A null here makes GetHashCode
-      // throw.
+      // The text is stored as given, with no parsing or check.
       this._jsonString = jsonString;
     }
 
@@ -144,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

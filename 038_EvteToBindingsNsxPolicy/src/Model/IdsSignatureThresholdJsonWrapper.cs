@@ -53,7 +53,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     public IdsSignatureThresholdJsonWrapper( string jsonString)
     {
-      // The text is stored unparsed. A null here makes GetHashCode throw.
+      // The text is stored unparsed.
       this._jsonString = jsonString;
     }
 
@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

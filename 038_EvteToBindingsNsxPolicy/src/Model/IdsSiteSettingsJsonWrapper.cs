@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             // The hash uses the stored text as given and does not go through the overridden
             // properties, so it does not throw.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

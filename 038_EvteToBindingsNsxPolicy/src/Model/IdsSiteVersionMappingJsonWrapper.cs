@@ -24,10 +24,6 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
         /// this string, never the inherited properties.
         /// </summary>
         private readonly string _jsonString;
-        /// <summary>
-        /// A null jsonString is stored as is, so ToJson returns null and GetHashCode throws for
-        /// that instance.
-        /// </summary>
         public IdsSiteVersionMappingJsonWrapper(string jsonString)
         {
             _jsonString = jsonString;
@@ -181,7 +177,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // Using the hash code of the wrapped Json object
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -100,7 +100,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // Using the hash code of the wrapped Json object
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

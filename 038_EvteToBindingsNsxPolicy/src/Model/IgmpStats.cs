@@ -424,10 +424,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// the wrapper uses.
         /// </summary>
         private readonly string _jsonString;
-        /// <summary>
-        /// A null jsonString is accepted here, but GetHashCode will then throw
-        /// NullReferenceException.
-        /// </summary>
         public IgmpStatsJsonWrapper(string jsonString)
         {
             // The base constructor leaves every counter unset, so the hidden base properties stay
@@ -685,7 +681,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

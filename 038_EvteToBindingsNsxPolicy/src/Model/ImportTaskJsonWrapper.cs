@@ -18,8 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public partial class ImportTaskJsonWrapper : ImportTask, IJsonWrapper
     {
         /// <summary>
-        /// This holds the JSON text exactly as it was given. A null value is accepted here, but
-        /// GetHashCode would then throw.
+        /// This holds the JSON text exactly as it was given.
         /// </summary>
         private readonly string _jsonString;
 
@@ -103,7 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -230,7 +230,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public InjectionValueJsonWrapper(string jsonString)
         {
-            // The text is not checked, and a null string makes GetHashCode throw.
             this._jsonString = jsonString;
         }
 
@@ -262,7 +261,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -259,7 +259,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public InstanceRuntimeStatisticJsonWrapper(string jsonString)
         {
-            // The text is not checked, and a null string makes GetHashCode throw.
             this._jsonString = jsonString;
         }
 
@@ -362,7 +361,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

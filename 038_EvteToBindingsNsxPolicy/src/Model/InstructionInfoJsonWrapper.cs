@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public InstructionInfoJsonWrapper(string jsonString)
         {
-            // The string is stored as given; a null here makes GetHashCode throw.
+            // The string is stored as given.
             _jsonString = jsonString;
         }
 
@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 	    public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() 

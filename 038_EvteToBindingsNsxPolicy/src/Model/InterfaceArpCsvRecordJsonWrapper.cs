@@ -60,7 +60,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
-        public override int GetHashCode() { return _jsonString.GetHashCode(); }
+        public override int GetHashCode() { return _jsonString == null ? 0 : _jsonString.GetHashCode(); }
 
 		/// <summary>
 		/// Yields nothing, so a wrapped string always passes validation whatever it holds.

@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Hashes the exact text with case kept, so two wrappers that Equals treats as equal can
         /// still hash differently.
         /// </summary>
-        public override int GetHashCode() { return _jsonString.GetHashCode(); }
+        public override int GetHashCode() { return _jsonString == null ? 0 : _jsonString.GetHashCode(); }
 
 		public override IEnumerable<IValidationResult> Validate() { yield break; }
 

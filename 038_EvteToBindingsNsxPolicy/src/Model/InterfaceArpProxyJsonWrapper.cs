@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Whitespace differences make the result false.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
-        public override int GetHashCode() { return _jsonString.GetHashCode(); }
+        public override int GetHashCode() { return _jsonString == null ? 0 : _jsonString.GetHashCode(); }
 
 		/// <summary>
 		/// Yields nothing, which skips the ListResult checks the base Validate would run.

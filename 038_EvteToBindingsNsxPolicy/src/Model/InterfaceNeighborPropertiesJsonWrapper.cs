@@ -15,8 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
         /// <summary>
-        /// The string is stored as given, with no parsing or check; a null string makes GetHashCode
-        /// throw.
+        /// The string is stored as given, with no parsing or check.
         /// </summary>
         public InterfaceNeighborPropertiesJsonWrapper(string jsonString) : base()
         {
@@ -92,7 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-          return _jsonString.GetHashCode();
+          return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

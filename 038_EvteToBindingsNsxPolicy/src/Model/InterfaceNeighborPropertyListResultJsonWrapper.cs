@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
         public InterfaceNeighborPropertyListResultJsonWrapper(string jsonString) : base()
         {
-            // Stored without parsing; a null string makes GetHashCode throw.
+            // Stored without parsing.
             _jsonString = jsonString;
         }
 
@@ -58,7 +58,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-          return _jsonString.GetHashCode();
+          return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

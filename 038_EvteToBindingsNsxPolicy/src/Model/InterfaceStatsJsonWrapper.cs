@@ -407,9 +407,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() 
         {
-            // Hashes only the raw text, so two wrappers built from the same string share a hash. A
-            // null string throws here.
-            return _jsonString.GetHashCode();
+            // Hashes only the raw text, so two wrappers built from the same string share a hash.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

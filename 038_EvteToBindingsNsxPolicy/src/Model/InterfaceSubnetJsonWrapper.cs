@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode() 
         {
             // The hash depends only on the raw string, so equal strings give equal hashes.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

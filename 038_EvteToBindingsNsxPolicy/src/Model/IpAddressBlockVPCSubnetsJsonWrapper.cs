@@ -73,7 +73,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
         /// <summary>
         /// A wrapper holds no fields, so there is nothing to validate.
         /// </summary>

@@ -49,7 +49,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
          return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
-      public override int GetHashCode() { return _jsonString.GetHashCode(); }
+      public override int GetHashCode() { return _jsonString == null ? 0 : _jsonString.GetHashCode(); }
 
       /// <summary>
       /// Raw JSON is never checked; this yields nothing.

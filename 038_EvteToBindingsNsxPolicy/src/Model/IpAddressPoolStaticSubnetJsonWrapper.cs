@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
          return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
-      public override int GetHashCode() { return _jsonString.GetHashCode(); }
+      public override int GetHashCode() { return _jsonString == null ? 0 : _jsonString.GetHashCode(); }
 
       /// <summary>
       /// Raw JSON skips all validation, including the base class checks.

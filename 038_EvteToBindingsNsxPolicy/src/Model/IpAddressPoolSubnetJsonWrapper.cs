@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public IpAddressPoolSubnetJsonWrapper(string jsonString)
         {
-            // Stored without parsing or checking; a null string here makes GetHashCode throw.
+            // Stored without parsing or checking.
             this._jsonString = jsonString;
         }
 
@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

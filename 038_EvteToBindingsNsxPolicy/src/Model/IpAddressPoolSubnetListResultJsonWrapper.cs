@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public IpAddressPoolSubnetListResultJsonWrapper(string jsonString)
         {
-            // Kept unvalidated; a null string makes GetHashCode throw and ToJson return null.
+            // Kept unvalidated.
             this._jsonString = jsonString;
         }
 
@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

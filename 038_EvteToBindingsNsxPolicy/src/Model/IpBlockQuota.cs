@@ -389,8 +389,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Initializes a new instance of the <see cref="IpBlockQuotaJsonWrapper" /> class.
     /// </summary>
     public IpBlockQuotaJsonWrapper(string jsonString) {
-      // The string is kept as given. A null string makes GetHashCode throw, and ToJson and GetJson
-      // then return null.
+      // The string is kept as given.
       this._jsonString = jsonString;
     }
 
@@ -451,7 +450,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      return this._jsonString.GetHashCode();
+      return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 
 

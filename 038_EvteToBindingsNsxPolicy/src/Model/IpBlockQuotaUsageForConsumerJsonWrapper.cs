@@ -35,8 +35,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </param>
         public IpBlockQuotaUsageForConsumerJsonWrapper(string jsonString) 
         {
-            // A null string is accepted here, but GetHashCode will then throw and ToJson will
-            // return null.
             _jsonString = jsonString;
         }
 
@@ -137,7 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

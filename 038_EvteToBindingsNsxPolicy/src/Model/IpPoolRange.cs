@@ -258,7 +258,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hashcode of the object</returns>
         public override int GetHashCode() 
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>To validate all properties of the instance</summary>
         /// <returns>Validation result for all properties</returns>

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
     
         /// <summary>
-        /// The text is stored as given without checking; a null here makes GetHashCode throw.
+        /// The text is stored as given without checking.
         /// </summary>
         public IpSecVpnPolicyTrafficStatisticsJsonWrapper(string jsonString)
         {
@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

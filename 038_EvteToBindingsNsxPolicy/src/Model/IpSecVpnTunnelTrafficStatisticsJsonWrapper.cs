@@ -258,10 +258,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         /// <summary>
-        /// The hash is taken from the raw text. It throws if the wrapper was built with null.
+        /// The hash is taken from the raw text.
         /// </summary>
         public override int GetHashCode() {
-             return _jsonString.GetHashCode();
+             return _jsonString == null ? 0 : _jsonString.GetHashCode();
          }
          /// <summary>
          /// Nothing is checked here, because the wrapper has no field values to validate.

@@ -64,10 +64,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
-        /// <summary>
-        /// A null JSON string throws here.
-        /// </summary>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         public override IEnumerable<IValidationResult> Validate()
         {

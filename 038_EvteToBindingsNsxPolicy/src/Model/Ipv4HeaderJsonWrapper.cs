@@ -100,7 +100,7 @@ public class Ipv4HeaderJsonWrapper : Ipv4Header, EvteTo.Binding.OpenApi.Model.IJ
     }
 
     public override int GetHashCode() {
-        return this._jsonString.GetHashCode();
+        return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 
     public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {

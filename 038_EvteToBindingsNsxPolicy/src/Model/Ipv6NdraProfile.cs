@@ -604,7 +604,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             // The hash comes only from the stored text. Two wrappers with the same text have the
             // same hash.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

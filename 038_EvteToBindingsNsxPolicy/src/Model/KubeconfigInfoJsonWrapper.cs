@@ -16,8 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       private readonly string _jsonString;
 
       /// <summary>
-      /// The text is stored as given, with no parsing or checking. If it is null, GetHashCode
-      /// throws NullReferenceException.
+      /// The text is stored as given, with no parsing or checking.
       /// </summary>
       public KubeconfigInfoJsonWrapper(string jsonString) {
          _jsonString = jsonString;
@@ -103,7 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // Depends only on the text.
-            int hashCode = this._jsonString.GetHashCode();
+            int hashCode = this._jsonString == null ? 0 : this._jsonString.GetHashCode();
             return hashCode;
         }
 

@@ -30,8 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">Json String object</param>
         public L2BridgeEndpointProfileListResultJsonWrapper(string jsonString)
         {
-            // Stored as given without parsing, so malformed JSON is accepted here; a null string
-            // makes GetHashCode throw.
+            // Stored as given without parsing, so malformed JSON is accepted here.
             _jsonString = jsonString;
         }
 
@@ -102,7 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
   
         /// <summary>

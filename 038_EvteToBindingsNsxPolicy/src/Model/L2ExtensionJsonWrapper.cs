@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">Json String object</param>
         public L2ExtensionJsonWrapper(string jsonString)
         {
-            // Not parsed or validated; a null string makes GetHashCode throw.
+            // Not parsed or validated.
             _jsonString = jsonString;
         }
         
@@ -157,7 +157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
   
         /// <summary>

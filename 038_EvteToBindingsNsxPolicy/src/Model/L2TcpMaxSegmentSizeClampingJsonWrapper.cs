@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// The string is stored as given; a null here makes GetHashCode throw.
+        /// The string is stored as given.
         /// </summary>
         public L2TcpMaxSegmentSizeClampingJsonWrapper(string jsonString)
         {
@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

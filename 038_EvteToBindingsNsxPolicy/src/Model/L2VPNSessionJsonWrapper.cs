@@ -114,8 +114,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Built from the stored text alone. A wrapper holding null text throws here.
-            return _jsonString.GetHashCode();
+            // Built from the stored text alone.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -39,8 +39,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public L2VPNSessionPeerConfigPerEPJsonWrapper(string jsonString): base()
         { 
-            // The string is stored as given; a null string makes GetHashCode throw a
-            // NullReferenceException.
+            // The string is stored as given.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -91,7 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -20,9 +20,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
          /// </summary>
          private readonly string _jsonString;
 
-         /// <summary>
-         /// A null string is accepted here but later makes GetHashCode throw.
-         /// </summary>
          public L2VPNSessionStatisticsNsxTJsonWrapper(string jsonString)
          {
              _jsonString = jsonString;
@@ -131,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-           return _jsonString.GetHashCode();
+           return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -30,8 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         /// <summary>
-        /// The string is stored exactly as given. A null is accepted here but makes GetHashCode
-        /// throw.
+        /// The string is stored exactly as given.
         /// </summary>
         public L2VPNSessionStatisticsPerEPJsonWrapper(string jsonString) {
             this._jsonString = jsonString;
@@ -62,7 +61,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -290,7 +290,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
-        public override int GetHashCode() => this._jsonString.GetHashCode();
+        public override int GetHashCode() => this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 
         /// <summary>
         /// To validate all properties of the instance

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     private readonly string _jsonString;
 
     /// <summary>
-    /// The string is kept unchanged; a null string makes GetHashCode throw.
+    /// The string is kept unchanged.
     /// </summary>
     public L2VPNTapStatisticsJsonWrapper(string jsonString) {
         _jsonString = jsonString;
@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

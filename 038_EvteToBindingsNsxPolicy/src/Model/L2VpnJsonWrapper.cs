@@ -33,9 +33,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
         }
 
-        /// <summary>
-        /// A null string makes GetHashCode throw.
-        /// </summary>
         public L2VpnJsonWrapper(string jsonString)
         {
             _jsonString = jsonString;
@@ -107,7 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -18,8 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored without parsing; a null argument is accepted here but makes
-        /// GetHashCode throw.
+        /// The text is stored without parsing.
         /// </summary>
         public L2VpnListResultJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -87,7 +86,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

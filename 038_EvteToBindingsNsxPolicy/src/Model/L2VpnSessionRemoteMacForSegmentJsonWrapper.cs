@@ -45,7 +45,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public L2VpnSessionRemoteMacForSegmentJsonWrapper(string jsonString)
         { 
-            // The string is kept as is; a null value makes GetHashCode throw.
+            // The string is kept as is.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

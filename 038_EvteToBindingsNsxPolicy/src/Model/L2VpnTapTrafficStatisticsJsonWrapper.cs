@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     private readonly string _jsonString;
 
     /// <summary>
-    /// The string is stored as given; a null string causes GetHashCode to throw.
+    /// The string is stored as given.
     /// </summary>
     public L2VpnTapTrafficStatisticsJsonWrapper(string jsonString) {
         _jsonString = jsonString;
@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

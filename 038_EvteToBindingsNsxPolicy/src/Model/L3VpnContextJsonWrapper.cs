@@ -44,7 +44,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// The text is stored as given, with no parsing. A null string makes GetHashCode throw.
+        /// The text is stored as given, with no parsing.
         /// </summary>
         public L3VpnContextJsonWrapper(string jsonString)
         {
@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

@@ -45,8 +45,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// The text is stored exactly as given, with no parsing or checking. A null string is
-        /// accepted here, but GetHashCode will then throw.
+        /// The text is stored exactly as given, with no parsing or checking.
         /// </summary>
         public L3VpnJsonWrapper(string jsonString)
         {
@@ -259,7 +258,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

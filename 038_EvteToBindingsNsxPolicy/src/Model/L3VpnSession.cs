@@ -248,8 +248,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <param name="jsonString">Json string</param>
         public L3VpnSessionJsonWrapper(string jsonString) {
-            // The argument is stored as given. A null string is stored too, and GetHashCode will
-            // then throw.
+            // The argument is stored as given.
             _jsonString = jsonString;
         }
 
@@ -289,7 +288,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -254,8 +254,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes the stored text only. This throws if the wrapper was built with null.
-            return _jsonString.GetHashCode();
+            // Hashes the stored text only.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -38,8 +38,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// The string is stored as given, with no parsing or check; a null string makes GetHashCode
-        /// throw.
+        /// The string is stored as given, with no parsing or check.
         /// </summary>
         public L4PortSetServiceEntryJsonWrapper(string jsonString)
         {
@@ -124,8 +123,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Follows the exact string; a null string throws here.
-            return this._jsonString.GetHashCode();
+            // Follows the exact string.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Stored as given without parsing; a null string makes GetHashCode throw.
+        /// Stored as given without parsing.
         /// </summary>
         public L7AccessAttributesJsonWrapper(string jsonString)
         {
@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // Depends on the exact text, so equal data in other formatting hashes differently.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -32,8 +32,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
         }
         /// <summary>
-        /// The string is stored as given, without parsing or checking; a null string makes
-        /// GetHashCode throw.
+        /// The string is stored as given, without parsing or checking.
         /// </summary>
         public L7AccessProfileJsonWrapper(string jsonString)
         {
@@ -137,7 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -430,8 +430,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public LBActiveMonitorJsonWrapper(string jsonString)
         {
-            // The string is stored as given; a null string makes GetHashCode throw and ToJson
-            // return null.
+            // The string is stored as given.
             _jsonString = jsonString;
         }
 
@@ -561,7 +560,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

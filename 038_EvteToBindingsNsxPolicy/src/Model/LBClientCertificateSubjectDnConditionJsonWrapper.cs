@@ -79,11 +79,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
-        /// <summary>
-        /// a null text throws here.
-        /// </summary>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate() {

@@ -374,7 +374,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             // The hash comes straight from the stored text, so two wrappers built from the same
             // string always share a hash code.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -168,8 +168,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
          public override int GetHashCode()
          {
                  // The hash is taken from the stored text alone, so two wrappers around the same
-                 // string always hash alike. A null string makes this call throw.
-                 return _jsonString.GetHashCode();
+                 // string always hash alike.
+                 return _jsonString == null ? 0 : _jsonString.GetHashCode();
          }
 
          /// <summary>

@@ -30,8 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
          /// </summary>
          public LBHttpRedirectActionJsonWrapper(string jsonString)
          {
-            // Null is accepted here. It then makes GetHashCode throw and makes a comparison of two
-            // wrappers both holding null come out true.
+            // Null is accepted here.
             _jsonString = jsonString; 
          } 
 
@@ -105,8 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
          /// <returns>Hash code</returns>
          public override int GetHashCode()
          {
-                 // It throws if the wrapper was built with null.
-                 return _jsonString.GetHashCode();
+                 return _jsonString == null ? 0 : _jsonString.GetHashCode();
          }
 
          /// <summary>

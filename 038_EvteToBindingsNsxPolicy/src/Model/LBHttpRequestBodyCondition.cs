@@ -332,8 +332,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
         }
        /// <summary>
-       /// jsonString is kept as given, without parsing. It must not be null, or GetHashCode throws
-       /// NullReferenceException.
+       /// jsonString is kept as given, without parsing.
        /// </summary>
        public LBHttpRequestBodyConditionJsonWrapper(string jsonString) : base()
        {
@@ -404,7 +403,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -371,7 +371,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
         }
        /// <summary>
-       /// The text is stored without parsing or validation. A null value makes GetHashCode throw.
+       /// The text is stored without parsing or validation.
        /// </summary>
        public LBHttpRequestCookieConditionJsonWrapper(string jsonString) : base()
        {
@@ -458,7 +458,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

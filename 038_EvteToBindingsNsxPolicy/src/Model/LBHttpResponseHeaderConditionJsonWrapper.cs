@@ -113,9 +113,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null JSON string makes this throw. Hashing also keeps case, unlike Equals, so
-            // instances that compare equal can hash differently.
-            return _jsonString.GetHashCode();
+            // Hashing also keeps case, unlike Equals, so instances that compare equal can
+            // hash differently.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

@@ -34,8 +34,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public LBNodeCapacityJsonWrapper(string jsonString)
         {
-            // Stored as given and never parsed; a null string leaves ToJson returning null, and
-            // GetHashCode will throw.
+            // Stored as given and never parsed.
             this._jsonString = jsonString;
         }
 
@@ -205,7 +204,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

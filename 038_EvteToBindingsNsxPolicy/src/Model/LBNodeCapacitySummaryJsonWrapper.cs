@@ -80,9 +80,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built from null, because the constructor never checks its
-            // argument.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<Binding.OpenApi.Model.Validation.IValidationResult> Validate()

@@ -30,8 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">Serialized JSON string.</param>
         public LBNodeUsageSummaryJsonWrapper(string jsonString) : base()
         {
-            // The string is stored as given, with no parsing or validation. A null is accepted
-            // here, but it makes GetHashCode throw.
+            // The string is stored as given, with no parsing or validation.
             _jsonString = jsonString;
         }
 
@@ -100,7 +99,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
           
         /// <summary>

@@ -49,8 +49,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </param>
         public LBPoolJsonWrapper(string jsonString)
         {
-        // A null string is accepted here. GetHashCode would then throw NullReferenceException, and
-        // ToJson would return null.
+        // A null string is accepted here.
         _jsonString = jsonString;
         }
 
@@ -232,7 +231,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-        return this._jsonString.GetHashCode();
+        return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         #endregion IEquailty

@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       /// <param name="jsonString">Json string</param>
       public LBPoolMemberGroupJsonWrapper(string jsonString)
       {
-         // A null string is accepted here. It then makes GetHashCode throw and ToJson return null.
+         // A null string is accepted here.
          _jsonString = jsonString;
       }
 
@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       public override int GetHashCode()
       {
          // The hash is taken from the raw text, matching the text-based Equals above.
-         return _jsonString.GetHashCode();
+         return _jsonString == null ? 0 : _jsonString.GetHashCode();
       }
       
       /// <summary>

@@ -345,10 +345,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
          }
       }
 
-      /// <summary>
-      /// The raw JSON is stored as given, with no parsing, so GetHashCode throws if jsonString is
-      /// null.
-      /// </summary>
       public LBPoolMemberStatusJsonWrapper(string jsonString)
       {
          _jsonString = jsonString;
@@ -448,7 +444,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       {
          // Built on the same string as Equals, so wrappers that are equal by ordinal comparison
          // hash alike.
-         return _jsonString.GetHashCode();
+         return _jsonString == null ? 0 : _jsonString.GetHashCode();
       }
 
       /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
    /// <summary>
    /// The wrapped text is returned as is by ToJson and GetJson and is the only state that equality
-   /// and hashing read; a null string makes GetHashCode throw.
+   /// and hashing read.
    /// </summary>
    private readonly string _jsonString;
 
@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// </summary>
   /// <returns>Hash code</returns>
   public override int GetHashCode() {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
   /// <summary>

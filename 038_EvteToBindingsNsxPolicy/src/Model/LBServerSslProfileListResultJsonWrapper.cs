@@ -12,8 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
 
    /// <summary>
-   /// The wrapped text is the only state read by ToJson, GetJson, Equals and GetHashCode; a null
-   /// string makes GetHashCode throw.
+   /// The wrapped text is the only state read by ToJson, GetJson, Equals and GetHashCode.
    /// </summary>
    private readonly string _jsonString;
 
@@ -65,7 +64,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// </summary>
   /// <returns>Hash code</returns>
   public override int GetHashCode() {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
   /// <summary>

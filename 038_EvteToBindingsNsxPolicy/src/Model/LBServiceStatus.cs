@@ -702,7 +702,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode()
         {
             // Hashes the raw text with case taken into account.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

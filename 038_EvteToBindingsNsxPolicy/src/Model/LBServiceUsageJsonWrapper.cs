@@ -35,8 +35,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public LBServiceUsageJsonWrapper(string jsonString)
         : base()
         {
-            // A null jsonString is stored as is; GetHashCode would then throw
-            // NullReferenceException, and ToJson would return null.
+            // A null jsonString is stored as is.
             this._jsonString = jsonString;
         }
 
@@ -141,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // keep this in mind before using them as dictionary keys.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -82,8 +82,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         #region Override GetHashCode()
         public override int GetHashCode() {
-            // a null string throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }        
         #endregion Override GetHashCode()
 

@@ -233,7 +233,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // The hash is taken from the raw wrapped text, so it depends only on the string
                 // given to the constructor.
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
 
             /// <summary>

@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
         /// <summary>
-        /// No check is made on the argument, so a null string is stored as is; GetHashCode would
-        /// then throw, and ToJson would return null.
+        /// No check is made on the argument, so a null string is stored as is.
         /// </summary>
         public LBVirtualServerJsonWrapper(string jsonString)
         {
@@ -275,7 +274,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public LBVirtualServerStatisticsJsonWrapper(string jsonString) : base()
         {
-            // The text is kept exactly as given and is the only state this wrapper carries; a null
-            // here makes GetHashCode throw.
+            // The text is kept exactly as given and is the only state this wrapper carries.
             this._jsonString = jsonString;
         }
 
@@ -104,7 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         /// <summary>
         /// Validate all properties

@@ -60,7 +60,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">The JSON string</param>
         public LbHttpRequestHeaderJsonWrapper(string jsonString)
         {
-            // Null is accepted here, but GetHashCode then throws.
             _jsonString = jsonString;
         }
 
@@ -115,7 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

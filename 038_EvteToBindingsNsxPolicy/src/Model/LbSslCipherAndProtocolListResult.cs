@@ -295,8 +295,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// <returns>Hashcode calculated from JSON string</returns>
 		public override int GetHashCode()
 		{
-			// Throws when the wrapped string is null.
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 	}
 }

@@ -52,8 +52,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// The text is stored as given. A null string is accepted here, but GetHashCode would then
-        /// throw when it calls a method on null.
+        /// The text is stored as given.
         /// </summary>
         public LegendJsonWrapper(string jsonString) => _jsonString = jsonString;
 
@@ -130,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// To validate all properties of the instance

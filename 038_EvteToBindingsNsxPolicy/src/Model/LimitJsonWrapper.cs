@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored without checks. A null string makes GetHashCode throw.
+        /// The text is stored without checks.
         /// </summary>
         public LimitJsonWrapper(string jsonString) => _jsonString = jsonString;
     
@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// To validate all properties of the instance

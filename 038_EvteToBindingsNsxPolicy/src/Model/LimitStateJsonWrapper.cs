@@ -30,7 +30,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">JSON String of LimitState object.</param>
         public LimitStateJsonWrapper(string jsonString)
         {
-            // A null string is accepted here, but GetHashCode will throw later in that case.
             _jsonString = jsonString;
         }
 
@@ -119,7 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as given. A null string makes GetHashCode throw.
+        /// The string is stored as given.
         /// </summary>
         public LineChartPlotConfigurationJsonWrapper(string jsonString) {
             this._jsonString = jsonString;
@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         
         /// <summary>

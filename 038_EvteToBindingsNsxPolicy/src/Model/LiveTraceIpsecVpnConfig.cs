@@ -296,7 +296,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     //     Hash code.
     public override int GetHashCode()
     {
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
     //
     // Summary:

@@ -17,8 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         public LiveTraceSamplingConfigJsonWrapper(string jsonString) : base()
         {
-            // The string is kept as given and is neither parsed nor checked. A null string makes
-            // GetHashCode throw.
+            // The string is kept as given and is neither parsed nor checked.
             _jsonString = jsonString;
         }
 
@@ -95,7 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hashcode</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>Validates the JSON Properties</summary>

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
             
         /// <summary>
-        /// The string is stored as given; null is not rejected, but GetHashCode would then throw.
+        /// The string is stored as given.
         /// </summary>
         public LiveTraceStatusJsonWrapper(string jsonString)
         {
@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -30,8 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <param name="jsonString"> Json string</param>
         public LoadBalancerVPCEndpointJsonWrapper(string jsonString) {
-            // A null string is stored as is. GetHashCode then throws NullReferenceException, and
-            // Equals compares against null.
+            // A null string is stored as is.
             this._jsonString = jsonString;
         }
 
@@ -91,7 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-          return _jsonString.GetHashCode();
+          return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

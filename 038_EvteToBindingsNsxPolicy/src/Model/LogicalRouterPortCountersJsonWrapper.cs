@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class LogicalRouterPortCountersJsonWrapper : LogicalRouterPortCounters, EvteTo.Binding.OpenApi.Model.IJsonWrapper
     {
         /// <summary>
-        /// Stored as given; a null string makes GetHashCode throw and makes ToJson return null.
+        /// Stored as given.
         /// </summary>
         private readonly string _jsonString;
 
@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         override public int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -37,8 +37,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// The text is stored as given, with no parsing or check. A null string here makes
-        /// GetHashCode throw later.
+        /// The text is stored as given, with no parsing or check.
         /// </summary>
         public LogicalRouterStatusPerNodeJsonWrapper(string jsonString)
         {
@@ -136,7 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored without parsing. A null string makes GetHashCode throw later.
+        /// The text is stored without parsing.
         /// </summary>
         public LogicalSwitchStatisticsJsonWrapper(string jsonString)
         {
@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -119,9 +119,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null; Equals and
-            // ToJson accept null text.
-            return _jsonString.GetHashCode();
+            // Equals and ToJson accept null text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         

@@ -315,8 +315,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// Initializes a new instance of the <see cref="MpOspfNetworkLinkStatesJsonWrapper" />
         /// </summary>
         public MpOspfNetworkLinkStatesJsonWrapper(string jsonString) {
-            // The string is stored without a null check. A null value here makes GetHashCode throw
-            // later.
+            // The string is stored without a null check.
             _jsonString = jsonString;
         }
 
@@ -428,7 +427,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

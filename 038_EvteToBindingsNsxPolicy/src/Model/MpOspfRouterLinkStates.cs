@@ -328,7 +328,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// Initializes a new instance of the <see cref="MpOspfRouterLinkStatesJsonWrapper" />
         /// </summary>
         public MpOspfRouterLinkStatesJsonWrapper(string jsonString) {
-            // Null is accepted here, but GetHashCode would then throw.
             _jsonString = jsonString;
         }
 
@@ -455,7 +454,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             // The hash uses the raw text with case taken into account.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code of object.</returns>
         override public int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -295,8 +295,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code of object.</returns>
         override public int GetHashCode()
         {
-            // Throws if the wrapper was built with null text.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -336,8 +336,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class MpsSvmDeploymentSpecJsonWrapper : MpsSvmDeploymentSpec, IJsonWrapper
     {
         /// <summary>
-        /// This string is never checked for null or for valid JSON. GetHashCode throws if it is
-        /// null.
+        /// This string is never checked for null or for valid JSON.
         /// </summary>
         private readonly string _jsonString;
 
@@ -480,7 +479,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -114,8 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
    /// </summary>
    /// <returns>Hash code</returns>
    public override int GetHashCode() {
-     // A null wrapped string throws NullReferenceException here.
-     return _jsonString.GetHashCode();
+     return _jsonString == null ? 0 : _jsonString.GetHashCode();
    }
 
    /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is kept as given. A null string makes GetHashCode throw.
+        /// The string is kept as given.
         /// </summary>
         public MulticastForwardingCsvRecordJsonWrapper(String jsonString)
         { 
@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                int hashCode = _jsonString.GetHashCode();
+                int hashCode = _jsonString == null ? 0 : _jsonString.GetHashCode();
                 return hashCode;
             }
         }

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public MulticastForwardingPerEdgeJsonWrapper(String jsonString)
         { 
-            // Stored as is. A null string is accepted here but makes GetHashCode throw.
+            // Stored as is.
             _jsonString = jsonString;
         }
 
@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                int hashCode = _jsonString.GetHashCode();
+                int hashCode = _jsonString == null ? 0 : _jsonString.GetHashCode();
                 return hashCode;
             }
         }

@@ -40,8 +40,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <param name="jsonString">jsonString</param>
         public NDRAAdvertisedRouteJsonWrapper(String jsonString) : base() 
         {
-            // A null jsonString is stored as is; GetHashCode would then throw
-            // NullReferenceException.
+            // A null jsonString is stored as is.
             _jsonString = jsonString;
         }
 
@@ -123,7 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // The unchecked block has no effect here, since no arithmetic is done.
             unchecked // Overflow is fine, just wrap
             {
-                return this._jsonString.GetHashCode();
+                return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
             }
         }
 

@@ -36,8 +36,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
-            // Throws NullReferenceException if the wrapper was built with a null string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
         public override IEnumerable<IValidationResult> Validate() {
             yield break;

@@ -24,8 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public NappRegistrationJsonWrapper(string jsonString)
         {
-            // The string is stored as given, with no parsing or null check; a null here makes
-            // GetHashCode throw and ToJson return null.
+            // The string is stored as given, with no parsing or null check.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -228,7 +227,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public NatCountersJsonWrapper(string jsonString)
         {
-            // Stored as given; a null string makes GetHashCode throw.
+            // Stored as given.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

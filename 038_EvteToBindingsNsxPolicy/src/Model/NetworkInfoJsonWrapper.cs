@@ -95,9 +95,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Two wrappers equal by Equals can therefore have different hashes. A null string
-            // throws here.
-            return this._jsonString.GetHashCode();
+            // Two wrappers equal by Equals can therefore have different hashes.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

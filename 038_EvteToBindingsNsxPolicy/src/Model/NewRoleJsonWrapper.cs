@@ -22,7 +22,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public NewRoleJsonWrapper(string jsonString) : base()
         {
-            // A null string is accepted here but makes GetHashCode throw later.
             this._jsonString = jsonString;
         }
 
@@ -118,7 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -460,8 +460,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
         }
 
         public override int GetHashCode () {
-            // This throws NullReferenceException when the wrapper was built with a null string.
-            return _jsonString.GetHashCode ();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode ();
         }
 
         /// <summary>

@@ -180,8 +180,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
         }
 
         public override int GetHashCode () {
-            // This throws when the wrapper holds a null string.
-            return _jsonString.GetHashCode ();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode ();
         }
 
         public override System.Collections.Generic.IEnumerable<IValidationResult> Validate () {

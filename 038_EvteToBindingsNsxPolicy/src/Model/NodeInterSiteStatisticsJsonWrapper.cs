@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public NodeInterSiteStatisticsJsonWrapper(string jsonString)
         {
-            // No parsing or check happens here. A null string is kept and makes GetHashCode throw.
+            // No parsing or check happens here.
             _jsonString = jsonString;
         }
 
@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -39,8 +39,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public NodeInterfaceStatisticsPropertiesJsonWrapper(string jsonString)
         {
-            // The text is stored exactly as passed, with no parsing or check. A null string is
-            // kept too, and GetHashCode then throws.
+            // The text is stored exactly as passed, with no parsing or check.
             _jsonString = jsonString;
         }
 
@@ -347,7 +346,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -30,8 +30,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the NodeStatusPropertiesJsonWrapper class
         /// </summary>
         public NodeStatusPropertiesJsonWrapper(string jsonString) {
-            // The string is stored without parsing or a null check, so malformed JSON is only
-            // found by whatever later consumes it, and a null here makes GetHashCode throw.
             this._jsonString = jsonString;
         }
 
@@ -259,8 +257,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapped string is null.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the NodeUserSettingsJsonWrapper class
         /// </summary>
         public NodeUserSettingsJsonWrapper(string jsonString) {
-            // The text is stored without checks; a null makes GetHashCode throw later.
+            // The text is stored without checks.
             this._jsonString = jsonString;
         }
 
@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -17,8 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
     {
         private readonly string _jsonString;
         /// <summary>
-        /// Nothing validates jsonString. A null value makes GetHashCode throw, and Equals then
-        /// compares against null.
+        /// Nothing validates jsonString.
         /// </summary>
         public IdfwSystemStatsJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -89,7 +88,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
         public override int GetHashCode()
         {
             // Two wrappers that Equals treats as equal can therefore hash differently.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         
@@ -444,7 +443,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
         
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         
@@ -746,7 +745,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
         
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         

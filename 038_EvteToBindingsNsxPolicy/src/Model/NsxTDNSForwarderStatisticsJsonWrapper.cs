@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode() {
             unchecked {
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
         }
 

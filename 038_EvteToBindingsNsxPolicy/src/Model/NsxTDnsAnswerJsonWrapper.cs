@@ -28,8 +28,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class NsxTDnsAnswerJsonWrapper : NsxTDnsAnswer, IJsonWrapper
     {
         /// <summary>
-        /// Holds the server's JSON exactly as received; ToJson, GetJson, Equals and GetHashCode all
-        /// read only this string, and a null string makes GetHashCode throw.
+        /// Holds the server's JSON exactly as received.
         /// </summary>
         private readonly string _jsonString;
 
@@ -98,7 +97,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode() {
             unchecked {
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
         }
 

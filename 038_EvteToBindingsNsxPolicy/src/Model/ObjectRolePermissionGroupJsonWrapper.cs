@@ -41,8 +41,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           /// <param name="jsonString">Json string</param>
           public ObjectRolePermissionGroupJsonWrapper(string jsonString)
           {
-             // Stored without a null check; a null string makes ToJson return null and GetHashCode
-             // throw.
+             // Stored without a null check.
              _jsonString = jsonString;
           }
 
@@ -139,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-              return _jsonString.GetHashCode();
+              return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -41,7 +41,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       /// <param name="jsonString">Json string</param>
       public ObjectRolePermissionGroupListResultJsonWrapper(string jsonString)
       {
-         // No null check is made here, so passing a null string makes GetHashCode throw later.
          _jsonString = jsonString;
       }
 
@@ -95,7 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-          return _jsonString.GetHashCode();
+          return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

@@ -146,8 +146,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         
         public override int GetHashCode()
         {
-            // The hash comes from the stored text. A wrapper built from null throws here.
-            return _jsonString.GetHashCode();
+            // The hash comes from the stored text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         public override IEnumerable<IValidationResult> Validate()

@@ -23,8 +23,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns></returns>
         public OdsRunbookInvocationStatusJsonWrapper(string jsonString)
         {
-            // A null string is accepted here, but GetHashCode then throws and Equals compares
-            // against null.
             this._jsonString = jsonString;
         }
 
@@ -80,7 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

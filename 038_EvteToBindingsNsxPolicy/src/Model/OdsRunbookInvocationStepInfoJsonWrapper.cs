@@ -19,7 +19,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns></returns>
         public OdsRunbookInvocationStepInfoJsonWrapper(string jsonString)
         {
-            // A null string is accepted here, but GetHashCode then throws.
             this._jsonString = jsonString;
         }
 
@@ -74,7 +73,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns></returns>
         public OdsRunbookParameterJsonWrapper(string jsonString)
         {
-            // Stored as given; a null string makes GetHashCode throw.
+            // Stored as given.
             this._jsonString = jsonString;
         }
 
@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

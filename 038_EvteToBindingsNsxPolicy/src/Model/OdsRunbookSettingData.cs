@@ -488,8 +488,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <inheritdoc/>
         public override int GetHashCode()
         {
-            // A null jsonString throws NullReferenceException here.
-            return _jsonString.GetHashCode(); 
+            return _jsonString == null ? 0 : _jsonString.GetHashCode(); 
         }
 
         /// <inheritdoc/>

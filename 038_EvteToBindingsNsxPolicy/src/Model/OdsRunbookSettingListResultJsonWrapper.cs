@@ -33,8 +33,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">Json string to unmarshall into needed object at higher layers</param>
         public OdsRunbookSettingListResultJsonWrapper(string jsonString)
         {
-            // No null check is made, so a null string is stored as is and GetHashCode will then
-            // throw when it dereferences it.
             _jsonString = jsonString;
         }
 
@@ -115,7 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

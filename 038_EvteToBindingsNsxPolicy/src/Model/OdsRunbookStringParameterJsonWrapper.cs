@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">Json string to unmarshall into needed object at higher layers</param>
         public OdsRunbookStringParameterJsonWrapper(string jsonString)
         {
-            // No null check is made; a null string makes GetHashCode throw later.
+            // No null check is made.
             _jsonString = jsonString;
         }
 
@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

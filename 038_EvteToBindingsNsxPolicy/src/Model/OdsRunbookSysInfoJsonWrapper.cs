@@ -32,7 +32,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">Json string to unmarshall into needed object at higher layers</param>
         public OdsRunbookSysInfoJsonWrapper(string jsonString)
         {
-            // No null check is made, so a null string makes GetHashCode throw.
             _jsonString = jsonString;
         }
 
@@ -143,7 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -105,8 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked
             {
-                // Throws NullReferenceException if the wrapper was built with a null string.
-                return this._jsonString.GetHashCode();
+                return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
             }
         }
 

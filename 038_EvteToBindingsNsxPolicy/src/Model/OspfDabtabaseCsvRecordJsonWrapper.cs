@@ -70,8 +70,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked
             {
-                // Throws if the wrapped string is null.
-                return this._jsonString.GetHashCode();
+                return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
             }
         }
 

@@ -54,10 +54,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
-        /// <summary>
-        /// A null JSON string makes this throw, since the text is hashed directly.
-        /// </summary>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         public override IEnumerable<IValidationResult> Validate()
         {

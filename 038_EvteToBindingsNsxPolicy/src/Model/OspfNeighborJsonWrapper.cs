@@ -21,10 +21,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// No check is made on the text, so a null string is kept as it is and later makes
-        /// GetHashCode throw.
-        /// </summary>
         public OspfNeighborJsonWrapper(string jsonString)
         {
             _jsonString = jsonString;
@@ -108,7 +104,7 @@ throw new System.NotSupportedException("This object is only used to wrap Json st
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         // this is invoked in the client side before posting the request. 

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public OspfNeighborStatusJsonWrapper(string jsonString)
         {
-            // Stored as given; a null string makes GetHashCode throw later.
+            // Stored as given.
             _jsonString = jsonString;
         }
 
@@ -103,7 +103,7 @@ throw new System.NotSupportedException("This object is only used to wrap Json st
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         // this is invoked in the client side before posting the request. 

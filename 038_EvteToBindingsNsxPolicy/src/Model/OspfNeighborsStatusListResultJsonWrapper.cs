@@ -118,7 +118,7 @@ throw new System.NotSupportedException("This object is only used to wrap Json st
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         // this is invoked in the client side before posting the request. 

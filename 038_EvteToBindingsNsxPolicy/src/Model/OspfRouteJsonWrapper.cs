@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class OspfRouteJsonWrapper : OspfRoute, IJsonWrapper
     {
         /// <summary>
-        /// Stored as given. It may be null, and then GetHashCode throws.
+        /// Stored as given.
         /// </summary>
         private readonly string _jsonString;
         /// <summary>
@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // Hashes the text with case.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

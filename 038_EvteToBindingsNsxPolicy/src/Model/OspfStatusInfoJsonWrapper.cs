@@ -16,9 +16,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// A null string is stored as is and makes GetHashCode throw later.
-        /// </summary>
         public OspfStatusInfoJsonWrapper(string jsonString)
         {
             _jsonString = jsonString;
@@ -205,7 +202,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -17,8 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public OverlayDataPathL2JsonWrapper(string jsonString)
         {
-            // The string is stored as given. A null string makes GetHashCode throw, and ToJson and
-            // GetJson then return null.
+            // The string is stored as given.
             _jsonString = jsonString;
         }
 
@@ -243,7 +242,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public override int GetHashCode()
     {
       // Hashes the exact stored string.
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
     /// <summary>
     /// To validate all properties of the instance

@@ -58,8 +58,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public new bool? IsRp
         {
-            // Hidden with new, so the base Equals and GetHashCode read the null base IsRp and do
-            // not throw.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -126,8 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>The hash code.</returns>
         public override int GetHashCode()
         {
-            // A null _jsonString throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as given; GetHashCode throws if it is null.
+        /// The string is stored as given.
         /// </summary>
         public PimRpMappingsInCsvFormatJsonWrapper(string jsonString)
         {
@@ -54,7 +54,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

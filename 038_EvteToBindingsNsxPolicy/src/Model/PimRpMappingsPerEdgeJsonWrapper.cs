@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as given; GetHashCode throws if it is null.
+        /// The string is stored as given.
         /// </summary>
         public PimRpMappingsPerEdgeJsonWrapper(string jsonString)
         {
@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class PktCaptureRequestJsonWrapper : PktCaptureRequest, IJsonWrapper
     {
         /// <summary>
-        /// Stored as given, with no parsing or checking; a null here makes GetHashCode throw.
+        /// Stored as given, with no parsing or checking.
         /// </summary>
         private readonly string _jsonString;
 
@@ -298,7 +298,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         #endregion

@@ -44,8 +44,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">Json string to be wrapped by this object</param>
         public PktCaptureSessionJsonWrapper(string jsonString) : base()
         {
-            // A null string is accepted here, but GetHashCode will then throw
-            // NullReferenceException.
             this._jsonString = jsonString;
         }               
         /// <summary>
@@ -224,7 +222,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             //Simply use the hashcode of the json string
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -24,8 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <param name="jsonString">Json serialized string of PktCaptureSessionList</param>
         public PktCaptureSessionListJsonWrapper(string jsonString)
         {
-           // No null or syntax check is made here; a null string makes GetHashCode throw and
-           // Equals compare against null.
+           // No null or syntax check is made here.
            _jsonString = jsonString;
         }
 
@@ -104,7 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-           return _jsonString.GetHashCode();
+           return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

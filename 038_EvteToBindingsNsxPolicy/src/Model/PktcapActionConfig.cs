@@ -280,8 +280,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// Gets the hash code
         /// </summary>
         public override int GetHashCode() {
-            // Throws when the wrapped string is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
     	/// <summary>

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <param name="jsonString">Json serialized string of PlainFilterData</param>
         public PlainFilterDataJsonWrapper(string jsonString)
         {
-           // No null or syntax check is made here; a null string makes GetHashCode throw.
+           // No null or syntax check is made here.
            _jsonString = jsonString;
         }
 
@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-           return _jsonString.GetHashCode();
+           return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -27,8 +27,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         private readonly string _jsonString;
         /// <summary>
-        /// Nothing is checked here; a null string makes GetHashCode throw, while ToJson and GetJson
-        /// return null.
+        /// Nothing is checked here.
         /// </summary>
         public PlatformNetworkThreadCpuStatsJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -247,7 +246,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

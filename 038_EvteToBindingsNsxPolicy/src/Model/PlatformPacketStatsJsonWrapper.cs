@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public class PlatformPacketStatsJsonWrapper : PlatformPacketStats, IJsonWrapper {
         
         /// <summary>
-        /// The raw JSON text is stored as given and never parsed; a null string makes GetHashCode
-        /// throw.
+        /// The raw JSON text is stored as given and never parsed.
         /// </summary>
         private readonly string _jsonString;
         public PlatformPacketStatsJsonWrapper(string jsonString) {
@@ -111,7 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         // Shouldn't ever be called, since actual type should be underlying type.
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         // Shouldn't ever be called, since actual type should be underlying type.
         public override IEnumerable<IValidationResult> Validate()

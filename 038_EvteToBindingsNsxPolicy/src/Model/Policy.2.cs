@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public override int GetHashCode()
     {
       // The hash comes only from the stored JSON text.
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>
@@ -582,7 +582,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public override int GetHashCode()
     {
       // The hash comes only from the stored JSON text.
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>
@@ -840,7 +840,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

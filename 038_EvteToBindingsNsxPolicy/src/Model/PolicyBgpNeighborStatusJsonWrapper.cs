@@ -37,8 +37,7 @@ public override ConnectionStateEnum? ConnectionState
 }
 
         /// <summary>
-        /// The text is stored as given, with no parsing or check; a null string is kept and later
-        /// makes GetHashCode throw.
+        /// The text is stored as given, with no parsing or check.
         /// </summary>
         public PolicyBgpNeighborStatusJsonWrapper(string jsonString) : base()
         {
@@ -261,7 +260,7 @@ public long? KeepAliveInterval
         /// <returns>Hash Code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

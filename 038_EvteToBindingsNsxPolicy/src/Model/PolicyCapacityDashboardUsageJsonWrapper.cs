@@ -10,8 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     public class PolicyCapacityDashboardUsageJsonWrapper : PolicyCapacityDashboardUsage, EvteTo.Binding.OpenApi.Model.IJsonWrapper{
 /// <summary>
-/// Holds the raw JSON text; this wrapper has no other state, and a null value would make
-/// GetHashCode throw.
+/// Holds the raw JSON text.
 /// </summary>
 private readonly string _jsonString;
 /// <summary>
@@ -123,7 +122,7 @@ public new string DisplayName
         {
             // Hashing takes case into account while Equals ignores it, so objects that compare
             // equal can produce different hashes.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

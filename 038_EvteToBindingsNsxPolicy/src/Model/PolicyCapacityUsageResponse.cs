@@ -300,7 +300,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // will be huge performance penalty. Also in most cases the clients 
             // will not put JSON wrapper objects in a hash based collection.
             // Therefore, just returning the hash code for JSON string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

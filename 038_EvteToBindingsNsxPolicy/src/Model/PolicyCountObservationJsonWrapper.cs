@@ -31,7 +31,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">JSON String to be validated</param>
         public PolicyCountObservationJsonWrapper(string jsonString)
         {
-            // A null string is accepted here, but GetHashCode will then throw.
             this._jsonString = jsonString;
         }
 
@@ -106,7 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">JSON String to be validated</param>
         public PolicyCustomAttributesJsonWrapper(string jsonString)
         {
-            // The text is stored without being parsed. A null value makes GetHashCode throw.
+            // The text is stored without being parsed.
             this._jsonString = jsonString;
         }
 
@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

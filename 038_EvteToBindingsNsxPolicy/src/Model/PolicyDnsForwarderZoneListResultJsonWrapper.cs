@@ -61,8 +61,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            // a null wrapped text throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.MaintainabilityCompiler", "CA1502:AvoidExcessiveComplexity", Justification = "Complexity is as per guidelines")]

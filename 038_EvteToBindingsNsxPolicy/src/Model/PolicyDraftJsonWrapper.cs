@@ -26,8 +26,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString"></param>
         public PolicyDraftJsonWrapper(string jsonString)
         {
-            // A null jsonString is accepted here, but GetHashCode will then throw
-            // NullReferenceException and Equals compares null against the other side's Json.
             _jsonString = jsonString;
         }
 
@@ -235,7 +233,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // keep this in mind before using them as dictionary or set keys.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class PolicyDraftListResultJsonWrapper : PolicyDraftListResult, IJsonWrapper
     {
         /// <summary>
-        /// Stored as given, with no parsing or null check; GetHashCode throws if this is null.
+        /// Stored as given, with no parsing or null check.
         /// </summary>
         private readonly string _jsonString;
         
@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -25,7 +25,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString"></param>
         public PolicyDraftModificationsJsonWrapper(string jsonString)
         {
-            // A null string is accepted, but GetHashCode then throws.
             _jsonString = jsonString;
         }
 
@@ -141,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -47,10 +47,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
-        /// <summary>
-        /// A null jsonString is accepted here, but GetHashCode then throws NullReferenceException
-        /// and ToJson returns null.
-        /// </summary>
         public PolicyEdgeClusterJsonWrapper( string jsonString)
         {
             _jsonString = jsonString;
@@ -155,7 +151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

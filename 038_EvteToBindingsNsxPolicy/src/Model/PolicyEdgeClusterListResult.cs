@@ -264,8 +264,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <inheritdoc/>
         public override int GetHashCode()
         {
-            // Throws on a null wrapped string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <inheritdoc/>

@@ -338,9 +338,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 		}
 		
 		public override int GetHashCode() {
-			// The hash is taken from the raw text alone. The constructor must not receive null, or
-			// this call throws.
-			return _jsonString.GetHashCode();
+			// The hash is taken from the raw text alone.
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 	
 		public override IEnumerable<IValidationResult> Validate() {

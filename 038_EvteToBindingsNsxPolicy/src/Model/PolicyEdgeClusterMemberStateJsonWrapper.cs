@@ -16,8 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class PolicyEdgeClusterMemberStateJsonWrapper : PolicyEdgeClusterMemberState, IJsonWrapper
     {
         /// <summary>
-        /// Kept exactly as passed to the constructor; null is accepted here but makes GetHashCode
-        /// throw.
+        /// Kept exactly as passed to the constructor.
         /// </summary>
         private readonly string _jsonString;
 
@@ -172,7 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Gets the hash code.
         /// </summary>
         /// <returns>Hash code</returns>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// To validate all properties of the instance.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class PolicyEdgeClusterMemberStatusJsonWrapper : PolicyEdgeClusterMemberStatus, IJsonWrapper
     {
         /// <summary>
-        /// Kept exactly as passed in; a null string makes GetHashCode throw.
+        /// Kept exactly as passed in.
         /// </summary>
         private readonly string _jsonString;
 
@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Gets the hash code.
         /// </summary>
         /// <returns>Hash code</returns>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// To validate all properties of the instance.

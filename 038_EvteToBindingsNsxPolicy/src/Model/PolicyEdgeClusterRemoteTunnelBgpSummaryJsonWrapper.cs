@@ -15,8 +15,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// Keeps the raw text as given, with no parsing or checking; a null string is accepted
-        /// here, but GetHashCode then throws.
+        /// Keeps the raw text as given, with no parsing or checking.
         /// </summary>
         public PolicyEdgeClusterRemoteTunnelBgpSummaryJsonWrapper(string jsonString): base() {
             _jsonString = jsonString;
@@ -98,7 +97,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

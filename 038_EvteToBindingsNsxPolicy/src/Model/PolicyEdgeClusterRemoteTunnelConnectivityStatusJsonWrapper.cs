@@ -15,8 +15,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// Keeps the raw text as given; a null string is accepted here, but GetHashCode then
-        /// throws.
+        /// Keeps the raw text as given.
         /// </summary>
         public PolicyEdgeClusterRemoteTunnelConnectivityStatusJsonWrapper(string jsonString): base() {
             _jsonString = jsonString;
@@ -128,7 +127,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -21,7 +21,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public PolicyEdgeTransportNodeCredentialJsonWrapper(string jsonString)
         {
-            // A null string is accepted here, and GetHashCode will throw on it later.
             _jsonString = jsonString;
         }
 
@@ -128,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -81,9 +81,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with null text; hashes with case, while Equals
-            // ignores it.
-            return _jsonString.GetHashCode();
+            // hashes with case, while Equals ignores it.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

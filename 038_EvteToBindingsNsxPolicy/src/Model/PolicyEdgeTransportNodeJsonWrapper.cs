@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
     public override int GetHashCode()
     {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// To validate all properties of the instance

@@ -33,8 +33,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public PolicyEdgeTransportNodeListResultJsonWrapper(string jsonString)
         {
-            // Null is accepted, but GetHashCode then throws and Equals fails when it compares
-            // against another object.
             this._jsonString = jsonString;
         }
         
@@ -106,7 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public PolicyEdgeTransportNodePnicJsonWrapper(string jsonString)
         {
-            // There is no null or format check; a null string makes GetHashCode throw.
+            // There is no null or format check.
             this._jsonString = jsonString;
         }
         
@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

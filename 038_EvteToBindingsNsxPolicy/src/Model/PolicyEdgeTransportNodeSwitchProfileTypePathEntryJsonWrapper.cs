@@ -81,7 +81,7 @@ public class PolicyEdgeTransportNodeSwitchProfileTypePathEntryJsonWrapper : Poli
         /// </summary>
         /// <returns>Hash code</returns>
         public override Int32 GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate() {

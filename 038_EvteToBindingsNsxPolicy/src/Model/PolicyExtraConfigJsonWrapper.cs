@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored as given and is not parsed; a null string makes GetHashCode throw.
+        /// The text is stored as given and is not parsed.
         /// </summary>
         public PolicyExtraConfigJsonWrapper(string jsonString)
         {
@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

@@ -285,7 +285,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Gets the hash code.
         /// </summary>
         /// <returns><see cref="System.Int32" />.</returns>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// To validate all properties of the instance.

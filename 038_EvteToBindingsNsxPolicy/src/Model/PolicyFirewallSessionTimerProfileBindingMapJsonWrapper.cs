@@ -132,9 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>HashCode for the current instance.</returns>
         public override int GetHashCode()
         {
-            // The hash respects case while Equals ignores it, so equal instances may hash
-            // differently, and a null string throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

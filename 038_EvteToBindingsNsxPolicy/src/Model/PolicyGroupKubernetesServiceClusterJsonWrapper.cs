@@ -21,7 +21,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public PolicyGroupKubernetesServiceClusterJsonWrapper(string jsonString) 
         {
-            // A null string is accepted here, but GetHashCode will then throw.
             _jsonString = jsonString;
         }
 
@@ -107,7 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

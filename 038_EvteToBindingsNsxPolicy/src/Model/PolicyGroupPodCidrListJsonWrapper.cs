@@ -37,8 +37,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">Json string from user to wrap</param>
         public PolicyGroupPodCidrListJsonWrapper(String jsonString)
         {
-            // Stored as given; a null string makes GetHashCode throw and makes Equals compare
-            // against null.
+            // Stored as given.
             _jsonString = jsonString;
         }
 
@@ -89,7 +88,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -115,8 +115,7 @@ using System.Diagnostics.CodeAnalysis;
         /// <returns>Hash code</returns>
 
         public override int GetHashCode() {
-            // A null string passed to the constructor makes this throw.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

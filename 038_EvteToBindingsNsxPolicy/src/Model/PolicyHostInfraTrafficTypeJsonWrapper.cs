@@ -113,8 +113,7 @@ using System.Diagnostics.CodeAnalysis;
         /// <returns>Hash code</returns>
 
         public override int GetHashCode() {
-            // This throws when the wrapper was built with a null string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

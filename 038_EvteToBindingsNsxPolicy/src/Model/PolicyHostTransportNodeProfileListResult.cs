@@ -201,8 +201,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public PolicyHostTransportNodeProfileListResultJsonWrapper(String jsonString)
         {
-            // The string is kept exactly as given, and no parsing happens here. A null value makes
-            // GetHashCode throw later.
+            // The string is kept exactly as given, and no parsing happens here.
             _jsonString = jsonString;
         }
 
@@ -269,7 +268,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() 
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

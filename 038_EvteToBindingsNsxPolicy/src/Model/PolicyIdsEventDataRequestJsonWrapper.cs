@@ -75,9 +75,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
     public override int GetHashCode() {
-      // This hashes the stored text exactly as held, so it throws when the wrapper was built from
-      // null.
-      return this._jsonString.GetHashCode();
+      return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
     /// <summary>
     /// To validate all properties of the instance

@@ -21,8 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public PolicyIdsUserStatsJsonWrapper(string jsonString)
         {
-            // A null string is stored as given. ToJson then returns null and GetHashCode throws on
-            // it.
+            // A null string is stored as given.
             _jsonString = jsonString;
         }
 
@@ -94,7 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

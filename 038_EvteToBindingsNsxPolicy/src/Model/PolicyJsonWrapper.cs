@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       }
 
       public override int GetHashCode() {
-         return _jsonString.GetHashCode();
+         return _jsonString == null ? 0 : _jsonString.GetHashCode();
       }
       /// <summary>
       /// Performs no validation, not even the base rules, because the wrapped JSON is never mapped

@@ -26,7 +26,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public PolicyMetadataProxyStatisticsJsonWrapper(string jsonString)
         {
-            // Null is accepted here, but GetHashCode then throws.
             _jsonString = jsonString;
         }
 
@@ -138,7 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -311,8 +311,7 @@ public class PolicyMulticastRoutesInCsvFormatJsonWrapper : PolicyMulticastRoutes
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      // This throws if the wrapper was built with a null string.
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     #pragma warning restore 1591

@@ -18,8 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class PolicyNatListResultJsonWrapper : PolicyNatListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
     {
         /// <summary>
-        /// The text is stored exactly as given. Nothing checks that it is valid JSON, and a null
-        /// string is accepted here but makes GetHashCode throw.
+        /// The text is stored exactly as given.
         /// </summary>
         private readonly string _jsonString;
 
@@ -92,7 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // Two wrappers can be equal and still have different hashes.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -17,9 +17,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// </summary>
     public class PolicyNatRuleJsonWrapper : PolicyNatRule, EvteTo.Binding.OpenApi.Model.IJsonWrapper
     {
-        /// <summary>
-        /// The string is kept as given, and a null here makes GetHashCode throw.
-        /// </summary>
         private readonly string _jsonString;
 
         public PolicyNatRuleJsonWrapper(string jsonString)
@@ -238,7 +235,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>HashCode of the object.</returns>
         public override int GetHashCode() {
             // The hash is taken from the stored text itself.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -17,7 +17,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         ///</sumary>
         public PolicyNatRuleStatisticsPerLogicalRouterJsonWrapper(string jsonString)
         {
-           // A null string is accepted here, but GetHashCode will then throw.
            _jsonString = jsonString;
         }
 
@@ -170,7 +169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

@@ -220,7 +220,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
         /// <summary>
-        /// The string is stored as given; a null string later makes GetHashCode throw.
+        /// The string is stored as given.
         /// </summary>
         public PolicyNatRuleStatisticsPerTransportNodeJsonWrapper(string jsonString) => _jsonString = jsonString;
 
@@ -296,7 +296,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
          return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
-      public override int GetHashCode() => _jsonString.GetHashCode();
+      public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
       public override IEnumerable<IValidationResult> Validate()
       {

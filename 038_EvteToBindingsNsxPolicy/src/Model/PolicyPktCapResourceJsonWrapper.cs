@@ -36,10 +36,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
          return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
-      /// <summary>
-      /// Throws when the wrapper was built with null, since the string is used without a check.
-      /// </summary>
-      public override int GetHashCode() => _jsonString.GetHashCode();
+      public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
       public override IEnumerable<IValidationResult> Validate()
       {

@@ -747,8 +747,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override PolicyRealizedResource.StateEnum State { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         /// <summary>
-        /// The string is stored as given and is not parsed or checked. A null string makes
-        /// GetHashCode throw.
+        /// The string is stored as given and is not parsed or checked.
         /// </summary>
         public PolicyRealizedResourceJsonWrapper(string jsonString)
         {
@@ -824,7 +823,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

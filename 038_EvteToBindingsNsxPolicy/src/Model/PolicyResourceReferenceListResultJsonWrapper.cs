@@ -67,8 +67,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            // A null string passed to the constructor throws here.
-            return _jsonString.GetHashCode();;
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();;
         }
 
         public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

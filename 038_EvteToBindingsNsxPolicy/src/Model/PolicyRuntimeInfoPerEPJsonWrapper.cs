@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		public override int GetHashCode()
 		{
 			// Hashes with case, so equal instances by Equals can hash differently.
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 				
 		/// <summary>

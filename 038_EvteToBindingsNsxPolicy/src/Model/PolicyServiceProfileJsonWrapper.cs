@@ -95,9 +95,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         public override int GetHashCode() {
-            // Throws if the wrapper was built with a null string; Equals copes with a null string,
-            // but this does not.
-            return _jsonString.GetHashCode();
+            // Equals copes with a null string, but this does not.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate() {

@@ -55,7 +55,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override Int32 GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -46,8 +46,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">The string to wrap</param>
         public PolicyTransportZoneJsonWrapper(string jsonString)
         {
-            // No check is made here. A null string makes ToJson return null and makes GetHashCode
-            // throw.
+            // No check is made here.
             _jsonString = jsonString;
         }
 
@@ -138,7 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // The hash is taken from the exact wrapped text.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

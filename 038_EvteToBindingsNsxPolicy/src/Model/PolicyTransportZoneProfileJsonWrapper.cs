@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">The string to wrap</param>
         public PolicyTransportZoneProfileJsonWrapper(string jsonString)
         {
-            // No check is made here. A null string makes GetHashCode throw.
+            // No check is made here.
             _jsonString = jsonString;
         }
 
@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // The hash is taken from the exact wrapped text.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">Json string of the PolicyTunnelListResult</param>
         public PolicyTunnelListResultJsonWrapper(string jsonString)
         {
-            // The JSON is kept exactly as given and is not validated; a null string is accepted
-            // here but makes GetHashCode throw later.
+            // The JSON is kept exactly as given and is not validated.
             _jsonString = jsonString;
         }
 
@@ -80,7 +79,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

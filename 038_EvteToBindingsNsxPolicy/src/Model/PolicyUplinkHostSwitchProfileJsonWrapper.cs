@@ -34,8 +34,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">Json string to wrap</param>
         public PolicyUplinkHostSwitchProfileJsonWrapper(string jsonString)
         {
-            // A null string is stored unchanged; GetHashCode would then throw, and ToJson would
-            // return null.
+            // A null string is stored unchanged.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -117,7 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns></returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()
         {

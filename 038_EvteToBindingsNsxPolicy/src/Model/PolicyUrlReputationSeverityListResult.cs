@@ -303,9 +303,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing depends on the wrapped text only. A wrapper created with a null string
-            // throws NullReferenceException here.
-            return this._jsonString.GetHashCode();
+            // Hashing depends on the wrapped text only.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -21,8 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
         public PolicyVpcLogPortEipBindingJsonWrapper(string jsonString)
         {
-            // Kept exactly as passed, with no parsing or checking; a null here makes GetHashCode
-            // throw.
+            // Kept exactly as passed, with no parsing or checking.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -97,7 +96,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// The wrapped string is not parsed, so there is nothing to check and no result is yielded.

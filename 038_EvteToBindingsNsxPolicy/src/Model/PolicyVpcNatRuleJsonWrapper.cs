@@ -49,7 +49,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         /// <summary>
         /// The string is stored as given and is never parsed or checked, so malformed JSON is only
-        /// noticed by whoever reads ToJson later. A null string makes GetHashCode throw.
+        /// noticed by whoever reads ToJson later.
         /// </summary>
         public PolicyVpcNatRuleJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -23,8 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public PolicyVsphereDeploymentConfigJsonWrapper(string jsonString)
         {
-            // The text is stored as given, with no parsing or check; a null here makes GetHashCode
-            // throw.
+            // The text is stored as given, with no parsing or check.
             _jsonString = jsonString;
         }
 
@@ -101,7 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

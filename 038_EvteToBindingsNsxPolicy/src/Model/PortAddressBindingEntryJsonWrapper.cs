@@ -126,9 +126,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Integer</returns>
         public override int GetHashCode()
         {
-			// A null wrapped string throws here; case is significant in the hash but not in
-			// Equals.
-			return _jsonString.GetHashCode();
+			// case is significant in the hash but not in Equals.
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -629,8 +629,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
         }
         /// <summary>
-        /// Stored as given and not parsed or checked. A null string makes GetHashCode throw a
-        /// NullReferenceException.
+        /// Stored as given and not parsed or checked.
         /// </summary>
         private readonly string _jsonString;
 
@@ -766,7 +765,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -78,8 +78,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // equal objects may hash differently. Throws when the JSON string is null.
-            return _jsonString.GetHashCode();
+            // equal objects may hash differently.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -43,8 +43,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">Json string to be wrapped by this object</param>
         public PortMirroringInstanceJsonWrapper(string jsonString): base()
         {
-            // The string is stored exactly as given, with no parsing or check. A null string makes
-            // GetHashCode throw.
+            // The string is stored exactly as given, with no parsing or check.
             _jsonString = jsonString;
         }
 
@@ -127,7 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">Json string to be wrapped by this object</param>
         public PortMirroringInstanceListResultJsonWrapper(string jsonString): base()
         {
-            // The raw JSON is stored without parsing. A null value makes GetHashCode throw.
+            // The raw JSON is stored without parsing.
             _jsonString = jsonString;
         }
 
@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

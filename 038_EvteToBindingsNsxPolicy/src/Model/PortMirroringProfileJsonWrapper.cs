@@ -116,8 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public PortMirroringProfileJsonWrapper(string jsonString)
         {
-            // The text is stored as given; a null string makes GetHashCode throw and makes ToJson
-            // and GetJson return null.
+            // The text is stored as given.
             this._jsonString = jsonString;
         }
 
@@ -314,7 +313,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // keep this in mind before using wrappers as dictionary or set keys.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -45,7 +45,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public PortMirroringProfileListResultJsonWrapper(string jsonString)
         {
-            // The text is stored unchanged; a null string makes GetHashCode throw.
+            // The text is stored unchanged.
             this._jsonString = jsonString;
         }
         
@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

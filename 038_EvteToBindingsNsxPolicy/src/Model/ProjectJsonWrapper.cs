@@ -13,8 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     public class ProjectJsonWrapper : Project, IJsonWrapper {
         /// <summary>
-        /// This is the raw JSON text, kept exactly as given and never parsed. It may be null, in
-        /// which case GetHashCode throws.
+        /// This is the raw JSON text, kept exactly as given and never parsed.
         /// </summary>
         private readonly string _jsonString;
 
@@ -137,7 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -30,8 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">underlying JSON string</param>
         public ProjectRouteFilterJsonWrapper(string jsonString)
         {
-            // The text is stored as given, without validation; a null string makes GetHashCode
-            // throw.
+            // The text is stored as given, without validation.
             _jsonString = jsonString;
         }
 
@@ -113,7 +112,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

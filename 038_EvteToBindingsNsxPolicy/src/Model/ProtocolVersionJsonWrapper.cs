@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             // Hashes the stored text, so the wrapper must not be built with null if it is used as
             // a key.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()
         {

@@ -26,8 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">JSON String.</param>
         public ProviderNatConfigJsonWrapper(string? jsonString)
         {
-            // A null argument is accepted and stored; ToJson, GetJson and GetHashCode then return
-            // null or throw on it.
+            // A null argument is accepted and stored.
             this._jsonString = jsonString;
         }
         #pragma warning restore CS8632
@@ -133,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString!.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

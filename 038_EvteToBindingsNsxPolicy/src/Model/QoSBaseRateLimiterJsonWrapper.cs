@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">JSON String.</param>
         public QoSBaseRateLimiterJsonWrapper(string? jsonString)
         {
-            // A null value is accepted here; ToJson then returns null and GetHashCode throws.
+            // A null value is accepted here.
             this._jsonString = jsonString;
         }
         #pragma warning restore CS8632
@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString!.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           private readonly string _jsonString;
 
           /// <summary>
-          /// The string is stored as given. A null string makes GetHashCode throw and makes Equals
-          /// match only an input whose ToJson also returns null.
+          /// The string is stored as given.
           /// </summary>
           public QuotaStatsPerPrefixJsonWrapper(string jsonString)
           {
@@ -89,7 +88,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           /// <returns></returns>
           public override int GetHashCode()
           {   
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
           }
         
           /// <summary>

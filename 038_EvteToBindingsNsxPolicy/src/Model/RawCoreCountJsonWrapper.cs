@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
          */
         public RawCoreCountJsonWrapper(string jsonString)
         {
-            // No null check; a null string later makes GetHashCode throw.
+            // No null check.
             _jsonString = jsonString;
         }
 
@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
          */
         public RdPerEdgeEntryJsonWrapper(string jsonString)
         {
-            // Stored unchanged with no null check; a null string later makes GetHashCode throw.
+            // Stored unchanged with no null check.
             _jsonString = jsonString;
         }
 
@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -28,8 +28,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Set once in the constructor; ToJson, GetJson, Equals and GetHashCode all read it, so a
-        /// null here makes GetHashCode throw.
+        /// Set once in the constructor.
         /// </summary>
         private readonly String _jsonString;
 
@@ -94,7 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // Hashes the stored text.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

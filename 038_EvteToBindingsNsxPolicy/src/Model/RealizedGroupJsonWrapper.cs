@@ -88,9 +88,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapper was built from null. Case is not folded here, so two
-            // wrappers equal under the comparison above may hash differently.
-            return this._jsonString.GetHashCode();
+            // Case is not folded here, so two wrappers equal under the comparison above
+            // may hash differently.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
     
     

@@ -31,8 +31,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// <param name="jsonString">JSON string containing data for this object.</param>
 		public RealizedNSGroupMemberEvaluationJsonWrapper(string jsonString)
 		{
-			// The text is stored as given, without parsing; a null value makes GetHashCode throw
-			// later.
+			// The text is stored as given, without parsing.
 			this._jsonString = jsonString;
 		}
 
@@ -123,7 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -206,8 +206,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public RealizedNSServiceJsonWrapper(string jsonString) : base()
         {
-            // The text is kept as given and never parsed; null is accepted here but makes
-            // GetHashCode throw.
+            // The text is kept as given and never parsed.
             _jsonString = jsonString;
         }
 
@@ -257,7 +256,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>System.Int32 value for the hash code of the object</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

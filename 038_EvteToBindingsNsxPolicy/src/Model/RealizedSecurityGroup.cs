@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public RealizedSecurityGroupJsonWrapper(string jsonString) : base()
         {
-            // The text is stored as is; a null string makes GetHashCode throw.
+            // The text is stored as is.
             _jsonString = jsonString;
         }
 
@@ -243,7 +243,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // Hashing keeps case while Equals ignores it, so equal wrappers can hash differently.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

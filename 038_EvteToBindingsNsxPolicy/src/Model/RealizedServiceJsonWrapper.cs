@@ -54,7 +54,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 		public override int GetHashCode() {
 			unchecked // Overflow is fine, just wrap
 				{
-				return _jsonString.GetHashCode();
+				return _jsonString == null ? 0 : _jsonString.GetHashCode();
 			}
 		}
 

@@ -214,8 +214,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as given. Serialization, equality and hashing all work from it, and
-        /// a null string makes GetHashCode throw.
+        /// The string is stored as given.
         /// </summary>
         public RealizedVirtualMachineListResultJsonWrapper(string jsonString)
         {
@@ -257,7 +256,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -59,7 +59,7 @@ public class RemoteTunnelEndpointConfigStateJsonWrapper : RemoteTunnelEndpointCo
     }
 
     public override int GetHashCode() {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     public override IEnumerable<IValidationResult> Validate() {

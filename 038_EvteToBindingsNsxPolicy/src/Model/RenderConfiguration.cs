@@ -398,8 +398,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">String representing the Json object</param>
         public RenderConfigurationJsonWrapper(string jsonString )
         {
-            // A null string is accepted here. GetHashCode will then throw a
-            // NullReferenceException.
+            // A null string is accepted here.
             _jsonString = jsonString;
         }
 
@@ -537,7 +536,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -380,8 +380,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">String representing the Json object</param>
         public RepoSyncStatusReportJsonWrapper(string jsonString )
         {
-            // A null string is accepted here. GetHashCode will then throw a
-            // NullReferenceException.
+            // A null string is accepted here.
             _jsonString = jsonString;
         }
 
@@ -485,7 +484,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

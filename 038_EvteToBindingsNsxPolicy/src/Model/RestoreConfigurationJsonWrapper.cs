@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public RestoreConfigurationJsonWrapper(string jsonString) {
             // The text is kept exactly as given and never parsed, so it is returned unchanged by
-            // ToJson and GetJson; a null here makes GetHashCode throw.
+            // ToJson and GetJson.
             _jsonString = jsonString;
         }
 
@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

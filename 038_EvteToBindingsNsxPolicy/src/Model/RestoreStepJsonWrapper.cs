@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="RestoreStepJsonWrapper" /> class.
         /// </summary>
         public RestoreStepJsonWrapper(string jsonString) {
-            // Stored exactly as given; a null string makes GetHashCode throw.
+            // Stored exactly as given.
             _jsonString = jsonString;
         }
 
@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

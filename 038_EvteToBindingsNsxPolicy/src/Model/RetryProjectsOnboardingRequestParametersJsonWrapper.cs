@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="RetryProjectsOnboardingRequestParametersJsonWrapper" /> class.
         /// </summary>
         public RetryProjectsOnboardingRequestParametersJsonWrapper(string jsonString) {
-            // Stored unchanged; a null string makes GetHashCode throw.
+            // Stored unchanged.
             _jsonString = jsonString;
         }
 
@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

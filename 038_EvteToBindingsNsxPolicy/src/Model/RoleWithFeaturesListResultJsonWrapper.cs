@@ -44,7 +44,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate() {
             yield break;

@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// No checks are run on the wrapped text.

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <exclude/>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <exclude/>

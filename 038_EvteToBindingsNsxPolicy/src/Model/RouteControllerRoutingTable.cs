@@ -484,8 +484,7 @@ NOTFOUND = 3
 
         ///<inheritdoc/>
         public override int GetHashCode() {
-            // Throws if the wrapper was created with null text.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         ///<inheritdoc/>
         public override IEnumerable<IValidationResult> Validate() {

@@ -218,8 +218,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         ///<inheritdoc/>
         public override int GetHashCode() {
-            // Throws when the wrapped text is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         ///<inheritdoc/>
         public override IEnumerable<IValidationResult> Validate() {

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored as given. A null value makes GetHashCode throw.
+        /// The text is stored as given.
         /// </summary>
         public RouteControllerStateJsonWrapper(string jsonString)
         {
@@ -148,7 +148,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             // The string hash is not stable from one process to the next, so it must not be
             // stored.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

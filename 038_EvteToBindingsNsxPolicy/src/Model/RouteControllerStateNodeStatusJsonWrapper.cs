@@ -55,7 +55,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
 
         /// <summary>
-        /// The text is stored as given. A null value makes GetHashCode throw.
+        /// The text is stored as given.
         /// </summary>
         public RouteControllerStateNodeStatusJsonWrapper(string jsonString)
         {
@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             // The string hash is not stable from one process to the next, so it must not be
             // stored.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

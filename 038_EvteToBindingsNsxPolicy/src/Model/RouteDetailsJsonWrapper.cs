@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="RouteDetailsJsonWrapper" /> class.
         /// </summary>
         public RouteDetailsJsonWrapper(string jsonString) {
-            // Any string is accepted, including null. A null string makes GetHashCode throw.
+            // Any string is accepted, including null.
             _jsonString = jsonString;
         }
 
@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             // The hash comes only from the raw text.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -122,12 +122,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
-        /// <summary>
-        /// Throws NullReferenceException when the wrapper was built with a null string.
-        /// </summary>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// The text is stored unvalidated; a null string makes GetHashCode throw.
+        /// The text is stored unvalidated.
         /// </summary>
         public RouteMapEntrySetJsonWrapper(String jsonString)
         {
@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -302,7 +302,7 @@ public class RowListFieldJsonWrapper: RowListField, IJsonWrapper
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

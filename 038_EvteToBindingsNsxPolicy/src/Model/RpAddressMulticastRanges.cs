@@ -287,7 +287,7 @@ public class RpAddressMulticastRangesJsonWrapper: RpAddressMulticastRanges, IJso
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         public RuleJsonWrapper(string jsonString)
         {
-            // The string is stored unchecked; a null here makes GetHashCode throw later.
+            // The string is stored unchecked.
             this._jsonString = jsonString;
         }
 
@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         override public int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

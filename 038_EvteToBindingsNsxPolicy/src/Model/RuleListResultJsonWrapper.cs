@@ -41,7 +41,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         public RuleListResultJsonWrapper(string jsonString)
         {
-            // Stored without checks; null makes GetHashCode throw.
+            // Stored without checks.
             this._jsonString = jsonString;
         }
 
@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         override public int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

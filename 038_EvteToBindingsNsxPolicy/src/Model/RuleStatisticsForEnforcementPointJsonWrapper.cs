@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">JSON string value of a RuleStatisticsForEnforcementPoint object</param>
         public RuleStatisticsForEnforcementPointJsonWrapper(string jsonString)
         {
-            // The text is kept as given and is never parsed or checked here; null is accepted but
-            // makes GetHashCode throw.
+            // The text is kept as given and is never parsed or checked here.
             this._jsonString = jsonString;
         }
         private readonly string _jsonString;
@@ -113,7 +112,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

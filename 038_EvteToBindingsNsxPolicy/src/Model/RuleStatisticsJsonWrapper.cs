@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
         
         /// <summary>
-        /// No check is made here. A null jsonString is accepted, but GetHashCode will then throw.
+        /// No check is made here.
         /// </summary>
         public RuleStatisticsJsonWrapper(string jsonString)
         {
@@ -293,7 +293,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode() {
             // The hash depends only on the text, so neither base state nor extension data affects
             // it.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         
         /// <summary>

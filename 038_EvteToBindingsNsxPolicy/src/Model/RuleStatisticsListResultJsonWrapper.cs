@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">JSON string value of a RuleStatisticsListResult object</param>
         public RuleStatisticsListResultJsonWrapper(string jsonString)
         {
-            // Stored verbatim without parsing; a null string makes GetHashCode throw.
+            // Stored verbatim without parsing.
             this._jsonString = jsonString;
         }
         private readonly string _jsonString;
@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

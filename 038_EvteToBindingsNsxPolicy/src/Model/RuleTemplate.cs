@@ -514,8 +514,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public RuleTemplateJsonWrapper(string jsonString)
         {
-            // The string is stored unparsed and unchecked; a null string is accepted here, but
-            // then GetHashCode throws.
+            // The string is stored unparsed and unchecked.
             _jsonString = jsonString;
         }
 
@@ -592,7 +591,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

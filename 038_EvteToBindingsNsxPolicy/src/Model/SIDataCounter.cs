@@ -385,9 +385,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is taken from the stored string. This throws NullReferenceException if the
-            // wrapper was built with null.
-            return _jsonString.GetHashCode();
+            // The hash is taken from the stored string.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

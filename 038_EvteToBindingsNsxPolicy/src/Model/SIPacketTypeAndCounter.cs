@@ -258,7 +258,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
     public override int GetHashCode() {
       // The hash is built from the text exactly as stored.
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     public override IEnumerable<IValidationResult> Validate() {

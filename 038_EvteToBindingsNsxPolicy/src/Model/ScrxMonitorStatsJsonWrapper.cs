@@ -22,8 +22,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>  
         public ScrxMonitorStatsJsonWrapper( string jsonString)
         {
-            // No null check here, so a null string is stored and GetHashCode will then throw a
-            // NullReferenceException.
             _jsonString = jsonString;
         }
 
@@ -99,7 +97,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

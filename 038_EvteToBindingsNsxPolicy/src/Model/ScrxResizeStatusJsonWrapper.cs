@@ -33,7 +33,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>  
         public ScrxResizeStatusJsonWrapper( string jsonString)
         {
-            // A null argument is stored as is, and GetHashCode then throws.
             _jsonString = jsonString;
         }
 
@@ -107,7 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

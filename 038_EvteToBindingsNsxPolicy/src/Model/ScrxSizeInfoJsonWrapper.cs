@@ -32,7 +32,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>  
         public ScrxSizeInfoJsonWrapper( string jsonString)
         {
-            // A null argument is accepted, but GetHashCode would then throw.
             _jsonString = jsonString;
         }
 
@@ -115,7 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -29,7 +29,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <param name="jsonString">Json string to wrap.</param>
         public SecurityFeatureBaseJsonWrapper(String jsonString) {
-            // A null string is accepted here but makes GetHashCode throw later.
             _jsonString = jsonString;
         }
 
@@ -77,7 +76,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>A hash code for the current object.</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -184,8 +184,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null JSON string throws here.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -40,8 +40,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
 
         /// <summary>
-        /// No copy or parse is done; a null jsonString is accepted here but makes GetHashCode throw
-        /// later.
+        /// No copy or parse is done.
         /// </summary>
         public SecurityPolicyJsonWrapper(string jsonString) : base()
         {
@@ -121,7 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -77,8 +77,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode() 
         {
-            // A null string makes this call throw.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -64,8 +64,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode() 
         {
-            // a null string makes this throw.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         #region Private properties
 
         /// <summary>
-        /// Stored as given, with no parsing. A null here makes GetHashCode throw.
+        /// Stored as given, with no parsing.
         /// </summary>
         private readonly string _jsonString;
 
@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             // Two instances can be Equal yet still hash differently.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         #endregion

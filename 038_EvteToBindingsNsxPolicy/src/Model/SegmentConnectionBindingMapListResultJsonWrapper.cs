@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         #region Constructors
 
         public SegmentConnectionBindingMapListResultJsonWrapper(string jsonString) {
-            // Not checked for null. A null value makes GetHashCode throw, and it also affects how
-            // Equals compares.
+            // Not checked for null.
             _jsonString = jsonString;
         }
 
@@ -85,7 +84,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         #endregion

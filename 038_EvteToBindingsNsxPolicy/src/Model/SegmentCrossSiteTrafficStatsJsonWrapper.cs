@@ -138,9 +138,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            // Two strings equal under Equals can therefore hash differently. If _jsonString is
-            // null, this throws.
-            return _jsonString.GetHashCode();
+            // Two strings equal under Equals can therefore hash differently.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

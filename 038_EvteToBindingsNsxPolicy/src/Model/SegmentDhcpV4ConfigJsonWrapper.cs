@@ -30,9 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public new DhcpV4Options Options
         { 
-            // The `new` keyword only hides the base property. A SegmentDhcpV4Config reference
-            // reaches the base getter, which returns null, and the base Equals and GetHashCode
-            // read it without throwing.
+            // The `new` keyword only hides the base property.
             get 
             { 
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
@@ -80,7 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

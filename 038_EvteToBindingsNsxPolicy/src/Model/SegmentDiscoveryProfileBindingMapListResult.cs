@@ -246,8 +246,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>Gets Hash code</summary>
         public override int GetHashCode()
         {
-            // A null JSON string throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>Validate the current instance. </summary>

@@ -230,7 +230,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>Gets Hash code</summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>Validate the current instance. </summary>

@@ -67,8 +67,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             /// <summary>
             /// The text is stored as given, with no parsing, so malformed JSON is not detected
-            /// here. A null argument is accepted, but GetHashCode will then throw a
-            /// NullReferenceException.
+            /// here.
             /// </summary>
             public SegmentJsonWrapper(string jsonString) : base() {
                 _jsonString = jsonString;
@@ -287,7 +286,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             /// </summary>
             public override int GetHashCode()
             {
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
 
             /// <summary>

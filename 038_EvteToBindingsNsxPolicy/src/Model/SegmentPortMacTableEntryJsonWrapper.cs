@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
-    public override int GetHashCode() => _jsonString.GetHashCode();
+    public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
     /// <summary>
     /// Raw text is not checked, so this always yields no results.

@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public string GetJson() => _jsonString;
         public override bool Equals(object input) => Equals(input as SegmentSecurityProfileBindingMap);
         public bool Equals(SegmentSecurityProfileBindingMap input) => (input == null) ? false : string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
         /// <summary>
         /// No validation, since the wrapper never exposes parsed fields.
         /// </summary>

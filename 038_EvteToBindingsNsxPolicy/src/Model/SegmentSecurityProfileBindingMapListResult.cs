@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// results that differ only in spacing compare unequal.
         /// </summary>
         public bool Equals(SegmentSecurityProfileBindingMapListResult input) => (input == null) ? false : string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
         /// <summary>
         /// Yields no results, since reading Results on the wrapper throws.
         /// </summary>

@@ -49,7 +49,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public string GetJson() => _jsonString;
         public override bool Equals(object input) => Equals(input as SegmentSecurityProfile);
         public bool Equals(SegmentSecurityProfile input) => (input == null) ? false : string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
         /// <summary>
         /// Yields nothing, because validating would mean touching the hidden properties, which
         /// throw.

@@ -67,8 +67,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
      /// <returns>Hash code</returns>
      public override int GetHashCode()
      {
-       // A null jsonString passed to the constructor makes this throw NullReferenceException.
-       return _jsonString.GetHashCode();
+       return _jsonString == null ? 0 : _jsonString.GetHashCode();
      }
 
      /// <summary>

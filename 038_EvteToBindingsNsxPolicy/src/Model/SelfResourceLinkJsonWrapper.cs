@@ -55,8 +55,7 @@ public class SelfResourceLinkJsonWrapper : SelfResourceLink, EvteTo.Binding.Open
 		/// </summary>
 		/// <returns>Hash code</returns>
 		public override int GetHashCode() {
-			// A null string throws here.
-			return this._jsonString.GetHashCode();
+			return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 		}
 
 		/// <summary>

@@ -161,12 +161,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                    0;
         }
 
-        /// <summary>
-        /// a null text throws here.
-        /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

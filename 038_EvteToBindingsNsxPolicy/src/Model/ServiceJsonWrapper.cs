@@ -92,8 +92,7 @@ public class ServiceJsonWrapper : Service, EvteTo.Binding.OpenApi.Model.IJsonWra
 		/// </summary>
 		/// <returns>Hash code</returns>
 		public override int GetHashCode() {
-			// Hashes the exact text, and a null text throws here.
-			return this._jsonString.GetHashCode();
+			return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 		}
 
 		/// <summary>

@@ -127,9 +127,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the text as stored. This throws NullReferenceException when the wrapper was
-            // built with null.
-            return _jsonString.GetHashCode();
+            // Hashes the text as stored.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

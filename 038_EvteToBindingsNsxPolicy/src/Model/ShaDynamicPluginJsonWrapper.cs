@@ -66,8 +66,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         public override int GetHashCode()
         {
-            // Null text throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -218,7 +218,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// when the content matches.
         /// </summary>
         public bool Equals(ShaEsxDatapathMonitorConfig input) => input != null && string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
         /// <summary>
         /// The raw text is not parsed, so nothing is ever reported.
         /// </summary>

@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Formatting or member-order differences make the result false.
         /// </summary>
         public bool Equals(ShaEsxHealthMonitorConfig input) => input != null && string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
         /// <summary>
         /// The wrapped text is never checked, so validation always yields nothing.
         /// </summary>

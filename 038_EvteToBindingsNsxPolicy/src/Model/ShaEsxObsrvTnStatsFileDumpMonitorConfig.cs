@@ -282,7 +282,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
         
         /// <summary>
-        /// The string is stored as given. A null string makes GetHashCode throw.
+        /// The string is stored as given.
         /// </summary>
         public ShaEsxObsrvTnStatsFileDumpMonitorConfigJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -376,7 +376,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate() {

@@ -425,12 +425,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         
-        /// <summary>
-        /// a null wrapped string throws here.
-        /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

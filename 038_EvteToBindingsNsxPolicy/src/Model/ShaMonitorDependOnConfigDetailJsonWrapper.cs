@@ -26,7 +26,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public ShaMonitorDependOnConfigDetailJsonWrapper(string jsonString)
         {
-            // A null string is accepted here, but GetHashCode then throws NullReferenceException.
             _jsonString = jsonString;
         }
 
@@ -125,7 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

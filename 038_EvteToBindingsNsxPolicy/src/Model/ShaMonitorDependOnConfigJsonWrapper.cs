@@ -26,8 +26,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public ShaMonitorDependOnConfigJsonWrapper(string jsonString)
         {
-            // A null string is accepted here, but GetHashCode later throws on it, so callers
-            // should pass a non-null string if instances go into hashed collections.
             _jsonString = jsonString;
         }
 
@@ -113,7 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

@@ -25,7 +25,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public ShaMonitorEffectiveConfigJsonWrapper(string jsonString)
         {
-            // A null string is kept as given, and GetHashCode then throws on it.
             _jsonString = jsonString;
         }
 
@@ -143,7 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

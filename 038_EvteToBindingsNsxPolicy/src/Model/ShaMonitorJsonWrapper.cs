@@ -189,12 +189,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
         
         /// <summary>
-        /// two wrappers of "A" and "a" are equal but may hash differently. Throws
-        /// NullReferenceException when the wrapped string is null.
+        /// two wrappers of "A" and "a" are equal but may hash differently.
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

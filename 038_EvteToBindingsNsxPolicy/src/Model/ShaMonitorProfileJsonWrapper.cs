@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         
 
         /// <summary>
-        /// The string is stored without parsing, so malformed or null JSON goes undetected here. A
-        /// null string makes GetHashCode throw.
+        /// The string is stored without parsing, so malformed or null JSON goes undetected here.
         /// </summary>
         public ShaMonitorProfileJsonWrapper(string jsonString)
         {
@@ -153,7 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

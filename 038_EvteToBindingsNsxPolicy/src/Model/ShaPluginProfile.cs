@@ -419,8 +419,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code of JSON string</returns>
         public override int GetHashCode() {
-            // This throws NullReferenceException for a wrapper built around a null string.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -14,8 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public ShaSubMetricExporterMonitorJsonWrapper(string jsonString)
         {
-            // The text is stored as given; a null text later makes GetHashCode throw and makes
-            // ToJson return null.
+            // The text is stored as given.
             _jsonString = jsonString;
         }
 
@@ -100,7 +99,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -258,7 +258,7 @@ public string Config  {
 
         public override int GetHashCode()
         {
-               return _jsonString.GetHashCode();
+               return _jsonString == null ? 0 : _jsonString.GetHashCode();
        }
 
     

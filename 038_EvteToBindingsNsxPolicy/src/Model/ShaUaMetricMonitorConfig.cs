@@ -230,7 +230,7 @@ public long? CheckInterval  {
 
         public override int GetHashCode()
         {
-               return _jsonString.GetHashCode();
+               return _jsonString == null ? 0 : _jsonString.GetHashCode();
        }
 
     

@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// The text is kept as given and is never parsed. A null string makes GetHashCode throw.
+        /// The text is kept as given and is never parsed.
         /// </summary>
         public SharedResourceJsonWrapper(string jsonString) : base()
         {
@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -27,8 +27,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
         /// <summary>
-        /// The text is stored without being parsed or checked. A null string makes GetHashCode
-        /// throw.
+        /// The text is stored without being parsed or checked.
         /// </summary>
         public SharedResourceListResultJsonWrapper(string jsonString) : base()
         {
@@ -90,7 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -220,7 +220,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">A JSON string of a SiteAllocationIndexForEdge.</param>
         public SiteAllocationIndexForEdgeJsonWrapper(string jsonString)
         {
-            // A null string is accepted here but makes GetHashCode throw.
             _jsonString = jsonString;
         }
 
@@ -304,7 +303,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

@@ -374,8 +374,7 @@ using IValidationResult = Binding.OpenApi.Model.Validation.IValidationResult;
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null jsonString throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -220,7 +220,6 @@ using IValidationResult = Binding.OpenApi.Model.Validation.IValidationResult;
         /// <param name="jsonString">Json string for this instance</param>
         public SiteCleanupPendingListResultJsonWrapper(string jsonString): base()
         {
-            // A null string is accepted here, but GetHashCode later throws on it.
             _jsonString = jsonString;
         }
 
@@ -289,7 +288,7 @@ using IValidationResult = Binding.OpenApi.Model.Validation.IValidationResult;
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

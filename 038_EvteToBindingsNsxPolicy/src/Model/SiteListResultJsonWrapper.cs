@@ -57,8 +57,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override Int32 GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with a null string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         #pragma warning disable IDE0022

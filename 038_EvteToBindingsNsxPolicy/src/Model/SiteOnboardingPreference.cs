@@ -274,8 +274,7 @@ public class SiteOnboardingPreferenceJsonWrapper : SiteOnboardingPreference, IJs
 	/// </summary>
 	/// <returns>Hash code</returns>
 	public override int GetHashCode() {
-		// Throws NullReferenceException when the wrapper was built with a null string.
-		return _jsonString.GetHashCode();
+		return _jsonString == null ? 0 : _jsonString.GetHashCode();
 	}
 		/// <summary>
 		/// To validate all properties of the instance

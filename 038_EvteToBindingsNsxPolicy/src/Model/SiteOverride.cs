@@ -393,7 +393,7 @@ public class SiteOverrideJsonWrapper : SiteOverride, IJsonWrapper
 	/// </summary>
 	/// <returns>Hash code</returns>
 	public override int GetHashCode() {
-		return _jsonString.GetHashCode();
+		return _jsonString == null ? 0 : _jsonString.GetHashCode();
 	}
 		/// <summary>
 		/// To validate all properties of the instance

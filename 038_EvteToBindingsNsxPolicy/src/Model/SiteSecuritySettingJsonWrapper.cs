@@ -51,8 +51,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         override public int GetHashCode() {
-            // Throws NullReferenceException if the wrapper was built with a null string.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         override public IEnumerable<IValidationResult> Validate() {

@@ -58,8 +58,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         override public int GetHashCode() {
-            // A null string throws here.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         override public IEnumerable<IValidationResult> Validate() {

@@ -62,8 +62,7 @@ public bool Equals(SpacerWidgetConfiguration input)
 /// <returns>Hash code</returns>
 public override int GetHashCode()
 {
-  // Throws when the wrapper was built with null text.
-  return this._jsonString.GetHashCode();
+  return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 }
 
 /// <summary>

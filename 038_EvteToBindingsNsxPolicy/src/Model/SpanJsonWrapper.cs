@@ -92,8 +92,7 @@ public bool Equals(Span input)
 /// <returns>Hash code</returns>
 public override int GetHashCode()
 {
-  // Throws when the text is null.
-  return this._jsonString.GetHashCode();
+  return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 }
 
 /// <summary>

@@ -69,8 +69,7 @@ public bool Equals(SpanListForTz input)
 /// <returns>Hash code</returns>
 public override int GetHashCode()
 {
-  // Throws when the text is null.
-  return this._jsonString.GetHashCode();
+  return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 }
 
 /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
     {
         /// <summary>
-        /// Stored unparsed; it may be null, in which case GetHashCode throws.
+        /// Stored unparsed.
         /// </summary>
         readonly string _jsonString;
 
@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -111,8 +111,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // equal wrappers can still hash differently. Throws if the text is null.
-            return _jsonString.GetHashCode();
+            // equal wrappers can still hash differently.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

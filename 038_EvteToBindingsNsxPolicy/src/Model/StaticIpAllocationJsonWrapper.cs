@@ -62,9 +62,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         public override int GetHashCode()
         {
-            // The hash comes from the stored text, so it throws if the wrapper was built with
-            // null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -268,7 +268,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         
         public StaticIpv6JsonWrapper(string jsonString)
         {
-            // The string is kept as given and not parsed. A null string makes GetHashCode throw.
+            // The string is kept as given and not parsed.
             this._jsonString = jsonString;
         }
 
@@ -352,7 +352,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // The hash must agree with Equals, so it depends only on the wrapped string.
-            int hash = this._jsonString.GetHashCode();
+            int hash = this._jsonString == null ? 0 : this._jsonString.GetHashCode();
             return hash;
         }
         

@@ -398,9 +398,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash depends only on the string, to stay aligned with Equals. A null string
-            // throws here.
-            int hash = this._jsonString.GetHashCode();
+            // The hash depends only on the string, to stay aligned with Equals.
+            int hash = this._jsonString == null ? 0 : this._jsonString.GetHashCode();
             return hash;
         }
         

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public StaticIpv6ListSpecJsonWrapper(string jsonString)
         {
-            // Not validated or parsed; a null string is accepted here but makes GetHashCode throw.
+            // Not validated or parsed.
             _jsonString = jsonString;
         }
 
@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         ///<inheritdoc/>
         public override int GetHashCode()
         {
-            { unchecked { return _jsonString.GetHashCode(); } }
+            { unchecked { return _jsonString == null ? 0 : _jsonString.GetHashCode(); } }
         }
 
         /// <summary>

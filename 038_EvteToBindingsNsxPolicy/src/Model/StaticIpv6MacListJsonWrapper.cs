@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public StaticIpv6MacListJsonWrapper(string jsonString)
         {
-            // Stored as given; a null string later makes GetHashCode throw.
+            // Stored as given.
             _jsonString = jsonString;
         }
 
@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         ///<inheritdoc/>
         public override int GetHashCode()
         {
-            { unchecked { return _jsonString.GetHashCode(); } }
+            { unchecked { return _jsonString == null ? 0 : _jsonString.GetHashCode(); } }
         }
 
         /// <summary>

@@ -25,8 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as given and is not parsed or checked; a null string makes
-        /// GetHashCode throw.
+        /// The string is stored as given and is not parsed or checked.
         /// </summary>
         public StaticPoolConfigJsonWrapper(string jsonString) {
            _jsonString = jsonString;
@@ -92,7 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override  int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             // The hash comes from the raw text alone, so it is only as stable as the string that
             // was passed in.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -41,7 +41,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">jsonString.</param>
         public StatusCountJsonWrapper(string jsonString)
         {
-           // A null string is stored as given. GetHashCode then throws, and ToJson returns null.
+           // A null string is stored as given.
            _jsonString = jsonString;
 
         }
@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns> Integer </returns>
         public override int GetHashCode()
         {
-           return _jsonString.GetHashCode();
+           return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -37,7 +37,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">jsonString.</param>
         public StatusEnumJsonWrapper(string jsonString)
         {
-           // The text is kept as given, and a null string makes GetHashCode throw.
            _jsonString = jsonString;
 
         }
@@ -92,7 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns> Integer </returns>
         public override int GetHashCode()
         {
-           return _jsonString.GetHashCode();
+           return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance.

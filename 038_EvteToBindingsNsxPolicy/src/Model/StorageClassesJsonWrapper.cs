@@ -22,7 +22,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">jsonString.</param>
         public StorageClassesJsonWrapper(string jsonString)
         {
-           // A null string is stored as given, so GetHashCode then throws.
            _jsonString = jsonString;
 
         }
@@ -97,7 +96,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns> Integer </returns>
         public override int GetHashCode()
         {
-           return _jsonString.GetHashCode();
+           return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             // The hash comes only from the wrapped text, the same text that Equals compares, so
             // the hash tracks the stored JSON rather than any counter value.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         } 
 
         /// <summary>

@@ -336,8 +336,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapped string is null.
-            return  _jsonString.GetHashCode();
+            return  _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -425,7 +425,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             // The hash is taken from the stored text itself, so it depends on the exact string
             // passed to the constructor.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -50,7 +50,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
         public TagBulkOperationJsonWrapper(string jsonString)
         {
-            // Stored unchanged; a null string makes GetHashCode throw.
+            // Stored unchanged.
             _jsonString = jsonString;
         }
 
@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

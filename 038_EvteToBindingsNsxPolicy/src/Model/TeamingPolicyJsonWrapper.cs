@@ -31,7 +31,7 @@ set{
 }
 }
 /// <summary>
-/// The string is stored as given; a null string makes GetHashCode throw.
+/// The string is stored as given.
 /// </summary>
 public TeamingPolicyJsonWrapper(string jsonString){
     this._jsonString = jsonString;
@@ -123,7 +123,7 @@ public bool Equals(TeamingPolicy input) {
 /// </summary>
 /// <returns>Hash code</returns>
 public override int GetHashCode() {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
 }
 
 /// <summary>

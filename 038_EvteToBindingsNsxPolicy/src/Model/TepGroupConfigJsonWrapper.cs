@@ -14,9 +14,6 @@ using math = System.Math;
 public class TepGroupConfigJsonWrapper : TepGroupConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
 
 private readonly string _jsonString;
-/// <summary>
-/// A null string makes GetHashCode throw.
-/// </summary>
 public TepGroupConfigJsonWrapper(string jsonString){
     this._jsonString = jsonString;
 }
@@ -77,7 +74,7 @@ public bool Equals(TepGroupConfig input) {
 /// </summary>
 /// <returns>Hash code</returns>
 public override int GetHashCode() {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
 }
 
 /// <summary>

@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
-            public override int GetHashCode() => _jsonString.GetHashCode();
+            public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         public override System.Collections.Generic.IEnumerable<IValidationResult> Validate() {
             // Wrapped JSON is not inspected, so validation always reports nothing.

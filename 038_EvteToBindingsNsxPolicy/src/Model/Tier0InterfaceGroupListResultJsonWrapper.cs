@@ -81,8 +81,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         #region GetHashCode
 
         public override int GetHashCode() {
-            // Throws if the wrapper was created with a null string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         #endregion GetHashCode

@@ -252,8 +252,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-              // If the wrapper was built with null, this throws NullReferenceException.
-              return this._jsonString.GetHashCode();
+              return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -56,8 +56,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">A valid Json string</param>
         public Tier0StatusJsonWrapper(string jsonString)
         {
-            // A null string is stored without a check; ToJson then returns null and GetHashCode
-            // throws NullReferenceException.
+            // A null string is stored without a check.
             _jsonString = jsonString;
         }
 
@@ -218,7 +217,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

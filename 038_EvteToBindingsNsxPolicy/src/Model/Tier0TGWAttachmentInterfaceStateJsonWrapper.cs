@@ -41,8 +41,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">A valid Json string</param>
         public Tier0TGWAttachmentInterfaceStateJsonWrapper(string jsonString)
         {
-            // The string is not parsed or checked. A null here makes GetHashCode throw
-            // NullReferenceException.
+            // The string is not parsed or checked.
             _jsonString = jsonString;
         }
 
@@ -205,7 +204,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -84,9 +84,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         public override int GetHashCode() {
-            // Hashes the raw text with case preserved. A null string passed to the constructor
-            // makes this throw.
-            return _jsonString.GetHashCode();
+            // Hashes the raw text with case preserved.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

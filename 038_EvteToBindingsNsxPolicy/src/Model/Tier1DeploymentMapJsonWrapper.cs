@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">Json string.</param>
         public Tier1DeploymentMapJsonWrapper(string jsonString)
         {
-            // The string is kept exactly as given; a null string makes GetHashCode throw.
+            // The string is kept exactly as given.
             this._jsonString = jsonString;
         }
 
@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -23,8 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public Tier1GatewayStateJsonWrapper(string jsonString)
         {
-            // The string is stored as given; a null string makes GetHashCode throw and makes
-            // ToJson return null.
+            // The string is stored as given.
             _jsonString = jsonString;
         }
 
@@ -126,7 +125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <inheritdoc />

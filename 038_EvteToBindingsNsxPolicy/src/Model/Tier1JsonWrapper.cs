@@ -58,8 +58,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">Json string.</param>
         public Tier1JsonWrapper(string jsonString)
         {
-            // The string is stored exactly as given, with no parsing or checking; a null string
-            // makes GetHashCode throw later.
+            // The string is stored exactly as given, with no parsing or checking.
             this._jsonString = jsonString;
         }
 
@@ -212,8 +211,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null stored string throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -38,8 +38,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
         }
         /// <summary>
-        /// The text is stored as given and is not parsed or checked; a null string makes
-        /// GetHashCode throw.
+        /// The text is stored as given and is not parsed or checked.
         /// </summary>
         public TlsCrlListResultJsonWrapper(string jsonString)
         {
@@ -92,7 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// The text is stored without any parsing; a null string makes GetHashCode throw.
+        /// The text is stored without any parsing.
         /// </summary>
         public TlsCsrJsonWrapper(string jsonString)
         {
@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

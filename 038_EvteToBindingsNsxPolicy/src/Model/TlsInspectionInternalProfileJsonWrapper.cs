@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// No check is made on the string; null is stored as is, and then GetHashCode throws.
+        /// No check is made on the string.
         /// </summary>
         public TlsInspectionInternalProfileJsonWrapper(string jsonString)
         {
@@ -148,7 +148,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

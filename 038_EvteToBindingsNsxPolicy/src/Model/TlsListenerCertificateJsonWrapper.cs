@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// The string is stored without any check; a null string makes GetHashCode throw.
+        /// The string is stored without any check.
         /// </summary>
         public TlsListenerCertificateJsonWrapper(string jsonString)
         {
@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -27,9 +27,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
-        /// <summary>
-        /// A null string is accepted here, but GetHashCode then throws NullReferenceException.
-        /// </summary>
         public TlsPolicyListResultJsonWrapper(string jsonString) {
             _jsonString = jsonString;
         }
@@ -76,7 +73,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

@@ -59,9 +59,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
-        /// <summary>
-        /// Null is accepted, but GetHashCode then throws.
-        /// </summary>
         public TlsProfileJsonWrapper(string jsonString) {
             _jsonString = jsonString;
         }
@@ -109,7 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

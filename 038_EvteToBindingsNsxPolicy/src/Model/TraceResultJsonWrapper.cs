@@ -47,9 +47,6 @@ public override Nullable<TraceResult.DirectionEnum> Direction {
   }
 }
 
-/// <summary>
-/// The string is stored without any check, and a null string makes GetHashCode throw.
-/// </summary>
 public TraceResultJsonWrapper(string jsonString) {
     _jsonString = jsonString;
 }
@@ -156,7 +153,7 @@ public new List<TraceflowObservation> Observations
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -677,8 +677,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public TraceflowJsonWrapper(string jsonString)
         {
-            // Stored as is, with no parsing. A null string is accepted here, but GetHashCode then
-            // throws NullReferenceException.
+            // Stored as is, with no parsing.
             _jsonString = jsonString;
         }
 
@@ -739,7 +738,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // Return the Hashcode of the Json string
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

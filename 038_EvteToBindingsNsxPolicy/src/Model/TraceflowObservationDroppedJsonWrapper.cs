@@ -72,8 +72,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">Json string to wrap by the object</param>
         public TraceflowObservationDroppedJsonWrapper(string jsonString)
         {
-            // No null check is made. A null string is stored as is, so ToJson later returns null
-            // and GetHashCode throws.
+            // No null check is made.
             this._jsonString = jsonString;
         }
 
@@ -243,9 +242,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is derived from the wrapped text alone. It throws NullReferenceException
-            // when the wrapper was built with null.
-            return _jsonString.GetHashCode();
+            // The hash is derived from the wrapped text alone.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

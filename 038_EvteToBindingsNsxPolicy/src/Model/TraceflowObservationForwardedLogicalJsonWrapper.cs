@@ -49,8 +49,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             private readonly string _jsonString;
 
             /// <summary>
-            /// The string is stored as given with no parsing or check; a null here makes
-            /// GetHashCode throw later and makes ToJson return null.
+            /// The string is stored as given with no parsing or check.
             /// </summary>
             public TraceflowObservationForwardedLogicalJsonWrapper(string jsonString)
             {
@@ -258,7 +257,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             /// <returns>Hash code</returns>
             public override int GetHashCode()
             {
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
 
             /// <summary>

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             private readonly string _jsonString;
 
             /// <summary>
-            /// Kept as given with no parsing; a null makes GetHashCode throw later.
+            /// Kept as given with no parsing.
             /// </summary>
             public TraceflowObservationIpsecVpnJsonWrapper(string jsonString)
             {
@@ -148,7 +148,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             /// <returns>Hash code</returns>
             public override int GetHashCode()
             {
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
         
             /// <summary>

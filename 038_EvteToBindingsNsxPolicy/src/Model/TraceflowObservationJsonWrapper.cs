@@ -225,9 +225,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact stored string. This throws NullReferenceException when the wrapper
-            // was built with null.
-            return _jsonString.GetHashCode();
+            // Hashes the exact stored string.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -248,7 +248,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public override int GetHashCode() {
         // The hash comes from the wrapped text alone, which is consistent with the text-based
         // Equals above.
-        return this._jsonString.GetHashCode();
+        return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 
     /// <summary>

@@ -307,7 +307,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
         // The hash depends only on the wrapped string, matching the text comparison in Equals.
-        return this._jsonString.GetHashCode();
+        return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 
     /// <summary>

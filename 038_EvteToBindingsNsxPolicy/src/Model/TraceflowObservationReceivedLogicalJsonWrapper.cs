@@ -220,8 +220,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-               // A null wrapped string throws here.
-               return this._jsonString.GetHashCode();
+               return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
             }
         }
 

@@ -37,9 +37,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
 
-        /// <summary>
-        /// A null string is accepted here, but GetHashCode then throws NullReferenceException.
-        /// </summary>
         public TraceflowObservationRelayedLogicalJsonWrapper(string jsonString)
         {
             _jsonString = jsonString;
@@ -119,7 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -37,9 +37,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
 
-        /// <summary>
-        /// A null string is stored as it is, and GetHashCode later throws on it.
-        /// </summary>
         public TraceflowObservationReplicationLogicalJsonWrapper(string jsonString)
         {
             _jsonString = jsonString;
@@ -121,7 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

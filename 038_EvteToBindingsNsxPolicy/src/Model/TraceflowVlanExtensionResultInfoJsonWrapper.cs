@@ -96,8 +96,7 @@ public TraceflowVlanExtensionResultInfoJsonWrapper(string jsonString) {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null string throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <param name="jsonString">Json string in the form of String</param>
         public TransitGatewayAttachmentInterfaceStateJsonWrapper(string jsonString) {
-            // The string is stored unchecked; a null one makes GetHashCode throw later.
+            // The string is stored unchecked.
             _jsonString = jsonString;
         }
 
@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">JSON encoded string data for this object.</param>
         public TransitGatewayNatRuleJsonWrapper(string jsonString)
         {
-            // Null or malformed JSON is accepted here; a null string makes GetHashCode throw.
+            // Null or malformed JSON is accepted here.
             _jsonString = jsonString;
         }
 
@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

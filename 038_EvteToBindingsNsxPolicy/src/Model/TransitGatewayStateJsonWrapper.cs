@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         public override int GetHashCode() {
             // The hash is taken from the exact text, so it depends on the case of that text.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

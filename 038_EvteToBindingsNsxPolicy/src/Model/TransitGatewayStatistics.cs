@@ -283,8 +283,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public TransitGatewayStatisticsJsonWrapper(string jsonString)
         {
-            // The string is stored as given. A null here makes GetHashCode throw
-            // NullReferenceException.
+            // The string is stored as given.
             this._jsonString = jsonString;
         }
 
@@ -363,7 +362,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // String hash of the raw text.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -406,7 +406,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public TransportInfoJsonWrapper(string jsonString)
         {
-            // The JSON is kept as given. A null string makes GetHashCode throw.
+            // The JSON is kept as given.
             this._jsonString = jsonString;
         }
 
@@ -491,7 +491,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -45,8 +45,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">string representation of the json.</param>
         public TransportNodeCollectionStateJsonWrapper(string jsonString)
         {
-            // The string is stored as given. A null string makes GetHashCode throw, and Equals
-            // then compares against null.
+            // The string is stored as given.
             _jsonString   = jsonString;
         }
 
@@ -201,7 +200,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

@@ -36,8 +36,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public TransportNodeDeploymentProgressStateJsonWrapper(string jsonString)
         {
-            // The string is stored as given, with no parsing or checking. A null value makes
-            // GetHashCode throw.
+            // The string is stored as given, with no parsing or checking.
             this._jsonString = jsonString;
         }
 
@@ -114,8 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Json Hash code</returns>
         public override int GetHashCode()
         {
-            // A null string throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -17,8 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
         public TransportNodeSpanEnforcedStatusJsonWrapper(string jsonString)
         {
-            // The string is stored as given, with no parsing or null check. A null here makes
-            // GetHashCode throw later.
+            // The string is stored as given, with no parsing or null check.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -68,7 +67,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

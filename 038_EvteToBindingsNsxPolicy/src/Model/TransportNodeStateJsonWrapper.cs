@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
         public TransportNodeStateJsonWrapper(string jsonString)
         {
-            // Stored unparsed. A null string makes GetHashCode throw.
+            // Stored unparsed.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">String in Json format (required).</param>
         public TransportNodeStatusListResultJsonWrapper(string jsonString)
         {
-            // Stored without parsing or checking; a null value makes GetHashCode throw.
+            // Stored without parsing or checking.
             this._jsonString = jsonString;
         }
 
@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -389,7 +389,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public TransportNodeVtepActionStatusJsonWrapper(string jsonString)
         {
-            // The text is stored as given; a null string makes GetHashCode throw.
+            // The text is stored as given.
             _jsonString = jsonString;
         }
 
@@ -500,7 +500,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -420,8 +420,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as given, and null is accepted. With a null string, GetHashCode
-        /// throws and Equals always returns false.
+        /// The string is stored as given, and null is accepted.
         /// </summary>
         public TransportProtocolHeaderJsonWrapper(string jsonString)
         {
@@ -500,7 +499,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // The hash comes from the wrapped text with its case kept.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

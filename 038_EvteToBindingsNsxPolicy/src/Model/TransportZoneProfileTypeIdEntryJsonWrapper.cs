@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   public class TransportZoneProfileTypeIdEntryJsonWrapper : TransportZoneProfileTypeIdEntry, IJsonWrapper {
 
     /// <summary>
-    /// Stored as given. A null string makes GetHashCode throw and ToJson return null.
+    /// Stored as given.
     /// </summary>
     private readonly string _jsonString;
 
@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <returns>Hashcode</returns>
     public override int GetHashCode() {
       // Hashes with case, while Equals ignores it.
-      return this._jsonString.GetHashCode();
+      return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 
     /// <summary>

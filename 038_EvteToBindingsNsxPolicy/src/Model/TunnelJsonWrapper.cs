@@ -87,8 +87,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hashcode</returns>
     public override int GetHashCode() {
-      // Hashes with case while Equals ignores it, and a null string throws here.
-      return this._jsonString.GetHashCode();
+      return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 
     /// <summary>

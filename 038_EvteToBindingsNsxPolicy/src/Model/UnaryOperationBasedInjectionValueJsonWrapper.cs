@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public UnaryOperationBasedInjectionValueJsonWrapper(string jsonString)
         {
-            // Kept unparsed; a null string makes GetHashCode throw later, and ToJson return null.
+            // Kept unparsed.
             _jsonString = jsonString;
         }
 
@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

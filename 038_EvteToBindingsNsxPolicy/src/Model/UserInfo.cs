@@ -278,8 +278,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">Json String representing the  UserInfo instance</param>
         public UserInfoJsonWrapper(string jsonString)
         {
-            // The text is kept as given and never parsed. A null here leaves ToJson returning null
-            // and makes GetHashCode throw.
+            // The text is kept as given and never parsed.
             _jsonString = jsonString;
         }
 
@@ -382,7 +381,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -343,8 +343,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">Json String representing the  UserSession instance</param>
         public UserSessionJsonWrapper(string jsonString)
         {
-            // The text is stored unparsed. A null leaves ToJson returning null and makes
-            // GetHashCode throw.
+            // The text is stored unparsed.
             _jsonString = jsonString;
         }
 
@@ -479,7 +478,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -26,8 +26,7 @@ public class VDSFolderStateJsonWrapper : VDSFolderState, EvteTo.Binding.OpenApi.
 
     public VDSFolderStateJsonWrapper(string jsonString)
     {
-        // The text is stored as given. A null string is not rejected here, but GetHashCode would
-        // then throw.
+        // The text is stored as given.
         _jsonString = jsonString;
     }
     #endregion
@@ -108,7 +107,7 @@ public class VDSFolderStateJsonWrapper : VDSFolderState, EvteTo.Binding.OpenApi.
     public override int GetHashCode()
     {
         // Two wrappers that Equals treats as equal can therefore have different hash codes.
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

@@ -16,8 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		private readonly string _jsonString;
 
 		/// <summary>
-		/// The string is stored as given and never parsed, so it can hold any JSON. A null string
-		/// makes GetHashCode throw.
+		/// The string is stored as given and never parsed, so it can hold any JSON.
 		/// </summary>
 		public VMDeploymentProgressStateJsonWrapper(string jsonString) {
 		    this._jsonString = jsonString;
@@ -71,7 +70,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		    return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		public override int GetHashCode() {
-		    return _jsonString.GetHashCode();
+		    return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 		/// <summary>
 		/// Validate implementation for <see cref="VMDeploymentProgressState"/>

@@ -380,7 +380,7 @@ public class VdsUplinkJsonWrapper : VdsUplink, EvteTo.Binding.OpenApi.Model.IJso
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

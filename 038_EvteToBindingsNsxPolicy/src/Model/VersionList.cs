@@ -300,7 +300,7 @@ public class VersionListJsonWrapper : VersionList, EvteTo.Binding.OpenApi.Model.
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

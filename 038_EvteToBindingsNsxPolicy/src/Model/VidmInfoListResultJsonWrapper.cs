@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <param name="jsonString">string json representation</param>
         public VidmInfoListResultJsonWrapper(string jsonString) {
-            // Stored without parsing; null is accepted, but GetHashCode then throws.
+            // Stored without parsing.
             _jsonString = jsonString;
         }
 
@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -17,8 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         // Constructor
         public ViewInfoJsonWrapper(string jsonString) : base()
         {
-            // The text is kept exactly as given. A null value is accepted here, but GetHashCode
-            // then throws.
+            // The text is kept exactly as given.
             _jsonString = jsonString;
         }
 
@@ -95,7 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // The hashcode is calculated based on the Json string that this object is wrapping.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

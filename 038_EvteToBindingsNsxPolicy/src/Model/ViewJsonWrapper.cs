@@ -17,8 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         // Constructor
         public ViewJsonWrapper(string jsonString) : base()
         {
-            // The string is stored exactly as given, without parsing or checking. A null value is
-            // accepted here but makes GetHashCode throw.
+            // The string is stored exactly as given, without parsing or checking.
             _jsonString = jsonString;
         }
 
@@ -134,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // The hashcode is calculated based on the Json string that this object is wrapping.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

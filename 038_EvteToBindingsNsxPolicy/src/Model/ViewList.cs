@@ -225,8 +225,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         
         public override int GetHashCode()
         {
-            // Hash of the raw text. This throws when the wrapper was built with a null string.
-            return _jsonString.GetHashCode();
+            // Hash of the raw text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         public override IEnumerable<IValidationResult> Validate()

@@ -225,8 +225,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         
         public override int GetHashCode()
         {
-            // The hash depends only on the raw text, and throws if that text is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

@@ -48,7 +48,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public VirtualMachineJsonWrapper(string jsonString)
         {
-            // A null string is accepted here, but GetHashCode will then throw.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -171,7 +170,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

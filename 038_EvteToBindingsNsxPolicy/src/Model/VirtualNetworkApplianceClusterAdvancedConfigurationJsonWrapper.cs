@@ -25,8 +25,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">String containing Json data</param>
         public VirtualNetworkApplianceClusterAdvancedConfigurationJsonWrapper(string jsonString)
         {
-            // A null string is accepted here, but GetHashCode then throws and Equals compares null
-            // against the other side's JSON.
             _jsonString = jsonString;
         }
 
@@ -99,7 +97,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class VirtualNetworkApplianceClusterAllocationStatusJsonWrapper : VirtualNetworkApplianceClusterAllocationStatus, IJsonWrapper
     {
         /// <summary>
-        /// Holds the raw JSON text unparsed; a null string here makes GetHashCode throw.
+        /// Holds the raw JSON text unparsed.
         /// </summary>
         private readonly string _jsonString;
 
@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

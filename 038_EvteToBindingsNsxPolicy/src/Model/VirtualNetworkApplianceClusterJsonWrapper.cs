@@ -81,8 +81,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public VirtualNetworkApplianceClusterJsonWrapper(string jsonString) : base()
         {
-            // The string is stored exactly as given. Null is accepted here, but GetHashCode then
-            // throws a NullReferenceException.
+            // The string is stored exactly as given.
             _jsonString = jsonString;
         }
 
@@ -185,7 +184,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

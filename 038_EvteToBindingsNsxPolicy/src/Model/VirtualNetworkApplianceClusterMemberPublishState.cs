@@ -383,9 +383,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with a null string; the null check in Equals does
-            // not cover this.
-            return _jsonString.GetHashCode();
+            // the null check in Equals does not cover this.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

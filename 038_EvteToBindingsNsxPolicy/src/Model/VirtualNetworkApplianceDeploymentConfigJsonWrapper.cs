@@ -102,12 +102,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
-        /// <summary>
-        /// A null JSON string throws here.
-        /// </summary>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class VirtualNetworkApplianceManagementInterfaceJsonWrapper : VirtualNetworkApplianceManagementInterface, IJsonWrapper
     {
         /// <summary>
-        /// The only state the wrapper uses. A null string makes GetHashCode throw.
+        /// The only state the wrapper uses.
         /// </summary>
         private readonly string _jsonString;
 
@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -42,10 +42,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public bool Equals(VirtualNetworkInterfaceListResult input) => input != null && (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
 
-        /// <summary>
-        /// Throws NullReferenceException when the wrapper was built with a null string.
-        /// </summary>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         public override IEnumerable<IValidationResult> Validate()
         {

@@ -53,7 +53,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public bool Equals(VirtualNetworkInterfaceRuntimeInfo input) => input != null && (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
 
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         public override IEnumerable<IValidationResult> Validate()
         {

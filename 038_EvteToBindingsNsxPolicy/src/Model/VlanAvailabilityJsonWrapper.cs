@@ -27,8 +27,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString"> Json string received from server if any.</param>
         public VlanAvailabilityJsonWrapper(string jsonString)
         {
-            // A null string is accepted here, but then GetHashCode throws, and ToJson and GetJson
-            // return null.
             _jsonString = jsonString;
         }
 
@@ -121,7 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code of the object as int.</returns>
         public override int GetHashCode() 
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
        /// <summary>

@@ -26,7 +26,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString"> Json string received from server if any.</param>
         public VlanExtensionAggregatedDataCounterJsonWrapper(string jsonString)
         {
-            // A null string is stored as is, so GetHashCode then throws a NullReferenceException.
             _jsonString = jsonString;
         }
 
@@ -146,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code of the object as int.</returns>
         public override int GetHashCode() 
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
        /// <summary>

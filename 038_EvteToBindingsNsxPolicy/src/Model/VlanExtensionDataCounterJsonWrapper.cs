@@ -26,7 +26,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString"> Json string received from server if any.</param>
         public VlanExtensionDataCounterJsonWrapper(string jsonString)
         {
-            // A null string is not rejected, so GetHashCode later throws.
             _jsonString = jsonString;
         }
 
@@ -146,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code of the object as int.</returns>
         public override int GetHashCode() 
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
        /// <summary>

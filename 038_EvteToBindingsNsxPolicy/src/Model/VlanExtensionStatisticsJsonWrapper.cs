@@ -23,7 +23,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">Json String</param>
         public VlanExtensionStatisticsJsonWrapper(string jsonString)
         {
-            // A null string is accepted here, but GetHashCode then throws and ToJson returns null.
             _jsonString = jsonString;
         }
 
@@ -110,7 +109,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

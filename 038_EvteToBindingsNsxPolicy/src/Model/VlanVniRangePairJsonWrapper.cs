@@ -22,8 +22,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">Json String</param>
         public VlanVniRangePairJsonWrapper(string jsonString)
         {
-            // A null string is stored without a check, and GetHashCode on that instance then
-            // throws.
             _jsonString = jsonString;
         }
 
@@ -109,7 +107,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

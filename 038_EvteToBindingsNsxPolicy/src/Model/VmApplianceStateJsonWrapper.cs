@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			}
 		}
 		/// <summary>
-		/// The text is kept unparsed. A null string makes GetHashCode throw.
+		/// The text is kept unparsed.
 		/// </summary>
 		public VmApplianceStateJsonWrapper(string jsonString) {
 		    this._jsonString = jsonString;
@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		    return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		public override int GetHashCode() {
-		    return _jsonString.GetHashCode();
+		    return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 		/// <summary>
 		/// Validate implementation for <see cref="VmApplianceState"/>

@@ -491,7 +491,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode()
         {
             // The hash is taken from the raw string.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
             }
 
 

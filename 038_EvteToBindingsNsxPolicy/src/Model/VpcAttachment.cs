@@ -322,7 +322,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		{
 			unchecked // Overflow is fine, just wrap
 			{
-				return _jsonString.GetHashCode();
+				return _jsonString == null ? 0 : _jsonString.GetHashCode();
 			}
 		}
 		

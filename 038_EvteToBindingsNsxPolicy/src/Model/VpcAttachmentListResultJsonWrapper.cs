@@ -110,7 +110,7 @@ public class VpcAttachmentListResultJsonWrapper : VpcAttachmentListResult,IJsonW
 	/// <returns>the hashCode in Integer format.</returns>
 
 	public override int GetHashCode() {
-		return this._jsonString.GetHashCode();
+		return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 	}
 
 

@@ -188,7 +188,7 @@ public class VpcConnectivityProfileJsonWrapper : VpcConnectivityProfile,IJsonWra
 	/// <returns>the hashCode in Integer format.</returns>
 
 	public override int GetHashCode() {
-		return this._jsonString.GetHashCode();
+		return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 	}
 
 

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
 
         /// <summary>
-        /// Stored as given and never parsed; a null string makes GetHashCode throw.
+        /// Stored as given and never parsed.
         /// </summary>
         private readonly string _jsonString;
 
@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

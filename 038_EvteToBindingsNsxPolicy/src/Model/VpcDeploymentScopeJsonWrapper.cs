@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
 
         /// <summary>
-        /// Raw text, never parsed or validated; a null string makes GetHashCode throw.
+        /// Raw text, never parsed or validated.
         /// </summary>
         private readonly string _jsonString;
 
@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -30,8 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
                                 
         /// <summary>
-        /// The string is not checked for null or for valid JSON; a null here makes GetHashCode
-        /// throw.
+        /// The string is not checked for null or for valid JSON.
         /// </summary>
         public VpcListResultJsonWrapper(string jsonString)
         {
@@ -101,7 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
                 
 

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
                                 
         /// <summary>
-        /// Neither null nor malformed text is rejected; a null makes GetHashCode throw.
+        /// Neither null nor malformed text is rejected.
         /// </summary>
         public VpcNatConfigJsonWrapper(string jsonString)
         {
@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
                        
 

@@ -414,7 +414,7 @@ VpcNatConfig NatConfig
 
     public override int GetHashCode()
     {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     public override 

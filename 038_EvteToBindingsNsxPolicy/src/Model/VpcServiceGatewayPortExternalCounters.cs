@@ -348,7 +348,7 @@ ServiceGatewayCounter Tx
 
     public override int GetHashCode()
     {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     public override 

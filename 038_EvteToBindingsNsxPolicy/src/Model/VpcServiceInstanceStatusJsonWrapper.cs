@@ -22,7 +22,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
 		public VpcServiceInstanceStatusJsonWrapper(string jsonString) 
 		{
-			// A null string is accepted here, but GetHashCode then throws.
 			_jsonString = jsonString;
         }
 
@@ -210,7 +209,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -14,8 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class VpcStatusAdditionalDetailsJsonWrapper : VpcStatusAdditionalDetails, IJsonWrapper
     {
         /// <summary>
-        /// The string is stored as passed, with no parsing or check. A null string makes
-        /// GetHashCode throw and makes ToJson return null.
+        /// The string is stored as passed, with no parsing or check.
         /// </summary>
         public VpcStatusAdditionalDetailsJsonWrapper(string jsonString) => _jsonString = jsonString;
         /// <summary>
@@ -77,7 +76,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // Two instances that are equal can therefore land in different hash buckets.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         /// <summary>
-        /// The text is kept exactly as given. A null string makes GetHashCode throw.
+        /// The text is kept exactly as given.
         /// </summary>
         public VpcStatusReasonJsonWrapper(string jsonString) => _jsonString = jsonString;
         public new string Description
@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -97,8 +97,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         ///
         public override int GetHashCode()
         {
-            // A null JSON string throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         ///

@@ -32,8 +32,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// The string is stored as given and never parsed or checked; a null string makes
-        /// GetHashCode throw.
+        /// The string is stored as given and never parsed or checked.
         /// </summary>
         public VpcSubnetJsonWrapper(string jsonString) => _jsonString = jsonString;
 
@@ -136,7 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// Default validation for model. Override base methods to ensure that we have specific rules for validations for this model.

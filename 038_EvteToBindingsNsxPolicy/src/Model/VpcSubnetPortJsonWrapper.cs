@@ -47,8 +47,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
         public override int GetHashCode()
         {
-            // a null JSON string throws.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()
         {

@@ -31,8 +31,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// A null string is accepted here. GetHashCode then throws a NullReferenceException, and
-        /// ToJson returns null.
+        /// A null string is accepted here.
         /// </summary>
         public VpcTransitGatewayStatusResultJsonWrapper(string jsonString) : base()
         {
@@ -141,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // Two wrappers that are equal under Equals can therefore hash differently.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

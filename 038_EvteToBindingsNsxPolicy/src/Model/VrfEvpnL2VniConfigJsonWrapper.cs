@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is not checked or parsed. A null value makes GetHashCode throw.
+        /// The string is not checked or parsed.
         /// </summary>
         public VrfEvpnL2VniConfigJsonWrapper(string jsonString) : base()
         {
@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

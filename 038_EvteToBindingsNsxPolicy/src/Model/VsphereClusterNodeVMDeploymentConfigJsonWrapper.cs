@@ -346,9 +346,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // keep that in mind before relying on hashed collections. A null wrapped string throws
-            // here.
-            return _jsonString.GetHashCode();
+            // keep that in mind before relying on hashed collections.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

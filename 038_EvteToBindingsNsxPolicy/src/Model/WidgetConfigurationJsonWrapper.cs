@@ -33,10 +33,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
         }
 
-        /// <summary>
-        /// A null string is accepted, but GetHashCode then throws NullReferenceException and ToJson
-        /// returns null.
-        /// </summary>
         public WidgetConfigurationJsonWrapper(string jsonString)
         {
             _jsonString = jsonString;
@@ -334,7 +330,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

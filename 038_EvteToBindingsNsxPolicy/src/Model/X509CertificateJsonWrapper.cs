@@ -51,8 +51,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public X509CertificateJsonWrapper(string jsonString)
         {
-            // A null argument is stored as is. GetHashCode then throws, while ToJson and GetJson
-            // return null.
+            // A null argument is stored as is.
             _jsonString = jsonString;
         }
 
@@ -716,8 +715,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the wrapped text only and throws if that text is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

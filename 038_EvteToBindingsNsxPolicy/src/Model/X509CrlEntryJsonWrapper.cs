@@ -27,8 +27,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">Underlying Json string.</param>
         public X509CrlEntryJsonWrapper(string jsonString)
         {
-            // The string is stored as given, with no parsing or validation. A null value is kept,
-            // and GetHashCode then throws.
+            // The string is stored as given, with no parsing or validation.
             _jsonString = jsonString;
         }
 
@@ -104,7 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code for this instance.</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

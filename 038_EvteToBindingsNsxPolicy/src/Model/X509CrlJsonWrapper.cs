@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// No parsing or checks. A null text makes GetHashCode throw later on.
+        /// No parsing or checks.
         /// </summary>
         public X509CrlJsonWrapper(string jsonString)
         {
@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // The hash comes from the wrapped text alone.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

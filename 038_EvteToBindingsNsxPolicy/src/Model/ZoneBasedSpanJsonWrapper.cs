@@ -104,8 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code for this instance.</returns>
         public override int GetHashCode()
         {
-            // It throws when the wrapped string is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -271,8 +271,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
-            // A wrapper built with null text throws NullReferenceException here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
             // The wrapped text is never inspected, so validation always yields nothing.

@@ -276,8 +276,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
-            // A wrapper built with null text throws NullReferenceException here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
             // Skips the base rules entirely because the wrapped text is never parsed.

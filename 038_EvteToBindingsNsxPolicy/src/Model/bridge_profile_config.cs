@@ -316,8 +316,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is kept verbatim, with no parsing or validation. A null string makes
-        /// GetHashCode throw.
+        /// The string is kept verbatim, with no parsing or validation.
         /// </summary>
         public BridgeProfileConfigJsonWrapper(string jsonString)
         {
@@ -415,7 +414,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // Two wrappers equal under Equals can hash differently.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

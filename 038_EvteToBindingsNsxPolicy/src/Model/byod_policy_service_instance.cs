@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Kept verbatim. A null string makes GetHashCode throw.
+        /// Kept verbatim.
         /// </summary>
         public ByodPolicyServiceInstanceJsonWrapper(string jsonString)
         {
@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

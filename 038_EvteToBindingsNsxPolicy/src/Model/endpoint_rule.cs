@@ -388,7 +388,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public override int GetHashCode()
     {
       // Derived only from the raw string. The base fields play no part.
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

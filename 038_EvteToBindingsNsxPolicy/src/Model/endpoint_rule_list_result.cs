@@ -263,7 +263,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public override int GetHashCode()
     {
       // Uses the hash of the raw string alone.
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

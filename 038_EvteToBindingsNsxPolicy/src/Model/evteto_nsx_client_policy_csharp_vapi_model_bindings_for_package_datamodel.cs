@@ -233,7 +233,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>
@@ -459,7 +459,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         public override int GetHashCode() {
             // Hashes the raw text. Case-only differences make instances equal but can give them
             // different hashes.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

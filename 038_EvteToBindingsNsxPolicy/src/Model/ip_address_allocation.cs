@@ -333,7 +333,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
     /// <summary>
         /// Validates the object

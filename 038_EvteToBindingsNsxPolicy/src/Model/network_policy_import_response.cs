@@ -388,9 +388,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw string. A null string passed to the constructor makes this throw a
-            // NullReferenceException.
-            return _jsonString.GetHashCode();
+            // Hashes the raw string.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

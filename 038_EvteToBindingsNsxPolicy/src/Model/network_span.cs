@@ -300,9 +300,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Depends on the wrapped string being non-null. A null string causes a
-            // NullReferenceException here.
-            return _jsonString.GetHashCode();
+            // Depends on the wrapped string being non-null.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

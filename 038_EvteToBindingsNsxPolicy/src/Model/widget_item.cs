@@ -570,8 +570,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
 
         public override int GetHashCode()
         {
-            // A null _jsonString throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
     
         public override IEnumerable<IValidationResult> Validate()
