@@ -16,7 +16,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
     /// A concrete wrapper class for IPv4Subnet. This class helps to preserve the Json string as is and does not mess up unknown fields, if any, while serializing and deserializing as per SDK serializer.
     /// </summary>
     /// 
-    public class IPv4SubnetJsonWrapper : IPv4Subnet, IJsonWrapper {
+    public class IPv4SubnetJsonWrapper : IPv4Subnet, IJsonWrapper, IEquatable<IPv4Subnet> {
         /// <summary>
         /// Only the raw JSON is stored; the typed fields and flags of the base class stay unset.
         /// </summary>

@@ -16,7 +16,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
     /// A concrete wrapper class for Ipv4Stats. This class helps to preserve the Json string as is and does not mess up unknown fields, if any, while serializing and deserializing as per SDK serializer.
     /// </summary>
     /// 
-    public class Ipv4StatsJsonWrapper : Ipv4Stats, IJsonWrapper {
+    public class Ipv4StatsJsonWrapper : Ipv4Stats, IJsonWrapper, IEquatable<Ipv4Stats> {
         /// <summary>
         /// The raw JSON is kept as given and is the only state.
         /// </summary>

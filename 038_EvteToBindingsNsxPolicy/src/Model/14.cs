@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// JSON wrapper for <see cref="TransportNodeStatusReportListResult" />
     /// </summary>
     public class TransportNodeStatusReportListResultJsonWrapper 
-            : TransportNodeStatusReportListResult, IJsonWrapper {
+            : TransportNodeStatusReportListResult, IJsonWrapper, IEquatable<TransportNodeStatusReportListResult> {
 
         private readonly string _jsonString;
 
@@ -462,7 +462,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// JSON wrapper for <see cref="TransportNodeVtepAction" />
     /// </summary>
     public class TransportNodeVtepActionJsonWrapper 
-            : TransportNodeVtepAction, IJsonWrapper {
+            : TransportNodeVtepAction, IJsonWrapper, IEquatable<TransportNodeVtepAction> {
 
         private readonly string _jsonString;
 
@@ -709,7 +709,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// JSON wrapper for <see cref="TransportNodeVtepActionReference" />
     /// </summary>
     public class TransportNodeVtepActionReferenceJsonWrapper 
-            : TransportNodeVtepActionReference, IJsonWrapper {
+            : TransportNodeVtepActionReference, IJsonWrapper, IEquatable<TransportNodeVtepActionReference> {
 
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text unchanged in place of a parsed ALBAuthToken; ToJson returns the text
     /// as given.
     /// </summary>
-    public class ALBAuthTokenJsonWrapper : ALBAuthToken, IJsonWrapper
+    public class ALBAuthTokenJsonWrapper : ALBAuthToken, IJsonWrapper, IEquatable<ALBAuthToken>
     {
         private readonly string _jsonString;
 

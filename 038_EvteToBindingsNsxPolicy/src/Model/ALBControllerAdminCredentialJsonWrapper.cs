@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds raw credential JSON text unchanged; ToJson and GetJson both return it as it was given.
     /// </summary>
-    public class ALBControllerAdminCredentialJsonWrapper : ALBControllerAdminCredential, IJsonWrapper
+    public class ALBControllerAdminCredentialJsonWrapper : ALBControllerAdminCredential, IJsonWrapper, IEquatable<ALBControllerAdminCredential>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class ALBControllerBackupConfigurationJsonWrapper : ALBControllerBackupConfiguration, IJsonWrapper
+    public class ALBControllerBackupConfigurationJsonWrapper : ALBControllerBackupConfiguration, IJsonWrapper, IEquatable<ALBControllerBackupConfiguration>
     {
         private readonly string _jsonString;
 

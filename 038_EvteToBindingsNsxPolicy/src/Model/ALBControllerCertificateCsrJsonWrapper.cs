@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This wraps a JSON string of type ALBControllerCertificateCsr.
     /// </summary>
-    public class ALBControllerCertificateCsrJsonWrapper : ALBControllerCertificateCsr, IJsonWrapper
+    public class ALBControllerCertificateCsrJsonWrapper : ALBControllerCertificateCsr, IJsonWrapper, IEquatable<ALBControllerCertificateCsr>
     {
         /// <summary>
         /// Fixed at construction. Every JSON-facing member of this class answers from this string,

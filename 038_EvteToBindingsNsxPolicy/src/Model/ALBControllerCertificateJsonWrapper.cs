@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a ready-made certificate JSON string. Typed field access is blocked, and equality and
     /// hashing use that text.
     /// </summary>
-    public class ALBControllerCertificateJsonWrapper : ALBControllerCertificate, IJsonWrapper
+    public class ALBControllerCertificateJsonWrapper : ALBControllerCertificate, IJsonWrapper, IEquatable<ALBControllerCertificate>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a cloud-creation request when the caller already holds the request body as a
     /// JSON string. ToJson returns that string unchanged instead of serializing the model's fields.
     /// </summary>
-    public class ALBControllerCloudCreationRequestJsonWrapper : ALBControllerCloudCreationRequest, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ALBControllerCloudCreationRequestJsonWrapper : ALBControllerCloudCreationRequest, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ALBControllerCloudCreationRequest>
     {
         /// <summary>
         /// This is the only state the wrapper uses. It is never parsed or checked, so any string,

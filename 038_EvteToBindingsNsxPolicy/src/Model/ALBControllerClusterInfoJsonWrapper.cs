@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for cluster info when the JSON is already held as a string. ToJson returns that
     /// string instead of serializing any fields.
     /// </summary>
-    public class ALBControllerClusterInfoJsonWrapper : ALBControllerClusterInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ALBControllerClusterInfoJsonWrapper : ALBControllerClusterInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ALBControllerClusterInfo>
     {
         private readonly string _jsonString;
 

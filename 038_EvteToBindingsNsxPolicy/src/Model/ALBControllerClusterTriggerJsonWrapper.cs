@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper that holds raw JSON text for a cluster trigger. ToJson returns that text unchanged.
     /// </summary>
-    public class ALBControllerClusterTriggerJsonWrapper : ALBControllerClusterTrigger, IJsonWrapper
+    public class ALBControllerClusterTriggerJsonWrapper : ALBControllerClusterTrigger, IJsonWrapper, IEquatable<ALBControllerClusterTrigger>
     {
         public ALBControllerClusterTriggerJsonWrapper(string jsonString)
         {

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds a cluster configuration as raw JSON text. ToJson returns that text unchanged.
     /// </summary>
-    public class ALBControllerConfigurationJsonWrapper : ALBControllerConfiguration, IJsonWrapper
+    public class ALBControllerConfigurationJsonWrapper : ALBControllerConfiguration, IJsonWrapper, IEquatable<ALBControllerConfiguration>
     {
         public ALBControllerConfigurationJsonWrapper(string jsonString)
         {

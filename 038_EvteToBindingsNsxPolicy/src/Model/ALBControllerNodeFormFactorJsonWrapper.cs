@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class for ALBControllerNodeFormFactor
     /// </summary>
-    public class ALBControllerNodeFormFactorJsonWrapper : ALBControllerNodeFormFactor, IJsonWrapper
+    public class ALBControllerNodeFormFactorJsonWrapper : ALBControllerNodeFormFactor, IJsonWrapper, IEquatable<ALBControllerNodeFormFactor>
     {
         /// <summary>
         /// The text returned verbatim by ToJson and GetJson. It is never parsed, so it may hold any

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class for ALBControllerNodeFormFactors
     /// </summary>
-    public class ALBControllerNodeFormFactorsJsonWrapper : ALBControllerNodeFormFactors, IJsonWrapper
+    public class ALBControllerNodeFormFactorsJsonWrapper : ALBControllerNodeFormFactors, IJsonWrapper, IEquatable<ALBControllerNodeFormFactors>
     {
         /// <summary>
         /// Raw text returned unchanged by ToJson and GetJson. It is never parsed.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// <summary>
   /// Wrapper object to include json text in requests.
   /// </summary>
-  public class ALBControllerNodeInfoJsonWrapper : ALBControllerNodeInfo, IJsonWrapper {
+  public class ALBControllerNodeInfoJsonWrapper : ALBControllerNodeInfo, IJsonWrapper, IEquatable<ALBControllerNodeInfo> {
     /// <summary>
     /// Holds the caller's JSON exactly as given. It is not parsed or validated here.
     /// </summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// <summary>
   /// Wrapper object to include json text in requests.
   /// </summary>
-  public class ALBControllerNodeUserSettingsJsonWrapper : ALBControllerNodeUserSettings, IJsonWrapper {
+  public class ALBControllerNodeUserSettingsJsonWrapper : ALBControllerNodeUserSettings, IJsonWrapper, IEquatable<ALBControllerNodeUserSettings> {
     /// <summary>
     /// Holds the caller's JSON verbatim, including any password text it contains.
     /// </summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// There can be no mixing of inventory and placement based controller node vm deployment configurations in a cluster. This class holds information about the entire ALB controller cluster which the controller node VMs are to be part of. This entity comes from external system as a part of Day0 configuration which changes to clustering using reverse proxy or admin proxy will be made at. The idea is it is unlikely this will change outside of a reconfiguration. Similarly, network for GSLB site sync traffic will not be part of ALB ControllerCluster & NodeVMDeployment Hence the attribute types has been locked. 
     /// </summary>
-    public class ALBControllerNodeVMClusterConfigJsonWrapper : ALBControllerNodeVMClusterConfig, IJsonWrapper {
+    public class ALBControllerNodeVMClusterConfigJsonWrapper : ALBControllerNodeVMClusterConfig, IJsonWrapper, IEquatable<ALBControllerNodeVMClusterConfig> {
         #region Private Fields
         /// <summary>
         /// This keeps the caller's JSON exactly as given; it is never parsed or reformatted.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// This is provided by the VirtualInfra and passed along during Assignment via Control-plane.
     /// </summary>
-    public class ALBControllerNodeVMDeploymentConfigJsonWrapper : ALBControllerNodeVMDeploymentConfig, IJsonWrapper {
+    public class ALBControllerNodeVMDeploymentConfigJsonWrapper : ALBControllerNodeVMDeploymentConfig, IJsonWrapper, IEquatable<ALBControllerNodeVMDeploymentConfig> {
         #region Private Fields
         /// <summary>
         /// This holds the raw JSON that replaces every field-based behaviour of the base class.

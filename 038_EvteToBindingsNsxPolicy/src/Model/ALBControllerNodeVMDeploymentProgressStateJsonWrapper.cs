@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// where the model type is expected without parsing it. The string is the whole state of the
     /// object.
     /// </summary>
-    public class ALBControllerNodeVMDeploymentProgressStateJsonWrapper : ALBControllerNodeVMDeploymentProgressState, IJsonWrapper
+    public class ALBControllerNodeVMDeploymentProgressStateJsonWrapper : ALBControllerNodeVMDeploymentProgressState, IJsonWrapper, IEquatable<ALBControllerNodeVMDeploymentProgressState>
     {
         private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps a raw JSON string as an ALBControllerNodeVMDeploymentRequest. ToJson, Equals and
     /// GetHashCode all work on the string alone.
     /// </summary>
-    public class ALBControllerNodeVMDeploymentRequestJsonWrapper : ALBControllerNodeVMDeploymentRequest, IJsonWrapper
+    public class ALBControllerNodeVMDeploymentRequestJsonWrapper : ALBControllerNodeVMDeploymentRequest, IJsonWrapper, IEquatable<ALBControllerNodeVMDeploymentRequest>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a request list whose JSON text is kept as received; only the text is used,
     /// never the typed members.
     /// </summary>
-    public class ALBControllerNodeVMDeploymentRequestListJsonWrapper : ALBControllerNodeVMDeploymentRequestList, IJsonWrapper
+    public class ALBControllerNodeVMDeploymentRequestListJsonWrapper : ALBControllerNodeVMDeploymentRequestList, IJsonWrapper, IEquatable<ALBControllerNodeVMDeploymentRequestList>
     {
         private readonly string _jsonString;
 

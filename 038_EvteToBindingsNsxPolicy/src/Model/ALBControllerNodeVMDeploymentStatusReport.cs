@@ -467,7 +467,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a status report whose JSON text is kept as received; the typed members are not
     /// used.
     /// </summary>
-    public class ALBControllerNodeVMDeploymentStatusReportJsonWrapper : ALBControllerNodeVMDeploymentStatusReport,  IJsonWrapper
+    public class ALBControllerNodeVMDeploymentStatusReportJsonWrapper : ALBControllerNodeVMDeploymentStatusReport,  IJsonWrapper, IEquatable<ALBControllerNodeVMDeploymentStatusReport>
     {
         private readonly string _jsonString;
 

@@ -183,7 +183,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds the JSON text of a CA certificate object; Certificate hides the base property and
     /// throws on access, so code must read the data through ToJson or GetJson.
     /// </summary>
-    public class ALBControllerPKIProfileCACertJsonWrapper : ALBControllerPKIProfileCACert, IJsonWrapper
+    public class ALBControllerPKIProfileCACertJsonWrapper : ALBControllerPKIProfileCACert, IJsonWrapper, IEquatable<ALBControllerPKIProfileCACert>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// ALB controller PKI profile.
     /// </summary>
-    public partial class ALBControllerPKIProfileRequestJsonWrapper : ALBControllerPKIProfileRequest, IJsonWrapper
+    public partial class ALBControllerPKIProfileRequestJsonWrapper : ALBControllerPKIProfileRequest, IJsonWrapper, IEquatable<ALBControllerPKIProfileRequest>
     {
         /// <summary>
         /// The text is kept exactly as given and returned verbatim. It is never parsed or checked.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// ALB controller PKI profile.
     /// </summary>
-    public partial class ALBControllerPKIProfileResponseJsonWrapper : ALBControllerPKIProfileResponse, IJsonWrapper
+    public partial class ALBControllerPKIProfileResponseJsonWrapper : ALBControllerPKIProfileResponse, IJsonWrapper, IEquatable<ALBControllerPKIProfileResponse>
     {
         /// <summary>
         /// The text is kept exactly as given and returned verbatim. It is never parsed or checked.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a JSON string and hands it back unchanged from ToJson and GetJson, so the text passes
     /// through without being parsed or re-serialized.
     /// </summary>
-    public class ALBControllerSystemConfigurationJsonWrapper : ALBControllerSystemConfiguration, IJsonWrapper
+    public class ALBControllerSystemConfigurationJsonWrapper : ALBControllerSystemConfiguration, IJsonWrapper, IEquatable<ALBControllerSystemConfiguration>
     {
       private readonly String _jsonString;
       public ALBControllerSystemConfigurationJsonWrapper(String jsonString)

@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class ALBControllerSystemConfigurationResponseJsonWrapper : ALBControllerSystemConfigurationResponse, IJsonWrapper
+    public class ALBControllerSystemConfigurationResponseJsonWrapper : ALBControllerSystemConfigurationResponse, IJsonWrapper, IEquatable<ALBControllerSystemConfigurationResponse>
     {
       private readonly String _jsonString;
       /// <summary>

@@ -364,7 +364,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This object is used to wrap a json string so it can be treated like any other object
     /// </summary>
-    public class ALBControllerUserCredentialJsonWrapper : ALBControllerUserCredential, IJsonWrapper
+    public class ALBControllerUserCredentialJsonWrapper : ALBControllerUserCredential, IJsonWrapper, IEquatable<ALBControllerUserCredential>
     {
         /// <summary>
         /// Holds the raw text exactly as passed in.

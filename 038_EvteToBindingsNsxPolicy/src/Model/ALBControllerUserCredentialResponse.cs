@@ -288,7 +288,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This object is used to wrap a json string so it can be treated like any other object
     /// </summary>
-    public class ALBControllerUserCredentialResponseJsonWrapper : ALBControllerUserCredentialResponse, IJsonWrapper
+    public class ALBControllerUserCredentialResponseJsonWrapper : ALBControllerUserCredentialResponse, IJsonWrapper, IEquatable<ALBControllerUserCredentialResponse>
     {
         /// <summary>
         /// The raw text, stored as given.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This wrapper carries a raw user JSON string through unchanged, for example to send it
     /// without rebuilding the object.
     /// </summary>
-    public class ALBControllerUserJsonWrapper : ALBControllerUser, IJsonWrapper
+    public class ALBControllerUserJsonWrapper : ALBControllerUser, IJsonWrapper, IEquatable<ALBControllerUser>
     {
       private readonly String _jsonString;
       public ALBControllerUserJsonWrapper(String jsonString)

@@ -331,7 +331,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// The json string shall be preserved
     /// Any methods other than the ones overriden shall throw NotSupportedException
     /// </summary>
-    public class ALGTypeServiceEntryJsonWrapper : ALGTypeServiceEntry, IJsonWrapper
+    public class ALGTypeServiceEntryJsonWrapper : ALGTypeServiceEntry, IJsonWrapper, IEquatable<ALGTypeServiceEntry>
     {
 
         readonly string _jsonString;

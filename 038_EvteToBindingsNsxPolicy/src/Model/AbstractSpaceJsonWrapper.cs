@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This class is a special wrapper which only handles Json data and will not be part of the resultant type.
     /// It is only to assist in communication. Not part of any binding DTO.
     /// </summary>
-    public class AbstractSpaceJsonWrapper : AbstractSpace, IJsonWrapper
+    public class AbstractSpaceJsonWrapper : AbstractSpace, IJsonWrapper, IEquatable<AbstractSpace>
     {
         private readonly string _jsonString = null;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds caller-supplied JSON text and stands in for the typed model wherever an
     /// AcceptableComponentVersionList is expected; the text is never parsed here.
     /// </summary>
-    public class AcceptableComponentVersionListJsonWrapper : AcceptableComponentVersionList, IJsonWrapper {
+    public class AcceptableComponentVersionListJsonWrapper : AcceptableComponentVersionList, IJsonWrapper, System.IEquatable<AcceptableComponentVersionList> {
 
         private readonly string _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Wraps raw Action JSON; because the base class picks a subtype from resource_type, this
     /// wrapper lets callers pass JSON without going through that mapping.
     /// </summary>
-    public class ActionJsonWrapper : Action, IJsonWrapper {
+    public class ActionJsonWrapper : Action, IJsonWrapper, IEquatable<Action> {
 
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Carries raw ActionableResource JSON, returned unchanged by ToJson.
     /// </summary>
-    public class ActionableResourceJsonWrapper : ActionableResource, IJsonWrapper {
+    public class ActionableResourceJsonWrapper : ActionableResource, IJsonWrapper, IEquatable<ActionableResource> {
 
         private readonly string _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text and stands in for a parsed result; the typed properties are not usable
     /// on it.
     /// </summary>
-    public class ActionableResourceListResultJsonWrapper : ActionableResourceListResult, IJsonWrapper
+    public class ActionableResourceListResultJsonWrapper : ActionableResourceListResult, IJsonWrapper, IEquatable<ActionableResourceListResult>
     {
         private readonly string _jsonString;
 

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps a raw JSON string for an Active Directory identity source; its typed fields are not
     /// readable.
     /// </summary>
-    public class ActiveDirectoryIdentitySourceJsonWrapper : ActiveDirectoryIdentitySource, IJsonWrapper
+    public class ActiveDirectoryIdentitySourceJsonWrapper : ActiveDirectoryIdentitySource, IJsonWrapper, IEquatable<ActiveDirectoryIdentitySource>
     {
         private readonly string _jsonString;
 

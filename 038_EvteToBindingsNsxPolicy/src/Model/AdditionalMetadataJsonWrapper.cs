@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for an AdditionalMetadata whose content is already JSON text. The text is held as
     /// given and returned unchanged by ToJson, so no typed field is ever read or written.
     /// </summary>
-    public class AdditionalMetadataJsonWrapper : AdditionalMetadata, IJsonWrapper
+    public class AdditionalMetadataJsonWrapper : AdditionalMetadata, IJsonWrapper, IEquatable<AdditionalMetadata>
     {
 
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for an AddressBindingEntry whose content is raw JSON text. ToJson returns that
     /// text unchanged.
     /// </summary>
-    public class AddressBindingEntryJsonWrapper : AddressBindingEntry, IJsonWrapper
+    public class AddressBindingEntryJsonWrapper : AddressBindingEntry, IJsonWrapper, IEquatable<AddressBindingEntry>
     {
 
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Mac, IP address pair.
     /// </summary>
-    public class AddressesJsonWrapper : Addresses, IJsonWrapper
+    public class AddressesJsonWrapper : Addresses, IJsonWrapper, IEquatable<Addresses>
     {
         /// <summary>
         /// The raw JSON is kept exactly as given and returned as is, never parsed or reformatted.

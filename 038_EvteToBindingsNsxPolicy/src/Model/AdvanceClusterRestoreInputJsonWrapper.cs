@@ -6,7 +6,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class AdvanceClusterRestoreInputJsonWrapper : AdvanceClusterRestoreInput, IJsonWrapper
+    public class AdvanceClusterRestoreInputJsonWrapper : AdvanceClusterRestoreInput, IJsonWrapper, IEquatable<AdvanceClusterRestoreInput>
     {
         private readonly string _jsonString;
 

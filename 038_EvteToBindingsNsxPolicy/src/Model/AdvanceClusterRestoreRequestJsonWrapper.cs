@@ -6,7 +6,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class AdvanceClusterRestoreRequestJsonWrapper : AdvanceClusterRestoreRequest, IJsonWrapper
+    public class AdvanceClusterRestoreRequestJsonWrapper : AdvanceClusterRestoreRequest, IJsonWrapper, IEquatable<AdvanceClusterRestoreRequest>
     {
         private readonly string _jsonString;
 

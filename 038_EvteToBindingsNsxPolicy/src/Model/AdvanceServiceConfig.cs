@@ -243,7 +243,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// from the wrapper.
     /// </summary>
     public class AdvanceServiceConfigJsonWrapper 
-        : AdvanceServiceConfig, IJsonWrapper  
+        : AdvanceServiceConfig, IJsonWrapper, IEquatable<AdvanceServiceConfig>  
     {
         private readonly string _jsonString;
 

@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// it.
     /// </summary>
     public class AdvancedConfigJsonWrapper 
-        : AdvancedConfig, IJsonWrapper  
+        : AdvancedConfig, IJsonWrapper, IEquatable<AdvancedConfig>  
     {
         private readonly string _jsonString;
 

@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     }
 
     public class AdvertisedNetworkCsvRecordJsonWrapper 
-        : AdvertisedNetworkCsvRecord, IJsonWrapper  
+        : AdvertisedNetworkCsvRecord, IJsonWrapper, IEquatable<AdvertisedNetworkCsvRecord>  
     {
         private readonly string _jsonString;
 

@@ -278,7 +278,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// will be directly returned.Similarly, wile deserilaization the JSON format string received in the 
   /// HTTP response can be set in the wrapper and can be returned as an object by calling GetJson() method.
   /// </summary>
-  public class AgentResourceJsonWrapper : AgentResource, IJsonWrapper {
+  public class AgentResourceJsonWrapper : AgentResource, IJsonWrapper, IEquatable<AgentResource> {
      private readonly string _jsonString;
 
     /// <summary>

@@ -420,7 +420,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Can be passed as input wherever a model object is expected and is serialized
     /// as the raw string provided to constructor.
     /// </summary>
-    public class AgentStatusCountJsonWrapper : AgentStatusCount, IJsonWrapper {
+    public class AgentStatusCountJsonWrapper : AgentStatusCount, IJsonWrapper, IEquatable<AgentStatusCount> {
         /// <summary>
         /// The string is stored as given, with no parsing or check that it is valid JSON.
         /// </summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
        /// Wraps raw JSON text for sending or receiving unchanged. The typed properties are not
        /// meant to be read.
        /// </summary>
-       public class AgentStatusJsonWrapper : AgentStatus, IJsonWrapper
+       public class AgentStatusJsonWrapper : AgentStatus, IJsonWrapper, IEquatable<AgentStatus>
     {
        /// <summary>
        /// Never parsed or checked. It may be null or malformed, and ToJson returns it as is.

@@ -270,7 +270,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Can be passed as input wherever a model object is expected and is serialized
     /// as the raw string provided to constructor.
     /// </summary>
-    public class AgentSubStatusJsonWrapper : AgentSubStatus, IJsonWrapper {
+    public class AgentSubStatusJsonWrapper : AgentSubStatus, IJsonWrapper, IEquatable<AgentSubStatus> {
         /// <summary>
         /// The raw string is stored as given, without parsing.
         /// </summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This data model contains the statistics of the DNS forwarder per enforcement point. 
     /// </summary>
-    public class AggregateDNSForwarderStatisticsJsonWrapper : AggregateDNSForwarderStatistics, IJsonWrapper
+    public class AggregateDNSForwarderStatisticsJsonWrapper : AggregateDNSForwarderStatistics, IJsonWrapper, IEquatable<AggregateDNSForwarderStatistics>
     { 
         /// <summary>
         /// The raw JSON is kept exactly as given. It is never parsed, so ToJson returns it

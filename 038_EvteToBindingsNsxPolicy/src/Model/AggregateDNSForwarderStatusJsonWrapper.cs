@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This Data Model describes the operational status of DNS forwarder per enforcement point.
     /// </summary>
-    public class AggregateDNSForwarderStatusJsonWrapper : AggregateDNSForwarderStatus, IJsonWrapper
+    public class AggregateDNSForwarderStatusJsonWrapper : AggregateDNSForwarderStatus, IJsonWrapper, IEquatable<AggregateDNSForwarderStatus>
     { 
         /// <summary>
         /// Raw JSON text returned as-is by ToJson and GetJson. It is not validated or parsed.

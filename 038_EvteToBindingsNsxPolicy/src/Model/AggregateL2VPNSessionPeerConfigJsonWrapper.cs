@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// This subclass holds a raw JSON string in place of parsed fields. Every base property it
     /// hides throws, and ToJson returns the string exactly as given.
     /// </summary>
-    public class AggregateL2VPNSessionPeerConfigJsonWrapper : AggregateL2VPNSessionPeerConfig, IJsonWrapper {
+    public class AggregateL2VPNSessionPeerConfigJsonWrapper : AggregateL2VPNSessionPeerConfig, IJsonWrapper, IEquatable<AggregateL2VPNSessionPeerConfig> {
         private readonly string _jsonString;
 
         /// <summary>

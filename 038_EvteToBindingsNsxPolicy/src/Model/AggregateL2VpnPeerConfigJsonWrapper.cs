@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class is only used when Json string is passed as response to the SDK. This is used as a wrapper to Json string when deserializing.
     /// </summary>
-    public class AggregateL2VpnPeerConfigJsonWrapper : AggregateL2VpnPeerConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class AggregateL2VpnPeerConfigJsonWrapper : AggregateL2VpnPeerConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<AggregateL2VpnPeerConfig>
     {
         /// <summary>
         /// Holds the raw response text exactly as received, and it is never re-serialized.

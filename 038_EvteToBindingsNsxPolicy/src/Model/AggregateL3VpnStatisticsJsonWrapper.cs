@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   /// Carries raw JSON text for an AggregateL3VpnStatistics without parsing it; ToJson and GetJson
   /// return the text unchanged.
   /// </summary>
-  public class AggregateL3VpnStatisticsJsonWrapper : AggregateL3VpnStatistics, IJsonWrapper
+  public class AggregateL3VpnStatisticsJsonWrapper : AggregateL3VpnStatistics, IJsonWrapper, IEquatable<AggregateL3VpnStatistics>
   {
     private readonly string _jsonString;
     public AggregateL3VpnStatisticsJsonWrapper(string jsonString)

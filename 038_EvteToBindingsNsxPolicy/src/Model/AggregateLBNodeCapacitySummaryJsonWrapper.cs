@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   /// Holds raw JSON for an AggregateLBNodeCapacitySummary; ToJson returns it unchanged instead of
   /// serializing.
   /// </summary>
-  public class AggregateLBNodeCapacitySummaryJsonWrapper : AggregateLBNodeCapacitySummary, IJsonWrapper
+  public class AggregateLBNodeCapacitySummaryJsonWrapper : AggregateLBNodeCapacitySummary, IJsonWrapper, IEquatable<AggregateLBNodeCapacitySummary>
   {
     private readonly string _jsonString;
     public AggregateLBNodeCapacitySummaryJsonWrapper(string jsonString)

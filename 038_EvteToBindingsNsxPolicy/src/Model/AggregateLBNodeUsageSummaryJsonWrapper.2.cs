@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps the Json string with the default model object
     /// </summary>
-    public class AggregateLBNodeUsageSummaryJsonWrapper : AggregateLBNodeUsageSummary, IJsonWrapper
+    public class AggregateLBNodeUsageSummaryJsonWrapper : AggregateLBNodeUsageSummary, IJsonWrapper, System.IEquatable<AggregateLBNodeUsageSummary>
     {
         /// <summary>
         /// Holds the raw response exactly as received; every other member works from this string

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   /// <summary>
   /// Holds raw JSON for an AggregateLBNodeUsageSummary; ToJson returns it as given.
   /// </summary>
-  public class AggregateLBNodeUsageSummaryJsonWrapper : AggregateLBNodeUsageSummary, IJsonWrapper
+  public class AggregateLBNodeUsageSummaryJsonWrapper : AggregateLBNodeUsageSummary, IJsonWrapper, IEquatable<AggregateLBNodeUsageSummary>
   {
     private readonly string _jsonString;
     public AggregateLBNodeUsageSummaryJsonWrapper(string jsonString)

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps the Json string with the default model object
     /// </summary>
-    public class AggregateLBPoolStatisticsJsonWrapper : AggregateLBPoolStatistics, IJsonWrapper
+    public class AggregateLBPoolStatisticsJsonWrapper : AggregateLBPoolStatistics, IJsonWrapper, System.IEquatable<AggregateLBPoolStatistics>
     {
         /// <summary>
         /// Holds the raw response exactly as received; every other member works from this string

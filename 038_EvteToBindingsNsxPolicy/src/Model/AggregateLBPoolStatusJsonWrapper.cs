@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps the Json string with the default model object
     /// </summary>
-    public class AggregateLBPoolStatusJsonWrapper : AggregateLBPoolStatus, IJsonWrapper
+    public class AggregateLBPoolStatusJsonWrapper : AggregateLBPoolStatus, IJsonWrapper, System.IEquatable<AggregateLBPoolStatus>
     {
         /// <summary>
         /// Holds the raw response exactly as received; every other member works from this string

@@ -148,7 +148,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text and gives it back unchanged. The typed members are not filled from this
     /// text.
     /// </summary>
-    public class AggregateLBServiceStatisticsJsonWrapper : AggregateLBServiceStatistics, IJsonWrapper
+    public class AggregateLBServiceStatisticsJsonWrapper : AggregateLBServiceStatistics, IJsonWrapper, IEquatable<AggregateLBServiceStatistics>
     {
         private readonly string _jsonString;
 

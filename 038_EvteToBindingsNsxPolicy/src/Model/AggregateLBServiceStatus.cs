@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wrapper that stores status JSON text exactly as it was given and returns it from ToJson and
     /// GetJson.
     /// </summary>
-    public class AggregateLBServiceStatusJsonWrapper : AggregateLBServiceStatus, IJsonWrapper
+    public class AggregateLBServiceStatusJsonWrapper : AggregateLBServiceStatus, IJsonWrapper, IEquatable<AggregateLBServiceStatus>
     {
         private readonly string _jsonString;
 

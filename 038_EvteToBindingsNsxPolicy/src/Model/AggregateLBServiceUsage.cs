@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper that carries usage JSON text verbatim. None of the typed data is parsed from it.
     /// </summary>
-    public class AggregateLBServiceUsageJsonWrapper : AggregateLBServiceUsage, IJsonWrapper
+    public class AggregateLBServiceUsageJsonWrapper : AggregateLBServiceUsage, IJsonWrapper, IEquatable<AggregateLBServiceUsage>
     {
         private readonly string _jsonString;
 

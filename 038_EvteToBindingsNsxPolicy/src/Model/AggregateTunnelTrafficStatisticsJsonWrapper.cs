@@ -6,7 +6,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
     // Used to wrap raw json to the main model object.
-    public class AggregateTunnelTrafficStatisticsJsonWrapper : AggregateTunnelTrafficStatistics, IJsonWrapper
+    public class AggregateTunnelTrafficStatisticsJsonWrapper : AggregateTunnelTrafficStatistics, IJsonWrapper, IEquatable<AggregateTunnelTrafficStatistics>
     {
         private readonly string _jsonString;
 

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text unchanged in place of a parsed object; the typed members are not meant
     /// to be used.
     /// </summary>
-    public class AggregatedFeatureListResultJsonWrapper : AggregatedFeatureListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class AggregatedFeatureListResultJsonWrapper : AggregatedFeatureListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<AggregatedFeatureListResult>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     // Json wrapper class that contains JSON string
-    public class AggregatedFeatureStateDetailsJsonWrapper : AggregatedFeatureStateDetails, IJsonWrapper
+    public class AggregatedFeatureStateDetailsJsonWrapper : AggregatedFeatureStateDetails, IJsonWrapper, IEquatable<AggregatedFeatureStateDetails>
     {
         /// <summary>
         /// Raw JSON text is the only state; every typed member below throws.

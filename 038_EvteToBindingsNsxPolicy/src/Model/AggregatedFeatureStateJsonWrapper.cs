@@ -10,7 +10,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
     //Json wrapper class that contains JSON string
-    public class AggregatedFeatureStateJsonWrapper : AggregatedFeatureState, IJsonWrapper
+    public class AggregatedFeatureStateJsonWrapper : AggregatedFeatureState, IJsonWrapper, IEquatable<AggregatedFeatureState>
     {
         /// <summary>
         /// The JSON text is kept exactly as given; ToJson, equality and hashing all read from it.

@@ -10,7 +10,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     // Json wrapper class that contains JSON string
-    public class AggregatedLogicalRouterPortCountersJsonWrapper : AggregatedLogicalRouterPortCounters, IJsonWrapper
+    public class AggregatedLogicalRouterPortCountersJsonWrapper : AggregatedLogicalRouterPortCounters, IJsonWrapper, IEquatable<AggregatedLogicalRouterPortCounters>
     {
         /// <summary>
         /// Raw JSON returned as is by ToJson and GetJson.

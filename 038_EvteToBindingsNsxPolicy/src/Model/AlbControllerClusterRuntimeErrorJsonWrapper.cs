@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON text in place of a typed runtime error. ToJson returns that text
     /// unchanged, so it passes through serialization as is, and the typed members are never filled.
     /// </summary>
-    public class AlbControllerClusterRuntimeErrorJsonWrapper : AlbControllerClusterRuntimeError, IJsonWrapper
+    public class AlbControllerClusterRuntimeErrorJsonWrapper : AlbControllerClusterRuntimeError, IJsonWrapper, IEquatable<AlbControllerClusterRuntimeError>
     {
         public AlbControllerClusterRuntimeErrorJsonWrapper(string jsonString)
         {

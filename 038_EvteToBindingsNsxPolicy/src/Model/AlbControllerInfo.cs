@@ -318,7 +318,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Wrapper class for json string. This wrapper is used when a schema uses polymorphism.Use getJson() function to retrieve the json string.
     /// </summary>
-    public class AlbControllerInfoJsonWrapper : AlbControllerInfo, IJsonWrapper {
+    public class AlbControllerInfoJsonWrapper : AlbControllerInfo, IJsonWrapper, IEquatable<AlbControllerInfo> {
 
         private readonly string _jsonString;
         /// <summary>

@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Wrapper class for json string. This wrapper is used when a schema uses polymorphism.Use getJson() function to retrieve the json string.
     /// </summary>
-    public class AlbControllerInfoListJsonWrapper : AlbControllerInfoList, IJsonWrapper {
+    public class AlbControllerInfoListJsonWrapper : AlbControllerInfoList, IJsonWrapper, IEquatable<AlbControllerInfoList> {
 
         private readonly string _jsonString;
         public AlbControllerInfoListJsonWrapper(string jsonString) {

@@ -696,7 +696,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A ALB controller vsphere cluster node deployment specification.
     /// </summary>
-    public class AlbControllerVsphereClusterNodeVmDeploymentConfigJsonWrapper : AlbControllerVsphereClusterNodeVmDeploymentConfig, IJsonWrapper
+    public class AlbControllerVsphereClusterNodeVmDeploymentConfigJsonWrapper : AlbControllerVsphereClusterNodeVmDeploymentConfig, IJsonWrapper, IEquatable<AlbControllerVsphereClusterNodeVmDeploymentConfig>
     {
         /// <summary>
         /// The raw JSON text is kept as given and returned unchanged by ToJson and GetJson, so its

@@ -238,7 +238,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// The json string shall be preserved
     /// Any methods other than the ones overriden shall throw NotSupportedException
     /// </summary>
-    public class AllocatedByVpcJsonWrapper : AllocatedByVpc, IJsonWrapper
+    public class AllocatedByVpcJsonWrapper : AllocatedByVpc, IJsonWrapper, IEquatable<AllocatedByVpc>
     {
 
         readonly string _jsonString;

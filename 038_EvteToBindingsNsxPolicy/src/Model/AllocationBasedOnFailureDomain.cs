@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Stands in for the model when the JSON text is already at hand: ToJson returns that text
     /// unchanged instead of serializing fields.
     /// </summary>
-    public class AllocationBasedOnFailureDomainJsonWrapper : AllocationBasedOnFailureDomain, IJsonWrapper {
+    public class AllocationBasedOnFailureDomainJsonWrapper : AllocationBasedOnFailureDomain, IJsonWrapper, IEquatable<AllocationBasedOnFailureDomain> {
         private readonly string _jsonString;
 
         public AllocationBasedOnFailureDomainJsonWrapper(string jsonString) {

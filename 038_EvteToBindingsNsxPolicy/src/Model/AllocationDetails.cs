@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Carries ready-made JSON text in place of a populated model; ToJson and GetJson both return
     /// the text exactly as given.
     /// </summary>
-    public class AllocationDetailsJsonWrapper : AllocationDetails, IJsonWrapper {
+    public class AllocationDetailsJsonWrapper : AllocationDetails, IJsonWrapper, IEquatable<AllocationDetails> {
         private readonly string _jsonString;
 
         public AllocationDetailsJsonWrapper(string jsonString) {

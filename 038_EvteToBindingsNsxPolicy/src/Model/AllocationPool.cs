@@ -233,7 +233,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// rather than overridden. Through a variable typed as AllocationPool, the base properties
     /// still answer and return their defaults, while only access through the wrapper type throws.
     /// </summary>
-    public class AllocationPoolJsonWrapper : AllocationPool, IJsonWrapper
+    public class AllocationPoolJsonWrapper : AllocationPool, IJsonWrapper, IEquatable<AllocationPool>
     {
         private readonly string _jsonString;
         
@@ -497,7 +497,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps a rule that is kept only as raw JSON text. Action is hidden with new, so reads through
     /// an AllocationRule reference reach the base property and do not throw.
     /// </summary>
-    public class AllocationRuleJsonWrapper : AllocationRule, IJsonWrapper
+    public class AllocationRuleJsonWrapper : AllocationRule, IJsonWrapper, IEquatable<AllocationRule>
     {
         private readonly string _jsonString;
         
@@ -746,7 +746,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// throws, and that includes ToString. Code that uses this wrapper should call ToJson or
     /// GetJson.
     /// </summary>
-    public class AllocationRuleActionJsonWrapper : AllocationRuleAction, IJsonWrapper
+    public class AllocationRuleActionJsonWrapper : AllocationRuleAction, IJsonWrapper, IEquatable<AllocationRuleAction>
     {
         private readonly string _jsonString;
         

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text in place of typed values; the typed properties are hidden and throw if
     /// used.
     /// </summary>
-    public class AnalyticsMaintenanceModeJsonWrapper : AnalyticsMaintenanceMode, IJsonWrapper
+    public class AnalyticsMaintenanceModeJsonWrapper : AnalyticsMaintenanceMode, IJsonWrapper, IEquatable<AnalyticsMaintenanceMode>
     {
         readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries raw JSON text in place of typed values; the typed properties throw if used.
     /// </summary>
-    public class AntreaAdapterStatusJsonWrapper : AntreaAdapterStatus, IJsonWrapper
+    public class AntreaAdapterStatusJsonWrapper : AntreaAdapterStatus, IJsonWrapper, IEquatable<AntreaAdapterStatus>
     {
         readonly string _jsonString;
 

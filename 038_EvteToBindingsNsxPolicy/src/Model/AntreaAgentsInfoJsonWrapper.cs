@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JsonWrapper to allow deserializer to deserialize Json string to object - if one of the object&#39;s descendant is a oneOf collection
     /// </summary>
-    public class AntreaAgentsInfoJsonWrapper : AntreaAgentsInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class AntreaAgentsInfoJsonWrapper : AntreaAgentsInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<AntreaAgentsInfo>
     {
         /// <summary>
         /// The raw JSON text is held as given and is never parsed or checked by this class.

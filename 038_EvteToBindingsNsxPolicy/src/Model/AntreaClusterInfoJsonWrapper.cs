@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JsonWrapper to allow deserializer to deserialize Json string to object - if one of the object&#39;s descendant is a oneOf collection
     /// </summary>
-    public class AntreaClusterInfoJsonWrapper : AntreaClusterInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class AntreaClusterInfoJsonWrapper : AntreaClusterInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<AntreaClusterInfo>
     {
         /// <summary>
         /// The wrapper keeps the raw text, and every model property it exposes throws.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json String wrapper for AntreaClusterListResult
     /// </summary>
-    public class AntreaClusterListResultJsonWrapper : AntreaClusterListResult, IJsonWrapper
+    public class AntreaClusterListResultJsonWrapper : AntreaClusterListResult, IJsonWrapper, IEquatable<AntreaClusterListResult>
     {
         
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json String wrapper for AntreaControllerStatus
     /// </summary>
-    public class AntreaControllerStatusJsonWrapper : AntreaControllerStatus, IJsonWrapper
+    public class AntreaControllerStatusJsonWrapper : AntreaControllerStatus, IJsonWrapper, IEquatable<AntreaControllerStatus>
     {
         
         /// <summary>

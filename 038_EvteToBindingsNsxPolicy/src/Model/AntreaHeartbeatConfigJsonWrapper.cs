@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json String wrapper for AntreaHeartbeatConfig
     /// </summary>
-    public class AntreaHeartbeatConfigJsonWrapper : AntreaHeartbeatConfig, IJsonWrapper
+    public class AntreaHeartbeatConfigJsonWrapper : AntreaHeartbeatConfig, IJsonWrapper, IEquatable<AntreaHeartbeatConfig>
     {
         
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Json wrapper
     /// </summary>
     
-    public  class AntreaHeartbeatConfigListResultJsonWrapper : AntreaHeartbeatConfigListResult, IJsonWrapper
+    public  class AntreaHeartbeatConfigListResultJsonWrapper : AntreaHeartbeatConfigListResult, IJsonWrapper, IEquatable<AntreaHeartbeatConfigListResult>
     {
         /// <summary>
         /// This string is the instance's whole content; the inherited fields stay unset.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Json wrapper
     /// </summary>
     
-    public  class AntreaTraceflowConfigJsonWrapper : AntreaTraceflowConfig, IJsonWrapper
+    public  class AntreaTraceflowConfigJsonWrapper : AntreaTraceflowConfig, IJsonWrapper, IEquatable<AntreaTraceflowConfig>
     {
         /// <summary>
         /// This string is the instance's whole content; none of the inherited property fields are

@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds JSON text as given and answers only ToJson, GetJson, equality, hashing and validation
     /// from it; the typed properties are not filled.
     /// </summary>
-    public class AntreaTraceflowConfigListResultJsonWrapper : AntreaTraceflowConfigListResult, IJsonWrapper {
+    public class AntreaTraceflowConfigListResultJsonWrapper : AntreaTraceflowConfigListResult, IJsonWrapper, IEquatable<AntreaTraceflowConfigListResult> {
 
         private readonly string _jsonString;
 

@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Carries JSON text in place of typed values; only the members below the properties work, and
     /// reading a hidden property through this type throws.
     /// </summary>
-    public class AntreaTraceflowIcmpEchoRequestHeaderJsonWrapper : AntreaTraceflowIcmpEchoRequestHeader, IJsonWrapper {
+    public class AntreaTraceflowIcmpEchoRequestHeaderJsonWrapper : AntreaTraceflowIcmpEchoRequestHeader, IJsonWrapper, IEquatable<AntreaTraceflowIcmpEchoRequestHeader> {
 
         private readonly string _jsonString;
 

@@ -302,7 +302,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Wraps JSON text as given; the typed fields are never parsed, and it is compared and hashed
     /// as text only.
     /// </summary>
-    public class AntreaTraceflowIpHeaderJsonWrapper : AntreaTraceflowIpHeader, IJsonWrapper {
+    public class AntreaTraceflowIpHeaderJsonWrapper : AntreaTraceflowIpHeader, IJsonWrapper, IEquatable<AntreaTraceflowIpHeader> {
 
         private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A JSON string wrapper to AntreaTraceflowIpHeader. Suggested to call GetJson() rather than ToJson() to get its Json string
     /// </summary>
-    public class AntreaTraceflowIpHeaderJsonWrapper : AntreaTraceflowIpHeader, IJsonWrapper
+    public class AntreaTraceflowIpHeaderJsonWrapper : AntreaTraceflowIpHeader, IJsonWrapper, IEquatable<AntreaTraceflowIpHeader>
     {
         /// <summary>
         /// Holds the JSON text exactly as given; ToJson, GetJson, Equals and GetHashCode all read

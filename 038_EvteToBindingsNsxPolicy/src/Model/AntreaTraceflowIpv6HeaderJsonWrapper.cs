@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A JSON string wrapper to AntreaTraceflowIpv6Header. Suggested to call GetJson() rather than ToJson() to get its Json string
     /// </summary>
-    public class AntreaTraceflowIpv6HeaderJsonWrapper : AntreaTraceflowIpv6Header, IJsonWrapper
+    public class AntreaTraceflowIpv6HeaderJsonWrapper : AntreaTraceflowIpv6Header, IJsonWrapper, IEquatable<AntreaTraceflowIpv6Header>
     {
         private readonly string _jsonString;
 

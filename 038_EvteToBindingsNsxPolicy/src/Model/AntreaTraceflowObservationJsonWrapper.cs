@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for an observation whose JSON is kept as text; every typed property throws, so
     /// callers must read the content through ToJson or GetJson.
     /// </summary>
-    public class AntreaTraceflowObservationJsonWrapper : AntreaTraceflowObservation, IJsonWrapper
+    public class AntreaTraceflowObservationJsonWrapper : AntreaTraceflowObservation, IJsonWrapper, IEquatable<AntreaTraceflowObservation>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Stands in for a list result whose JSON is kept as text and passed through unchanged.
     /// </summary>
-    public class AntreaTraceflowObservationListResultJsonWrapper : AntreaTraceflowObservationListResult, IJsonWrapper
+    public class AntreaTraceflowObservationListResultJsonWrapper : AntreaTraceflowObservationListResult, IJsonWrapper, IEquatable<AntreaTraceflowObservationListResult>
     {
         private readonly string _jsonString;
 

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class is used to return Json document as wrapped object. This class can be used to deserialize Json into this object. The Json document can later be retrieved by calling ToString or ToJson methods. If the object is JsonWrapper object, wrapper methods ToString and ToJson returns the wrapped Json document otherwise they returns Json document based on the object representation.
     /// </summary>
-    public class AntreaTraceflowPacketDataJsonWrapper : AntreaTraceflowPacketData, IJsonWrapper {
+    public class AntreaTraceflowPacketDataJsonWrapper : AntreaTraceflowPacketData, IJsonWrapper, IEquatable<AntreaTraceflowPacketData> {
 
         /// <summary>
         /// The wrapped document is kept exactly as given. ToJson, GetJson, Equals and GetHashCode

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class is used to return Json document as wrapped object. This class can be used to deserialize Json into this object. The Json document can later be retrieved by calling ToString or ToJson methods. If the object is JsonWrapper object, wrapper methods ToString and ToJson returns the wrapped Json document otherwise they returns Json document based on the object representation.
     /// </summary>
-    public class AntreaTraceflowStatusJsonWrapper : AntreaTraceflowStatus, IJsonWrapper {
+    public class AntreaTraceflowStatusJsonWrapper : AntreaTraceflowStatus, IJsonWrapper, IEquatable<AntreaTraceflowStatus> {
 
         /// <summary>
         /// The wrapped text is stored as-is. Every comparison, hash and serialization goes through

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class is used to return Json document as wrapped object. This class can be used to deserialize Json into this object. The Json document can later be retrieved by calling ToString or ToJson methods. If the object is JsonWrapper object, wrapper methods ToString and ToJson returns the wrapped Json document otherwise they returns Json document based on the object representation.
     /// </summary>
-    public class AntreaTraceflowTcpHeaderJsonWrapper : AntreaTraceflowTcpHeader, IJsonWrapper {
+    public class AntreaTraceflowTcpHeaderJsonWrapper : AntreaTraceflowTcpHeader, IJsonWrapper, IEquatable<AntreaTraceflowTcpHeader> {
 
         /// <summary>
         /// This holds the raw document. ToJson, GetJson, Equals and GetHashCode all read it.

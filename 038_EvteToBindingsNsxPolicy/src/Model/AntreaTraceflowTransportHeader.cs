@@ -281,7 +281,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of typed fields; ToJson returns that text unchanged and every
     /// typed property throws.
     /// </summary>
-    public class AntreaTraceflowTransportHeaderJsonWrapper : AntreaTraceflowTransportHeader, IJsonWrapper
+    public class AntreaTraceflowTransportHeaderJsonWrapper : AntreaTraceflowTransportHeader, IJsonWrapper, IEquatable<AntreaTraceflowTransportHeader>
     {
         private readonly string _jsonString;
 

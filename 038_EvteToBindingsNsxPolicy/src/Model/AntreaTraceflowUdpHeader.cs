@@ -247,7 +247,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text; the typed ports are unusable on it and ToJson returns the text as
     /// given.
     /// </summary>
-    public class AntreaTraceflowUdpHeaderJsonWrapper : AntreaTraceflowUdpHeader, IJsonWrapper
+    public class AntreaTraceflowUdpHeaderJsonWrapper : AntreaTraceflowUdpHeader, IJsonWrapper, IEquatable<AntreaTraceflowUdpHeader>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     ///  Details of an API that encountered an error during processing. Include http
     /// status code, error code, error message and a list of related errors.
     /// </summary>
-    public class ApiErrorJsonWrapper : ApiError, IJsonWrapper
+    public class ApiErrorJsonWrapper : ApiError, IJsonWrapper, IEquatable<ApiError>
     {
         /* Non - static part */
         private readonly string _jsonString;

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     ///  API request body.
     /// </summary>
-    public class ApiRequestBodyJsonWrapper : ApiRequestBody, IJsonWrapper
+    public class ApiRequestBodyJsonWrapper : ApiRequestBody, IJsonWrapper, IEquatable<ApiRequestBody>
     {
         /* Non - static part */
         private readonly string _jsonString;

@@ -621,7 +621,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// "new", not overridden, so they throw only when reached through the wrapper type. Through an
     /// ApiServiceConfig reference the base properties run and return the unassigned base fields.
     /// </summary>
-    public class ApiServiceConfigJsonWrapper : ApiServiceConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ApiServiceConfigJsonWrapper : ApiServiceConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ApiServiceConfig>
     {
         /// <summary>
         /// The JSON text exactly as given. ToJson, GetJson, Equals and GetHashCode all work from

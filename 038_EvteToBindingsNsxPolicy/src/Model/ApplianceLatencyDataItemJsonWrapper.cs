@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// the json string
     /// Can be used to pass the JSON STRING directly to the REST layer
     /// </summary>
-    public class ApplianceLatencyDataItemJsonWrapper : ApplianceLatencyDataItem, IJsonWrapper
+    public class ApplianceLatencyDataItemJsonWrapper : ApplianceLatencyDataItem, IJsonWrapper, IEquatable<ApplianceLatencyDataItem>
     {
         /// <summary>
         /// Status is the only property here that overrides the base class. Its accessors therefore

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// &lt;p class\"filler\"&gt;
     /// &lt;b&gt;Tags: &lt;/b&gt;Capabilities:[GET_MP, GET_MP_API] ProductServer:[ALL]
     /// </summary>
-    public class ApplianceLatencyListResultJsonWrapper : ApplianceLatencyListResult, IJsonWrapper 
+    public class ApplianceLatencyListResultJsonWrapper : ApplianceLatencyListResult, IJsonWrapper, IEquatable<ApplianceLatencyListResult> 
     {
         /// <summary>
         /// Raw JSON text held as given; nothing here parses or checks it.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Process Data
     /// </summary>
-    public class ApplianceProcessDataJsonWrapper : ApplianceProcessData, IJsonWrapper 
+    public class ApplianceProcessDataJsonWrapper : ApplianceProcessData, IJsonWrapper, IEquatable<ApplianceProcessData> 
     {
         /// <summary>
         /// Raw JSON passed in by the caller; the base class fields stay unset and unused.

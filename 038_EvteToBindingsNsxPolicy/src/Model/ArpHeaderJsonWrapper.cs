@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of a parsed ArpHeader. Every typed member throws, so callers
     /// must use ToJson or GetJson.
     /// </summary>
-    public class ArpHeaderJsonWrapper : ArpHeader, IJsonWrapper
+    public class ArpHeaderJsonWrapper : ArpHeader, IJsonWrapper, IEquatable<ArpHeader>
     {
         private readonly string _jsonString;
         /// <summary>

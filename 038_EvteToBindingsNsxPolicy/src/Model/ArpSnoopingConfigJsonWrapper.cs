@@ -12,7 +12,7 @@ using System.Net.Http.Headers;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class ArpSnoopingConfigJsonWrapper : ArpSnoopingConfig, IJsonWrapper
+    public class ArpSnoopingConfigJsonWrapper : ArpSnoopingConfig, IJsonWrapper, IEquatable<ArpSnoopingConfig>
     {
         private readonly string _jsonString;
 

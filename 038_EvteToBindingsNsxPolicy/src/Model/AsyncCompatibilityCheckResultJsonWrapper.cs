@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     ///   JsonWrapper to wrap a provided json string
     /// </summary>
-    public class AsyncCompatibilityCheckResultJsonWrapper : AsyncCompatibilityCheckResult, IJsonWrapper
+    public class AsyncCompatibilityCheckResultJsonWrapper : AsyncCompatibilityCheckResult, IJsonWrapper, IEquatable<AsyncCompatibilityCheckResult>
     {
         /// <summary>
         /// Holds the caller's JSON text exactly as given; every output and comparison in this

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     ///   JsonWrapper to wrap a provided json string
     /// </summary>
-    public class AsyncOperationStatusJsonWrapper : AsyncOperationStatus, IJsonWrapper
+    public class AsyncOperationStatusJsonWrapper : AsyncOperationStatus, IJsonWrapper, IEquatable<AsyncOperationStatus>
     {
         /// <summary>
         /// The raw text stands in for the whole object; ToJson returns it unchanged.

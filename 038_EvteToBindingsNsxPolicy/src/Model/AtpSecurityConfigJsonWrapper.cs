@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     ///   JsonWrapper to wrap a provided json string
     /// </summary>
-    public class AtpSecurityConfigJsonWrapper : AtpSecurityConfig, IJsonWrapper
+    public class AtpSecurityConfigJsonWrapper : AtpSecurityConfig, IJsonWrapper, IEquatable<AtpSecurityConfig>
     {
         /// <summary>
         /// The wrapped JSON text. It is never parsed, so a malformed string is kept as it is.

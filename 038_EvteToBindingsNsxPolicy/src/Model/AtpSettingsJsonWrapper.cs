@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Advanced threat protection settings for an org
     /// </summary>
-    public class AtpSettingsJsonWrapper : AtpSettings, IJsonWrapper
+    public class AtpSettingsJsonWrapper : AtpSettings, IJsonWrapper, IEquatable<AtpSettings>
     {
         /// <summary>
         /// Kept verbatim; no parsing happens, so malformed JSON is not detected here.

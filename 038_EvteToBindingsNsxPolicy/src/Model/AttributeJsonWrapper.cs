@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Attributes that have already been defined can be used with Attributes entity.
     /// </summary>
-    public class AttributeJsonWrapper : Attribute, IJsonWrapper
+    public class AttributeJsonWrapper : Attribute, IJsonWrapper, IEquatable<Attribute>
     {
         /// <summary>
         /// Stored as given and never parsed.

@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Any other uses of the properties and functions will throw exception
     /// THIS USAGE ONLY TO ALLOW FASTER SERIALIZATION AS AttributeVal -> JSON
     /// </summary>
-    public class AttributeValJsonWrapper : AttributeVal, IJsonWrapper
+    public class AttributeValJsonWrapper : AttributeVal, IJsonWrapper, IEquatable<AttributeVal>
     {
         private readonly string _jsonString;
 

@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Any other uses of the properties and functions will throw exception
     /// THIS USAGE ONLY TO ALLOW FASTER SERIALIZATION AS AutoConf -> JSON
     /// </summary>
-    public class AutoConfJsonWrapper : AutoConf, IJsonWrapper
+    public class AutoConfJsonWrapper : AutoConf, IJsonWrapper, IEquatable<AutoConf>
     {
         private readonly string _jsonString;
 

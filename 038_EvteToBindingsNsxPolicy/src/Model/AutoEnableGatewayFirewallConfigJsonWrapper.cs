@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// Wraps raw JSON text so it can stand in for an AutoEnableGatewayFirewallConfig; ToJson
 	/// returns the text unchanged and no property is readable.
 	/// </summary>
-	public class AutoEnableGatewayFirewallConfigJsonWrapper : AutoEnableGatewayFirewallConfig, IJsonWrapper
+	public class AutoEnableGatewayFirewallConfigJsonWrapper : AutoEnableGatewayFirewallConfig, IJsonWrapper, IEquatable<AutoEnableGatewayFirewallConfig>
 	{
 		private readonly string _jsonString;
 

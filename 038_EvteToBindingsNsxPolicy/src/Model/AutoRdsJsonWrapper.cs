@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// <summary>
 	/// Wraps raw JSON text as an AutoRds; ToJson gives back the text exactly as passed in.
 	/// </summary>
-	public class AutoRdsJsonWrapper : AutoRds, IJsonWrapper
+	public class AutoRdsJsonWrapper : AutoRds, IJsonWrapper, IEquatable<AutoRds>
 	{
 		private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of typed values; serializing, comparing and hashing all
     /// go through that string.
     /// </summary>
-    public class AutoRejectIPOptionsGatewayFirewallConfigJsonWrapper : AutoRejectIPOptionsGatewayFirewallConfig, IJsonWrapper
+    public class AutoRejectIPOptionsGatewayFirewallConfigJsonWrapper : AutoRejectIPOptionsGatewayFirewallConfig, IJsonWrapper, IEquatable<AutoRejectIPOptionsGatewayFirewallConfig>
     {
         private readonly string _jsonString;
         

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps raw JSON for the error report; the typed fields are never filled.
     /// </summary>
-    public class AutoUpdateErrorsOnAirgappedSitesJsonWrapper : AutoUpdateErrorsOnAirgappedSites, IJsonWrapper
+    public class AutoUpdateErrorsOnAirgappedSitesJsonWrapper : AutoUpdateErrorsOnAirgappedSites, IJsonWrapper, IEquatable<AutoUpdateErrorsOnAirgappedSites>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of a parsed result list; it serializes and compares only
     /// through that string.
     /// </summary>
-    public class AutoUpdateErrorsOnAirgappedSitesListResultJsonWrapper : AutoUpdateErrorsOnAirgappedSitesListResult, IJsonWrapper
+    public class AutoUpdateErrorsOnAirgappedSitesListResultJsonWrapper : AutoUpdateErrorsOnAirgappedSitesListResult, IJsonWrapper, System.IEquatable<AutoUpdateErrorsOnAirgappedSitesListResult>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// <summary>
 	/// Wraps raw JSON text as an AutomaticHealthCheckToggle; ToJson returns it as given.
 	/// </summary>
-	public class AutomaticHealthCheckToggleJsonWrapper : AutomaticHealthCheckToggle, IJsonWrapper
+	public class AutomaticHealthCheckToggleJsonWrapper : AutomaticHealthCheckToggle, IJsonWrapper, IEquatable<AutomaticHealthCheckToggle>
 	{
 		private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of connection settings; ToJson gives that string back
     /// unchanged.
     /// </summary>
-    public class AviConnectionInfoJsonWrapper : AviConnectionInfo, IJsonWrapper
+    public class AviConnectionInfoJsonWrapper : AviConnectionInfo, IJsonWrapper, System.IEquatable<AviConnectionInfo>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -387,7 +387,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text and hands it back unchanged from ToJson and GetJson instead of the typed
     /// properties.
     /// </summary>
-    public class AxesJsonWrapper : Axes, IJsonWrapper
+    public class AxesJsonWrapper : Axes, IJsonWrapper, IEquatable<Axes>
     {
         private readonly string _jsonString;
 

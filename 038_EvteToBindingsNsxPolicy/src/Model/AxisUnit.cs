@@ -278,7 +278,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private bool _extensionDataSet = false;
     }
 
-    public class AxisUnitJsonWrapper : AxisUnit, IJsonWrapper
+    public class AxisUnitJsonWrapper : AxisUnit, IJsonWrapper, IEquatable<AxisUnit>
     {
         private readonly string _jsonString;
 

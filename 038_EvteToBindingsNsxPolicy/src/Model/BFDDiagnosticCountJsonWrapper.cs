@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a ready-made JSON string in place of typed fields. ToJson and GetJson return it
     /// unchanged, so whatever was passed in is sent as is.
     /// </summary>
-    public class BFDDiagnosticCountJsonWrapper : BFDDiagnosticCount, IJsonWrapper
+    public class BFDDiagnosticCountJsonWrapper : BFDDiagnosticCount, IJsonWrapper, IEquatable<BFDDiagnosticCount>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// BFDProperties
     /// </summary>
-    public class BFDPropertiesJsonWrapper : BFDProperties, IJsonWrapper
+    public class BFDPropertiesJsonWrapper : BFDProperties, IJsonWrapper, IEquatable<BFDProperties>
     {
         /// <summary>
         /// This is the only state the wrapper uses. Every model property below throws instead of

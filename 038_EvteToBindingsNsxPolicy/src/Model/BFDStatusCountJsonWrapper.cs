@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// BFDStatusCount
     /// </summary>
-    public class BFDStatusCountJsonWrapper : BFDStatusCount, IJsonWrapper
+    public class BFDStatusCountJsonWrapper : BFDStatusCount, IJsonWrapper, IEquatable<BFDStatusCount>
     {
         /// <summary>
         /// Holds the raw JSON. The typed count properties are unusable on this type.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// It extends BMCClusterInfo class and has an additional method `GetJson()` to retrieve raw json string that was passed in constructor.
     /// NOTE: The properties of this object fail with NotSupportedException.
     /// </summary>
-    public class BMCClusterInfoJsonWrapper : BMCClusterInfo, IJsonWrapper
+    public class BMCClusterInfoJsonWrapper : BMCClusterInfo, IJsonWrapper, IEquatable<BMCClusterInfo>
 #pragma warning restore 1591
     {
         /// <summary>

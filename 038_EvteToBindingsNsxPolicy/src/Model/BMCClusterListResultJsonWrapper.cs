@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// It extends BMCClusterListResult class and has an additional method `GetJson()` to retrieve raw json string that was passed in constructor.
     /// NOTE: The properties of this object fail with NotSupportedException.
     /// </summary>
-    public class BMCClusterListResultJsonWrapper : BMCClusterListResult, IJsonWrapper
+    public class BMCClusterListResultJsonWrapper : BMCClusterListResult, IJsonWrapper, IEquatable<BMCClusterListResult>
 #pragma warning restore 1591
     {
         /// <summary>

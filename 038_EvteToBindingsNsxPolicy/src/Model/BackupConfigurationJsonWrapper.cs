@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This subclass holds a raw JSON string in place of typed members. Serialization output,
     /// equality and hashing are all driven by that string.
     /// </summary>
-    public class BackupConfigurationJsonWrapper : BackupConfiguration, IJsonWrapper 
+    public class BackupConfigurationJsonWrapper : BackupConfiguration, IJsonWrapper, IEquatable<BackupConfiguration> 
     {
         private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   /// Holds raw JSON text in place of a parsed history; only ToJson, GetJson, equality and hashing
   /// work, and every property accessor shown here throws.
   /// </summary>
-  public class BackupOperationHistoryJsonWrapper : BackupOperationHistory, IJsonWrapper
+  public class BackupOperationHistoryJsonWrapper : BackupOperationHistory, IJsonWrapper, IEquatable<BackupOperationHistory>
   {
     private readonly string _jsonString;
 

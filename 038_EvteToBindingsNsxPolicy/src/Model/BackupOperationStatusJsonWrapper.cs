@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   /// Holds raw JSON text in place of a parsed status; only ToJson, GetJson, equality and hashing
   /// work, and every property accessor shown here throws.
   /// </summary>
-  public class BackupOperationStatusJsonWrapper : BackupOperationStatus, IJsonWrapper
+  public class BackupOperationStatusJsonWrapper : BackupOperationStatus, IJsonWrapper, IEquatable<BackupOperationStatus>
   {
     private readonly string _jsonString;
 

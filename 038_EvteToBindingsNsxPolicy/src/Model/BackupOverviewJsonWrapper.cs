@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// JSON Wrapper around Model BackupOverview. The only Model operation supported on this wrapper object is ToJson, the rest of the model operations are implemented to throw a System.NotSupportedException.
     /// </summary>
-    public class BackupOverviewJsonWrapper: BackupOverview, IJsonWrapper { 
+    public class BackupOverviewJsonWrapper: BackupOverview, IJsonWrapper, IEquatable<BackupOverview> { 
         private readonly string _jsonString;
 
         /// <summary>

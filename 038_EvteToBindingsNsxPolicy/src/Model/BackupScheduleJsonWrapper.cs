@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// JSON Wrapper around Model BackupSchedule. The only Model operation supported on this wrapper object is ToJson, the rest of the model operations are implemented to throw a System.NotSupportedException.
     /// </summary>
-    public class BackupScheduleJsonWrapper: BackupSchedule, IJsonWrapper { 
+    public class BackupScheduleJsonWrapper: BackupSchedule, IJsonWrapper, IEquatable<BackupSchedule> { 
         private readonly string _jsonString;
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class is just a wrapper for string so that it can be used for deserializing polymorphic lists.
     /// </summary>
-    public class BareMetalServerInterfaceJsonWrapper : BareMetalServerInterface, IJsonWrapper
+    public class BareMetalServerInterfaceJsonWrapper : BareMetalServerInterface, IJsonWrapper, IEquatable<BareMetalServerInterface>
     {
         /// <summary>
         /// Holds the raw JSON exactly as received; ToJson, GetJson, Equals and GetHashCode all read

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class is just a wrapper for string so that it can be used for deserializing polymorphic lists.
     /// </summary>
-    public class BareMetalServerInterfaceListResultJsonWrapper : BareMetalServerInterfaceListResult, IJsonWrapper
+    public class BareMetalServerInterfaceListResultJsonWrapper : BareMetalServerInterfaceListResult, IJsonWrapper, IEquatable<BareMetalServerInterfaceListResult>
     {
         /// <summary>
         /// The raw JSON is the only state; the inherited Results field stays unset, so serializing

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class is just a wrapper for string so that it can be used for deserializing polymorphic lists.
     /// </summary>
-    public class BareMetalServerInterfaceTagListJsonWrapper : BareMetalServerInterfaceTagList, IJsonWrapper
+    public class BareMetalServerInterfaceTagListJsonWrapper : BareMetalServerInterfaceTagList, IJsonWrapper, IEquatable<BareMetalServerInterfaceTagList>
     {
         /// <summary>
         /// The raw JSON is the only data held; the base fields stay unset.

@@ -5,7 +5,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries a raw JSON string instead of typed values. ToJson and GetJson return it unchanged.
     /// </summary>
-    public class BareMetalServerJsonWrapper : BareMetalServer, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class BareMetalServerJsonWrapper : BareMetalServer, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<BareMetalServer>
     {
         private readonly string _jsonString;
 

@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of parsed fields, so the text is passed on exactly as
     /// received.
     /// </summary>
-    public class BareMetalServerListResultJsonWrapper : BareMetalServerListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class BareMetalServerListResultJsonWrapper : BareMetalServerListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<BareMetalServerListResult>
     {
         private readonly string _jsonString;
         public BareMetalServerListResultJsonWrapper(string jsonString)

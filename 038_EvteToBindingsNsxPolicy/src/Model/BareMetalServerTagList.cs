@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries raw JSON text for a tag list and never parses it.
     /// </summary>
-    public class BareMetalServerTagListJsonWrapper : BareMetalServerTagList, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class BareMetalServerTagListJsonWrapper : BareMetalServerTagList, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<BareMetalServerTagList>
     {
         private readonly string _jsonString;
         public BareMetalServerTagListJsonWrapper(string jsonString)

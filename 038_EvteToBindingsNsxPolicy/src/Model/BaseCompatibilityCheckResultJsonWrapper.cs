@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Default NSX info
     /// </summary>
-    public class BaseCompatibilityCheckResultJsonWrapper : BaseCompatibilityCheckResult, IJsonWrapper
+    public class BaseCompatibilityCheckResultJsonWrapper : BaseCompatibilityCheckResult, IJsonWrapper, IEquatable<BaseCompatibilityCheckResult>
     {
         /// <summary>
         /// Holds the JSON text exactly as given; ToJson, GetJson, Equals and GetHashCode all work

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Runtime information status from one single enforcement point.
     /// </summary>
-    public class BaseConsolidatedStatusPerEnforcementPointJsonWrapper : BaseConsolidatedStatusPerEnforcementPoint, IJsonWrapper
+    public class BaseConsolidatedStatusPerEnforcementPointJsonWrapper : BaseConsolidatedStatusPerEnforcementPoint, IJsonWrapper, IEquatable<BaseConsolidatedStatusPerEnforcementPoint>
     {
         private readonly string _jsonString;
         /// <summary>

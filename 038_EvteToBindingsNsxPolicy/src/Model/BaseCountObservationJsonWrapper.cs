@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A JSON wrapper that wrap a JSON string to avoid the compulsory deserialization
     /// </summary>
-    public class BaseCountObservationJsonWrapper : BaseCountObservation, IJsonWrapper
+    public class BaseCountObservationJsonWrapper : BaseCountObservation, IJsonWrapper, IEquatable<BaseCountObservation>
     {
         /// <summary>
         /// The raw JSON text is kept exactly as given, and no parsing happens in the constructor,

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A JSON wrapper that wrap a JSON string to avoid the compulsory deserialization
     /// </summary>
-    public class BaseEndpointJsonWrapper : BaseEndpoint, IJsonWrapper
+    public class BaseEndpointJsonWrapper : BaseEndpoint, IJsonWrapper, IEquatable<BaseEndpoint>
     {
         /// <summary>
         /// This wrapper keeps the raw JSON text and never parses it, and the text is not checked

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A JSON wrapper that wrap a JSON string to avoid the compulsory deserialization
     /// </summary>
-    public class BaseInterfaceGroupJsonWrapper : BaseInterfaceGroup, IJsonWrapper
+    public class BaseInterfaceGroupJsonWrapper : BaseInterfaceGroup, IJsonWrapper, IEquatable<BaseInterfaceGroup>
     {
         /// <summary>
         /// The raw JSON is stored without parsing or a null check, and every member below that

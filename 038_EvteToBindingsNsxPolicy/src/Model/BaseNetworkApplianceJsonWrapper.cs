@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// To wrap JSON string into a compatible type of <see cref="BaseNetworkAppliance" />
     /// </summary>
-    public class BaseNetworkApplianceJsonWrapper : BaseNetworkAppliance, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class BaseNetworkApplianceJsonWrapper : BaseNetworkAppliance, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<BaseNetworkAppliance>
     {
         /// <summary>
         /// A wrapper carries only raw JSON, so both reading and writing ResourceType throw

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// To wrap JSON string into a compatible type of <see cref="BaseNetworkApplianceState" />
     /// </summary>
-    public class BaseNetworkApplianceStateJsonWrapper : BaseNetworkApplianceState, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class BaseNetworkApplianceStateJsonWrapper : BaseNetworkApplianceState, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<BaseNetworkApplianceState>
     {
         /// <summary>
         /// A wrapper carries only raw JSON, so both reading and writing ResourceType throw

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// To wrap JSON string into a compatible type of <see cref="BasePktCapResource" />
     /// </summary>
-    public class BasePktCapResourceJsonWrapper : BasePktCapResource, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class BasePktCapResourceJsonWrapper : BasePktCapResource, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<BasePktCapResource>
     {
         /// <summary>
         /// The JSON text exactly as given. It is never parsed or checked.

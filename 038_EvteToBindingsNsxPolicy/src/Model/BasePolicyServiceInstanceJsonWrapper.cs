@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a JSON text as it is, for sending without building the typed model; the typed
     /// properties are disabled.
     /// </summary>
-    public class BasePolicyServiceInstanceJsonWrapper : BasePolicyServiceInstance, IJsonWrapper
+    public class BasePolicyServiceInstanceJsonWrapper : BasePolicyServiceInstance, IJsonWrapper, IEquatable<BasePolicyServiceInstance>
     {
         #region Class Members
         private readonly string _jsonString;

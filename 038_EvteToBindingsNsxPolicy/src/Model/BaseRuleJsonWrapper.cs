@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This is wrapper object containing raw Json string
     /// </summary>
-    public class BaseRuleJsonWrapper : BaseRule, IJsonWrapper
+    public class BaseRuleJsonWrapper : BaseRule, IJsonWrapper, IEquatable<BaseRule>
     {
         /// <summary>
         /// The JSON text is held exactly as given and is never parsed. ToJson, GetJson, Equals and

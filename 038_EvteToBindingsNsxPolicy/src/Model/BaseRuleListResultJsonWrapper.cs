@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This is wrapper object containing raw Json string
     /// </summary>
-    public class BaseRuleListResultJsonWrapper : BaseRuleListResult, IJsonWrapper
+    public class BaseRuleListResultJsonWrapper : BaseRuleListResult, IJsonWrapper, IEquatable<BaseRuleListResult>
     {
         /// <summary>
         /// The JSON text is stored without parsing. Every inherited list property then stays at its

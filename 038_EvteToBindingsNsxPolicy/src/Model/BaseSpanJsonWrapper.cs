@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This is wrapper object containing raw Json string
     /// </summary>
-    public class BaseSpanJsonWrapper : BaseSpan, IJsonWrapper
+    public class BaseSpanJsonWrapper : BaseSpan, IJsonWrapper, IEquatable<BaseSpan>
     {
         /// <summary>
         /// The raw text is stored and never parsed. The "type" discriminator it may contain is not

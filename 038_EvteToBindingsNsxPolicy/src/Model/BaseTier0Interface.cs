@@ -302,7 +302,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     ///  A <see cref="BaseTier0InterfaceJsonWrapper"/> object that represents a known class &lt;see cref="BaseTier0Interface"/&gt;.
     /// </summary>
-    public class BaseTier0InterfaceJsonWrapper : BaseTier0Interface, IJsonWrapper
+    public class BaseTier0InterfaceJsonWrapper : BaseTier0Interface, IJsonWrapper, IEquatable<BaseTier0Interface>
     {
         /// <summary>
         /// Readonly, so the text stays fixed after construction. Equality, hashing and ToJson all

@@ -268,7 +268,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     ///  A <see cref="BatchRequestJsonWrapper"/> object that represents a known class &lt;see cref="BatchRequest"/&gt;.
     /// </summary>
-    public class BatchRequestJsonWrapper : BatchRequest, IJsonWrapper
+    public class BatchRequestJsonWrapper : BatchRequest, IJsonWrapper, IEquatable<BatchRequest>
     {
         /// <summary>
         /// The wrapper carries raw request JSON that bypasses the typed fields.

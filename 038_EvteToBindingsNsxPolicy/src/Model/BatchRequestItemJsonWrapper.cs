@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper class of  BatchRequestItem
     /// </summary>
-    public class BatchRequestItemJsonWrapper : BatchRequestItem, IJsonWrapper
+    public class BatchRequestItemJsonWrapper : BatchRequestItem, IJsonWrapper, IEquatable<BatchRequestItem>
     {
         /// <summary>
         /// Holds the caller's JSON text as given; it is never parsed, so ToJson, GetJson, Equals

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper class of  BatchResponseItem
     /// </summary>
-    public class BatchResponseItemJsonWrapper : BatchResponseItem, IJsonWrapper
+    public class BatchResponseItemJsonWrapper : BatchResponseItem, IJsonWrapper, IEquatable<BatchResponseItem>
     {
         /// <summary>
         /// The raw JSON text passed in; equality and hashing use only this string.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper class of  BatchResponse
     /// </summary>
-    public class BatchResponseJsonWrapper : BatchResponse, IJsonWrapper
+    public class BatchResponseJsonWrapper : BatchResponse, IJsonWrapper, IEquatable<BatchResponse>
     {
         /// <summary>
         /// The raw JSON text given to the constructor; nothing here parses or checks it.

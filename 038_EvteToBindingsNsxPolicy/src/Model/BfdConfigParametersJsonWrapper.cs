@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Carries a ready JSON string in place of typed fields, for passing a body through unchanged.
     /// </summary>
-    public class BfdConfigParametersJsonWrapper : BfdConfigParameters, IJsonWrapper {
+    public class BfdConfigParametersJsonWrapper : BfdConfigParameters, IJsonWrapper, IEquatable<BfdConfigParameters> {
 
         /// <summary>
         /// Request body string

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of parsed fields; the hidden properties throw, so only
     /// ToJson, GetJson, Equals and GetHashCode are usable.
     /// </summary>
-    public class BfdHealthMonitoringConfigJsonWrapper : BfdHealthMonitoringConfig, IJsonWrapper
+    public class BfdHealthMonitoringConfigJsonWrapper : BfdHealthMonitoringConfig, IJsonWrapper, IEquatable<BfdHealthMonitoringConfig>
     {
         private readonly string _jsonString = null;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw BfdProfile JSON; typed property access through the wrapper throws, and callers
     /// read the text with GetJson.
     /// </summary>
-    public class BfdProfileJsonWrapper : BfdProfile, IJsonWrapper
+    public class BfdProfileJsonWrapper : BfdProfile, IJsonWrapper, IEquatable<BfdProfile>
     {
         private readonly string _jsonString = null;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a list response as unparsed text; Results throws through this type, and validation is
     /// skipped.
     /// </summary>
-    public class BfdProfileListResultJsonWrapper : BfdProfileListResult, IJsonWrapper
+    public class BfdProfileListResultJsonWrapper : BfdProfileListResult, IJsonWrapper, IEquatable<BfdProfileListResult>
     {
         private readonly string _jsonString = null;
 

@@ -23,7 +23,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a BgpAddressFamily by holding raw JSON text; ToJson returns that text exactly,
     /// and typed property access throws.
     /// </summary>
-    public class BgpAddressFamilyJsonWrapper : BgpAddressFamily, IJsonWrapper
+    public class BgpAddressFamilyJsonWrapper : BgpAddressFamily, IJsonWrapper, IEquatable<BgpAddressFamily>
     {
         private readonly string _jsonString;
 

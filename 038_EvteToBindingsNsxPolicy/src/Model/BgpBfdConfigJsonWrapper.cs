@@ -23,7 +23,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a BgpBfdConfig by holding raw JSON text; ToJson and GetJson return it as
     /// given.
     /// </summary>
-    public class BgpBfdConfigJsonWrapper : BgpBfdConfig, IJsonWrapper
+    public class BgpBfdConfigJsonWrapper : BgpBfdConfig, IJsonWrapper, IEquatable<BgpBfdConfig>
     {
         private readonly string _jsonString;
 

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// Stands in for a config whose content exists only as raw JSON text. Serialization and
         /// equality use that text, and the typed properties are not available.
         /// </summary>
-        public class BgpGracefulRestartConfigJsonWrapper : BgpGracefulRestartConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+        public class BgpGracefulRestartConfigJsonWrapper : BgpGracefulRestartConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<BgpGracefulRestartConfig> {
         private readonly string _jsonString;
 
         /// <summary>

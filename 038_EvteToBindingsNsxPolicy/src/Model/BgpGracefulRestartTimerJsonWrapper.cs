@@ -13,7 +13,7 @@ using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
-        public class BgpGracefulRestartTimerJsonWrapper : BgpGracefulRestartTimer, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+        public class BgpGracefulRestartTimerJsonWrapper : BgpGracefulRestartTimer, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<BgpGracefulRestartTimer> {
         private readonly string _jsonString;
 
         public BgpGracefulRestartTimerJsonWrapper(string jsonString)

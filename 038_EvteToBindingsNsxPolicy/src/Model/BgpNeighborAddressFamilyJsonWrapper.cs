@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// <summary>
 	/// Json wrapper for object BgpNeighborAddressFamily.
 	/// </summary>
-	public class BgpNeighborAddressFamilyJsonWrapper : BgpNeighborAddressFamily, IJsonWrapper
+	public class BgpNeighborAddressFamilyJsonWrapper : BgpNeighborAddressFamily, IJsonWrapper, IEquatable<BgpNeighborAddressFamily>
 	{
 		/// <summary>
 		/// The raw JSON this wrapper stands for; nothing here parses or checks it, so a null or

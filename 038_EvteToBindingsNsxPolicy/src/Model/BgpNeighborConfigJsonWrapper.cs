@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// to the Applications in request and response lambdas to defer/avoid building the 
     /// actual CLASS object from the raw response data (for performance/memory consumption reasons).
     /// </remarks>
-    public class BgpNeighborConfigJsonWrapper : BgpNeighborConfig, IJsonWrapper
+    public class BgpNeighborConfigJsonWrapper : BgpNeighborConfig, IJsonWrapper, IEquatable<BgpNeighborConfig>
     {
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// <summary>
 	/// Json wrapper for object BgpNeighbor.
 	/// </summary>
-	public class BgpNeighborJsonWrapper : BgpNeighbor, IJsonWrapper
+	public class BgpNeighborJsonWrapper : BgpNeighbor, IJsonWrapper, IEquatable<BgpNeighbor>
 	{
 		/// <summary>
 		/// The raw JSON this wrapper stands for; ToJson, GetJson, equality and hashing all read it,

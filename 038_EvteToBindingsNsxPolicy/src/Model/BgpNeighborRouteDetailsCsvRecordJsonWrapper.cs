@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Stands in for a CSV record by holding raw JSON text. It overrides ToJson, which the base
     /// class declares virtual.
     /// </summary>
-    public class BgpNeighborRouteDetailsCsvRecordJsonWrapper : BgpNeighborRouteDetailsCsvRecord, IJsonWrapper {
+    public class BgpNeighborRouteDetailsCsvRecordJsonWrapper : BgpNeighborRouteDetailsCsvRecord, IJsonWrapper, IEquatable<BgpNeighborRouteDetailsCsvRecord> {
         private readonly string _jsonString;
         public BgpNeighborRouteDetailsCsvRecordJsonWrapper(string jsonString) {
             this._jsonString = jsonString;

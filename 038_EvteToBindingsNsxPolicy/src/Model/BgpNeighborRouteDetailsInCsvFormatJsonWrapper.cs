@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON response unchanged in place of a parsed BgpNeighborRouteDetailsInCsvFormat;
     /// the inherited typed members are not populated.
     /// </summary>
-    public class BgpNeighborRouteDetailsInCsvFormatJsonWrapper : BgpNeighborRouteDetailsInCsvFormat, IJsonWrapper
+    public class BgpNeighborRouteDetailsInCsvFormatJsonWrapper : BgpNeighborRouteDetailsInCsvFormat, IJsonWrapper, IEquatable<BgpNeighborRouteDetailsInCsvFormat>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Stands in for BgpNeighborRouteDetails by holding raw JSON text. Only ToJson, GetJson,
     /// equality, hashing and Validate work on that text.
     /// </summary>
-    public class BgpNeighborRouteDetailsJsonWrapper : BgpNeighborRouteDetails, IJsonWrapper {
+    public class BgpNeighborRouteDetailsJsonWrapper : BgpNeighborRouteDetails, IJsonWrapper, IEquatable<BgpNeighborRouteDetails> {
         private readonly string _jsonString;
         public BgpNeighborRouteDetailsJsonWrapper(string jsonString) {
             this._jsonString = jsonString;

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON response unchanged in place of a parsed BgpNeighborRoutes; the base's typed
     /// fields stay null.
     /// </summary>
-    public class BgpNeighborRoutesJsonWrapper : BgpNeighborRoutes, IJsonWrapper
+    public class BgpNeighborRoutesJsonWrapper : BgpNeighborRoutes, IJsonWrapper, IEquatable<BgpNeighborRoutes>
     {
         private readonly string _jsonString;
 

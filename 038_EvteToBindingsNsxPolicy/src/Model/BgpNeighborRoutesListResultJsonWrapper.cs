@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds a raw JSON page of results unchanged in place of a parsed BgpNeighborRoutesListResult.
     /// </summary>
-    public class BgpNeighborRoutesListResultJsonWrapper : BgpNeighborRoutesListResult, IJsonWrapper
+    public class BgpNeighborRoutesListResultJsonWrapper : BgpNeighborRoutesListResult, IJsonWrapper, IEquatable<BgpNeighborRoutesListResult>
     {
         private readonly string _jsonString;
 

@@ -386,7 +386,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// string (i.e. JsonString). The original string must be a valid JSON string,
     /// otherwise serialization/deserialization will fail.
     /// </summary>
-    public class BgpRouteFilteringJsonWrapper : BgpRouteFiltering, IJsonWrapper
+    public class BgpRouteFilteringJsonWrapper : BgpRouteFiltering, IJsonWrapper, IEquatable<BgpRouteFiltering>
     {
         private readonly String _jsonString;
 

@@ -295,7 +295,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// string (i.e. JsonString). The original string must be a valid JSON string,
     /// otherwise serialization/deserialization will fail.
     /// </summary>
-    public class BgpRouteLeakingJsonWrapper : BgpRouteLeaking, IJsonWrapper
+    public class BgpRouteLeakingJsonWrapper : BgpRouteLeaking, IJsonWrapper, IEquatable<BgpRouteLeaking>
     {
         private readonly String _jsonString;
 

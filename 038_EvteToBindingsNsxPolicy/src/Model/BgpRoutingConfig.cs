@@ -534,7 +534,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// string is the only content. Code that reaches the properties through a BgpRoutingConfig
     /// reference still sees the base members, because these use new rather than override.
     /// </summary>
-    public class BgpRoutingConfigJsonWrapper: BgpRoutingConfig, IJsonWrapper
+    public class BgpRoutingConfigJsonWrapper: BgpRoutingConfig, IJsonWrapper, IEquatable<BgpRoutingConfig>
     {
         private readonly string _jsonString;
 

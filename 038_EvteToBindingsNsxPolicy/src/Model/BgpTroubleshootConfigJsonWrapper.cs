@@ -8,7 +8,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <inheritdoc />
-    public class BgpTroubleshootConfigJsonWrapper : BgpTroubleshootConfig, IJsonWrapper {
+    public class BgpTroubleshootConfigJsonWrapper : BgpTroubleshootConfig, IJsonWrapper, System.IEquatable<BgpTroubleshootConfig> {
 
         /// <summary>
         /// The raw JSON text stands in for every model field; it is returned unchanged and never

@@ -8,7 +8,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <inheritdoc />
-    public class BinaryPacketDataJsonWrapper : BinaryPacketData, IJsonWrapper {
+    public class BinaryPacketDataJsonWrapper : BinaryPacketData, IJsonWrapper, System.IEquatable<BinaryPacketData> {
 
         /// <summary>
         /// The raw JSON text replaces the Payload model value; it is returned as is and never

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Example action model
     /// </summary>
-    public class BondPnicStatusJsonWrapper : BondPnicStatus, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class BondPnicStatusJsonWrapper : BondPnicStatus, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<BondPnicStatus>
     {
         // Wrapped json content
         private readonly string _jsonString;

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// VLAN trunk to Overlay segment mapping
     /// </summary>
-    public class BridgeConnectionJsonWrapper : BridgeConnection, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class BridgeConnectionJsonWrapper : BridgeConnection, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<BridgeConnection>
     {
         // Wrapped json content
         private readonly string _jsonString;

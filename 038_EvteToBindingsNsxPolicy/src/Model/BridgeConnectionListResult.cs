@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text unchanged; ToJson returns it as is and the typed properties are not
     /// used.
     /// </summary>
-    public class BridgeConnectionListResultJsonWrapper : BridgeConnectionListResult, IJsonWrapper
+    public class BridgeConnectionListResultJsonWrapper : BridgeConnectionListResult, IJsonWrapper, IEquatable<BridgeConnectionListResult>
     {
         private readonly string _jsonString;
 

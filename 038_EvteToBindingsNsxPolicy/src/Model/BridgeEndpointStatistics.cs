@@ -219,7 +219,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text unchanged; ToJson and GetJson return it and the typed members are not
     /// used.
     /// </summary>
-    public class BridgeEndpointStatisticsJsonWrapper : BridgeEndpointStatistics, IJsonWrapper
+    public class BridgeEndpointStatisticsJsonWrapper : BridgeEndpointStatistics, IJsonWrapper, IEquatable<BridgeEndpointStatistics>
     {
         private readonly string _jsonString;
 

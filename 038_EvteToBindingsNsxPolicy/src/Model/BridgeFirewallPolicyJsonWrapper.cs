@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This class is a wrapper around an underlying Json String. This can be used when the caller already has a Json String. Instead of conveting this Json string to a 
     /// C# object, one instantiates an instance of this object with Json string and passes this object instead of the original object.
     /// </summary>
-    public class BridgeFirewallPolicyJsonWrapper : BridgeFirewallPolicy, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class BridgeFirewallPolicyJsonWrapper : BridgeFirewallPolicy, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<BridgeFirewallPolicy>
     {
         /// <summary>
         /// The wrapped text is the only state. It is returned unchanged by ToJson and GetJson.

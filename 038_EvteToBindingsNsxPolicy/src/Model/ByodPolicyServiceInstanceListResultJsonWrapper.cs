@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper object for ByodPolicyServiceInstanceListResult allow to group ByodPolicyServiceInstanceListResult operations with existing Json documents
     /// </summary>
-    public class ByodPolicyServiceInstanceListResultJsonWrapper : ByodPolicyServiceInstanceListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ByodPolicyServiceInstanceListResultJsonWrapper : ByodPolicyServiceInstanceListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ByodPolicyServiceInstanceListResult>
     {
         /// <summary>
         /// Holds the text exactly as given; it is the only state this wrapper uses for JSON output,

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// filled.
     /// </summary>
     public class CPUReservationJsonWrapper
-            : CPUReservation, IJsonWrapper {
+            : CPUReservation, IJsonWrapper, IEquatable<CPUReservation> {
         private readonly string _jsonString;
 
 

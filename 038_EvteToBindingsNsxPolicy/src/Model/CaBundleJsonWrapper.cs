@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper object for CaBundle allow to group CaBundle operations with existing Json documents
     /// </summary>
-    public class CaBundleJsonWrapper : CaBundle, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class CaBundleJsonWrapper : CaBundle, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<CaBundle>
     {
         /// <summary>
         /// Holds the text exactly as given; it is the only state this wrapper uses for JSON output,

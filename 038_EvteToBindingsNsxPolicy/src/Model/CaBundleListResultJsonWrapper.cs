@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper object for CaBundleListResult allow to group CaBundleListResult operations with existing Json documents
     /// </summary>
-    public class CaBundleListResultJsonWrapper : CaBundleListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class CaBundleListResultJsonWrapper : CaBundleListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<CaBundleListResult>
     {
         /// <summary>
         /// Holds the text exactly as given; it is the only state this wrapper uses for JSON output,

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// always preserved while Swagger disambiguates the schema hierarchy into multiple flat models. Therefore, the
     /// schema is wrapped instead of the model type. The json is available through ToString.
     /// </summary>
-    public class CapacityThresholdJsonWrapper : CapacityThreshold, IJsonWrapper
+    public class CapacityThresholdJsonWrapper : CapacityThreshold, IJsonWrapper, IEquatable<CapacityThreshold>
     {
         /// <summary>
         /// Internal object JSON

@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A JSON wrapper class for CapacityThresholdList
     /// </summary>
-    public class CapacityThresholdListJsonWrapper : CapacityThresholdList, IJsonWrapper
+    public class CapacityThresholdListJsonWrapper : CapacityThresholdList, IJsonWrapper, IEquatable<CapacityThresholdList>
     {
         private readonly string _jsonString;
 

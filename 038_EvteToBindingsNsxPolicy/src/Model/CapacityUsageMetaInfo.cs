@@ -268,7 +268,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A JSON wrapper class for CapacityUsageMetaInfo
     /// </summary>
-    public class CapacityUsageMetaInfoJsonWrapper : CapacityUsageMetaInfo, IJsonWrapper
+    public class CapacityUsageMetaInfoJsonWrapper : CapacityUsageMetaInfo, IJsonWrapper, IEquatable<CapacityUsageMetaInfo>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds raw JSON text as a CapacityUsageResponse so it can be passed on unchanged without
     /// being parsed into the model.
     /// </summary>
-    public class CapacityUsageResponseJsonWrapper : CapacityUsageResponse, IJsonWrapper {
+    public class CapacityUsageResponseJsonWrapper : CapacityUsageResponse, IJsonWrapper, IEquatable<CapacityUsageResponse> {
 
         /// <summary>
         /// May be null.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Wraps raw JSON for a CentralizedConfig and passes it on verbatim.
     /// </summary>
-    public class CentralizedConfigJsonWrapper : CentralizedConfig, IJsonWrapper {
+    public class CentralizedConfigJsonWrapper : CentralizedConfig, IJsonWrapper, IEquatable<CentralizedConfig> {
 
         private readonly string _jsonString;
 

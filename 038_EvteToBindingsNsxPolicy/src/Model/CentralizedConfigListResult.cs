@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             this.__extensionData = extensionData;
         }
     }
-    public class CentralizedConfigListResultJsonWrapper : CentralizedConfigListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class CentralizedConfigListResultJsonWrapper : CentralizedConfigListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<CentralizedConfigListResult> {
         private readonly string _jsonString;
         /// <summary>
         /// The text is kept as given.

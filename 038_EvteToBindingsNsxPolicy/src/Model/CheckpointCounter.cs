@@ -183,7 +183,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             this.__extensionData = extensionData;
         }
     }
-    public class CheckpointCounterJsonWrapper : CheckpointCounter, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class CheckpointCounterJsonWrapper : CheckpointCounter, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<CheckpointCounter> {
         private readonly string _jsonString;
         /// <summary>
         /// Unlike Count, CheckpointType is virtual, so this override makes every access through the

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// Holds a raw JSON string and stands in for a ChildBgpRoutingConfig, so the string goes out
 	/// unchanged instead of being built from properties.
 	/// </summary>
-	public class ChildBgpRoutingConfigJsonWrapper : ChildBgpRoutingConfig, IJsonWrapper
+	public class ChildBgpRoutingConfigJsonWrapper : ChildBgpRoutingConfig, IJsonWrapper, IEquatable<ChildBgpRoutingConfig>
 	{
 		private readonly string _jsonString;
 

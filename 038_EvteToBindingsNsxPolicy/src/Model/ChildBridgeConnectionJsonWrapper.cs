@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// Holds a raw JSON string and stands in for a ChildBridgeConnection, so the string goes out
 	/// unchanged instead of being built from properties.
 	/// </summary>
-	public class ChildBridgeConnectionJsonWrapper : ChildBridgeConnection, IJsonWrapper
+	public class ChildBridgeConnectionJsonWrapper : ChildBridgeConnection, IJsonWrapper, IEquatable<ChildBridgeConnection>
 	{
 		private readonly string _jsonString;
 

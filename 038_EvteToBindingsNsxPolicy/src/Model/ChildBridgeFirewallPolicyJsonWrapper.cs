@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// Holds a raw JSON string and stands in for a ChildBridgeFirewallPolicy, so the string goes
 	/// out unchanged instead of being built from properties.
 	/// </summary>
-	public class ChildBridgeFirewallPolicyJsonWrapper : ChildBridgeFirewallPolicy, IJsonWrapper
+	public class ChildBridgeFirewallPolicyJsonWrapper : ChildBridgeFirewallPolicy, IJsonWrapper, IEquatable<ChildBridgeFirewallPolicy>
 	{
 		private readonly string _jsonString;
 

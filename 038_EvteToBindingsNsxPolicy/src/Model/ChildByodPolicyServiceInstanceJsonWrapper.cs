@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Carries raw JSON text in place of parsed fields; the inherited properties are left empty and
     /// the text is returned unchanged on serialization.
     /// </summary>
-    public class ChildByodPolicyServiceInstanceJsonWrapper : ChildByodPolicyServiceInstance, IJsonWrapper {
+    public class ChildByodPolicyServiceInstanceJsonWrapper : ChildByodPolicyServiceInstance, IJsonWrapper, IEquatable<ChildByodPolicyServiceInstance> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds unparsed JSON text; the inherited fields stay empty and serialization returns the text
     /// unchanged.
     /// </summary>
-    public class ChildCaBundleJsonWrapper : ChildCaBundle, IJsonWrapper {
+    public class ChildCaBundleJsonWrapper : ChildCaBundle, IJsonWrapper, IEquatable<ChildCaBundle> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text and returns it as is from ToJson; its typed property cannot be read or
     /// written.
     /// </summary>
-    public class ChildCentralizedConfigJsonWrapper : ChildCentralizedConfig,IJsonWrapper
+    public class ChildCentralizedConfigJsonWrapper : ChildCentralizedConfig,IJsonWrapper, IEquatable<ChildCentralizedConfig>
     {
         private readonly String _jsonString;
 

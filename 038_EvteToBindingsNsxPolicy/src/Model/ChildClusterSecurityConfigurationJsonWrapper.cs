@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text and returns it as is from ToJson; its typed property cannot be read or
     /// written.
     /// </summary>
-    public class ChildClusterSecurityConfigurationJsonWrapper : ChildClusterSecurityConfiguration,IJsonWrapper
+    public class ChildClusterSecurityConfigurationJsonWrapper : ChildClusterSecurityConfiguration,IJsonWrapper, IEquatable<ChildClusterSecurityConfiguration>
     {
         private readonly String _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text and returns it as is from ToJson; its typed property cannot be read or
     /// written.
     /// </summary>
-    public class ChildCommunicationEntryJsonWrapper : ChildCommunicationEntry,IJsonWrapper
+    public class ChildCommunicationEntryJsonWrapper : ChildCommunicationEntry,IJsonWrapper, IEquatable<ChildCommunicationEntry>
     {
         private readonly String _jsonString;
 

@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Class to wrap a Json string, used to support
     /// Polymorphic deserialization
     /// </summary>
-    public class ChildCommunicationMapJsonWrapper : ChildCommunicationMap, IJsonWrapper {
+    public class ChildCommunicationMapJsonWrapper : ChildCommunicationMap, IJsonWrapper, IEquatable<ChildCommunicationMap> {
         /// <summary>
         /// The raw JSON is kept verbatim. Nothing here parses or checks it.
         /// </summary>

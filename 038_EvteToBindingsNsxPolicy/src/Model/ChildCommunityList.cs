@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Class to wrap a Json string, used to support
     /// Polymorphic deserialization
     /// </summary>
-    public class ChildCommunityListJsonWrapper : ChildCommunityList, IJsonWrapper {
+    public class ChildCommunityListJsonWrapper : ChildCommunityList, IJsonWrapper, IEquatable<ChildCommunityList> {
         /// <summary>
         /// Holds the raw JSON exactly as given. It is never parsed.
         /// </summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper
     /// </summary>
-    public class ChildConstraintGlobalConfigJsonWrapper : ChildConstraintGlobalConfig, IJsonWrapper
+    public class ChildConstraintGlobalConfigJsonWrapper : ChildConstraintGlobalConfig, IJsonWrapper, IEquatable<ChildConstraintGlobalConfig>
     { 
         /// <summary>
         /// Constructor

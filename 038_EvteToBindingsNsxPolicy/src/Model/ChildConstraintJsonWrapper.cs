@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wrapper for json strings. This object is not generated. 
     /// It is used for dynamic deserialization when Tag is not known
     /// </summary>
-    public class ChildConstraintJsonWrapper : ChildConstraint, IJsonWrapper
+    public class ChildConstraintJsonWrapper : ChildConstraint, IJsonWrapper, IEquatable<ChildConstraint>
     {
         /// <summary>
         /// Holds the raw JSON text exactly as received, and every member of this wrapper works from

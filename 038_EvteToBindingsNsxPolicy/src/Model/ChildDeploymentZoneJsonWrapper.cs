@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper
     /// </summary>
-    public class ChildDeploymentZoneJsonWrapper : ChildDeploymentZone, IJsonWrapper
+    public class ChildDeploymentZoneJsonWrapper : ChildDeploymentZone, IJsonWrapper, IEquatable<ChildDeploymentZone>
     { 
         /// <summary>
         /// Constructor

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// states that any class with subtypes can't be serialized to their actual type (not the base type).
     /// So in a high level, this class is just a wrapper for the already serialized json. 
     /// </summary>
-    public class ChildDnsSecurityProfileBindingMapJsonWrapper : ChildDnsSecurityProfileBindingMap, IJsonWrapper
+    public class ChildDnsSecurityProfileBindingMapJsonWrapper : ChildDnsSecurityProfileBindingMap, IJsonWrapper, IEquatable<ChildDnsSecurityProfileBindingMap>
     {
         private readonly string _jsonString;
 

@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private object __extensionData;
         private bool _extensionDataSet;
     }
-    public class ChildDomainJsonWrapper : ChildDomain, IJsonWrapper
+    public class ChildDomainJsonWrapper : ChildDomain, IJsonWrapper, IEquatable<ChildDomain>
     {
         private readonly string _jsonString;
 

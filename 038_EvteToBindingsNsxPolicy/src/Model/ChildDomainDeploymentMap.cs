@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private object __extensionData;
         private bool _extensionDataSet;
     }
-    public class ChildDomainDeploymentMapJsonWrapper : ChildDomainDeploymentMap, IJsonWrapper
+    public class ChildDomainDeploymentMapJsonWrapper : ChildDomainDeploymentMap, IJsonWrapper, IEquatable<ChildDomainDeploymentMap>
     {
         private readonly string _jsonString;
 

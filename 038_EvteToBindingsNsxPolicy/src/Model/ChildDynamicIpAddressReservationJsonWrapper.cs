@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wrapper of ChildDynamicIpAddressReservation around a JSON string.
     /// </summary>
     /// <remarks>Serializes and Deserializes from / to Json string directly. JSON format is as expected in binding. </remarks>
-    public class ChildDynamicIpAddressReservationJsonWrapper : ChildDynamicIpAddressReservation, IJsonWrapper
+    public class ChildDynamicIpAddressReservationJsonWrapper : ChildDynamicIpAddressReservation, IJsonWrapper, IEquatable<ChildDynamicIpAddressReservation>
     {
         /// <summary>
         /// The wrapped text is held exactly as given and is never parsed, so invalid or null JSON

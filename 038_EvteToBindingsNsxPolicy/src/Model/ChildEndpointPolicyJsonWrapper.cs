@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Policy supersection for Endpoint policy. Endpoint policy will either have rules, presence of rules_config will be validated at parent PolicyConfigResource.
     /// </summary>
     /// <remarks>Serializes and Deserializes from / to Json string directly. JSON format is as expected in binding. </remarks>
-    public class ChildEndpointPolicyJsonWrapper : ChildEndpointPolicy, IJsonWrapper
+    public class ChildEndpointPolicyJsonWrapper : ChildEndpointPolicy, IJsonWrapper, IEquatable<ChildEndpointPolicy>
     {
         /// <summary>
         /// The wrapped text is held exactly as given and is never parsed, so invalid or null JSON

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Policy supersection for Endpoint security rule. This rule supersection is common for all security policies.
     /// </summary>
     /// <remarks>Serializes and Deserializes from / to Json string directly. JSON format is as expected in binding. </remarks>
-    public class ChildEndpointRuleJsonWrapper : ChildEndpointRule, IJsonWrapper
+    public class ChildEndpointRuleJsonWrapper : ChildEndpointRule, IJsonWrapper, IEquatable<ChildEndpointRule>
     {
         /// <summary>
         /// Held exactly as given and never parsed, so malformed or null JSON is passed on

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// &lt;p&gt;Container for FQDN analysis configuration&lt;/p&gt;
     /// </summary>
-    public class ChildFqdnAnalysisConfigJsonWrapper : ChildFqdnAnalysisConfig, IJsonWrapper
+    public class ChildFqdnAnalysisConfigJsonWrapper : ChildFqdnAnalysisConfig, IJsonWrapper, IEquatable<ChildFqdnAnalysisConfig>
     {
         /// <summary>
         /// The text is kept exactly as given and is never parsed, so it is not checked to be JSON

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// &lt;p&gt;(*Technical Preview*) Container for connection object&lt;/p&gt;
     /// </summary>
-    public class ChildGatewayConnectionJsonWrapper : ChildGatewayConnection, IJsonWrapper
+    public class ChildGatewayConnectionJsonWrapper : ChildGatewayConnection, IJsonWrapper, IEquatable<ChildGatewayConnection>
     {
         /// <summary>
         /// The text is kept exactly as given and is never parsed, so it is not checked to be JSON

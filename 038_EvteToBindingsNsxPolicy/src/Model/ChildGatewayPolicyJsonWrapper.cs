@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class wraps the Json string for ChildGatewayPolicy.
     /// </summary>
-    public class ChildGatewayPolicyJsonWrapper : ChildGatewayPolicy, IJsonWrapper
+    public class ChildGatewayPolicyJsonWrapper : ChildGatewayPolicy, IJsonWrapper, IEquatable<ChildGatewayPolicy>
     {
         /// <summary>
         /// Raw JSON text held unchanged; it is the only state this wrapper uses for output,

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class wraps the Json string for ChildGatewayQosProfile.
     /// </summary>
-    public class ChildGatewayQosProfileJsonWrapper : ChildGatewayQosProfile, IJsonWrapper
+    public class ChildGatewayQosProfileJsonWrapper : ChildGatewayQosProfile, IJsonWrapper, IEquatable<ChildGatewayQosProfile>
     {
         /// <summary>
         /// Raw JSON text held unchanged; it is the only state this wrapper uses for output,

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// <summary>
 	/// For request information which is already in Json, there is no need to de-serialize 
 	/// </summary>
-	public class ChildGeneralSecurityProfileBindingMapJsonWrapper : ChildGeneralSecurityProfileBindingMap, IJsonWrapper
+	public class ChildGeneralSecurityProfileBindingMapJsonWrapper : ChildGeneralSecurityProfileBindingMap, IJsonWrapper, IEquatable<ChildGeneralSecurityProfileBindingMap>
 	{
 		private readonly string _jsonString;
 

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class wraps the Json string for ChildGeneralSecurityProfile.
     /// </summary>
-    public class ChildGeneralSecurityProfileJsonWrapper : ChildGeneralSecurityProfile, IJsonWrapper
+    public class ChildGeneralSecurityProfileJsonWrapper : ChildGeneralSecurityProfile, IJsonWrapper, IEquatable<ChildGeneralSecurityProfile>
     {
         /// <summary>
         /// Raw JSON text held unchanged; it is the only state this wrapper uses for output,

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a ChildGlobalConfig whose JSON is carried as a raw string and handed back
     /// unchanged instead of being built from properties.
     /// </summary>
-    public class ChildGlobalConfigJsonWrapper : ChildGlobalConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ChildGlobalConfigJsonWrapper : ChildGlobalConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ChildGlobalConfig>
     {
         private readonly string _jsonString;
 

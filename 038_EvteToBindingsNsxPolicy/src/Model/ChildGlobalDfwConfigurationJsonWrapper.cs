@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a ChildGlobalDfwConfiguration whose JSON is carried as a raw string and handed
     /// back unchanged.
     /// </summary>
-    public class ChildGlobalDfwConfigurationJsonWrapper : ChildGlobalDfwConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ChildGlobalDfwConfigurationJsonWrapper : ChildGlobalDfwConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ChildGlobalDfwConfiguration>
     {
         private readonly string _jsonString;
 

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a ChildGlobalIdsSettings whose JSON is carried as a raw string and handed back
     /// unchanged.
     /// </summary>
-    public class ChildGlobalIdsSettingsJsonWrapper : ChildGlobalIdsSettings, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ChildGlobalIdsSettingsJsonWrapper : ChildGlobalIdsSettings, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ChildGlobalIdsSettings>
     {
         private readonly string _jsonString;
 

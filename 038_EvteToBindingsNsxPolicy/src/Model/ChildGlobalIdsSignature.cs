@@ -205,7 +205,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of a typed child object; ToJson returns the text exactly as
     /// given.
     /// </summary>
-    public class ChildGlobalIdsSignatureJsonWrapper : ChildGlobalIdsSignature, IJsonWrapper
+    public class ChildGlobalIdsSignatureJsonWrapper : ChildGlobalIdsSignature, IJsonWrapper, IEquatable<ChildGlobalIdsSignature>
     {
         private readonly string _jsonString;
         public ChildGlobalIdsSignatureJsonWrapper(string jsonString)

@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Raw JSON text stands in for a typed GlobalManager; serialization returns the text unchanged.
     /// </summary>
-    public class ChildGlobalManagerJsonWrapper : ChildGlobalManager, IJsonWrapper
+    public class ChildGlobalManagerJsonWrapper : ChildGlobalManager, IJsonWrapper, IEquatable<ChildGlobalManager>
     {
         private readonly string _jsonString;
         public ChildGlobalManagerJsonWrapper(string jsonString)

@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON for a child binding, for sending text the caller already has without building
     /// the model.
     /// </summary>
-    public class ChildGroupDiscoveryProfileBindingMapJsonWrapper : ChildGroupDiscoveryProfileBindingMap, IJsonWrapper
+    public class ChildGroupDiscoveryProfileBindingMapJsonWrapper : ChildGroupDiscoveryProfileBindingMap, IJsonWrapper, IEquatable<ChildGroupDiscoveryProfileBindingMap>
     {
         private readonly String _jsonString;
 

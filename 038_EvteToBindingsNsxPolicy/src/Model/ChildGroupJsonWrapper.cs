@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Child group wrapper with Json inputs
     /// </summary>
-    public class ChildGroupJsonWrapper : ChildGroup, IJsonWrapper
+    public class ChildGroupJsonWrapper : ChildGroup, IJsonWrapper, IEquatable<ChildGroup>
     {
         /// <summary>
         /// The raw JSON text is kept exactly as given and is never parsed, so a null or malformed

@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries ready-made JSON text for a monitoring binding child in place of a built model.
     /// </summary>
-    public class ChildGroupMonitoringProfileBindingMapJsonWrapper : ChildGroupMonitoringProfileBindingMap, IJsonWrapper
+    public class ChildGroupMonitoringProfileBindingMapJsonWrapper : ChildGroupMonitoringProfileBindingMap, IJsonWrapper, IEquatable<ChildGroupMonitoringProfileBindingMap>
     {
         private readonly String _jsonString;
 

@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This type carries raw JSON text in place of a typed child. ToJson and equality work on that
     /// string, and the typed property cannot be used.
     /// </summary>
-    public class ChildHostTransportNodeJsonWrapper : ChildHostTransportNode, IJsonWrapper
+    public class ChildHostTransportNodeJsonWrapper : ChildHostTransportNode, IJsonWrapper, IEquatable<ChildHostTransportNode>
     {
         private readonly string _jsonString;
         public ChildHostTransportNodeJsonWrapper(string jsonString)

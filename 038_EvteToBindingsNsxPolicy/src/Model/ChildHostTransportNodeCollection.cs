@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This wraps a raw JSON string. Every operation except ToJson, GetJson, Equals, GetHashCode
     /// and Validate goes through the inherited members.
     /// </summary>
-    public class ChildHostTransportNodeCollectionJsonWrapper : ChildHostTransportNodeCollection, IJsonWrapper
+    public class ChildHostTransportNodeCollectionJsonWrapper : ChildHostTransportNodeCollection, IJsonWrapper, IEquatable<ChildHostTransportNodeCollection>
     {
         private readonly string _jsonString;
         public ChildHostTransportNodeCollectionJsonWrapper(string jsonString)

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a ChildIPDiscoveryProfile whose JSON text is already known. ToJson and GetJson
     /// return that text unchanged.
     /// </summary>
-    public class ChildIPDiscoveryProfileJsonWrapper: ChildIPDiscoveryProfile, IJsonWrapper
+    public class ChildIPDiscoveryProfileJsonWrapper: ChildIPDiscoveryProfile, IJsonWrapper, IEquatable<ChildIPDiscoveryProfile>
     {
         private readonly string _jsonString;
         public ChildIPDiscoveryProfileJsonWrapper(string jsonString)

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a ChildIPFIXDFWCollectorProfile whose JSON text is already known. The raw text
     /// is returned as-is by ToJson and GetJson.
     /// </summary>
-    public class ChildIPFIXDFWCollectorProfileJsonWrapper: ChildIPFIXDFWCollectorProfile, IJsonWrapper
+    public class ChildIPFIXDFWCollectorProfileJsonWrapper: ChildIPFIXDFWCollectorProfile, IJsonWrapper, IEquatable<ChildIPFIXDFWCollectorProfile>
     {
         private readonly string _jsonString;
         public ChildIPFIXDFWCollectorProfileJsonWrapper(string jsonString)

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper Json String with this type.
     /// </summary>
-    public class ChildIPFIXL2ProfileJsonWrapper : ChildIPFIXL2Profile, IJsonWrapper
+    public class ChildIPFIXL2ProfileJsonWrapper : ChildIPFIXL2Profile, IJsonWrapper, IEquatable<ChildIPFIXL2Profile>
     {
         /// <summary>
         /// Json String represents this object.

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper Json String with this type.
     /// </summary>
-    public class ChildIPReputationSiteMappingJsonWrapper : ChildIPReputationSiteMapping, IJsonWrapper
+    public class ChildIPReputationSiteMappingJsonWrapper : ChildIPReputationSiteMapping, IJsonWrapper, IEquatable<ChildIPReputationSiteMapping>
     {
         /// <summary>
         /// Json String represents this object.

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper Json String with this type.
     /// </summary>
-    public class ChildIPSecVpnDpdProfileJsonWrapper : ChildIPSecVpnDpdProfile, IJsonWrapper
+    public class ChildIPSecVpnDpdProfileJsonWrapper : ChildIPSecVpnDpdProfile, IJsonWrapper, IEquatable<ChildIPSecVpnDpdProfile>
     {
         /// <summary>
         /// Json String represents this object.

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Used to wrap Json string.
     /// </summary>
-    public class ChildIPSecVpnServiceJsonWrapper : ChildIPSecVpnService, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ChildIPSecVpnServiceJsonWrapper : ChildIPSecVpnService, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ChildIPSecVpnService>
   {
     /// <summary>
     /// The string is kept as given, with no parsing or checks; null is accepted but breaks

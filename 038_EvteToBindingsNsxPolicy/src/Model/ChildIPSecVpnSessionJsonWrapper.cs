@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Used to wrap Json string.
     /// </summary>
-    public class ChildIPSecVpnSessionJsonWrapper : ChildIPSecVpnSession, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ChildIPSecVpnSessionJsonWrapper : ChildIPSecVpnSession, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ChildIPSecVpnSession>
   {
     /// <summary>
     /// The text is stored verbatim without parsing.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Class to wrap JsonString in order to use as DataContract
     /// </summary>
-    public class ChildIdsGatewayPolicyJsonWrapper : ChildIdsGatewayPolicy, IJsonWrapper {
+    public class ChildIdsGatewayPolicyJsonWrapper : ChildIdsGatewayPolicy, IJsonWrapper, IEquatable<ChildIdsGatewayPolicy> {
 
         /// <summary>
         /// Raw JSON text held as given and returned unchanged by ToJson.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Class to wrap JsonString in order to use as DataContract
     /// </summary>
-    public class ChildIdsGlobalEventConfigJsonWrapper : ChildIdsGlobalEventConfig, IJsonWrapper {
+    public class ChildIdsGlobalEventConfigJsonWrapper : ChildIdsGlobalEventConfig, IJsonWrapper, IEquatable<ChildIdsGlobalEventConfig> {
 
         /// <summary>
         /// JSON text kept exactly as passed in and returned by ToJson and GetJson.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper class for Model: ChildIdsPcapFileMetadata
     /// </summary>
-    public class ChildIdsPcapFileMetadataJsonWrapper : ChildIdsPcapFileMetadata, IJsonWrapper
+    public class ChildIdsPcapFileMetadataJsonWrapper : ChildIdsPcapFileMetadata, IJsonWrapper, IEquatable<ChildIdsPcapFileMetadata>
     {
         /// <summary>
         /// Exact JSON text this wrapper stands for; ToJson returns it unchanged instead of

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper class for Model: ChildIdsProfile
     /// </summary>
-    public class ChildIdsProfileJsonWrapper : ChildIdsProfile, IJsonWrapper
+    public class ChildIdsProfileJsonWrapper : ChildIdsProfile, IJsonWrapper, IEquatable<ChildIdsProfile>
     {
         /// <summary>
         /// Exact JSON text this wrapper stands for; ToJson returns it unchanged instead of

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper class for Model: ChildIdsRule
     /// </summary>
-    public class ChildIdsRuleJsonWrapper : ChildIdsRule, IJsonWrapper
+    public class ChildIdsRuleJsonWrapper : ChildIdsRule, IJsonWrapper, IEquatable<ChildIdsRule>
     {
         /// <summary>
         /// Exact JSON text this wrapper stands for; ToJson returns it unchanged instead of

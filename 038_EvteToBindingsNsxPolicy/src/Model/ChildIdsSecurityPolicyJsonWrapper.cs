@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// <summary>
   /// Wrapper class for powering Json Serializations of Polymorphic types. 
   /// </summary>
-  public class ChildIdsSecurityPolicyJsonWrapper : ChildIdsSecurityPolicy, IJsonWrapper {
+  public class ChildIdsSecurityPolicyJsonWrapper : ChildIdsSecurityPolicy, IJsonWrapper, IEquatable<ChildIdsSecurityPolicy> {
     /// <summary>
     /// Kept verbatim; ToJson, GetJson, Equals and GetHashCode all work from this text, not from
     /// parsed properties.

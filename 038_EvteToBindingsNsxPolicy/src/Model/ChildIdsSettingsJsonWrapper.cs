@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// <summary>
   /// Wrapper class for powering Json Serializations of Polymorphic types. 
   /// </summary>
-  public class ChildIdsSettingsJsonWrapper : ChildIdsSettings, IJsonWrapper {
+  public class ChildIdsSettingsJsonWrapper : ChildIdsSettings, IJsonWrapper, IEquatable<ChildIdsSettings> {
     /// <summary>
     /// The raw text that every override below returns or compares.
     /// </summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds pre-serialized JSON and hands it back unchanged. Its typed properties are unusable,
     /// and it reports no validation errors for the text it carries.
     /// </summary>
-    public class ChildIdsSignatureJsonWrapper : ChildIdsSignature, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ChildIdsSignatureJsonWrapper : ChildIdsSignature, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ChildIdsSignature>
     {
         private readonly string _jsonString;
 
@@ -250,7 +250,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         #endregion
     }
 
-    public class ChildIdsSignatureStatusJsonWrapper : ChildIdsSignatureStatus, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ChildIdsSignatureStatusJsonWrapper : ChildIdsSignatureStatus, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ChildIdsSignatureStatus>
     {
         private readonly string _jsonString;
 
@@ -471,7 +471,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         #endregion
     }
 
-    public class ChildIdsSignatureVersionJsonWrapper : ChildIdsSignatureVersion, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ChildIdsSignatureVersionJsonWrapper : ChildIdsSignatureVersion, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ChildIdsSignatureVersion>
     {
         private readonly string _jsonString;
 

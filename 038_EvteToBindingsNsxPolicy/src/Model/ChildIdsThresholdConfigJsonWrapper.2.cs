@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// JSON wrapper for ChildIdsThresholdConfig.
     /// </summary>
-    public class ChildIdsThresholdConfigJsonWrapper : ChildIdsThresholdConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class ChildIdsThresholdConfigJsonWrapper : ChildIdsThresholdConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ChildIdsThresholdConfig> {
         #region IJsonWrapper implementation
         /// <summary>
         /// Holds the JSON text exactly as given; ToJson, GetJson, Equals and GetHashCode all read

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   /// Similar issue with Python, but python `__Builder' object behaves like a data container which stores all the attribute and produces an instance of parent class as final product of build method.
   /// By using this class, user can use all the child class the same way in any language.
   /// </summary>
-  public class ChildIdsThresholdConfigJsonWrapper : ChildIdsThresholdConfig, IJsonWrapper
+  public class ChildIdsThresholdConfigJsonWrapper : ChildIdsThresholdConfig, IJsonWrapper, IEquatable<ChildIdsThresholdConfig>
   {
     /// <summary>
     /// The text is kept exactly as received and is never parsed or re-serialized.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// JSON wrapper for ChildInfra.
     /// </summary>
-    public class ChildInfraJsonWrapper : ChildInfra, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class ChildInfraJsonWrapper : ChildInfra, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ChildInfra> {
         #region IJsonWrapper implementation
         /// <summary>
         /// Holds the JSON text exactly as given; ToJson, GetJson, Equals and GetHashCode all read

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// JSON wrapper for ChildIpAddressAllocation.
     /// </summary>
-    public class ChildIpAddressAllocationJsonWrapper : ChildIpAddressAllocation, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class ChildIpAddressAllocationJsonWrapper : ChildIpAddressAllocation, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ChildIpAddressAllocation> {
         #region IJsonWrapper implementation
         /// <summary>
         /// Holds the JSON text exactly as given; ToJson, GetJson, Equals and GetHashCode all read

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds raw JSON text in place of typed fields, so it can be sent as is wherever a
     /// ChildIpAddressBlock is expected.
     /// </summary>
-    public class ChildIpAddressBlockJsonWrapper : ChildIpAddressBlock, IJsonWrapper {
+    public class ChildIpAddressBlockJsonWrapper : ChildIpAddressBlock, IJsonWrapper, IEquatable<ChildIpAddressBlock> {
 
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds raw JSON text in place of typed fields, so it can be sent as is wherever a
     /// ChildIpAddressPool is expected.
     /// </summary>
-    public class ChildIpAddressPoolJsonWrapper : ChildIpAddressPool, IJsonWrapper {
+    public class ChildIpAddressPoolJsonWrapper : ChildIpAddressPool, IJsonWrapper, IEquatable<ChildIpAddressPool> {
 
         private readonly string _jsonString;
 

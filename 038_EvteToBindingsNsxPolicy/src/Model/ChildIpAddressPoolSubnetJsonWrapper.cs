@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a ChildIpAddressPoolSubnet whose JSON text is already known. The text is kept
     /// as given and returned unchanged, so none of the typed properties are ever read.
     /// </summary>
-    public class ChildIpAddressPoolSubnetJsonWrapper: ChildIpAddressPoolSubnet, IJsonWrapper
+    public class ChildIpAddressPoolSubnetJsonWrapper: ChildIpAddressPoolSubnet, IJsonWrapper, IEquatable<ChildIpAddressPoolSubnet>
     {
         private readonly string _jsonString;
         public ChildIpAddressPoolSubnetJsonWrapper(string jsonString)

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json WrapperClass
     /// </summary>
-    public class ChildLBServiceJsonWrapper : ChildLBService, IJsonWrapper
+    public class ChildLBServiceJsonWrapper : ChildLBService, IJsonWrapper, IEquatable<ChildLBService>
     {
         /// <summary>
         /// Returned as-is by ToJson, with no parsing or reformatting.

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json WrapperClass
     /// </summary>
-    public class ChildLBVirtualServerJsonWrapper : ChildLBVirtualServer, IJsonWrapper
+    public class ChildLBVirtualServerJsonWrapper : ChildLBVirtualServer, IJsonWrapper, IEquatable<ChildLBVirtualServer>
     {
         /// <summary>
         /// Given back verbatim by ToJson and GetJson, with no parsing.

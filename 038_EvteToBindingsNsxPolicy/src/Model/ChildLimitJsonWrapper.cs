@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// To be used only for Json Serialization/Deserialization.
     ///  Wraps the json string with ToJson and other methods that are overridden.
     /// </summary>
-    public class ChildLimitJsonWrapper : ChildLimit, IJsonWrapper
+    public class ChildLimitJsonWrapper : ChildLimit, IJsonWrapper, IEquatable<ChildLimit>
     {
         /// <summary>
         /// Set once by the constructor and never changed; every member below reads this text rather

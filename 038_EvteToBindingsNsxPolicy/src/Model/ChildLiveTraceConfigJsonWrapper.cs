@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// To be used only for Json Serialization/Deserialization.
     ///  Wraps the json string with ToJson and other methods that are overridden.
     /// </summary>
-    public class ChildLiveTraceConfigJsonWrapper : ChildLiveTraceConfig, IJsonWrapper
+    public class ChildLiveTraceConfigJsonWrapper : ChildLiveTraceConfig, IJsonWrapper, IEquatable<ChildLiveTraceConfig>
     {
         /// <summary>
         /// Set once by the constructor; ToJson, GetJson, Equals and GetHashCode all use this text

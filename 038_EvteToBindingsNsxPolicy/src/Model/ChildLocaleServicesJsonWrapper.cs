@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// To be used only for Json Serialization/Deserialization.
     ///  Wraps the json string with ToJson and other methods that are overridden.
     /// </summary>
-    public class ChildLocaleServicesJsonWrapper : ChildLocaleServices, IJsonWrapper
+    public class ChildLocaleServicesJsonWrapper : ChildLocaleServices, IJsonWrapper, IEquatable<ChildLocaleServices>
     {
         /// <summary>
         /// Set once in the constructor; every overridden member returns or compares this text

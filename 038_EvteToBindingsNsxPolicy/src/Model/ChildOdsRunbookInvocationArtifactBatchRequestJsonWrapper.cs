@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Carries prebuilt JSON text for a ChildOdsRunbookInvocationArtifactBatchRequest and returns
     /// it untouched from ToJson.
     /// </summary>
-    public class ChildOdsRunbookInvocationArtifactBatchRequestJsonWrapper : ChildOdsRunbookInvocationArtifactBatchRequest, IJsonWrapper {
+    public class ChildOdsRunbookInvocationArtifactBatchRequestJsonWrapper : ChildOdsRunbookInvocationArtifactBatchRequest, IJsonWrapper, IEquatable<ChildOdsRunbookInvocationArtifactBatchRequest> {
         private readonly string _jsonString;
 
         public ChildOdsRunbookInvocationArtifactBatchRequestJsonWrapper(string jsonString)  {

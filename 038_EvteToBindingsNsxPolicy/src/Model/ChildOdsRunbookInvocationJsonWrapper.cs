@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Stands in for a ChildOdsRunbookInvocation whose JSON text is already known, so that text is
     /// sent unchanged instead of being rebuilt from properties.
     /// </summary>
-    public class ChildOdsRunbookInvocationJsonWrapper : ChildOdsRunbookInvocation, IJsonWrapper {
+    public class ChildOdsRunbookInvocationJsonWrapper : ChildOdsRunbookInvocation, IJsonWrapper, IEquatable<ChildOdsRunbookInvocation> {
         private readonly string _jsonString;
 
         public ChildOdsRunbookInvocationJsonWrapper(string jsonString)  {

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Passes a ChildOpsGlobalConfig's JSON through as literal text without parsing it into
     /// properties.
     /// </summary>
-    public class ChildOpsGlobalConfigJsonWrapper : ChildOpsGlobalConfig, IJsonWrapper {
+    public class ChildOpsGlobalConfigJsonWrapper : ChildOpsGlobalConfig, IJsonWrapper, IEquatable<ChildOpsGlobalConfig> {
         private readonly string _jsonString;
 
         public ChildOpsGlobalConfigJsonWrapper(string jsonString)  {

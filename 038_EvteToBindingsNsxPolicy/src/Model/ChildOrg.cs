@@ -230,7 +230,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   }
 
   // @json-wrapper-start
-  public class ChildOrgJsonWrapper : ChildOrg, Binding.OpenApi.Model.IJsonWrapper
+  public class ChildOrgJsonWrapper : ChildOrg, Binding.OpenApi.Model.IJsonWrapper, IEquatable<ChildOrg>
   {
     private readonly string _jsonString;
 

@@ -228,7 +228,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   }
 
   // @json-wrapper-start
-  public class ChildOrgRootJsonWrapper : ChildOrgRoot, Binding.OpenApi.Model.IJsonWrapper
+  public class ChildOrgRootJsonWrapper : ChildOrgRoot, Binding.OpenApi.Model.IJsonWrapper, IEquatable<ChildOrgRoot>
   {
     private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// Stands in for a ChildOspfAreaConfig when the caller already has its JSON text. ToJson
 	/// returns that text unchanged, so no model fields are read or serialized.
 	/// </summary>
-	public class ChildOspfAreaConfigJsonWrapper : ChildOspfAreaConfig, IJsonWrapper
+	public class ChildOspfAreaConfigJsonWrapper : ChildOspfAreaConfig, IJsonWrapper, System.IEquatable<ChildOspfAreaConfig>
 	{
 		/// <summary>
 		/// Held exactly as given. Equality, hashing and output all depend on this text.

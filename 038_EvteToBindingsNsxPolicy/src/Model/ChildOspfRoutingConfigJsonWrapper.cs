@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// Stands in for a ChildOspfRoutingConfig when the caller already has its JSON text. ToJson
 	/// returns that text unchanged.
 	/// </summary>
-	public class ChildOspfRoutingConfigJsonWrapper : ChildOspfRoutingConfig, IJsonWrapper
+	public class ChildOspfRoutingConfigJsonWrapper : ChildOspfRoutingConfig, IJsonWrapper, System.IEquatable<ChildOspfRoutingConfig>
 	{
 		/// <summary>
 		/// Held exactly as given. Equality, hashing and output all depend on this text.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// Stands in for a ChildPolicyBaseHostSwitchProfile when the caller already has its JSON text.
 	/// ToJson returns that text unchanged.
 	/// </summary>
-	public class ChildPolicyBaseHostSwitchProfileJsonWrapper : ChildPolicyBaseHostSwitchProfile, IJsonWrapper
+	public class ChildPolicyBaseHostSwitchProfileJsonWrapper : ChildPolicyBaseHostSwitchProfile, IJsonWrapper, System.IEquatable<ChildPolicyBaseHostSwitchProfile>
 	{
 		/// <summary>
 		/// Held exactly as given. Equality, hashing and output all depend on this text.

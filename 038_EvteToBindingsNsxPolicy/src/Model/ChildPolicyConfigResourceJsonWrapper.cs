@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a ChildPolicyConfigResource whose JSON is already a string. Serialization,
     /// equality and hashing all work from that string, not from typed properties.
     /// </summary>
-    public class ChildPolicyConfigResourceJsonWrapper : ChildPolicyConfigResource, IJsonWrapper
+    public class ChildPolicyConfigResourceJsonWrapper : ChildPolicyConfigResource, IJsonWrapper, IEquatable<ChildPolicyConfigResource>
     {
         /// <summary>
         /// Held as given and never parsed, so malformed or null JSON is not detected here.

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps the raw JSON of a ChildPolicyContextProfile. Typed access through this type throws;
     /// ToJson, equality and hashing use the string.
     /// </summary>
-    public class ChildPolicyContextProfileJsonWrapper : ChildPolicyContextProfile, IJsonWrapper
+    public class ChildPolicyContextProfileJsonWrapper : ChildPolicyContextProfile, IJsonWrapper, IEquatable<ChildPolicyContextProfile>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps the raw JSON of a ChildPolicyCustomAttributes. The typed property is blocked, and
     /// every operation reads the string.
     /// </summary>
-    public class ChildPolicyCustomAttributesJsonWrapper : ChildPolicyCustomAttributes, IJsonWrapper
+    public class ChildPolicyCustomAttributesJsonWrapper : ChildPolicyCustomAttributes, IJsonWrapper, IEquatable<ChildPolicyCustomAttributes>
     {
         private readonly string _jsonString;
 

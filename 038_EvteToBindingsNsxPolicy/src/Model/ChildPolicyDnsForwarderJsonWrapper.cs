@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// <summary>
   /// Carries caller-supplied JSON text unchanged in place of a typed PolicyDnsForwarder.
   /// </summary>
-  public class ChildPolicyDnsForwarderJsonWrapper : ChildPolicyDnsForwarder, IJsonWrapper {
+  public class ChildPolicyDnsForwarderJsonWrapper : ChildPolicyDnsForwarder, IJsonWrapper, IEquatable<ChildPolicyDnsForwarder> {
     /// <summary>
     /// To hold the actual JSON string content
     /// </summary>

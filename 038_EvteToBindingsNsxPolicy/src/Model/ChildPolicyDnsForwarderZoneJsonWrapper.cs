@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// <summary>
   /// Carries caller-supplied JSON text unchanged in place of a typed PolicyDnsForwarderZone.
   /// </summary>
-  public class ChildPolicyDnsForwarderZoneJsonWrapper : ChildPolicyDnsForwarderZone, IJsonWrapper {
+  public class ChildPolicyDnsForwarderZoneJsonWrapper : ChildPolicyDnsForwarderZone, IJsonWrapper, IEquatable<ChildPolicyDnsForwarderZone> {
     /// <summary>
     /// To hold the actual JSON string content
     /// </summary>

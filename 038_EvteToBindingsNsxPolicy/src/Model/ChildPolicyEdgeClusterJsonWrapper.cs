@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds raw JSON text in place of typed fields; serialization, equality and hashing all work
     /// on that text.
     /// </summary>
-    public class ChildPolicyEdgeClusterJsonWrapper : ChildPolicyEdgeCluster, IJsonWrapper {
+    public class ChildPolicyEdgeClusterJsonWrapper : ChildPolicyEdgeCluster, IJsonWrapper, System.IEquatable<ChildPolicyEdgeCluster> {
 
         private readonly string _jsonString;
 

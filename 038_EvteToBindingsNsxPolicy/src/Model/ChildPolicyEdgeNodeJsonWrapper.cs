@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds raw JSON text in place of typed fields; serialization, equality and hashing all work
     /// on that text.
     /// </summary>
-    public class ChildPolicyEdgeNodeJsonWrapper : ChildPolicyEdgeNode, IJsonWrapper {
+    public class ChildPolicyEdgeNodeJsonWrapper : ChildPolicyEdgeNode, IJsonWrapper, System.IEquatable<ChildPolicyEdgeNode> {
 
         private readonly string _jsonString;
 

@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a ChildPolicyEdgeTransportNode whose JSON is supplied as a ready-made string.
     /// Serialization, equality and hashing all work on that text.
     /// </summary>
-    public class ChildPolicyEdgeTransportNodeJsonWrapper : ChildPolicyEdgeTransportNode, IJsonWrapper
+    public class ChildPolicyEdgeTransportNodeJsonWrapper : ChildPolicyEdgeTransportNode, IJsonWrapper, IEquatable<ChildPolicyEdgeTransportNode>
     {
         private readonly string _jsonString;
 

@@ -205,7 +205,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries the raw JSON for an exclude list child entry. ToJson returns that text unchanged.
     /// </summary>
-    public class ChildPolicyExcludeListJsonWrapper : ChildPolicyExcludeList, IJsonWrapper
+    public class ChildPolicyExcludeListJsonWrapper : ChildPolicyExcludeList, IJsonWrapper, IEquatable<ChildPolicyExcludeList>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Json wrapper which could be used to wrap json string to model
     /// </summary>
-    public class ChildPolicyFailureDomainJsonWrapper : ChildPolicyFailureDomain, IJsonWrapper {
+    public class ChildPolicyFailureDomainJsonWrapper : ChildPolicyFailureDomain, IJsonWrapper, IEquatable<ChildPolicyFailureDomain> {
         /// <summary>
         /// Kept verbatim and never parsed, so malformed JSON is only noticed by whoever consumes
         /// the result of ToJson.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Json wrapper which could be used to wrap json string to model
     /// </summary>
-    public class ChildPolicyFirewallCPUMemThresholdsProfileBindingMapJsonWrapper : ChildPolicyFirewallCPUMemThresholdsProfileBindingMap, IJsonWrapper {
+    public class ChildPolicyFirewallCPUMemThresholdsProfileBindingMapJsonWrapper : ChildPolicyFirewallCPUMemThresholdsProfileBindingMap, IJsonWrapper, IEquatable<ChildPolicyFirewallCPUMemThresholdsProfileBindingMap> {
         private readonly string _jsonString;
 
         public ChildPolicyFirewallCPUMemThresholdsProfileBindingMapJsonWrapper(string jsonString)

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Json wrapper which could be used to wrap json string to model
     /// </summary>
-    public class ChildPolicyFirewallCpuMemThresholdsProfileJsonWrapper : ChildPolicyFirewallCpuMemThresholdsProfile, IJsonWrapper {
+    public class ChildPolicyFirewallCpuMemThresholdsProfileJsonWrapper : ChildPolicyFirewallCpuMemThresholdsProfile, IJsonWrapper, IEquatable<ChildPolicyFirewallCpuMemThresholdsProfile> {
         private readonly string _jsonString;
 
         public ChildPolicyFirewallCpuMemThresholdsProfileJsonWrapper(string jsonString)

@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
     }
 
-    public class ChildPolicyFirewallSessionTimerProfileBindingMapJsonWrapper : ChildPolicyFirewallSessionTimerProfileBindingMap, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class ChildPolicyFirewallSessionTimerProfileBindingMapJsonWrapper : ChildPolicyFirewallSessionTimerProfileBindingMap, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ChildPolicyFirewallSessionTimerProfileBindingMap> {
 
         private readonly string _jsonString;
 	    public ChildPolicyFirewallSessionTimerProfileBindingMapJsonWrapper(string jsonString) {

@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
     }
 
-    public class ChildPolicyHighPerformanceHostSwitchProfileJsonWrapper : ChildPolicyHighPerformanceHostSwitchProfile, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class ChildPolicyHighPerformanceHostSwitchProfileJsonWrapper : ChildPolicyHighPerformanceHostSwitchProfile, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ChildPolicyHighPerformanceHostSwitchProfile> {
 
         private readonly string _jsonString;
 	    public ChildPolicyHighPerformanceHostSwitchProfileJsonWrapper(string jsonString) {

@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class used for Json string representation of the ChildPolicyHostTransportNodeProfile class.
     /// </summary>
-    public class ChildPolicyHostTransportNodeProfileJsonWrapper : ChildPolicyHostTransportNodeProfile, IJsonWrapper 
+    public class ChildPolicyHostTransportNodeProfileJsonWrapper : ChildPolicyHostTransportNodeProfile, IJsonWrapper, IEquatable<ChildPolicyHostTransportNodeProfile> 
     {
           /// <summary>
           /// Kept exactly as given. All JSON output and comparison for the wrapper come from this

@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class used for Json string representation of the ChildPolicyIgmpProfile class.
     /// </summary>
-    public class ChildPolicyIgmpProfileJsonWrapper : ChildPolicyIgmpProfile, IJsonWrapper 
+    public class ChildPolicyIgmpProfileJsonWrapper : ChildPolicyIgmpProfile, IJsonWrapper, IEquatable<ChildPolicyIgmpProfile> 
     {
           private readonly string _jsonString;
 

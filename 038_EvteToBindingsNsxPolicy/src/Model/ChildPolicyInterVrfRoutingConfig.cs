@@ -205,7 +205,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper for ChildPolicyInterVrfRoutingConfig class.This wrapper class can be used when user doesn&#39;t want to explicitly organize the data into the model object and would like to create the object from JSON string and then pass object to the operation.
     /// </summary>
-    public partial class ChildPolicyInterVrfRoutingConfigJsonWrapper : ChildPolicyInterVrfRoutingConfig, IJsonWrapper
+    public partial class ChildPolicyInterVrfRoutingConfigJsonWrapper : ChildPolicyInterVrfRoutingConfig, IJsonWrapper, IEquatable<ChildPolicyInterVrfRoutingConfig>
     {
         /// <summary>
         /// Kept exactly as given; it is never parsed or checked.

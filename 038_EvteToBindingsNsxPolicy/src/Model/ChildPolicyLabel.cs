@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper for ChildPolicyLabel class.This wrapper class can be used when user doesn&#39;t want to explicitly organize the data into the model object and would like to create the object from JSON string and then pass object to the operation.
     /// </summary>
-    public partial class ChildPolicyLabelJsonWrapper : ChildPolicyLabel, IJsonWrapper
+    public partial class ChildPolicyLabelJsonWrapper : ChildPolicyLabel, IJsonWrapper, IEquatable<ChildPolicyLabel>
     {
         /// <summary>
         /// Stored as given and never parsed or checked.

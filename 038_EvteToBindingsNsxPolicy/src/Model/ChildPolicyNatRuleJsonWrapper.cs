@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <remarks>
     /// Modelled to suport polymorphism 
     /// </remarks>
-    public class ChildPolicyNatRuleJsonWrapper : ChildPolicyNatRule, IJsonWrapper {
+    public class ChildPolicyNatRuleJsonWrapper : ChildPolicyNatRule, IJsonWrapper, IEquatable<ChildPolicyNatRule> {
 
         /// <summary>
         /// The raw JSON text, kept exactly as it was passed in; it is never parsed or checked.

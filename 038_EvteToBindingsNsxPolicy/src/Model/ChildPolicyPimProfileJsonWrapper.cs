@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <remarks>
     /// Modelled to suport polymorphism 
     /// </remarks>
-    public class ChildPolicyPimProfileJsonWrapper : ChildPolicyPimProfile, IJsonWrapper {
+    public class ChildPolicyPimProfileJsonWrapper : ChildPolicyPimProfile, IJsonWrapper, IEquatable<ChildPolicyPimProfile> {
 
         /// <summary>
         /// The raw JSON text, kept exactly as it was passed in; it is never parsed or checked.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class acts as wrapper when executor returns the response JSON string as it is.
     /// </summary>
-    public class ChildPolicyServiceChainJsonWrapper : ChildPolicyServiceChain, IJsonWrapper
+    public class ChildPolicyServiceChainJsonWrapper : ChildPolicyServiceChain, IJsonWrapper, IEquatable<ChildPolicyServiceChain>
     {
         /// <summary>
         /// The raw response text; every override below reads only this, never the fields inherited

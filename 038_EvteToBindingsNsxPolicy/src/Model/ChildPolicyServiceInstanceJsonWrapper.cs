@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class acts as wrapper when executor returns the response JSON string as it is.
     /// </summary>
-    public class ChildPolicyServiceInstanceJsonWrapper : ChildPolicyServiceInstance, IJsonWrapper
+    public class ChildPolicyServiceInstanceJsonWrapper : ChildPolicyServiceInstance, IJsonWrapper, IEquatable<ChildPolicyServiceInstance>
     {
         /// <summary>
         /// The raw response text; every override below reads only this, never the fields inherited

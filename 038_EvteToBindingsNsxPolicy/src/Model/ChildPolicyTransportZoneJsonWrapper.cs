@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Stands in for a ChildPolicyTransportZone whose JSON is already known; the stored string is
     /// the whole payload.
     /// </summary>
-    public class ChildPolicyTransportZoneJsonWrapper : ChildPolicyTransportZone, IJsonWrapper
+    public class ChildPolicyTransportZoneJsonWrapper : ChildPolicyTransportZone, IJsonWrapper, System.IEquatable<ChildPolicyTransportZone>
     {
         private readonly string _jsonString;
 

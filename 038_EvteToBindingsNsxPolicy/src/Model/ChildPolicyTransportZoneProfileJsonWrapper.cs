@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Stands in for a ChildPolicyTransportZoneProfile whose JSON is already known; the stored
     /// string is the whole payload.
     /// </summary>
-    public class ChildPolicyTransportZoneProfileJsonWrapper : ChildPolicyTransportZoneProfile, IJsonWrapper
+    public class ChildPolicyTransportZoneProfileJsonWrapper : ChildPolicyTransportZoneProfile, IJsonWrapper, System.IEquatable<ChildPolicyTransportZoneProfile>
     {
         private readonly string _jsonString;
 

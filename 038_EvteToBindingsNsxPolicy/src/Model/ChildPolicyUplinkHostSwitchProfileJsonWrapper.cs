@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Stands in for a ChildPolicyUplinkHostSwitchProfile whose JSON is already known; the stored
     /// string is the whole payload.
     /// </summary>
-    public class ChildPolicyUplinkHostSwitchProfileJsonWrapper : ChildPolicyUplinkHostSwitchProfile, IJsonWrapper
+    public class ChildPolicyUplinkHostSwitchProfileJsonWrapper : ChildPolicyUplinkHostSwitchProfile, IJsonWrapper, System.IEquatable<ChildPolicyUplinkHostSwitchProfile>
     {
         private readonly string _jsonString;
 

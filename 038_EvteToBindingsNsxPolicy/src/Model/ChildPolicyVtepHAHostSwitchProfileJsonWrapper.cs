@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wrapper for ChildPolicyVtepHAHostSwitchProfile class, used to replicate behavior of GetJson
     /// method
     /// </summary>
-    public partial class ChildPolicyVtepHAHostSwitchProfileJsonWrapper : ChildPolicyVtepHAHostSwitchProfile, IJsonWrapper
+    public partial class ChildPolicyVtepHAHostSwitchProfileJsonWrapper : ChildPolicyVtepHAHostSwitchProfile, IJsonWrapper, IEquatable<ChildPolicyVtepHAHostSwitchProfile>
     {
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wrapper for ChildPortDiscoveryProfileBindingMap class, used to replicate behavior of GetJson
     /// method
     /// </summary>
-    public partial class ChildPortDiscoveryProfileBindingMapJsonWrapper : ChildPortDiscoveryProfileBindingMap, IJsonWrapper
+    public partial class ChildPortDiscoveryProfileBindingMapJsonWrapper : ChildPortDiscoveryProfileBindingMap, IJsonWrapper, IEquatable<ChildPortDiscoveryProfileBindingMap>
     {
 
         /// <summary>

@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Service (marshalling) class for type ChildPortQoSProfileBindingMap
     /// </summary>
-    public class ChildPortQoSProfileBindingMapJsonWrapper : ChildPortQoSProfileBindingMap, IJsonWrapper
+    public class ChildPortQoSProfileBindingMapJsonWrapper : ChildPortQoSProfileBindingMap, IJsonWrapper, IEquatable<ChildPortQoSProfileBindingMap>
     {
         /// <summary>
         /// Holds the JSON text exactly as given. Nothing parses or checks it.

@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Service (marshalling) class for type ChildPortRealTimeEthProfileBindingMap
     /// </summary>
-    public class ChildPortRealTimeEthProfileBindingMapJsonWrapper : ChildPortRealTimeEthProfileBindingMap, IJsonWrapper
+    public class ChildPortRealTimeEthProfileBindingMapJsonWrapper : ChildPortRealTimeEthProfileBindingMap, IJsonWrapper, IEquatable<ChildPortRealTimeEthProfileBindingMap>
     {
         /// <summary>
         /// Holds the JSON text exactly as given. Nothing parses or checks it.

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text in place of a typed child. Every member that would read the typed data
     /// is blocked or answered from the stored text.
     /// </summary>
-    public class ChildPortSecurityProfileBindingMapJsonWrapper : ChildPortSecurityProfileBindingMap, IJsonWrapper
+    public class ChildPortSecurityProfileBindingMapJsonWrapper : ChildPortSecurityProfileBindingMap, IJsonWrapper, IEquatable<ChildPortSecurityProfileBindingMap>
     {
         public ChildPortSecurityProfileBindingMapJsonWrapper(string jsonString)
         {

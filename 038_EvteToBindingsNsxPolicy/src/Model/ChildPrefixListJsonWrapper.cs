@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text in place of a typed child; the typed members are blocked or answered
     /// from the stored text.
     /// </summary>
-    public class ChildPrefixListJsonWrapper : ChildPrefixList, IJsonWrapper
+    public class ChildPrefixListJsonWrapper : ChildPrefixList, IJsonWrapper, IEquatable<ChildPrefixList>
     {
         public ChildPrefixListJsonWrapper(string jsonString)
         {

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a ChildProjectIpAddressAllocation using only the raw JSON text it was built
     /// with.
     /// </summary>
-    public class ChildProjectIpAddressAllocationJsonWrapper : ChildProjectIpAddressAllocation, IJsonWrapper
+    public class ChildProjectIpAddressAllocationJsonWrapper : ChildProjectIpAddressAllocation, IJsonWrapper, IEquatable<ChildProjectIpAddressAllocation>
     {
         private readonly string _jsonString;
          public ChildProjectIpAddressAllocationJsonWrapper(string jsonString)

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of a ChildProject; every member that matters answers from
     /// that string, not from typed properties.
     /// </summary>
-    public class ChildProjectJsonWrapper : ChildProject, IJsonWrapper
+    public class ChildProjectJsonWrapper : ChildProject, IJsonWrapper, IEquatable<ChildProject>
     {
         private readonly string _jsonString;
          public ChildProjectJsonWrapper(string jsonString)

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps raw JSON text in place of a typed ChildProjectRouteFilter.
     /// </summary>
-    public class ChildProjectRouteFilterJsonWrapper : ChildProjectRouteFilter, IJsonWrapper
+    public class ChildProjectRouteFilterJsonWrapper : ChildProjectRouteFilter, IJsonWrapper, IEquatable<ChildProjectRouteFilter>
     {
         private readonly string _jsonString;
          public ChildProjectRouteFilterJsonWrapper(string jsonString)

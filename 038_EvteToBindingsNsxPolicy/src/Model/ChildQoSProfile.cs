@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class for json deserialization
     /// </summary>
-    public class ChildQoSProfileJsonWrapper : ChildQoSProfile, IJsonWrapper
+    public class ChildQoSProfileJsonWrapper : ChildQoSProfile, IJsonWrapper, IEquatable<ChildQoSProfile>
     {
         private readonly string _jsonString;
 

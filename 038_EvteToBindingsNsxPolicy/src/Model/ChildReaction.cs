@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class for json deserialization
     /// </summary>
-    public class ChildReactionJsonWrapper : ChildReaction, IJsonWrapper
+    public class ChildReactionJsonWrapper : ChildReaction, IJsonWrapper, IEquatable<ChildReaction>
     {
         private readonly string _jsonString;
 

@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class for json deserialization
     /// </summary>
-    public class ChildRealTimeEthProfileJsonWrapper : ChildRealTimeEthProfile, IJsonWrapper
+    public class ChildRealTimeEthProfileJsonWrapper : ChildRealTimeEthProfile, IJsonWrapper, IEquatable<ChildRealTimeEthProfile>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a caller-supplied JSON string and stands in for ChildRouteControllerBgpNeighborConfig;
     /// ToJson returns it unchanged.
     /// </summary>
-    public class ChildRouteControllerBgpNeighborConfigJsonWrapper : ChildRouteControllerBgpNeighborConfig, IJsonWrapper
+    public class ChildRouteControllerBgpNeighborConfigJsonWrapper : ChildRouteControllerBgpNeighborConfig, IJsonWrapper, IEquatable<ChildRouteControllerBgpNeighborConfig>
     {
         private readonly string _jsonString; 
 

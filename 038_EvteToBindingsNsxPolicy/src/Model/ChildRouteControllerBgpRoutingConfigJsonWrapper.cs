@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a caller-supplied JSON string for ChildRouteControllerBgpRoutingConfig and returns it
     /// unchanged.
     /// </summary>
-    public class ChildRouteControllerBgpRoutingConfigJsonWrapper : ChildRouteControllerBgpRoutingConfig, IJsonWrapper
+    public class ChildRouteControllerBgpRoutingConfigJsonWrapper : ChildRouteControllerBgpRoutingConfig, IJsonWrapper, IEquatable<ChildRouteControllerBgpRoutingConfig>
     {
         private readonly string _jsonString; 
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Json Wrapper for model class ChildRouteControllerBgpTroubleshootConfig.
     /// The only purpose of this wrapper is for passing JSON string to the API, and will be of no use if declared and used in any other circumstances.
     /// </summary>
-    public class ChildRouteControllerBgpTroubleshootConfigJsonWrapper : ChildRouteControllerBgpTroubleshootConfig, IJsonWrapper
+    public class ChildRouteControllerBgpTroubleshootConfigJsonWrapper : ChildRouteControllerBgpTroubleshootConfig, IJsonWrapper, IEquatable<ChildRouteControllerBgpTroubleshootConfig>
     {
         /// <summary>
         /// Defines _jsonString

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Json Wrapper for model class ChildRouteControllerInterface.
     /// The only purpose of this wrapper is for passing JSON string to the API, and will be of no use if declared and used in any other circumstances.
     /// </summary>
-    public class ChildRouteControllerInterfaceJsonWrapper : ChildRouteControllerInterface, IJsonWrapper
+    public class ChildRouteControllerInterfaceJsonWrapper : ChildRouteControllerInterface, IJsonWrapper, IEquatable<ChildRouteControllerInterface>
     {
         /// <summary>
         /// Defines _jsonString

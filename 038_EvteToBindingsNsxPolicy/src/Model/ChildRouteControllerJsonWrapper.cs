@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a caller-supplied JSON string and stands in for a ChildRouteController; the string is
     /// returned as given and is never parsed or checked.
     /// </summary>
-    public class ChildRouteControllerJsonWrapper : ChildRouteController, IJsonWrapper
+    public class ChildRouteControllerJsonWrapper : ChildRouteController, IJsonWrapper, IEquatable<ChildRouteController>
     {
         private readonly string _jsonString; 
 

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Usage: New wrapper class representing this instance - new ChildRuleJsonWrapper(jsonString) ; where jsonString is a string representing json.
     /// </summary>
     
-    public class ChildRuleJsonWrapper : ChildRule, IJsonWrapper
+    public class ChildRuleJsonWrapper : ChildRule, IJsonWrapper, IEquatable<ChildRule>
     {
         private readonly string _jsonString;
 

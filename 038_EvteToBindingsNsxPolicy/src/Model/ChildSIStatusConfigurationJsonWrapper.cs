@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Represents a parameter wrapping the raw json
     /// </summary>
-    public class ChildSIStatusConfigurationJsonWrapper : ChildSIStatusConfiguration, IJsonWrapper
+    public class ChildSIStatusConfigurationJsonWrapper : ChildSIStatusConfiguration, IJsonWrapper, IEquatable<ChildSIStatusConfiguration>
     {
         /// <summary>
         /// Stored as given, with no null check and no parsing; every override reads from this

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Usage: New wrapper class representing this instance - new ChildSecurityFeaturesJsonWrapper(jsonString) ; where jsonString is a string representing json.
     /// </summary>
     
-    public class ChildSecurityFeaturesJsonWrapper : ChildSecurityFeatures, IJsonWrapper
+    public class ChildSecurityFeaturesJsonWrapper : ChildSecurityFeatures, IJsonWrapper, IEquatable<ChildSecurityFeatures>
     {
         private readonly string _jsonString;
 

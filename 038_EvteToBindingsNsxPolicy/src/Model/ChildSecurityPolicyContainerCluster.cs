@@ -226,7 +226,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text in place of a typed child. Serializing, comparing and hashing all work
     /// on that text alone.
     /// </summary>
-    public class ChildSecurityPolicyContainerClusterJsonWrapper : ChildSecurityPolicyContainerCluster, IJsonWrapper
+    public class ChildSecurityPolicyContainerClusterJsonWrapper : ChildSecurityPolicyContainerCluster, IJsonWrapper, IEquatable<ChildSecurityPolicyContainerCluster>
     {
         private readonly string _jsonString;
 

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Usage: New wrapper class representing this instance - new ChildSecurityPolicyJsonWrapper(jsonString) ; where jsonString is a string representing json.
     /// </summary>
     
-    public class ChildSecurityPolicyJsonWrapper : ChildSecurityPolicy, IJsonWrapper
+    public class ChildSecurityPolicyJsonWrapper : ChildSecurityPolicy, IJsonWrapper, IEquatable<ChildSecurityPolicy>
     {
         private readonly string _jsonString;
 

@@ -222,7 +222,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for the typed object using raw JSON text, which drives its output, equality and
     /// hash.
     /// </summary>
-    public class ChildSecurityProfileAttachmentJsonWrapper : ChildSecurityProfileAttachment, IJsonWrapper
+    public class ChildSecurityProfileAttachmentJsonWrapper : ChildSecurityProfileAttachment, IJsonWrapper, IEquatable<ChildSecurityProfileAttachment>
     {
         private readonly string _jsonString;
 

@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds raw JSON text in place of a typed strategy.
     /// </summary>
-    public class ChildSecurityStrategyJsonWrapper : ChildSecurityStrategy, IJsonWrapper
+    public class ChildSecurityStrategyJsonWrapper : ChildSecurityStrategy, IJsonWrapper, IEquatable<ChildSecurityStrategy>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// This class acts as a wrapper over a raw Json string. This class contains only the property which is of the response type
     /// This Type will be used to interpret the input JSON string during deserialization
     /// </summary>
-    public class ChildSecurityStrategyJsonWrapper : ChildSecurityStrategy, IJsonWrapper {
+    public class ChildSecurityStrategyJsonWrapper : ChildSecurityStrategy, IJsonWrapper, IEquatable<ChildSecurityStrategy> {
 
         /// <summary>
         /// Holds the raw text as received. It is never parsed, so the wrapper carries no typed

@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Carries a raw JSON string in place of the typed fields. Serialization, equality and hashing
     /// all work on that string.
     /// </summary>
-    public class ChildSegmentDiscoveryProfileBindingMapJsonWrapper : ChildSegmentDiscoveryProfileBindingMap, IJsonWrapper {
+    public class ChildSegmentDiscoveryProfileBindingMapJsonWrapper : ChildSegmentDiscoveryProfileBindingMap, IJsonWrapper, IEquatable<ChildSegmentDiscoveryProfileBindingMap> {
         private readonly string _jsonString = null;
 
         public ChildSegmentDiscoveryProfileBindingMapJsonWrapper(string jsonString) {

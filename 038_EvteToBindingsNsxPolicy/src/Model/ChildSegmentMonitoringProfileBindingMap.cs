@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds a JSON string in place of typed fields. Output, equality and hashing use only that
     /// text.
     /// </summary>
-    public class ChildSegmentMonitoringProfileBindingMapJsonWrapper : ChildSegmentMonitoringProfileBindingMap, IJsonWrapper {
+    public class ChildSegmentMonitoringProfileBindingMapJsonWrapper : ChildSegmentMonitoringProfileBindingMap, IJsonWrapper, IEquatable<ChildSegmentMonitoringProfileBindingMap> {
         private readonly string _jsonString = null;
 
         public ChildSegmentMonitoringProfileBindingMapJsonWrapper(string jsonString) {

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Carries raw JSON text for a port child as is; the typed members are not used.
     /// </summary>
-    public class ChildSegmentPortJsonWrapper : ChildSegmentPort, IJsonWrapper
+    public class ChildSegmentPortJsonWrapper : ChildSegmentPort, IJsonWrapper, IEquatable<ChildSegmentPort>
     {
         private readonly string _jsonString;
 

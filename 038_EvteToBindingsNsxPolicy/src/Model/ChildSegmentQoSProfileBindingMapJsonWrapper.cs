@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Holds verbatim JSON for a QoS binding map child; the typed property is not used.
     /// </summary>
-    public class ChildSegmentQoSProfileBindingMapJsonWrapper : ChildSegmentQoSProfileBindingMap, IJsonWrapper
+    public class ChildSegmentQoSProfileBindingMapJsonWrapper : ChildSegmentQoSProfileBindingMap, IJsonWrapper, IEquatable<ChildSegmentQoSProfileBindingMap>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Stands in for a ChildSegmentRealTimeEthProfileBindingMap when the JSON text already exists;
     /// the text is emitted as given and never parsed.
     /// </summary>
-    public class ChildSegmentRealTimeEthProfileBindingMapJsonWrapper : ChildSegmentRealTimeEthProfileBindingMap, IJsonWrapper {
+    public class ChildSegmentRealTimeEthProfileBindingMapJsonWrapper : ChildSegmentRealTimeEthProfileBindingMap, IJsonWrapper, IEquatable<ChildSegmentRealTimeEthProfileBindingMap> {
 
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Carries ready-made JSON text in place of a ChildSegmentSecurityFeatures; the text is not
     /// parsed.
     /// </summary>
-    public class ChildSegmentSecurityFeaturesJsonWrapper : ChildSegmentSecurityFeatures, IJsonWrapper {
+    public class ChildSegmentSecurityFeaturesJsonWrapper : ChildSegmentSecurityFeatures, IJsonWrapper, IEquatable<ChildSegmentSecurityFeatures> {
 
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class for ChildSegmentSecurityProfileBindingMapWrapperJson
     /// </summary>
-    public class ChildSegmentSecurityProfileBindingMapJsonWrapper : ChildSegmentSecurityProfileBindingMap, IJsonWrapper
+    public class ChildSegmentSecurityProfileBindingMapJsonWrapper : ChildSegmentSecurityProfileBindingMap, IJsonWrapper, IEquatable<ChildSegmentSecurityProfileBindingMap>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class for ChildSegmentSecurityProfileWrapperJson
     /// </summary>
-    public class ChildSegmentSecurityProfileJsonWrapper : ChildSegmentSecurityProfile, IJsonWrapper
+    public class ChildSegmentSecurityProfileJsonWrapper : ChildSegmentSecurityProfile, IJsonWrapper, IEquatable<ChildSegmentSecurityProfile>
     {
         private readonly string _jsonString;
 

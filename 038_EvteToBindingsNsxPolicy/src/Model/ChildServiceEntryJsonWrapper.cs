@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Used to wrap a json string of a ChildServiceEntry object.
     /// </summary>
-    public class ChildServiceEntryJsonWrapper : ChildServiceEntry, IJsonWrapper {
+    public class ChildServiceEntryJsonWrapper : ChildServiceEntry, IJsonWrapper, IEquatable<ChildServiceEntry> {
 
         #region Private Methods
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Used to wrap a json string of a ChildServiceInstanceEndpoint object.
     /// </summary>
-    public class ChildServiceInstanceEndpointJsonWrapper : ChildServiceInstanceEndpoint, IJsonWrapper {
+    public class ChildServiceInstanceEndpointJsonWrapper : ChildServiceInstanceEndpoint, IJsonWrapper, IEquatable<ChildServiceInstanceEndpoint> {
 
         #region Private Methods
 

@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a ready JSON string in place of a typed model. ToJson, equality and hashing all work
     /// on that string.
     /// </summary>
-    public class ChildServiceInterfaceJsonWrapper : ChildServiceInterface, IJsonWrapper
+    public class ChildServiceInterfaceJsonWrapper : ChildServiceInterface, IJsonWrapper, IEquatable<ChildServiceInterface>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Used to wrap a json string of a ChildService object.
     /// </summary>
-    public class ChildServiceJsonWrapper : ChildService, IJsonWrapper {
+    public class ChildServiceJsonWrapper : ChildService, IJsonWrapper, IEquatable<ChildService> {
 
         #region Private Methods
 

@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a ready JSON string in place of a typed model. ToJson, equality and hashing all work
     /// on that string.
     /// </summary>
-    public class ChildServiceReferenceJsonWrapper : ChildServiceReference, IJsonWrapper
+    public class ChildServiceReferenceJsonWrapper : ChildServiceReference, IJsonWrapper, IEquatable<ChildServiceReference>
     {
         private readonly string _jsonString;
 

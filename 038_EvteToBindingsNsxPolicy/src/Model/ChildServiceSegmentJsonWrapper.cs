@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps a raw JSON string so it can stand in for a ChildServiceSegment; the text is returned
     /// as is and no property is parsed or validated.
     /// </summary>
-    public class ChildServiceSegmentJsonWrapper : ChildServiceSegment, IJsonWrapper
+    public class ChildServiceSegmentJsonWrapper : ChildServiceSegment, IJsonWrapper, IEquatable<ChildServiceSegment>
     {
         private readonly string _jsonString;
 

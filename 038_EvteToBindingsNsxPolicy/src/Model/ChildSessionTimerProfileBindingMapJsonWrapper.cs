@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps a raw JSON string so it can stand in for a ChildSessionTimerProfileBindingMap; ToJson
     /// returns the text unchanged.
     /// </summary>
-    public class ChildSessionTimerProfileBindingMapJsonWrapper : ChildSessionTimerProfileBindingMap, IJsonWrapper
+    public class ChildSessionTimerProfileBindingMapJsonWrapper : ChildSessionTimerProfileBindingMap, IJsonWrapper, IEquatable<ChildSessionTimerProfileBindingMap>
     {
         private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of a parsed ChildShaDynamicPlugin and returns it unchanged from
     /// ToJson and GetJson.
     /// </summary>
-    public class ChildShaDynamicPluginJsonWrapper : ChildShaDynamicPlugin, IJsonWrapper
+    public class ChildShaDynamicPluginJsonWrapper : ChildShaDynamicPlugin, IJsonWrapper, IEquatable<ChildShaDynamicPlugin>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a ready-made JSON string in place of a typed ChildShaPluginProfile; the string is
     /// returned as is and is never parsed or validated.
     /// </summary>
-    public class ChildShaPluginProfileJsonWrapper : ChildShaPluginProfile, IJsonWrapper
+    public class ChildShaPluginProfileJsonWrapper : ChildShaPluginProfile, IJsonWrapper, IEquatable<ChildShaPluginProfile>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a ready-made JSON string in place of a typed ChildShaPredefinedPlugin; the string is
     /// returned as is and is never parsed or validated.
     /// </summary>
-    public class ChildShaPredefinedPluginJsonWrapper : ChildShaPredefinedPlugin, IJsonWrapper
+    public class ChildShaPredefinedPluginJsonWrapper : ChildShaPredefinedPlugin, IJsonWrapper, IEquatable<ChildShaPredefinedPlugin>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Represents a parameter wrapping the raw json
     /// </summary>
-    public class ChildShareJsonWrapper : ChildShare, IJsonWrapper
+    public class ChildShareJsonWrapper : ChildShare, IJsonWrapper, IEquatable<ChildShare>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; ToJson, GetJson, equality and hashing all read it,

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Represents a parameter wrapping the raw json
     /// </summary>
-    public class ChildSharedResourceJsonWrapper : ChildSharedResource, IJsonWrapper
+    public class ChildSharedResourceJsonWrapper : ChildSharedResource, IJsonWrapper, IEquatable<ChildSharedResource>
     {
         /// <summary>
         /// The raw JSON that ToJson, GetJson, Equals and GetHashCode all use instead of the typed

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// WrapperClass for ChildStandaloneHostIdfwConfigurationJsonWrapper
     ///  POJO containing json string data
     /// </summary>
-    public class ChildStandaloneHostIdfwConfigurationJsonWrapper : ChildStandaloneHostIdfwConfiguration, IJsonWrapper
+    public class ChildStandaloneHostIdfwConfigurationJsonWrapper : ChildStandaloneHostIdfwConfiguration, IJsonWrapper, System.IEquatable<ChildStandaloneHostIdfwConfiguration>
     {
         /// <summary>
         /// The text is kept exactly as given and is never parsed or checked.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// WrapperClass for ChildStaticARPConfigJsonWrapper
     ///  POJO containing json string data
     /// </summary>
-    public class ChildStaticARPConfigJsonWrapper : ChildStaticARPConfig, IJsonWrapper
+    public class ChildStaticARPConfigJsonWrapper : ChildStaticARPConfig, IJsonWrapper, System.IEquatable<ChildStaticARPConfig>
     {
         /// <summary>
         /// The text is kept exactly as given and never parsed.

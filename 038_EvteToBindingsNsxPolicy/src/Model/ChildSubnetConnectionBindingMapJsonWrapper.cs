@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper for Json string type. Allows use of Json string directly in SDK method parameters.
     /// </summary>
-    public class ChildSubnetConnectionBindingMapJsonWrapper : ChildSubnetConnectionBindingMap, IJsonWrapper
+    public class ChildSubnetConnectionBindingMapJsonWrapper : ChildSubnetConnectionBindingMap, IJsonWrapper, IEquatable<ChildSubnetConnectionBindingMap>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper for Json string type. Allows use of Json string directly in SDK method parameters.
     /// </summary>
-    public class ChildTagBulkOperationJsonWrapper : ChildTagBulkOperation, IJsonWrapper
+    public class ChildTagBulkOperationJsonWrapper : ChildTagBulkOperation, IJsonWrapper, IEquatable<ChildTagBulkOperation>
     {
         private readonly string _jsonString;
 

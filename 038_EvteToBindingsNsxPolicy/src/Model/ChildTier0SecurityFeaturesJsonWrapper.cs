@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds caller-supplied JSON text and returns it unchanged from ToJson, so no typed property
     /// is ever read or serialized from this object.
     /// </summary>
-    public class ChildTier0SecurityFeaturesJsonWrapper : ChildTier0SecurityFeatures, IJsonWrapper {
+    public class ChildTier0SecurityFeaturesJsonWrapper : ChildTier0SecurityFeatures, IJsonWrapper, IEquatable<ChildTier0SecurityFeatures> {
     
         private readonly string _jsonString;
         

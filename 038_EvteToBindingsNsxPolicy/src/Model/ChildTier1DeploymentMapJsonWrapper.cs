@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds caller-supplied JSON text and returns it unchanged from ToJson, so no typed property
     /// is ever read or serialized from this object.
     /// </summary>
-    public class ChildTier1DeploymentMapJsonWrapper : ChildTier1DeploymentMap, IJsonWrapper {
+    public class ChildTier1DeploymentMapJsonWrapper : ChildTier1DeploymentMap, IJsonWrapper, IEquatable<ChildTier1DeploymentMap> {
     
         private readonly string _jsonString;
         

@@ -6,7 +6,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class ChildTier1InterfaceGroupJsonWrapper : ChildTier1InterfaceGroup, IJsonWrapper
+    public class ChildTier1InterfaceGroupJsonWrapper : ChildTier1InterfaceGroup, IJsonWrapper, IEquatable<ChildTier1InterfaceGroup>
     {
         /// <summary>
         /// Stores the supplied JSON text verbatim; it is neither parsed nor validated, and null is

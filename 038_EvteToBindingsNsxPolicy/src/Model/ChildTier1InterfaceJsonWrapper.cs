@@ -6,7 +6,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class ChildTier1InterfaceJsonWrapper : ChildTier1Interface, IJsonWrapper
+    public class ChildTier1InterfaceJsonWrapper : ChildTier1Interface, IJsonWrapper, IEquatable<ChildTier1Interface>
     {
         /// <summary>
         /// Holds the JSON text exactly as given; no parsing or checking happens here, and a null

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds caller-supplied JSON text and returns it unchanged from ToJson, so no typed property
     /// is ever read or serialized from this object.
     /// </summary>
-    public class ChildTier1JsonWrapper : ChildTier1, IJsonWrapper {
+    public class ChildTier1JsonWrapper : ChildTier1, IJsonWrapper, IEquatable<ChildTier1> {
     
         private readonly string _jsonString;
         

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This will be required when we need to construct child objects of derived types in case of polymorphism.
     /// Derived class(<c>ChildTlsCertificate</c>) information needs to be known only by this class and not the base class(<c>EvteTo.Bindings.Nsx.Policy.Model.ChildTlsCertificate</c>)</para>
     /// </summary>
-    public class ChildTlsCertificateJsonWrapper : ChildTlsCertificate, IJsonWrapper
+    public class ChildTlsCertificateJsonWrapper : ChildTlsCertificate, IJsonWrapper, System.IEquatable<ChildTlsCertificate>
     {
         /// <summary>
         /// Held as given; ToJson and GetJson return exactly this text, so it is never parsed,

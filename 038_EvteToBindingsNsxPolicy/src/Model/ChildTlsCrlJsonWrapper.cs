@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This will be required when we need to construct child objects of derived types in case of polymorphism.
     /// Derived class(<c>ChildTlsCrl</c>) information needs to be known only by this class and not the base class(<c>EvteTo.Bindings.Nsx.Policy.Model.ChildTlsCrl</c>)</para>
     /// </summary>
-    public class ChildTlsCrlJsonWrapper : ChildTlsCrl, IJsonWrapper
+    public class ChildTlsCrlJsonWrapper : ChildTlsCrl, IJsonWrapper, System.IEquatable<ChildTlsCrl>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This will be required when we need to construct child objects of derived types in case of polymorphism.
     /// Derived class(<c>ChildTlsPolicy</c>) information needs to be known only by this class and not the base class(<c>EvteTo.Bindings.Nsx.Policy.Model.ChildTlsPolicy</c>)</para>
     /// </summary>
-    public class ChildTlsPolicyJsonWrapper : ChildTlsPolicy, IJsonWrapper
+    public class ChildTlsPolicyJsonWrapper : ChildTlsPolicy, IJsonWrapper, System.IEquatable<ChildTlsPolicy>
     {
         private readonly string _jsonString;
 

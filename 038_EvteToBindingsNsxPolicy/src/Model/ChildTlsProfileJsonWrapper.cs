@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A representation of a top level policy infra or tn object that can contain children objects
     /// </summary>
-    public class ChildTlsProfileJsonWrapper : ChildTlsProfile, IJsonWrapper
+    public class ChildTlsProfileJsonWrapper : ChildTlsProfile, IJsonWrapper, IEquatable<ChildTlsProfile>
     {
         /// <summary>
         /// Holds the raw JSON text as given, with no parsing or checks; it may be null.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A representation of a top level policy infra or tn object that can contain children objects
     /// </summary>
-    public class ChildTlsRuleJsonWrapper : ChildTlsRule, IJsonWrapper
+    public class ChildTlsRuleJsonWrapper : ChildTlsRule, IJsonWrapper, IEquatable<ChildTlsRule>
     {
         /// <summary>
         /// Raw JSON text kept as given, with no parsing; it may be null.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a prebuilt JSON string in place of a typed ChildTlsTrustData, so callers can pass raw
     /// JSON wherever a ChildTlsTrustData is expected.
     /// </summary>
-    public class ChildTlsTrustDataJsonWrapper : ChildTlsTrustData, IJsonWrapper
+    public class ChildTlsTrustDataJsonWrapper : ChildTlsTrustData, IJsonWrapper, System.IEquatable<ChildTlsTrustData>
     {
         private readonly string _jsonString;
         

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a prebuilt JSON string in place of a typed ChildTraceflowConfig, so callers can pass
     /// raw JSON wherever a ChildTraceflowConfig is expected.
     /// </summary>
-    public class ChildTraceflowConfigJsonWrapper : ChildTraceflowConfig, IJsonWrapper
+    public class ChildTraceflowConfigJsonWrapper : ChildTraceflowConfig, IJsonWrapper, System.IEquatable<ChildTraceflowConfig>
     {
         private readonly string _jsonString;
         

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class is a wrapper to send polymorphic inputs as string type. This can be used only for inputs.
     /// </summary>
-    public class ChildTransitGatewayAttachmentJsonWrapper : ChildTransitGatewayAttachment, IJsonWrapper
+    public class ChildTransitGatewayAttachmentJsonWrapper : ChildTransitGatewayAttachment, IJsonWrapper, IEquatable<ChildTransitGatewayAttachment>
     {
         
         /// <summary>

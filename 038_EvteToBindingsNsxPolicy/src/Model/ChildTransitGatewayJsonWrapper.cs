@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a prebuilt JSON string in place of a typed ChildTransitGateway, so callers can pass
     /// raw JSON wherever a ChildTransitGateway is expected.
     /// </summary>
-    public class ChildTransitGatewayJsonWrapper : ChildTransitGateway, IJsonWrapper
+    public class ChildTransitGatewayJsonWrapper : ChildTransitGateway, IJsonWrapper, System.IEquatable<ChildTransitGateway>
     {
         private readonly string _jsonString;
         

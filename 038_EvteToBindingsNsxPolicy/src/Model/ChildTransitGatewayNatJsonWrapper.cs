@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class is a wrapper to send polymorphic inputs as string type. This can be used only for inputs.
     /// </summary>
-    public class ChildTransitGatewayNatJsonWrapper : ChildTransitGatewayNat, IJsonWrapper
+    public class ChildTransitGatewayNatJsonWrapper : ChildTransitGatewayNat, IJsonWrapper, IEquatable<ChildTransitGatewayNat>
     {
         
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// To use this class ChildTransitGatewayNatRule class should be used as model and the Json string need to be passed in the constructor.
     /// All Json payloads can ONLY be passed using ToJson method and ChildTransitGatewayNatRule class.
     /// </summary>
-    public class ChildTransitGatewayNatRuleJsonWrapper : ChildTransitGatewayNatRule, IJsonWrapper
+    public class ChildTransitGatewayNatRuleJsonWrapper : ChildTransitGatewayNatRule, IJsonWrapper, IEquatable<ChildTransitGatewayNatRule>
     {
 #region Private member variables
 

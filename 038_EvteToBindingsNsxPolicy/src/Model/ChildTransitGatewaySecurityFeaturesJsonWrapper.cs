@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// To use this class ChildTransitGatewaySecurityFeatures class should be used as model and the Json string need to be passed in the constructor.
     /// All Json payloads can ONLY be passed using ToJson method and ChildTransitGatewaySecurityFeatures class.
     /// </summary>
-    public class ChildTransitGatewaySecurityFeaturesJsonWrapper : ChildTransitGatewaySecurityFeatures, IJsonWrapper
+    public class ChildTransitGatewaySecurityFeaturesJsonWrapper : ChildTransitGatewaySecurityFeatures, IJsonWrapper, IEquatable<ChildTransitGatewaySecurityFeatures>
     {
 #region Private member variables
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// To use this class ChildTransportNodeMonitoringProfileBindingMap class should be used as model and the Json string need to be passed in the constructor.
     /// All Json payloads can ONLY be passed using ToJson method and ChildTransportNodeMonitoringProfileBindingMap class.
     /// </summary>
-    public class ChildTransportNodeMonitoringProfileBindingMapJsonWrapper : ChildTransportNodeMonitoringProfileBindingMap, IJsonWrapper
+    public class ChildTransportNodeMonitoringProfileBindingMapJsonWrapper : ChildTransportNodeMonitoringProfileBindingMap, IJsonWrapper, IEquatable<ChildTransportNodeMonitoringProfileBindingMap>
     {
 #region Private member variables
 

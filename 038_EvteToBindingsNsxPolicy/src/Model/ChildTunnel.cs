@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// An <see cref="EvteTo.Binding.OpenApi.Model.IJsonWrapper"/> implementation for <see cref="ChildTunnel"/>
     /// </summary>
-    public class ChildTunnelJsonWrapper : ChildTunnel, IJsonWrapper
+    public class ChildTunnelJsonWrapper : ChildTunnel, IJsonWrapper, IEquatable<ChildTunnel>
     {
 
 		/// <summary>

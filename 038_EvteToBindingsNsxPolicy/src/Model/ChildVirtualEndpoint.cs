@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// An <see cref="EvteTo.Binding.OpenApi.Model.IJsonWrapper"/> implementation for <see cref="ChildVirtualEndpoint"/>
     /// </summary>
-    public class ChildVirtualEndpointJsonWrapper : ChildVirtualEndpoint, IJsonWrapper
+    public class ChildVirtualEndpointJsonWrapper : ChildVirtualEndpoint, IJsonWrapper, IEquatable<ChildVirtualEndpoint>
     {
 
 		/// <summary>

@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Though an interface could have been created for external string, it would complicate external type handling.
     /// Since everthing should be a valid </code>ChildVpc</code>, decided to create labeling class instead.
     /// </summary>
-    public class ChildVpcJsonWrapper : ChildVpc, IJsonWrapper {
+    public class ChildVpcJsonWrapper : ChildVpc, IJsonWrapper, IEquatable<ChildVpc> {
 
         // Json content being wrapped
         private readonly String _jsonString;

@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Though an interface could have been created for external string, it would complicate external type handling.
     /// Since everthing should be a valid </code>ChildVpcAttachment</code>, decided to create labeling class instead.
     /// </summary>
-    public class ChildVpcAttachmentJsonWrapper : ChildVpcAttachment, IJsonWrapper {
+    public class ChildVpcAttachmentJsonWrapper : ChildVpcAttachment, IJsonWrapper, IEquatable<ChildVpcAttachment> {
 
         // Json content being wrapped
         private readonly String _jsonString;

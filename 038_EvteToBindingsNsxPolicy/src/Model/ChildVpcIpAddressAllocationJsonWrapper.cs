@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class has been created to act as a wrapper for existing Json, when the class for this particular Json string is not known. 
     /// </summary>
-    public class ChildVpcIpAddressAllocationJsonWrapper : ChildVpcIpAddressAllocation, IJsonWrapper
+    public class ChildVpcIpAddressAllocationJsonWrapper : ChildVpcIpAddressAllocation, IJsonWrapper, IEquatable<ChildVpcIpAddressAllocation>
     {
         private readonly string _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of a parsed object; the string itself is the value used
     /// for output, equality and hashing.
     /// </summary>
-    public class CidrArrayConstraintValueJsonWrapper : CidrArrayConstraintValue, IJsonWrapper
+    public class CidrArrayConstraintValueJsonWrapper : CidrArrayConstraintValue, IJsonWrapper, IEquatable<CidrArrayConstraintValue>
     {
         /// <summary>
         /// The string is stored as given, with no parsing or validation, so malformed JSON is only

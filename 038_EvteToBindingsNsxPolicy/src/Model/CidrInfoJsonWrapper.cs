@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds unparsed JSON text for a CidrInfo; output, equality and hashing all use that text and
     /// ignore the inherited fields.
     /// </summary>
-    public class CidrInfoJsonWrapper : CidrInfo, IJsonWrapper
+    public class CidrInfoJsonWrapper : CidrInfo, IJsonWrapper, IEquatable<CidrInfo>
     {
         /// <summary>
         /// No parsing happens here, so any string, including invalid JSON, is accepted.

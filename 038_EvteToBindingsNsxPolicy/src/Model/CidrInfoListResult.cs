@@ -273,7 +273,7 @@ public class CidrInfoListResult : ListResult, IExtensionData, IEquatable<CidrInf
 /// <summary>
 /// Stands in for the model while carrying the raw JSON text, which ToJson returns unchanged.
 /// </summary>
-public class CidrInfoListResultJsonWrapper : CidrInfoListResult, IJsonWrapper
+public class CidrInfoListResultJsonWrapper : CidrInfoListResult, IJsonWrapper, IEquatable<CidrInfoListResult>
 {
     private readonly string _jsonString;
 

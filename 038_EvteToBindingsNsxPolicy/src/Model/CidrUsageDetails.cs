@@ -475,7 +475,7 @@ public class CidrUsageDetails : IExtensionData, IEquatable<CidrUsageDetails>, IV
 /// <summary>
 /// Carries raw JSON text in place of parsed fields. ToJson and GetJson return that text unchanged.
 /// </summary>
-public class CidrUsageDetailsJsonWrapper : CidrUsageDetails, IJsonWrapper
+public class CidrUsageDetailsJsonWrapper : CidrUsageDetails, IJsonWrapper, IEquatable<CidrUsageDetails>
 {
     private readonly string _jsonString;
 

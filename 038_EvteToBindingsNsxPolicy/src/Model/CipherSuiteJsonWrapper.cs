@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JsonWrapper for {Model.CipherSuite} that just hold onto the underlying json string
     /// </summary>
-    public class CipherSuiteJsonWrapper : CipherSuite, IJsonWrapper
+    public class CipherSuiteJsonWrapper : CipherSuite, IJsonWrapper, IEquatable<CipherSuite>
     {
         /// <summary>
         /// This raw JSON is the whole state of the wrapper. The base fields stay unset, so

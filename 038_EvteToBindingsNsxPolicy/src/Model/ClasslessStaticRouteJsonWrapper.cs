@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JsonWrapper for {Model.ClasslessStaticRoute} that just hold onto the underlying json string
     /// </summary>
-    public class ClasslessStaticRouteJsonWrapper : ClasslessStaticRoute, IJsonWrapper
+    public class ClasslessStaticRouteJsonWrapper : ClasslessStaticRoute, IJsonWrapper, IEquatable<ClasslessStaticRoute>
     {
         /// <summary>
         /// The wrapper's identity is this string alone. The base Network and NextHop fields are

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JsonWrapper for {Model.CloudNativeDeploymentAction} that just hold onto the underlying json string
     /// </summary>
-    public class CloudNativeDeploymentActionJsonWrapper : CloudNativeDeploymentAction, IJsonWrapper
+    public class CloudNativeDeploymentActionJsonWrapper : CloudNativeDeploymentAction, IJsonWrapper, IEquatable<CloudNativeDeploymentAction>
     {
         /// <summary>
         /// Defines Action

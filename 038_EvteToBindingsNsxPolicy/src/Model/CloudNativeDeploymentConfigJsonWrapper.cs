@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Represents NSX Policy CloudNativeDeploymentConfig model
     /// </summary>
-    public class CloudNativeDeploymentConfigJsonWrapper : CloudNativeDeploymentConfig, IJsonWrapper
+    public class CloudNativeDeploymentConfigJsonWrapper : CloudNativeDeploymentConfig, IJsonWrapper, IEquatable<CloudNativeDeploymentConfig>
     {
         #region Fields
         /// <summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Represents NSX Policy ClusterBackupInfo model
     /// </summary>
-    public class ClusterBackupInfoJsonWrapper : ClusterBackupInfo, IJsonWrapper
+    public class ClusterBackupInfoJsonWrapper : ClusterBackupInfo, IJsonWrapper, IEquatable<ClusterBackupInfo>
     {
         #region Fields
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// ClusterBackupInfoListResultJsonWrapper
     /// </summary>
-    public class ClusterBackupInfoListResultJsonWrapper : ClusterBackupInfoListResult, IJsonWrapper
+    public class ClusterBackupInfoListResultJsonWrapper : ClusterBackupInfoListResult, IJsonWrapper, IEquatable<ClusterBackupInfoListResult>
     {
          /// <summary>
          /// Constructor which takes json string as input representing the object.

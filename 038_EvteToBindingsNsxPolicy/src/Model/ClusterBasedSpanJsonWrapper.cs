@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// ClusterBasedSpanJsonWrapper
     /// </summary>
-    public class ClusterBasedSpanJsonWrapper : ClusterBasedSpan, IJsonWrapper
+    public class ClusterBasedSpanJsonWrapper : ClusterBasedSpan, IJsonWrapper, IEquatable<ClusterBasedSpan>
     {
          /// <summary>
          /// Constructor which takes json string as input representing the object.

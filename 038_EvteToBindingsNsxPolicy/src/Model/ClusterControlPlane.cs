@@ -289,7 +289,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds raw JSON in place of typed fields; ToJson returns it unchanged and the typed
     /// properties throw.
     /// </summary>
-    public class ClusterControlPlaneJsonWrapper : ClusterControlPlane, IJsonWrapper  {
+    public class ClusterControlPlaneJsonWrapper : ClusterControlPlane, IJsonWrapper, IEquatable<ClusterControlPlane>  {
         private readonly string _jsonString;
         /// <summary>
         /// Overrides the virtual property, so reading NodeType through a ClusterControlPlane

@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Stores a raw JSON string for the list; ToJson and GetJson return it unchanged.
     /// </summary>
-    public class ClusterControlPlaneListResultJsonWrapper : ClusterControlPlaneListResult, IJsonWrapper  {
+    public class ClusterControlPlaneListResultJsonWrapper : ClusterControlPlaneListResult, IJsonWrapper, IEquatable<ClusterControlPlaneListResult>  {
         private readonly string _jsonString;
 
         public ClusterControlPlaneListResultJsonWrapper(string jsonString) {

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// When deserializing, the whole JSON body is used as the wrapped string,
     /// not any of the individual properties of this class.
     /// </summary>
-    public class ClusterMemberDetailsJsonWrapper : ClusterMemberDetails, IJsonWrapper {
+    public class ClusterMemberDetailsJsonWrapper : ClusterMemberDetails, IJsonWrapper, IEquatable<ClusterMemberDetails> {
         /// <value> The wrapped JSON string </value>
         private readonly string _jsonString;
 

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of a parsed deployment config, so the JSON passes through
     /// unchanged; the typed properties are not backed by any data.
     /// </summary>
-    public class ClusterNodeVMDeploymentConfigJsonWrapper : ClusterNodeVMDeploymentConfig, OpenApiModel.IJsonWrapper
+    public class ClusterNodeVMDeploymentConfigJsonWrapper : ClusterNodeVMDeploymentConfig, OpenApiModel.IJsonWrapper, IEquatable<ClusterNodeVMDeploymentConfig>
     {
         private readonly String _jsonString;
 

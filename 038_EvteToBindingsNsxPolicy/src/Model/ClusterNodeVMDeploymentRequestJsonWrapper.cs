@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries raw request JSON unchanged; every typed property throws instead of holding data.
     /// </summary>
-    public class ClusterNodeVMDeploymentRequestJsonWrapper : ClusterNodeVMDeploymentRequest, OpenApiModel.IJsonWrapper
+    public class ClusterNodeVMDeploymentRequestJsonWrapper : ClusterNodeVMDeploymentRequest, OpenApiModel.IJsonWrapper, IEquatable<ClusterNodeVMDeploymentRequest>
     {
         private readonly String _jsonString;
 

@@ -4,7 +4,7 @@ using OpenApiModel = EvteTo.Binding.OpenApi.Model;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class ClusterNodeVMDeploymentRequestListJsonWrapper : ClusterNodeVMDeploymentRequestList, OpenApiModel.IJsonWrapper
+    public class ClusterNodeVMDeploymentRequestListJsonWrapper : ClusterNodeVMDeploymentRequestList, OpenApiModel.IJsonWrapper, IEquatable<ClusterNodeVMDeploymentRequestList>
     {
         private readonly String _jsonString;
 

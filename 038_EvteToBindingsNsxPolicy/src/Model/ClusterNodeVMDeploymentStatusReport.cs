@@ -474,7 +474,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 /// <summary>
 /// A wrapper class to wrap a Json string which can be used to design the body of NSX API request#
 /// </summary>
-public class ClusterNodeVMDeploymentStatusReportJsonWrapper : ClusterNodeVMDeploymentStatusReport, IJsonWrapper
+public class ClusterNodeVMDeploymentStatusReportJsonWrapper : ClusterNodeVMDeploymentStatusReport, IJsonWrapper, IEquatable<ClusterNodeVMDeploymentStatusReport>
 {
 #pragma warning disable CS0108 
     /// <summary>

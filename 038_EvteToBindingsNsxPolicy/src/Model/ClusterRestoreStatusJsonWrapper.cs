@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of a parsed ClusterRestoreStatus, so the text can be passed
     /// through as is; none of the model properties are usable on it.
     /// </summary>
-    public class ClusterRestoreStatusJsonWrapper : ClusterRestoreStatus, IJsonWrapper
+    public class ClusterRestoreStatusJsonWrapper : ClusterRestoreStatus, IJsonWrapper, IEquatable<ClusterRestoreStatus>
     {
         private readonly string _jsonString;
         public ClusterRestoreStatusJsonWrapper(string jsonString)

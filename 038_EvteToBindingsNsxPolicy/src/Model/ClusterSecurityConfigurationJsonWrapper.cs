@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of a parsed ClusterSecurityConfiguration; the hidden properties
     /// throw on any use.
     /// </summary>
-    public class ClusterSecurityConfigurationJsonWrapper : ClusterSecurityConfiguration, IJsonWrapper
+    public class ClusterSecurityConfigurationJsonWrapper : ClusterSecurityConfiguration, IJsonWrapper, IEquatable<ClusterSecurityConfiguration>
     {
         private readonly string _jsonString;
         public ClusterSecurityConfigurationJsonWrapper(string jsonString)

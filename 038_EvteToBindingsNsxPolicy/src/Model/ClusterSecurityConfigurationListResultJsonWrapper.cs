@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds a list result as raw JSON text; the Results property throws on any use.
     /// </summary>
-    public class ClusterSecurityConfigurationListResultJsonWrapper : ClusterSecurityConfigurationListResult, IJsonWrapper
+    public class ClusterSecurityConfigurationListResultJsonWrapper : ClusterSecurityConfigurationListResult, IJsonWrapper, IEquatable<ClusterSecurityConfigurationListResult>
     {
         private readonly string _jsonString;
         public ClusterSecurityConfigurationListResultJsonWrapper(string jsonString)

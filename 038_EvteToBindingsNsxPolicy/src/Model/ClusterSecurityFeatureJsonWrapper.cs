@@ -6,7 +6,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of a parsed ClusterSecurityFeature; the members throw and
     /// ToJson returns the text unchanged.
     /// </summary>
-    public class ClusterSecurityFeatureJsonWrapper : ClusterSecurityFeature, IJsonWrapper
+    public class ClusterSecurityFeatureJsonWrapper : ClusterSecurityFeature, IJsonWrapper, System.IEquatable<ClusterSecurityFeature>
     {
         readonly private string _jsonString;
         public ClusterSecurityFeatureJsonWrapper(string jsonString)

@@ -6,7 +6,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Raw JSON wrapper standing in for ClusterStatusErrorDetails; ToJson and GetJson return the
     /// stored text.
     /// </summary>
-    public class ClusterStatusErrorDetailsJsonWrapper : ClusterStatusErrorDetails, IJsonWrapper
+    public class ClusterStatusErrorDetailsJsonWrapper : ClusterStatusErrorDetails, IJsonWrapper, System.IEquatable<ClusterStatusErrorDetails>
     {
         readonly private string _jsonString;
         public ClusterStatusErrorDetailsJsonWrapper(string jsonString)

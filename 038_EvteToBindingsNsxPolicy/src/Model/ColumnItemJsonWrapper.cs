@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// <summary>
   /// Metadata information to instruct UI to render columns in custom data grid for svg type of visualizations.
   /// </summary>
-  public class ColumnItemJsonWrapper : ColumnItem, IJsonWrapper {
+  public class ColumnItemJsonWrapper : ColumnItem, IJsonWrapper, IEquatable<ColumnItem> {
     private readonly string _jsonString;
 
             /// <summary>

@@ -10,7 +10,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
- public class CommonAgentEndpointInfoJsonWrapper : CommonAgentEndpointInfo, IJsonWrapper
+ public class CommonAgentEndpointInfoJsonWrapper : CommonAgentEndpointInfo, IJsonWrapper, IEquatable<CommonAgentEndpointInfo>
  {
   private readonly string _jsonString;
 

@@ -389,7 +389,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// Holds raw JSON for the host configuration. The typed properties below throw, and serialization
   /// returns the stored text unchanged.
   /// </summary>
-  public class CommonAgentHostConfigurationInfoJsonWrapper : CommonAgentHostConfigurationInfo, IJsonWrapper
+  public class CommonAgentHostConfigurationInfoJsonWrapper : CommonAgentHostConfigurationInfo, IJsonWrapper, IEquatable<CommonAgentHostConfigurationInfo>
   {
    private readonly string _jsonString;
 

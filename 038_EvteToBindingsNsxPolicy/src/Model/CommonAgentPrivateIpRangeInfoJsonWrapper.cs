@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries raw JSON text in place of a parsed model, so the text is passed through as is.
     /// </summary>
-    public class CommonAgentPrivateIpRangeInfoJsonWrapper : CommonAgentPrivateIpRangeInfo, IJsonWrapper
+    public class CommonAgentPrivateIpRangeInfoJsonWrapper : CommonAgentPrivateIpRangeInfo, IJsonWrapper, IEquatable<CommonAgentPrivateIpRangeInfo>
     {
         private readonly string _jsonString;
         /// <summary>
@@ -87,8 +87,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
             return false;
-            // Both Equals overloads are reached only where the wrapper's type is known; through
-            // the base interface the value-based Equals runs.
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

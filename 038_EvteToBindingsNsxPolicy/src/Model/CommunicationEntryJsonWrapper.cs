@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// CommunicationEntry so it can be passed wherever one is expected, while every field accessor
     /// throws.
     /// </summary>
-    public class CommunicationEntryJsonWrapper : CommunicationEntry, IJsonWrapper
+    public class CommunicationEntryJsonWrapper : CommunicationEntry, IJsonWrapper, IEquatable<CommunicationEntry>
     {
         private readonly string _jsonString;
     

@@ -220,7 +220,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     }
 
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Generated code.")]
-    public class CommunicationEntryListResultJsonWrapper : CommunicationEntryListResult, IJsonWrapper
+    public class CommunicationEntryListResultJsonWrapper : CommunicationEntryListResult, IJsonWrapper, IEquatable<CommunicationEntryListResult>
     {
         private readonly string _jsonString;
 

@@ -274,7 +274,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     }
 
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Generated code.")]
-    public class CommunicationInsertParametersJsonWrapper : CommunicationInsertParameters, IJsonWrapper
+    public class CommunicationInsertParametersJsonWrapper : CommunicationInsertParameters, IJsonWrapper, IEquatable<CommunicationInsertParameters>
     {
         private readonly string _jsonString;
 

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text in place of a parsed map. Only ToJson, GetJson, equality, hashing and
     /// validation are meaningful on it.
     /// </summary>
-    public class CommunicationMapJsonWrapper : CommunicationMap, IJsonWrapper
+    public class CommunicationMapJsonWrapper : CommunicationMap, IJsonWrapper, IEquatable<CommunicationMap>
     {
         private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds raw JSON for a list result. The typed Results accessor is unusable on this type.
     /// </summary>
-    public class CommunicationMapListResultJsonWrapper : CommunicationMapListResult, IJsonWrapper
+    public class CommunicationMapListResultJsonWrapper : CommunicationMapListResult, IJsonWrapper, IEquatable<CommunicationMapListResult>
     {
         private readonly string _jsonString;
 

@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This type carries raw JSON text exactly as given, and that text stands in for the object in
     /// serialization and comparison.
     /// </summary>
-    public class CommunityListJsonWrapper : CommunityList, IJsonWrapper
+    public class CommunityListJsonWrapper : CommunityList, IJsonWrapper, IEquatable<CommunityList>
     {
         private readonly string _jsonString;
 

@@ -197,7 +197,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This wraps raw JSON text for a page of results; the text alone decides what ToJson returns
     /// and how equality works.
     /// </summary>
-    public class CommunityListListResultJsonWrapper : CommunityListListResult, IJsonWrapper
+    public class CommunityListListResultJsonWrapper : CommunityListListResult, IJsonWrapper, IEquatable<CommunityListListResult>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of parsed fields, so only ToJson, GetJson, Equals, GetHashCode
     /// and Validate are usable; every property accessor throws.
     /// </summary>
-    public class CommunityMatchCriteriaJsonWrapper : CommunityMatchCriteria, IJsonWrapper
+    public class CommunityMatchCriteriaJsonWrapper : CommunityMatchCriteria, IJsonWrapper, IEquatable<CommunityMatchCriteria>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text for a CompatibilityCheckResult; members not overridden here still read
     /// the base class's unset state.
     /// </summary>
-    public class CompatibilityCheckResultJsonWrapper : CompatibilityCheckResult, IJsonWrapper
+    public class CompatibilityCheckResultJsonWrapper : CompatibilityCheckResult, IJsonWrapper, IEquatable<CompatibilityCheckResult>
     {
         private readonly string _jsonString;
 

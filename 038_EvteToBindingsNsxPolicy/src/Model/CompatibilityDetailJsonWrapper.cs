@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds raw JSON text for a CompatibilityDetail; its property accessors throw.
     /// </summary>
-    public class CompatibilityDetailJsonWrapper : CompatibilityDetail, IJsonWrapper
+    public class CompatibilityDetailJsonWrapper : CompatibilityDetail, IJsonWrapper, IEquatable<CompatibilityDetail>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of typed values. Every typed property throws, so callers
     /// must use ToJson or GetJson.
     /// </summary>
-    public class ComponentHealthMetricJsonWrapper : ComponentHealthMetric, IJsonWrapper
+    public class ComponentHealthMetricJsonWrapper : ComponentHealthMetric, IJsonWrapper, IEquatable<ComponentHealthMetric>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// ComputeClusterIdfwConfigurationJsonWrapper
     /// </summary>
-    public class ComputeClusterIdfwConfigurationJsonWrapper : ComputeClusterIdfwConfiguration, IJsonWrapper
+    public class ComputeClusterIdfwConfigurationJsonWrapper : ComputeClusterIdfwConfiguration, IJsonWrapper, IEquatable<ComputeClusterIdfwConfiguration>
     {
         /// <summary>
         /// This raw text is returned unchanged by ToJson and GetJson and is the sole basis for

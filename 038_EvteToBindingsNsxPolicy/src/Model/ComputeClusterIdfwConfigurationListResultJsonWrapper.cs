@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// ComputeClusterIdfwConfigurationListResultJsonWrapper
     /// </summary>
-    public class ComputeClusterIdfwConfigurationListResultJsonWrapper : ComputeClusterIdfwConfigurationListResult, IJsonWrapper
+    public class ComputeClusterIdfwConfigurationListResultJsonWrapper : ComputeClusterIdfwConfigurationListResult, IJsonWrapper, IEquatable<ComputeClusterIdfwConfigurationListResult>
     {
         /// <summary>
         /// Raw JSON for the whole page. It alone drives ToJson, GetJson, equality and hashing.

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 /// This wrapper carries a raw JSON string in place of a populated Condition. Every overridden
 /// property accessor throws, so the string is the only payload.
 /// </summary>
-public class ConditionJsonWrapper : Condition, IJsonWrapper
+public class ConditionJsonWrapper : Condition, IJsonWrapper, IEquatable<Condition>
 {
 
 private readonly string _jsonString;

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a JSON text as is and stands in for the model; it never parses the text, so equality,
     /// hashing and ToJson all work on the raw string.
     /// </summary>
-    public class ConditionalForwarderStatisticsJsonWrapper : ConditionalForwarderStatistics, IJsonWrapper
+    public class ConditionalForwarderStatisticsJsonWrapper : ConditionalForwarderStatistics, IJsonWrapper, IEquatable<ConditionalForwarderStatistics>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for ConditionalValueConstraintExpression with unparsed JSON text; none of the
     /// typed properties can be used.
     /// </summary>
-    public class ConditionalValueConstraintExpressionJsonWrapper : ConditionalValueConstraintExpression, IJsonWrapper
+    public class ConditionalValueConstraintExpressionJsonWrapper : ConditionalValueConstraintExpression, IJsonWrapper, IEquatable<ConditionalValueConstraintExpression>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for ConfigOnboardingConflictRequest with raw JSON text; it is meant to be
     /// serialized through ToJson, not read field by field.
     /// </summary>
-    public class ConfigOnboardingConflictRequestJsonWrapper : ConfigOnboardingConflictRequest, IJsonWrapper
+    public class ConfigOnboardingConflictRequestJsonWrapper : ConfigOnboardingConflictRequest, IJsonWrapper, IEquatable<ConfigOnboardingConflictRequest>
     {
         private readonly string _jsonString;
 

@@ -8,7 +8,7 @@ using Newtonsoft.Json;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
     //This class is used to wrap a Json string. You should use the methid ToJson instead of the other properties in this class
-    public class ConfigOnboardingConflictStatusJsonWrapper : ConfigOnboardingConflictStatus, IJsonWrapper
+    public class ConfigOnboardingConflictStatusJsonWrapper : ConfigOnboardingConflictStatus, IJsonWrapper, IEquatable<ConfigOnboardingConflictStatus>
     {
         /// <summary>
         /// Holds the raw JSON text given to the constructor, returned as is from ToJson and

@@ -8,7 +8,7 @@ using Newtonsoft.Json;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
     //This class is used to wrap a Json string. You should use the methid ToJson instead of the other properties in this class
-    public class ConfigOnboardingErrorJsonWrapper : ConfigOnboardingError, IJsonWrapper
+    public class ConfigOnboardingErrorJsonWrapper : ConfigOnboardingError, IJsonWrapper, IEquatable<ConfigOnboardingError>
     {
         /// <summary>
         /// The raw JSON text supplied by the caller, returned exactly as it was given.

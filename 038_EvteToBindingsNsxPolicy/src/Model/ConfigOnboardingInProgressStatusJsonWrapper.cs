@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// ConfigOnboardingInProgressStatusJsonWrapper
     ///</summary>
     
-    public class ConfigOnboardingInProgressStatusJsonWrapper : ConfigOnboardingInProgressStatus, IJsonWrapper
+    public class ConfigOnboardingInProgressStatusJsonWrapper : ConfigOnboardingInProgressStatus, IJsonWrapper, IEquatable<ConfigOnboardingInProgressStatus>
     {
         
         /// <summary>

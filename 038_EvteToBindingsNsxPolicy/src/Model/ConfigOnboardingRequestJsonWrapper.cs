@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// ConfigOnboardingRequestJsonWrapper
     ///</summary>
     
-    public class ConfigOnboardingRequestJsonWrapper : ConfigOnboardingRequest, IJsonWrapper
+    public class ConfigOnboardingRequestJsonWrapper : ConfigOnboardingRequest, IJsonWrapper, IEquatable<ConfigOnboardingRequest>
     {
         
         /// <summary>

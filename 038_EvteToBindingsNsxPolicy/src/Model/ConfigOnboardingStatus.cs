@@ -358,7 +358,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// </summary>
 
 
-    public class ConfigOnboardingStatusJsonWrapper : ConfigOnboardingStatus, IJsonWrapper
+    public class ConfigOnboardingStatusJsonWrapper : ConfigOnboardingStatus, IJsonWrapper, IEquatable<ConfigOnboardingStatus>
     {
         /// <summary>
         /// The raw JSON text, stored unparsed.

@@ -309,7 +309,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// </summary>
 
     
-    public class ConfigOnboardingStatusDetailsJsonWrapper : ConfigOnboardingStatusDetails, IJsonWrapper
+    public class ConfigOnboardingStatusDetailsJsonWrapper : ConfigOnboardingStatusDetails, IJsonWrapper, IEquatable<ConfigOnboardingStatusDetails>
     {
         /// <summary>
         /// The raw JSON text as given. It is never parsed or checked, and null is accepted.

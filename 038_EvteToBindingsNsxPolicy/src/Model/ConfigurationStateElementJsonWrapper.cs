@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// A wrapper class for holding Json string.
     /// Only the <see cref="ConfigurationStateElement.ToJson()"/>, <see cref="ConfigurationStateElement.GetHashCode()"/> and equals would work.
     /// </summary>
-    public class ConfigurationStateElementJsonWrapper : global::EvteTo.Bindings.Nsx.Policy.Model.ConfigurationStateElement, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ConfigurationStateElementJsonWrapper : global::EvteTo.Bindings.Nsx.Policy.Model.ConfigurationStateElement, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<global::EvteTo.Bindings.Nsx.Policy.Model.ConfigurationStateElement>
     {
         /// <summary>
         /// data to wrap

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Used to communicate a JSON object string from and to Connection layer.
     /// Connection layer is not responsible for parsing/binding the string.
     /// </summary>
-    public class ConfigurationStateJsonWrapper : ConfigurationState, IJsonWrapper
+    public class ConfigurationStateJsonWrapper : ConfigurationState, IJsonWrapper, IEquatable<ConfigurationState>
     {
         /// <summary>
         /// This holds the raw JSON exactly as passed in. It is never parsed or checked, and it may

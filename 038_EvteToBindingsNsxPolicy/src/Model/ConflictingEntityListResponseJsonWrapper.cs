@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// A wrapper class for holding Json string.
     /// Only the <see cref="ConflictingEntityListResponse.ToJson()"/>, <see cref="ConflictingEntityListResponse.GetHashCode()"/> and equals would work.
     /// </summary>
-    public class ConflictingEntityListResponseJsonWrapper : global::EvteTo.Bindings.Nsx.Policy.Model.ConflictingEntityListResponse, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ConflictingEntityListResponseJsonWrapper : global::EvteTo.Bindings.Nsx.Policy.Model.ConflictingEntityListResponse, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<global::EvteTo.Bindings.Nsx.Policy.Model.ConflictingEntityListResponse>
     {
         /// <summary>
         /// data to wrap

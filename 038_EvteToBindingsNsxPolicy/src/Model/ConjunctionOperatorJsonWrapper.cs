@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// Wraps JSON text as a ConjunctionOperator; the text is returned as given and no property can
 	/// be read or written.
 	/// </summary>
-	public class ConjunctionOperatorJsonWrapper : ConjunctionOperator, IJsonWrapper {
+	public class ConjunctionOperatorJsonWrapper : ConjunctionOperator, IJsonWrapper, IEquatable<ConjunctionOperator> {
 		
 		private readonly string _jsonString;
 		

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// <summary>
 	/// Wraps ConnectedVpc JSON text; ToJson returns the text unchanged.
 	/// </summary>
-	public class ConnectedVpcJsonWrapper : ConnectedVpc, IJsonWrapper {
+	public class ConnectedVpcJsonWrapper : ConnectedVpc, IJsonWrapper, IEquatable<ConnectedVpc> {
 		
 		private readonly string _jsonString;
 		

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// <summary>
 	/// Holds raw request-body JSON; every filter property throws when used through this type.
 	/// </summary>
-	public class ConnectedVpcListRequestBodyJsonWrapper : ConnectedVpcListRequestBody, IJsonWrapper {
+	public class ConnectedVpcListRequestBodyJsonWrapper : ConnectedVpcListRequestBody, IJsonWrapper, IEquatable<ConnectedVpcListRequestBody> {
 		
 		private readonly string _jsonString;
 		

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Json string wrapper
     /// </summary>
     public class ConnectedVpcListResultJsonWrapper 
-    : ConnectedVpcListResult, IJsonWrapper
+    : ConnectedVpcListResult, IJsonWrapper, IEquatable<ConnectedVpcListResult>
     {
         /// <summary>
         /// Raw JSON kept unchanged and returned as-is by ToJson and GetJson.

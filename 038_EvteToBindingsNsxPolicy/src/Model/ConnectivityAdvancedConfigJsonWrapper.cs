@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Json string wrapper
     /// </summary>
     public class ConnectivityAdvancedConfigJsonWrapper 
-    : ConnectivityAdvancedConfig, IJsonWrapper
+    : ConnectivityAdvancedConfig, IJsonWrapper, IEquatable<ConnectivityAdvancedConfig>
     {
         /// <summary>
         /// The JSON text exactly as given, without parsing.

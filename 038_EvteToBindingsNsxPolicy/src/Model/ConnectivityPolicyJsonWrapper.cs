@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Object factory of ConnectivityPolicy
     /// </summary>
-    public class ConnectivityPolicyJsonWrapper : ConnectivityPolicy, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ConnectivityPolicyJsonWrapper : ConnectivityPolicy, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ConnectivityPolicy>
     {
 
         /// <summary>

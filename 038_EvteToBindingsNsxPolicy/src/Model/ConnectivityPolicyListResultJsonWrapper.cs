@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Object factory of ConnectivityPolicyListResult
     /// </summary>
-    public class ConnectivityPolicyListResultJsonWrapper : ConnectivityPolicyListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ConnectivityPolicyListResultJsonWrapper : ConnectivityPolicyListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ConnectivityPolicyListResult>
     {
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Object factory of ConsolidatedEffectiveIPAddressMemberListResult
     /// </summary>
-    public class ConsolidatedEffectiveIPAddressMemberListResultJsonWrapper : ConsolidatedEffectiveIPAddressMemberListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ConsolidatedEffectiveIPAddressMemberListResultJsonWrapper : ConsolidatedEffectiveIPAddressMemberListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ConsolidatedEffectiveIPAddressMemberListResult>
     {
 
         /// <summary>

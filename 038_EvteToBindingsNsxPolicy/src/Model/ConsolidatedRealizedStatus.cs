@@ -480,7 +480,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// and you would not need to traverse this object in any way other than to extract the original JSON string (of this object). This is an optimization for
     /// cases where SDK benefits (performance wise) by not Deserializing JSON.
     /// </summary>
-    public class ConsolidatedRealizedStatusJsonWrapper : ConsolidatedRealizedStatus , IJsonWrapper
+    public class ConsolidatedRealizedStatusJsonWrapper : ConsolidatedRealizedStatus , IJsonWrapper, IEquatable<ConsolidatedRealizedStatus>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given. ToJson, GetJson, Equals and GetHashCode all depend

@@ -266,7 +266,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// and you would not need to traverse this object in any way other than to extract the original JSON string (of this object). This is an optimization for
     /// cases where SDK benefits (performance wise) by not Deserializing JSON.
     /// </summary>
-    public class ConsolidatedStatusJsonWrapper : ConsolidatedStatus , IJsonWrapper
+    public class ConsolidatedStatusJsonWrapper : ConsolidatedStatus , IJsonWrapper, IEquatable<ConsolidatedStatus>
     {
         /// <summary>
         /// Holds the unparsed JSON text that this wrapper stands for.

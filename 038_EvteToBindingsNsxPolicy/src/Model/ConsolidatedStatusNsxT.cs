@@ -203,7 +203,7 @@ public override int GetHashCode()
 /// <summary>
 /// Wrapper class to represent Json
 /// </summary>
-public class ConsolidatedStatusNsxTJsonWrapper: ConsolidatedStatusNsxT, IJsonWrapper
+public class ConsolidatedStatusNsxTJsonWrapper: ConsolidatedStatusNsxT, IJsonWrapper, IEquatable<ConsolidatedStatusNsxT>
 {
        /// <summary>
         /// Json string

@@ -158,7 +158,7 @@ public override int GetHashCode()
 /// <summary>
 /// Wrapper class to represent Json
 /// </summary>
-public class ConsolidatedStatusPerEnforcementPointJsonWrapper: ConsolidatedStatusPerEnforcementPoint, IJsonWrapper
+public class ConsolidatedStatusPerEnforcementPointJsonWrapper: ConsolidatedStatusPerEnforcementPoint, IJsonWrapper, IEquatable<ConsolidatedStatusPerEnforcementPoint>
 {
        /// <summary>
         /// Json string

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Wraps a raw JSON text so it can stand where a ConstantFieldValue is expected; ToJson hands
     /// the text back unchanged instead of serializing properties.
     /// </summary>
-    public class ConstantFieldValueJsonWrapper : ConstantFieldValue, EvteTo.Binding.OpenApi.Model.IJsonWrapper { 
+    public class ConstantFieldValueJsonWrapper : ConstantFieldValue, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ConstantFieldValue> { 
         private readonly string _jsonString;
 
         public ConstantFieldValueJsonWrapper(string jsonString) {

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This is a wrapper class object of ConstraintExpression object which only takes input as a Json string. Meant to be used internally only. All properties methods are over-ridden to perform on the Json string. Some of these method are not supported. This is only created to support deserializing the Json input of sub-type objects.
     /// </summary>
-    public class ConstraintExpressionJsonWrapper : ConstraintExpression, IJsonWrapper
+    public class ConstraintExpressionJsonWrapper : ConstraintExpression, IJsonWrapper, IEquatable<ConstraintExpression>
     {
         /// <summary>
         /// The raw JSON is kept exactly as given and is what ToJson, GetJson, equality and hashing

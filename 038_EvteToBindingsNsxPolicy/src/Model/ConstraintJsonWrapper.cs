@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Carries raw JSON text where a Constraint is expected; every property throws and ToJson
     /// returns the stored text unchanged.
     /// </summary>
-    public class ConstraintJsonWrapper : Constraint, EvteTo.Binding.OpenApi.Model.IJsonWrapper { 
+    public class ConstraintJsonWrapper : Constraint, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Constraint> { 
         private readonly string _jsonString;
 
         /// <summary>

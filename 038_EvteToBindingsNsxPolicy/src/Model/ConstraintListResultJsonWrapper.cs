@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This is a wrapper class object of ConstraintListResult object which only takes input as a Json string. Meant to be used internally only. All properties methods are over-ridden to perform on the Json string. Some of these method are not supported. This is only created to support deserializing the Json input of sub-type objects.
     /// </summary>
-    public class ConstraintListResultJsonWrapper : ConstraintListResult, IJsonWrapper
+    public class ConstraintListResultJsonWrapper : ConstraintListResult, IJsonWrapper, IEquatable<ConstraintListResult>
     {
         /// <summary>
         /// Holds the raw JSON; the inherited Results field stays unset.

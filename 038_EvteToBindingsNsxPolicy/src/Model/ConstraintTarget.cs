@@ -285,7 +285,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps a Json string as a ConstraintTarget
     /// </summary>
-    public class ConstraintTargetJsonWrapper : ConstraintTarget, IJsonWrapper
+    public class ConstraintTargetJsonWrapper : ConstraintTarget, IJsonWrapper, IEquatable<ConstraintTarget>
     {
         private readonly string _jsonString;
 

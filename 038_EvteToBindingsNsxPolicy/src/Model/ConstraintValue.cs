@@ -220,7 +220,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps a Json string as a ConstraintValue
     /// </summary>
-    public class ConstraintValueJsonWrapper : ConstraintValue, IJsonWrapper
+    public class ConstraintValueJsonWrapper : ConstraintValue, IJsonWrapper, IEquatable<ConstraintValue>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// passed through without being parsed. Every property accessor throws NotSupportedException,
     /// so callers must go through ToJson or GetJson instead.
     /// </summary>
-    public class ContainerClusterStatusJsonWrapper : ContainerClusterStatus, IJsonWrapper
+    public class ContainerClusterStatusJsonWrapper : ContainerClusterStatus, IJsonWrapper, IEquatable<ContainerClusterStatus>
     {
         /// <summary>
         /// Held exactly as given and never checked, so it can be null or text that is not JSON at

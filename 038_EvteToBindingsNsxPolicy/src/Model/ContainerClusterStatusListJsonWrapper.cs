@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// A ContainerClusterStatusList that carries raw JSON text for pass-through; the text is never
     /// parsed.
     /// </summary>
-    public class ContainerClusterStatusListJsonWrapper : ContainerClusterStatusList, IJsonWrapper
+    public class ContainerClusterStatusListJsonWrapper : ContainerClusterStatusList, IJsonWrapper, IEquatable<ContainerClusterStatusList>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds one raw JSON text and stands in for a ContainerClusterSummary; ToJson, equality and
     /// hashing all work on that text, and every property throws.
     /// </summary>
-    public class ContainerClusterSummaryJsonWrapper : ContainerClusterSummary, IJsonWrapper
+    public class ContainerClusterSummaryJsonWrapper : ContainerClusterSummary, IJsonWrapper, IEquatable<ContainerClusterSummary>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds one raw JSON text in place of a ContainerConfiguration; serialization, equality and
     /// hashing use that text only.
     /// </summary>
-    public class ContainerConfigurationJsonWrapper : ContainerConfiguration, IJsonWrapper
+    public class ContainerConfigurationJsonWrapper : ContainerConfiguration, IJsonWrapper, IEquatable<ContainerConfiguration>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text for a ContextProfileAttributesMetadata; the Value and Key here throw on
     /// any access.
     /// </summary>
-    public class ContextProfileAttributesMetadataJsonWrapper : ContextProfileAttributesMetadata, IJsonWrapper
+    public class ContextProfileAttributesMetadataJsonWrapper : ContextProfileAttributesMetadata, IJsonWrapper, IEquatable<ContextProfileAttributesMetadata>
     {
         private readonly string _jsonString;
 

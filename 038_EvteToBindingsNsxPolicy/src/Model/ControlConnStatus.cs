@@ -308,7 +308,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// The wrapper holds raw JSON in place of typed fields. ToJson, Equals and GetHashCode work on
     /// that string, and the typed members throw.
     /// </summary>
-    public class ControlConnStatusJsonWrapper : ControlConnStatus, IJsonWrapper
+    public class ControlConnStatusJsonWrapper : ControlConnStatus, IJsonWrapper, IEquatable<ControlConnStatus>
     {
         private readonly string _jsonString;
 

@@ -292,7 +292,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// The wrapper carries raw JSON; only ToJson, GetJson, Equals and GetHashCode are usable.
     /// </summary>
-    public class CoreCountByEditionJsonWrapper : CoreCountByEdition, IJsonWrapper
+    public class CoreCountByEditionJsonWrapper : CoreCountByEdition, IJsonWrapper, IEquatable<CoreCountByEdition>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text and returns it unchanged from ToJson. Nothing is parsed, so the text is
     /// never checked.
     /// </summary>
-    public class CoreCountByFeatureJsonWrapper : CoreCountByFeature, IJsonWrapper
+    public class CoreCountByFeatureJsonWrapper : CoreCountByFeature, IJsonWrapper, IEquatable<CoreCountByFeature>
     {
         private readonly string _jsonString;
 

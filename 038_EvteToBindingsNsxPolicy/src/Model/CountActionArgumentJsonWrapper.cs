@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps raw JSON text, which ToJson returns unchanged.
     /// </summary>
-    public class CountActionArgumentJsonWrapper : CountActionArgument, IJsonWrapper
+    public class CountActionArgumentJsonWrapper : CountActionArgument, IJsonWrapper, IEquatable<CountActionArgument>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps raw JSON text, which ToJson returns as is.
     /// </summary>
-    public class CountActionConfigJsonWrapper : CountActionConfig, IJsonWrapper
+    public class CountActionConfigJsonWrapper : CountActionConfig, IJsonWrapper, IEquatable<CountActionConfig>
     {
         private readonly string _jsonString;
 

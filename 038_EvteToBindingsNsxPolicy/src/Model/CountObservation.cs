@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string for a count observation; the typed properties are unusable and all
     /// behavior comes from the string.
     /// </summary>
-    public class CountObservationJsonWrapper : CountObservation, IJsonWrapper 
+    public class CountObservationJsonWrapper : CountObservation, IJsonWrapper, IEquatable<CountObservation> 
     {
         private readonly string _jsonString;
 

@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of parsed fields; ToJson, equality and hashing all work on
     /// that string.
     /// </summary>
-    public class CounterResultJsonWrapper : CounterResult, IJsonWrapper 
+    public class CounterResultJsonWrapper : CounterResult, IJsonWrapper, IEquatable<CounterResult> 
     {
         private readonly string _jsonString;
 

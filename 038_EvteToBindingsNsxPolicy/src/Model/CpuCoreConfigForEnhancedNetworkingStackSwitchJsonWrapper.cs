@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// the payload travels unchanged and is never mapped onto typed members.
     /// </summary>
     public class CpuCoreConfigForEnhancedNetworkingStackSwitchJsonWrapper
-            : CpuCoreConfigForEnhancedNetworkingStackSwitch, IJsonWrapper {
+            : CpuCoreConfigForEnhancedNetworkingStackSwitch, IJsonWrapper, IEquatable<CpuCoreConfigForEnhancedNetworkingStackSwitch> {
         /// <summary>
         /// Set once in the constructor and returned as is by ToJson, GetJson and the equality
         /// members; it is not parsed or checked here.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Stands in for a CpuUsage by holding raw JSON text instead of typed figures.
     /// </summary>
     public class CpuUsageJsonWrapper
-            : CpuUsage, IJsonWrapper {
+            : CpuUsage, IJsonWrapper, IEquatable<CpuUsage> {
         private readonly string _jsonString;
 
         public CpuUsageJsonWrapper(string jsonString) {

@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// A json wrapper class that wraps a json string in an object so that this can be passed to a method that expect an object
     /// This class should never modify or interpret the _jsonString value and should just pass it through
     /// </summary>
-    public class CriterionJsonWrapper : Criterion, IJsonWrapper
+    public class CriterionJsonWrapper : Criterion, IJsonWrapper, IEquatable<Criterion>
     {
         /// <summary>
         /// Stored exactly as given and never parsed, so the string may hold JSON that does not

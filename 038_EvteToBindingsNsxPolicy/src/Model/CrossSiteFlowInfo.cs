@@ -563,7 +563,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// A json wrapper class that wraps a json string in an object so that this can be passed to a method that expect an object
     /// This class should never modify or interpret the _jsonString value and should just pass it through
     /// </summary>
-    public class CrossSiteFlowInfoJsonWrapper : CrossSiteFlowInfo, IJsonWrapper
+    public class CrossSiteFlowInfoJsonWrapper : CrossSiteFlowInfo, IJsonWrapper, IEquatable<CrossSiteFlowInfo>
     {
         /// <summary>
         /// Raw JSON is kept as is. None of the base fields are filled from it, so the base getters

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This is a wrapper class to wrap json string as CsrExtensions.  This wrapper allows direct use of JSON string (without serialization). This is useful as partner does not have to perform deserialization and serialization resulting in performance improvement.
     /// </summary>
-    public class CsrExtensionsJsonWrapper : CsrExtensions, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class CsrExtensionsJsonWrapper : CsrExtensions, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<CsrExtensions>
     {
         /// <summary>
         /// Kept exactly as passed in. The text is not parsed or checked, and null is accepted.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This is a wrapper class to wrap json string as CsvListResult.  This wrapper allows direct use of JSON string (without serialization). This is useful as partner does not have to perform deserialization and serialization resulting in performance improvement.
     /// </summary>
-    public class CsvListResultJsonWrapper : CsvListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class CsvListResultJsonWrapper : CsvListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<CsvListResult>
     {
         /// <summary>
         /// The JSON text is stored as given, without parsing or validation, and null is accepted.

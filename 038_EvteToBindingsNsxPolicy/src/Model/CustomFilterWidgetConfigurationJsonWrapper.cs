@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// A wrapper over the class {CustomFilterWidgetConfiguration} which is also of type {IJsonWrapper}
     /// This class will only be used when we want to wrap the JSON string into a Model Type. Please be careful while using - type safety is not available in this class 
     /// </summary>
-    public class CustomFilterWidgetConfigurationJsonWrapper : CustomFilterWidgetConfiguration, IJsonWrapper
+    public class CustomFilterWidgetConfigurationJsonWrapper : CustomFilterWidgetConfiguration, IJsonWrapper, IEquatable<CustomFilterWidgetConfiguration>
     {
         private readonly string _jsonString;
 

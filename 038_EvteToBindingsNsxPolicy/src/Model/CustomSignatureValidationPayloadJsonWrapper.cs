@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Payload for custom signature validation.
     /// </summary>
-    public class CustomSignatureValidationPayloadJsonWrapper : CustomSignatureValidationPayload, IJsonWrapper
+    public class CustomSignatureValidationPayloadJsonWrapper : CustomSignatureValidationPayload, IJsonWrapper, IEquatable<CustomSignatureValidationPayload>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; it is returned unchanged and is not parsed or

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Custom widget that display custom data for a widget
     /// </summary>
-    public class CustomWidgetConfigurationJsonWrapper : CustomWidgetConfiguration, IJsonWrapper
+    public class CustomWidgetConfigurationJsonWrapper : CustomWidgetConfiguration, IJsonWrapper, IEquatable<CustomWidgetConfiguration>
     {
         /// <summary>
         /// Raw JSON kept verbatim; it is never parsed, so it may not even be valid JSON.

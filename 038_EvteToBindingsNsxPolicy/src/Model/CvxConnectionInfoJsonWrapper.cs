@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a JSON string as is, so it can stand in for a CvxConnectionInfo and be sent without
     /// being parsed into typed fields.
     /// </summary>
-    public class CvxConnectionInfoJsonWrapper : CvxConnectionInfo, IJsonWrapper
+    public class CvxConnectionInfoJsonWrapper : CvxConnectionInfo, IJsonWrapper, System.IEquatable<CvxConnectionInfo>
     {
         private readonly string _jsonString;
         public CvxConnectionInfoJsonWrapper(string jsonString)

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Base Class for Dns Forwarder Statistics 
     /// </summary>
 
-    public class DNSForwarderStatisticsPerEnforcementPointJsonWrapper : DNSForwarderStatisticsPerEnforcementPoint, IJsonWrapper { 
+    public class DNSForwarderStatisticsPerEnforcementPointJsonWrapper : DNSForwarderStatisticsPerEnforcementPoint, IJsonWrapper, IEquatable<DNSForwarderStatisticsPerEnforcementPoint> { 
         /// <summary>
         /// Raw backend JSON; ToJson, equality and hashing all use only this.
         /// </summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds a raw JSON string in place of a typed status object. Every typed property throws, so
     /// callers may only read it back through ToJson or GetJson.
     /// </summary>
-    public class DNSForwarderStatusPerEnforcementPointJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.DNSForwarderStatusPerEnforcementPoint, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class DNSForwarderStatusPerEnforcementPointJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.DNSForwarderStatusPerEnforcementPoint, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.Nsx.Policy.Model.DNSForwarderStatusPerEnforcementPoint> {
 
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON for a DataCounter so it can be sent on without being mapped to counter
     /// fields.
     /// </summary>
-    public class DataCounterJsonWrapper : DataCounter, IJsonWrapper
+    public class DataCounterJsonWrapper : DataCounter, IJsonWrapper, System.IEquatable<DataCounter>
     {
         private readonly string _jsonString;
         public DataCounterJsonWrapper(string jsonString)

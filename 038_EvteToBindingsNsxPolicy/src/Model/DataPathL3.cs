@@ -588,7 +588,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This class carries a ready-made JSON text in place of field values. Serialization, equality
     /// and hashing all work from that text, and the counters are never filled in.
     /// </summary>
-    public class DataPathL3JsonWrapper : DataPathL3, IJsonWrapper
+    public class DataPathL3JsonWrapper : DataPathL3, IJsonWrapper, IEquatable<DataPathL3>
     {
         private readonly string _jsonString;
 

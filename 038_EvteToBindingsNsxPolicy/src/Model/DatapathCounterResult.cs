@@ -217,7 +217,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class wraps the response body when the response content type is not application/json
     /// </summary>
-    public class DatapathCounterResultJsonWrapper : DatapathCounterResult, IJsonWrapper
+    public class DatapathCounterResultJsonWrapper : DatapathCounterResult, IJsonWrapper, IEquatable<DatapathCounterResult>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// For example, the return type is Object.
     /// </summary>
     /// <exclude/>
-    public class DatapathModuleCounterJsonWrapper : DatapathModuleCounter, IJsonWrapper
+    public class DatapathModuleCounterJsonWrapper : DatapathModuleCounter, IJsonWrapper, IEquatable<DatapathModuleCounter>
     {
         // Inner variable to store the raw json string
         private readonly string _jsonString;

@@ -13,7 +13,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class DatapathPacketDropsJsonWrapper : DatapathPacketDrops, IJsonWrapper
+    public class DatapathPacketDropsJsonWrapper : DatapathPacketDrops, IJsonWrapper, IEquatable<DatapathPacketDrops>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class DatapathStatsActionArgumentJsonWrapper : DatapathStatsActionArgument, IJsonWrapper
+    public class DatapathStatsActionArgumentJsonWrapper : DatapathStatsActionArgument, IJsonWrapper, IEquatable<DatapathStatsActionArgument>
     {
         private readonly string _jsonString;
 

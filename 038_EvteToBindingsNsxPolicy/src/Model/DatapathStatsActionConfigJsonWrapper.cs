@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text for a DatapathStatsActionConfig; the text is kept as given and is what
     /// ToJson returns, so serialization never goes through the typed properties.
     /// </summary>
-    public class DatapathStatsActionConfigJsonWrapper : DatapathStatsActionConfig, IJsonWrapper
+    public class DatapathStatsActionConfigJsonWrapper : DatapathStatsActionConfig, IJsonWrapper, IEquatable<DatapathStatsActionConfig>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text for a DatapathStatsResult; ToJson returns the text unchanged and no
     /// field is parsed.
     /// </summary>
-    public class DatapathStatsResultJsonWrapper : DatapathStatsResult, IJsonWrapper
+    public class DatapathStatsResultJsonWrapper : DatapathStatsResult, IJsonWrapper, IEquatable<DatapathStatsResult>
     {
         private readonly string _jsonString;
         /// <summary>

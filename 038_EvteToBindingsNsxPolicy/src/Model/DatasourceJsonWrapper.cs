@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text for a Datasource; ToJson returns it unchanged and the typed properties
     /// are never used.
     /// </summary>
-    public class DatasourceJsonWrapper : Datasource, IJsonWrapper
+    public class DatasourceJsonWrapper : Datasource, IJsonWrapper, IEquatable<Datasource>
     {
         private readonly string _jsonString;
 

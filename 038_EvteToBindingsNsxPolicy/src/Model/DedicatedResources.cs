@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Carries raw JSON text in place of parsed fields; ToJson returns the text unchanged.
     /// </summary>
-    public class DedicatedResourcesJsonWrapper : DedicatedResources, IJsonWrapper {
+    public class DedicatedResourcesJsonWrapper : DedicatedResources, IJsonWrapper, IEquatable<DedicatedResources> {
 
         private readonly string _jsonString;
 

@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Wraps a JSON string that is never parsed. Value and Alias throw when read through this type.
     /// </summary>
-    public class DefaultFilterValueJsonWrapper : DefaultFilterValue, IJsonWrapper {
+    public class DefaultFilterValueJsonWrapper : DefaultFilterValue, IJsonWrapper, IEquatable<DefaultFilterValue> {
 
         private readonly string _jsonString;
 

@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Holds raw JSON text; the list property on this type always throws.
     /// </summary>
-    public class DependentServicesJsonWrapper : DependentServices, IJsonWrapper {
+    public class DependentServicesJsonWrapper : DependentServices, IJsonWrapper, IEquatable<DependentServices> {
 
         private readonly string _jsonString;
 

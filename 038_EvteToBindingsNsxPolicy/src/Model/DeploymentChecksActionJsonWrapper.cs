@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <br/>
     /// New logic is where Json.Net is not used, which is needed for better performance.
     /// </summary>
-    public class DeploymentChecksActionJsonWrapper: DeploymentChecksAction, IJsonWrapper
+    public class DeploymentChecksActionJsonWrapper: DeploymentChecksAction, IJsonWrapper, IEquatable<DeploymentChecksAction>
     {
         /// <summary>
         /// The raw JSON, kept as given. This wrapper never parses it.

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <br/>
     /// New logic is where Json.Net is not used, which is needed for better performance.
     /// </summary>
-    public class DeploymentChecksExecutionRequiredResultJsonWrapper: DeploymentChecksExecutionRequiredResult, IJsonWrapper
+    public class DeploymentChecksExecutionRequiredResultJsonWrapper: DeploymentChecksExecutionRequiredResult, IJsonWrapper, IEquatable<DeploymentChecksExecutionRequiredResult>
     {
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// DeploymentChecksStatusJsonWrapper Wrapper around Json string
     /// </summary>
-    public partial class DeploymentChecksStatusJsonWrapper : DeploymentChecksStatus, IJsonWrapper
+    public partial class DeploymentChecksStatusJsonWrapper : DeploymentChecksStatus, IJsonWrapper, IEquatable<DeploymentChecksStatus>
     {
         /// <summary>
         /// The raw JSON is held as given and never parsed, so a null or malformed string is kept

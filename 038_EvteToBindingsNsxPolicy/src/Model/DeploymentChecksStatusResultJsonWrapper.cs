@@ -13,7 +13,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public partial class DeploymentChecksStatusResultJsonWrapper : DeploymentChecksStatusResult, IJsonWrapper
+    public partial class DeploymentChecksStatusResultJsonWrapper : DeploymentChecksStatusResult, IJsonWrapper, IEquatable<DeploymentChecksStatusResult>
     {
         /// <summary>
         /// Stored untouched; the wrapper never parses it into Results.

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// DeploymentProgressStatusJsonWrapper Wrapper around Json string
     /// </summary>
-    public partial class DeploymentProgressStatusJsonWrapper : DeploymentProgressStatus, IJsonWrapper
+    public partial class DeploymentProgressStatusJsonWrapper : DeploymentProgressStatus, IJsonWrapper, IEquatable<DeploymentProgressStatus>
     {
         /// <summary>
         /// Raw JSON text is kept as the sole state; every typed property below throws instead of

@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// DeploymentRegistry JSON wrapper
     /// </summary>
-    public class DeploymentRegistryJsonWrapper : DeploymentRegistry, IJsonWrapper
+    public class DeploymentRegistryJsonWrapper : DeploymentRegistry, IJsonWrapper, IEquatable<DeploymentRegistry>
     {
         /// <summary>
         /// Kept exactly as given. ToJson, Equals and GetHashCode all work from this string instead

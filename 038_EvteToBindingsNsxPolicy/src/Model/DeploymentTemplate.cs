@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// DeploymentTemplate JSON wrapper
     /// </summary>
-    public class DeploymentTemplateJsonWrapper : DeploymentTemplate, IJsonWrapper
+    public class DeploymentTemplateJsonWrapper : DeploymentTemplate, IJsonWrapper, IEquatable<DeploymentTemplate>
     {
         /// <summary>
         /// The raw JSON is kept and used for ToJson, equality and hashing in place of the fields.

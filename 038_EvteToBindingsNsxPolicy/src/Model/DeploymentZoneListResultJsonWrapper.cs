@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Paged collection of DeploymentZone instances
     /// </summary>
-    public class DeploymentZoneListResultJsonWrapper : DeploymentZoneListResult, IJsonWrapper
+    public class DeploymentZoneListResultJsonWrapper : DeploymentZoneListResult, IJsonWrapper, IEquatable<DeploymentZoneListResult>
     {
         private readonly string _jsonString;
 

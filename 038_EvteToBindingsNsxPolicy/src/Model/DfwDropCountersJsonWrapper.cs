@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// DFW Drop Counters which are collected on a per VIF-per Interval basis and does not include counters from previous intervals. Counters may decrease in value as VIFs were disconnected and connected.
     /// </summary>
-    public class DfwDropCountersJsonWrapper : DfwDropCounters, IJsonWrapper
+    public class DfwDropCountersJsonWrapper : DfwDropCounters, IJsonWrapper, IEquatable<DfwDropCounters>
     {
         private readonly string _jsonString;
 

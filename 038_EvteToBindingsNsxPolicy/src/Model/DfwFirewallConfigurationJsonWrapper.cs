@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of parsed fields; ToJson returns the string as given,
     /// without re-serializing.
     /// </summary>
-    public class DfwFirewallConfigurationJsonWrapper : DfwFirewallConfiguration, IJsonWrapper
+    public class DfwFirewallConfigurationJsonWrapper : DfwFirewallConfiguration, IJsonWrapper, IEquatable<DfwFirewallConfiguration>
     {
         private readonly string _jsonString;
 

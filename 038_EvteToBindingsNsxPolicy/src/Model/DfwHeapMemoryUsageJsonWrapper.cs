@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a DfwHeapMemoryUsage whose content is held only as raw JSON text. Every typed
     /// property throws, so callers must read the text through ToJson or GetJson.
     /// </summary>
-    public class DfwHeapMemoryUsageJsonWrapper : DfwHeapMemoryUsage, IJsonWrapper
+    public class DfwHeapMemoryUsageJsonWrapper : DfwHeapMemoryUsage, IJsonWrapper, IEquatable<DfwHeapMemoryUsage>
     {
         /// <summary>
         /// Set once in the constructor and never parsed, so ToJson, equality and hashing all work

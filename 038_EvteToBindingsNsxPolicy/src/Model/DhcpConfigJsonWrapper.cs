@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// DHCP server configuration
     /// </summary>
-    public class DhcpConfigJsonWrapper : DhcpConfig, IJsonWrapper
+    public class DhcpConfigJsonWrapper : DhcpConfig, IJsonWrapper, IEquatable<DhcpConfig>
     {
         private readonly string _jsonString;
 

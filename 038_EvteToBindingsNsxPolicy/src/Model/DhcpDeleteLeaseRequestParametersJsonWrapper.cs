@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a DhcpDeleteLeaseRequestParameters whose content is held only as raw JSON
     /// text. The typed Mac and Ip throw, and the text is the only content.
     /// </summary>
-    public class DhcpDeleteLeaseRequestParametersJsonWrapper : DhcpDeleteLeaseRequestParameters, IJsonWrapper
+    public class DhcpDeleteLeaseRequestParametersJsonWrapper : DhcpDeleteLeaseRequestParameters, IJsonWrapper, IEquatable<DhcpDeleteLeaseRequestParameters>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   /// to create clients of generic component APIs, where it is impossible to define known hierarchical client structure
   /// and client shall handle json as string manually.
   /// </summary>
-  public class DhcpDeleteLeasesJsonWrapper : DhcpDeleteLeases, IJsonWrapper
+  public class DhcpDeleteLeasesJsonWrapper : DhcpDeleteLeases, IJsonWrapper, System.IEquatable<DhcpDeleteLeases>
   {
 
     private readonly string _jsonString;

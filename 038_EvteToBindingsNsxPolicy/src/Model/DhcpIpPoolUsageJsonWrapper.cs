@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// None of the properties are used in any way.
     /// </summary>
     
-    public class DhcpIpPoolUsageJsonWrapper : DhcpIpPoolUsage, IJsonWrapper {
+    public class DhcpIpPoolUsageJsonWrapper : DhcpIpPoolUsage, IJsonWrapper, IEquatable<DhcpIpPoolUsage> {
 
         /// <summary>
         /// Held as given and returned unchanged by ToJson and GetJson, so the text sent is exactly

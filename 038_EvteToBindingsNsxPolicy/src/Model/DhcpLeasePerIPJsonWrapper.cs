@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// None of the properties are used in any way.
     /// </summary>
     
-    public class DhcpLeasePerIPJsonWrapper : DhcpLeasePerIP, IJsonWrapper {
+    public class DhcpLeasePerIPJsonWrapper : DhcpLeasePerIP, IJsonWrapper, IEquatable<DhcpLeasePerIP> {
 
         /// <summary>
         /// Kept verbatim; ToJson and GetJson both return it without parsing or checking.

@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw server JSON unchanged. The typed properties are not filled in, and ToJson
     /// returns the original text.
     /// </summary>
-    public class DhcpRelayConfigJsonWrapper : DhcpRelayConfig, IJsonWrapper
+    public class DhcpRelayConfigJsonWrapper : DhcpRelayConfig, IJsonWrapper, IEquatable<DhcpRelayConfig>
     {
         private readonly string _jsonString;
 

@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds the page's server JSON verbatim. Its typed members are not filled in from that text.
     /// </summary>
-    public class DhcpRelayConfigListResultJsonWrapper : DhcpRelayConfigListResult, IJsonWrapper
+    public class DhcpRelayConfigListResultJsonWrapper : DhcpRelayConfigListResult, IJsonWrapper, IEquatable<DhcpRelayConfigListResult>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This is wrapper class for class `DhcpServerAdditionalConfig`. 
     /// It encapsulates the Json string that is passed in through the constructor call. 
     /// </summary>
-    public class DhcpServerAdditionalConfigJsonWrapper : DhcpServerAdditionalConfig, IJsonWrapper
+    public class DhcpServerAdditionalConfigJsonWrapper : DhcpServerAdditionalConfig, IJsonWrapper, IEquatable<DhcpServerAdditionalConfig>
     {
         /// <summary>
         /// The raw JSON text as given to the constructor; it is never parsed, checked or

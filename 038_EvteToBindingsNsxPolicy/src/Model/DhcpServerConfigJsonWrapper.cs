@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This is wrapper class for class `DhcpServerConfig`. 
     /// It encapsulates the Json string that is passed in through the constructor call. 
     /// </summary>
-    public class DhcpServerConfigJsonWrapper : DhcpServerConfig, IJsonWrapper
+    public class DhcpServerConfigJsonWrapper : DhcpServerConfig, IJsonWrapper, IEquatable<DhcpServerConfig>
     {
         /// <summary>
         /// The raw JSON text as given to the constructor; it is never parsed, checked or

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// DHCP server status.
     /// </summary>
-    public class DhcpServerStatusJsonWrapper : Model.DhcpServerStatus, IJsonWrapper
+    public class DhcpServerStatusJsonWrapper : Model.DhcpServerStatus, IJsonWrapper, IEquatable<Model.DhcpServerStatus>
     {
         /// <summary>
         /// The raw JSON is held exactly as it was given; no parsing or checking is done.

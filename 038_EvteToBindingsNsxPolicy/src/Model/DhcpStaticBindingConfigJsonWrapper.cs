@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Subclass of Policy Static binding config
     /// </summary>
-    public class DhcpStaticBindingConfigJsonWrapper : Model.DhcpStaticBindingConfig, IJsonWrapper
+    public class DhcpStaticBindingConfigJsonWrapper : Model.DhcpStaticBindingConfig, IJsonWrapper, IEquatable<Model.DhcpStaticBindingConfig>
     {
         private readonly string _jsonString;
 

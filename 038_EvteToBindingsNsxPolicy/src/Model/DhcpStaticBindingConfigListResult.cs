@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Json wrapper for DhcpStaticBindingConfigListResult. This class is used if the json string is available but it has not been
     /// deserialized yet
     /// </summary>
-    public class DhcpStaticBindingConfigListResultJsonWrapper :  DhcpStaticBindingConfigListResult, IJsonWrapper {
+    public class DhcpStaticBindingConfigListResultJsonWrapper :  DhcpStaticBindingConfigListResult, IJsonWrapper, IEquatable<DhcpStaticBindingConfigListResult> {
         public DhcpStaticBindingConfigListResultJsonWrapper(string jsonString) {
           
 

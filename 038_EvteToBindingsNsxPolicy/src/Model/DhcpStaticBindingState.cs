@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Json wrapper for DhcpStaticBindingState. This class is used if the json string is available but it has not been
     /// deserialized yet
     /// </summary>
-    public class DhcpStaticBindingStateJsonWrapper :  DhcpStaticBindingState, IJsonWrapper {
+    public class DhcpStaticBindingStateJsonWrapper :  DhcpStaticBindingState, IJsonWrapper, IEquatable<DhcpStaticBindingState> {
         public DhcpStaticBindingStateJsonWrapper(string jsonString) {
             _jsonString = jsonString;
         }

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// hidden with 'new' and throw NotSupportedException. Equality, hashing and ToJson work on the
     /// stored string.
     /// </summary>
-    public class DhcpStatisticsJsonWrapper : DhcpStatistics, IJsonWrapper {
+    public class DhcpStatisticsJsonWrapper : DhcpStatistics, IJsonWrapper, IEquatable<DhcpStatistics> {
 
     
         /// <summary>

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// 2) Special Cases. An API might not (yet) have a work-around and might
     /// settle for raw JSON in given location.
     /// </summary>
-    public class DhcpV4OptionsJsonWrapper : DhcpV4Options, IJsonWrapper {
+    public class DhcpV4OptionsJsonWrapper : DhcpV4Options, IJsonWrapper, System.IEquatable<DhcpV4Options> {
         /// <summary>
         /// Original text as JSON string
         /// </summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a DhcpV4StaticBindingConfig as its raw JSON text, so JSON from elsewhere can be passed
     /// along without being parsed into typed fields.
     /// </summary>
-    public class DhcpV4StaticBindingConfigJsonWrapper : DhcpV4StaticBindingConfig, IJsonWrapper
+    public class DhcpV4StaticBindingConfigJsonWrapper : DhcpV4StaticBindingConfig, IJsonWrapper, IEquatable<DhcpV4StaticBindingConfig>
     {
         private readonly string _jsonString;
 

@@ -485,7 +485,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class was added to store the json string.
     /// </summary>
-    public class DhcpV6LeaseJsonWrapper : DhcpV6Lease, IJsonWrapper
+    public class DhcpV6LeaseJsonWrapper : DhcpV6Lease, IJsonWrapper, IEquatable<DhcpV6Lease>
     {
         private readonly string _jsonString;
         /// <summary>

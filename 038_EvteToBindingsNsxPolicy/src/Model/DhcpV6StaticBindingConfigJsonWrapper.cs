@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A wrapper class to wrap json strings into child class of <see cref="DhcpV6StaticBindingConfig"/> 
     /// </summary>       
-    public class DhcpV6StaticBindingConfigJsonWrapper : DhcpV6StaticBindingConfig, IJsonWrapper
+    public class DhcpV6StaticBindingConfigJsonWrapper : DhcpV6StaticBindingConfig, IJsonWrapper, IEquatable<DhcpV6StaticBindingConfig>
     {
         private readonly string _jsonString;
 

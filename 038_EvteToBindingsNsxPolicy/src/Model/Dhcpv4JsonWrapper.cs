@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// 2) Special Cases. An API might not (yet) have a work-around and might
     /// settle for raw JSON in given location.
     /// </summary>
-    public class Dhcpv4JsonWrapper : Dhcpv4, IJsonWrapper {
+    public class Dhcpv4JsonWrapper : Dhcpv4, IJsonWrapper, System.IEquatable<Dhcpv4> {
         /// <summary>
         /// Original text as JSON string
         /// </summary>

@@ -6,7 +6,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class Dhcpv6HeaderJsonWrapper : Dhcpv6Header, IJsonWrapper
+    public class Dhcpv6HeaderJsonWrapper : Dhcpv6Header, IJsonWrapper, IEquatable<Dhcpv6Header>
     {
         private readonly string _jsonString;
 

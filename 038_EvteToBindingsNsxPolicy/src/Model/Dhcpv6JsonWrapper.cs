@@ -6,7 +6,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class Dhcpv6JsonWrapper : Dhcpv6, IJsonWrapper
+    public class Dhcpv6JsonWrapper : Dhcpv6, IJsonWrapper, IEquatable<Dhcpv6>
     {
         private readonly string _jsonString;
 

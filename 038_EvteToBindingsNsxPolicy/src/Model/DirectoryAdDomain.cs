@@ -297,7 +297,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// Holds a JSON string and returns it unchanged from ToJson. The properties below throw on any
   /// access, so the JSON can only be reached through ToJson or GetJson.
   /// </summary>
-  public class DirectoryAdDomainJsonWrapper : DirectoryAdDomain, IJsonWrapper {
+  public class DirectoryAdDomainJsonWrapper : DirectoryAdDomain, IJsonWrapper, IEquatable<DirectoryAdDomain> {
     private readonly string _jsonString;
 
     public DirectoryAdDomainJsonWrapper(string jsonString) {

@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// Holds JSON text and returns it unchanged from ToJson; the properties throw so the model fields
   /// are never used.
   /// </summary>
-  public class DirectoryAdGroupJsonWrapper : DirectoryAdGroup, IJsonWrapper {
+  public class DirectoryAdGroupJsonWrapper : DirectoryAdGroup, IJsonWrapper, IEquatable<DirectoryAdGroup> {
     private readonly string _jsonString;
 
     public DirectoryAdGroupJsonWrapper(string jsonString) {

@@ -343,7 +343,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This wraps a raw JSON string of a DirectoryDomain. ToJson returns it unchanged, and all
     /// typed members throw.
     /// </summary>
-    public class DirectoryDomainJsonWrapper : DirectoryDomain, IJsonWrapper 
+    public class DirectoryDomainJsonWrapper : DirectoryDomain, IJsonWrapper, IEquatable<DirectoryDomain> 
     {
         private readonly string _jsonString;
 

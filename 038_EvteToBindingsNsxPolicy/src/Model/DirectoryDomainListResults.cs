@@ -217,7 +217,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This wraps a raw JSON string of a page of results. ToJson returns it unchanged, and Results
     /// throws.
     /// </summary>
-    public class DirectoryDomainListResultsJsonWrapper : DirectoryDomainListResults, IJsonWrapper 
+    public class DirectoryDomainListResultsJsonWrapper : DirectoryDomainListResults, IJsonWrapper, IEquatable<DirectoryDomainListResults> 
     {
         private readonly string _jsonString;
 

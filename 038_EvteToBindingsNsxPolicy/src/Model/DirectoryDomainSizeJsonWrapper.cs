@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 /// <summary>
 /// Size of a directory domain
 /// </summary>
-public class DirectoryDomainSizeJsonWrapper : DirectoryDomainSize, IJsonWrapper   {
+public class DirectoryDomainSizeJsonWrapper : DirectoryDomainSize, IJsonWrapper, IEquatable<DirectoryDomainSize>   {
 
     /// <summary>
     /// The string is kept exactly as given and is never parsed or checked, so malformed or null

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 /// <summary>
 /// Directory Syncing Settings
 /// </summary>
-public class DirectoryDomainSyncSettingsJsonWrapper : DirectoryDomainSyncSettings, IJsonWrapper   {
+public class DirectoryDomainSyncSettingsJsonWrapper : DirectoryDomainSyncSettings, IJsonWrapper, IEquatable<DirectoryDomainSyncSettings>   {
 
     /// <summary>
     /// The string is stored unparsed, so its field values are never range-checked.

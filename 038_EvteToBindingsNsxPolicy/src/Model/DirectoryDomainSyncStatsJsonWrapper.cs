@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This holds raw JSON text in place of parsed fields, and it takes the place of a
     /// DirectoryDomainSyncStats wherever one is expected.
     /// </summary>
-    public class DirectoryDomainSyncStatsJsonWrapper : DirectoryDomainSyncStats, IJsonWrapper
+    public class DirectoryDomainSyncStatsJsonWrapper : DirectoryDomainSyncStats, IJsonWrapper, IEquatable<DirectoryDomainSyncStats>
     {
         private readonly String _jsonString;
         /// <summary>

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Carries a raw JSON string in place of parsed fields. Serialization, equality and hashing all
     /// work on the string.
     /// </summary>
-    public class DirectoryEventLogServerJsonWrapper : DirectoryEventLogServer, IJsonWrapper
+    public class DirectoryEventLogServerJsonWrapper : DirectoryEventLogServer, IJsonWrapper, IEquatable<DirectoryEventLogServer>
     {
         private readonly string _jsonString;
 

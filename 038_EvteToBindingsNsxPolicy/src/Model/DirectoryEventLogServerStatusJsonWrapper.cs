@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Wraps raw JSON text for a status. Every property accessor throws, and ToJson, equality and
     /// hashing use only the text.
     /// </summary>
-    public class DirectoryEventLogServerStatusJsonWrapper : DirectoryEventLogServerStatus, IJsonWrapper
+    public class DirectoryEventLogServerStatusJsonWrapper : DirectoryEventLogServerStatus, IJsonWrapper, IEquatable<DirectoryEventLogServerStatus>
     {
         private readonly string _jsonString;
 

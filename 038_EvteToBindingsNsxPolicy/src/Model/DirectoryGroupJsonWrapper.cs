@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries JSON text unchanged; the typed properties are hidden and throw, so the text is the
     /// only content.
     /// </summary>
-    public class DirectoryGroupJsonWrapper : DirectoryGroup, IJsonWrapper
+    public class DirectoryGroupJsonWrapper : DirectoryGroup, IJsonWrapper, System.IEquatable<DirectoryGroup>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON list unchanged; Results is hidden and throws, so only the text is
     /// meaningful.
     /// </summary>
-    public class DirectoryGroupListResultsJsonWrapper : DirectoryGroupListResults, IJsonWrapper
+    public class DirectoryGroupListResultsJsonWrapper : DirectoryGroupListResults, IJsonWrapper, System.IEquatable<DirectoryGroupListResults>
     {
         private readonly string _jsonString;
 

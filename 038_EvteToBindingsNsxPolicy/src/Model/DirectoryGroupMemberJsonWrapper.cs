@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON wrapper class for DirectoryGroupMember model
     /// </summary>
-    public class DirectoryGroupMemberJsonWrapper : DirectoryGroupMember, IJsonWrapper
+    public class DirectoryGroupMemberJsonWrapper : DirectoryGroupMember, IJsonWrapper, IEquatable<DirectoryGroupMember>
     {
         /// <summary>
         /// Every output and comparison of the wrapper comes from this text.

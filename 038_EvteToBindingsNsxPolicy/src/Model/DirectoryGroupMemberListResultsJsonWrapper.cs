@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON wrapper class for DirectoryGroupMemberListResults model
     /// </summary>
-    public class DirectoryGroupMemberListResultsJsonWrapper : DirectoryGroupMemberListResults, IJsonWrapper
+    public class DirectoryGroupMemberListResultsJsonWrapper : DirectoryGroupMemberListResults, IJsonWrapper, IEquatable<DirectoryGroupMemberListResults>
     {
         private readonly string _jsonString;
 	    

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
      /// Holds a JSON text in place of field values, so it can travel wherever a DirectoryLdapServer
      /// is expected without parsing.
      /// </summary>
-     public class DirectoryLdapServerJsonWrapper : DirectoryLdapServer, IJsonWrapper
+     public class DirectoryLdapServerJsonWrapper : DirectoryLdapServer, IJsonWrapper, IEquatable<DirectoryLdapServer>
      {
         private readonly string _jsonString;
         /// <summary>

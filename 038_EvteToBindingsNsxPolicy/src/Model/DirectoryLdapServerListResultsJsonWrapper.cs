@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// LDAP server list  Query result containing a paginated list of LDAP servers.
     /// </summary>
-    public class DirectoryLdapServerListResultsJsonWrapper : DirectoryLdapServerListResults, IJsonWrapper 
+    public class DirectoryLdapServerListResultsJsonWrapper : DirectoryLdapServerListResults, IJsonWrapper, IEquatable<DirectoryLdapServerListResults> 
     {
         /// <summary>
         /// Holds the JSON text exactly as given; every member below reads from this string rather

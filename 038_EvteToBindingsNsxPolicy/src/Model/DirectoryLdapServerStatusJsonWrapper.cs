@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Directory Service LDAP server status The directory service status indicating whether it is in sync or there was an error during replication.
     /// </summary>
-    public class DirectoryLdapServerStatusJsonWrapper : DirectoryLdapServerStatus, IJsonWrapper 
+    public class DirectoryLdapServerStatusJsonWrapper : DirectoryLdapServerStatus, IJsonWrapper, IEquatable<DirectoryLdapServerStatus> 
     {
         /// <summary>
         /// Holds the JSON text exactly as given; every member below reads from this string rather

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Directory Container On Domain OrgnaisationalUnit
     /// </summary>
-    public class DirectoryOrgUnitJsonWrapper : DirectoryOrgUnit, IJsonWrapper 
+    public class DirectoryOrgUnitJsonWrapper : DirectoryOrgUnit, IJsonWrapper, IEquatable<DirectoryOrgUnit> 
     {
         /// <summary>
         /// Holds the JSON text exactly as given; every member below reads from this string rather

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of a typed object. ToJson returns that text, and the
     /// typed properties here refuse all access.
     /// </summary>
-    public class DirectoryOrgUnitListResultsJsonWrapper : DirectoryOrgUnitListResults, IJsonWrapper
+    public class DirectoryOrgUnitListResultsJsonWrapper : DirectoryOrgUnitListResults, IJsonWrapper, IEquatable<DirectoryOrgUnitListResults>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps a raw JSON string for DiscoveredResource. Every hidden property throws
     /// NotSupportedException, so the JSON text is the only usable content.
     /// </summary>
-    public class DiscoveredResourceJsonWrapper : DiscoveredResource, IJsonWrapper
+    public class DiscoveredResourceJsonWrapper : DiscoveredResource, IJsonWrapper, IEquatable<DiscoveredResource>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Resource scope used to bootstrap the auto discovery.
     /// </summary>
-    public class DiscoveredResourceScopeJsonWrapper : Bindings.Nsx.Policy.Model.DiscoveredResourceScope, IJsonWrapper {
+    public class DiscoveredResourceScopeJsonWrapper : Bindings.Nsx.Policy.Model.DiscoveredResourceScope, IJsonWrapper, IEquatable<Bindings.Nsx.Policy.Model.DiscoveredResourceScope> {
         private readonly string _jsonString;
 
         

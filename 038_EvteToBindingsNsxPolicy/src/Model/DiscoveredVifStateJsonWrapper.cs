@@ -8,7 +8,7 @@ using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
-    public class DiscoveredVifStateJsonWrapper : Bindings.Nsx.Policy.Model.DiscoveredVifState, IJsonWrapper {
+    public class DiscoveredVifStateJsonWrapper : Bindings.Nsx.Policy.Model.DiscoveredVifState, IJsonWrapper, IEquatable<Bindings.Nsx.Policy.Model.DiscoveredVifState> {
         private readonly string _jsonString;
 
         

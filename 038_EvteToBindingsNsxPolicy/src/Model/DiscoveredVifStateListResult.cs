@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of a parsed object, so ToJson returns exactly the text it
     /// was built from.
     /// </summary>
-    public class DiscoveredVifStateListResultJsonWrapper : DiscoveredVifStateListResult, IJsonWrapper
+    public class DiscoveredVifStateListResultJsonWrapper : DiscoveredVifStateListResult, IJsonWrapper, IEquatable<DiscoveredVifStateListResult>
     {
         private readonly string _jsonString;
 

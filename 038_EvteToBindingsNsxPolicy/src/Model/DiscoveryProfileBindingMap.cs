@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries a raw JSON string; ToJson returns it unchanged, so it is sent as written.
     /// </summary>
-    public class DiscoveryProfileBindingMapJsonWrapper : DiscoveryProfileBindingMap, IJsonWrapper
+    public class DiscoveryProfileBindingMapJsonWrapper : DiscoveryProfileBindingMap, IJsonWrapper, IEquatable<DiscoveryProfileBindingMap>
     {
         private readonly string _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Firewall statistics
     /// </summary>
-    public class DistributedFirewallJsonWrapper : DistributedFirewall, IJsonWrapper
+    public class DistributedFirewallJsonWrapper : DistributedFirewall, IJsonWrapper, IEquatable<DistributedFirewall>
     {
         /// <summary>
         /// The raw JSON text is the whole state of this wrapper, and ToJson, GetJson, Equals and

@@ -8,7 +8,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
     /// DistributedFloodProtectionProfileJsonWrapper
-    public class DistributedFloodProtectionProfileJsonWrapper : DistributedFloodProtectionProfile, IJsonWrapper
+    public class DistributedFloodProtectionProfileJsonWrapper : DistributedFloodProtectionProfile, IJsonWrapper, IEquatable<DistributedFloodProtectionProfile>
     {
         /// <summary>
         /// The raw JSON is kept as given and is the only state this wrapper holds; nothing here

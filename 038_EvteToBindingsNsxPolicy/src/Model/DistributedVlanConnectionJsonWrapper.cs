@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
     /// DistributedVlanConnectionJsonWrapper
-    public class DistributedVlanConnectionJsonWrapper : DistributedVlanConnection, IJsonWrapper
+    public class DistributedVlanConnectionJsonWrapper : DistributedVlanConnection, IJsonWrapper, IEquatable<DistributedVlanConnection>
     {
         /// <summary>
         /// The other members are overridden or hidden, so only this JSON text stands for the
@@ -134,8 +134,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Equals is declared new, so callers holding a DistributedVlanConnection-typed
-            // reference still reach the base member-wise Equals through IEquatable.
             return Equals(input as DistributedVlanConnection);
         }
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// distributedVlanConnectionListResult JSON Wrapper
     /// </summary>
-    public class DistributedVlanConnectionListResultJsonWrapper : DistributedVlanConnectionListResult, IJsonWrapper
+    public class DistributedVlanConnectionListResultJsonWrapper : DistributedVlanConnectionListResult, IJsonWrapper, IEquatable<DistributedVlanConnectionListResult>
     {
         /// <summary>
         /// Holds the JSON text exactly as given; nothing parses or checks it, so a null or

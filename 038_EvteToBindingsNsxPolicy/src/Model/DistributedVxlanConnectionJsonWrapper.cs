@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// distributedVxlanConnection JSON Wrapper
     /// </summary>
-    public class DistributedVxlanConnectionJsonWrapper : DistributedVxlanConnection, IJsonWrapper
+    public class DistributedVxlanConnectionJsonWrapper : DistributedVxlanConnection, IJsonWrapper, IEquatable<DistributedVxlanConnection>
     {
         /// <summary>
         /// Stores the raw JSON text unchanged; base-class fields stay at their defaults and do not

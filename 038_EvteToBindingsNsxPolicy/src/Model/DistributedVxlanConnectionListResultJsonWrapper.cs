@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// DistributedVxlanConnectionListResultJsonWrapper
     /// </summary>
     
-    public class DistributedVxlanConnectionListResultJsonWrapper : DistributedVxlanConnectionListResult, IJsonWrapper
+    public class DistributedVxlanConnectionListResultJsonWrapper : DistributedVxlanConnectionListResult, IJsonWrapper, IEquatable<DistributedVxlanConnectionListResult>
     {
         /// <summary>
         /// String that contains a valid JSON definition for the <see cref="DistributedVxlanConnectionListResult"/>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// DnsClientConfigJsonWrapper
     /// </summary>
     
-    public class DnsClientConfigJsonWrapper : DnsClientConfig, IJsonWrapper
+    public class DnsClientConfigJsonWrapper : DnsClientConfig, IJsonWrapper, IEquatable<DnsClientConfig>
     {
         /// <summary>
         /// String that contains a valid JSON definition for the <see cref="DnsClientConfig"/>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// DnsFailedQueryJsonWrapper
     /// </summary>
     
-    public class DnsFailedQueryJsonWrapper : DnsFailedQuery, IJsonWrapper
+    public class DnsFailedQueryJsonWrapper : DnsFailedQuery, IJsonWrapper, IEquatable<DnsFailedQuery>
     {
         /// <summary>
         /// String that contains a valid JSON definition for the <see cref="DnsFailedQuery"/>

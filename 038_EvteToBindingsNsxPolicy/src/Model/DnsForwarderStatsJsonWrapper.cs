@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Dns Forwarder stats 
     /// </summary>
 
-    public class DnsForwarderStatsJsonWrapper : DnsForwarderStats, IJsonWrapper { 
+    public class DnsForwarderStatsJsonWrapper : DnsForwarderStats, IJsonWrapper, IEquatable<DnsForwarderStats> { 
         /// <summary>
         /// The only state the wrapper uses; the base class's fields stay unset.
         /// </summary>

@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
-    public class DnsHeaderJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.DnsHeader, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class DnsHeaderJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.DnsHeader, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.Nsx.Policy.Model.DnsHeader> {
 
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of the typed fields, so ToJson returns it unchanged without
     /// serializing.
     /// </summary>
-    public class DnsSecurityProfileBindingMapJsonWrapper: DnsSecurityProfileBindingMap, IJsonWrapper
+    public class DnsSecurityProfileBindingMapJsonWrapper: DnsSecurityProfileBindingMap, IJsonWrapper, IEquatable<DnsSecurityProfileBindingMap>
     {
         private readonly String _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps a raw JSON list result so it can be passed on as is; ToJson and GetJson both return
     /// the original string.
     /// </summary>
-    public class DnsSecurityProfileBindingMapListResultJsonWrapper: DnsSecurityProfileBindingMapListResult, IJsonWrapper
+    public class DnsSecurityProfileBindingMapListResultJsonWrapper: DnsSecurityProfileBindingMapListResult, IJsonWrapper, IEquatable<DnsSecurityProfileBindingMapListResult>
     {
         private readonly String _jsonString;
 

@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
-    public class DnsSecurityProfileJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.DnsSecurityProfile, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class DnsSecurityProfileJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.DnsSecurityProfile, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.Nsx.Policy.Model.DnsSecurityProfile> {
 
         private readonly string _jsonString;
 

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper of DnsSecurityProfileListResult
     /// </summary>
-    public class DnsSecurityProfileListResultJsonWrapper : DnsSecurityProfileListResult, IJsonWrapper
+    public class DnsSecurityProfileListResultJsonWrapper : DnsSecurityProfileListResult, IJsonWrapper, IEquatable<DnsSecurityProfileListResult>
     {
         /// <summary>
         /// The raw JSON is kept verbatim and stands in for all state; the inherited fields stay

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// The class is used to wrap returned Json object.
     /// </summary>
-    public class DomainDeploymentMapJsonWrapper : DomainDeploymentMap, IJsonWrapper
+    public class DomainDeploymentMapJsonWrapper : DomainDeploymentMap, IJsonWrapper, IEquatable<DomainDeploymentMap>
     {
         /// <summary>
         /// Holds the raw JSON text exactly as passed in; it is returned unchanged by ToJson and

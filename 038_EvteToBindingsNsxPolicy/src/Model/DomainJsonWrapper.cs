@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper of Domain
     /// </summary>
-    public class DomainJsonWrapper : Domain, IJsonWrapper
+    public class DomainJsonWrapper : Domain, IJsonWrapper, IEquatable<Domain>
     {
         /// <summary>
         /// The raw JSON text replaces all parsed state; base properties stay at their defaults.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// The class is used to wrap returned Json object.
     /// </summary>
-    public class DomainListResultJsonWrapper : DomainListResult, IJsonWrapper
+    public class DomainListResultJsonWrapper : DomainListResult, IJsonWrapper, IEquatable<DomainListResult>
     {
         /// <summary>
         /// Raw JSON text kept exactly as passed in and never parsed.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ToJson all work on that text, not on fields.
     /// </summary>
     public class DonutConfigurationJsonWrapper
-        : DonutConfiguration, IJsonWrapper
+        : DonutConfiguration, IJsonWrapper, IEquatable<DonutConfiguration>
     {
         /// <summary>
         /// Held exactly as passed; it is not parsed or checked.

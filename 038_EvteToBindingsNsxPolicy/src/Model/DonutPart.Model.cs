@@ -7,7 +7,7 @@ using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.Nsx.Policy.Model {
-	public class DonutPartJsonWrapper : DonutPart, IJsonWrapper {
+	public class DonutPartJsonWrapper : DonutPart, IJsonWrapper, IEquatable<DonutPart> {
 		private readonly string _jsonString;
 
 		public DonutPartJsonWrapper(String jsonString)
@@ -325,7 +325,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	/// Carries raw DonutSection JSON unchanged; equality, hashing and ToJson all work on the stored
 	/// string alone.
 	/// </summary>
-	public class DonutSectionJsonWrapper : DonutSection, IJsonWrapper {
+	public class DonutSectionJsonWrapper : DonutSection, IJsonWrapper, IEquatable<DonutSection> {
 		private readonly string _jsonString;
 
 		public DonutSectionJsonWrapper(String jsonString)

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class was generated for passing raw json string wherever required. This object is just a wrapper on the json string. Since the object is not used for actually (de)serialization purposes, none of its properties would have values.
     /// </summary>  
-    public class DpuInfoJsonWrapper : DpuInfo, IJsonWrapper
+    public class DpuInfoJsonWrapper : DpuInfo, IJsonWrapper, IEquatable<DpuInfo>
     {
         /// <summary>
         /// Holds the only authoritative content of this object; ToJson, GetJson, Equals and

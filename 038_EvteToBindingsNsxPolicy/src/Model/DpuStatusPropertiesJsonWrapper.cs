@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class was generated for passing raw json string wherever required. This object is just a wrapper on the json string. Since the object is not used for actually (de)serialization purposes, none of its properties would have values.
     /// </summary>  
-    public class DpuStatusPropertiesJsonWrapper : DpuStatusProperties, IJsonWrapper
+    public class DpuStatusPropertiesJsonWrapper : DpuStatusProperties, IJsonWrapper, IEquatable<DpuStatusProperties>
     {
         /// <summary>
         /// The only content the wrapper carries; all serializing, comparison and hashing work from

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JsonWrapper to wrap json object in DropdownFilterPlotConfiguration
     /// </summary>
-    public class DropdownFilterPlotConfigurationJsonWrapper : DropdownFilterPlotConfiguration, IJsonWrapper
+    public class DropdownFilterPlotConfigurationJsonWrapper : DropdownFilterPlotConfiguration, IJsonWrapper, IEquatable<DropdownFilterPlotConfiguration>
     {
         /// <summary>
         /// The wrapped json string

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JsonWrapper to wrap json object in DropdownFilterWidgetConfiguration
     /// </summary>
-    public class DropdownFilterWidgetConfigurationJsonWrapper : DropdownFilterWidgetConfiguration, IJsonWrapper
+    public class DropdownFilterWidgetConfigurationJsonWrapper : DropdownFilterWidgetConfiguration, IJsonWrapper, IEquatable<DropdownFilterWidgetConfiguration>
     {
         /// <summary>
         /// The wrapped json string

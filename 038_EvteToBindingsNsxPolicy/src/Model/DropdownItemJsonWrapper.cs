@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of typed fields. The object is used only to pass that text
     /// through unchanged.
     /// </summary>
-    public class DropdownItemJsonWrapper : DropdownItem, IJsonWrapper
+    public class DropdownItemJsonWrapper : DropdownItem, IJsonWrapper, IEquatable<DropdownItem>
     {
         private readonly string _jsonString;
         

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps raw JSON in place of a typed DscpBit. The typed member throws and is never used.
     /// </summary>
-    public class DscpBitJsonWrapper : DscpBit, IJsonWrapper
+    public class DscpBitJsonWrapper : DscpBit, IJsonWrapper, IEquatable<DscpBit>
     {
         private readonly string _jsonString;
         

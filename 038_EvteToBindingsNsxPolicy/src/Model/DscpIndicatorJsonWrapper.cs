@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a DscpIndicator whose JSON is held as raw text; the text is returned unchanged
     /// and never parsed.
     /// </summary>
-    public class DscpIndicatorJsonWrapper : DscpIndicator, IJsonWrapper
+    public class DscpIndicatorJsonWrapper : DscpIndicator, IJsonWrapper, IEquatable<DscpIndicator>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds raw DscpValue JSON text; Equals, GetHashCode and ToJson work on that text alone.
     /// </summary>
-    public class DscpValueJsonWrapper : DscpValue, IJsonWrapper
+    public class DscpValueJsonWrapper : DscpValue, IJsonWrapper, IEquatable<DscpValue>
     {
         private readonly string _jsonString;
         public DscpValueJsonWrapper(string jsonString)

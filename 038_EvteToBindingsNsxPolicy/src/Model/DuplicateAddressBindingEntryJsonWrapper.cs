@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw DuplicateAddressBindingEntry JSON; the text is never parsed and always returned
     /// unchanged.
     /// </summary>
-    public class DuplicateAddressBindingEntryJsonWrapper : DuplicateAddressBindingEntry, IJsonWrapper
+    public class DuplicateAddressBindingEntryJsonWrapper : DuplicateAddressBindingEntry, IJsonWrapper, IEquatable<DuplicateAddressBindingEntry>
     {
         private readonly string _jsonString;
         public DuplicateAddressBindingEntryJsonWrapper(string jsonString)

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text in place of parsed values. Output, equality and hashing all work on
     /// that text.
     /// </summary>
-    public class DuplicateIPDetectionOptionsJsonWrapper: DuplicateIPDetectionOptions, IJsonWrapper
+    public class DuplicateIPDetectionOptionsJsonWrapper: DuplicateIPDetectionOptions, IJsonWrapper, System.IEquatable<DuplicateIPDetectionOptions>
     {
         private readonly string _jsonString;
       

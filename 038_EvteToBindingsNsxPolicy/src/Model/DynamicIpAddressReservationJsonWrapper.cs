@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Raw JSON wrapper for a reservation. Typed members are hidden and throw, while output,
     /// equality and hashing use the stored text.
     /// </summary>
-    public class DynamicIpAddressReservationJsonWrapper: DynamicIpAddressReservation, IJsonWrapper
+    public class DynamicIpAddressReservationJsonWrapper: DynamicIpAddressReservation, IJsonWrapper, System.IEquatable<DynamicIpAddressReservation>
     {
         private readonly string _jsonString;
       

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of a parsed list result. Only ToJson, GetJson, Equals,
     /// GetHashCode and Validate are usable, and they work from that string alone.
     /// </summary>
-    public class DynamicIpAddressReservationListResultJsonWrapper : DynamicIpAddressReservationListResult ,IJsonWrapper
+    public class DynamicIpAddressReservationListResultJsonWrapper : DynamicIpAddressReservationListResult ,IJsonWrapper, IEquatable<DynamicIpAddressReservationListResult>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of DynamicPluginFileProperties. The model's own field
     /// values are never read or written.
     /// </summary>
-    public class DynamicPluginFilePropertiesJsonWrapper : DynamicPluginFileProperties ,IJsonWrapper
+    public class DynamicPluginFilePropertiesJsonWrapper : DynamicPluginFileProperties ,IJsonWrapper, IEquatable<DynamicPluginFileProperties>
     {
         private readonly string _jsonString;
 

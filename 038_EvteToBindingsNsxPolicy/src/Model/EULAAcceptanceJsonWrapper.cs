@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json Wrapper for EULAAcceptance
     /// <summary>
-    public class EULAAcceptanceJsonWrapper : EULAAcceptance, IJsonWrapper
+    public class EULAAcceptanceJsonWrapper : EULAAcceptance, IJsonWrapper, IEquatable<EULAAcceptance>
     {
         /// <summary>
         /// Holds the raw document as given; the wrapper never builds or checks JSON itself, so this

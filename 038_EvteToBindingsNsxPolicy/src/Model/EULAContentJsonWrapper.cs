@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json Wrapper for EULAContent
     /// <summary>
-    public class EULAContentJsonWrapper : EULAContent, IJsonWrapper
+    public class EULAContentJsonWrapper : EULAContent, IJsonWrapper, IEquatable<EULAContent>
     {
         /// <summary>
         /// Holds the raw document as given; the wrapper never builds or checks JSON itself, so this

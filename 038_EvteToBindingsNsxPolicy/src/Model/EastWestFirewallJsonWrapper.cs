@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of EastWestFirewall. ToJson, GetJson, Equals, GetHashCode
     /// and Validate work from that string alone.
     /// </summary>
-    public class EastWestFirewallJsonWrapper : EastWestFirewall ,IJsonWrapper
+    public class EastWestFirewallJsonWrapper : EastWestFirewall ,IJsonWrapper, IEquatable<EastWestFirewall>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Carries raw JSON text unchanged in place of a parsed model; no fields are filled.
     /// </summary>
-    public class EdgeClusterHighAvailabilityProfileListResultJsonWrapper : EdgeClusterHighAvailabilityProfileListResult, IJsonWrapper {
+    public class EdgeClusterHighAvailabilityProfileListResultJsonWrapper : EdgeClusterHighAvailabilityProfileListResult, IJsonWrapper, IEquatable<EdgeClusterHighAvailabilityProfileListResult> {
         private readonly string _jsonString;
         public EdgeClusterHighAvailabilityProfileListResultJsonWrapper(string jsonString) {
             _jsonString = jsonString;

@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Carries raw JSON text unchanged; no fields of the model are filled.
     /// </summary>
-    public class EdgeConfigurationStateJsonWrapper : EdgeConfigurationState, IJsonWrapper {
+    public class EdgeConfigurationStateJsonWrapper : EdgeConfigurationState, IJsonWrapper, IEquatable<EdgeConfigurationState> {
         private readonly string _jsonString;
         public EdgeConfigurationStateJsonWrapper(string jsonString) {
             _jsonString = jsonString;

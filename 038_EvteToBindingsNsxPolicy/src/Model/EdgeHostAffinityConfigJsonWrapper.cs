@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for an EdgeHostAffinityConfig by holding raw JSON text; the stored string is what
     /// serialization, equality and hashing all work from.
     /// </summary>
-    public class EdgeHostAffinityConfigJsonWrapper : EdgeHostAffinityConfig, IJsonWrapper
+    public class EdgeHostAffinityConfigJsonWrapper : EdgeHostAffinityConfig, IJsonWrapper, IEquatable<EdgeHostAffinityConfig>
     {
         #region Private Fields
         private readonly String _jsonString;

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for an EdgeTnRemoteTunnelEndpointState by holding raw JSON text, which ToJson,
     /// equality and hashing use in place of the fields.
     /// </summary>
-    public class EdgeTnRemoteTunnelEndpointStateJsonWrapper : EdgeTnRemoteTunnelEndpointState, IJsonWrapper
+    public class EdgeTnRemoteTunnelEndpointStateJsonWrapper : EdgeTnRemoteTunnelEndpointState, IJsonWrapper, IEquatable<EdgeTnRemoteTunnelEndpointState>
     {
         #region Private Fields
         private readonly String _jsonString;

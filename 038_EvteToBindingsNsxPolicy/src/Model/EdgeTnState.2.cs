@@ -363,7 +363,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// EdgeTnStateJsonWrapper is a facade class that allows us to pass JSON string as an object.
     /// </summary>
-    public class EdgeTnStateJsonWrapper : EdgeTnState, IJsonWrapper
+    public class EdgeTnStateJsonWrapper : EdgeTnState, IJsonWrapper, IEquatable<EdgeTnState>
     {
         /// <summary>
         /// The raw JSON text is stored as given and never parsed or checked.

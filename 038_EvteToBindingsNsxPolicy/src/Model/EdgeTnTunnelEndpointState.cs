@@ -312,7 +312,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// EdgeTnTunnelEndpointStateJsonWrapper is a facade class that allows us to pass JSON string as an object.
     /// </summary>
-    public class EdgeTnTunnelEndpointStateJsonWrapper : EdgeTnTunnelEndpointState, IJsonWrapper
+    public class EdgeTnTunnelEndpointStateJsonWrapper : EdgeTnTunnelEndpointState, IJsonWrapper, IEquatable<EdgeTnTunnelEndpointState>
     {
         private readonly string _jsonString;
 

@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// EdgeTransportNodeDatapathMemoryPoolUsageJsonWrapper is a facade class that allows us to pass JSON string as an object.
     /// </summary>
-    public class EdgeTransportNodeDatapathMemoryPoolUsageJsonWrapper : EdgeTransportNodeDatapathMemoryPoolUsage, IJsonWrapper
+    public class EdgeTransportNodeDatapathMemoryPoolUsageJsonWrapper : EdgeTransportNodeDatapathMemoryPoolUsage, IJsonWrapper, IEquatable<EdgeTransportNodeDatapathMemoryPoolUsage>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Information about Datapath memory usage details with a breakdown by pool.
     /// </summary>
-    public class EdgeTransportNodeDatapathMemoryUsageJsonWrapper : EdgeTransportNodeDatapathMemoryUsage, IJsonWrapper
+    public class EdgeTransportNodeDatapathMemoryUsageJsonWrapper : EdgeTransportNodeDatapathMemoryUsage, IJsonWrapper, IEquatable<EdgeTransportNodeDatapathMemoryUsage>
     {
         /// <summary>
         /// The JSON text exactly as received. It is never parsed or re-serialized.

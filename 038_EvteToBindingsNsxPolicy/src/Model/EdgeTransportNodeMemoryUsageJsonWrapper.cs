@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Information about the memory usage for an edge transport node.
     /// </summary>
-    public class EdgeTransportNodeMemoryUsageJsonWrapper : EdgeTransportNodeMemoryUsage, IJsonWrapper
+    public class EdgeTransportNodeMemoryUsageJsonWrapper : EdgeTransportNodeMemoryUsage, IJsonWrapper, IEquatable<EdgeTransportNodeMemoryUsage>
     {
         /// <summary>
         /// The raw JSON text. ToJson, Equals and GetHashCode depend only on this string.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     ///<summary>
     /// Json wrapper object for EdgeTransportNodeSwitchState
     /// </summary>
-    public class EdgeTransportNodeSwitchStateJsonWrapper : EdgeTransportNodeSwitchState, IJsonWrapper
+    public class EdgeTransportNodeSwitchStateJsonWrapper : EdgeTransportNodeSwitchState, IJsonWrapper, IEquatable<EdgeTransportNodeSwitchState>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given. Serialization, equality and hashing all use this

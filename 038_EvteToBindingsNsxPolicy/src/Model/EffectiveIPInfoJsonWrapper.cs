@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     ///<summary>
     /// Json wrapper object for EffectiveIPInfo
     /// </summary>
-    public class EffectiveIPInfoJsonWrapper : EffectiveIPInfo, IJsonWrapper
+    public class EffectiveIPInfoJsonWrapper : EffectiveIPInfo, IJsonWrapper, IEquatable<EffectiveIPInfo>
     {
         /// <summary>
         /// The raw JSON text, stored unparsed; every override below reads only this field.

@@ -24,7 +24,7 @@ using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public  partial class EffectiveProfilesResponseJsonWrapper : EffectiveProfilesResponse, IJsonWrapper
+    public  partial class EffectiveProfilesResponseJsonWrapper : EffectiveProfilesResponse, IJsonWrapper, IEquatable<EffectiveProfilesResponse>
     {
         private readonly string _jsonString;
         public EffectiveProfilesResponseJsonWrapper(string jsonString) 

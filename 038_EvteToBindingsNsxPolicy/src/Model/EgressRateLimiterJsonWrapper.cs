@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Rate Limiter applied on the transmit direction of port. The settings specify the average rate (in Mbps), peak rate (in Mbps), and burst size (in bytes). The peak rate needs to be larger than or equal to the average rate, and the burst size needs to be 0 or larger. 
     /// </summary>
         
-    public  partial class EgressRateLimiterJsonWrapper : EgressRateLimiter, IJsonWrapper
+    public  partial class EgressRateLimiterJsonWrapper : EgressRateLimiter, IJsonWrapper, IEquatable<EgressRateLimiter>
     {
         private readonly string _jsonString;
         public EgressRateLimiterJsonWrapper(string jsonString) 

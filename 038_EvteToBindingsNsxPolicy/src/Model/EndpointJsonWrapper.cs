@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper for Endpoint
     /// </summary>
-    public class EndpointJsonWrapper : Endpoint, IJsonWrapper
+    public class EndpointJsonWrapper : Endpoint, IJsonWrapper, IEquatable<Endpoint>
     {
         /// <summary>
         /// Raw JSON text held unchanged; it is the only state the wrapper uses, and every inherited

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper for EndpointPolicy
     /// </summary>
-    public class EndpointPolicyJsonWrapper : EndpointPolicy, IJsonWrapper
+    public class EndpointPolicyJsonWrapper : EndpointPolicy, IJsonWrapper, IEquatable<EndpointPolicy>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper for EndpointPolicyListResult
     /// </summary>
-    public class EndpointPolicyListResultJsonWrapper : EndpointPolicyListResult, IJsonWrapper
+    public class EndpointPolicyListResultJsonWrapper : EndpointPolicyListResult, IJsonWrapper, IEquatable<EndpointPolicyListResult>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       /// Carries a JSON text as-is in place of a parsed model. ToJson returns that text without
       /// serializing any fields.
       /// </summary>
-      public class EnforcedStatusDetailsNsxTJsonWrapper : EnforcedStatusDetailsNsxT, IJsonWrapper
+      public class EnforcedStatusDetailsNsxTJsonWrapper : EnforcedStatusDetailsNsxT, IJsonWrapper, IEquatable<EnforcedStatusDetailsNsxT>
        {
             readonly string _jsonString;
             public EnforcedStatusDetailsNsxTJsonWrapper(string jsonString)

@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
     }
 
-      public class EnforcedStatusInfoNsxTJsonWrapper : EnforcedStatusInfoNsxT, IJsonWrapper
+      public class EnforcedStatusInfoNsxTJsonWrapper : EnforcedStatusInfoNsxT, IJsonWrapper, IEquatable<EnforcedStatusInfoNsxT>
        {
             readonly string _jsonString;
             public EnforcedStatusInfoNsxTJsonWrapper(string jsonString)

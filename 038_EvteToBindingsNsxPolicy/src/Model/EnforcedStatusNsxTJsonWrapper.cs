@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a JSON text verbatim in place of a parsed EnforcedStatusNsxT; only ToJson, GetJson,
     /// equality and hashing use it, and every modelled property throws.
     /// </summary>
-    public class EnforcedStatusNsxTJsonWrapper : EnforcedStatusNsxT, IJsonWrapper
+    public class EnforcedStatusNsxTJsonWrapper : EnforcedStatusNsxT, IJsonWrapper, IEquatable<EnforcedStatusNsxT>
     {
         private readonly string _jsonString;
 

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a JSON text verbatim in place of a parsed EnforcedStatusPerScopeNsxT; only ToJson,
     /// GetJson, equality and hashing use it.
     /// </summary>
-    public class EnforcedStatusPerScopeNsxTJsonWrapper : EnforcedStatusPerScopeNsxT, IJsonWrapper
+    public class EnforcedStatusPerScopeNsxTJsonWrapper : EnforcedStatusPerScopeNsxT, IJsonWrapper, IEquatable<EnforcedStatusPerScopeNsxT>
     {
         private readonly string _jsonString;
 

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a JSON text verbatim in place of a parsed EnforcedStatusPerTransportNode; only
     /// ToJson, GetJson, equality and hashing use it.
     /// </summary>
-    public class EnforcedStatusPerTransportNodeJsonWrapper : EnforcedStatusPerTransportNode, IJsonWrapper
+    public class EnforcedStatusPerTransportNodeJsonWrapper : EnforcedStatusPerTransportNode, IJsonWrapper, IEquatable<EnforcedStatusPerTransportNode>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Stands in for the model when only raw JSON is available. The typed properties are hidden and
     /// throw; the JSON string is the whole state.
     /// </summary>
-    public class EnforcementDnsForwarderStatisticsJsonWrapper : EnforcementDnsForwarderStatistics, IJsonWrapper {
+    public class EnforcementDnsForwarderStatisticsJsonWrapper : EnforcementDnsForwarderStatistics, IJsonWrapper, IEquatable<EnforcementDnsForwarderStatistics> {
         private readonly string _jsonString;
         public EnforcementDnsForwarderStatisticsJsonWrapper(string jsonString) {
             // The string is stored exactly as given, with no parsing or checking; null is accepted

@@ -324,7 +324,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON in place of a parsed object; property access throws, and only ToJson,
     /// GetJson, equality and hashing are usable.
     /// </summary>
-    public class EnforcementPointConnectionInfoJsonWrapper : EnforcementPointConnectionInfo, IJsonWrapper
+    public class EnforcementPointConnectionInfoJsonWrapper : EnforcementPointConnectionInfo, IJsonWrapper, IEquatable<EnforcementPointConnectionInfo>
     {
         private readonly string _jsonString;
 

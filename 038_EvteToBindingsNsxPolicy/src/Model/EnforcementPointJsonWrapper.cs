@@ -7,7 +7,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
-    public class EnforcementPointJsonWrapper : EnforcementPoint, IJsonWrapper {
+    public class EnforcementPointJsonWrapper : EnforcementPoint, IJsonWrapper, IEquatable<EnforcementPoint> {
         private readonly string _jsonString;
         public EnforcementPointJsonWrapper(string jsonString) {
             // Stored as given.

@@ -243,7 +243,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private bool _extensionDataSet;    // To detect multiple sets.
     }
 
-    public class EnforcementPointListResultJsonWrapper : EnforcementPointListResult, IJsonWrapper
+    public class EnforcementPointListResultJsonWrapper : EnforcementPointListResult, IJsonWrapper, IEquatable<EnforcementPointListResult>
     {
         private readonly string _jsonString;
 

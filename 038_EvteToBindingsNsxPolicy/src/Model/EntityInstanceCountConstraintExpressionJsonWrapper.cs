@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Wrapper of the EntityInstanceCountConstraintExpression object serialized as a Json string
     /// </summary>
-    public class EntityInstanceCountConstraintExpressionJsonWrapper : EntityInstanceCountConstraintExpression , IJsonWrapper {
+    public class EntityInstanceCountConstraintExpressionJsonWrapper : EntityInstanceCountConstraintExpression , IJsonWrapper, IEquatable<EntityInstanceCountConstraintExpression> {
 
         /// <summary>
         /// The wrapper holds raw JSON in place of typed fields, so every inherited typed field

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Wrapper of the ErrorResolverInfo object serialized as a Json string
     /// </summary>
-    public class ErrorResolverInfoJsonWrapper : ErrorResolverInfo , IJsonWrapper {
+    public class ErrorResolverInfoJsonWrapper : ErrorResolverInfo , IJsonWrapper, IEquatable<ErrorResolverInfo> {
 
         /// <summary>
         /// The raw JSON replaces the typed fields, and the inherited fields stay unset.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper of ErrorResolverInfoList to be used to send the raw json string as part of the payload when invoking infrastructure service.
     /// </summary>
-    public class ErrorResolverInfoListJsonWrapper : ErrorResolverInfoList, IJsonWrapper
+    public class ErrorResolverInfoListJsonWrapper : ErrorResolverInfoList, IJsonWrapper, IEquatable<ErrorResolverInfoList>
     {
         /// <summary>
         /// Holds the caller's JSON exactly as given. It is never parsed, so malformed or null text

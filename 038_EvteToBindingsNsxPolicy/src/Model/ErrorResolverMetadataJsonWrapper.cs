@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper of ErrorResolverMetadata to be used to send the raw json string as part of the payload when invoking infrastructure service.
     /// </summary>
-    public class ErrorResolverMetadataJsonWrapper : ErrorResolverMetadata, IJsonWrapper
+    public class ErrorResolverMetadataJsonWrapper : ErrorResolverMetadata, IJsonWrapper, IEquatable<ErrorResolverMetadata>
     {
         /// <summary>
         /// Holds the JSON exactly as supplied. It is sent as-is, and the inherited fields stay

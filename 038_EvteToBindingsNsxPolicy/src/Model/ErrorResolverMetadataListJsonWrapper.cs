@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper of ErrorResolverMetadataList to be used to send the raw json string as part of the payload when invoking infrastructure service.
     /// </summary>
-    public class ErrorResolverMetadataListJsonWrapper : ErrorResolverMetadataList, IJsonWrapper
+    public class ErrorResolverMetadataListJsonWrapper : ErrorResolverMetadataList, IJsonWrapper, IEquatable<ErrorResolverMetadataList>
     {
         /// <summary>
         /// Stored unparsed. Errors in the base class stay unset.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A wrapper class for the data on the ErrorResolverUserInputData object as a raw JSON string. This class is used when a value needs to be sent to/from the server as a raw JSON string (as opposed to properties on this object for each indivdial value on the original object).
     /// </summary>
-    public class ErrorResolverUserInputDataJsonWrapper : ErrorResolverUserInputData, IJsonWrapper
+    public class ErrorResolverUserInputDataJsonWrapper : ErrorResolverUserInputData, IJsonWrapper, IEquatable<ErrorResolverUserInputData>
     {
         /// <summary>
         /// The json string representation of the property.

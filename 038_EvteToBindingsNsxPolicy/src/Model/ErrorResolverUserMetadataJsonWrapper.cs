@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A wrapper class for the data on the ErrorResolverUserMetadata object as a raw JSON string. This class is used when a value needs to be sent to/from the server as a raw JSON string (as opposed to properties on this object for each indivdial value on the original object).
     /// </summary>
-    public class ErrorResolverUserMetadataJsonWrapper : ErrorResolverUserMetadata, IJsonWrapper
+    public class ErrorResolverUserMetadataJsonWrapper : ErrorResolverUserMetadata, IJsonWrapper, IEquatable<ErrorResolverUserMetadata>
     {
         /// <summary>
         /// The json string representation of the property.

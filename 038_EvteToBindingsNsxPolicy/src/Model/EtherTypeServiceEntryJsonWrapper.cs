@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <remarks>
     /// This object is only used to wrap Json string. Non of the properties are used in anyway
     /// </remarks>
-    public class EtherTypeServiceEntryJsonWrapper : EtherTypeServiceEntry, IJsonWrapper
+    public class EtherTypeServiceEntryJsonWrapper : EtherTypeServiceEntry, IJsonWrapper, System.IEquatable<EtherTypeServiceEntry>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <remarks>
     /// This object is only used to wrap Json string. Non of the properties are used in anyway
     /// </remarks>
-    public class EthernetHeaderJsonWrapper : EthernetHeader, IJsonWrapper
+    public class EthernetHeaderJsonWrapper : EthernetHeader, IJsonWrapper, System.IEquatable<EthernetHeader>
     {
         /// <summary>
         /// The raw text is kept as given and returned unchanged; none of the base fields are filled

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json Wrapper for Evaluation
     /// <summary>
-    public class EvaluationJsonWrapper : Evaluation, IJsonWrapper
+    public class EvaluationJsonWrapper : Evaluation, IJsonWrapper, IEquatable<Evaluation>
     {
         /// <summary>
         /// Holds the raw document as given; the wrapper never builds or checks JSON itself, so this

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Class to wrap a Json String in the Event type.
     /// This class is intended for internal use only.
     /// </summary>
-    public class EventJsonWrapper: Event, IJsonWrapper
+    public class EventJsonWrapper: Event, IJsonWrapper, IEquatable<Event>
     {
         /// <summary>
         /// Holds the JSON representation of the object.

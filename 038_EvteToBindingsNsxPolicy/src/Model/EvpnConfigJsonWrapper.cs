@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Class to wrap a Json String in the EvpnConfig type.
     /// This class is intended for internal use only.
     /// </summary>
-    public class EvpnConfigJsonWrapper: EvpnConfig, IJsonWrapper
+    public class EvpnConfigJsonWrapper: EvpnConfig, IJsonWrapper, IEquatable<EvpnConfig>
     {
         /// <summary>
         /// Holds the JSON representation of the object.

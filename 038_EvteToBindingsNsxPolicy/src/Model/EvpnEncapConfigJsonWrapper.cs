@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Class to wrap a Json String in the EvpnEncapConfig type.
     /// This class is intended for internal use only.
     /// </summary>
-    public class EvpnEncapConfigJsonWrapper: EvpnEncapConfig, IJsonWrapper
+    public class EvpnEncapConfigJsonWrapper: EvpnEncapConfig, IJsonWrapper, IEquatable<EvpnEncapConfig>
     {
         /// <summary>
         /// Holds the JSON representation of the object.

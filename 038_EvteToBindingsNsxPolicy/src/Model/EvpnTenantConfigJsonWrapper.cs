@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Carries server JSON text unchanged; the typed properties are hidden and throw if used.
     /// </summary>
-    public class EvpnTenantConfigJsonWrapper: EvpnTenantConfig, IJsonWrapper {
+    public class EvpnTenantConfigJsonWrapper: EvpnTenantConfig, IJsonWrapper, IEquatable<EvpnTenantConfig> {
         /// <param name="jsonString">jsonString</param>
         public EvpnTenantConfigJsonWrapper(string jsonString) {
             _jsonString = jsonString;

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Evpn tenant-configs list results
     /// </summary>
-    public class EvpnTenantConfigListResultJsonWrapper: EvpnTenantConfigListResult, IJsonWrapper {
+    public class EvpnTenantConfigListResultJsonWrapper: EvpnTenantConfigListResult, IJsonWrapper, IEquatable<EvpnTenantConfigListResult> {
         /// <param name="jsonString">jsonString</param>
         public EvpnTenantConfigListResultJsonWrapper(string jsonString) {
             // Stored as is; it may be null, which breaks GetHashCode.

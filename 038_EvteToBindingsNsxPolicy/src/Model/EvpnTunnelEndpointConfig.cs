@@ -256,7 +256,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	    /// <summary>
 	    /// Json wrapper object representing this model class.
 	    /// </summary>
-	    public class EvpnTunnelEndpointConfigJsonWrapper : EvpnTunnelEndpointConfig, IJsonWrapper {
+	    public class EvpnTunnelEndpointConfigJsonWrapper : EvpnTunnelEndpointConfig, IJsonWrapper, IEquatable<EvpnTunnelEndpointConfig> {
 	        /// <summary>
 	        /// The wrapper stands in for the model by carrying raw JSON. ToJson, GetJson, Equals
 	        /// and the hash code all work from this string, never from the typed fields.

@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	    /// <summary>
 	    /// Json wrapper object representing this model class.
 	    /// </summary>
-	    public class EvpnTunnelEndpointConfigListResultJsonWrapper : EvpnTunnelEndpointConfigListResult, IJsonWrapper {
+	    public class EvpnTunnelEndpointConfigListResultJsonWrapper : EvpnTunnelEndpointConfigListResult, IJsonWrapper, IEquatable<EvpnTunnelEndpointConfigListResult> {
 	        private readonly string _jsonString;
 	
 	        /// <summary>

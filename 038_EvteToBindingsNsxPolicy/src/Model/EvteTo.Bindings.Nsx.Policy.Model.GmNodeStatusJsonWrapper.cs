@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// JsonWrapper implementation for GmNodeStatus object.
     /// This class is only used to wrap json string. None of its properties are used in anyway.
     /// </summary>
-    public class GmNodeStatusJsonWrapper : GmNodeStatus, IJsonWrapper
+    public class GmNodeStatusJsonWrapper : GmNodeStatus, IJsonWrapper, IEquatable<GmNodeStatus>
     {
         /// <summary>
         /// The raw JSON is kept exactly as given, and it drives ToJson, Equals and GetHashCode.

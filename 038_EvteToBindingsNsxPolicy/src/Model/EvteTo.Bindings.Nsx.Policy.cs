@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class for SegmentSubnet for use when deserialization is delegated.
     /// </summary>
-    public class SegmentSubnetJsonWrapper : SegmentSubnet, IJsonWrapper
+    public class SegmentSubnetJsonWrapper : SegmentSubnet, IJsonWrapper, IEquatable<SegmentSubnet>
     {
         private readonly string _jsonString;
 
@@ -397,7 +397,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class for SelectableResourceReference for use when deserialization is delegated.
     /// </summary>
-    public class SelectableResourceReferenceJsonWrapper : SelectableResourceReference, IJsonWrapper
+    public class SelectableResourceReferenceJsonWrapper : SelectableResourceReference, IJsonWrapper, IEquatable<SelectableResourceReference>
     {
         private readonly string _jsonString;
 
@@ -755,7 +755,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class for SelectiveSyncSettings for use when deserialization is delegated.
     /// </summary>
-    public class SelectiveSyncSettingsJsonWrapper : SelectiveSyncSettings, IJsonWrapper
+    public class SelectiveSyncSettingsJsonWrapper : SelectiveSyncSettings, IJsonWrapper, IEquatable<SelectiveSyncSettings>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps a raw JSON string in place of a parsed IPv6EndPoint, so the text is passed on
     /// unchanged; the typed properties are hidden and throw.
     /// </summary>
-    public class IPv6EndPointJsonWrapper : IPv6EndPoint, IJsonWrapper
+    public class IPv6EndPointJsonWrapper : IPv6EndPoint, IJsonWrapper, IEquatable<IPv6EndPoint>
     {
         private readonly string _jsonString;
         

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds the raw JSON string of an Ipv6Header; ToJson returns it unchanged and the typed
     /// properties throw.
     /// </summary>
-    public class Ipv6HeaderJsonWrapper : Ipv6Header, IJsonWrapper
+    public class Ipv6HeaderJsonWrapper : Ipv6Header, IJsonWrapper, IEquatable<Ipv6Header>
     {
         private readonly string _jsonString;
         

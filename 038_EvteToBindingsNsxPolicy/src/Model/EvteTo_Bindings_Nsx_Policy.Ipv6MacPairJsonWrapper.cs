@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// IPv6 to MAC pair
     /// </summary>
-    public class Ipv6MacPairJsonWrapper : Ipv6MacPair, IJsonWrapper
+    public class Ipv6MacPairJsonWrapper : Ipv6MacPair, IJsonWrapper, IEquatable<Ipv6MacPair>
     {
         /// <summary>
         /// Holds a raw JSON string in place of a parsed Ipv6MacPair; ToJson and GetJson return it

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries raw EvvetoHeader JSON unchanged; its ToJson returns that text as is.
     /// </summary>
-    public class EvvetoHeaderJsonWrapper : EvvetoHeader, IJsonWrapper
+    public class EvvetoHeaderJsonWrapper : EvvetoHeader, IJsonWrapper, IEquatable<EvvetoHeader>
     {
         private readonly string _jsonString;
 

@@ -281,7 +281,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Json wrapper class of ExcludedMembersList
     /// This class is designed for Json serialization/deserialization related operations.     /// It contains the actual json string after serialization/deserialization.     /// This class is not meant for general use.
     /// </summary>
-    public class ExcludedMembersListJsonWrapper : ExcludedMembersList, IJsonWrapper
+    public class ExcludedMembersListJsonWrapper : ExcludedMembersList, IJsonWrapper, IEquatable<ExcludedMembersList>
     {
         private readonly string _jsonString;
 

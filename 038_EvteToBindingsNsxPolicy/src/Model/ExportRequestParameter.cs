@@ -275,7 +275,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Json wrapper class of ExportRequestParameter
     /// This class is designed for Json serialization/deserialization related operations.     /// It contains the actual json string after serialization/deserialization.     /// This class is not meant for general use.
     /// </summary>
-    public class ExportRequestParameterJsonWrapper : ExportRequestParameter, IJsonWrapper
+    public class ExportRequestParameterJsonWrapper : ExportRequestParameter, IJsonWrapper, IEquatable<ExportRequestParameter>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for an ExportTask whose JSON is already known; the text is held as given and
     /// returned unchanged, so it is never parsed or rebuilt from properties.
     /// </summary>
-    public class ExportTaskJsonWrapper : ExportTask, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ExportTaskJsonWrapper : ExportTask, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ExportTask>
     {
         private readonly String _jsonString;
         public ExportTaskJsonWrapper(String jsonString)

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw Expression JSON; ToJson returns it verbatim, which also skips the resource_type
     /// dispatch done on reading.
     /// </summary>
-    public class ExpressionJsonWrapper : Expression, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ExpressionJsonWrapper : Expression, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Expression>
     {
         private readonly String _jsonString;
         /// <summary>

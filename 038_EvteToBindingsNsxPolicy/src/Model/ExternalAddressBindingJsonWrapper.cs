@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds ExternalAddressBinding JSON as given; ToJson returns it unchanged.
     /// </summary>
-    public class ExternalAddressBindingJsonWrapper : ExternalAddressBinding, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ExternalAddressBindingJsonWrapper : ExternalAddressBinding, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ExternalAddressBinding>
     {
         private readonly String _jsonString;
         public ExternalAddressBindingJsonWrapper(String jsonString)

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A wrapper for json string. This instance is returned by deserializer if the corresponding json string can not be mapped to any other types.
     /// </summary>
-    public class FIPSGlobalConfigJsonWrapper : FIPSGlobalConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class FIPSGlobalConfigJsonWrapper : FIPSGlobalConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<FIPSGlobalConfig>
     {
         /// <summary>
         /// Holds the raw JSON text exactly as received; ToJson, GetJson, Equals and GetHashCode all

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Intended to be used while invoking custom methods or headers to access
     /// the raw response string instead of the FabricHostNode object.
     /// </summary>
-    public class FabricHostNodeJsonWrapper : FabricHostNode, IJsonWrapper
+    public class FabricHostNodeJsonWrapper : FabricHostNode, IJsonWrapper, System.IEquatable<FabricHostNode>
     {
         /// <summary>
         /// Raw json response string

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Summary statistics of fast path
     /// </summary>
-    public class FastPathStatsJsonWrapper : FastPathStats, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class FastPathStatsJsonWrapper : FastPathStats, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<FastPathStats>
     {
         /// <param name="jsonString">Json string used for initialization.</param>
         public FastPathStatsJsonWrapper(string jsonString)

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Stands in for a FastPathSysStats whose JSON is held as a raw string and handed back
     /// unchanged instead of being parsed into properties.
     /// </summary>
-    public class FastPathSysStatsJsonWrapper : FastPathSysStats, IJsonWrapper {
+    public class FastPathSysStatsJsonWrapper : FastPathSysStats, IJsonWrapper, IEquatable<FastPathSysStats> {
         /// <summary>
         /// Returned by ToJson and GetJson exactly as given, including formatting; it may be null.
         /// </summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This is a wrapper class around Json String. This class comes into picture whenever user uses json string instead of meta objects. User can choose to construct input object as Json string and use it as input to Operation.This gives flexibility to skip an operation and process input Json at any stage of test case. 
     /// </summary>
-    public class FastpathJsonWrapper : Fastpath , IJsonWrapper
+    public class FastpathJsonWrapper : Fastpath , IJsonWrapper, IEquatable<Fastpath>
     {
         /// <summary>
         /// The raw JSON is kept as given and never parsed or checked here.

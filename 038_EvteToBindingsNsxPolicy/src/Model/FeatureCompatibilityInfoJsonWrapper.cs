@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds a FeatureCompatibilityInfo as a raw JSON string and returns it unchanged from ToJson
     /// and GetJson.
     /// </summary>
-    public class FeatureCompatibilityInfoJsonWrapper : FeatureCompatibilityInfo, IJsonWrapper {
+    public class FeatureCompatibilityInfoJsonWrapper : FeatureCompatibilityInfo, IJsonWrapper, IEquatable<FeatureCompatibilityInfo> {
         private readonly string _jsonString;
         /// <summary>
         /// Status is virtual in the base, so this override throws even through a

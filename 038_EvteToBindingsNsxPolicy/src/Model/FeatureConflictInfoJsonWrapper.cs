@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A Json Wrapper class for FeatureConflictInfo -  This class inherits FeatureConflictInfo class and just overrides the ToJson and Validate methods
     /// </summary>
-    public class FeatureConflictInfoJsonWrapper : FeatureConflictInfo, IJsonWrapper
+    public class FeatureConflictInfoJsonWrapper : FeatureConflictInfo, IJsonWrapper, IEquatable<FeatureConflictInfo>
     {
         /// <summary>
         /// The wrapped text is kept exactly as passed in and is never parsed, so nothing here

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A Json Wrapper class for FeatureOptIn -  This class inherits FeatureOptIn class and just overrides the ToJson and Validate methods
     /// </summary>
-    public class FeatureOptInJsonWrapper : FeatureOptIn, IJsonWrapper
+    public class FeatureOptInJsonWrapper : FeatureOptIn, IJsonWrapper, IEquatable<FeatureOptIn>
     {
         /// <summary>
         /// Holds the raw JSON unchanged; it is never parsed or checked.

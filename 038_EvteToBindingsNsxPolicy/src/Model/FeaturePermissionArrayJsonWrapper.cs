@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Carries raw JSON text in place of a parsed FeaturePermissionArray. The inherited list is
     /// never filled.
     /// </summary>
-    public class FeaturePermissionArrayJsonWrapper : FeaturePermissionArray, IJsonWrapper {
+    public class FeaturePermissionArrayJsonWrapper : FeaturePermissionArray, IJsonWrapper, IEquatable<FeaturePermissionArray> {
 
         public FeaturePermissionArrayJsonWrapper(string jsonString) {
             _jsonString = jsonString;

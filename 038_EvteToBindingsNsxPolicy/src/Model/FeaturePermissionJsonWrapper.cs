@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A Json Wrapper class for FeaturePermission -  This class inherits FeaturePermission class and just overrides the ToJson and Validate methods
     /// </summary>
-    public class FeaturePermissionJsonWrapper : FeaturePermission, IJsonWrapper
+    public class FeaturePermissionJsonWrapper : FeaturePermission, IJsonWrapper, IEquatable<FeaturePermission>
     {
         /// <summary>
         /// The raw text is returned unchanged by ToJson and GetJson.

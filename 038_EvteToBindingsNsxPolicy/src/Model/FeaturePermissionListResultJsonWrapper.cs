@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Carries raw JSON text in place of a parsed FeaturePermissionListResult. Results and the
     /// paging fields are never filled.
     /// </summary>
-    public class FeaturePermissionListResultJsonWrapper : FeaturePermissionListResult, IJsonWrapper {
+    public class FeaturePermissionListResultJsonWrapper : FeaturePermissionListResult, IJsonWrapper, IEquatable<FeaturePermissionListResult> {
 
         public FeaturePermissionListResultJsonWrapper(string jsonString) {
             _jsonString = jsonString;

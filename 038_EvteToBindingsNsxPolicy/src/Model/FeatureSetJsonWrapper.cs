@@ -18,7 +18,7 @@ using System.Dynamic;
     ///  This wraps the Json string into a model object.
     ///  The properties of the object  are not useful in anyway but the class itself is used as a JSON field models
     /// </summary>
-    public class FeatureSetJsonWrapper : FeatureSet, IJsonWrapper
+    public class FeatureSetJsonWrapper : FeatureSet, IJsonWrapper, IEquatable<FeatureSet>
     {
         #region private
 

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// FeatureUsagesJsonWrapper - a JSON wrapper for FeatureUsages
     /// </summary>
-    public class FeatureUsagesJsonWrapper : FeatureUsages, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class FeatureUsagesJsonWrapper : FeatureUsages, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<FeatureUsages>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; ToJson, GetJson, Equals and GetHashCode all read it

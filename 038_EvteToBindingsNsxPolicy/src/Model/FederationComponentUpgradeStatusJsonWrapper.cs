@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// FederationComponentUpgradeStatusJsonWrapper - a JSON wrapper for FederationComponentUpgradeStatus
     /// </summary>
-    public class FederationComponentUpgradeStatusJsonWrapper : FederationComponentUpgradeStatus, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class FederationComponentUpgradeStatusJsonWrapper : FederationComponentUpgradeStatus, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<FederationComponentUpgradeStatus>
     {
         /// <summary>
         /// The wrapped raw JSON; Equals, GetHashCode, ToJson and GetJson all read it.

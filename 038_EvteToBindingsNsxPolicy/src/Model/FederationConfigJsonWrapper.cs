@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// <para>NSX Federation config. NSX Federation config define sites to which NSX Global Manager(s) belongs to.</para>
     /// </summary>
-    public class FederationConfigJsonWrapper : FederationConfig, IJsonWrapper
+    public class FederationConfigJsonWrapper : FederationConfig, IJsonWrapper, IEquatable<FederationConfig>
     {
         /// <summary>
         /// This JSON text is the wrapper's only state. None of the inherited typed properties are

@@ -200,7 +200,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// <para>Connectivity configuration for both Global Manager and Edge.</para>
     /// </summary>
-    public class FederationConnectivityConfigJsonWrapper : FederationConnectivityConfig, IJsonWrapper
+    public class FederationConnectivityConfigJsonWrapper : FederationConnectivityConfig, IJsonWrapper, IEquatable<FederationConnectivityConfig>
     {
         /// <summary>
         /// This JSON text is the wrapper's only state. The base's overlay id and extension data

@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// <para>Gateway specific connectivity configuration.</para>
     /// </summary>
-    public class FederationGatewayConfigJsonWrapper : FederationGatewayConfig, IJsonWrapper
+    public class FederationGatewayConfigJsonWrapper : FederationGatewayConfig, IJsonWrapper, IEquatable<FederationGatewayConfig>
     {
         /// <summary>
         /// This JSON text is the wrapper's only state. All typed gateway and base properties stay

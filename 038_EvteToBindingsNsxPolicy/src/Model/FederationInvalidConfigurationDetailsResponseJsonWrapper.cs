@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds the raw JSON text in place of parsed fields. Equality, hashing and ToJson all work on
     /// that text.
     /// </summary>
-    public class FederationInvalidConfigurationDetailsResponseJsonWrapper : FederationInvalidConfigurationDetailsResponse, IJsonWrapper
+    public class FederationInvalidConfigurationDetailsResponseJsonWrapper : FederationInvalidConfigurationDetailsResponse, IJsonWrapper, IEquatable<FederationInvalidConfigurationDetailsResponse>
     {
         private readonly string _jsonString;
 

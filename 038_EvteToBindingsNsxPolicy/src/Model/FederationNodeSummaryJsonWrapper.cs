@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps a raw JSON string. Its own fields throw, and comparison works on that text.
     /// </summary>
-    public class FederationNodeSummaryJsonWrapper : FederationNodeSummary, IJsonWrapper
+    public class FederationNodeSummaryJsonWrapper : FederationNodeSummary, IJsonWrapper, IEquatable<FederationNodeSummary>
     {
         private readonly string _jsonString;
 

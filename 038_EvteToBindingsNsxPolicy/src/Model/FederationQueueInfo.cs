@@ -411,7 +411,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// This class carries a raw JSON string instead of typed fields. Every typed accessor declared
     /// here throws.
     /// </summary>
-    public class FederationQueueInfoJsonWrapper : FederationQueueInfo, IJsonWrapper
+    public class FederationQueueInfoJsonWrapper : FederationQueueInfo, IJsonWrapper, IEquatable<FederationQueueInfo>
     {
         private readonly string _jsonString;
         /// <summary>

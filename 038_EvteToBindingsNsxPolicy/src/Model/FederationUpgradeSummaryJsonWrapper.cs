@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// This class wraps around the Json string that is received from REST API Such that the Json 
     /// string can still be used in model class implementation of REST API
     /// </summary>
-    public class FederationUpgradeSummaryJsonWrapper : FederationUpgradeSummary, IJsonWrapper {
+    public class FederationUpgradeSummaryJsonWrapper : FederationUpgradeSummary, IJsonWrapper, IEquatable<FederationUpgradeSummary> {
         /// <summary>
         /// Holds the raw JSON exactly as received; serialization, equality and hashing all go
         /// through this string rather than through any typed property.

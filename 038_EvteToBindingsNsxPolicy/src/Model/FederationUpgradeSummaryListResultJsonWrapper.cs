@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// This class wraps around the Json string that is received from REST API Such that the Json 
     /// string can still be used in model class implementation of REST API
     /// </summary>
-    public class FederationUpgradeSummaryListResultJsonWrapper : FederationUpgradeSummaryListResult, IJsonWrapper {
+    public class FederationUpgradeSummaryListResultJsonWrapper : FederationUpgradeSummaryListResult, IJsonWrapper, IEquatable<FederationUpgradeSummaryListResult> {
         private readonly String _jsonString;
         /// <summary>
         /// The string is stored as given.

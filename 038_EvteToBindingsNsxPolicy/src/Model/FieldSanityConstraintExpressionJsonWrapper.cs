@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wrapper class around json string for deserialization of FieldSanityConstraintExpression
     /// 
     /// </summary>
-    public class FieldSanityConstraintExpressionJsonWrapper : FieldSanityConstraintExpression, IJsonWrapper
+    public class FieldSanityConstraintExpressionJsonWrapper : FieldSanityConstraintExpression, IJsonWrapper, IEquatable<FieldSanityConstraintExpression>
     {
         /// <summary>
         /// Raw JSON text handed to the constructor; every output and comparison below uses this

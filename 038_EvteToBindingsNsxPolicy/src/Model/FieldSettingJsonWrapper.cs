@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// 
     /// Set a value in a field that is specified by a pointer
     /// </summary>
-    public class FieldSettingJsonWrapper : FieldSetting, IJsonWrapper
+    public class FieldSettingJsonWrapper : FieldSetting, IJsonWrapper, IEquatable<FieldSetting>
     {
         private readonly string _jsonString;
 

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// 
     /// Abstract base class for well defined field value
     /// </summary>
-    public class FieldSettingValueJsonWrapper : FieldSettingValue, IJsonWrapper
+    public class FieldSettingValueJsonWrapper : FieldSettingValue, IJsonWrapper, IEquatable<FieldSettingValue>
     {
         private readonly string _jsonString;
 

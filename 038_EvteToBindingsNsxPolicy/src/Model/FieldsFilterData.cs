@@ -296,7 +296,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// For serializing, it returns wrapped json string as is without changing
     /// for preserving type. For deserializing throws NotSupportedException.
     /// </summary>
-    public class FieldsFilterDataJsonWrapper : FieldsFilterData, IJsonWrapper
+    public class FieldsFilterDataJsonWrapper : FieldsFilterData, IJsonWrapper, IEquatable<FieldsFilterData>
     {
         /// <summary>
         /// The string is kept as given and is not parsed or checked here.

@@ -427,7 +427,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// For serializing, it returns wrapped json string as is without changing
     /// for preserving type. For deserializing throws NotSupportedException.
     /// </summary>
-    public class FieldsPacketDataJsonWrapper : FieldsPacketData, IJsonWrapper
+    public class FieldsPacketDataJsonWrapper : FieldsPacketData, IJsonWrapper, IEquatable<FieldsPacketData>
     {
         /// <summary>
         /// The string is kept as given and is not parsed or checked here.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Class that holds a raw Json string in place of a deserialized object.
     /// </summary>
-    public class FileTransferAuthenticationSchemeJsonWrapper : FileTransferAuthenticationScheme, IJsonWrapper
+    public class FileTransferAuthenticationSchemeJsonWrapper : FileTransferAuthenticationScheme, IJsonWrapper, IEquatable<FileTransferAuthenticationScheme>
     {
         // Private Variables
         private readonly string _jsonString;

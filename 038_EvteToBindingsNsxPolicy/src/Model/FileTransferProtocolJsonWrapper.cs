@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Class that holds a raw Json string in place of a deserialized object.
     /// </summary>
-    public class FileTransferProtocolJsonWrapper : FileTransferProtocol, IJsonWrapper
+    public class FileTransferProtocolJsonWrapper : FileTransferProtocol, IJsonWrapper, IEquatable<FileTransferProtocol>
     {
         // Private Variables
         private readonly string _jsonString;

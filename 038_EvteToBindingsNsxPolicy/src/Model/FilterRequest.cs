@@ -272,7 +272,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A FilterRequestJsonWrapper class which wraps the FilterRequest object
     /// </summary>
-    public class FilterRequestJsonWrapper : FilterRequest, IJsonWrapper
+    public class FilterRequestJsonWrapper : FilterRequest, IJsonWrapper, IEquatable<FilterRequest>
     {
         private readonly string _jsonString;
 

@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A FilterWidgetConfigurationJsonWrapper class which wraps the FilterWidgetConfiguration object
     /// </summary>
-    public class FilterWidgetConfigurationJsonWrapper : FilterWidgetConfiguration, IJsonWrapper
+    public class FilterWidgetConfigurationJsonWrapper : FilterWidgetConfiguration, IJsonWrapper, IEquatable<FilterWidgetConfiguration>
     {
         private readonly string _jsonString;
 

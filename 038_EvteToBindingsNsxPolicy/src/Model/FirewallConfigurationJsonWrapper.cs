@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A wrapper for json string. This instance is returned by deserializer if the corresponding json string can not be mapped to any other types.
     /// </summary>
-    public class FirewallConfigurationJsonWrapper : FirewallConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class FirewallConfigurationJsonWrapper : FirewallConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<FirewallConfiguration>
     {
         /// <summary>
         /// Stands in for FirewallConfiguration when the JSON cannot be mapped to a known type; the

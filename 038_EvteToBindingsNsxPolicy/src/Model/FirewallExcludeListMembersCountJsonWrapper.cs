@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class to help pass Response body in string and also implement Object class of csharp 
     /// </summary>
-    public class FirewallExcludeListMembersCountJsonWrapper : FirewallExcludeListMembersCount, IJsonWrapper
+    public class FirewallExcludeListMembersCountJsonWrapper : FirewallExcludeListMembersCount, IJsonWrapper, IEquatable<FirewallExcludeListMembersCount>
     {
         /// <summary>
         /// Holds the raw JSON text as given; every serialization, equality and hash operation in

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class to help pass Response body in string and also implement Object class of csharp 
     /// </summary>
-    public class FirewallExcludeListMembersCountListResultJsonWrapper : FirewallExcludeListMembersCountListResult, IJsonWrapper
+    public class FirewallExcludeListMembersCountListResultJsonWrapper : FirewallExcludeListMembersCountListResult, IJsonWrapper, IEquatable<FirewallExcludeListMembersCountListResult>
     {
         /// <summary>
         /// Raw JSON text standing in for the page; the inherited list and paging members are never

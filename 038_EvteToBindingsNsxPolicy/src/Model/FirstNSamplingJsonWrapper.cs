@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class to help pass Response body in string and also implement Object class of csharp 
     /// </summary>
-    public class FirstNSamplingJsonWrapper : FirstNSampling, IJsonWrapper
+    public class FirstNSamplingJsonWrapper : FirstNSampling, IJsonWrapper, IEquatable<FirstNSampling>
     {
         /// <summary>
         /// Raw JSON text for the sampling argument; the typed MatchNumber is never filled.

@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string that is sent as is, in place of a typed
     /// FloodProtectionProfileBindingListResult.
     /// </summary>
-    public class FloodProtectionProfileBindingListResultJsonWrapper : FloodProtectionProfileBindingListResult, IJsonWrapper
+    public class FloodProtectionProfileBindingListResultJsonWrapper : FloodProtectionProfileBindingListResult, IJsonWrapper, IEquatable<FloodProtectionProfileBindingListResult>
     {
         private readonly string _jsonString;
         public FloodProtectionProfileBindingListResultJsonWrapper(string jsonString)

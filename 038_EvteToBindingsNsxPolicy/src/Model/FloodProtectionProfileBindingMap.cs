@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string that is sent as is, in place of a typed
     /// FloodProtectionProfileBindingMap.
     /// </summary>
-    public class FloodProtectionProfileBindingMapJsonWrapper : FloodProtectionProfileBindingMap, IJsonWrapper
+    public class FloodProtectionProfileBindingMapJsonWrapper : FloodProtectionProfileBindingMap, IJsonWrapper, IEquatable<FloodProtectionProfileBindingMap>
     {
         private readonly string _jsonString;
         public FloodProtectionProfileBindingMapJsonWrapper(string jsonString)

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// This subclass carries raw JSON text in place of typed fields. Serializing it returns the text
   /// unchanged.
   /// </summary>
-  public class FloodProtectionProfileJsonWrapper : FloodProtectionProfile, IJsonWrapper {
+  public class FloodProtectionProfileJsonWrapper : FloodProtectionProfile, IJsonWrapper, System.IEquatable<FloodProtectionProfile> {
     private readonly string _jsonString;
     /// <summary>
     /// Every typed accessor throws in both directions. Code that reads or sets fields on a wrapper

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON response and stands in for a FloodProtectionProfileListResult without
     /// parsing it; ToJson returns the stored text unchanged.
     /// </summary>
-    public class FloodProtectionProfileListResultJsonWrapper : FloodProtectionProfileListResult, IJsonWrapper
+    public class FloodProtectionProfileListResultJsonWrapper : FloodProtectionProfileListResult, IJsonWrapper, IEquatable<FloodProtectionProfileListResult>
     {
         private readonly string _jsonString;
         public FloodProtectionProfileListResultJsonWrapper(string jsonString)

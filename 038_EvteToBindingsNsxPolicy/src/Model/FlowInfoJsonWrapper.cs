@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON response for a FlowInfo without parsing it; every typed property throws and
     /// ToJson returns the stored text.
     /// </summary>
-    public class FlowInfoJsonWrapper : FlowInfo, IJsonWrapper
+    public class FlowInfoJsonWrapper : FlowInfo, IJsonWrapper, IEquatable<FlowInfo>
     {
         private readonly string _jsonString;
         public FlowInfoJsonWrapper(string jsonString)

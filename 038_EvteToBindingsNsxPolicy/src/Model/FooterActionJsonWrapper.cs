@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// FooterAction wrapper that wraps Json string as the object.
     /// </summary>
-    public class FooterActionJsonWrapper : FooterAction, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class FooterActionJsonWrapper : FooterAction, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<FooterAction>
     {
         /// <summary>
         /// Holds JSON text in place of a FooterAction. The text is kept as given and never parsed,

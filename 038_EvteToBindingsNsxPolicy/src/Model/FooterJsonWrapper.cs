@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON response for a Footer; typed properties throw and ToJson returns the stored
     /// text.
     /// </summary>
-    public class FooterJsonWrapper : Footer, IJsonWrapper
+    public class FooterJsonWrapper : Footer, IJsonWrapper, IEquatable<Footer>
     {
         private readonly string _jsonString;
         public FooterJsonWrapper(string jsonString)

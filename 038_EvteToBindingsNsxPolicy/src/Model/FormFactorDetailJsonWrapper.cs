@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// FormFactorDetail wrapper that wraps Json string as the object.
     /// </summary>
-    public class FormFactorDetailJsonWrapper : FormFactorDetail, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class FormFactorDetailJsonWrapper : FormFactorDetail, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<FormFactorDetail>
     {
         /// <summary>
         /// Holds JSON text in place of a FormFactorDetail. The text is never parsed, so ToJson,

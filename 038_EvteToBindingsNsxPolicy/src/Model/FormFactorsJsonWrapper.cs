@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text for a FormFactors value without parsing it; the JSON string is the whole
     /// state, and the typed properties are hidden and unusable.
     /// </summary>
-    public class FormFactorsJsonWrapper : FormFactors, IJsonWrapper
+    public class FormFactorsJsonWrapper : FormFactors, IJsonWrapper, IEquatable<FormFactors>
     {
         private readonly string _jsonString;
         public FormFactorsJsonWrapper(string jsonString)

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text for an FpCounters value without parsing it; the JSON string is the whole
     /// state, and the typed counters are hidden and unusable.
     /// </summary>
-    public class FpCountersJsonWrapper : FpCounters, IJsonWrapper
+    public class FpCountersJsonWrapper : FpCounters, IJsonWrapper, IEquatable<FpCounters>
     {
         private readonly string _jsonString;
         public FpCountersJsonWrapper(string jsonString)

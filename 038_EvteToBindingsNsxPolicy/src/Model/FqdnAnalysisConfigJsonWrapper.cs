@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Configurations for configuring FQDN(Fully Qualified Domain Name) Analysis.
     /// </summary>
-    public class FqdnAnalysisConfigJsonWrapper : FqdnAnalysisConfig, IJsonWrapper {
+    public class FqdnAnalysisConfigJsonWrapper : FqdnAnalysisConfig, IJsonWrapper, IEquatable<FqdnAnalysisConfig> {
         /// <summary>
         /// The raw JSON held as given; it is never parsed or checked.
         /// </summary>

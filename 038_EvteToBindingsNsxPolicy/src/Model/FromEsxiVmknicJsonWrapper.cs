@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Specification for copying existing vmknic(esxi ip) of the host as a workload address
     /// </summary>
-    public class FromEsxiVmknicJsonWrapper : FromEsxiVmknic, IJsonWrapper {
+    public class FromEsxiVmknicJsonWrapper : FromEsxiVmknic, IJsonWrapper, IEquatable<FromEsxiVmknic> {
         /// <summary>
         /// The raw JSON held as given; it is never parsed or checked.
         /// </summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Object that wraps actual Json string represtuction of target class.
     /// </summary>
     /// <remarks>Properties are not set and not used</remarks>
-    public class FullSyncInfoJsonWrapper : FullSyncInfo, IJsonWrapper
+    public class FullSyncInfoJsonWrapper : FullSyncInfo, IJsonWrapper, IEquatable<FullSyncInfo>
     { 
       
       /// <summary>

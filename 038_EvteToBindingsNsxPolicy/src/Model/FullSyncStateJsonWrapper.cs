@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Object that wraps actual Json string represtuction of target class.
     /// </summary>
     /// <remarks>Properties are not set and not used</remarks>
-    public class FullSyncStateJsonWrapper : FullSyncState, IJsonWrapper
+    public class FullSyncStateJsonWrapper : FullSyncState, IJsonWrapper, IEquatable<FullSyncState>
     { 
       
       private readonly string _jsonString;

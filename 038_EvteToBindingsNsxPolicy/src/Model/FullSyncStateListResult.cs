@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text and returns it unchanged instead of serializing typed properties; the
     /// typed members are hidden and throw.
     /// </summary>
-    public class FullSyncStateListResultJsonWrapper: FullSyncStateListResult, Model::IJsonWrapper
+    public class FullSyncStateListResultJsonWrapper: FullSyncStateListResult, Model::IJsonWrapper, System.IEquatable<FullSyncStateListResult>
     {
         private readonly string _jsonString;
  

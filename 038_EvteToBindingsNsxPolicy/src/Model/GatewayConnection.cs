@@ -356,7 +356,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Passes the given JSON text through as is; ToJson and GetJson both return it exactly as
     /// supplied, including null.
     /// </summary>
-    public class GatewayConnectionJsonWrapper: GatewayConnection, Model::IJsonWrapper
+    public class GatewayConnectionJsonWrapper: GatewayConnection, Model::IJsonWrapper, System.IEquatable<GatewayConnection>
     {
         private readonly string _jsonString;
  

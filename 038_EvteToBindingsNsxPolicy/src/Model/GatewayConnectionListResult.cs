@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds raw JSON in place of typed fields; the typed members are hidden and throw when used.
     /// </summary>
-    public class GatewayConnectionListResultJsonWrapper : GatewayConnectionListResult, IJsonWrapper
+    public class GatewayConnectionListResultJsonWrapper : GatewayConnectionListResult, IJsonWrapper, IEquatable<GatewayConnectionListResult>
     {
         // json as raw string is stored in this object
         private readonly string _jsonString;

@@ -217,7 +217,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for the typed parameters when a body is supplied as raw JSON; serialization
     /// returns the string exactly as given.
     /// </summary>
-    public class GatewayFailoverRequestParametersJsonWrapper : GatewayFailoverRequestParameters, IJsonWrapper
+    public class GatewayFailoverRequestParametersJsonWrapper : GatewayFailoverRequestParameters, IJsonWrapper, IEquatable<GatewayFailoverRequestParameters>
     {
         // json as raw string is stored in this object
         private readonly string _jsonString;

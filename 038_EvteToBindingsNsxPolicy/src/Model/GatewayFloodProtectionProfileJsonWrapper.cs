@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   using EvteTo.Binding.OpenApi.Model;
   using EvteTo.Binding.OpenApi.Model.Validation;
 
-  public class GatewayFloodProtectionProfileJsonWrapper : GatewayFloodProtectionProfile, IJsonWrapper {
+  public class GatewayFloodProtectionProfileJsonWrapper : GatewayFloodProtectionProfile, IJsonWrapper, IEquatable<GatewayFloodProtectionProfile> {
     /// <summary>
     /// The text is stored as given.
     /// </summary>

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   using EvteTo.Binding.OpenApi.Model;
   using EvteTo.Binding.OpenApi.Model.Validation;
 
-  public class GatewayGeneralSecurityProfileJsonWrapper : GatewayGeneralSecurityProfile, IJsonWrapper {
+  public class GatewayGeneralSecurityProfileJsonWrapper : GatewayGeneralSecurityProfile, IJsonWrapper, IEquatable<GatewayGeneralSecurityProfile> {
     /// <summary>
     /// The string is kept exactly as passed in.
     /// </summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json Wrapper class to hold the json string. Used to do dual mode serialization and deserialization
     /// </summary>
-    public class GatewayInterfaceReferenceJsonWrapper : GatewayInterfaceReference, IJsonWrapper
+    public class GatewayInterfaceReferenceJsonWrapper : GatewayInterfaceReference, IJsonWrapper, IEquatable<GatewayInterfaceReference>
     {
         /// <summary>
         /// The text is kept exactly as passed in. ToJson and GetJson both return it unchanged, so

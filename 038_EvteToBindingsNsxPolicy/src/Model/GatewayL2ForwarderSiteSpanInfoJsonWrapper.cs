@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json Wrapper class to hold the json string. Used to do dual mode serialization and deserialization
     /// </summary>
-    public class GatewayL2ForwarderSiteSpanInfoJsonWrapper : GatewayL2ForwarderSiteSpanInfo, IJsonWrapper
+    public class GatewayL2ForwarderSiteSpanInfoJsonWrapper : GatewayL2ForwarderSiteSpanInfo, IJsonWrapper, IEquatable<GatewayL2ForwarderSiteSpanInfo>
     {
         /// <summary>
         /// The raw JSON is held as given and stands in for every property of the model.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json Wrapper class to hold the json string. Used to do dual mode serialization and deserialization
     /// </summary>
-    public class GatewayPolicyJsonWrapper : GatewayPolicy, IJsonWrapper
+    public class GatewayPolicyJsonWrapper : GatewayPolicy, IJsonWrapper, IEquatable<GatewayPolicy>
     {
         /// <summary>
         /// The raw JSON is held as given and stands in for every property of the policy.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a GatewayPolicyListResult by holding raw JSON text unchanged. Serialization,
     /// equality and hashing all work on that text rather than on typed fields.
     /// </summary>
-    public class GatewayPolicyListResultJsonWrapper  : GatewayPolicyListResult , IJsonWrapper
+    public class GatewayPolicyListResultJsonWrapper  : GatewayPolicyListResult , IJsonWrapper, IEquatable<GatewayPolicyListResult>
     {
         readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text for a GatewayQosProfile. Every typed property throws, so callers must
     /// use ToJson or GetJson instead.
     /// </summary>
-    public class GatewayQosProfileJsonWrapper  : GatewayQosProfile , IJsonWrapper
+    public class GatewayQosProfileJsonWrapper  : GatewayQosProfile , IJsonWrapper, IEquatable<GatewayQosProfile>
     {
         readonly string _jsonString;
         /// <summary>

@@ -294,7 +294,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This lets you retrieve the Json string for the object, with the same datatype.
     /// </summary>
-    public class GatewayReallocationRequestParametersJsonWrapper : GatewayReallocationRequestParameters, IJsonWrapper
+    public class GatewayReallocationRequestParametersJsonWrapper : GatewayReallocationRequestParameters, IJsonWrapper, IEquatable<GatewayReallocationRequestParameters>
     {
         /// <see cref="GatewayReallocationRequestParametersJsonWrapper(string)" />
         private readonly string _jsonString;

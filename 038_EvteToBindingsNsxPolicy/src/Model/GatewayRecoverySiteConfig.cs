@@ -280,7 +280,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This lets you retrieve the Json string for the object, with the same datatype.
     /// </summary>
-    public class GatewayRecoverySiteConfigJsonWrapper : GatewayRecoverySiteConfig, IJsonWrapper
+    public class GatewayRecoverySiteConfigJsonWrapper : GatewayRecoverySiteConfig, IJsonWrapper, IEquatable<GatewayRecoverySiteConfig>
     {
         /// <see cref="GatewayRecoverySiteConfigJsonWrapper(string)" />
         private readonly string _jsonString;

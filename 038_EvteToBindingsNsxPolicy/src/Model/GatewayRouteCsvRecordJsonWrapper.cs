@@ -4,7 +4,7 @@ using EvteTo.Binding.OpenApi.Model;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Json wrapper class for GatewayRouteCsvRecord.
-    public class GatewayRouteCsvRecordJsonWrapper : GatewayRouteCsvRecord, IJsonWrapper {
+    public class GatewayRouteCsvRecordJsonWrapper : GatewayRouteCsvRecord, IJsonWrapper, System.IEquatable<GatewayRouteCsvRecord> {
 
         /// <summary>
         /// Holds the raw JSON exactly as given; it is never parsed, so none of the inherited record

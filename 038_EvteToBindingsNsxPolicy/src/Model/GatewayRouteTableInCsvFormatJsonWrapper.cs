@@ -4,7 +4,7 @@ using EvteTo.Binding.OpenApi.Model;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Json wrapper class for GatewayRouteTableInCsvFormat.
-    public class GatewayRouteTableInCsvFormatJsonWrapper : GatewayRouteTableInCsvFormat, IJsonWrapper {
+    public class GatewayRouteTableInCsvFormatJsonWrapper : GatewayRouteTableInCsvFormat, IJsonWrapper, System.IEquatable<GatewayRouteTableInCsvFormat> {
 
         /// <summary>
         /// Holds the raw JSON text; the shadowed properties below throw rather than expose parsed

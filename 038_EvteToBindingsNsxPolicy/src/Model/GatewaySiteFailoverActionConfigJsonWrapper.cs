@@ -4,7 +4,7 @@ using EvteTo.Binding.OpenApi.Model;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Json wrapper class for GatewaySiteFailoverActionConfig.
-    public class GatewaySiteFailoverActionConfigJsonWrapper : GatewaySiteFailoverActionConfig, IJsonWrapper {
+    public class GatewaySiteFailoverActionConfigJsonWrapper : GatewaySiteFailoverActionConfig, IJsonWrapper, System.IEquatable<GatewaySiteFailoverActionConfig> {
 
         /// <summary>
         /// Stores the raw JSON; no fields are parsed from it.

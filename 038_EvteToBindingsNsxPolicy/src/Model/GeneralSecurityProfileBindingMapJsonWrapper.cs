@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JsonWrapper for GeneralSecurityProfileBindingMap
     /// </summary>
-    public class GeneralSecurityProfileBindingMapJsonWrapper : GeneralSecurityProfileBindingMap, IJsonWrapper
+    public class GeneralSecurityProfileBindingMapJsonWrapper : GeneralSecurityProfileBindingMap, IJsonWrapper, IEquatable<GeneralSecurityProfileBindingMap>
     {
         
         private readonly string _jsonString;

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JsonWrapper for GeneralSecurityProfile
     /// </summary>
-    public class GeneralSecurityProfileJsonWrapper : GeneralSecurityProfile, IJsonWrapper
+    public class GeneralSecurityProfileJsonWrapper : GeneralSecurityProfile, IJsonWrapper, IEquatable<GeneralSecurityProfile>
     {
         
         private readonly string _jsonString;

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// To Json String wrapper for pass through methods. Users should not need to use it.
     /// </summary>
-    public class GenericDhcpOptionJsonWrapper : GenericDhcpOption, IJsonWrapper
+    public class GenericDhcpOptionJsonWrapper : GenericDhcpOption, IJsonWrapper, IEquatable<GenericDhcpOption>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// To Json String wrapper for pass through methods. Users should not need to use it.
     /// </summary>
-    public class GenericGroupStaticRouteAlarmJsonWrapper : GenericGroupStaticRouteAlarm, IJsonWrapper
+    public class GenericGroupStaticRouteAlarmJsonWrapper : GenericGroupStaticRouteAlarm, IJsonWrapper, IEquatable<GenericGroupStaticRouteAlarm>
     {
         private readonly string _jsonString;
 

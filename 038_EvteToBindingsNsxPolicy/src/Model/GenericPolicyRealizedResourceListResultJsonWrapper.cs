@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// GenericPolicyRealizedResourceListResult
     /// </summary>
 
-    public class GenericPolicyRealizedResourceListResultJsonWrapper : GenericPolicyRealizedResourceListResult, Vapi.Model.IJsonWrapper {
+    public class GenericPolicyRealizedResourceListResultJsonWrapper : GenericPolicyRealizedResourceListResult, Vapi.Model.IJsonWrapper, IEquatable<GenericPolicyRealizedResourceListResult> {
         /// <summary>
         /// Json string for the GenericPolicyRealizedResourceListResult
         /// </summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// GenericVpcSecurityAndNatStatus
     /// </summary>
 
-    public class GenericVpcSecurityAndNatStatusJsonWrapper : GenericVpcSecurityAndNatStatus, Vapi.Model.IJsonWrapper {
+    public class GenericVpcSecurityAndNatStatusJsonWrapper : GenericVpcSecurityAndNatStatus, Vapi.Model.IJsonWrapper, IEquatable<GenericVpcSecurityAndNatStatus> {
         /// <summary>
         /// Json string for the GenericVpcSecurityAndNatStatus
         /// </summary>

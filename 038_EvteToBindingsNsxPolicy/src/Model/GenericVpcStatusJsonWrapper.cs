@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Encapsulates the runtime status of the vPC
     /// </summary>
-    public class GenericVpcStatusJsonWrapper : GenericVpcStatus, IJsonWrapper
+    public class GenericVpcStatusJsonWrapper : GenericVpcStatus, IJsonWrapper, IEquatable<GenericVpcStatus>
     {
         /// <summary>
         /// Serialized form of the object. It is returned unchanged by ToJson and GetJson, and it

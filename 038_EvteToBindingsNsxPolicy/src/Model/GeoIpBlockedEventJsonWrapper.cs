@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Event indicating that a packet has been rejected due to Geo-IP blocking.
     /// </summary>
-    public class GeoIpBlockedEventJsonWrapper : GeoIpBlockedEvent, IJsonWrapper
+    public class GeoIpBlockedEventJsonWrapper : GeoIpBlockedEvent, IJsonWrapper, IEquatable<GeoIpBlockedEvent>
     {
         /// <summary>
         /// The raw JSON text. It is the sole state used by ToJson, equality and hashing, and the

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This holds raw JSON in place of typed values. The base class's ToJson, Equals, GetHashCode
     /// and Validate are replaced to work on that string.
     /// </summary>
-    public class GeoIpBlockedEventsBaseFilterParameterJsonWrapper : GeoIpBlockedEventsBaseFilterParameter, IJsonWrapper
+    public class GeoIpBlockedEventsBaseFilterParameterJsonWrapper : GeoIpBlockedEventsBaseFilterParameter, IJsonWrapper, IEquatable<GeoIpBlockedEventsBaseFilterParameter>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This class carries a response body verbatim. Every typed accessor throws, so only ToJson and
     /// GetJson return data.
     /// </summary>
-    public class GeoIpBlockedEventsListJsonWrapper : GeoIpBlockedEventsList, IJsonWrapper
+    public class GeoIpBlockedEventsListJsonWrapper : GeoIpBlockedEventsList, IJsonWrapper, IEquatable<GeoIpBlockedEventsList>
     {
         private readonly string _jsonString;
 

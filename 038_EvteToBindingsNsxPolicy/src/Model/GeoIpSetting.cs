@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Represents the JSON Wrapper for <see cref="GeoIpSetting"/>
     /// </summary>
-    public class GeoIpSettingJsonWrapper : GeoIpSetting, IJsonWrapper
+    public class GeoIpSettingJsonWrapper : GeoIpSetting, IJsonWrapper, IEquatable<GeoIpSetting>
     {
         /// <summary>
         /// The JSON text is stored as given. It is neither parsed nor checked, and ToJson, GetJson,

@@ -304,7 +304,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Represents the JSON Wrapper for <see cref="GeoLocationExpression"/>
     /// </summary>
-    public class GeoLocationExpressionJsonWrapper : GeoLocationExpression, IJsonWrapper
+    public class GeoLocationExpressionJsonWrapper : GeoLocationExpression, IJsonWrapper, IEquatable<GeoLocationExpression>
     {
         /// <summary>
         /// The JSON text is stored raw. The typed properties are never filled from it.

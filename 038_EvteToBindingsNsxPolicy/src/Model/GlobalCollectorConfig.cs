@@ -383,7 +383,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This type carries a raw JSON string in place of field values. Reading or writing
     /// CollectorType through it throws NotSupportedException.
     /// </summary>
-    public class GlobalCollectorConfigJsonWrapper : GlobalCollectorConfig, IJsonWrapper
+    public class GlobalCollectorConfigJsonWrapper : GlobalCollectorConfig, IJsonWrapper, IEquatable<GlobalCollectorConfig>
     {
         private readonly String _jsonString;
 

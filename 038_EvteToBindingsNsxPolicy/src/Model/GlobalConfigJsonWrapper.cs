@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// property throws NotSupportedException, so callers can only pass the text on through ToJson
     /// or GetJson.
     /// </summary>
-    public class GlobalConfigJsonWrapper : GlobalConfig, IJsonWrapper
+    public class GlobalConfigJsonWrapper : GlobalConfig, IJsonWrapper, System.IEquatable<GlobalConfig>
     {
         #region Constructor
 

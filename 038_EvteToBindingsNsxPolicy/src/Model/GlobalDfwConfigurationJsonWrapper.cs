@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a JSON text as given and stands in for a GlobalDfwConfiguration. The text is passed on
     /// without being parsed.
     /// </summary>
-    public class GlobalDfwConfigurationJsonWrapper : GlobalDfwConfiguration, IJsonWrapper
+    public class GlobalDfwConfigurationJsonWrapper : GlobalDfwConfiguration, IJsonWrapper, System.IEquatable<GlobalDfwConfiguration>
     {
         #region Constructor
 

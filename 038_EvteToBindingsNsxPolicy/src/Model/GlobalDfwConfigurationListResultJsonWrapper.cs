@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a JSON string verbatim in place of a parsed list result, so the text passes through
     /// with no parse and no reformatting.
     /// </summary>
-    public class GlobalDfwConfigurationListResultJsonWrapper : GlobalDfwConfigurationListResult, IJsonWrapper
+    public class GlobalDfwConfigurationListResultJsonWrapper : GlobalDfwConfigurationListResult, IJsonWrapper, IEquatable<GlobalDfwConfigurationListResult>
     {
         private readonly string _jsonString;
         public GlobalDfwConfigurationListResultJsonWrapper(string jsonString)

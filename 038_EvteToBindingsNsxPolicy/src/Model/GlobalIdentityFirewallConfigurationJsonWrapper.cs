@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds a JSON string verbatim in place of a parsed configuration and sends it back unchanged.
     /// </summary>
-    public class GlobalIdentityFirewallConfigurationJsonWrapper : GlobalIdentityFirewallConfiguration, IJsonWrapper
+    public class GlobalIdentityFirewallConfigurationJsonWrapper : GlobalIdentityFirewallConfiguration, IJsonWrapper, IEquatable<GlobalIdentityFirewallConfiguration>
     {
         private readonly string _jsonString;
         public GlobalIdentityFirewallConfigurationJsonWrapper(string jsonString)

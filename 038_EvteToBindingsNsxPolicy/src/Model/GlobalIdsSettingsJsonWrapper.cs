@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds a JSON string verbatim in place of a parsed settings object and returns it unchanged.
     /// </summary>
-    public class GlobalIdsSettingsJsonWrapper : GlobalIdsSettings, IJsonWrapper
+    public class GlobalIdsSettingsJsonWrapper : GlobalIdsSettings, IJsonWrapper, IEquatable<GlobalIdsSettings>
     {
         private readonly string _jsonString;
         public GlobalIdsSettingsJsonWrapper(string jsonString)

@@ -326,7 +326,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// A special version of the model object representing the object in json string format instead
     /// of json object for the given properties.
     /// </summary>
-    public class GlobalIdsSignatureJsonWrapper : GlobalIdsSignature, IJsonWrapper {
+    public class GlobalIdsSignatureJsonWrapper : GlobalIdsSignature, IJsonWrapper, IEquatable<GlobalIdsSignature> {
         /// <summary>
         /// The string is returned as given by ToJson and GetJson and is never parsed, so it may be
         /// any text, including null.

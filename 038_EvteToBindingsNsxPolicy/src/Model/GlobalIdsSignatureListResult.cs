@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// A special version of the model object representing the object in json string format instead
     /// of json object for the given properties.
     /// </summary>
-    public class GlobalIdsSignatureListResultJsonWrapper : GlobalIdsSignatureListResult, IJsonWrapper {
+    public class GlobalIdsSignatureListResultJsonWrapper : GlobalIdsSignatureListResult, IJsonWrapper, IEquatable<GlobalIdsSignatureListResult> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// </summary>
         
     
-    public class GlobalManagerConfigJsonWrapper : GlobalManagerConfig, IJsonWrapper
+    public class GlobalManagerConfigJsonWrapper : GlobalManagerConfig, IJsonWrapper, IEquatable<GlobalManagerConfig>
     {
         /// <summary>
         /// Held exactly as given and never parsed. Null or text that is not JSON is accepted.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// 
     /// </summary>
-    public class GlobalManagerJsonWrapper : GlobalManager, IJsonWrapper
+    public class GlobalManagerJsonWrapper : GlobalManager, IJsonWrapper, IEquatable<GlobalManager>
     {
         /// <summary>
         /// The text is kept exactly as given. It is never parsed or checked, so it can be null or

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of a parsed list result; the typed properties cannot be
     /// used.
     /// </summary>
-    public class GlobalManagerListResultJsonWrapper : GlobalManagerListResult, IJsonWrapper
+    public class GlobalManagerListResultJsonWrapper : GlobalManagerListResult, IJsonWrapper, IEquatable<GlobalManagerListResult>
     {
         #region Properties
         #region results

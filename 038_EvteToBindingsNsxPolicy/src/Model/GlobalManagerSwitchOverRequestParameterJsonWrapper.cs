@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Parameter to switch over AR GM
     /// </summary>
-    public class GlobalManagerSwitchOverRequestParameterJsonWrapper : GlobalManagerSwitchOverRequestParameter, IJsonWrapper
+    public class GlobalManagerSwitchOverRequestParameterJsonWrapper : GlobalManagerSwitchOverRequestParameter, IJsonWrapper, IEquatable<GlobalManagerSwitchOverRequestParameter>
     {
         #region Properties
         #region force

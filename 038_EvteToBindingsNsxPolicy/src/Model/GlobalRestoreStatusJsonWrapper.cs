@@ -9,7 +9,7 @@ using Newtonsoft.Json.Linq;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     // Stores information about the of the most recent restore on the NSX manager
-    public class GlobalRestoreStatusJsonWrapper : GlobalRestoreStatus, IJsonWrapper {
+    public class GlobalRestoreStatusJsonWrapper : GlobalRestoreStatus, IJsonWrapper, IEquatable<GlobalRestoreStatus> {
         /// <summary>
         /// The wrapped JSON text is kept exactly as given and is the only state this type uses;
         /// ToJson, Equals and GetHashCode all read it.

@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     // List of errors that occurred during onboarding for a specific feature
-    public class GmConfigOnboardingConflictEntityInfoJsonWrapper : GmConfigOnboardingConflictEntityInfo, IJsonWrapper {
+    public class GmConfigOnboardingConflictEntityInfoJsonWrapper : GmConfigOnboardingConflictEntityInfo, IJsonWrapper, IEquatable<GmConfigOnboardingConflictEntityInfo> {
         /// <summary>
         /// Holds the raw JSON text unchanged, and ToJson returns it as is without serializing
         /// again.

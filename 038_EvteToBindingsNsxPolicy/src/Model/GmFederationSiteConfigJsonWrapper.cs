@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     // GM federation site config info to be used for this site
-    public class GmFederationSiteConfigJsonWrapper : GmFederationSiteConfig, IJsonWrapper {
+    public class GmFederationSiteConfigJsonWrapper : GmFederationSiteConfig, IJsonWrapper, IEquatable<GmFederationSiteConfig> {
         /// <summary>
         /// The raw text is the whole state; the typed property below is never backed by it.
         /// </summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of typed fields. Serialization and equality work on that
     /// string alone.
     /// </summary>
-    public class GmImportSpecJsonWrapper : GmImportSpec, IJsonWrapper
+    public class GmImportSpecJsonWrapper : GmImportSpec, IJsonWrapper, IEquatable<GmImportSpec>
     {
         /// <summary>
         /// The string is stored as given, without parsing or null checks.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries a raw JSON string in place of typed status fields.
     /// </summary>
-    public class GmImportStatusJsonWrapper : GmImportStatus, IJsonWrapper
+    public class GmImportStatusJsonWrapper : GmImportStatus, IJsonWrapper, IEquatable<GmImportStatus>
     {
         public GmImportStatusJsonWrapper(string jsonString)
         {

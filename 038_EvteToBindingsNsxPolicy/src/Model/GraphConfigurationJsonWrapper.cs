@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of a parsed GraphConfiguration, so the text can be passed
     /// where that type is expected without being modelled field by field.
     /// </summary>
-    public class GraphConfigurationJsonWrapper : GraphConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class GraphConfigurationJsonWrapper : GraphConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<GraphConfiguration>
     {
         private readonly string _jsonString;
 

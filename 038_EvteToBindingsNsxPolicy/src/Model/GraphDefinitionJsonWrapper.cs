@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a graph definition that exists only as raw JSON. Its text is emitted
     /// unchanged, and its typed properties cannot be used.
     /// </summary>
-    public class GraphDefinitionJsonWrapper : GraphDefinition, IJsonWrapper
+    public class GraphDefinitionJsonWrapper : GraphDefinition, IJsonWrapper, IEquatable<GraphDefinition>
     {
         private readonly string _jsonString;
 

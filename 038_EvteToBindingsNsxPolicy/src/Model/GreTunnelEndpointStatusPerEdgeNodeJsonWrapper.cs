@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using Newtonsoft.Json;
 
     /// <summary>Json wrapper GreTunnelEndpointStatusPerEdgeNode.</summary>
-    public class GreTunnelEndpointStatusPerEdgeNodeJsonWrapper : GreTunnelEndpointStatusPerEdgeNode, IJsonWrapper
+    public class GreTunnelEndpointStatusPerEdgeNodeJsonWrapper : GreTunnelEndpointStatusPerEdgeNode, IJsonWrapper, IEquatable<GreTunnelEndpointStatusPerEdgeNode>
     {
         /// <summary>Initializes a new instance of the GreTunnelEndpointStatusPerEdgeNodeJsonWrapper class.</summary>
         /// <param name="jsonString">Json string.</param>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a GRE tunnel as raw JSON text. Serializing returns that text unchanged, and the typed
     /// properties throw when accessed.
     /// </summary>
-    public class GreTunnelJsonWrapper : GreTunnel, IJsonWrapper
+    public class GreTunnelJsonWrapper : GreTunnel, IJsonWrapper, IEquatable<GreTunnel>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using Newtonsoft.Json.Converters;
 
     /// <summary>Json wrapper GreTunnelStatus.</summary>
-    public class GreTunnelStatusJsonWrapper : GreTunnelStatus, IJsonWrapper
+    public class GreTunnelStatusJsonWrapper : GreTunnelStatus, IJsonWrapper, IEquatable<GreTunnelStatus>
     {
         /// <summary>Initializes a new instance of the GreTunnelStatusJsonWrapper class.</summary>
         /// <param name="jsonString">Json string.</param>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class is used to deserialize json object received in response
     /// </summary>
-    public class GreTunnelTrafficStatisticsJsonWrapper : GreTunnelTrafficStatistics, IJsonWrapper
+    public class GreTunnelTrafficStatisticsJsonWrapper : GreTunnelTrafficStatistics, IJsonWrapper, IEquatable<GreTunnelTrafficStatistics>
     {
         /// <summary>
         /// The raw JSON reply is kept exactly as received and is the only state this wrapper holds.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using Newtonsoft.Json.Converters;
 
     /// <summary>Json wrapper GreTunnelTrafficStatistics.</summary>
-    public class GreTunnelTrafficStatisticsJsonWrapper : GreTunnelTrafficStatistics, IJsonWrapper
+    public class GreTunnelTrafficStatisticsJsonWrapper : GreTunnelTrafficStatistics, IJsonWrapper, IEquatable<GreTunnelTrafficStatistics>
     {
         /// <summary>Initializes a new instance of the GreTunnelTrafficStatisticsJsonWrapper class.</summary>
         /// <param name="jsonString">Json string.</param>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class is used to deserialize json object received in response
     /// </summary>
-    public class GridConfigurationJsonWrapper : GridConfiguration, IJsonWrapper
+    public class GridConfigurationJsonWrapper : GridConfiguration, IJsonWrapper, IEquatable<GridConfiguration>
     {
         /// <summary>
         /// The raw JSON reply is kept as received and is the only state this wrapper holds.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Wraps raw JSON for a binding map. Equality and hashing use the stored text instead of
     /// fields.
     /// </summary>
-    public class GroupDiscoveryProfileBindingMapJsonWrapper : GroupDiscoveryProfileBindingMap, IJsonWrapper {
+    public class GroupDiscoveryProfileBindingMapJsonWrapper : GroupDiscoveryProfileBindingMap, IJsonWrapper, IEquatable<GroupDiscoveryProfileBindingMap> {
 
 private readonly string _jsonString;
 

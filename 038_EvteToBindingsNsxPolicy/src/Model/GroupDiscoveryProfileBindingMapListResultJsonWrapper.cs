@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Wraps the raw JSON of a list result. Comparison and hashing use the stored text only.
     /// </summary>
-    public class GroupDiscoveryProfileBindingMapListResultJsonWrapper : GroupDiscoveryProfileBindingMapListResult, IJsonWrapper {
+    public class GroupDiscoveryProfileBindingMapListResultJsonWrapper : GroupDiscoveryProfileBindingMapListResult, IJsonWrapper, IEquatable<GroupDiscoveryProfileBindingMapListResult> {
 
 private readonly string _jsonString;
 

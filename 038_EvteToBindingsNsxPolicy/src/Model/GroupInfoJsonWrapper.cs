@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text in place of a parsed GroupInfo. Serialization, equality and hashing
     /// all work from the stored string.
     /// </summary>
-    public class GroupInfoJsonWrapper: GroupInfo, IJsonWrapper
+    public class GroupInfoJsonWrapper: GroupInfo, IJsonWrapper, IEquatable<GroupInfo>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Stands in for a Group whose content is only the raw JSON text it was built from. ToJson
     /// returns that text unchanged, and equality and hashing are based on it alone.
     /// </summary>
-    public class GroupJsonWrapper : Group, IJsonWrapper {
+    public class GroupJsonWrapper : Group, IJsonWrapper, IEquatable<Group> {
 
 private readonly string _jsonString;
 

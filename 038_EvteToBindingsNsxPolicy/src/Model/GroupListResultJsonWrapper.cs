@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds raw JSON for a group page. Equality, hashing and output are all based on that string.
     /// </summary>
-    public class GroupListResultJsonWrapper: GroupListResult, IJsonWrapper
+    public class GroupListResultJsonWrapper: GroupListResult, IJsonWrapper, IEquatable<GroupListResult>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds raw JSON for a member list. Equality, hashing and output all use that text.
     /// </summary>
-    public class GroupMemberListJsonWrapper: GroupMemberList, IJsonWrapper
+    public class GroupMemberListJsonWrapper: GroupMemberList, IJsonWrapper, IEquatable<GroupMemberList>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ using EvteTo.Binding.OpenApi.Client;
     /// <summary>
     /// JsonWrapper class for "GroupMonitoringProfileBindingMap"
     /// </summary>
-    public class GroupMonitoringProfileBindingMapJsonWrapper : GroupMonitoringProfileBindingMap, IJsonWrapper
+    public class GroupMonitoringProfileBindingMapJsonWrapper : GroupMonitoringProfileBindingMap, IJsonWrapper, IEquatable<GroupMonitoringProfileBindingMap>
     {
         /// <summary>
         /// The text is kept exactly as given and is never parsed, so the typed members inherited

@@ -13,7 +13,7 @@ using EvteTo.Binding.OpenApi.Client;
     /// <summary>
     /// JsonWrapper class for "GroupMonitoringProfileBindingMapListResult"
     /// </summary>
-    public class GroupMonitoringProfileBindingMapListResultJsonWrapper : GroupMonitoringProfileBindingMapListResult, IJsonWrapper
+    public class GroupMonitoringProfileBindingMapListResultJsonWrapper : GroupMonitoringProfileBindingMapListResult, IJsonWrapper, IEquatable<GroupMonitoringProfileBindingMapListResult>
     {
         /// <summary>
         /// The raw text is stored unchanged and is never parsed into a list.

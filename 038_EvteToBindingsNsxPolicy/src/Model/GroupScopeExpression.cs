@@ -257,7 +257,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// This wrapper carries raw JSON in place of typed fields. Its serialization, equality and
         /// hashing all use that string.
         /// </summary>
-        public class GroupScopeExpressionJsonWrapper : GroupScopeExpression, IJsonWrapper
+        public class GroupScopeExpressionJsonWrapper : GroupScopeExpression, IJsonWrapper, IEquatable<GroupScopeExpression>
         {
             readonly string _jsonString;
             /// <summary>

@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// This wrapper holds raw JSON. ToJson, Equals and GetHashCode work only on that string.
         /// </summary>
-        public class GroupTagsListJsonWrapper : GroupTagsList, IJsonWrapper
+        public class GroupTagsListJsonWrapper : GroupTagsList, IJsonWrapper, IEquatable<GroupTagsList>
         {
             readonly string _jsonString;
             

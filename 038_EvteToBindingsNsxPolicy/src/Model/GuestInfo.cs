@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// This wrapper holds raw JSON. The typed name properties below are unusable on it.
         /// </summary>
-        public class GuestInfoJsonWrapper : GuestInfo, IJsonWrapper
+        public class GuestInfoJsonWrapper : GuestInfo, IJsonWrapper, IEquatable<GuestInfo>
         {
             readonly string _jsonString;
             

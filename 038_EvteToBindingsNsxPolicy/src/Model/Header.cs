@@ -307,7 +307,7 @@ public bool ShouldSerializeSubHeaders() {
   /// Carries raw JSON text in place of typed fields; serialization returns the text unchanged and
   /// property access throws.
   /// </summary>
-  public class HeaderJsonWrapper : Header, IJsonWrapper
+  public class HeaderJsonWrapper : Header, IJsonWrapper, IEquatable<Header>
   {
     private string _jsonString;
     /// <summary>

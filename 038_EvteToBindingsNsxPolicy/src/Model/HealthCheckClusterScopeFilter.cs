@@ -238,7 +238,7 @@ public bool ShouldSerializeClusterExternalId() {
   /// Stands in for a filter whose JSON is already known; only ToJson, GetJson, equality and hashing
   /// are meaningful.
   /// </summary>
-  public class HealthCheckClusterScopeFilterJsonWrapper : HealthCheckClusterScopeFilter, IJsonWrapper
+  public class HealthCheckClusterScopeFilterJsonWrapper : HealthCheckClusterScopeFilter, IJsonWrapper, IEquatable<HealthCheckClusterScopeFilter>
   {
     private string _jsonString;
     public HealthCheckClusterScopeFilterJsonWrapper(string jsonString) { _jsonString = jsonString; }

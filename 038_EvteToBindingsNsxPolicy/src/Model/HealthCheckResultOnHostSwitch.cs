@@ -318,7 +318,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of a parsed model, so it can be passed wherever a
     /// HealthCheckResultOnHostSwitch is expected.
     /// </summary>
-    public class HealthCheckResultOnHostSwitchJsonWrapper : HealthCheckResultOnHostSwitch, IJsonWrapper
+    public class HealthCheckResultOnHostSwitchJsonWrapper : HealthCheckResultOnHostSwitch, IJsonWrapper, IEquatable<HealthCheckResultOnHostSwitch>
     {
         private readonly string _jsonString;
 

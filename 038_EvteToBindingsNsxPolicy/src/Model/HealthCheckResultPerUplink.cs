@@ -338,7 +338,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Stands in for a parsed uplink result by holding its raw JSON text unchanged.
     /// </summary>
-    public class HealthCheckResultPerUplinkJsonWrapper : HealthCheckResultPerUplink, IJsonWrapper
+    public class HealthCheckResultPerUplinkJsonWrapper : HealthCheckResultPerUplink, IJsonWrapper, IEquatable<HealthCheckResultPerUplink>
     {
         private readonly string _jsonString;
 

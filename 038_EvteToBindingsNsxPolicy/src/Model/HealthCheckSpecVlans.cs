@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// HealthCheckSpecVlansJsonWrapper, enables using JSON strings to send data to the API instead of SLD + JSON.DotNet.
     /// This class will only serve JSON strings, all the setter methods are blocked and will throw exceptions.
     /// </summary>
-    public class HealthCheckSpecVlansJsonWrapper : HealthCheckSpecVlans, IJsonWrapper
+    public class HealthCheckSpecVlansJsonWrapper : HealthCheckSpecVlans, IJsonWrapper, IEquatable<HealthCheckSpecVlans>
     {
         /// <summary>
         /// Passed through verbatim; it is not parsed or checked, so malformed JSON is only found by

@@ -220,7 +220,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// HealthCheckVlanRangeJsonWrapper, enables using JSON strings to send data to the API instead of SLD + JSON.DotNet.
     /// This class will only serve JSON strings, all the setter methods are blocked and will throw exceptions.
     /// </summary>
-    public class HealthCheckVlanRangeJsonWrapper : HealthCheckVlanRange, IJsonWrapper
+    public class HealthCheckVlanRangeJsonWrapper : HealthCheckVlanRange, IJsonWrapper, IEquatable<HealthCheckVlanRange>
     {
         private readonly string _jsonString;
 

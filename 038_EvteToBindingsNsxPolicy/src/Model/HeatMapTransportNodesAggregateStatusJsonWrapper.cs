@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// is returned unchanged by ToJson and GetJson, and the typed count properties are hidden and
     /// cannot be read or written.
     /// </summary>
-    public class HeatMapTransportNodesAggregateStatusJsonWrapper : HeatMapTransportNodesAggregateStatus, IJsonWrapper {
+    public class HeatMapTransportNodesAggregateStatusJsonWrapper : HeatMapTransportNodesAggregateStatus, IJsonWrapper, IEquatable<HeatMapTransportNodesAggregateStatus> {
         private readonly string _jsonString = null;
         public HeatMapTransportNodesAggregateStatusJsonWrapper(string jsonString) {
             _jsonString = jsonString;

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Wraps a raw JSON string in place of a parsed HeatMapTransportZoneStatus. The string is
     /// passed through unchanged and never parsed or validated.
     /// </summary>
-    public class HeatMapTransportZoneStatusJsonWrapper : HeatMapTransportZoneStatus, IJsonWrapper {
+    public class HeatMapTransportZoneStatusJsonWrapper : HeatMapTransportZoneStatus, IJsonWrapper, IEquatable<HeatMapTransportZoneStatus> {
         private readonly string _jsonString = null;
         public HeatMapTransportZoneStatusJsonWrapper(string jsonString) {
             _jsonString = jsonString;

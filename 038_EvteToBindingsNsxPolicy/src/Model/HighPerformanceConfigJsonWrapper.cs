@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 /// Holds a JSON payload as given and stands in for HighPerformanceConfig wherever only the JSON
 /// text is needed; every typed property throws instead of parsing it.
 /// </summary>
-public class HighPerformanceConfigJsonWrapper : HighPerformanceConfig, IJsonWrapper
+public class HighPerformanceConfigJsonWrapper : HighPerformanceConfig, IJsonWrapper, IEquatable<HighPerformanceConfig>
 {
     private readonly string _jsonString;
 

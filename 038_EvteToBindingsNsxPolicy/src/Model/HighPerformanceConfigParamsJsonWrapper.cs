@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 /// Carries raw JSON text in place of a HighPerformanceConfigParams; ToJson returns that text
 /// unchanged.
 /// </summary>
-public class HighPerformanceConfigParamsJsonWrapper : HighPerformanceConfigParams, IJsonWrapper
+public class HighPerformanceConfigParamsJsonWrapper : HighPerformanceConfigParams, IJsonWrapper, IEquatable<HighPerformanceConfigParams>
 {
     private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 /// <summary>
 /// Wraps raw JSON text for a HostConfigCsvRecord, and its ToJson returns that text unchanged.
 /// </summary>
-public class HostConfigCsvRecordJsonWrapper : HostConfigCsvRecord, IJsonWrapper
+public class HostConfigCsvRecordJsonWrapper : HostConfigCsvRecord, IJsonWrapper, IEquatable<HostConfigCsvRecord>
 {
     private readonly string _jsonString;
 

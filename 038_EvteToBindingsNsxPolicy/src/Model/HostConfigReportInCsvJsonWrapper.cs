@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This json wrapper class implements the HostConfigReportInCsv interface for the json properties.
     /// </summary>
-    public class HostConfigReportInCsvJsonWrapper : HostConfigReportInCsv, IJsonWrapper
+    public class HostConfigReportInCsvJsonWrapper : HostConfigReportInCsv, IJsonWrapper, IEquatable<HostConfigReportInCsv>
     {
         /// <summary>
         /// The raw JSON is the whole state of this wrapper; every other member that reads or

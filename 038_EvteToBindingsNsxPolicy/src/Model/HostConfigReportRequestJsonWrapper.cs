@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This json wrapper class implements the HostConfigReportRequest interface for the json properties.
     /// </summary>
-    public class HostConfigReportRequestJsonWrapper : HostConfigReportRequest, IJsonWrapper
+    public class HostConfigReportRequestJsonWrapper : HostConfigReportRequest, IJsonWrapper, IEquatable<HostConfigReportRequest>
     {
         /// <summary>
         /// The raw JSON is the whole state of this wrapper; the inherited backing fields stay

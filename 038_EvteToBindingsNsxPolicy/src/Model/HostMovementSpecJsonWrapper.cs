@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This json wrapper class implements the HostMovementSpec interface for the json properties.
     /// </summary>
-    public class HostMovementSpecJsonWrapper : HostMovementSpec, IJsonWrapper
+    public class HostMovementSpecJsonWrapper : HostMovementSpec, IJsonWrapper, IEquatable<HostMovementSpec>
     {
         /// <summary>
         /// The raw JSON is the whole state of this wrapper; the inherited fields remain unset.

@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// </blockquote>
     /// 
     /// </remarks>
-    public class HostNodeLoginCredentialJsonWrapper : HostNodeLoginCredential, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class HostNodeLoginCredentialJsonWrapper : HostNodeLoginCredential, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<HostNodeLoginCredential>
     {
         /// <summary>
         /// Raw JSON from a search query; held unchanged and returned as is by ToJson and GetJson.

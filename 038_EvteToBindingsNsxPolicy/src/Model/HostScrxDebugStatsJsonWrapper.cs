@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class is used to wrap JSON payload into .NET Model object.
     /// </summary>
-    public class HostScrxDebugStatsJsonWrapper : HostScrxDebugStats, IJsonWrapper
+    public class HostScrxDebugStatsJsonWrapper : HostScrxDebugStats, IJsonWrapper, IEquatable<HostScrxDebugStats>
     {
         /// <summary>
         /// Holds the raw payload exactly as received; ToJson, GetJson, Equals and GetHashCode all

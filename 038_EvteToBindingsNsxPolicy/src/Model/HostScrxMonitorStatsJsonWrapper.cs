@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class is used to wrap JSON payload into .NET Model object.
     /// </summary>
-    public class HostScrxMonitorStatsJsonWrapper : HostScrxMonitorStats, IJsonWrapper
+    public class HostScrxMonitorStatsJsonWrapper : HostScrxMonitorStats, IJsonWrapper, IEquatable<HostScrxMonitorStats>
     {
         /// <summary>
         /// The raw payload kept verbatim; every serialization and comparison member below works on

@@ -384,7 +384,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	/// Carries an already-serialized JSON text in place of typed fields. Reading or writing any
 	/// property throws.
 	/// </summary>
-	public class HostScrxResizeStatusJsonWrapper : HostScrxResizeStatus, IJsonWrapper {
+	public class HostScrxResizeStatusJsonWrapper : HostScrxResizeStatus, IJsonWrapper, IEquatable<HostScrxResizeStatus> {
 		public HostScrxResizeStatusJsonWrapper(string jsonString) : base() {
 			// Stored as given.
 			_jsonString = jsonString;

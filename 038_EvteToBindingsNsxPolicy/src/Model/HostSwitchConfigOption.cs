@@ -313,7 +313,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	/// <summary>
 	/// Holds raw JSON text in place of typed fields. Every property accessor on this type throws.
 	/// </summary>
-	public class HostSwitchConfigOptionJsonWrapper : HostSwitchConfigOption, IJsonWrapper {
+	public class HostSwitchConfigOptionJsonWrapper : HostSwitchConfigOption, IJsonWrapper, IEquatable<HostSwitchConfigOption> {
 		public HostSwitchConfigOptionJsonWrapper(string jsonString) : base() {
 			_jsonString = jsonString;
 		}

@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a model whose JSON text is already known. It serializes and compares as that
     /// exact text, not through the fields.
     /// </summary>
-    public class HostSwitchConfigSourceJsonWrapper : HostSwitchConfigSource, IJsonWrapper
+    public class HostSwitchConfigSourceJsonWrapper : HostSwitchConfigSource, IJsonWrapper, IEquatable<HostSwitchConfigSource>
     {
         private readonly string _jsonString;
 

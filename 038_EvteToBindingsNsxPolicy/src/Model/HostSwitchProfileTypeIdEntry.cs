@@ -270,7 +270,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries preformatted JSON text in place of field values. Serialization, equality and hashing
     /// all use that text.
     /// </summary>
-    public class HostSwitchProfileTypeIdEntryJsonWrapper : HostSwitchProfileTypeIdEntry, IJsonWrapper
+    public class HostSwitchProfileTypeIdEntryJsonWrapper : HostSwitchProfileTypeIdEntry, IJsonWrapper, IEquatable<HostSwitchProfileTypeIdEntry>
     {
         private readonly string _jsonString;
 

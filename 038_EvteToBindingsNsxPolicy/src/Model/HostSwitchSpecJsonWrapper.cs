@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This JsonWrapper class implements specific behaviors related to HostSwitchSpec class 
     /// for requests in which the request body will simply be a String (non-JSON) value.
     /// </summary>
-    public class HostSwitchSpecJsonWrapper : HostSwitchSpec, IJsonWrapper 
+    public class HostSwitchSpecJsonWrapper : HostSwitchSpec, IJsonWrapper, IEquatable<HostSwitchSpec> 
     {
         /// <summary>
         /// Holds the request body exactly as given; ToJson, GetJson, Equals and GetHashCode all

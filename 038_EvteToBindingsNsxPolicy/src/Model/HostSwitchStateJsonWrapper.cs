@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This JsonWrapper class implements specific behaviors related to HostSwitchState class 
     /// for requests in which the request body will simply be a String (non-JSON) value.
     /// </summary>
-    public class HostSwitchStateJsonWrapper : HostSwitchState, IJsonWrapper 
+    public class HostSwitchStateJsonWrapper : HostSwitchState, IJsonWrapper, IEquatable<HostSwitchState> 
     {
         /// <summary>
         /// Holds the raw body; every override in this wrapper works from this value only.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// <summary>
 	/// Holds raw JSON text in place of typed fields; the base class fields stay unset.
 	/// </summary>
-	public class HostTransportNodeCollectionJsonWrapper : HostTransportNodeCollection, IJsonWrapper
+	public class HostTransportNodeCollectionJsonWrapper : HostTransportNodeCollection, IJsonWrapper, IEquatable<HostTransportNodeCollection>
 	{
 		public HostTransportNodeCollectionJsonWrapper(string jsonString)
 		{

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// <summary>
 	/// Wraps raw JSON text; the paged fields of the base class are never filled.
 	/// </summary>
-	public class HostTransportNodeCollectionListResultJsonWrapper : HostTransportNodeCollectionListResult, IJsonWrapper
+	public class HostTransportNodeCollectionListResultJsonWrapper : HostTransportNodeCollectionListResult, IJsonWrapper, IEquatable<HostTransportNodeCollectionListResult>
 	{
 		public HostTransportNodeCollectionListResultJsonWrapper(string jsonString)
 		{

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Json wrapper around HostTransportNode
     /// </summary>
-    public class HostTransportNodeJsonWrapper : HostTransportNode, IJsonWrapper {
+    public class HostTransportNodeJsonWrapper : HostTransportNode, IJsonWrapper, IEquatable<HostTransportNode> {
         /// <summary>
         /// The JSON text is stored as given and never parsed, so it is returned unchanged by
         /// ToJson.

@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   /// shadowing Results property throws, but it hides only by name, so code that holds the base type
   /// still reads the base property.
   /// </summary>
-  public class HostTransportNodeListResultJsonWrapper : HostTransportNodeListResult, IJsonWrapper {
+  public class HostTransportNodeListResultJsonWrapper : HostTransportNodeListResult, IJsonWrapper, System.IEquatable<HostTransportNodeListResult> {
     private readonly string _jsonString;
 
     public HostTransportNodeListResultJsonWrapper(string jsonString)  {

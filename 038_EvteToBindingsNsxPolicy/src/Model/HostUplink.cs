@@ -473,7 +473,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   /// accessed through this type; through a HostUplink reference the inherited properties answer as
   /// unset or null.
   /// </summary>
-  public class HostUplinkJsonWrapper : HostUplink, IJsonWrapper {
+  public class HostUplinkJsonWrapper : HostUplink, IJsonWrapper, System.IEquatable<HostUplink> {
     private readonly string _jsonString;
 
     public HostUplinkJsonWrapper(string jsonString)  {

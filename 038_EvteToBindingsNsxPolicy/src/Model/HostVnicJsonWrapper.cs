@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// An overloaded method takes multiple Model classes and to determine which overloaded method to call response Json string 
     /// is constructed and passed as the parameter of the overloaded method.
     /// </summary>
-    public class HostVnicJsonWrapper : HostVnic, IJsonWrapper
+    public class HostVnicJsonWrapper : HostVnic, IJsonWrapper, IEquatable<HostVnic>
     {
         private readonly string _jsonString;
 

@@ -325,7 +325,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     ///
     /// Instances of this class are never user constructed.
     /// </summary>
-    public class ICMPTypeServiceEntryJsonWrapper : ICMPTypeServiceEntry, IJsonWrapper
+    public class ICMPTypeServiceEntryJsonWrapper : ICMPTypeServiceEntry, IJsonWrapper, IEquatable<ICMPTypeServiceEntry>
     {
         /// <summary>
         /// This string is returned as-is by ToJson and GetJson; it is not parsed or checked.

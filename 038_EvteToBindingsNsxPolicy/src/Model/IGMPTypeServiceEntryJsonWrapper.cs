@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// IGMP service type entry
     /// </summary>
-    public class IGMPTypeServiceEntryJsonWrapper : IGMPTypeServiceEntry, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class IGMPTypeServiceEntryJsonWrapper : IGMPTypeServiceEntry, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<IGMPTypeServiceEntry>
     {
         /// <summary>
         /// Raw JSON text is kept verbatim and treated as the whole content of the object; the

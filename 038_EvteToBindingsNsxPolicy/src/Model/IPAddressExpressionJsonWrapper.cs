@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON for an IPAddressExpression. Serialization, equality and hashing use only the
     /// stored text.
     /// </summary>
-    public class IPAddressExpressionJsonWrapper : IPAddressExpression, IJsonWrapper
+    public class IPAddressExpressionJsonWrapper : IPAddressExpression, IJsonWrapper, IEquatable<IPAddressExpression>
     {
         /// <summary>
         /// Json string

@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This holds a JSON string already produced elsewhere, so it can stand in wherever an
     /// IPAddressList is expected without being parsed.
     /// </summary>
-    public class IPAddressListJsonWrapper : IPAddressList, IJsonWrapper
+    public class IPAddressListJsonWrapper : IPAddressList, IJsonWrapper, IEquatable<IPAddressList>
     {
         private readonly string _jsonString;
 

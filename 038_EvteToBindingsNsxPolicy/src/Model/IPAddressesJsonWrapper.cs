@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of parsed fields. ToJson, equality and hashing all work on
     /// that text, and the typed members throw.
     /// </summary>
-    public class IPAddressesJsonWrapper : IPAddresses, IJsonWrapper
+    public class IPAddressesJsonWrapper : IPAddresses, IJsonWrapper, IEquatable<IPAddresses>
     {
         /// <summary>
         /// Json string

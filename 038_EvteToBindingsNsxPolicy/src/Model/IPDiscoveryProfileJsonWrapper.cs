@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This class is used to wrap json string.
     /// Property accessors are not implemented.
     /// </remarks>
-    public class IPDiscoveryProfileJsonWrapper : IPDiscoveryProfile, IJsonWrapper
+    public class IPDiscoveryProfileJsonWrapper : IPDiscoveryProfile, IJsonWrapper, IEquatable<IPDiscoveryProfile>
     {
         /// <summary>
         /// Holds the caller's JSON text unchanged; none of the inherited base fields are ever

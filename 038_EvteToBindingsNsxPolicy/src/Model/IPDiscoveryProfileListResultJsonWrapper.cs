@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using EvteTo.Bindings.Nsx.Policy.Model;
 
 
-    public partial class IPDiscoveryProfileListResultJsonWrapper : global::EvteTo.Bindings.Nsx.Policy.Model.IPDiscoveryProfileListResult, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public partial class IPDiscoveryProfileListResultJsonWrapper : global::EvteTo.Bindings.Nsx.Policy.Model.IPDiscoveryProfileListResult, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<global::EvteTo.Bindings.Nsx.Policy.Model.IPDiscoveryProfileListResult>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; ToJson, GetJson, equality and hashing all work from

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using EvteTo.Bindings.Nsx.Policy.Model;
 
 
-    public partial class IPFIXDFWCollectorJsonWrapper : global::EvteTo.Bindings.Nsx.Policy.Model.IPFIXDFWCollector, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public partial class IPFIXDFWCollectorJsonWrapper : global::EvteTo.Bindings.Nsx.Policy.Model.IPFIXDFWCollector, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<global::EvteTo.Bindings.Nsx.Policy.Model.IPFIXDFWCollector>
     {
         /// <summary>
         /// The wrapped JSON is the whole state; inherited fields stay at their defaults.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using EvteTo.Bindings.Nsx.Policy.Model;
 
 
-    public partial class IPFIXDFWCollectorProfileJsonWrapper : global::EvteTo.Bindings.Nsx.Policy.Model.IPFIXDFWCollectorProfile, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public partial class IPFIXDFWCollectorProfileJsonWrapper : global::EvteTo.Bindings.Nsx.Policy.Model.IPFIXDFWCollectorProfile, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<global::EvteTo.Bindings.Nsx.Policy.Model.IPFIXDFWCollectorProfile>
     {
         /// <summary>
         /// All behaviour of this wrapper rests on this text.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds JSON text exactly as received and stands in for the model without parsing it. The
     /// typed properties cannot be used.
     /// </summary>
-    public class IPFIXDFWCollectorProfileListResultJsonWrapper : IPFIXDFWCollectorProfileListResult, IJsonWrapper
+    public class IPFIXDFWCollectorProfileListResultJsonWrapper : IPFIXDFWCollectorProfileListResult, IJsonWrapper, IEquatable<IPFIXDFWCollectorProfileListResult>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds JSON text exactly as received and stands in for the profile without parsing it. The
     /// typed properties cannot be used.
     /// </summary>
-    public class IPFIXDFWProfileJsonWrapper : IPFIXDFWProfile, IJsonWrapper
+    public class IPFIXDFWProfileJsonWrapper : IPFIXDFWProfile, IJsonWrapper, IEquatable<IPFIXDFWProfile>
     {
         private readonly string _jsonString;
 

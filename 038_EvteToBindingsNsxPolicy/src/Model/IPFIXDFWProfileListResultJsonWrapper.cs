@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of a typed list result, so it can be passed wherever the
     /// typed model is expected.
     /// </summary>
-    public class IPFIXDFWProfileListResultJsonWrapper : IPFIXDFWProfileListResult, IJsonWrapper
+    public class IPFIXDFWProfileListResultJsonWrapper : IPFIXDFWProfileListResult, IJsonWrapper, IEquatable<IPFIXDFWProfileListResult>
     {
         private readonly string _jsonString; 
 

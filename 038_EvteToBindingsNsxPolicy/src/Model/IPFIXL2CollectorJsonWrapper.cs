@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries a raw collector JSON string that is never parsed into typed fields.
     /// </summary>
-    public class IPFIXL2CollectorJsonWrapper : IPFIXL2Collector, IJsonWrapper
+    public class IPFIXL2CollectorJsonWrapper : IPFIXL2Collector, IJsonWrapper, IEquatable<IPFIXL2Collector>
     {
         private readonly string _jsonString; 
 

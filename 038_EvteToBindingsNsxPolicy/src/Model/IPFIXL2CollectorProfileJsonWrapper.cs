@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// Carries raw JSON text unchanged; the typed fields are never filled, and the text is what
 	/// gets written out.
 	/// </summary>
-	public class IPFIXL2CollectorProfileJsonWrapper: IPFIXL2CollectorProfile, IJsonWrapper
+	public class IPFIXL2CollectorProfileJsonWrapper: IPFIXL2CollectorProfile, IJsonWrapper, System.IEquatable<IPFIXL2CollectorProfile>
 	{
 		private readonly string _jsonString;
 

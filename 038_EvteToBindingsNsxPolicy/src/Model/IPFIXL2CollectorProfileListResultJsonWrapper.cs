@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// Holds a page of profiles as raw JSON text; the typed results are never parsed, and the text
 	/// is returned as is.
 	/// </summary>
-	public class IPFIXL2CollectorProfileListResultJsonWrapper: IPFIXL2CollectorProfileListResult, IJsonWrapper
+	public class IPFIXL2CollectorProfileListResultJsonWrapper: IPFIXL2CollectorProfileListResult, IJsonWrapper, System.IEquatable<IPFIXL2CollectorProfileListResult>
 	{
 		private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// WrapperClass sent for operations where response content type is different from "application/json". 
     /// </summary>
-    public class IPFIXL2ProfileJsonWrapper : IPFIXL2Profile,IJsonWrapper
+    public class IPFIXL2ProfileJsonWrapper : IPFIXL2Profile,IJsonWrapper, IEquatable<IPFIXL2Profile>
     {
 
         private readonly string _jsonString;

@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON Wrapper
     /// </summary>
-    public class IPFIXL2ProfileListResultJsonWrapper : IPFIXL2ProfileListResult, IJsonWrapper
+    public class IPFIXL2ProfileListResultJsonWrapper : IPFIXL2ProfileListResult, IJsonWrapper, IEquatable<IPFIXL2ProfileListResult>
     {
         private readonly string _jsonString;
 

@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON Wrapper
     /// </summary>
-    public class IPInfoJsonWrapper : IPInfo, IJsonWrapper
+    public class IPInfoJsonWrapper : IPInfo, IJsonWrapper, IEquatable<IPInfo>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// It denotes an IP Protocol as the Service Entry - https://en.wikipedia.org/wiki/List_of_IP_protocol_numbers. For e.g  ICMP(1)
     /// </summary>
-    public class IPProtocolServiceEntryJsonWrapper : IPProtocolServiceEntry, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class IPProtocolServiceEntryJsonWrapper : IPProtocolServiceEntry, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<IPProtocolServiceEntry>
     {
         /// <summary>
         /// String representation of the object in JSON format

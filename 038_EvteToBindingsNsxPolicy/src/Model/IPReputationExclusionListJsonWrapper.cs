@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Exclusion List
     /// </summary>
-    public class IPReputationExclusionListJsonWrapper : IPReputationExclusionList, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class IPReputationExclusionListJsonWrapper : IPReputationExclusionList, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<IPReputationExclusionList>
     {
         /// <summary>
         /// String representation of the object in JSON format

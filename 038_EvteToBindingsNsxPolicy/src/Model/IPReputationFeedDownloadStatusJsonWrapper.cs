@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// IP Reputation Status
     /// </summary>
-    public class IPReputationFeedDownloadStatusJsonWrapper : IPReputationFeedDownloadStatus, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class IPReputationFeedDownloadStatusJsonWrapper : IPReputationFeedDownloadStatus, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<IPReputationFeedDownloadStatus>
     {
         /// <summary>
         /// String representation of the object in JSON format

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Connections to external web sites serving IP reputation data can be configured to allow downloading IPv4/IPv6 address data \\ for threat intelligence services. A site configured here provides \\ external IP reputation data that is imported into NSX-T for categorization and mapping.
     /// </summary>
-    public class IPReputationSiteMappingJsonWrapper : IPReputationSiteMapping, IJsonWrapper
+    public class IPReputationSiteMappingJsonWrapper : IPReputationSiteMapping, IJsonWrapper, IEquatable<IPReputationSiteMapping>
     {
         /// <summary>
         /// The raw JSON text is the whole state; the inherited typed fields stay at their defaults.

@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class IPReputationSiteMappingListResultJsonWrapper : IPReputationSiteMappingListResult, IJsonWrapper
+    public class IPReputationSiteMappingListResultJsonWrapper : IPReputationSiteMappingListResult, IJsonWrapper, IEquatable<IPReputationSiteMappingListResult>
     {
         private readonly string _jsonString;
 

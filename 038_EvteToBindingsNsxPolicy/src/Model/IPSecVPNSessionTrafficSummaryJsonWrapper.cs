@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json Wrapper class.
     /// </summary>
-    public class IPSecVPNSessionTrafficSummaryJsonWrapper : IPSecVPNSessionTrafficSummary, IJsonWrapper
+    public class IPSecVPNSessionTrafficSummaryJsonWrapper : IPSecVPNSessionTrafficSummary, IJsonWrapper, IEquatable<IPSecVPNSessionTrafficSummary>
     {
         /// <summary>
         /// The JSON text this wrapper stands for; it is never parsed.

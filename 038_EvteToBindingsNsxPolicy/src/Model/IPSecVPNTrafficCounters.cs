@@ -332,7 +332,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps a raw JSON string
     /// </summary>
-    public  class  IPSecVPNTrafficCountersJsonWrapper: IPSecVPNTrafficCounters, IJsonWrapper 
+    public  class  IPSecVPNTrafficCountersJsonWrapper: IPSecVPNTrafficCounters, IJsonWrapper, IEquatable<IPSecVPNTrafficCounters> 
     {
         
   

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 /// Carries raw JSON text unchanged; ToJson returns it verbatim, so the typed
                 /// properties are never consulted.
                 /// </summary>
-                public class IPSecVpnDpdProfileJsonWrapper : IPSecVpnDpdProfile, IJsonWrapper {
+                public class IPSecVpnDpdProfileJsonWrapper : IPSecVpnDpdProfile, IJsonWrapper, IEquatable<IPSecVpnDpdProfile> {
             private readonly string _jsonString;
 
             /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Paged Collection of IPSecVpnDpdProfile
         /// </summary>
         
-                public class IPSecVpnDpdProfileListResultJsonWrapper : IPSecVpnDpdProfileListResult, IJsonWrapper {
+                public class IPSecVpnDpdProfileListResultJsonWrapper : IPSecVpnDpdProfileListResult, IJsonWrapper, IEquatable<IPSecVpnDpdProfileListResult> {
             /// <summary>
             /// Holds the raw page JSON and stands in for the typed result without parsing it.
             /// </summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Equals and GetHashCode all work on that string, and the typed properties throw
     /// NotSupportedException.
     /// </summary>
-    public class IPSecVpnIkeProfileJsonWrapper : IPSecVpnIkeProfile, IJsonWrapper {
+    public class IPSecVpnIkeProfileJsonWrapper : IPSecVpnIkeProfile, IJsonWrapper, IEquatable<IPSecVpnIkeProfile> {
 
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// serialization the string needs to be valid Json format of the 
     /// IPSecVpnIkeProfileListResult
     /// </summary>
-    public class IPSecVpnIkeProfileListResultJsonWrapper : IPSecVpnIkeProfileListResult, IJsonWrapper {
+    public class IPSecVpnIkeProfileListResultJsonWrapper : IPSecVpnIkeProfileListResult, IJsonWrapper, IEquatable<IPSecVpnIkeProfileListResult> {
         
         /// <summary>
         /// Json string of the object

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// serialization the string needs to be valid Json format of the 
     /// IPSecVpnIkeSessionStatus
     /// </summary>
-    public class IPSecVpnIkeSessionStatusJsonWrapper : IPSecVpnIkeSessionStatus, IJsonWrapper {
+    public class IPSecVpnIkeSessionStatusJsonWrapper : IPSecVpnIkeSessionStatus, IJsonWrapper, IEquatable<IPSecVpnIkeSessionStatus> {
         
         /// <summary>
         /// Json string of the object

@@ -276,7 +276,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
     /// <summary>
     /// Json wrapper of IPSecVpnIkeTrafficStatistics.
     /// </summary>
-    public class IPSecVpnIkeTrafficStatisticsJsonWrapper : IPSecVpnIkeTrafficStatistics, IJsonWrapper
+    public class IPSecVpnIkeTrafficStatisticsJsonWrapper : IPSecVpnIkeTrafficStatistics, IJsonWrapper, IEquatable<IPSecVpnIkeTrafficStatistics>
     {
         private readonly string _jsonString;
 

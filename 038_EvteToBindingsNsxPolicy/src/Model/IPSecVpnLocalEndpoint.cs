@@ -347,7 +347,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
     /// <summary>
     /// Json wrapper of IPSecVpnLocalEndpoint.
     /// </summary>
-    public class IPSecVpnLocalEndpointJsonWrapper : IPSecVpnLocalEndpoint, IJsonWrapper
+    public class IPSecVpnLocalEndpointJsonWrapper : IPSecVpnLocalEndpoint, IJsonWrapper, IEquatable<IPSecVpnLocalEndpoint>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper for Json type of IPSecVpnLocalEndpointListResult
     /// </summary>
-    public class IPSecVpnLocalEndpointListResultJsonWrapper : IPSecVpnLocalEndpointListResult, IJsonWrapper
+    public class IPSecVpnLocalEndpointListResultJsonWrapper : IPSecVpnLocalEndpointListResult, IJsonWrapper, IEquatable<IPSecVpnLocalEndpointListResult>
     {
         /// <summary>
         /// Raw JSON text returned unchanged by ToJson and GetJson; it is never parsed here.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper for Json type of IPSecVpnPolicyTrafficStatistics
     /// </summary>
-    public class IPSecVpnPolicyTrafficStatisticsJsonWrapper : IPSecVpnPolicyTrafficStatistics, IJsonWrapper
+    public class IPSecVpnPolicyTrafficStatisticsJsonWrapper : IPSecVpnPolicyTrafficStatistics, IJsonWrapper, IEquatable<IPSecVpnPolicyTrafficStatistics>
     {
         /// <summary>
         /// Raw JSON text passed through unchanged by ToJson and GetJson.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JsonWrapper to facilitate native json string serialization for query response JSON of IPSecVpnRule
     /// </summary>
-    public class IPSecVpnRuleJsonWrapper : IPSecVpnRule, IJsonWrapper
+    public class IPSecVpnRuleJsonWrapper : IPSecVpnRule, IJsonWrapper, IEquatable<IPSecVpnRule>
     {
         /// <summary>
         /// Raw response text kept as-is; the typed members below are never filled.

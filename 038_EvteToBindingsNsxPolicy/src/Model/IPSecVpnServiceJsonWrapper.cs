@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// IPSec VPN service configuration wrapping a raw Json string.
     /// </summary>
-    public class IPSecVpnServiceJsonWrapper : IPSecVpnService, IJsonWrapper
+    public class IPSecVpnServiceJsonWrapper : IPSecVpnService, IJsonWrapper, IEquatable<IPSecVpnService>
     {
         /// <summary>
         /// This raw JSON is returned unchanged by ToJson and GetJson. None of the typed properties

@@ -12,7 +12,7 @@ using EvteTo.Binding.OpenApi;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class IPSecVpnServiceListResultJsonWrapper : IPSecVpnServiceListResult, IJsonWrapper
+    public class IPSecVpnServiceListResultJsonWrapper : IPSecVpnServiceListResult, IJsonWrapper, IEquatable<IPSecVpnServiceListResult>
     {
         /// <summary>
         /// This raw JSON is returned by ToJson and GetJson. Results is never filled from it.

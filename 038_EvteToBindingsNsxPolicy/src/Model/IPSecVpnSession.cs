@@ -654,7 +654,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
     }
 
-    public class IPSecVpnSessionJsonWrapper : IPSecVpnSession, IJsonWrapper
+    public class IPSecVpnSessionJsonWrapper : IPSecVpnSession, IJsonWrapper, IEquatable<IPSecVpnSession>
     {
         /// <summary>
         /// This is the only state the wrapper relies on; every inherited field stays at its

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// would be populated with an instance of <see cref="IPSecVpnSessionListResultJsonWrapper"/> instead.
     /// This class overrides Equality methods to ensure that comparison with base class instance if done correctly.
     /// </summary>
-    public class IPSecVpnSessionListResultJsonWrapper: IPSecVpnSessionListResult, IJsonWrapper
+    public class IPSecVpnSessionListResultJsonWrapper: IPSecVpnSessionListResult, IJsonWrapper, IEquatable<IPSecVpnSessionListResult>
     {
         /// <summary>
         /// The raw text is held as given.

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// would be populated with an instance of <see cref="IPSecVpnSessionStatisticsJsonWrapper"/> instead.
     /// This class overrides Equality methods to ensure that comparison with base class instance if done correctly.
     /// </summary>
-    public class IPSecVpnSessionStatisticsJsonWrapper: IPSecVpnSessionStatistics, IJsonWrapper
+    public class IPSecVpnSessionStatisticsJsonWrapper: IPSecVpnSessionStatistics, IJsonWrapper, IEquatable<IPSecVpnSessionStatistics>
     {
         /// <summary>
         /// The wrapped text is stored as given and never parsed, so the property values in it are

@@ -326,7 +326,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of parsed fields. Only ToJson, GetJson, equality, hashing and
     /// Validate can be used; every property declared here throws.
     /// </summary>
-    public class IPSecVpnSessionStatisticsNsxTJsonWrapper : IPSecVpnSessionStatisticsNsxT, IJsonWrapper {
+    public class IPSecVpnSessionStatisticsNsxTJsonWrapper : IPSecVpnSessionStatisticsNsxT, IJsonWrapper, System.IEquatable<IPSecVpnSessionStatisticsNsxT> {
         private readonly string _jsonString;
         /// <summary>
         /// The string is stored as given.

@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// A wrapper for raw JSON text. ResourceType is overridden to throw, so any code that
     /// serializes or compares this object through its properties fails.
     /// </summary>
-    public class IPSecVpnSessionStatisticsPerEPJsonWrapper : IPSecVpnSessionStatisticsPerEP, IJsonWrapper {
+    public class IPSecVpnSessionStatisticsPerEPJsonWrapper : IPSecVpnSessionStatisticsPerEP, IJsonWrapper, System.IEquatable<IPSecVpnSessionStatisticsPerEP> {
         private readonly string _jsonString;
         /// <summary>
         /// Must be set to IPSecVpnSessionStatisticsNsxT if IPSecVpnSessionStatisticsNsxT is selected 

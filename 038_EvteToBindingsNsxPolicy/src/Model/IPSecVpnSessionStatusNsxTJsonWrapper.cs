@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of a parsed status object. ToJson returns that string
     /// unchanged, and reading or writing any property throws.
     /// </summary>
-    public class IPSecVpnSessionStatusNsxTJsonWrapper : IPSecVpnSessionStatusNsxT, IJsonWrapper
+    public class IPSecVpnSessionStatusNsxTJsonWrapper : IPSecVpnSessionStatusNsxT, IJsonWrapper, IEquatable<IPSecVpnSessionStatusNsxT>
     {
 
         private readonly string _jsonString;

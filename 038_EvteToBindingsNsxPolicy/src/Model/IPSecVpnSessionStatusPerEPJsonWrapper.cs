@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json Wrapper class.
     /// </summary>
-    public class IPSecVpnSessionStatusPerEPJsonWrapper : IPSecVpnSessionStatusPerEP, IJsonWrapper
+    public class IPSecVpnSessionStatusPerEPJsonWrapper : IPSecVpnSessionStatusPerEP, IJsonWrapper, IEquatable<IPSecVpnSessionStatusPerEP>
     {
         /// <summary>
         /// Holds the JSON text exactly as given; ToJson, GetJson, Equals and GetHashCode all read

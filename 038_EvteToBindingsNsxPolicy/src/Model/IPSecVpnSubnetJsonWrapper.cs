@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json Wrapper class.
     /// </summary>
-    public class IPSecVpnSubnetJsonWrapper : IPSecVpnSubnet, IJsonWrapper
+    public class IPSecVpnSubnetJsonWrapper : IPSecVpnSubnet, IJsonWrapper, IEquatable<IPSecVpnSubnet>
     {
         /// <summary>
         /// JSON text returned unchanged by ToJson and GetJson.

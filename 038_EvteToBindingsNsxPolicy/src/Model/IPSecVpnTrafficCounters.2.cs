@@ -333,7 +333,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps a raw JSON string
     /// </summary>
-    public  class  IPSecVpnTrafficCountersJsonWrapper: IPSecVpnTrafficCounters, IJsonWrapper 
+    public  class  IPSecVpnTrafficCountersJsonWrapper: IPSecVpnTrafficCounters, IJsonWrapper, IEquatable<IPSecVpnTrafficCounters> 
     {
         
   

@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON instead of typed values. ToJson, equality and hashing all work on that
     /// string.
     /// </summary>
-    public class IPSecVpnTransportStatusJsonWrapper : IPSecVpnTransportStatus, IJsonWrapper
+    public class IPSecVpnTransportStatusJsonWrapper : IPSecVpnTransportStatus, IJsonWrapper, IEquatable<IPSecVpnTransportStatus>
     {
 
         private readonly string _jsonString;

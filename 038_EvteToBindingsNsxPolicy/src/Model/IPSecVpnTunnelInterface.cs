@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
     }
 
-    public class IPSecVpnTunnelInterfaceJsonWrapper : IPSecVpnTunnelInterface, IJsonWrapper
+    public class IPSecVpnTunnelInterfaceJsonWrapper : IPSecVpnTunnelInterface, IJsonWrapper, IEquatable<IPSecVpnTunnelInterface>
     {
 
         private readonly string _jsonString;

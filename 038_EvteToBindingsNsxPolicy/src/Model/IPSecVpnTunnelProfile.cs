@@ -588,7 +588,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This type carries raw JSON text in place of typed values. ToJson returns the text unchanged,
     /// so a caller can send prebuilt JSON wherever a profile is expected.
     /// </summary>
-    public class IPSecVpnTunnelProfileJsonWrapper: IPSecVpnTunnelProfile, IJsonWrapper{
+    public class IPSecVpnTunnelProfileJsonWrapper: IPSecVpnTunnelProfile, IJsonWrapper, IEquatable<IPSecVpnTunnelProfile>{
 
         private readonly string _jsonString;
         /// <summary>

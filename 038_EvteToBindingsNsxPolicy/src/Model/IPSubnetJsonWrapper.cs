@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Wraps a raw IPSubnet JSON text. The wrapped text is what gets serialized, and the typed
     /// properties cannot be used.
     /// </summary>
-    public class IPSubnetJsonWrapper : IPSubnet, IJsonWrapper {
+    public class IPSubnetJsonWrapper : IPSubnet, IJsonWrapper, System.IEquatable<IPSubnet> {
         private readonly string _jsonString;
 
          /// <summary>

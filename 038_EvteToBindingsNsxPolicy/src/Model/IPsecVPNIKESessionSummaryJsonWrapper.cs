@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// serialization the string needs to be valid Json format of the 
     /// IPsecVPNIKESessionSummary
     /// </summary>
-    public class IPsecVPNIKESessionSummaryJsonWrapper : IPsecVPNIKESessionSummary, IJsonWrapper {
+    public class IPsecVPNIKESessionSummaryJsonWrapper : IPsecVPNIKESessionSummary, IJsonWrapper, IEquatable<IPsecVPNIKESessionSummary> {
         
         /// <summary>
         /// Json string of the object

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 /// This is to be used to quickly deserialize JSON when there
 /// is no dynamic resource.
 /// </summary>
-public class IPv4DiscoveryOptionsJsonWrapper : IPv4DiscoveryOptions, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+public class IPv4DiscoveryOptionsJsonWrapper : IPv4DiscoveryOptions, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<IPv4DiscoveryOptions> {
     private readonly string _jsonString;
 
     public IPv4DiscoveryOptionsJsonWrapper(string jsonString) {

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   /// <summary>
   /// Wrapper that allow to manage the serialization and deserialization of fully raw Json string (JObject,JToken)
   /// </summary>
-  public class IPv6DADStatusJsonWrapper : IPv6DADStatus, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+  public class IPv6DADStatusJsonWrapper : IPv6DADStatus, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<IPv6DADStatus>
   {   
     /// <summary>
     /// Raw JSON text held as given; it is never parsed or checked here.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   /// <summary>
   /// Wrapper that allow to manage the serialization and deserialization of fully raw Json string (JObject,JToken)
   /// </summary>
-  public class IPv6DiscoveryOptionsJsonWrapper : IPv6DiscoveryOptions, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+  public class IPv6DiscoveryOptionsJsonWrapper : IPv6DiscoveryOptions, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<IPv6DiscoveryOptions>
   {   
     /// <summary>
     /// Raw JSON kept as given and never parsed here.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// static nat IPV6 subnet specification
     /// </summary>
-    public class IPv6SubnetJsonWrapper : IPv6Subnet, IJsonWrapper
+    public class IPv6SubnetJsonWrapper : IPv6Subnet, IJsonWrapper, IEquatable<IPv6Subnet>
     {
         /// <summary>
         /// Holds the JSON exactly as supplied; no parsing or checking happens here.

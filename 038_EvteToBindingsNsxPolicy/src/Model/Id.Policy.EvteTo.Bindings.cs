@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 #region Classes start
 
 #region class ChildIdentityFirewallStore
-    public class ChildIdentityFirewallStoreJsonWrapper : ChildIdentityFirewallStore, IJsonWrapper
+    public class ChildIdentityFirewallStoreJsonWrapper : ChildIdentityFirewallStore, IJsonWrapper, IEquatable<ChildIdentityFirewallStore>
     {
         private readonly string _jsonString;
         public ChildIdentityFirewallStoreJsonWrapper(string jsonString)
@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 #endregion
 
 #region class ChildIdsClusterConfigJsonWrapper
-    public class ChildIdsClusterConfigJsonWrapper : ChildIdsClusterConfig, IJsonWrapper
+    public class ChildIdsClusterConfigJsonWrapper : ChildIdsClusterConfig, IJsonWrapper, IEquatable<ChildIdsClusterConfig>
     {
         private readonly string _jsonString;
         public ChildIdsClusterConfigJsonWrapper(string jsonString)
@@ -409,7 +409,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 #endregion
 
 #region class ChildIdsCustomSignatureSettingsJsonWrapper
-    public class ChildIdsCustomSignatureSettingsJsonWrapper : ChildIdsCustomSignatureSettings, IJsonWrapper
+    public class ChildIdsCustomSignatureSettingsJsonWrapper : ChildIdsCustomSignatureSettings, IJsonWrapper, IEquatable<ChildIdsCustomSignatureSettings>
     {
         private readonly string _jsonString;
         public ChildIdsCustomSignatureSettingsJsonWrapper(string jsonString)

@@ -293,7 +293,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
     }
 
-    public class IdentityFirewallStoreJsonWrapper : IdentityFirewallStore, IJsonWrapper {
+    public class IdentityFirewallStoreJsonWrapper : IdentityFirewallStore, IJsonWrapper, IEquatable<IdentityFirewallStore> {
 
         private readonly string _jsonString;
 

@@ -315,7 +315,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
     }
 
-    public class IdentityFirewallStoreEventLogServerJsonWrapper : IdentityFirewallStoreEventLogServer, IJsonWrapper {
+    public class IdentityFirewallStoreEventLogServerJsonWrapper : IdentityFirewallStoreEventLogServer, IJsonWrapper, IEquatable<IdentityFirewallStoreEventLogServer> {
 
         private readonly string _jsonString;
 

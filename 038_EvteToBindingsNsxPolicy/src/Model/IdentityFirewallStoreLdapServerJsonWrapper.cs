@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Information needed to connect to LDAP Server
     /// </summary>
-    public class IdentityFirewallStoreLdapServerJsonWrapper : IdentityFirewallStoreLdapServer, IJsonWrapper
+    public class IdentityFirewallStoreLdapServerJsonWrapper : IdentityFirewallStoreLdapServer, IJsonWrapper, IEquatable<IdentityFirewallStoreLdapServer>
     {
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a parsed list result by holding raw JSON text; the text is returned unchanged
     /// and never parsed or checked here.
     /// </summary>
-    public class IdentityFirewallStoreLdapServerListResultsJsonWrapper : IdentityFirewallStoreLdapServerListResults, IJsonWrapper
+    public class IdentityFirewallStoreLdapServerListResultsJsonWrapper : IdentityFirewallStoreLdapServerListResults, IJsonWrapper, IEquatable<IdentityFirewallStoreLdapServerListResults>
     {
         readonly private string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text as a store list result; the text is returned as given, without parsing
     /// or validation.
     /// </summary>
-    public class IdentityFirewallStoreListResultsJsonWrapper : IdentityFirewallStoreListResults, IJsonWrapper
+    public class IdentityFirewallStoreListResultsJsonWrapper : IdentityFirewallStoreListResults, IJsonWrapper, IEquatable<IdentityFirewallStoreListResults>
     {
         readonly private string _jsonString;
 

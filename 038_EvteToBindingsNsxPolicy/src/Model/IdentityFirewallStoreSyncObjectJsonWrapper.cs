@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a sync request as raw JSON text sent as given; Delay and Path cannot be read or set on
     /// it.
     /// </summary>
-    public class IdentityFirewallStoreSyncObjectJsonWrapper : IdentityFirewallStoreSyncObject, IJsonWrapper
+    public class IdentityFirewallStoreSyncObjectJsonWrapper : IdentityFirewallStoreSyncObject, IJsonWrapper, IEquatable<IdentityFirewallStoreSyncObject>
     {
         readonly private string _jsonString;
 

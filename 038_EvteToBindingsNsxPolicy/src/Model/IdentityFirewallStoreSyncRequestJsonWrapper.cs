@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries a raw JSON string that is sent unchanged. The typed members are hidden and throw.
     /// </summary>
-    public class IdentityFirewallStoreSyncRequestJsonWrapper: IdentityFirewallStoreSyncRequest, IJsonWrapper
+    public class IdentityFirewallStoreSyncRequestJsonWrapper: IdentityFirewallStoreSyncRequest, IJsonWrapper, IEquatable<IdentityFirewallStoreSyncRequest>
     {
         private readonly string _jsonString;
 

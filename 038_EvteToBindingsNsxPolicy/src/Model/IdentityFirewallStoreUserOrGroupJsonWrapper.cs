@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON for a user or group and passes it on unchanged. The typed members are hidden
     /// and throw.
     /// </summary>
-    public class IdentityFirewallStoreUserOrGroupJsonWrapper: IdentityFirewallStoreUserOrGroup, IJsonWrapper
+    public class IdentityFirewallStoreUserOrGroupJsonWrapper: IdentityFirewallStoreUserOrGroup, IJsonWrapper, IEquatable<IdentityFirewallStoreUserOrGroup>
     {
         private readonly string _jsonString;
 

@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text in place of a parsed model; ToJson and GetJson return the text
     /// unchanged.
     /// </summary>
-    public class IdentityFirewallStoreUserOrGrouptListResultsJsonWrapper : IdentityFirewallStoreUserOrGrouptListResults, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class IdentityFirewallStoreUserOrGrouptListResultsJsonWrapper : IdentityFirewallStoreUserOrGrouptListResults, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<IdentityFirewallStoreUserOrGrouptListResults>
     {
         private readonly string _jsonString;
 

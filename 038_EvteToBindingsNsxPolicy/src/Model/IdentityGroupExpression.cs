@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text for this expression type; the typed properties are not backed by any
     /// data.
     /// </summary>
-    public class IdentityGroupExpressionJsonWrapper : IdentityGroupExpression, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class IdentityGroupExpressionJsonWrapper : IdentityGroupExpression, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<IdentityGroupExpression>
     {
         private readonly string _jsonString;
 

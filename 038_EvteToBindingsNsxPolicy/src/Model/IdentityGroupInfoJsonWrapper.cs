@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// kept as given and returned unchanged by ToJson, so callers can pass through payloads without
     /// mapping them into typed properties.
     /// </summary>
-    public class IdentityGroupInfoJsonWrapper : IdentityGroupInfo, IJsonWrapper
+    public class IdentityGroupInfoJsonWrapper : IdentityGroupInfo, IJsonWrapper, IEquatable<IdentityGroupInfo>
     {
         /// <summary>
         /// Set once in the constructor and never parsed here. Equality, hashing and serialization

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text in place of IdentitySourceLdapServerEndpoint fields. Typed property
     /// access on a wrapper reference throws.
     /// </summary>
-    public class IdentitySourceLdapServerEndpointJsonWrapper : IdentitySourceLdapServerEndpoint, IJsonWrapper
+    public class IdentitySourceLdapServerEndpointJsonWrapper : IdentitySourceLdapServerEndpoint, IJsonWrapper, IEquatable<IdentitySourceLdapServerEndpoint>
     {
         private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// below throw NotSupportedException, but code reached through the base type calls the base
     /// members instead.
     /// </summary>
-    public class IdentitySourceLdapServerJsonWrapper : IdentitySourceLdapServer, IJsonWrapper
+    public class IdentitySourceLdapServerJsonWrapper : IdentitySourceLdapServer, IJsonWrapper, IEquatable<IdentitySourceLdapServer>
     {
         /// <summary>
         /// Set once in the constructor and never parsed. Equality and hashing depend on this text

@@ -308,7 +308,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A class to wrap the Json string for IdentitySourceLdapServerProbeResult
     /// </summary>
-    public class IdentitySourceLdapServerProbeResultJsonWrapper : IdentitySourceLdapServerProbeResult, IJsonWrapper
+    public class IdentitySourceLdapServerProbeResultJsonWrapper : IdentitySourceLdapServerProbeResult, IJsonWrapper, IEquatable<IdentitySourceLdapServerProbeResult>
     {
         /// <summary>
         /// The wrapped text is returned as given and is never parsed, so its validity is never

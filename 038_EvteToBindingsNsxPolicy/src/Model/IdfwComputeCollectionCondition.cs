@@ -260,7 +260,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A class to wrap the Json string for IdfwComputeCollectionCondition
     /// </summary>
-    public class IdfwComputeCollectionConditionJsonWrapper : IdfwComputeCollectionCondition, IJsonWrapper
+    public class IdfwComputeCollectionConditionJsonWrapper : IdfwComputeCollectionCondition, IJsonWrapper, IEquatable<IdfwComputeCollectionCondition>
     {
         private readonly string _jsonString;
 

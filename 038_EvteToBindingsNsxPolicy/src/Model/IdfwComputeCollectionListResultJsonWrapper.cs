@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps an already-serialized JSON string so it can be passed where an
     /// IdfwComputeCollectionListResult is expected; the string is kept as given and never parsed.
     /// </summary>
-    public class IdfwComputeCollectionListResultJsonWrapper : IdfwComputeCollectionListResult, IJsonWrapper {
+    public class IdfwComputeCollectionListResultJsonWrapper : IdfwComputeCollectionListResult, IJsonWrapper, IEquatable<IdfwComputeCollectionListResult> {
         private readonly string _jsonString;
 
         public IdfwComputeCollectionListResultJsonWrapper(string jsonString) {

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of a parsed IdfwComputeCollectionStatus; ToJson returns
     /// the string unchanged.
     /// </summary>
-    public class IdfwComputeCollectionStatusJsonWrapper : IdfwComputeCollectionStatus, IJsonWrapper {
+    public class IdfwComputeCollectionStatusJsonWrapper : IdfwComputeCollectionStatus, IJsonWrapper, IEquatable<IdfwComputeCollectionStatus> {
         private readonly string _jsonString;
 
         public IdfwComputeCollectionStatusJsonWrapper(string jsonString) {

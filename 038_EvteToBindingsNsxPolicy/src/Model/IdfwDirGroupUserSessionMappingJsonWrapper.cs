@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds the JSON text for an IdfwDirGroupUserSessionMapping without parsing it.
     /// </summary>
-    public class IdfwDirGroupUserSessionMappingJsonWrapper : IdfwDirGroupUserSessionMapping, IJsonWrapper {
+    public class IdfwDirGroupUserSessionMappingJsonWrapper : IdfwDirGroupUserSessionMapping, IJsonWrapper, IEquatable<IdfwDirGroupUserSessionMapping> {
         private readonly string _jsonString;
 
         public IdfwDirGroupUserSessionMappingJsonWrapper(string jsonString) {

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Json string data in IdfwTransportNodeStatusListResult
     /// </summary>
-    public class IdfwTransportNodeStatusListResultJsonWrapper : IdfwTransportNodeStatusListResult, IJsonWrapper {
+    public class IdfwTransportNodeStatusListResultJsonWrapper : IdfwTransportNodeStatusListResult, IJsonWrapper, IEquatable<IdfwTransportNodeStatusListResult> {
         /// <summary>
         /// Results
         /// </summary>

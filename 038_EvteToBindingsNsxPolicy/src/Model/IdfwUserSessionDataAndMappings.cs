@@ -278,7 +278,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This should be avoided whenever possible. It is only provided for serialization issues that needs
     /// workarounds provided by API users.
     /// </summary>
-    public class IdfwUserSessionDataAndMappingsJsonWrapper : IdfwUserSessionDataAndMappings, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class IdfwUserSessionDataAndMappingsJsonWrapper : IdfwUserSessionDataAndMappings, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<IdfwUserSessionDataAndMappings>
     {
         private readonly string _jsonString;
 

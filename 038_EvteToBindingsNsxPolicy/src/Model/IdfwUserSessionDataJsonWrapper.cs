@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Json string data in IdfwUserSessionData
     /// </summary>
-    public class IdfwUserSessionDataJsonWrapper : IdfwUserSessionData, IJsonWrapper {
+    public class IdfwUserSessionDataJsonWrapper : IdfwUserSessionData, IJsonWrapper, IEquatable<IdfwUserSessionData> {
         /// <summary>
         /// Source of session identification
         /// </summary>

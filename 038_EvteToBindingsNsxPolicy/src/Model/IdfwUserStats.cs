@@ -264,7 +264,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This should be avoided whenever possible. It is only provided for serialization issues that needs
     /// workarounds provided by API users.
     /// </summary>
-    public class IdfwUserStatsJsonWrapper : IdfwUserStats, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class IdfwUserStatsJsonWrapper : IdfwUserStats, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<IdfwUserStats>
     {
         private readonly string _jsonString;
 

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of parsed fields. ToJson returns the text unchanged, so it
     /// is sent exactly as supplied.
     /// </summary>
-    public class IdfwVirtualMachineConditionJsonWrapper : IdfwVirtualMachineCondition, IJsonWrapper
+    public class IdfwVirtualMachineConditionJsonWrapper : IdfwVirtualMachineCondition, IJsonWrapper, IEquatable<IdfwVirtualMachineCondition>
     {
         private readonly string _jsonString;
         public override IdfwVirtualMachineCondition.StatusEnum Status

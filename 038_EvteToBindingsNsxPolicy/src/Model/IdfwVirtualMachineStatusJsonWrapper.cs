@@ -13,7 +13,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class IdfwVirtualMachineStatusJsonWrapper : IdfwVirtualMachineStatus, IJsonWrapper
+    public class IdfwVirtualMachineStatusJsonWrapper : IdfwVirtualMachineStatus, IJsonWrapper, IEquatable<IdfwVirtualMachineStatus>
     {
         private readonly string _jsonString;
 

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// properties are not populated, so equality, hashing and serialization all go through the
     /// stored text.
     /// </summary>
-    public class IdfwVirtualMachineStatusListResultJsonWrapper : IdfwVirtualMachineStatusListResult, IJsonWrapper
+    public class IdfwVirtualMachineStatusListResultJsonWrapper : IdfwVirtualMachineStatusListResult, IJsonWrapper, IEquatable<IdfwVirtualMachineStatusListResult>
     {
         /// <summary>
         /// The json string.

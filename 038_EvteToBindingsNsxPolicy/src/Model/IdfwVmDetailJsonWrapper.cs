@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This is the IdfwVmDetail variant that carries raw JSON. The hidden properties below throw on
     /// access so the typed view cannot be used by mistake.
     /// </summary>
-    public class IdfwVmDetailJsonWrapper : IdfwVmDetail, IJsonWrapper
+    public class IdfwVmDetailJsonWrapper : IdfwVmDetail, IJsonWrapper, IEquatable<IdfwVmDetail>
     {
         /// <summary>
         /// The json string.

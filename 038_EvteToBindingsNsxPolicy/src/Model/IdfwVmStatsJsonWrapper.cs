@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This is the raw-JSON counterpart of IdfwVmStats. The stored text stands in for every typed
     /// member.
     /// </summary>
-    public class IdfwVmStatsJsonWrapper : IdfwVmStats, IJsonWrapper
+    public class IdfwVmStatsJsonWrapper : IdfwVmStats, IJsonWrapper, IEquatable<IdfwVmStats>
     {
         /// <summary>
         /// The json string.

@@ -12,7 +12,7 @@ using Validation = EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public partial class IdsClusterConfigJsonWrapper : IdsClusterConfig, IJsonWrapper
+    public partial class IdsClusterConfigJsonWrapper : IdsClusterConfig, IJsonWrapper, IEquatable<IdsClusterConfig>
     {
         /// <summary>
         /// Kept exactly as given, with no parsing, so it is returned unchanged.

@@ -12,7 +12,7 @@ using Validation = EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public partial class IdsClusterConfigListResultJsonWrapper : IdsClusterConfigListResult, IJsonWrapper
+    public partial class IdsClusterConfigListResultJsonWrapper : IdsClusterConfigListResult, IJsonWrapper, IEquatable<IdsClusterConfigListResult>
     {
         /// <summary>
         /// Returned verbatim by ToJson and GetJson.

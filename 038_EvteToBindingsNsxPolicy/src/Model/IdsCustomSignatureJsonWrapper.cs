@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Information on patterns in packets/flows/sessions used for performing Layer 7 Context Profile attribute matching.
     /// </summary>
     
-    public class IdsCustomSignatureJsonWrapper : IdsCustomSignature, IJsonWrapper
+    public class IdsCustomSignatureJsonWrapper : IdsCustomSignature, IJsonWrapper, IEquatable<IdsCustomSignature>
     {
         #region Properties
             /// <summary>

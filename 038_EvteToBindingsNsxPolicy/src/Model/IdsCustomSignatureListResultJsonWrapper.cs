@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Paged collection of Custom Signatures
     /// </summary>
     
-    public class IdsCustomSignatureListResultJsonWrapper : IdsCustomSignatureListResult, IJsonWrapper
+    public class IdsCustomSignatureListResultJsonWrapper : IdsCustomSignatureListResult, IJsonWrapper, IEquatable<IdsCustomSignatureListResult>
     {
         #region Properties
             /// <summary>

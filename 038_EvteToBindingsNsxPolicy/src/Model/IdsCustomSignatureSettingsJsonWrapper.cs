@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps raw JSON text and passes it through unchanged in place of a typed settings object.
     /// </summary>
-    public class IdsCustomSignatureSettingsJsonWrapper : IdsCustomSignatureSettings, IJsonWrapper
+    public class IdsCustomSignatureSettingsJsonWrapper : IdsCustomSignatureSettings, IJsonWrapper, IEquatable<IdsCustomSignatureSettings>
     {
         #region jsonString
         private readonly string _jsonString;

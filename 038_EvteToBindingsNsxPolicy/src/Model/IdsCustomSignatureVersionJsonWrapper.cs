@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper object for IdsCustomSignatureVersion
     /// </summary>
-    public class IdsCustomSignatureVersionJsonWrapper : IdsCustomSignatureVersion, IJsonWrapper
+    public class IdsCustomSignatureVersionJsonWrapper : IdsCustomSignatureVersion, IJsonWrapper, IEquatable<IdsCustomSignatureVersion>
     {
         /// <summary>
         /// Store actual Json string

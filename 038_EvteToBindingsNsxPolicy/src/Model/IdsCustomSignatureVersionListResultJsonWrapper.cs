@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper object for IdsCustomSignatureVersionListResult
     /// </summary>
-    public class IdsCustomSignatureVersionListResultJsonWrapper : IdsCustomSignatureVersionListResult, IJsonWrapper
+    public class IdsCustomSignatureVersionListResultJsonWrapper : IdsCustomSignatureVersionListResult, IJsonWrapper, IEquatable<IdsCustomSignatureVersionListResult>
     {
         /// <summary>
         /// Store actual Json string

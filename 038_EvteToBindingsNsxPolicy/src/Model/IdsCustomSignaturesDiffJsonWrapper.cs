@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string and returns it unchanged as its JSON, without parsing it into the
     /// typed properties.
     /// </summary>
-    public class IdsCustomSignaturesDiffJsonWrapper : IdsCustomSignaturesDiff, IJsonWrapper
+    public class IdsCustomSignaturesDiffJsonWrapper : IdsCustomSignaturesDiff, IJsonWrapper, IEquatable<IdsCustomSignaturesDiff>
     {
         #region jsonString
         private readonly string _jsonString;

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON wrapper for class IdsGatewayPolicy.
     /// </summary>
-    public class IdsGatewayPolicyJsonWrapper : IdsGatewayPolicy, IJsonWrapper
+    public class IdsGatewayPolicyJsonWrapper : IdsGatewayPolicy, IJsonWrapper, IEquatable<IdsGatewayPolicy>
     {
         /// <summary>
         /// Holds the caller's JSON text unchanged; equality, hashing and serialization all work

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON wrapper for class IdsGatewayPolicyListResult.
     /// </summary>
-    public class IdsGatewayPolicyListResultJsonWrapper : IdsGatewayPolicyListResult, IJsonWrapper
+    public class IdsGatewayPolicyListResultJsonWrapper : IdsGatewayPolicyListResult, IJsonWrapper, IEquatable<IdsGatewayPolicyListResult>
     {
         /// <summary>
         /// The wrapped text stands in for the whole object; the inherited fields are never filled.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON wrapper for class IdsGlobalEventConfig.
     /// </summary>
-    public class IdsGlobalEventConfigJsonWrapper : IdsGlobalEventConfig, IJsonWrapper
+    public class IdsGlobalEventConfigJsonWrapper : IdsGlobalEventConfig, IJsonWrapper, IEquatable<IdsGlobalEventConfig>
     {
         /// <summary>
         /// All behaviour comes from this text; the typed fields inherited from IdsGlobalEventConfig

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
      /// <summary>
      /// This class is used to wrap Json string to IdsIncludedSignature.cs Whenever JsonParsingSupport is set to ON, all output cs files would expect an additional input parameter of JSON string in the constructor.
      /// </summary>
-    public class IdsIncludedSignatureJsonWrapper : IdsIncludedSignature, IJsonWrapper
+    public class IdsIncludedSignatureJsonWrapper : IdsIncludedSignature, IJsonWrapper, IEquatable<IdsIncludedSignature>
     {
         /// <summary>
         /// Stored exactly as passed to the constructor, with no parsing or null check.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
      /// <summary>
      /// This class is used to wrap Json string to IdsPcapConfig.cs Whenever JsonParsingSupport is set to ON, all output cs files would expect an additional input parameter of JSON string in the constructor.
      /// </summary>
-    public class IdsPcapConfigJsonWrapper : IdsPcapConfig, IJsonWrapper
+    public class IdsPcapConfigJsonWrapper : IdsPcapConfig, IJsonWrapper, IEquatable<IdsPcapConfig>
     {
         private readonly string _jsonString;
 

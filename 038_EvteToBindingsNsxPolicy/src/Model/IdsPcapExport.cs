@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Stands in for an IdsPcapExport whose JSON text is already known, so the text is sent exactly
     /// as given and none of the typed properties are ever filled in.
     /// </summary>
-    public class IdsPcapExportJsonWrapper : IdsPcapExport, IJsonWrapper {
+    public class IdsPcapExportJsonWrapper : IdsPcapExport, IJsonWrapper, IEquatable<IdsPcapExport> {
         private readonly string _jsonString;
 
         /// <param name="jsonString">Json string</param>

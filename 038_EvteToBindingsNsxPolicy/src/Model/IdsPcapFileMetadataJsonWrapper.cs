@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text in place of a parsed IdsPcapFileMetadata, so every data property
     /// throws NotSupportedException and only the JSON accessors, equality and validation work.
     /// </summary>
-    public class IdsPcapFileMetadataJsonWrapper : IdsPcapFileMetadata, IJsonWrapper 
+    public class IdsPcapFileMetadataJsonWrapper : IdsPcapFileMetadata, IJsonWrapper, IEquatable<IdsPcapFileMetadata> 
     {
         /// <summary>
         /// Held exactly as given to the constructor. It is never parsed, so malformed or null text

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries the raw JSON text of a list result. Reading or writing the hidden Results property
     /// throws NotSupportedException.
     /// </summary>
-    public class IdsPcapFileMetadataListResultJsonWrapper : IdsPcapFileMetadataListResult, IJsonWrapper 
+    public class IdsPcapFileMetadataListResultJsonWrapper : IdsPcapFileMetadataListResult, IJsonWrapper, IEquatable<IdsPcapFileMetadataListResult> 
     {
         private readonly string _jsonString;
 

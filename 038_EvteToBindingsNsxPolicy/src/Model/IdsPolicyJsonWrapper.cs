@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw IdsPolicy JSON text. The hidden Rules property throws, and the data is reachable
     /// only through ToJson and GetJson.
     /// </summary>
-    public class IdsPolicyJsonWrapper : IdsPolicy, IJsonWrapper 
+    public class IdsPolicyJsonWrapper : IdsPolicy, IJsonWrapper, IEquatable<IdsPolicy> 
     {
         private readonly string _jsonString;
 

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for an IdsProfileConjunctionOperator whose JSON is already known; the raw string
     /// is returned as-is instead of being rebuilt from properties.
     /// </summary>
-    public class IdsProfileConjunctionOperatorJsonWrapper : IdsProfileConjunctionOperator, IJsonWrapper
+    public class IdsProfileConjunctionOperatorJsonWrapper : IdsProfileConjunctionOperator, IJsonWrapper, IEquatable<IdsProfileConjunctionOperator>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds a raw JSON string in place of a typed IdsProfileCriteria; ToJson returns it unchanged.
     /// </summary>
-    public class IdsProfileCriteriaJsonWrapper : IdsProfileCriteria, IJsonWrapper
+    public class IdsProfileCriteriaJsonWrapper : IdsProfileCriteria, IJsonWrapper, IEquatable<IdsProfileCriteria>
     {
         private readonly string _jsonString;
         /// <summary>

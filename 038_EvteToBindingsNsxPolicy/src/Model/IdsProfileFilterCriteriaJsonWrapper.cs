@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps a raw JSON string for IdsProfileFilterCriteria; every typed property throws and ToJson
     /// returns the string unchanged.
     /// </summary>
-    public class IdsProfileFilterCriteriaJsonWrapper : IdsProfileFilterCriteria, IJsonWrapper
+    public class IdsProfileFilterCriteriaJsonWrapper : IdsProfileFilterCriteria, IJsonWrapper, IEquatable<IdsProfileFilterCriteria>
     {
         private readonly string _jsonString;
         public override IdsProfileFilterCriteria.FilterNameEnum FilterName

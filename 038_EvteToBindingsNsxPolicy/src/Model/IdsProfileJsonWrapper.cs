@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a JSON text in place of a parsed profile; ToJson returns that text unchanged, and the
     /// typed properties are hidden so they cannot be used.
     /// </summary>
-    public class IdsProfileJsonWrapper : IdsProfile, IJsonWrapper
+    public class IdsProfileJsonWrapper : IdsProfile, IJsonWrapper, IEquatable<IdsProfile>
     {
         private readonly string _jsonString;
 

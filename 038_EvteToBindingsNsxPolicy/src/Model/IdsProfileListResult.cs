@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
 
 
-    public class IdsProfileListResultJsonWrapper : IdsProfileListResult, JsonWrapper {
+    public class IdsProfileListResultJsonWrapper : IdsProfileListResult, JsonWrapper, IEquatable<IdsProfileListResult> {
         private readonly string _jsonString;
 
         public IdsProfileListResultJsonWrapper(string jsonString) {

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
 
 
-    public class IdsProfileLocalSignatureJsonWrapper : IdsProfileLocalSignature, JsonWrapper {
+    public class IdsProfileLocalSignatureJsonWrapper : IdsProfileLocalSignature, JsonWrapper, IEquatable<IdsProfileLocalSignature> {
         private readonly string _jsonString;
 
         public IdsProfileLocalSignatureJsonWrapper(string jsonString) {

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a severity model by holding a JSON string as it is. ToJson returns that string
     /// unchanged, so it is written out exactly as received rather than rebuilt from properties.
     /// </summary>
-    public class IdsProfileSeverityJsonWrapper : IdsProfileSeverity, IJsonWrapper
+    public class IdsProfileSeverityJsonWrapper : IdsProfileSeverity, IJsonWrapper, IEquatable<IdsProfileSeverity>
     {
         private readonly string _jsonString;
         

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a signature model by holding a JSON string as it is. ToJson returns it
     /// unchanged, so it is written out without being rebuilt from properties.
     /// </summary>
-    public class IdsProfileSignatureJsonWrapper : IdsProfileSignature, IJsonWrapper
+    public class IdsProfileSignatureJsonWrapper : IdsProfileSignature, IJsonWrapper, IEquatable<IdsProfileSignature>
     {
         private readonly string _jsonString;
         

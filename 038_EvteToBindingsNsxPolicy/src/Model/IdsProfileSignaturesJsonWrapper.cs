@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a signature list by holding a JSON string as it is. ToJson returns it
     /// unchanged.
     /// </summary>
-    public class IdsProfileSignaturesJsonWrapper : IdsProfileSignatures, IJsonWrapper
+    public class IdsProfileSignaturesJsonWrapper : IdsProfileSignatures, IJsonWrapper, IEquatable<IdsProfileSignatures>
     {
         private readonly string _jsonString;
         

@@ -231,7 +231,7 @@ bool _extensionDataSet;
 /// Carries ready-made JSON text in place of parsed fields, so ToJson and GetJson return that text
 /// unchanged.
 /// </summary>
-public class IdsRawSignaturesJsonWrapper : IdsRawSignatures, IJsonWrapper {
+public class IdsRawSignaturesJsonWrapper : IdsRawSignatures, IJsonWrapper, IEquatable<IdsRawSignatures> {
     private readonly string _jsonString;
     public IdsRawSignaturesJsonWrapper(string jsonString) {
       _jsonString = jsonString;

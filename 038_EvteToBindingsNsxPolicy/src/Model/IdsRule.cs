@@ -313,7 +313,7 @@ bool _extensionDataSet;
 /// Holds prebuilt JSON text for an IdsRule, so ToJson returns it verbatim instead of serializing
 /// fields.
 /// </summary>
-public class IdsRuleJsonWrapper : IdsRule, IJsonWrapper {
+public class IdsRuleJsonWrapper : IdsRule, IJsonWrapper, IEquatable<IdsRule> {
     private readonly string _jsonString;
     public IdsRuleJsonWrapper(string jsonString) {
       _jsonString = jsonString;

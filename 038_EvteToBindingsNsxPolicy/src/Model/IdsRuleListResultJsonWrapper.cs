@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// <summary>
 	/// Holds raw JSON text and hands it back unchanged; the typed properties are not used.
 	/// </summary>
-	public class IdsRuleListResultJsonWrapper : IdsRuleListResult, IJsonWrapper
+	public class IdsRuleListResultJsonWrapper : IdsRuleListResult, IJsonWrapper, IEquatable<IdsRuleListResult>
 	{
 		private readonly string _jsonString;
 		public IdsRuleListResultJsonWrapper(string jsonString) : base()

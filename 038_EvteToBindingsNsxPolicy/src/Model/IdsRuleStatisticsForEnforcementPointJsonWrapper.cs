@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Wraps raw JSON text so it can stand in for an IdsRuleStatisticsForEnforcementPoint without
     /// being parsed; only ToJson, GetJson, Equals and GetHashCode have real behaviour.
     /// </summary>
-    public class IdsRuleStatisticsForEnforcementPointJsonWrapper : IdsRuleStatisticsForEnforcementPoint, IJsonWrapper {
+    public class IdsRuleStatisticsForEnforcementPointJsonWrapper : IdsRuleStatisticsForEnforcementPoint, IJsonWrapper, IEquatable<IdsRuleStatisticsForEnforcementPoint> {
 
         private readonly string _jsonString;
 

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// <summary>
 	/// Holds raw statistics JSON and returns it unchanged from ToJson and GetJson.
 	/// </summary>
-	public class IdsRuleStatisticsJsonWrapper : IdsRuleStatistics, IJsonWrapper
+	public class IdsRuleStatisticsJsonWrapper : IdsRuleStatistics, IJsonWrapper, IEquatable<IdsRuleStatistics>
 	{
 		private readonly string _jsonString;
 		public IdsRuleStatisticsJsonWrapper(string jsonString) : base()

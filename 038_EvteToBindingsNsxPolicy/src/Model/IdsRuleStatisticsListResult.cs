@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// This represents a list of IdsRuleStatistics.
     /// </summary>
-    public class IdsRuleStatisticsListResultJsonWrapper : IdsRuleStatisticsListResult, IJsonWrapper {
+    public class IdsRuleStatisticsListResultJsonWrapper : IdsRuleStatisticsListResult, IJsonWrapper, IEquatable<IdsRuleStatisticsListResult> {
 
         private readonly string _jsonString;
 

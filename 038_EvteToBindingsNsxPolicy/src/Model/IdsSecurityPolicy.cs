@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// IdsSecurityPolicy intent object
     /// </summary>
-    public class IdsSecurityPolicyJsonWrapper : IdsSecurityPolicy, IJsonWrapper {
+    public class IdsSecurityPolicyJsonWrapper : IdsSecurityPolicy, IJsonWrapper, IEquatable<IdsSecurityPolicy> {
 
         private readonly string _jsonString;
 

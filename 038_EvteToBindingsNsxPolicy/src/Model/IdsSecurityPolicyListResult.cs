@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Stands in for a result whose JSON text is kept as given; ToJson returns that text unchanged.
     /// </summary>
-    public class IdsSecurityPolicyListResultJsonWrapper : IdsSecurityPolicyListResult, IJsonWrapper
+    public class IdsSecurityPolicyListResultJsonWrapper : IdsSecurityPolicyListResult, IJsonWrapper, IEquatable<IdsSecurityPolicyListResult>
     {
         private readonly string _jsonString;
 

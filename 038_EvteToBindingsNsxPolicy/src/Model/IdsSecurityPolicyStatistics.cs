@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries raw JSON text; serialization and equality use that text, not the properties.
     /// </summary>
-    public class IdsSecurityPolicyStatisticsJsonWrapper : IdsSecurityPolicyStatistics, IJsonWrapper
+    public class IdsSecurityPolicyStatisticsJsonWrapper : IdsSecurityPolicyStatistics, IJsonWrapper, IEquatable<IdsSecurityPolicyStatistics>
     {
         private readonly string _jsonString;
 

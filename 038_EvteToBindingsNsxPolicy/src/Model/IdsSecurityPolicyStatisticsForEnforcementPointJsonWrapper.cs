@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     // be deserialized in the Binding library only if it knows what operation an error is coming out of. Bindings should always
     // store it as JSON wrapper and then perform deserialization after an operation and decide what to do with the given error
     // based on the HTTP status code.
-    public class IdsSecurityPolicyStatisticsForEnforcementPointJsonWrapper : IdsSecurityPolicyStatisticsForEnforcementPoint, IJsonWrapper
+    public class IdsSecurityPolicyStatisticsForEnforcementPointJsonWrapper : IdsSecurityPolicyStatisticsForEnforcementPoint, IJsonWrapper, IEquatable<IdsSecurityPolicyStatisticsForEnforcementPoint>
     {
         /// <summary>
         /// The raw reply text is kept verbatim.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     // be deserialized in the Binding library only if it knows what operation an error is coming out of. Bindings should always
     // store it as JSON wrapper and then perform deserialization after an operation and decide what to do with the given error
     // based on the HTTP status code.
-    public class IdsSecurityPolicyStatisticsListResultJsonWrapper : IdsSecurityPolicyStatisticsListResult, IJsonWrapper
+    public class IdsSecurityPolicyStatisticsListResultJsonWrapper : IdsSecurityPolicyStatisticsListResult, IJsonWrapper, IEquatable<IdsSecurityPolicyStatisticsListResult>
     {
         /// <summary>
         /// The raw reply text is kept as received.

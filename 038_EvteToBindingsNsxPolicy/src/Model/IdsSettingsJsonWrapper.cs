@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON wrapper for IdsSettings object. Holds the json string and throws exception if trying to use it like a regular object.
     /// </summary>
-    public class IdsSettingsJsonWrapper : IdsSettings, IJsonWrapper
+    public class IdsSettingsJsonWrapper : IdsSettings, IJsonWrapper, IEquatable<IdsSettings>
     {
         private readonly string _jsonString;
     

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 /// GetJson, Equals, GetHashCode and Validate give a result; every property accessor
                 /// below throws NotSupportedException.
                 /// </summary>
-                public class IdsSignatureJsonWrapper : IdsSignature, IJsonWrapper
+                public class IdsSignatureJsonWrapper : IdsSignature, IJsonWrapper, IEquatable<IdsSignature>
                 {
                     /// <summary>
                     /// The wrapped text as given to the constructor. It is never parsed, checked or

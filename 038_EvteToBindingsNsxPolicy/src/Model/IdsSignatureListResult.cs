@@ -183,7 +183,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 /// Carries a list result as raw JSON text. It has the same contract as the
                 /// signature wrapper: typed access throws and the stored text is the value.
                 /// </summary>
-                public class IdsSignatureListResultJsonWrapper : IdsSignatureListResult, IJsonWrapper
+                public class IdsSignatureListResultJsonWrapper : IdsSignatureListResult, IJsonWrapper, IEquatable<IdsSignatureListResult>
                 {
                     /// <summary>
                     /// Stored unchanged and never parsed. Null or invalid JSON goes unnoticed until

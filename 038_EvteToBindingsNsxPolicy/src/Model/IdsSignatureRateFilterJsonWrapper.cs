@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a JSON string in place of a typed model. ToJson passes the text through unchanged,
     /// and the value accessors throw because no fields are parsed.
     /// </summary>
-    public class IdsSignatureRateFilterJsonWrapper : IdsSignatureRateFilter, IJsonWrapper
+    public class IdsSignatureRateFilterJsonWrapper : IdsSignatureRateFilter, IJsonWrapper, IEquatable<IdsSignatureRateFilter>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// <summary>
   /// Intrusion Detection System (IDS) status.
   /// </summary>
-  public class IdsSignatureStatusJsonWrapper : IdsSignatureStatus, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+  public class IdsSignatureStatusJsonWrapper : IdsSignatureStatus, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<IdsSignatureStatus> {
     
     /// <summary>
     /// The raw JSON text is the only state this wrapper holds. ToJson, GetJson, equality and

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// <summary>
   /// Intrusion Detection System (IDS) Threshold configuration.
   /// </summary>
-  public class IdsSignatureThresholdJsonWrapper : IdsSignatureThreshold, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+  public class IdsSignatureThresholdJsonWrapper : IdsSignatureThreshold, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<IdsSignatureThreshold> {
     
     /// <summary>
     /// The raw JSON text is the wrapper's whole state. Properties throw, so values come only from

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This stands in for an IdsSignatureVersion whose body is kept as a raw JSON string and never
     /// parsed. Serialization, equality and hashing all work on that string.
     /// </summary>
-    public class IdsSignatureVersionJsonWrapper : IdsSignatureVersion, IJsonWrapper
+    public class IdsSignatureVersionJsonWrapper : IdsSignatureVersion, IJsonWrapper, IEquatable<IdsSignatureVersion>
     {
         /// <summary>
         /// The string is stored exactly as given. It is not checked to be JSON, and it may be null.

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A subclass of IdsSignatureVersionListResult to have methods relevant to Json. This is used while serialization/deserialization.
     /// </summary>
-    public class IdsSignatureVersionListResultJsonWrapper : IdsSignatureVersionListResult, IJsonWrapper
+    public class IdsSignatureVersionListResultJsonWrapper : IdsSignatureVersionListResult, IJsonWrapper, IEquatable<IdsSignatureVersionListResult>
     {
         /// <summary>
         /// The raw JSON text this wrapper stands for. Output, comparison and hashing below read

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A subclass of IdsSiteSettings to have methods relevant to Json. This is used while serialization/deserialization.
     /// </summary>
-    public class IdsSiteSettingsJsonWrapper : IdsSiteSettings, IJsonWrapper
+    public class IdsSiteSettingsJsonWrapper : IdsSiteSettings, IJsonWrapper, IEquatable<IdsSiteSettings>
     {
         /// <summary>
         /// The raw JSON text this wrapper stands for. ToJson, equality and hashing read only this.

@@ -17,7 +17,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper model to wrap Json string.
     /// </summary>
-    public class IdsSiteVersionMappingActionsQueryParametersJsonWrapper : IdsSiteVersionMappingActionsQueryParameters, IJsonWrapper
+    public class IdsSiteVersionMappingActionsQueryParametersJsonWrapper : IdsSiteVersionMappingActionsQueryParameters, IJsonWrapper, IEquatable<IdsSiteVersionMappingActionsQueryParameters>
     {
         /// <summary>
         /// Raw JSON returned by ToJson and used for equality and hashing instead of the base

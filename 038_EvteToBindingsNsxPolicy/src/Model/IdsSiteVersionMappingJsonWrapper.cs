@@ -17,7 +17,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper model to wrap Json string.
     /// </summary>
-    public class IdsSiteVersionMappingJsonWrapper : IdsSiteVersionMapping, IJsonWrapper
+    public class IdsSiteVersionMappingJsonWrapper : IdsSiteVersionMapping, IJsonWrapper, IEquatable<IdsSiteVersionMapping>
     {
         /// <summary>
         /// Holds the raw JSON exactly as received; serialization, equality and hashing all read

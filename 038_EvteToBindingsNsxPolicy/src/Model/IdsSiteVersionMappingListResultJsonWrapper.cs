@@ -17,7 +17,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper model to wrap Json string.
     /// </summary>
-    public class IdsSiteVersionMappingListResultJsonWrapper : IdsSiteVersionMappingListResult, IJsonWrapper
+    public class IdsSiteVersionMappingListResultJsonWrapper : IdsSiteVersionMappingListResult, IJsonWrapper, IEquatable<IdsSiteVersionMappingListResult>
     {
         /// <summary>
         /// Raw JSON held unchanged; all serialization and comparison use it.

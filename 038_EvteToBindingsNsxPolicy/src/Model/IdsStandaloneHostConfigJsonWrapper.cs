@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of a parsed IdsStandaloneHostConfig. ToJson returns the
     /// string unchanged, and the typed properties are not usable.
     /// </summary>
-    public class IdsStandaloneHostConfigJsonWrapper : IdsStandaloneHostConfig, IJsonWrapper
+    public class IdsStandaloneHostConfigJsonWrapper : IdsStandaloneHostConfig, IJsonWrapper, IEquatable<IdsStandaloneHostConfig>
     {
         private readonly string _jsonString;
 

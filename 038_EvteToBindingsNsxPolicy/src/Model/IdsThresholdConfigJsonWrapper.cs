@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps a raw JSON string as an IdsThresholdConfig. ToJson returns the string exactly as
     /// given, and the typed accessors throw.
     /// </summary>
-    public class IdsThresholdConfigJsonWrapper : IdsThresholdConfig, IJsonWrapper
+    public class IdsThresholdConfigJsonWrapper : IdsThresholdConfig, IJsonWrapper, IEquatable<IdsThresholdConfig>
     {
         private readonly string _jsonString;
 

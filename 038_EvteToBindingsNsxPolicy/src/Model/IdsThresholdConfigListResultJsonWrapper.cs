@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class for the Json string.
     /// </summary>
-    public class IdsThresholdConfigListResultJsonWrapper : IdsThresholdConfigListResult, IJsonWrapper
+    public class IdsThresholdConfigListResultJsonWrapper : IdsThresholdConfigListResult, IJsonWrapper, IEquatable<IdsThresholdConfigListResult>
     {
         #region Private Members
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class for the Json string.
     /// </summary>
-    public class IdsValidationErrorJsonWrapper : IdsValidationError, IJsonWrapper
+    public class IdsValidationErrorJsonWrapper : IdsValidationError, IJsonWrapper, IEquatable<IdsValidationError>
     {
         #region Private Members
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class for the Json string.
     /// </summary>
-    public class IgmpMembershipJsonWrapper : IgmpMembership, IJsonWrapper
+    public class IgmpMembershipJsonWrapper : IgmpMembership, IJsonWrapper, IEquatable<IgmpMembership>
     {
         #region Private Members
 

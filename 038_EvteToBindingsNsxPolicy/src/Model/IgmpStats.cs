@@ -417,7 +417,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// A model that acts as wrapper of Json object. It does not have any POJO properties and everything is stored in the Json object.
     /// Useful when Model property is of Json type.
     /// </summary>
-    public class IgmpStatsJsonWrapper : IgmpStats, IJsonWrapper
+    public class IgmpStatsJsonWrapper : IgmpStats, IJsonWrapper, IEquatable<IgmpStats>
     {
         /// <summary>
         /// The raw JSON text as given. It is never parsed or checked here, and it is the only state

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Error details for import failed
     /// </summary>
-    public class ImportErrorMessageDetailJsonWrapper : ImportErrorMessageDetail, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ImportErrorMessageDetailJsonWrapper : ImportErrorMessageDetail, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ImportErrorMessageDetail>
     {
         /// <summary>
         /// Raw text stands in for all fields; reading or writing the hidden properties throws.

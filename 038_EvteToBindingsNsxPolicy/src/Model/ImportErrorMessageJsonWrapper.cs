@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Error message returned when import failed
     /// </summary>
-    public class ImportErrorMessageJsonWrapper : ImportErrorMessage, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ImportErrorMessageJsonWrapper : ImportErrorMessage, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ImportErrorMessage>
     {
         /// <summary>
         /// Holds the raw JSON; the hidden properties below always throw instead of exposing its

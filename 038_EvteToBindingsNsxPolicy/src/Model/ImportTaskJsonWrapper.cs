@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// ImportTaskJsonWrapper
     /// </summary>
-    public partial class ImportTaskJsonWrapper : ImportTask, IJsonWrapper
+    public partial class ImportTaskJsonWrapper : ImportTask, IJsonWrapper, IEquatable<ImportTask>
     {
         /// <summary>
         /// This holds the JSON text exactly as it was given.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// IncludedFieldsParametersJsonWrapper
     /// </summary>
-    public partial class IncludedFieldsParametersJsonWrapper : IncludedFieldsParameters, IJsonWrapper
+    public partial class IncludedFieldsParametersJsonWrapper : IncludedFieldsParameters, IJsonWrapper, IEquatable<IncludedFieldsParameters>
     {
         private readonly string _jsonString;
 

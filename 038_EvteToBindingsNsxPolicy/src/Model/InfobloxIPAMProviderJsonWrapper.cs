@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// Stands in for an InfobloxIPAMProvider when only raw JSON text is held; serialization and
 	/// equality use that text, never the typed properties.
 	/// </summary>
-	public class InfobloxIPAMProviderJsonWrapper : InfobloxIPAMProvider, IJsonWrapper
+	public class InfobloxIPAMProviderJsonWrapper : InfobloxIPAMProvider, IJsonWrapper, IEquatable<InfobloxIPAMProvider>
 	{
 		private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// Carries raw Infra JSON text in place of a typed Infra; the text is returned unchanged by
 	/// ToJson and GetJson.
 	/// </summary>
-	public class InfraJsonWrapper : Infra, IJsonWrapper
+	public class InfraJsonWrapper : Infra, IJsonWrapper, IEquatable<Infra>
 	{
 		private readonly string _jsonString;
 

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Resource Model derived from IngressRateLimiter.
     /// This object is used only for json string. Not used beyond connection
     /// </summary>
-    public class IngressRateLimiterJsonWrapper :IngressRateLimiter,IJsonWrapper  {
+    public class IngressRateLimiterJsonWrapper :IngressRateLimiter,IJsonWrapper, IEquatable<IngressRateLimiter>  {
 
         /// <summary>
         /// Holds the raw request JSON exactly as passed in; it is never parsed, so ToJson, GetJson,

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Resource Model derived from InitiateClusterRestoreRequest.
     /// This object is used only for json string. Not used beyond connection
     /// </summary>
-    public class InitiateClusterRestoreRequestJsonWrapper :InitiateClusterRestoreRequest,IJsonWrapper  {
+    public class InitiateClusterRestoreRequestJsonWrapper :InitiateClusterRestoreRequest,IJsonWrapper, IEquatable<InitiateClusterRestoreRequest>  {
 
         /// <summary>
         /// Holds the raw request JSON; every overridden member works on this string, not on the

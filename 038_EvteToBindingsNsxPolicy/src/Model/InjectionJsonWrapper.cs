@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Resource Model derived from Injection.
     /// This object is used only for json string. Not used beyond connection
     /// </summary>
-    public class InjectionJsonWrapper :Injection,IJsonWrapper  {
+    public class InjectionJsonWrapper :Injection,IJsonWrapper, IEquatable<Injection>  {
 
         /// <summary>
         /// Holds the raw request JSON; overrides read only this string, never Value or Key.

@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Stands in for an InjectionValue whose JSON text is kept as given and never parsed.
     /// </summary>
-    public class InjectionValueJsonWrapper : InjectionValue, IJsonWrapper
+    public class InjectionValueJsonWrapper : InjectionValue, IJsonWrapper, IEquatable<InjectionValue>
     {
         private readonly string _jsonString;
 

@@ -253,7 +253,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// through a reference typed as the wrapper; through a base reference they return the base's
     /// unset values.
     /// </summary>
-    public class InstanceRuntimeStatisticJsonWrapper : InstanceRuntimeStatistic, IJsonWrapper
+    public class InstanceRuntimeStatisticJsonWrapper : InstanceRuntimeStatistic, IJsonWrapper, IEquatable<InstanceRuntimeStatistic>
     {
         private readonly string _jsonString;
 

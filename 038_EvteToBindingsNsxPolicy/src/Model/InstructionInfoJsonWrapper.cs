@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of a parsed InstructionInfo, so it can be passed wherever
     /// an InstructionInfo is expected and still serialize exactly as given.
     /// </summary>
-    public class InstructionInfoJsonWrapper : InstructionInfo, IJsonWrapper
+    public class InstructionInfoJsonWrapper : InstructionInfo, IJsonWrapper, IEquatable<InstructionInfo>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds raw JSON for an IntegerArrayConstraintValue and returns it unchanged from ToJson.
     /// </summary>
-    public class IntegerArrayConstraintValueJsonWrapper : IntegerArrayConstraintValue, IJsonWrapper
+    public class IntegerArrayConstraintValueJsonWrapper : IntegerArrayConstraintValue, IJsonWrapper, IEquatable<IntegerArrayConstraintValue>
     {
         private readonly string _jsonString;
 

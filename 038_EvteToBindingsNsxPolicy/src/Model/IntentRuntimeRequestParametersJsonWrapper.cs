@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON for IntentRuntimeRequestParameters, so an unparsed request body can be sent
     /// as is.
     /// </summary>
-    public class IntentRuntimeRequestParametersJsonWrapper : IntentRuntimeRequestParameters, IJsonWrapper
+    public class IntentRuntimeRequestParametersJsonWrapper : IntentRuntimeRequestParameters, IJsonWrapper, IEquatable<IntentRuntimeRequestParameters>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps raw JSON text for port counters; no typed fields are read.
     /// </summary>
-    public class InterSitePortCountersJsonWrapper : InterSitePortCounters, IJsonWrapper
+    public class InterSitePortCountersJsonWrapper : InterSitePortCounters, IJsonWrapper, IEquatable<InterSitePortCounters>
     {
         private readonly string _jsonString;
 

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A wrapper object to deserialize incoming Json string.
     /// </summary>
-    public class InterfaceArpProxyCsvEntryJsonWrapper : InterfaceArpProxyCsvEntry, IJsonWrapper
+    public class InterfaceArpProxyCsvEntryJsonWrapper : InterfaceArpProxyCsvEntry, IJsonWrapper, IEquatable<InterfaceArpProxyCsvEntry>
     {
         /// <summary>
         /// The raw JSON is kept verbatim; no field of the base entry is ever filled from it.

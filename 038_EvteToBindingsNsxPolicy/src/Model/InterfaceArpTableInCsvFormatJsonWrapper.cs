@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This sample can be used to pass in
     /// <see cref="EvteTo.Bindings.Nsx.Policy.Model.InterfaceArpTableInCsvFormatJsonWrapper" />.
     /// </summary>
-    public class InterfaceArpTableInCsvFormatJsonWrapper : InterfaceArpTableInCsvFormat, IJsonWrapper
+    public class InterfaceArpTableInCsvFormatJsonWrapper : InterfaceArpTableInCsvFormat, IJsonWrapper, IEquatable<InterfaceArpTableInCsvFormat>
     {
         /// <summary>
         /// Holds the request JSON exactly as given; nothing here parses or checks it, so malformed

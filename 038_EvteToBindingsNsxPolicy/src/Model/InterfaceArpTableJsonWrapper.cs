@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A wrapper object to deserialize incoming Json string.
     /// </summary>
-    public class InterfaceArpTableJsonWrapper : InterfaceArpTable, IJsonWrapper
+    public class InterfaceArpTableJsonWrapper : InterfaceArpTable, IJsonWrapper, IEquatable<InterfaceArpTable>
     {
         /// <summary>
         /// The raw JSON is the only state this wrapper uses; the inherited fields stay unset.

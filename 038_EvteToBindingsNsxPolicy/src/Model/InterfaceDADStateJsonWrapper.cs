@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This sample can be used to pass in
     /// <see cref="EvteTo.Bindings.Nsx.Policy.Model.InterfaceDADStateJsonWrapper" />.
     /// </summary>
-    public class InterfaceDADStateJsonWrapper : InterfaceDADState, IJsonWrapper
+    public class InterfaceDADStateJsonWrapper : InterfaceDADState, IJsonWrapper, IEquatable<InterfaceDADState>
     {
         /// <summary>
         /// Raw JSON text that stands in for the whole InterfaceDADState in a request.

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This sample can be used to pass in
     /// <see cref="EvteTo.Bindings.Nsx.Policy.Model.InterfaceIPv6DADStatusJsonWrapper" />.
     /// </summary>
-    public class InterfaceIPv6DADStatusJsonWrapper : InterfaceIPv6DADStatus, IJsonWrapper
+    public class InterfaceIPv6DADStatusJsonWrapper : InterfaceIPv6DADStatus, IJsonWrapper, IEquatable<InterfaceIPv6DADStatus>
     {
         /// <summary>
         /// Raw request JSON returned as-is by ToJson.

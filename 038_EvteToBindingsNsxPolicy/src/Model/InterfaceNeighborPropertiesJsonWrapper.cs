@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string and passes it through unchanged; typed property access is not
     /// supported.
     /// </summary>
-    public class InterfaceNeighborPropertiesJsonWrapper : InterfaceNeighborProperties, IJsonWrapper
+    public class InterfaceNeighborPropertiesJsonWrapper : InterfaceNeighborProperties, IJsonWrapper, IEquatable<InterfaceNeighborProperties>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps raw JSON for a list result and returns it verbatim instead of the typed results.
     /// </summary>
-    public class InterfaceNeighborPropertyListResultJsonWrapper : InterfaceNeighborPropertyListResult, IJsonWrapper
+    public class InterfaceNeighborPropertyListResultJsonWrapper : InterfaceNeighborPropertyListResult, IJsonWrapper, IEquatable<InterfaceNeighborPropertyListResult>
     {
         private readonly string _jsonString;
         public InterfaceNeighborPropertyListResultJsonWrapper(string jsonString) : base()

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// 
     /// </summary>
-    public class InterfaceStatsJsonWrapper : InterfaceStats, IJsonWrapper 
+    public class InterfaceStatsJsonWrapper : InterfaceStats, IJsonWrapper, IEquatable<InterfaceStats> 
     {
         /// <summary>
         /// Holds the server's JSON text exactly as given. It is the only state this wrapper uses;

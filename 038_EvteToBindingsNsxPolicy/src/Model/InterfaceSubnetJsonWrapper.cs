@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Contains network information of logical router interface
     /// </summary>
-    public class InterfaceSubnetJsonWrapper : InterfaceSubnet, IJsonWrapper 
+    public class InterfaceSubnetJsonWrapper : InterfaceSubnet, IJsonWrapper, IEquatable<InterfaceSubnet> 
     {
         /// <summary>
         /// The raw JSON text is the only state this wrapper uses; the base fields and flags stay

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds raw JSON text in place of the typed fields; the text is returned as-is by ToJson.
     /// </summary>
-    public class IntersiteGatewayConfigJsonWrapper : IntersiteGatewayConfig, IJsonWrapper
+    public class IntersiteGatewayConfigJsonWrapper : IntersiteGatewayConfig, IJsonWrapper, IEquatable<IntersiteGatewayConfig>
     {
         private readonly string _jsonString;
 

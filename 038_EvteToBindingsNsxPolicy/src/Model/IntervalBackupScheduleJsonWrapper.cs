@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps raw schedule JSON; its text is what ToJson returns.
     /// </summary>
-    public class IntervalBackupScheduleJsonWrapper : IntervalBackupSchedule, IJsonWrapper
+    public class IntervalBackupScheduleJsonWrapper : IntervalBackupSchedule, IJsonWrapper, IEquatable<IntervalBackupSchedule>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of parsed fields. Typed property access throws, and
     /// serialization, equality and hashing all work on the stored string.
     /// </summary>
-    public class IntervalSamplingJsonWrapper : IntervalSampling, IJsonWrapper 
+    public class IntervalSamplingJsonWrapper : IntervalSampling, IJsonWrapper, IEquatable<IntervalSampling> 
     {
         private readonly string _jsonString;
 

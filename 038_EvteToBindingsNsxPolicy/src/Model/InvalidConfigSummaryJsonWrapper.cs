@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stores raw JSON instead of parsed values. The typed properties throw, and equality, hashing
     /// and ToJson rely only on the string.
     /// </summary>
-    public class InvalidConfigSummaryJsonWrapper : InvalidConfigSummary, IJsonWrapper 
+    public class InvalidConfigSummaryJsonWrapper : InvalidConfigSummary, IJsonWrapper, IEquatable<InvalidConfigSummary> 
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds JSON text verbatim in place of a parsed object; ToJson returns the text exactly as
     /// given.
     /// </summary>
-    public class IpAddressBlockAllocationStateForCidrJsonWrapper : IpAddressBlockAllocationStateForCidr, IJsonWrapper
+    public class IpAddressBlockAllocationStateForCidrJsonWrapper : IpAddressBlockAllocationStateForCidr, IJsonWrapper, System.IEquatable<IpAddressBlockAllocationStateForCidr>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Carries a JSON string unchanged in place of a parsed object, and serves that text as its
     /// JSON.
     /// </summary>
-    public class IpAddressBlockAllocationStateJsonWrapper : IpAddressBlockAllocationState, IJsonWrapper
+    public class IpAddressBlockAllocationStateJsonWrapper : IpAddressBlockAllocationState, IJsonWrapper, System.IEquatable<IpAddressBlockAllocationState>
     {
         private readonly string _jsonString;
         /// <summary>

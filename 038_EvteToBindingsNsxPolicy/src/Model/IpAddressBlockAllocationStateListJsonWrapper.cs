@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for the model when only the raw JSON text is at hand; the typed members are not
     /// used.
     /// </summary>
-    public class IpAddressBlockAllocationStateListJsonWrapper : IpAddressBlockAllocationStateList, IJsonWrapper
+    public class IpAddressBlockAllocationStateListJsonWrapper : IpAddressBlockAllocationStateList, IJsonWrapper, IEquatable<IpAddressBlockAllocationStateList>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries raw JSON text in place of a parsed count; the typed property is shadowed and throws.
     /// </summary>
-    public class IpAddressBlockAvailableSubnetsCountJsonWrapper : IpAddressBlockAvailableSubnetsCount, IJsonWrapper
+    public class IpAddressBlockAvailableSubnetsCountJsonWrapper : IpAddressBlockAvailableSubnetsCount, IJsonWrapper, IEquatable<IpAddressBlockAvailableSubnetsCount>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ using System.ComponentModel.DataAnnotations;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
 	/// * Allocations in a IP Address Block
-	public class IpAddressBlockCidrAllocationsJsonWrapper : IpAddressBlockCidrAllocations , EvteTo.Binding.OpenApi.Model.IJsonWrapper
+	public class IpAddressBlockCidrAllocationsJsonWrapper : IpAddressBlockCidrAllocations , EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<IpAddressBlockCidrAllocations>
 	{
 		/// <summary>
 		/// The raw JSON is held as given and is the only state this wrapper keeps; every typed

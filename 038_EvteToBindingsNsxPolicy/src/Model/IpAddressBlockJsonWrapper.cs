@@ -6,7 +6,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class IpAddressBlockJsonWrapper : IpAddressBlock, IJsonWrapper 
+    public class IpAddressBlockJsonWrapper : IpAddressBlock, IJsonWrapper, IEquatable<IpAddressBlock> 
     {
 
         private readonly string _jsonString;

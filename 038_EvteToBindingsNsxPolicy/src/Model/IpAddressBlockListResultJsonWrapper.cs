@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
     /// JSON wrapper type for IpAddressBlockListResult.
     /// This is used when the C# object received is only needed as a JSON string (performance improvement)
     /// </summary>
-    public class IpAddressBlockListResultJsonWrapper : IpAddressBlockListResult, IJsonWrapper 
+    public class IpAddressBlockListResultJsonWrapper : IpAddressBlockListResult, IJsonWrapper, IEquatable<IpAddressBlockListResult> 
     {
         /// <summary>
         /// Holds the payload exactly as received; ToJson, GetJson, Equals and GetHashCode all read

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
     /// JSON wrapper type for IpAddressBlockState.
     /// This is used when the C# object received is only needed as a JSON string (performance improvement)
     /// </summary>
-    public class IpAddressBlockStateJsonWrapper : IpAddressBlockState, IJsonWrapper 
+    public class IpAddressBlockStateJsonWrapper : IpAddressBlockState, IJsonWrapper, IEquatable<IpAddressBlockState> 
     {
         /// <summary>
         /// Holds the raw JSON; the typed Projects member is never populated.

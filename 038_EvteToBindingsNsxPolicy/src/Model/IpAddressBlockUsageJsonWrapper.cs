@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// throws, and ToJson returns the stored text unchanged, so the object is only fit to be passed
     /// on for serialization.
     /// </summary>
-    public class IpAddressBlockUsageJsonWrapper : IpAddressBlockUsage, IJsonWrapper
+    public class IpAddressBlockUsageJsonWrapper : IpAddressBlockUsage, IJsonWrapper, IEquatable<IpAddressBlockUsage>
     {
         private readonly string _jsonString;
         /// <summary>

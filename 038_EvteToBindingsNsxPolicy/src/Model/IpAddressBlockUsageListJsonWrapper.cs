@@ -6,7 +6,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 #pragma warning disable CS1591
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class IpAddressBlockUsageListJsonWrapper : IpAddressBlockUsageList, IJsonWrapper
+    public class IpAddressBlockUsageListJsonWrapper : IpAddressBlockUsageList, IJsonWrapper, IEquatable<IpAddressBlockUsageList>
     {
         private readonly string _jsonString;
         public IpAddressBlockUsageListJsonWrapper(string jsonString):

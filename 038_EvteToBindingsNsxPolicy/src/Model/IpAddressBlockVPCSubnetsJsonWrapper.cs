@@ -6,7 +6,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 #pragma warning disable CS1591
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class IpAddressBlockVPCSubnetsJsonWrapper : IpAddressBlockVPCSubnets, IJsonWrapper
+    public class IpAddressBlockVPCSubnetsJsonWrapper : IpAddressBlockVPCSubnets, IJsonWrapper, IEquatable<IpAddressBlockVPCSubnets>
     {
         private readonly string _jsonString;
         public IpAddressBlockVPCSubnetsJsonWrapper(string jsonString):

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON for IpAddressInfo. Serialization, equality and hashing all use the stored
     /// text.
     /// </summary>
-    public class IpAddressInfoJsonWrapper : IpAddressInfo, IJsonWrapper
+    public class IpAddressInfoJsonWrapper : IpAddressInfo, IJsonWrapper, IEquatable<IpAddressInfo>
     {
         /// <summary>
         /// Json string

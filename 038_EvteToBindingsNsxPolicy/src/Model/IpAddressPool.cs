@@ -393,7 +393,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This wraps pre-built JSON text as an IpAddressPool. Its property accessors throw, and ToJson
     /// returns the stored text as it is.
     /// </summary>
-    public class IpAddressPoolJsonWrapper : IpAddressPool, IJsonWrapper
+    public class IpAddressPoolJsonWrapper : IpAddressPool, IJsonWrapper, IEquatable<IpAddressPool>
     {
         private readonly string _jsonString;
 

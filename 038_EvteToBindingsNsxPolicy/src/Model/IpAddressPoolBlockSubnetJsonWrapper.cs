@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// IP pool block subnet request
     /// </summary>
-    public class IpAddressPoolBlockSubnetJsonWrapper : IpAddressPoolBlockSubnet, IJsonWrapper
+    public class IpAddressPoolBlockSubnetJsonWrapper : IpAddressPoolBlockSubnet, IJsonWrapper, IEquatable<IpAddressPoolBlockSubnet>
     {
         /// <summary>
         /// The raw JSON text is the whole state of this object. ToJson, GetJson, Equals and

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
    /// Holds raw JSON as received and passes it through unchanged; the typed model members are not
    /// used.
    /// </summary>
-   public class IpAddressPoolListResultJsonWrapper : IpAddressPoolListResult, IJsonWrapper
+   public class IpAddressPoolListResultJsonWrapper : IpAddressPoolListResult, IJsonWrapper, IEquatable<IpAddressPoolListResult>
    {
       private readonly string _jsonString;
       public IpAddressPoolListResultJsonWrapper(string jsonString) { _jsonString = jsonString; }

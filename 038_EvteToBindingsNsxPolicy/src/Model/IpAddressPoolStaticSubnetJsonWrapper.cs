@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
    /// Stands in for a static subnet by carrying raw JSON; ToJson returns it untouched and typed
    /// members are not used.
    /// </summary>
-   public class IpAddressPoolStaticSubnetJsonWrapper : IpAddressPoolStaticSubnet, IJsonWrapper
+   public class IpAddressPoolStaticSubnetJsonWrapper : IpAddressPoolStaticSubnet, IJsonWrapper, IEquatable<IpAddressPoolStaticSubnet>
    {
       private readonly string _jsonString;
       public IpAddressPoolStaticSubnetJsonWrapper(string jsonString) { _jsonString = jsonString; }

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of parsed fields, so it can be passed wherever an
     /// IpAddressPoolSubnet is expected and sent as-is.
     /// </summary>
-    public class IpAddressPoolSubnetJsonWrapper : IpAddressPoolSubnet, IJsonWrapper
+    public class IpAddressPoolSubnetJsonWrapper : IpAddressPoolSubnet, IJsonWrapper, IEquatable<IpAddressPoolSubnet>
     {
         private readonly string _jsonString; 
 

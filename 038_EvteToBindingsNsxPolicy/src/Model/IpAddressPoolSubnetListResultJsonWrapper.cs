@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a whole list response as raw JSON, standing in for a parsed list result without
     /// deserializing the subnets.
     /// </summary>
-    public class IpAddressPoolSubnetListResultJsonWrapper : IpAddressPoolSubnetListResult, IJsonWrapper
+    public class IpAddressPoolSubnetListResultJsonWrapper : IpAddressPoolSubnetListResult, IJsonWrapper, IEquatable<IpAddressPoolSubnetListResult>
     {
         private readonly string _jsonString; 
 

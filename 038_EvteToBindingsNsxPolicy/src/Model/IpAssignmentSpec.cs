@@ -205,7 +205,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// , where specifying the body as a string is required.
     /// All properties of this class are dummy and not used in anyway.
     /// </summary>
-    public class IpAssignmentSpecJsonWrapper : IpAssignmentSpec, IJsonWrapper
+    public class IpAssignmentSpecJsonWrapper : IpAssignmentSpec, IJsonWrapper, IEquatable<IpAssignmentSpec>
     {
         /// <summary>
         /// Overrides the virtual property, so every access throws, including reads through a base

@@ -366,7 +366,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// <summary>
   /// This class is used when a Json string should be populated to &lt;see cref&#x3D;&quot;IpBlockQuota&quot;/&gt; as custom JSON value.
   /// </summary>
-  public  class IpBlockQuotaJsonWrapper : IpBlockQuota, IJsonWrapper
+  public  class IpBlockQuotaJsonWrapper : IpBlockQuota, IJsonWrapper, IEquatable<IpBlockQuota>
   {
     private readonly string _jsonString;
 

@@ -383,7 +383,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
      //
     //Wrapper class
     //
-    public class IpBlockQuotaStateJsonWrapper : IpBlockQuotaState, IJsonWrapper
+    public class IpBlockQuotaStateJsonWrapper : IpBlockQuotaState, IJsonWrapper, IEquatable<IpBlockQuotaState>
     {
         private readonly string _jsonString;
 

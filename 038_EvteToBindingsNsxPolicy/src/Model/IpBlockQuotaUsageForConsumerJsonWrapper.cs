@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This class is used to wrap json string.
     /// Property accessors are not implemented.
     /// </remarks>
-    public class IpBlockQuotaUsageForConsumerJsonWrapper : IpBlockQuotaUsageForConsumer, IJsonWrapper
+    public class IpBlockQuotaUsageForConsumerJsonWrapper : IpBlockQuotaUsageForConsumer, IJsonWrapper, IEquatable<IpBlockQuotaUsageForConsumer>
     {
         /// <summary>
         /// Holds the JSON text exactly as given; it is never parsed, so the wrapper does not check

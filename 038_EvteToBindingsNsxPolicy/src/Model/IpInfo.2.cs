@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON Wrapper
     /// </summary>
-    public class IpInfoJsonWrapper : IpInfo, IJsonWrapper
+    public class IpInfoJsonWrapper : IpInfo, IJsonWrapper, IEquatable<IpInfo>
     {
         private readonly string _jsonString;
 

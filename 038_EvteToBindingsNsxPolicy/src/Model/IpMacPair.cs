@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     }
 
     /// <summary>The binding representation of the IpMacPair data structure.</summary>
-    public class IpMacPairJsonWrapper : IpMacPair, IJsonWrapper
+    public class IpMacPairJsonWrapper : IpMacPair, IJsonWrapper, IEquatable<IpMacPair>
     {
         private readonly string _jsonString;
         public IpMacPairJsonWrapper(string jsonString)

@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     }
 
     /// <summary>The binding representation of the IpPoolRange data structure.</summary>
-    public class IpPoolRangeJsonWrapper : IpPoolRange, IJsonWrapper
+    public class IpPoolRangeJsonWrapper : IpPoolRange, IJsonWrapper, IEquatable<IpPoolRange>
     {
         private readonly string _jsonString;
         public IpPoolRangeJsonWrapper(string jsonString)

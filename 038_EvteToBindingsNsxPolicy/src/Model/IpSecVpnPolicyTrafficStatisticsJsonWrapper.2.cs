@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JsonWrapper to facilitate native json string serialization for query response JSON of IpSecVpnPolicyTrafficStatistics
     /// </summary>
-    public class IpSecVpnPolicyTrafficStatisticsJsonWrapper : IpSecVpnPolicyTrafficStatistics, IJsonWrapper
+    public class IpSecVpnPolicyTrafficStatisticsJsonWrapper : IpSecVpnPolicyTrafficStatistics, IJsonWrapper, IEquatable<IpSecVpnPolicyTrafficStatistics>
     {
         /// <summary>
         /// The raw response text; it is never parsed, so the typed properties below carry no data.

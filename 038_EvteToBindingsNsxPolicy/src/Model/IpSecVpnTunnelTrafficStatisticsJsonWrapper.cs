@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Wraps a raw JSON text of tunnel traffic statistics. ToJson and GetJson return that text
     /// exactly as it was given, and no property on this type holds data.
     /// </summary>
-    public class IpSecVpnTunnelTrafficStatisticsJsonWrapper : IpSecVpnTunnelTrafficStatistics, IJsonWrapper {
+    public class IpSecVpnTunnelTrafficStatisticsJsonWrapper : IpSecVpnTunnelTrafficStatistics, IJsonWrapper, System.IEquatable<IpSecVpnTunnelTrafficStatistics> {
         private readonly string _jsonString;
         /// <summary>
         /// This is the only member here that overrides a base member, so it throws even when the

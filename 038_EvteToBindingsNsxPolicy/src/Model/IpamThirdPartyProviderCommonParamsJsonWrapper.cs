@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for the model when the JSON is already in hand. The raw string is returned as-is,
     /// and the typed properties are never parsed.
     /// </summary>
-    public class IpamThirdPartyProviderCommonParamsJsonWrapper : IpamThirdPartyProviderCommonParams, IJsonWrapper
+    public class IpamThirdPartyProviderCommonParamsJsonWrapper : IpamThirdPartyProviderCommonParams, IJsonWrapper, IEquatable<IpamThirdPartyProviderCommonParams>
     {
         private readonly string _jsonString;
         public IpamThirdPartyProviderCommonParamsJsonWrapper(string jsonString)

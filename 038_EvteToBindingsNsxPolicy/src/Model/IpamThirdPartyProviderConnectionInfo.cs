@@ -229,7 +229,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// provides extension data based on provided json string.
     /// Used by service while serializing and deserializing http body.
     /// </summary>
-    public class IpamThirdPartyProviderConnectionInfoJsonWrapper : IpamThirdPartyProviderConnectionInfo, IJsonWrapper{
+    public class IpamThirdPartyProviderConnectionInfoJsonWrapper : IpamThirdPartyProviderConnectionInfo, IJsonWrapper, IEquatable<IpamThirdPartyProviderConnectionInfo>{
 
         /// <summary>
         /// Raw JSON text this wrapper stands for. It is returned unchanged by ToJson and GetJson.

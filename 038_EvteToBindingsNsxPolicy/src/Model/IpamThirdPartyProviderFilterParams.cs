@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// provides extension data based on provided json string.
     /// Used by service while serializing and deserializing http body.
     /// </summary>
-    public class IpamThirdPartyProviderFilterParamsJsonWrapper : IpamThirdPartyProviderFilterParams, IJsonWrapper{
+    public class IpamThirdPartyProviderFilterParamsJsonWrapper : IpamThirdPartyProviderFilterParams, IJsonWrapper, IEquatable<IpamThirdPartyProviderFilterParams>{
 
         private readonly String _jsonString;
         /// <summary>

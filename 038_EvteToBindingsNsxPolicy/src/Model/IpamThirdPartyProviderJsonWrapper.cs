@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
    /// Carries a raw JSON string in place of parsed fields. The hidden accessors throw so that
    /// nothing reads typed values that were never set.
    /// </summary>
-   public class IpamThirdPartyProviderJsonWrapper: IpamThirdPartyProvider, IJsonWrapper
+   public class IpamThirdPartyProviderJsonWrapper: IpamThirdPartyProvider, IJsonWrapper, IEquatable<IpamThirdPartyProvider>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for an IpamThirdPartyProviderListResult by holding raw JSON text; serialization
     /// and equality work on that text instead of on typed fields.
     /// </summary>
-    public class IpamThirdPartyProviderListResultJsonWrapper: IpamThirdPartyProviderListResult, IJsonWrapper
+    public class IpamThirdPartyProviderListResultJsonWrapper: IpamThirdPartyProviderListResult, IJsonWrapper, System.IEquatable<IpamThirdPartyProviderListResult>
     {
         private readonly string _jsonString;
 

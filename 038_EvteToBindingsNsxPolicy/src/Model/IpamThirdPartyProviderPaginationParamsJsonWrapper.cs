@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for an IpamThirdPartyProviderPaginationParams by holding raw JSON text; ToJson,
     /// Equals and GetHashCode use only that text.
     /// </summary>
-    public class IpamThirdPartyProviderPaginationParamsJsonWrapper: IpamThirdPartyProviderPaginationParams, IJsonWrapper
+    public class IpamThirdPartyProviderPaginationParamsJsonWrapper: IpamThirdPartyProviderPaginationParams, IJsonWrapper, System.IEquatable<IpamThirdPartyProviderPaginationParams>
     {
         private readonly string _jsonString;
 

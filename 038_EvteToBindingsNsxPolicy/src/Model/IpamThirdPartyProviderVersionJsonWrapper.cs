@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for an IpamThirdPartyProviderVersion by holding raw JSON text returned unchanged
     /// by ToJson and GetJson.
     /// </summary>
-    public class IpamThirdPartyProviderVersionJsonWrapper: IpamThirdPartyProviderVersion, IJsonWrapper
+    public class IpamThirdPartyProviderVersionJsonWrapper: IpamThirdPartyProviderVersion, IJsonWrapper, System.IEquatable<IpamThirdPartyProviderVersion>
     {
         private readonly string _jsonString;
 

@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// , where specifying the body as a string is required.
     /// All properties of this class are dummy and not used in anyway.
     /// </summary>
-    public class IpamThirdPartyProviderViewsJsonWrapper : IpamThirdPartyProviderViews, IJsonWrapper
+    public class IpamThirdPartyProviderViewsJsonWrapper : IpamThirdPartyProviderViews, IJsonWrapper, IEquatable<IpamThirdPartyProviderViews>
     {
         private readonly string _jsonString;
 

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 /// This is to be used to quickly deserialize JSON when there
 /// is no dynamic resource.
 /// </summary>
-public class Ipv4HeaderJsonWrapper : Ipv4Header, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+public class Ipv4HeaderJsonWrapper : Ipv4Header, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Ipv4Header> {
     private readonly string _jsonString;
 
     public Ipv4HeaderJsonWrapper(string jsonString) {

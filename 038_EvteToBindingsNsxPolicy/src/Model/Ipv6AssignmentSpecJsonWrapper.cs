@@ -4,7 +4,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps a raw JSON string so it can travel where an Ipv6AssignmentSpec is expected; every
     /// typed view of the data throws, and only the string itself is meaningful.
     /// </summary>
-    public class Ipv6AssignmentSpecJsonWrapper : Ipv6AssignmentSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class Ipv6AssignmentSpecJsonWrapper : Ipv6AssignmentSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<Ipv6AssignmentSpec>
     {
         #region Private Members
         private readonly string _jsonString = null;

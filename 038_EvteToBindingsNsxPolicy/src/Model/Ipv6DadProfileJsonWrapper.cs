@@ -4,7 +4,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON for an Ipv6DadProfile; the typed properties all throw, and only ToJson and
     /// GetJson return the data.
     /// </summary>
-    public class Ipv6DadProfileJsonWrapper : Ipv6DadProfile, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class Ipv6DadProfileJsonWrapper : Ipv6DadProfile, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<Ipv6DadProfile>
     {
         #region Private Members
         private readonly string _jsonString = null;

@@ -4,7 +4,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON for a profile list; the typed Results property throws, and the data is
     /// available only as a string.
     /// </summary>
-    public class Ipv6DadProfileListResultJsonWrapper : Ipv6DadProfileListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class Ipv6DadProfileListResultJsonWrapper : Ipv6DadProfileListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<Ipv6DadProfileListResult>
     {
         #region Private Members
         private readonly string _jsonString = null;

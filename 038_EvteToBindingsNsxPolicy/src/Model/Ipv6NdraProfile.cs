@@ -451,7 +451,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper for Json
     /// </summary>
-    public class Ipv6NdraProfileJsonWrapper : Ipv6NdraProfile, IJsonWrapper
+    public class Ipv6NdraProfileJsonWrapper : Ipv6NdraProfile, IJsonWrapper, IEquatable<Ipv6NdraProfile>
     {
         /// <summary>
         /// Holds raw JSON exactly as received. The typed properties are not filled, and the JSON is

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Container object that identifies a cert as the serial number of a cert and
     /// corresponding issuer
     /// </summary>
-    public class IssuerSerialNumberJsonWrapper : IssuerSerialNumber, IJsonWrapper
+    public class IssuerSerialNumberJsonWrapper : IssuerSerialNumber, IJsonWrapper, IEquatable<IssuerSerialNumber>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// <summary>
 	/// 
 	/// </summary>
-    public class KeyStoreInfoJsonWrapper : KeyStoreInfo, IJsonWrapper
+    public class KeyStoreInfoJsonWrapper : KeyStoreInfo, IJsonWrapper, IEquatable<KeyStoreInfo>
     {
         /// <summary>
         /// Holds the JSON text exactly as given; the base class's typed fields stay unset and are

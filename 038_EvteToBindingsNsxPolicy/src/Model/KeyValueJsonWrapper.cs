@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// <summary>
 	/// 
 	/// </summary>
-    public class KeyValueJsonWrapper : KeyValue, IJsonWrapper
+    public class KeyValueJsonWrapper : KeyValue, IJsonWrapper, IEquatable<KeyValue>
     {
         /// <summary>
         /// The raw JSON text stands in for the typed object; the inherited Value and Key are left

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// <summary>
 	/// 
 	/// </summary>
-    public class KeyValuePairJsonWrapper : KeyValuePair, IJsonWrapper
+    public class KeyValuePairJsonWrapper : KeyValuePair, IJsonWrapper, IEquatable<KeyValuePair>
     {
         /// <summary>
         /// Carries the JSON text as given, with no parsing, in place of the typed fields.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries a raw JSON text. ToJson hands that text back unchanged, without reserializing it.
     /// </summary>
-    public class KubeconfigInfoJsonWrapper : KubeconfigInfo, IJsonWrapper
+    public class KubeconfigInfoJsonWrapper : KubeconfigInfo, IJsonWrapper, IEquatable<KubeconfigInfo>
     {
       private readonly string _jsonString;
 

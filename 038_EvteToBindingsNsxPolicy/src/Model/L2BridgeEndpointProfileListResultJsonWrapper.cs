@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of parsed fields, for passing through a payload without
     /// deserializing it.
     /// </summary>
-    public class L2BridgeEndpointProfileListResultJsonWrapper : L2BridgeEndpointProfileListResult, IJsonWrapper
+    public class L2BridgeEndpointProfileListResultJsonWrapper : L2BridgeEndpointProfileListResult, IJsonWrapper, IEquatable<L2BridgeEndpointProfileListResult>
     {
         /// <summary>
         /// This string is the whole content; the inherited fields stay unset.

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Configuration of L2 extension
     /// </summary>
-    public class L2ExtensionJsonWrapper : L2Extension, IJsonWrapper
+    public class L2ExtensionJsonWrapper : L2Extension, IJsonWrapper, IEquatable<L2Extension>
     {
         /// <summary>
         /// Holds the entire payload; none of the inherited properties are filled in.

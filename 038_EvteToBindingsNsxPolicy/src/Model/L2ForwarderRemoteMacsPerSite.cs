@@ -332,7 +332,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Represents a derived object from the type as json wrapper.
     /// </summary>
-    public class L2ForwarderRemoteMacsPerSiteJsonWrapper: L2ForwarderRemoteMacsPerSite, IJsonWrapper
+    public class L2ForwarderRemoteMacsPerSiteJsonWrapper: L2ForwarderRemoteMacsPerSite, IJsonWrapper, IEquatable<L2ForwarderRemoteMacsPerSite>
     {
         private readonly string _jsonString;
 

@@ -276,7 +276,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Represents a derived object from the type as json wrapper.
     /// </summary>
-    public class L2ForwarderStatusPerNodeJsonWrapper: L2ForwarderStatusPerNode, IJsonWrapper
+    public class L2ForwarderStatusPerNodeJsonWrapper: L2ForwarderStatusPerNode, IJsonWrapper, IEquatable<L2ForwarderStatusPerNode>
     {
         private readonly string _jsonString;
 

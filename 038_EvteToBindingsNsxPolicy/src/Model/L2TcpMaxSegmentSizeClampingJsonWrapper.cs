@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Configures MSS clamping method to use for TCP traffic on a specific direction
     /// </summary>
-    public class L2TcpMaxSegmentSizeClampingJsonWrapper : L2TcpMaxSegmentSizeClamping, IJsonWrapper
+    public class L2TcpMaxSegmentSizeClampingJsonWrapper : L2TcpMaxSegmentSizeClamping, IJsonWrapper, IEquatable<L2TcpMaxSegmentSizeClamping>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; no parsing or checking takes place.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// For a more detailed reading please refer to the Swagger spec on the same.
     /// </summary>
     /// Defines L2VPNServiceJsonWrapper
-    public class L2VPNServiceJsonWrapper : L2VPNService, IJsonWrapper
+    public class L2VPNServiceJsonWrapper : L2VPNService, IJsonWrapper, IEquatable<L2VPNService>
     {
 
         private readonly string _jsonString;

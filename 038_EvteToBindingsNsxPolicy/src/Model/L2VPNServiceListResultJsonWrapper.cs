@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class wraps JSON string to model class. It is used in PolicyAsyncClient and PolicyClient. Settings is set only from JSON string. All other properties throw NotSupportedException
     /// </summary>
-    public class L2VPNServiceListResultJsonWrapper : L2VPNServiceListResult , IJsonWrapper
+    public class L2VPNServiceListResultJsonWrapper : L2VPNServiceListResult , IJsonWrapper, IEquatable<L2VPNServiceListResult>
     {
         /// <summary>
         /// Raw JSON text that ToJson and GetJson return as is. The constructor neither parses nor

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// polymorphism with JSON schema.
     /// NOTE: This object is only used for JSON serialization and deserialization. Its proeperties and functions CANNOT be used
     /// </summary>
-    public class L2VPNSessionDataJsonWrapper : L2VPNSessionData, IJsonWrapper
+    public class L2VPNSessionDataJsonWrapper : L2VPNSessionData, IJsonWrapper, IEquatable<L2VPNSessionData>
     {
         /// <summary>
         /// The raw JSON is held as given and never parsed or checked here, so a null or malformed

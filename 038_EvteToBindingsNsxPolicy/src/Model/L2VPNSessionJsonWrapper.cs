@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class wraps JSON string to model class. It is used in PolicyAsyncClient and PolicyClient. Settings is set only from JSON string. All other properties throw NotSupportedException
     /// </summary>
-    public class L2VPNSessionJsonWrapper : L2VPNSession, IJsonWrapper
+    public class L2VPNSessionJsonWrapper : L2VPNSession, IJsonWrapper, IEquatable<L2VPNSession>
     {
         /// <summary>
         /// Raw JSON text that ToJson and GetJson return unchanged. It is not parsed, so the base

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// polymorphism with JSON schema.
     /// NOTE: This object is only used for JSON serialization and deserialization. Its proeperties and functions CANNOT be used
     /// </summary>
-    public class L2VPNSessionListResultJsonWrapper : L2VPNSessionListResult, IJsonWrapper
+    public class L2VPNSessionListResultJsonWrapper : L2VPNSessionListResult, IJsonWrapper, IEquatable<L2VPNSessionListResult>
     {
         /// <summary>
         /// The raw JSON is kept exactly as given and is never parsed, so its content is not checked

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// polymorphism with JSON schema.
     /// NOTE: This object is only used for JSON serialization and deserialization. Its proeperties and functions CANNOT be used
     /// </summary>
-    public class L2VPNSessionPeerConfigNsxTJsonWrapper : L2VPNSessionPeerConfigNsxT, IJsonWrapper
+    public class L2VPNSessionPeerConfigNsxTJsonWrapper : L2VPNSessionPeerConfigNsxT, IJsonWrapper, IEquatable<L2VPNSessionPeerConfigNsxT>
     {
         /// <summary>
         /// The string is kept unparsed. Its content is taken on trust until it is serialized again.

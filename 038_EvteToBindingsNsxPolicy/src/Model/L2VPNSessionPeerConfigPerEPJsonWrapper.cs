@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a peer configuration whose JSON is kept verbatim instead of being mapped to
     /// properties.
     /// </summary>
-    public class L2VPNSessionPeerConfigPerEPJsonWrapper : L2VPNSessionPeerConfigPerEP, IJsonWrapper
+    public class L2VPNSessionPeerConfigPerEPJsonWrapper : L2VPNSessionPeerConfigPerEP, IJsonWrapper, IEquatable<L2VPNSessionPeerConfigPerEP>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
      /// <summary>
      /// <see cref="L2VPNSessionStatisticsNsxT"/> with Json wrapper.
      /// </summary>
-    public class L2VPNSessionStatisticsNsxTJsonWrapper : L2VPNSessionStatisticsNsxT, IJsonWrapper
+    public class L2VPNSessionStatisticsNsxTJsonWrapper : L2VPNSessionStatisticsNsxT, IJsonWrapper, IEquatable<L2VPNSessionStatisticsNsxT>
      {
          /// <summary>
          /// Holds the raw JSON; the inherited typed fields stay unset.

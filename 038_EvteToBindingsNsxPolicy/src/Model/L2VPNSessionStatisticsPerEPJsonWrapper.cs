@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds the raw JSON text unchanged in place of parsed fields. It is passed through as-is and
     /// never parsed or validated here.
     /// </summary>
-    public class L2VPNSessionStatisticsPerEPJsonWrapper : L2VPNSessionStatisticsPerEP, IJsonWrapper {
+    public class L2VPNSessionStatisticsPerEPJsonWrapper : L2VPNSessionStatisticsPerEP, IJsonWrapper, IEquatable<L2VPNSessionStatisticsPerEP> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds the raw JSON text unchanged in place of parsed fields. It is passed through as-is and
     /// never parsed or validated here.
     /// </summary>
-    public class L2VPNSessionStatusNsxTJsonWrapper : L2VPNSessionStatusNsxT, IJsonWrapper {
+    public class L2VPNSessionStatusNsxTJsonWrapper : L2VPNSessionStatusNsxT, IJsonWrapper, IEquatable<L2VPNSessionStatusNsxT> {
         private readonly string _jsonString;
 
         /// <summary>

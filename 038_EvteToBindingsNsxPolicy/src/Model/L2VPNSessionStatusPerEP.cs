@@ -229,7 +229,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds a raw JSON string as it is and stands in for the model when the payload is not
     /// deserialized.
     /// </summary>
-    public class L2VPNSessionStatusPerEPJsonWrapper : L2VPNSessionStatusPerEP, IJsonWrapper
+    public class L2VPNSessionStatusPerEPJsonWrapper : L2VPNSessionStatusPerEP, IJsonWrapper, IEquatable<L2VPNSessionStatusPerEP>
     {
         private readonly string _jsonString;
 

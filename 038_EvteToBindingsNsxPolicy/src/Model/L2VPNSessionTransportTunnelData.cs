@@ -265,7 +265,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Carries a raw JSON string in place of a parsed tunnel data object.
     /// </summary>
-    public class L2VPNSessionTransportTunnelDataJsonWrapper : L2VPNSessionTransportTunnelData, IJsonWrapper
+    public class L2VPNSessionTransportTunnelDataJsonWrapper : L2VPNSessionTransportTunnelData, IJsonWrapper, IEquatable<L2VPNSessionTransportTunnelData>
     {
         private readonly string _jsonString;
 

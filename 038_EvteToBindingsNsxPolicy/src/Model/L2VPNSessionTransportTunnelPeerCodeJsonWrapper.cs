@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of a parsed object, so ToJson returns the exact text that
     /// was passed in. The typed properties are not backed by any data.
     /// </summary>
-    public class L2VPNSessionTransportTunnelPeerCodeJsonWrapper : L2VPNSessionTransportTunnelPeerCode, IJsonWrapper
+    public class L2VPNSessionTransportTunnelPeerCodeJsonWrapper : L2VPNSessionTransportTunnelPeerCode, IJsonWrapper, IEquatable<L2VPNSessionTransportTunnelPeerCode>
     {
         private readonly string _jsonString;
 

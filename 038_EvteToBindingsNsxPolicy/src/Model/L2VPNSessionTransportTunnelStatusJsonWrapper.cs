@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string for a transport tunnel status. Every typed member throws, so callers
     /// must use ToJson or GetJson.
     /// </summary>
-    public class L2VPNSessionTransportTunnelStatusJsonWrapper : L2VPNSessionTransportTunnelStatus, IJsonWrapper
+    public class L2VPNSessionTransportTunnelStatusJsonWrapper : L2VPNSessionTransportTunnelStatus, IJsonWrapper, IEquatable<L2VPNSessionTransportTunnelStatus>
     {
         private readonly string _jsonString;
         /// <summary>

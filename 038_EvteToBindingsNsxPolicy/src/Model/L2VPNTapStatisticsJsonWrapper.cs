@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// Holds raw JSON text in place of parsed counters; the text is returned as is and never parsed
   /// here.
   /// </summary>
-  public class L2VPNTapStatisticsJsonWrapper: L2VPNTapStatistics, IJsonWrapper {
+  public class L2VPNTapStatisticsJsonWrapper: L2VPNTapStatistics, IJsonWrapper, IEquatable<L2VPNTapStatistics> {
 
     private readonly string _jsonString;
 

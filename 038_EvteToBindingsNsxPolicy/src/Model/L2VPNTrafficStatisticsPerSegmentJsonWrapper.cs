@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// To wrap the JSON string received from the API
     /// </summary>
-    public class L2VPNTrafficStatisticsPerSegmentJsonWrapper : L2VPNTrafficStatisticsPerSegment, IJsonWrapper {
+    public class L2VPNTrafficStatisticsPerSegmentJsonWrapper : L2VPNTrafficStatisticsPerSegment, IJsonWrapper, IEquatable<L2VPNTrafficStatisticsPerSegment> {
         /// <summary>
         /// The raw JSON is kept exactly as received and is the only state the wrapper uses.
         /// </summary>

@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         #endregion
     }
     
-    public class L2VPNTunnelEncapsulationJsonWrapper : L2VPNTunnelEncapsulation, IJsonWrapper
+    public class L2VPNTunnelEncapsulationJsonWrapper : L2VPNTunnelEncapsulation, IJsonWrapper, IEquatable<L2VPNTunnelEncapsulation>
     { 
         /// <summary>
         /// The text is stored as given, without parsing, and is returned unchanged by ToJson and

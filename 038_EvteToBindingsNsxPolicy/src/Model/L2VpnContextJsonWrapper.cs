@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text that is passed through as is; the typed properties are not filled from
     /// it.
     /// </summary>
-    public class L2VpnContextJsonWrapper : L2VpnContext, IJsonWrapper
+    public class L2VpnContextJsonWrapper : L2VpnContext, IJsonWrapper, IEquatable<L2VpnContext>
     {
         private readonly string _jsonString;
 

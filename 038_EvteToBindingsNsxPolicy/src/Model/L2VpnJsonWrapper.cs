@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// L2Vpn Config.  It will represent the state of L2 VPN session
     /// </summary>
-    public class L2VpnJsonWrapper : L2Vpn, IJsonWrapper
+    public class L2VpnJsonWrapper : L2Vpn, IJsonWrapper, IEquatable<L2Vpn>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; all typed properties throw instead.

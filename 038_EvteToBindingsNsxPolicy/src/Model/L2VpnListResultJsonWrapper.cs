@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps raw JSON text for a list result; the typed properties stay unset.
     /// </summary>
-    public class L2VpnListResultJsonWrapper : L2VpnListResult, IJsonWrapper
+    public class L2VpnListResultJsonWrapper : L2VpnListResult, IJsonWrapper, IEquatable<L2VpnListResult>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON payload in place of a built L2VpnPeerCodes; serialization, equality and
     /// hashing all work from that text alone.
     /// </summary>
-    public class L2VpnPeerCodesJsonWrapper : L2VpnPeerCodes, IJsonWrapper
+    public class L2VpnPeerCodesJsonWrapper : L2VpnPeerCodes, IJsonWrapper, IEquatable<L2VpnPeerCodes>
     {
         private readonly string _jsonString;
 

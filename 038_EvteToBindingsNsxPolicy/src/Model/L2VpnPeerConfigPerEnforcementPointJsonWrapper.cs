@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON payload in place of a built peer config; ToJson returns the text unchanged,
     /// with no subtype converter or ShouldSerialize filtering applied.
     /// </summary>
-    public class L2VpnPeerConfigPerEnforcementPointJsonWrapper : L2VpnPeerConfigPerEnforcementPoint, IJsonWrapper
+    public class L2VpnPeerConfigPerEnforcementPointJsonWrapper : L2VpnPeerConfigPerEnforcementPoint, IJsonWrapper, IEquatable<L2VpnPeerConfigPerEnforcementPoint>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// For a more detailed reading please refer to the Swagger spec on the same.
     /// </summary>
     /// Defines L2VpnPerSegmentTrafficStatisticsJsonWrapper
-    public class L2VpnPerSegmentTrafficStatisticsJsonWrapper : L2VpnPerSegmentTrafficStatistics, IJsonWrapper
+    public class L2VpnPerSegmentTrafficStatisticsJsonWrapper : L2VpnPerSegmentTrafficStatistics, IJsonWrapper, IEquatable<L2VpnPerSegmentTrafficStatistics>
     {
 
         /// <summary>

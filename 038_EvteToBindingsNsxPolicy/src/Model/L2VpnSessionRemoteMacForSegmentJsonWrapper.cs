@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries a raw JSON string for a remote-MAC result and answers ToJson with it unchanged.
     /// </summary>
-    public class L2VpnSessionRemoteMacForSegmentJsonWrapper : L2VpnSessionRemoteMacForSegment, IJsonWrapper
+    public class L2VpnSessionRemoteMacForSegmentJsonWrapper : L2VpnSessionRemoteMacForSegment, IJsonWrapper, IEquatable<L2VpnSessionRemoteMacForSegment>
     {
         private readonly string _jsonString;
 

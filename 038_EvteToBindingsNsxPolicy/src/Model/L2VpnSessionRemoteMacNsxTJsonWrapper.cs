@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// This holds a prepared JSON payload in place of typed fields. It is sent unchanged wherever
     /// an L2VpnSessionRemoteMacNsxT is accepted.
     /// </summary>
-    public class L2VpnSessionRemoteMacNsxTJsonWrapper : L2VpnSessionRemoteMacNsxT, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class L2VpnSessionRemoteMacNsxTJsonWrapper : L2VpnSessionRemoteMacNsxT, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<L2VpnSessionRemoteMacNsxT> {
         private readonly string _jsonString;
 
 		/// <summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// This carries a raw JSON payload wherever an L2VpnSessionRemoteMacPerEP is expected. It has
     /// no typed state.
     /// </summary>
-    public class L2VpnSessionRemoteMacPerEPJsonWrapper : L2VpnSessionRemoteMacPerEP, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class L2VpnSessionRemoteMacPerEPJsonWrapper : L2VpnSessionRemoteMacPerEP, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<L2VpnSessionRemoteMacPerEP> {
         private readonly string _jsonString;
 
 		/// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
      /// <summary>
      /// <see cref="L2VpnSessionStatistics"/> with Json wrapper.
      /// </summary>
-    public class L2VpnSessionStatisticsJsonWrapper : L2VpnSessionStatistics, IJsonWrapper
+    public class L2VpnSessionStatisticsJsonWrapper : L2VpnSessionStatistics, IJsonWrapper, IEquatable<L2VpnSessionStatistics>
      {
          /// <summary>
          /// Instances hold raw JSON text in place of parsed fields; none of the inherited data is

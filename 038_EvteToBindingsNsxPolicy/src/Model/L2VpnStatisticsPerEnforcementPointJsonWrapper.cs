@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw statistics JSON. Its typed accessors throw, and only ToJson and GetJson return
     /// data.
     /// </summary>
-    public class L2VpnStatisticsPerEnforcementPointJsonWrapper : L2VpnStatisticsPerEnforcementPoint, IJsonWrapper
+    public class L2VpnStatisticsPerEnforcementPointJsonWrapper : L2VpnStatisticsPerEnforcementPoint, IJsonWrapper, IEquatable<L2VpnStatisticsPerEnforcementPoint>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// <summary>
   /// Wraps raw JSON text for this model; the text is returned unchanged and not parsed here.
   /// </summary>
-  public class L2VpnTapTrafficStatisticsJsonWrapper: L2VpnTapTrafficStatistics, IJsonWrapper {
+  public class L2VpnTapTrafficStatisticsJsonWrapper: L2VpnTapTrafficStatistics, IJsonWrapper, IEquatable<L2VpnTapTrafficStatistics> {
 
     private readonly string _jsonString;
 

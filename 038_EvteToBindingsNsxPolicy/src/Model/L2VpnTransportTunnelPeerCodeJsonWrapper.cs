@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// To wrap the JSON string received from the API
     /// </summary>
-    public class L2VpnTransportTunnelPeerCodeJsonWrapper : L2VpnTransportTunnelPeerCode, IJsonWrapper {
+    public class L2VpnTransportTunnelPeerCodeJsonWrapper : L2VpnTransportTunnelPeerCode, IJsonWrapper, IEquatable<L2VpnTransportTunnelPeerCode> {
         private readonly string _jsonString;
 
         /// <summary>

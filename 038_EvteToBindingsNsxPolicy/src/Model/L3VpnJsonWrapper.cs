@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// to adhere to the ModelsApi paradigm (ModelsApi has learnt(evolved)
     /// over the period and does not support base types/inheritance.
     /// </summary>
-    public class L3VpnJsonWrapper : L3Vpn, EvtetoBindings.Binding.OpenApi.Model.IJsonWrapper
+    public class L3VpnJsonWrapper : L3Vpn, EvtetoBindings.Binding.OpenApi.Model.IJsonWrapper, IEquatable<L3Vpn>
     {
 
         /// <summary>

@@ -200,7 +200,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// L3VpnListResult wrapper.
     /// </summary>
-    public class L3VpnListResultJsonWrapper : L3VpnListResult, IJsonWrapper
+    public class L3VpnListResultJsonWrapper : L3VpnListResult, IJsonWrapper, IEquatable<L3VpnListResult>
     {
         private readonly string _jsonString;
 

@@ -306,7 +306,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// L3VpnRule wrapper.
     /// </summary>
-    public class L3VpnRuleJsonWrapper : L3VpnRule, IJsonWrapper
+    public class L3VpnRuleJsonWrapper : L3VpnRule, IJsonWrapper, IEquatable<L3VpnRule>
     {
         private readonly string _jsonString;
 

@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// A concrete sub class used only to wrap a Json string.
     /// </summary>
-    public class L3VpnSessionJsonWrapper : L3VpnSession, IJsonWrapper {
+    public class L3VpnSessionJsonWrapper : L3VpnSession, IJsonWrapper, IEquatable<L3VpnSession> {
         /// <summary>
         /// The raw JSON is kept verbatim and is never parsed. Every typed accessor on this class
         /// throws instead.

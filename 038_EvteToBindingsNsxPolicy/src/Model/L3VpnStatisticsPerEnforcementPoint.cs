@@ -249,7 +249,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// A concrete sub class used only to wrap a Json string.
     /// </summary>
-    public class L3VpnStatisticsPerEnforcementPointJsonWrapper : L3VpnStatisticsPerEnforcementPoint, IJsonWrapper {
+    public class L3VpnStatisticsPerEnforcementPointJsonWrapper : L3VpnStatisticsPerEnforcementPoint, IJsonWrapper, IEquatable<L3VpnStatisticsPerEnforcementPoint> {
         /// <summary>
         /// Holds the raw JSON. The typed members below exist only to throw.
         /// </summary>

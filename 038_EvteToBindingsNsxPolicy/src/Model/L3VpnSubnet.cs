@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// A concrete sub class used only to wrap a Json string.
     /// </summary>
-    public class L3VpnSubnetJsonWrapper : L3VpnSubnet, IJsonWrapper {
+    public class L3VpnSubnetJsonWrapper : L3VpnSubnet, IJsonWrapper, IEquatable<L3VpnSubnet> {
         /// <summary>
         /// Stores the JSON text verbatim. It is never parsed into Subnet.
         /// </summary>

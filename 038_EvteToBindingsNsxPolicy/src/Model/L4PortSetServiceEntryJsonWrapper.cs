@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text in place of typed fields; ToJson returns the text unchanged and every
     /// property accessor throws.
     /// </summary>
-    public class L4PortSetServiceEntryJsonWrapper: L4PortSetServiceEntry, IJsonWrapper
+    public class L4PortSetServiceEntryJsonWrapper: L4PortSetServiceEntry, IJsonWrapper, IEquatable<L4PortSetServiceEntry>
     {
         private readonly string _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON for an L7AccessAttributes value; it adds no property overrides, so the base
     /// properties still work but stay unset.
     /// </summary>
-    public class L7AccessAttributesJsonWrapper: L7AccessAttributes, IJsonWrapper
+    public class L7AccessAttributesJsonWrapper: L7AccessAttributes, IJsonWrapper, IEquatable<L7AccessAttributes>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Represents a json object wrapper for type L7AccessEntryListResult. json object wrapper is only used to wrap json objects which cannot directly be mapped to a type like deeply recursive json object (tree). This is not used in normal nsx objects.
     /// </summary>
-    public class L7AccessEntryListResultJsonWrapper : L7AccessEntryListResult, IJsonWrapper
+    public class L7AccessEntryListResultJsonWrapper : L7AccessEntryListResult, IJsonWrapper, IEquatable<L7AccessEntryListResult>
     {
 
         #region Properties

@@ -10,7 +10,7 @@ using Newtonsoft.Json.Linq;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class L7AccessProfileJsonWrapper : L7AccessProfile, IJsonWrapper
+    public class L7AccessProfileJsonWrapper : L7AccessProfile, IJsonWrapper, IEquatable<L7AccessProfile>
     {
         private readonly string _jsonString;
 

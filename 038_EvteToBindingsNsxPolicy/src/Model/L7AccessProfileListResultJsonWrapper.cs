@@ -10,7 +10,7 @@ using Newtonsoft.Json.Linq;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class L7AccessProfileListResultJsonWrapper : L7AccessProfileListResult, IJsonWrapper
+    public class L7AccessProfileListResultJsonWrapper : L7AccessProfileListResult, IJsonWrapper, IEquatable<L7AccessProfileListResult>
     {
         private readonly string _jsonString;
         /// <summary>

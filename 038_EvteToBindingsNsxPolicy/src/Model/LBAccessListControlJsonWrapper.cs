@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries LBAccessListControl JSON as text; reading or setting a typed member throws.
     /// </summary>
-    public class LBAccessListControlJsonWrapper : LBAccessListControl, IJsonWrapper
+    public class LBAccessListControlJsonWrapper : LBAccessListControl, IJsonWrapper, IEquatable<LBAccessListControl>
     {
         /// <summary>
         /// Action is virtual, so this override throws even through a base reference; the base

@@ -421,7 +421,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     ///
     /// </summary>
-    public class LBActiveMonitorJsonWrapper : LBActiveMonitor, IJsonWrapper
+    public class LBActiveMonitorJsonWrapper : LBActiveMonitor, IJsonWrapper, IEquatable<LBActiveMonitor>
     {
         private readonly string _jsonString;
 

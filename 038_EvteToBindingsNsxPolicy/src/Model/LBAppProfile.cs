@@ -235,7 +235,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON Wrapper for LBAppProfile
     /// </summary>
-    public class LBAppProfileJsonWrapper : LBAppProfile, IJsonWrapper
+    public class LBAppProfileJsonWrapper : LBAppProfile, IJsonWrapper, IEquatable<LBAppProfile>
     {
         /// <summary>
         /// Gets or Sets ResourceType.

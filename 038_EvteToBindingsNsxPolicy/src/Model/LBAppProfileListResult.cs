@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON Wrapper for LBAppProfileListResult
     /// </summary>
-    public class LBAppProfileListResultJsonWrapper : LBAppProfileListResult, IJsonWrapper
+    public class LBAppProfileListResultJsonWrapper : LBAppProfileListResult, IJsonWrapper, IEquatable<LBAppProfileListResult>
     {
 
 

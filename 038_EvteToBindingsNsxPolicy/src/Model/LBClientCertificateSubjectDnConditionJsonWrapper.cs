@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text in place of a parsed condition; typed properties throw so the text is
     /// the only content.
     /// </summary>
-    public class LBClientCertificateSubjectDnConditionJsonWrapper : LBClientCertificateSubjectDnCondition, IJsonWrapper {
+    public class LBClientCertificateSubjectDnConditionJsonWrapper : LBClientCertificateSubjectDnCondition, IJsonWrapper, IEquatable<LBClientCertificateSubjectDnCondition> {
         private readonly string _jsonString;
 
         /// <summary>

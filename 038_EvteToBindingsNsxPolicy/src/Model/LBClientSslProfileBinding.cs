@@ -447,7 +447,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class is used to deserialize Json string.
     /// </summary>
-    public class LBClientSslProfileBindingJsonWrapper : LBClientSslProfileBinding, IJsonWrapper
+    public class LBClientSslProfileBindingJsonWrapper : LBClientSslProfileBinding, IJsonWrapper, IEquatable<LBClientSslProfileBinding>
     {
         /// <summary>
         /// Holds raw JSON text in place of typed fields. The text is never parsed here, so

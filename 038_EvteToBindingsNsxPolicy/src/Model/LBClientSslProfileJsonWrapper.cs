@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// based on which the any deserialization process will be postponed until the requester 
     /// passes in the correct class type to do the deserialization.
     /// </summary>
-    public class LBClientSslProfileJsonWrapper : LBClientSslProfile, IJsonWrapper
+    public class LBClientSslProfileJsonWrapper : LBClientSslProfile, IJsonWrapper, IEquatable<LBClientSslProfile>
     {
         private readonly string _jsonString;
         #region Properties

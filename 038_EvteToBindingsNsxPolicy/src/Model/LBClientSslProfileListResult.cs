@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class is used to deserialize Json string.
     /// </summary>
-    public class LBClientSslProfileListResultJsonWrapper : LBClientSslProfileListResult, IJsonWrapper
+    public class LBClientSslProfileListResultJsonWrapper : LBClientSslProfileListResult, IJsonWrapper, IEquatable<LBClientSslProfileListResult>
     {
         private readonly string _jsonString;
         /// <summary>

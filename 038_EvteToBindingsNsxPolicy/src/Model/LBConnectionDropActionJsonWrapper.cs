@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JsonWrapper for a type
     /// </summary>
-    public class LBConnectionDropActionJsonWrapper : LBConnectionDropAction, IJsonWrapper
+    public class LBConnectionDropActionJsonWrapper : LBConnectionDropAction, IJsonWrapper, IEquatable<LBConnectionDropAction>
     {
         /// <summary>
         /// The raw JSON text is kept as given and never parsed, so the inherited properties stay at

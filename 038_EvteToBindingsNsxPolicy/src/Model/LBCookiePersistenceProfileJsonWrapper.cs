@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a cookie persistence profile whose JSON text is kept verbatim, so it can be
     /// sent on as is without being mapped to properties.
     /// </summary>
-    public class LBCookiePersistenceProfileJsonWrapper : LBCookiePersistenceProfile, IJsonWrapper 
+    public class LBCookiePersistenceProfileJsonWrapper : LBCookiePersistenceProfile, IJsonWrapper, IEquatable<LBCookiePersistenceProfile> 
     {
         /// <summary>
         /// The raw JSON text; ToJson, GetJson, Equals and GetHashCode all read this one field.

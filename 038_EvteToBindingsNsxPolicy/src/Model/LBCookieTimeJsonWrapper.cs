@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Stands in for a cookie time whose JSON text is kept verbatim and passed through unchanged.
     /// </summary>
-    public class LBCookieTimeJsonWrapper : LBCookieTime, IJsonWrapper 
+    public class LBCookieTimeJsonWrapper : LBCookieTime, IJsonWrapper, IEquatable<LBCookieTime> 
     {
         private readonly string _jsonString;
         

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for an edge node capacity whose JSON text is kept verbatim; it overrides none of
     /// the base properties.
     /// </summary>
-    public class LBEdgeNodeCapacityJsonWrapper : LBEdgeNodeCapacity, IJsonWrapper 
+    public class LBEdgeNodeCapacityJsonWrapper : LBEdgeNodeCapacity, IJsonWrapper, IEquatable<LBEdgeNodeCapacity> 
     {
         private readonly string _jsonString;
         

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json Wrapper for LBEdgeNodeUsage
     /// </summary>
-    public class LBEdgeNodeUsageJsonWrapper : LBEdgeNodeUsage, IJsonWrapper
+    public class LBEdgeNodeUsageJsonWrapper : LBEdgeNodeUsage, IJsonWrapper, IEquatable<LBEdgeNodeUsage>
     {
         /// <summary>
         /// The underlying Json string which this type wraps

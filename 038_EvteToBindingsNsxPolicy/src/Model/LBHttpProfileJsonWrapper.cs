@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// LBHttpProfileJsonWrapper
     /// </summary>
-    public class LBHttpProfileJsonWrapper : LBHttpProfile, IJsonWrapper
+    public class LBHttpProfileJsonWrapper : LBHttpProfile, IJsonWrapper, IEquatable<LBHttpProfile>
     {
          /// <summary>
          /// Holds the JSON text exactly as given. The constructor stores it without parsing or

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// LBHttpRedirectActionJsonWrapper
     /// </summary>
-    public class LBHttpRedirectActionJsonWrapper : LBHttpRedirectAction, IJsonWrapper
+    public class LBHttpRedirectActionJsonWrapper : LBHttpRedirectAction, IJsonWrapper, IEquatable<LBHttpRedirectAction>
     {
          /// <summary>
          /// Holds the given text by reference. It is never parsed or changed.

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// LBHttpRejectActionJsonWrapper
     /// </summary>
-    public class LBHttpRejectActionJsonWrapper : LBHttpRejectAction, IJsonWrapper
+    public class LBHttpRejectActionJsonWrapper : LBHttpRejectAction, IJsonWrapper, IEquatable<LBHttpRejectAction>
     {
          /// <summary>
          /// Holds the given text by reference. It is never parsed.

@@ -312,7 +312,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// The wrapper holds raw JSON text in place of typed fields. Every typed property throws, so
     /// read the content through GetJson or ToJson.
     /// </summary>
-    public class LBHttpRequestBodyConditionJsonWrapper : LBHttpRequestBodyCondition, IJsonWrapper
+    public class LBHttpRequestBodyConditionJsonWrapper : LBHttpRequestBodyCondition, IJsonWrapper, IEquatable<LBHttpRequestBodyCondition>
     {
        private readonly string _jsonString;
 

@@ -351,7 +351,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This type carries raw JSON text for a cookie condition. All typed accessors throw, and only
     /// GetJson and ToJson expose the content.
     /// </summary>
-    public class LBHttpRequestCookieConditionJsonWrapper : LBHttpRequestCookieCondition, IJsonWrapper
+    public class LBHttpRequestCookieConditionJsonWrapper : LBHttpRequestCookieCondition, IJsonWrapper, IEquatable<LBHttpRequestCookieCondition>
     {
        private readonly string _jsonString;
 

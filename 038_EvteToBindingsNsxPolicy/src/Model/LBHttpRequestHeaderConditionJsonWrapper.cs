@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON for a header condition; reading or writing any typed property through this
     /// type throws.
     /// </summary>
-    public class LBHttpRequestHeaderConditionJsonWrapper : LBHttpRequestHeaderCondition, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class LBHttpRequestHeaderConditionJsonWrapper : LBHttpRequestHeaderCondition, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<LBHttpRequestHeaderCondition>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// <summary>
 	/// Is a json wrapper class for <see cref="LBHttpRequestHeaderDeleteAction"/>
 	/// </summary>
-	public class LBHttpRequestHeaderDeleteActionJsonWrapper : LBHttpRequestHeaderDeleteAction, IJsonWrapper
+	public class LBHttpRequestHeaderDeleteActionJsonWrapper : LBHttpRequestHeaderDeleteAction, IJsonWrapper, IEquatable<LBHttpRequestHeaderDeleteAction>
 	{
         /// <summary>
         /// The wrapper carries raw JSON text and none of the typed fields, so everything it reports

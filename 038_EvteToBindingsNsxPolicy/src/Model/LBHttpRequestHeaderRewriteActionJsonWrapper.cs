@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// <summary>
 	/// Is a json wrapper class for <see cref="LBHttpRequestHeaderRewriteAction"/>
 	/// </summary>
-	public class LBHttpRequestHeaderRewriteActionJsonWrapper : LBHttpRequestHeaderRewriteAction, IJsonWrapper
+	public class LBHttpRequestHeaderRewriteActionJsonWrapper : LBHttpRequestHeaderRewriteAction, IJsonWrapper, IEquatable<LBHttpRequestHeaderRewriteAction>
 	{
         /// <summary>
         /// Holds the raw JSON text that stands in for all of the typed fields.

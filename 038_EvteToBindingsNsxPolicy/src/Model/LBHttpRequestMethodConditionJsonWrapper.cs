@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This wraps raw JSON text so it can be passed wherever an LBHttpRequestMethodCondition is
     /// expected, without parsing it into fields.
     /// </summary>
-    public class LBHttpRequestMethodConditionJsonWrapper : LBHttpRequestMethodCondition, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class LBHttpRequestMethodConditionJsonWrapper : LBHttpRequestMethodCondition, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<LBHttpRequestMethodCondition>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This carries raw JSON text in place of a parsed LBHttpRequestUriArgumentsCondition.
     /// </summary>
-    public class LBHttpRequestUriArgumentsConditionJsonWrapper : LBHttpRequestUriArgumentsCondition, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class LBHttpRequestUriArgumentsConditionJsonWrapper : LBHttpRequestUriArgumentsCondition, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<LBHttpRequestUriArgumentsCondition>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -272,7 +272,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   /// Holds a raw JSON string in place of typed fields. ToJson returns the string unchanged, and the
   /// typed properties cannot be read or written.
   /// </summary>
-  public class LBHttpRequestUriConditionJsonWrapper : LBHttpRequestUriCondition, IJsonWrapper {
+  public class LBHttpRequestUriConditionJsonWrapper : LBHttpRequestUriCondition, IJsonWrapper, IEquatable<LBHttpRequestUriCondition> {
     private readonly string _jsonString;
 
     /// <summary>

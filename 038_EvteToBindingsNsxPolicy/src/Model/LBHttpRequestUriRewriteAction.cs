@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   /// Carries a raw JSON payload. ToJson and GetJson both return the given string without
   /// reserializing it.
   /// </summary>
-  public class LBHttpRequestUriRewriteActionJsonWrapper : LBHttpRequestUriRewriteAction, IJsonWrapper {
+  public class LBHttpRequestUriRewriteActionJsonWrapper : LBHttpRequestUriRewriteAction, IJsonWrapper, IEquatable<LBHttpRequestUriRewriteAction> {
     private readonly string _jsonString;
 
     public LBHttpRequestUriRewriteActionJsonWrapper(string jsonString) {

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This is a dummy class to wrap Json strings into LBHttpRequestVersionCondition
     /// </summary>
-    public class LBHttpRequestVersionConditionJsonWrapper : LBHttpRequestVersionCondition, IJsonWrapper
+    public class LBHttpRequestVersionConditionJsonWrapper : LBHttpRequestVersionCondition, IJsonWrapper, IEquatable<LBHttpRequestVersionCondition>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This is a dummy class to wrap Json strings into LBHttpResponseHeaderCondition
     /// </summary>
-    public class LBHttpResponseHeaderConditionJsonWrapper : LBHttpResponseHeaderCondition, IJsonWrapper
+    public class LBHttpResponseHeaderConditionJsonWrapper : LBHttpResponseHeaderCondition, IJsonWrapper, IEquatable<LBHttpResponseHeaderCondition>
     {
         private readonly string _jsonString;
 

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Class for json wrapper
     /// </summary>
-    public class LBHttpResponseHeaderDeleteActionJsonWrapper : LBHttpResponseHeaderDeleteAction, IJsonWrapper
+    public class LBHttpResponseHeaderDeleteActionJsonWrapper : LBHttpResponseHeaderDeleteAction, IJsonWrapper, IEquatable<LBHttpResponseHeaderDeleteAction>
     {
         /// <summary>
         /// Holds the caller's JSON text verbatim. It is never parsed or checked, and it may be

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Class for json wrapper
     /// </summary>
-    public class LBHttpResponseHeaderRewriteActionJsonWrapper : LBHttpResponseHeaderRewriteAction, IJsonWrapper
+    public class LBHttpResponseHeaderRewriteActionJsonWrapper : LBHttpResponseHeaderRewriteAction, IJsonWrapper, IEquatable<LBHttpResponseHeaderRewriteAction>
     {
         /// <summary>
         /// Holds the caller's JSON text verbatim. It is never parsed or checked, and it may be

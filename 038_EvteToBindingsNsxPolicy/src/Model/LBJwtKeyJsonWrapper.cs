@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <exception cref="NotSupportedException">
     /// NotSupportedException is thrown when getters/setters are invoked.
     /// </exception>
-    public class LBJwtKeyJsonWrapper : LBJwtKey, IJsonWrapper
+    public class LBJwtKeyJsonWrapper : LBJwtKey, IJsonWrapper, IEquatable<LBJwtKey>
     {
         /// <summary>
         /// Gets or Sets Type

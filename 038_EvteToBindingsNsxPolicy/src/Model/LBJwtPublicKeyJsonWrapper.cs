@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <exception cref="NotSupportedException">
     /// NotSupportedException is thrown when getters/setters are invoked.
     /// </exception>
-    public class LBJwtPublicKeyJsonWrapper : LBJwtPublicKey, IJsonWrapper
+    public class LBJwtPublicKeyJsonWrapper : LBJwtPublicKey, IJsonWrapper, IEquatable<LBJwtPublicKey>
     {
         /// <summary>
         /// Raw JSON kept in place of the typed fields; the inherited fields stay unset.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	/// Holds a JSON string as-is, so ToJson returns exactly the text it was built from, with no
 	/// reserialization.
 	/// </summary>
-	public class LBJwtSymmetricKeyJsonWrapper : LBJwtSymmetricKey, IJsonWrapper {
+	public class LBJwtSymmetricKeyJsonWrapper : LBJwtSymmetricKey, IJsonWrapper, IEquatable<LBJwtSymmetricKey> {
 	    private readonly string _jsonString;
 
 	    public LBJwtSymmetricKeyJsonWrapper (string jsonString) {

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	using EvteTo.Binding.OpenApi.Model;
 	using EvteTo.Binding.OpenApi.Model.Validation;
 
-	public class LBMonitorProfileJsonWrapper : LBMonitorProfile, IJsonWrapper {
+	public class LBMonitorProfileJsonWrapper : LBMonitorProfile, IJsonWrapper, IEquatable<LBMonitorProfile> {
 	    private readonly string _jsonString;
 
 		/// <summary>

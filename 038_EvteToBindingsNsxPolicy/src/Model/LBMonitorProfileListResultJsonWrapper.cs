@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	using EvteTo.Binding.OpenApi.Model;
 	using EvteTo.Binding.OpenApi.Model.Validation;
 
-	public class LBMonitorProfileListResultJsonWrapper : LBMonitorProfileListResult, IJsonWrapper {
+	public class LBMonitorProfileListResultJsonWrapper : LBMonitorProfileListResult, IJsonWrapper, IEquatable<LBMonitorProfileListResult> {
 	    private readonly string _jsonString;
 
 		/// <summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps a JSON string as an LBNodeCapacity
     /// </summary>
-    public class LBNodeCapacityJsonWrapper : LBNodeCapacity, IJsonWrapper
+    public class LBNodeCapacityJsonWrapper : LBNodeCapacity, IJsonWrapper, IEquatable<LBNodeCapacity>
     {
         /// <summary>
         /// Not supported on the wrapper

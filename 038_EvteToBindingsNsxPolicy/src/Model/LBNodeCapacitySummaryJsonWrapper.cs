@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a JSON payload for LBNodeCapacitySummary unchanged, so that serialization returns
     /// the same text that was wrapped.
     /// </summary>
-    public class LBNodeCapacitySummaryJsonWrapper : LBNodeCapacitySummary, IJsonWrapper
+    public class LBNodeCapacitySummaryJsonWrapper : LBNodeCapacitySummary, IJsonWrapper, IEquatable<LBNodeCapacitySummary>
     {
         private readonly string _jsonString;
 

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a JSON payload for LBNodeCountPerSeverity unchanged, and its properties throw so
     /// that no code reads them instead of the raw text.
     /// </summary>
-    public class LBNodeCountPerSeverityJsonWrapper : LBNodeCountPerSeverity, IJsonWrapper
+    public class LBNodeCountPerSeverityJsonWrapper : LBNodeCountPerSeverity, IJsonWrapper, IEquatable<LBNodeCountPerSeverity>
     {
         private readonly string _jsonString;
 

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a JSON payload for LBNodeUsage, or for one of its subtypes, unchanged; it inherits
     /// the subtype converter attribute.
     /// </summary>
-    public class LBNodeUsageJsonWrapper : LBNodeUsage, IJsonWrapper
+    public class LBNodeUsageJsonWrapper : LBNodeUsage, IJsonWrapper, IEquatable<LBNodeUsage>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Class that wraps the serialized json string.
     /// </summary>
-    public class LBNodeUsageSummaryJsonWrapper : LBNodeUsageSummary, IJsonWrapper
+    public class LBNodeUsageSummaryJsonWrapper : LBNodeUsageSummary, IJsonWrapper, IEquatable<LBNodeUsageSummary>
     {
         /// <summary>
         /// Serialized JSON string.

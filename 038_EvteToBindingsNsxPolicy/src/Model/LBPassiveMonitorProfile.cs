@@ -274,7 +274,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This holds raw JSON without parsing it. Typed properties are hidden and throw, so callers
     /// must use GetJson or ToJson.
     /// </summary>
-    public class LBPassiveMonitorProfileJsonWrapper : LBPassiveMonitorProfile, IJsonWrapper {
+    public class LBPassiveMonitorProfileJsonWrapper : LBPassiveMonitorProfile, IJsonWrapper, IEquatable<LBPassiveMonitorProfile> {
 
         private readonly string _jsonString;
 

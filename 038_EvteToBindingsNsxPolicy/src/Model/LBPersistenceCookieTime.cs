@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries the JSON text as given; the typed CookieMaxIdle on this class throws on any access.
     /// </summary>
-    public class LBPersistenceCookieTimeJsonWrapper : LBPersistenceCookieTime, IJsonWrapper {
+    public class LBPersistenceCookieTimeJsonWrapper : LBPersistenceCookieTime, IJsonWrapper, IEquatable<LBPersistenceCookieTime> {
 
         private readonly string _jsonString;
 

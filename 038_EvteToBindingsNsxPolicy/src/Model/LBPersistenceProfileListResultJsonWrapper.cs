@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class provides a wrapper over LBPersistenceProfileListResult to allow passing JSON string to any API which takes this parameter. This class also extends {@link LBPersistenceProfileListResult} but the properties inherited from abstract class have no significance. Only the jsonString value is used for serialization/deserialization anywhere this is being used.
     /// </summary>
-    public class LBPersistenceProfileListResultJsonWrapper : LBPersistenceProfileListResult, IJsonWrapper
+    public class LBPersistenceProfileListResultJsonWrapper : LBPersistenceProfileListResult, IJsonWrapper, IEquatable<LBPersistenceProfileListResult>
     {
         private readonly string _jsonString;
     

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// LBPoolJsonWrapper
     /// </summary>
-    public  class LBPoolJsonWrapper : LBPool, IJsonWrapper
+    public  class LBPoolJsonWrapper : LBPool, IJsonWrapper, IEquatable<LBPool>
     {
         /// <summary>
         /// This holds the raw JSON that stands in for the whole pool. It is returned unchanged and

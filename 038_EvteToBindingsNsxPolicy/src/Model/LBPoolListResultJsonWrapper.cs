@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Result Structure for the Load Balancer Pool list call
     /// </summary>
     
-    public class LBPoolListResultJsonWrapper : LBPoolListResult, IJsonWrapper
+    public class LBPoolListResultJsonWrapper : LBPoolListResult, IJsonWrapper, IEquatable<LBPoolListResult>
     {
         /// <summary>
         /// The text is kept as given; nothing parses or checks it.

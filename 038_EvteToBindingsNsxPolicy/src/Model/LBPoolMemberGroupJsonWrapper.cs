@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
    /// <summary>
    /// Json wrapper for LBPoolMemberGroup
    /// </summary>
-   public class LBPoolMemberGroupJsonWrapper : LBPoolMemberGroup, IJsonWrapper
+   public class LBPoolMemberGroupJsonWrapper : LBPoolMemberGroup, IJsonWrapper, IEquatable<LBPoolMemberGroup>
    {
       /// <summary>
       /// The text is kept exactly as given and is never parsed or checked.

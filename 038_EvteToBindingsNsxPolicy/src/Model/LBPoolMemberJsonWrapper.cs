@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// List of servers in the server pool.
     /// </summary>
     
-    public class LBPoolMemberJsonWrapper : LBPoolMember, IJsonWrapper
+    public class LBPoolMemberJsonWrapper : LBPoolMember, IJsonWrapper, IEquatable<LBPoolMember>
     {
         /// <summary>
         /// The wrapped text is returned as is and never parsed.

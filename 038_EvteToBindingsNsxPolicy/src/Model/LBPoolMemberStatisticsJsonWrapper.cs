@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
    /// <summary>
    /// Json wrapper for LBPoolMemberStatistics
    /// </summary>
-   public class LBPoolMemberStatisticsJsonWrapper : LBPoolMemberStatistics, IJsonWrapper
+   public class LBPoolMemberStatisticsJsonWrapper : LBPoolMemberStatistics, IJsonWrapper, IEquatable<LBPoolMemberStatistics>
    {
       private readonly string _jsonString;
 

@@ -321,7 +321,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
    /// LBPoolMemberStatusJsonWrapper class is used when the result json has extra fields that we do not identify
    /// in the original definition. In this case, the json string is stored and wrapped into POJO.
    /// </summary>
-   public class LBPoolMemberStatusJsonWrapper : LBPoolMemberStatus, IJsonWrapper
+   public class LBPoolMemberStatusJsonWrapper : LBPoolMemberStatus, IJsonWrapper, IEquatable<LBPoolMemberStatus>
    {
       /// <summary>
       /// Holds the raw JSON as received. ToJson, GetJson, Equals and GetHashCode work only from

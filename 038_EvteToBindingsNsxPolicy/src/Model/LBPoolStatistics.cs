@@ -263,7 +263,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
    /// LBPoolStatisticsJsonWrapper class is used when the result json has extra fields that we do not identify
    /// in the original definition. In this case, the json string is stored and wrapped into POJO.
    /// </summary>
-   public class LBPoolStatisticsJsonWrapper : LBPoolStatistics, IJsonWrapper
+   public class LBPoolStatisticsJsonWrapper : LBPoolStatistics, IJsonWrapper, IEquatable<LBPoolStatistics>
    {
       /// <summary>
       /// The raw JSON used by ToJson, GetJson, Equals and GetHashCode.

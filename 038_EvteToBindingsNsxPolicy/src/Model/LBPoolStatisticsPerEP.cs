@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Dummy wrapper class for serializing and deserializing raw json
     /// </summary>
-    public class LBPoolStatisticsPerEPJsonWrapper : LBPoolStatisticsPerEP, IJsonWrapper
+    public class LBPoolStatisticsPerEPJsonWrapper : LBPoolStatisticsPerEP, IJsonWrapper, IEquatable<LBPoolStatisticsPerEP>
     {
         private readonly string _jsonString;
 

@@ -267,7 +267,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Dummy wrapper class for serializing and deserializing raw json
     /// </summary>
-    public class LBPoolStatusJsonWrapper : LBPoolStatus, IJsonWrapper
+    public class LBPoolStatusJsonWrapper : LBPoolStatus, IJsonWrapper, IEquatable<LBPoolStatus>
     {
         private readonly string _jsonString;
 

@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries raw JSON text as it is; the text is never parsed into ResourceType.
     /// </summary>
-    public class LBPoolStatusPerEPJsonWrapper : LBPoolStatusPerEP, IJsonWrapper
+    public class LBPoolStatusPerEPJsonWrapper : LBPoolStatusPerEP, IJsonWrapper, IEquatable<LBPoolStatusPerEP>
     {
         private readonly string _jsonString;
         public LBPoolStatusPerEPJsonWrapper(string jsonString)

@@ -356,7 +356,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// LBRule
     /// </summary>
-    public class LBRuleJsonWrapper : LBRule, IJsonWrapper
+    public class LBRuleJsonWrapper : LBRule, IJsonWrapper, IEquatable<LBRule>
     {
         private readonly string _jsonString;
 

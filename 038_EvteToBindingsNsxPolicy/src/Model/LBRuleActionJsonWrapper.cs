@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class on JSON string of LBRuleAction
     /// </summary>
-    public class LBRuleActionJsonWrapper : LBRuleAction, IJsonWrapper
+    public class LBRuleActionJsonWrapper : LBRuleAction, IJsonWrapper, IEquatable<LBRuleAction>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class on JSON string of LBRuleCondition
     /// </summary>
-    public class LBRuleConditionJsonWrapper : LBRuleCondition, IJsonWrapper
+    public class LBRuleConditionJsonWrapper : LBRuleCondition, IJsonWrapper, IEquatable<LBRuleCondition>
     {
         private readonly string _jsonString;
 

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 /// <summary>
 /// The configurations for LBServerSslProfileBindingJsonWrapper 
  /// </summary>
- public class LBServerSslProfileBindingJsonWrapper : LBServerSslProfileBinding, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+ public class LBServerSslProfileBindingJsonWrapper : LBServerSslProfileBinding, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<LBServerSslProfileBinding> {
 
 
    /// <summary>

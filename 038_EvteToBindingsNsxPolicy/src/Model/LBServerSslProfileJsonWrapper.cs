@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Stands in for a profile when only raw JSON text should be sent. Its properties throw, and
     /// ToJson returns the stored text as is.
     /// </summary>
-    public class LBServerSslProfileJsonWrapper : LBServerSslProfile, IJsonWrapper {
+    public class LBServerSslProfileJsonWrapper : LBServerSslProfile, IJsonWrapper, IEquatable<LBServerSslProfile> {
         private readonly string _jsonString;
 
         /// <summary>

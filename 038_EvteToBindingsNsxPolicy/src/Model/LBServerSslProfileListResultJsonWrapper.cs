@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 /// <summary>
 /// The configurations for LBServerSslProfileListResultJsonWrapper 
  /// </summary>
- public class LBServerSslProfileListResultJsonWrapper : LBServerSslProfileListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+ public class LBServerSslProfileListResultJsonWrapper : LBServerSslProfileListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<LBServerSslProfileListResult> {
 
 
    /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of parsed fields. Only ToJson, GetJson, Equals and
     /// GetHashCode work; the property accessors throw.
     /// </summary>
-    public class LBServiceCountPerSeverityJsonWrapper : LBServiceCountPerSeverity, IJsonWrapper {
+    public class LBServiceCountPerSeverityJsonWrapper : LBServiceCountPerSeverity, IJsonWrapper, IEquatable<LBServiceCountPerSeverity> {
         
         private readonly string _jsonString;
         

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// LBServiceDebugInfo
     /// </summary>
-    public class LBServiceDebugInfoJsonWrapper : LBServiceDebugInfo, IJsonWrapper {
+    public class LBServiceDebugInfoJsonWrapper : LBServiceDebugInfo, IJsonWrapper, IEquatable<LBServiceDebugInfo> {
         
         private readonly string _jsonString;
         

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// LBServiceInstanceDetail
     /// This is a Json Wrapper(custom preview), the json string will be wrapped into the parent object.
     /// </summary>
-    public class LBServiceInstanceDetailJsonWrapper : LBServiceInstanceDetail, IJsonWrapper
+    public class LBServiceInstanceDetailJsonWrapper : LBServiceInstanceDetail, IJsonWrapper, IEquatable<LBServiceInstanceDetail>
     {
         /// <summary>
         /// Constructor.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// LBServiceInstanceDetailPerStatus
     /// This is a Json Wrapper(custom preview), the json string will be wrapped into the parent object.
     /// </summary>
-    public class LBServiceInstanceDetailPerStatusJsonWrapper : LBServiceInstanceDetailPerStatus, IJsonWrapper
+    public class LBServiceInstanceDetailPerStatusJsonWrapper : LBServiceInstanceDetailPerStatus, IJsonWrapper, IEquatable<LBServiceInstanceDetailPerStatus>
     {
         #region Property Status
         /// <summary>

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of parsed fields, so the payload can be passed on
     /// unchanged. Every typed property throws.
     /// </summary>
-    public class LBServiceStatisticsJsonWrapper : LBServiceStatistics, IJsonWrapper
+    public class LBServiceStatisticsJsonWrapper : LBServiceStatistics, IJsonWrapper, IEquatable<LBServiceStatistics>
     {
         /// <summary>
         /// Returned as-is by ToJson and GetJson. It is never parsed or checked.

@@ -581,7 +581,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Stands in for an LBServiceStatus when only the raw JSON is available. Its typed properties
     /// are not meant to be read or written, and it holds no values of its own.
     /// </summary>
-    public class LBServiceStatusJsonWrapper : LBServiceStatus, IJsonWrapper
+    public class LBServiceStatusJsonWrapper : LBServiceStatus, IJsonWrapper, IEquatable<LBServiceStatus>
     {
         /// <summary>
         /// ServiceStatus is virtual, so this override throws even when the object is reached

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper for LBServiceStatusPerEP that just has the json string.
     /// </summary>
-    public class LBServiceStatusPerEPJsonWrapper : LBServiceStatusPerEP, IJsonWrapper
+    public class LBServiceStatusPerEPJsonWrapper : LBServiceStatusPerEP, IJsonWrapper, IEquatable<LBServiceStatusPerEP>
     {
         /// <summary>
         /// The wrapped JSON text is held as given and is never parsed. The inherited typed

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This object is to wrap JSON string only to be passed to invokeJson method. Non of the properties is valid in any way. Code will throw exception when any of the properties are accessed
     /// </summary>
-    public class LBServiceUsageJsonWrapper : LBServiceUsage, IJsonWrapper
+    public class LBServiceUsageJsonWrapper : LBServiceUsage, IJsonWrapper, IEquatable<LBServiceUsage>
     {
         /// <summary>
         /// Holds the caller's JSON text exactly as given; ToJson, GetJson, Equals and GetHashCode

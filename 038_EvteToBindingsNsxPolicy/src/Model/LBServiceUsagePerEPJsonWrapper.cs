@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This object is to wrap JSON string only to be passed to invokeJson method. Non of the properties is valid in any way. Code will throw exception when any of the properties are accessed
     /// </summary>
-    public class LBServiceUsagePerEPJsonWrapper : LBServiceUsagePerEP, IJsonWrapper
+    public class LBServiceUsagePerEPJsonWrapper : LBServiceUsagePerEP, IJsonWrapper, IEquatable<LBServiceUsagePerEP>
     {
         /// <summary>
         /// Holds the caller's JSON text unchanged; it is returned as is and is also the sole basis

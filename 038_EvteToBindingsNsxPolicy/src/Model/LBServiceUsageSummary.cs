@@ -589,7 +589,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON wrapper for LBServiceUsageSummary
     /// </summary>
-    public class LBServiceUsageSummaryJsonWrapper : LBServiceUsageSummary, IJsonWrapper
+    public class LBServiceUsageSummaryJsonWrapper : LBServiceUsageSummary, IJsonWrapper, IEquatable<LBServiceUsageSummary>
     {
         /// <summary>
         /// This holds the raw JSON text exactly as given. ToJson, GetJson, equality and hashing all

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of parsed fields. Serialization, equality and hashing all work
     /// on that text.
     /// </summary>
-    public class LBSessionCookieTimeJsonWrapper : LBSessionCookieTime , EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class LBSessionCookieTimeJsonWrapper : LBSessionCookieTime , EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<LBSessionCookieTime>
     {
 		readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// LBSnatDisabled
     /// </summary>
-    public class LBSnatDisabledJsonWrapper : LBSnatDisabled, IJsonWrapper
+    public class LBSnatDisabledJsonWrapper : LBSnatDisabled, IJsonWrapper, IEquatable<LBSnatDisabled>
     {
         /// <summary>
         /// The raw JSON is kept as it was given and is never parsed; all behaviour below works on

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// LBSnatIpElement
     /// </summary>
-    public class LBSnatIpElementJsonWrapper : LBSnatIpElement, IJsonWrapper
+    public class LBSnatIpElementJsonWrapper : LBSnatIpElement, IJsonWrapper, IEquatable<LBSnatIpElement>
     {
         /// <summary>
         /// Only the JSON text is kept; the typed property fields of the base class stay unset.

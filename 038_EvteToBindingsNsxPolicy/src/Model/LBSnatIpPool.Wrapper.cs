@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Actual source NAT pool that will be associated with LBVirtualServer or
     /// LbService
     /// </summary>
-    public class LBSnatIpPoolJsonWrapper : LBSnatIpPool, IJsonWrapper  {
+    public class LBSnatIpPoolJsonWrapper : LBSnatIpPool, IJsonWrapper, IEquatable<LBSnatIpPool>  {
 
         /// <summary>
         /// Holds the caller's JSON text exactly as given; every output and comparison of this

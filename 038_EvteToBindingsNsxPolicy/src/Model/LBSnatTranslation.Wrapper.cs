@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Source NAT Translation
     /// </summary>
-    public class LBSnatTranslationJsonWrapper : LBSnatTranslation, IJsonWrapper  {
+    public class LBSnatTranslationJsonWrapper : LBSnatTranslation, IJsonWrapper, IEquatable<LBSnatTranslation>  {
 
         /// <summary>
         /// Holds the caller's JSON text unchanged; all output and comparison in this wrapper use it

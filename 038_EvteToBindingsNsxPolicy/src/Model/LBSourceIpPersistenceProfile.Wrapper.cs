@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// same client IP will be sent to the same backend server for a configured
     /// timeout value of time.
     /// </summary>
-    public class LBSourceIpPersistenceProfileJsonWrapper : LBSourceIpPersistenceProfile, IJsonWrapper  {
+    public class LBSourceIpPersistenceProfileJsonWrapper : LBSourceIpPersistenceProfile, IJsonWrapper, IEquatable<LBSourceIpPersistenceProfile>  {
 
         /// <summary>
         /// The text passed in, returned and compared as-is; the typed properties are never filled

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Extends LBSslModeSelectionAction to include all the derived types. This is used for consuming response when actual derived type is not known.
     /// </summary>
-    public class LBSslModeSelectionActionJsonWrapper : LBSslModeSelectionAction, IJsonWrapper
+    public class LBSslModeSelectionActionJsonWrapper : LBSslModeSelectionAction, IJsonWrapper, System.IEquatable<LBSslModeSelectionAction>
     {
         private readonly string _jsonString;
 

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Extends LBSslProfile to include all the derived types. This is used for consuming response when actual derived type is not known.
     /// </summary>
-    public class LBSslProfileJsonWrapper : LBSslProfile, IJsonWrapper
+    public class LBSslProfileJsonWrapper : LBSslProfile, IJsonWrapper, System.IEquatable<LBSslProfile>
     {
         private readonly string _jsonString;
 

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// LBSslSniCondition
     ///
     /// </summary>
-    public class LBSslSniConditionJsonWrapper : LBSslSniCondition, IJsonWrapper
+    public class LBSslSniConditionJsonWrapper : LBSslSniCondition, IJsonWrapper, System.IEquatable<LBSslSniCondition>
     {
         /// <summary>
         /// The wrapped JSON text; none of the typed properties are backed.

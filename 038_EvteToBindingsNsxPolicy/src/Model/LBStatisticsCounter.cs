@@ -536,7 +536,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// LBStatisticsCounterJsonWrapper
     /// </summary>
-    public class LBStatisticsCounterJsonWrapper : LBStatisticsCounter, IJsonWrapper
+    public class LBStatisticsCounterJsonWrapper : LBStatisticsCounter, IJsonWrapper, IEquatable<LBStatisticsCounter>
     {
         #region Constructors
         #endregion Constructors

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of a parsed condition. Serializing it gives back the string
     /// exactly as it was passed in.
     /// </summary>
-    public class LBTcpHeaderConditionJsonWrapper :  LBTcpHeaderCondition, IJsonWrapper
+    public class LBTcpHeaderConditionJsonWrapper :  LBTcpHeaderCondition, IJsonWrapper, IEquatable<LBTcpHeaderCondition>
     {
         private readonly string _jsonString;
         public LBTcpHeaderConditionJsonWrapper(string jsonString)

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Load Balancer TCP Monitor configuration
     /// </summary>
-    public class LBTcpMonitorProfileJsonWrapper :  LBTcpMonitorProfile, IJsonWrapper
+    public class LBTcpMonitorProfileJsonWrapper :  LBTcpMonitorProfile, IJsonWrapper, IEquatable<LBTcpMonitorProfile>
     {
         /// <summary>
         /// Wraps a raw JSON string for a TCP monitor profile. The typed properties are never filled

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper for LBUdpMonitorProfile.
     /// </summary>
-    public class LBUdpMonitorProfileJsonWrapper : LBUdpMonitorProfile, IJsonWrapper
+    public class LBUdpMonitorProfileJsonWrapper : LBUdpMonitorProfile, IJsonWrapper, IEquatable<LBUdpMonitorProfile>
     {
         /// <summary>
         /// The wrapper keeps the raw JSON it was given, and every operation below reads it as-is

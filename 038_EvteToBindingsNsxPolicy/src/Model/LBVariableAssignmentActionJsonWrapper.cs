@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper for LBVariableAssignmentAction.
     /// </summary>
-    public class LBVariableAssignmentActionJsonWrapper : LBVariableAssignmentAction, IJsonWrapper
+    public class LBVariableAssignmentActionJsonWrapper : LBVariableAssignmentAction, IJsonWrapper, IEquatable<LBVariableAssignmentAction>
     {
         /// <summary>
         /// Holds the raw JSON; the inherited fields stay unset and are never read through the

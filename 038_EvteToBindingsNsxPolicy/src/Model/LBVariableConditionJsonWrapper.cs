@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// This object is only used to wrap Json string object serialization and de-serialization is not supported
     /// </summary>
-    public class LBVariableConditionJsonWrapper : LBVariableCondition, IJsonWrapper {
+    public class LBVariableConditionJsonWrapper : LBVariableCondition, IJsonWrapper, IEquatable<LBVariableCondition> {
 
         /// <summary>
         /// The string is kept as given and never parsed or checked here, so a null or malformed

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// This object is only used to wrap Json string object serialization and de-serialization is not supported
     /// </summary>
-    public class LBVariablePersistenceLearnActionJsonWrapper : LBVariablePersistenceLearnAction, IJsonWrapper {
+    public class LBVariablePersistenceLearnActionJsonWrapper : LBVariablePersistenceLearnAction, IJsonWrapper, IEquatable<LBVariablePersistenceLearnAction> {
 
         /// <summary>
         /// The string is stored as given with no parsing, so errors in it show up only when it is

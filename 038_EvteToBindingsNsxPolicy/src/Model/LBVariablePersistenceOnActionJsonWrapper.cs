@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// This object is only used to wrap Json string object serialization and de-serialization is not supported
     /// </summary>
-    public class LBVariablePersistenceOnActionJsonWrapper : LBVariablePersistenceOnAction, IJsonWrapper {
+    public class LBVariablePersistenceOnActionJsonWrapper : LBVariablePersistenceOnAction, IJsonWrapper, IEquatable<LBVariablePersistenceOnAction> {
 
         /// <summary>
         /// Stored unparsed, so a bad or null string fails only later, on send or compare.

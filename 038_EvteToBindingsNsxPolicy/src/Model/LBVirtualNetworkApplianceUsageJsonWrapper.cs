@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// field values. Only the text-based members are usable: ToJson, GetJson, Equals,
         /// GetHashCode and Validate. Every field property throws when read or written.
         /// </summary>
-        public class LBVirtualNetworkApplianceUsageJsonWrapper : LBVirtualNetworkApplianceUsage, IJsonWrapper
+        public class LBVirtualNetworkApplianceUsageJsonWrapper : LBVirtualNetworkApplianceUsage, IJsonWrapper, IEquatable<LBVirtualNetworkApplianceUsage>
         {
             /// <summary>
             /// This holds the only state of the object. It is set once in the constructor and never

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Sub-class to fake json return type
     /// </summary>
-    public class LBVirtualServerJsonWrapper:LBVirtualServer, IJsonWrapper
+    public class LBVirtualServerJsonWrapper:LBVirtualServer, IJsonWrapper, IEquatable<LBVirtualServer>
     {
         /// <summary>
         /// Holds the raw JSON text exactly as supplied; ToJson, GetJson, equality and hashing all

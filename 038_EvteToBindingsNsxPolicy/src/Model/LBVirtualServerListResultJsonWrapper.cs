@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Sub-class to fake json return type
     /// </summary>
-    public class LBVirtualServerListResultJsonWrapper:LBVirtualServerListResult, IJsonWrapper
+    public class LBVirtualServerListResultJsonWrapper:LBVirtualServerListResult, IJsonWrapper, IEquatable<LBVirtualServerListResult>
     {
         /// <summary>
         /// Holds the raw JSON of a whole list response, in place of a typed

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class that represents partial implementation of the class LBVirtualServerStatistics
     /// </summary>
-    public class LBVirtualServerStatisticsJsonWrapper : LBVirtualServerStatistics, IJsonWrapper
+    public class LBVirtualServerStatisticsJsonWrapper : LBVirtualServerStatistics, IJsonWrapper, System.IEquatable<LBVirtualServerStatistics>
     {
         /// <summary>
         /// Jsonstring which reperesents the instance of LBVirtualServerStatistics

@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class that represents partial implementation of the class LBVirtualServerStatisticsPerEP
     /// </summary>
-    public class LBVirtualServerStatisticsPerEPJsonWrapper : LBVirtualServerStatisticsPerEP, IJsonWrapper
+    public class LBVirtualServerStatisticsPerEPJsonWrapper : LBVirtualServerStatisticsPerEP, IJsonWrapper, IEquatable<LBVirtualServerStatisticsPerEP>
     {
         /// <summary>
         /// Jsonstring which reperesents the instance of LBVirtualServerStatisticsPerEP

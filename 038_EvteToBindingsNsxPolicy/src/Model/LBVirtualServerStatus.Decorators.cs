@@ -288,7 +288,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class that represents partial implementation of the class LBVirtualServerStatus
     /// </summary>
-    public class LBVirtualServerStatusJsonWrapper : LBVirtualServerStatus, IJsonWrapper
+    public class LBVirtualServerStatusJsonWrapper : LBVirtualServerStatus, IJsonWrapper, IEquatable<LBVirtualServerStatus>
     {
         /// <summary>
         /// Jsonstring which reperesents the instance of LBVirtualServerStatus

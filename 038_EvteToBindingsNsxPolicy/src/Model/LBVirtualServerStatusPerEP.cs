@@ -228,7 +228,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of typed fields. Output, equality and hashing are all
     /// based on that text.
     /// </summary>
-    public class LBVirtualServerStatusPerEPJsonWrapper : LBVirtualServerStatusPerEP, IJsonWrapper
+    public class LBVirtualServerStatusPerEPJsonWrapper : LBVirtualServerStatusPerEP, IJsonWrapper, IEquatable<LBVirtualServerStatusPerEP>
     {
 
         private readonly string _jsonString;

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Json wrapper type for  *Label*
     /// </summary>
     /// <seealso cref="Label" />
-    public class LabelJsonWrapper : Label, IJsonWrapper
+    public class LabelJsonWrapper : Label, IJsonWrapper, IEquatable<Label>
     {
         /// <summary>
         /// Holds the raw JSON text exactly as given; it becomes this object's whole serialized form

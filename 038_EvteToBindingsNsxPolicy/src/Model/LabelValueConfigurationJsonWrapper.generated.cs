@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Json wrapper type for  *LabelValueConfiguration*
     /// </summary>
     /// <seealso cref="LabelValueConfiguration" />
-    public class LabelValueConfigurationJsonWrapper : LabelValueConfiguration, IJsonWrapper
+    public class LabelValueConfigurationJsonWrapper : LabelValueConfiguration, IJsonWrapper, IEquatable<LabelValueConfiguration>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Carries a raw JSON string in place of a populated LacpMigrationConfig; every typed property
     /// throws when touched.
     /// </summary>
-    public class LacpMigrationConfigJsonWrapper : LacpMigrationConfig , IJsonWrapper
+    public class LacpMigrationConfigJsonWrapper : LacpMigrationConfig , IJsonWrapper, IEquatable<LacpMigrationConfig>
     {
         /// <summary>
         /// JSON serialized string

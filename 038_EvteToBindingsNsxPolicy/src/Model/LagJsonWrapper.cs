@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Carries a raw JSON string in place of a populated Lag; typed properties throw when touched.
     /// </summary>
-    public class LagJsonWrapper : Lag , IJsonWrapper
+    public class LagJsonWrapper : Lag , IJsonWrapper, IEquatable<Lag>
     {
         /// <summary>
         /// JSON serialized string

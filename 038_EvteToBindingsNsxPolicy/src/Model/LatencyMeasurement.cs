@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         #endregion
     }
 
-    public class LatencyMeasurementJsonWrapper : LatencyMeasurement, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class LatencyMeasurementJsonWrapper : LatencyMeasurement, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<LatencyMeasurement>
     {
         private readonly string _jsonString;
 

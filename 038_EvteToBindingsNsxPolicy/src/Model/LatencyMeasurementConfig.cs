@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         #endregion
     }
 
-    public class LatencyMeasurementConfigJsonWrapper : LatencyMeasurementConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class LatencyMeasurementConfigJsonWrapper : LatencyMeasurementConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<LatencyMeasurementConfig>
     {
         private readonly string _jsonString;
 

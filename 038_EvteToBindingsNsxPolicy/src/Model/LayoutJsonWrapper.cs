@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a Layout whose JSON is already known; the text is carried as is and returned
     /// unchanged by ToJson and GetJson.
     /// </summary>
-    public class LayoutJsonWrapper : Layout, IJsonWrapper
+    public class LayoutJsonWrapper : Layout, IJsonWrapper, IEquatable<Layout>
     {
         /// <summary>
         /// Every typed property throws so that a caller cannot read values the wrapper never

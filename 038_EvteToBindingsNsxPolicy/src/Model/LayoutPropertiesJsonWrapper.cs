@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds raw LayoutProperties JSON text; none of its typed members are filled in.
     /// </summary>
-    public class LayoutPropertiesJsonWrapper : LayoutProperties, IJsonWrapper
+    public class LayoutPropertiesJsonWrapper : LayoutProperties, IJsonWrapper, IEquatable<LayoutProperties>
     {
         /// <summary>
         /// These are declared with new instead of override, so code that uses the object through a

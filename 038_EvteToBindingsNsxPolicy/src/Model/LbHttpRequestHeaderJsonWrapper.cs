@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of typed fields; reading or writing any header property through
     /// this type throws.
     /// </summary>
-    public class LbHttpRequestHeaderJsonWrapper : LbHttpRequestHeader, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class LbHttpRequestHeaderJsonWrapper : LbHttpRequestHeader, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<LbHttpRequestHeader>
     {
         private readonly string _jsonString;
 

@@ -220,7 +220,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// <summary>
 	/// A wrapper for Json string corresponding to LbSslCipherAndProtocolListResult
 	/// </summary>
-	public class LbSslCipherAndProtocolListResultJsonWrapper : LbSslCipherAndProtocolListResult, IJsonWrapper
+	public class LbSslCipherAndProtocolListResultJsonWrapper : LbSslCipherAndProtocolListResult, IJsonWrapper, System.IEquatable<LbSslCipherAndProtocolListResult>
 	{
 		private readonly string _jsonString;
 

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Extends LbSslCipherInfo to include all the derived types. This is used for consuming response when actual derived type is not known.
     /// </summary>
-    public class LbSslCipherInfoJsonWrapper : LbSslCipherInfo, IJsonWrapper
+    public class LbSslCipherInfoJsonWrapper : LbSslCipherInfo, IJsonWrapper, System.IEquatable<LbSslCipherInfo>
     {
         private readonly string _jsonString;
 

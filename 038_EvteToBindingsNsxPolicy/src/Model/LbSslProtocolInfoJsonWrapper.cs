@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// SSl protocol information.
     ///
     /// </summary>
-    public class LbSslProtocolInfoJsonWrapper : LbSslProtocolInfo, IJsonWrapper
+    public class LbSslProtocolInfoJsonWrapper : LbSslProtocolInfo, IJsonWrapper, System.IEquatable<LbSslProtocolInfo>
     {
         /// <summary>
         /// Holds the JSON text as given; it is the only state this wrapper uses.

@@ -402,7 +402,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of typed fields. Output, equality and hashing are all
     /// based on that text.
     /// </summary>
-    public class LdapIdentitySourceJsonWrapper : LdapIdentitySource, IJsonWrapper
+    public class LdapIdentitySourceJsonWrapper : LdapIdentitySource, IJsonWrapper, IEquatable<LdapIdentitySource>
     {
 
         private readonly string _jsonString;

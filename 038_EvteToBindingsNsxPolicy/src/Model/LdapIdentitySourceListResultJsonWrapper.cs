@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class to wrap json string into LdapIdentitySourceListResult
     /// </summary>
-    public class LdapIdentitySourceListResultJsonWrapper : LdapIdentitySourceListResult, IJsonWrapper 
+    public class LdapIdentitySourceListResultJsonWrapper : LdapIdentitySourceListResult, IJsonWrapper, IEquatable<LdapIdentitySourceListResult> 
     {
         /// <summary>
         /// Constructor

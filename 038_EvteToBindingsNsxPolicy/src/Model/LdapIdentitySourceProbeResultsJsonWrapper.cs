@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class to wrap json string into LdapIdentitySourceProbeResults
     /// </summary>
-    public class LdapIdentitySourceProbeResultsJsonWrapper : LdapIdentitySourceProbeResults, IJsonWrapper 
+    public class LdapIdentitySourceProbeResultsJsonWrapper : LdapIdentitySourceProbeResults, IJsonWrapper, IEquatable<LdapIdentitySourceProbeResults> 
     {
         /// <summary>
         /// Constructor

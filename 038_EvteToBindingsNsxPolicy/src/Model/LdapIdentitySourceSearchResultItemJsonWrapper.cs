@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a parsed item by holding the raw JSON text; ToJson returns that text
     /// unchanged, so a value can pass through without a parse and re-serialize.
     /// </summary>
-    public class LdapIdentitySourceSearchResultItemJsonWrapper : LdapIdentitySourceSearchResultItem, IJsonWrapper
+    public class LdapIdentitySourceSearchResultItemJsonWrapper : LdapIdentitySourceSearchResultItem, IJsonWrapper, IEquatable<LdapIdentitySourceSearchResultItem>
     {
         private readonly string _jsonString;
 

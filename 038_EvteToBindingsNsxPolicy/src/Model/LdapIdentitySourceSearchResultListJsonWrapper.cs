@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries the raw JSON of a whole result list, returned unchanged by ToJson.
     /// </summary>
-    public class LdapIdentitySourceSearchResultListJsonWrapper : LdapIdentitySourceSearchResultList, IJsonWrapper
+    public class LdapIdentitySourceSearchResultListJsonWrapper : LdapIdentitySourceSearchResultList, IJsonWrapper, IEquatable<LdapIdentitySourceSearchResultList>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds a probe error as raw JSON text and returns it unchanged from ToJson.
     /// </summary>
-    public class LdapProbeErrorJsonWrapper : LdapProbeError, IJsonWrapper
+    public class LdapProbeErrorJsonWrapper : LdapProbeError, IJsonWrapper, IEquatable<LdapProbeError>
     {
         private readonly string _jsonString;
 

@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// contract for serialization / deserialization
     /// </summary>
-    public class LeafStatsJsonWrapper : LeafStats, IJsonWrapper
+    public class LeafStatsJsonWrapper : LeafStats, IJsonWrapper, IEquatable<LeafStats>
     {
         private readonly string _jsonString;
 

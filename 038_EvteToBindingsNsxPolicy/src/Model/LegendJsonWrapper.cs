@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds one legend as the raw JSON text it was built from, so that text can be passed on
     /// unchanged. ToJson returns that text as is, and none of the typed fields are parsed from it.
     /// </summary>
-    public class LegendJsonWrapper : Legend, IJsonWrapper
+    public class LegendJsonWrapper : Legend, IJsonWrapper, IEquatable<Legend>
     {
         /// <summary>
         /// This string is the whole state of the wrapper. Equality, hashing and serialization all

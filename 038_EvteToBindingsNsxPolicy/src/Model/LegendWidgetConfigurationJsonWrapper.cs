@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a LegendWidgetConfiguration as its raw JSON text. ToJson hands that text back
     /// unchanged, and the typed fields of the base class stay unset.
     /// </summary>
-    public class LegendWidgetConfigurationJsonWrapper : LegendWidgetConfiguration, IJsonWrapper
+    public class LegendWidgetConfigurationJsonWrapper : LegendWidgetConfiguration, IJsonWrapper, IEquatable<LegendWidgetConfiguration>
     {
         /// <summary>
         /// This string is the whole state of the wrapper. Equality, hashing and ToJson depend only

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries a Limit as its raw JSON text, which is returned unchanged by ToJson and GetJson.
     /// </summary>
-    public class LimitJsonWrapper : Limit, IJsonWrapper
+    public class LimitJsonWrapper : Limit, IJsonWrapper, IEquatable<Limit>
     {
         private readonly string _jsonString;
 

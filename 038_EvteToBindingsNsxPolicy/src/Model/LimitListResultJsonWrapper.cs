@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// ListResult Wrapper for Json string.
     /// </summary>
-    public class LimitListResultJsonWrapper : LimitListResult, IJsonWrapper
+    public class LimitListResultJsonWrapper : LimitListResult, IJsonWrapper, IEquatable<LimitListResult>
     {
         /// <summary>
         /// This raw JSON is the only state the wrapper uses; the inherited fields stay at their

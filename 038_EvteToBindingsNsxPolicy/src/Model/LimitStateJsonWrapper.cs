@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Object state StateWrapper
     /// </summary>
-    public class LimitStateJsonWrapper : LimitState, IJsonWrapper
+    public class LimitStateJsonWrapper : LimitState, IJsonWrapper, IEquatable<LimitState>
     {
         /// <summary>
         /// This holds the raw JSON of a LimitState; the wrapper answers ToJson, Equals and

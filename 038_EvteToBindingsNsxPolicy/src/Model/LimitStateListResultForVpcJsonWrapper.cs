@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text for a single VPC entry; only ToJson, GetJson, Equals, GetHashCode and
     /// Validate are meant to be used.
     /// </summary>
-    public class LimitStateListResultForVpcJsonWrapper : LimitStateListResultForVpc, IJsonWrapper
+    public class LimitStateListResultForVpcJsonWrapper : LimitStateListResultForVpc, IJsonWrapper, IEquatable<LimitStateListResultForVpc>
     {
         private readonly string _jsonString;
 

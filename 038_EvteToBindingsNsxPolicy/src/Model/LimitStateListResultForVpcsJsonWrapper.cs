@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    public class LimitStateListResultForVpcsJsonWrapper : LimitStateListResultForVpcs, IJsonWrapper
+    public class LimitStateListResultForVpcsJsonWrapper : LimitStateListResultForVpcs, IJsonWrapper, IEquatable<LimitStateListResultForVpcs>
     {
         private readonly string _jsonString;
 

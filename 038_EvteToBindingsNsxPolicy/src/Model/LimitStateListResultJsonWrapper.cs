@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of parsed fields, so serialization, equality and hashing all
     /// work on that text rather than on properties.
     /// </summary>
-    public class LimitStateListResultJsonWrapper : LimitStateListResult, IJsonWrapper
+    public class LimitStateListResultJsonWrapper : LimitStateListResult, IJsonWrapper, IEquatable<LimitStateListResult>
     {
         private readonly string _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// the property does not adhere to any specific type.
     /// None of the properties are supported. 
     /// </summary>
-    public class LineChartPlotConfigurationJsonWrapper : LineChartPlotConfiguration, IJsonWrapper
+    public class LineChartPlotConfigurationJsonWrapper : LineChartPlotConfiguration, IJsonWrapper, IEquatable<LineChartPlotConfiguration>
     {
         /// <summary>
         /// The raw JSON stands in for the model. ToJson, GetJson, equality and hashing all work

@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Carries raw JSON text unchanged in place of a parsed list, so ToJson returns the text
     /// exactly as given.
     /// </summary>
-    public class ListAddressesJsonWrapper : ListAddresses, IJsonWrapper {
+    public class ListAddressesJsonWrapper : ListAddresses, IJsonWrapper, IEquatable<ListAddresses> {
         private readonly string _jsonString;
 
         public ListAddressesJsonWrapper(string jsonString) {

@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Wraps raw JSON text and gives it back unchanged from ToJson and GetJson, with no parsing.
     /// </summary>
-    public class ListDhcpManagedPortAllocationsJsonWrapper : ListDhcpManagedPortAllocations, IJsonWrapper {
+    public class ListDhcpManagedPortAllocationsJsonWrapper : ListDhcpManagedPortAllocations, IJsonWrapper, IEquatable<ListDhcpManagedPortAllocations> {
         private readonly string _jsonString;
 
         public ListDhcpManagedPortAllocationsJsonWrapper(string jsonString) {

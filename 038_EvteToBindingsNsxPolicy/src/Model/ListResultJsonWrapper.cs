@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps a raw JSON string as a ListResult so it can be passed where a ListResult is expected;
     /// ToJson returns the string unchanged and none of the typed properties can be read or written.
     /// </summary>
-    public class ListResultJsonWrapper : ListResult, IJsonWrapper
+    public class ListResultJsonWrapper : ListResult, IJsonWrapper, IEquatable<ListResult>
     {
         private readonly string _jsonString;
 

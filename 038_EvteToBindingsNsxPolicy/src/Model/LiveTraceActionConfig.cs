@@ -318,7 +318,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps a raw JSON string as a LiveTraceActionConfig; ToJson returns the string as given and
     /// the typed properties throw.
     /// </summary>
-    public class LiveTraceActionConfigJsonWrapper : LiveTraceActionConfig, IJsonWrapper
+    public class LiveTraceActionConfigJsonWrapper : LiveTraceActionConfig, IJsonWrapper, IEquatable<LiveTraceActionConfig>
     {
         private readonly string _jsonString;
 

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// LiveTraceConfigJsonWrapper
     /// </summary>
-    public partial class LiveTraceConfigJsonWrapper : LiveTraceConfig, IJsonWrapper
+    public partial class LiveTraceConfigJsonWrapper : LiveTraceConfig, IJsonWrapper, IEquatable<LiveTraceConfig>
     {
         private readonly string _jsonString;
 

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// LiveTraceConfigListResultJsonWrapper
     /// </summary>
-    public partial class LiveTraceConfigListResultJsonWrapper : LiveTraceConfigListResult, IJsonWrapper
+    public partial class LiveTraceConfigListResultJsonWrapper : LiveTraceConfigListResult, IJsonWrapper, IEquatable<LiveTraceConfigListResult>
     {
         private readonly string _jsonString;
 

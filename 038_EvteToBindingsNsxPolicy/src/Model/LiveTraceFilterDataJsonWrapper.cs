@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// LiveTraceFilterDataJsonWrapper
     /// </summary>
-    public partial class LiveTraceFilterDataJsonWrapper : LiveTraceFilterData, IJsonWrapper
+    public partial class LiveTraceFilterDataJsonWrapper : LiveTraceFilterData, IJsonWrapper, IEquatable<LiveTraceFilterData>
     {
         private readonly string _jsonString;
 

@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   }
 
   // Custom JSON wrapper for generic method handling
-  public class LiveTraceFilterInvalidInfoJsonWrapper : LiveTraceFilterInvalidInfo, IJsonWrapper
+  public class LiveTraceFilterInvalidInfoJsonWrapper : LiveTraceFilterInvalidInfo, IJsonWrapper, IEquatable<LiveTraceFilterInvalidInfo>
   {
     private readonly string _jsonString;
     /// <summary>

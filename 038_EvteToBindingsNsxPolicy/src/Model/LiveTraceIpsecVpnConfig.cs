@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   }
 
   // Custom JSON wrapper for generic method handling
-  public class LiveTraceIpsecVpnConfigJsonWrapper : LiveTraceIpsecVpnConfig, IJsonWrapper
+  public class LiveTraceIpsecVpnConfigJsonWrapper : LiveTraceIpsecVpnConfig, IJsonWrapper, IEquatable<LiveTraceIpsecVpnConfig>
   {
     private readonly string _jsonString;
     /// <summary>

@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   }
 
   // Custom JSON wrapper for generic method handling
-  public class LiveTraceListResultJsonWrapper : LiveTraceListResult, IJsonWrapper
+  public class LiveTraceListResultJsonWrapper : LiveTraceListResult, IJsonWrapper, IEquatable<LiveTraceListResult>
   {
     private readonly string _jsonString;
     /// <summary>

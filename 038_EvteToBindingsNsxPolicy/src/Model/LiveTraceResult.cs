@@ -335,7 +335,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A JSON wrapper class
     /// </summary>
-    public class LiveTraceResultJsonWrapper : LiveTraceResult, IJsonWrapper
+    public class LiveTraceResultJsonWrapper : LiveTraceResult, IJsonWrapper, IEquatable<LiveTraceResult>
     {
         /// <summary>
         /// This is the wrapped JSON text. Every wrapper operation that returns JSON hands back this

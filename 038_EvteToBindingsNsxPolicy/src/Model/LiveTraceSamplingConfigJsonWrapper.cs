@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Carries raw JSON text in place of a parsed LiveTraceSamplingConfig. ToJson returns the
     /// stored string unchanged, and the typed properties are not usable.
     /// </summary>
-    public class LiveTraceSamplingConfigJsonWrapper : LiveTraceSamplingConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class LiveTraceSamplingConfigJsonWrapper : LiveTraceSamplingConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<LiveTraceSamplingConfig>
     {
         private readonly string _jsonString;
 

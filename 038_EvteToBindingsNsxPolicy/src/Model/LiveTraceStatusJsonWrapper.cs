@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This should be primarily used internally for display output and debug purposes.
     /// Having object paradigm is useful for splitting large dataset of objects.
     /// </summary>
-    public class LiveTraceStatusJsonWrapper : LiveTraceStatus, IJsonWrapper {
+    public class LiveTraceStatusJsonWrapper : LiveTraceStatus, IJsonWrapper, IEquatable<LiveTraceStatus> {
         /// <summary>
         /// This holds raw JSON that is never parsed. All the typed members below throw instead of
         /// reading it.

@@ -370,7 +370,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A JSON wrapper class
     /// </summary>
-    public class LiveTracePacketGranularActionConfigJsonWrapper : LiveTracePacketGranularActionConfig, IJsonWrapper
+    public class LiveTracePacketGranularActionConfigJsonWrapper : LiveTracePacketGranularActionConfig, IJsonWrapper, IEquatable<LiveTracePacketGranularActionConfig>
     {
         /// <summary>
         /// This is the raw JSON text that the wrapper stands in for. It is returned unchanged by

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class is used as a wrapper class for Json string representing the object which has been rendered through just raw JSON strings
     /// </summary>
-    public class LocalEgressRoutingEntryJsonWrapper : LocalEgressRoutingEntry, IJsonWrapper
+    public class LocalEgressRoutingEntryJsonWrapper : LocalEgressRoutingEntry, IJsonWrapper, IEquatable<LocalEgressRoutingEntry>
     {
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds raw JSON text instead of parsed rates; ToJson, equality and hashing use only that
     /// text, and Validate yields no results.
     /// </summary>
-    public class LocalWorkloadsTransmittedReceivedMulticastPacketsJsonWrapper : LocalWorkloadsTransmittedReceivedMulticastPackets, IJsonWrapper {
+    public class LocalWorkloadsTransmittedReceivedMulticastPacketsJsonWrapper : LocalWorkloadsTransmittedReceivedMulticastPackets, IJsonWrapper, IEquatable<LocalWorkloadsTransmittedReceivedMulticastPackets> {
         private readonly string _jsonString;
 
         public LocalWorkloadsTransmittedReceivedMulticastPacketsJsonWrapper(string jsonString) {

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	/// <summary>
 	/// LocalWorkloadsTransmittedReceivedPacketsJsonWrapper
 	/// </summary>
-	public class LocalWorkloadsTransmittedReceivedPacketsJsonWrapper : LocalWorkloadsTransmittedReceivedPackets, IJsonWrapper {
+	public class LocalWorkloadsTransmittedReceivedPacketsJsonWrapper : LocalWorkloadsTransmittedReceivedPackets, IJsonWrapper, IEquatable<LocalWorkloadsTransmittedReceivedPackets> {
 		/// <summary>
 		/// Holds the exact text to send; no property of the base class is consulted for output.
 		/// </summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Represents locale services specific to a tier0 gateway
     /// </summary>
-    public class LocaleServicesJsonWrapper : LocaleServices, IJsonWrapper
+    public class LocaleServicesJsonWrapper : LocaleServices, IJsonWrapper, IEquatable<LocaleServices>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds raw JSON text in place of parsed fields; ToJson, equality and hashing all use that
     /// text, and Validate yields no results.
     /// </summary>
-    public class LocaleServicesListResultJsonWrapper : LocaleServicesListResult, IJsonWrapper {
+    public class LocaleServicesListResultJsonWrapper : LocaleServicesListResult, IJsonWrapper, IEquatable<LocaleServicesListResult> {
         private readonly string _jsonString;
 
         public LocaleServicesListResultJsonWrapper(string jsonString) {

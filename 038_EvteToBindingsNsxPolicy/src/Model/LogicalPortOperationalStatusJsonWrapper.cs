@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	/// <summary>
 	/// LogicalPortOperationalStatusJsonWrapper
 	/// </summary>
-	public class LogicalPortOperationalStatusJsonWrapper : LogicalPortOperationalStatus, IJsonWrapper {
+	public class LogicalPortOperationalStatusJsonWrapper : LogicalPortOperationalStatus, IJsonWrapper, IEquatable<LogicalPortOperationalStatus> {
 		private readonly string _jsonString;
 		/// <summary>
 		/// Status of the logical port

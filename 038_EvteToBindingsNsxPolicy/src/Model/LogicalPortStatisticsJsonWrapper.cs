@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text. Output, equality and hashing all work on that text and not on the typed
     /// properties.
     /// </summary>
-    public class LogicalPortStatisticsJsonWrapper : LogicalPortStatistics, IJsonWrapper
+    public class LogicalPortStatisticsJsonWrapper : LogicalPortStatistics, IJsonWrapper, IEquatable<LogicalPortStatistics>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// is expected; serialization, equality and hashing all work on the stored string, never on the
     /// counter fields.
     /// </summary>
-    public class LogicalRouterPortCountersJsonWrapper : LogicalRouterPortCounters, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class LogicalRouterPortCountersJsonWrapper : LogicalRouterPortCounters, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<LogicalRouterPortCounters>
     {
         /// <summary>
         /// Stored as given.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text as a LogicalRouterPortStatistics; ToJson, equality and hashing use only
     /// the stored string.
     /// </summary>
-    public class LogicalRouterPortStatisticsJsonWrapper : LogicalRouterPortStatistics, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class LogicalRouterPortStatisticsJsonWrapper : LogicalRouterPortStatistics, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<LogicalRouterPortStatistics>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// <summary>
   /// LogicalRouterStatusJsonWrapper JSON wrapper
   /// </summary>
-  public partial class LogicalRouterStatusJsonWrapper : LogicalRouterStatus, IJsonWrapper {
+  public partial class LogicalRouterStatusJsonWrapper : LogicalRouterStatus, IJsonWrapper, IEquatable<LogicalRouterStatus> {
     private readonly string _jsonString;
 
     public override LocaleOperationModeEnum? LocaleOperationMode {

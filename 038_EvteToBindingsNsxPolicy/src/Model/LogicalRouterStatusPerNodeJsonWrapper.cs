@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper to contain JSON returned by JSON serializer
     /// </summary>
-    public class LogicalRouterStatusPerNodeJsonWrapper : LogicalRouterStatusPerNode, IJsonWrapper
+    public class LogicalRouterStatusPerNodeJsonWrapper : LogicalRouterStatusPerNode, IJsonWrapper, IEquatable<LogicalRouterStatusPerNode>
     {
         /// <summary>
         /// Holds the JSON text exactly as given. ToJson, GetJson, Equals and GetHashCode all read

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper to contain JSON returned by JSON serializer
     /// </summary>
-    public class LogicalSwitchStatisticsJsonWrapper : LogicalSwitchStatistics, IJsonWrapper
+    public class LogicalSwitchStatisticsJsonWrapper : LogicalSwitchStatistics, IJsonWrapper, IEquatable<LogicalSwitchStatistics>
     {
         /// <summary>
         /// Holds the JSON text as given. It is the only state this class uses for output, equality

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Login Logout Event collection
     /// </summary>
-    public class LoginLogoutEventCollectionJsonWrapper: LoginLogoutEventCollection, IJsonWrapper
+    public class LoginLogoutEventCollectionJsonWrapper: LoginLogoutEventCollection, IJsonWrapper, IEquatable<LoginLogoutEventCollection>
     {
         /// <summary>
         /// Kept exactly as given; it is never parsed or checked, and it may be null.

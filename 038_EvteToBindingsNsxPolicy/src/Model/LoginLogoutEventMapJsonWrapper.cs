@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Login/Logout event which triggered
     /// </summary>
-    public class LoginLogoutEventMapJsonWrapper: LoginLogoutEventMap, IJsonWrapper
+    public class LoginLogoutEventMapJsonWrapper: LoginLogoutEventMap, IJsonWrapper, IEquatable<LoginLogoutEventMap>
     {
         /// <summary>
         /// Taken verbatim and returned as it is. None of the event fields are filled from it.

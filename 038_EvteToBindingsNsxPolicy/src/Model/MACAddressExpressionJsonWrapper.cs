@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper for MACAddressExpression
     /// </summary>
-    public  class MACAddressExpressionJsonWrapper : MACAddressExpression, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public  class MACAddressExpressionJsonWrapper : MACAddressExpression, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<MACAddressExpression>
     {
         /// <summary>
         /// JSON kept as given and returned as-is by ToJson.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     ///
     /// </summary>
     
-    public class MACAddressListJsonWrapper : MACAddressList, IJsonWrapper
+    public class MACAddressListJsonWrapper : MACAddressList, IJsonWrapper, IEquatable<MACAddressList>
     {
         /// <summary>
         /// The raw JSON text is kept as given and is the only state this wrapper uses; it is never

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper for MacAddressCsvListResult
     /// </summary>
-    public  class MacAddressCsvListResultJsonWrapper : MacAddressCsvListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public  class MacAddressCsvListResultJsonWrapper : MacAddressCsvListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<MacAddressCsvListResult>
     {
         /// <summary>
         /// Raw JSON returned as-is by ToJson; it is never parsed into the properties.

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// is ignored as the switching is handled by the VLAN underlay network.
     /// </summary>
     
-    public class MacDiscoveryProfileJsonWrapper : MacDiscoveryProfile, IJsonWrapper
+    public class MacDiscoveryProfileJsonWrapper : MacDiscoveryProfile, IJsonWrapper, IEquatable<MacDiscoveryProfile>
     {
         /// <summary>
         /// Holds the raw JSON that stands in for the whole profile; no typed field of the base is

@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A special class that is used to wrap unknown type values returned by the server for which there is no binding class
     /// </summary>
-    public class MacDiscoveryProfileListResultJsonWrapper : MacDiscoveryProfileListResult, IJsonWrapper
+    public class MacDiscoveryProfileListResultJsonWrapper : MacDiscoveryProfileListResult, IJsonWrapper, IEquatable<MacDiscoveryProfileListResult>
     {
         /// <summary>
         /// This string is the whole state of the wrapper. Equality, hashing and ToJson all work

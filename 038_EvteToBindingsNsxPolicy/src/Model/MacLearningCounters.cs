@@ -292,7 +292,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A special class that is used to wrap unknown type values returned by the server for which there is no binding class
     /// </summary>
-    public class MacLearningCountersJsonWrapper : MacLearningCounters, IJsonWrapper
+    public class MacLearningCountersJsonWrapper : MacLearningCounters, IJsonWrapper, IEquatable<MacLearningCounters>
     {
         /// <summary>
         /// This holds the raw server JSON. It is the only data that equality, hashing and ToJson

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a CSV record by holding its JSON text as given; ToJson, equality and hashing
     /// all work on that text, not on parsed fields.
     /// </summary>
-    public class MacTableCsvRecordJsonWrapper : MacTableCsvRecord, IJsonWrapper
+    public class MacTableCsvRecordJsonWrapper : MacTableCsvRecord, IJsonWrapper, IEquatable<MacTableCsvRecord>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a MacTableEntry by holding its JSON text as given. It uses only that text, and
     /// the hiding properties below throw if touched through this type.
     /// </summary>
-    public class MacTableEntryJsonWrapper : MacTableEntry, IJsonWrapper
+    public class MacTableEntryJsonWrapper : MacTableEntry, IJsonWrapper, IEquatable<MacTableEntry>
     {
         private readonly string _jsonString;
 

@@ -596,7 +596,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// only when the object is accessed through this type. Through a ManagedResource reference, the
     /// base getters run and return their defaults.
     /// </summary>
-    public class ManagedResourceJsonWrapper : ManagedResource, IJsonWrapper
+    public class ManagedResourceJsonWrapper : ManagedResource, IJsonWrapper, IEquatable<ManagedResource>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// <summary>
 	/// JsonWrapper for <see cref="ManagementConfig"/>
 	/// </summary>
-    public class ManagementConfigJsonWrapper : ManagementConfig, IJsonWrapper
+    public class ManagementConfigJsonWrapper : ManagementConfig, IJsonWrapper, IEquatable<ManagementConfig>
     {	
 		private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// <summary>
 	/// JsonWrapper for <see cref="ManagementInterfaceEndpointState"/>
 	/// </summary>
-    public class ManagementInterfaceEndpointStateJsonWrapper : ManagementInterfaceEndpointState, IJsonWrapper
+    public class ManagementInterfaceEndpointStateJsonWrapper : ManagementInterfaceEndpointState, IJsonWrapper, IEquatable<ManagementInterfaceEndpointState>
     {	
 		private readonly string _jsonString;
 

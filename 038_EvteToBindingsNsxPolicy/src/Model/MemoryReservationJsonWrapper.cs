@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// <summary>
 	/// JsonWrapper for <see cref="MemoryReservation"/>
 	/// </summary>
-    public class MemoryReservationJsonWrapper : MemoryReservation, IJsonWrapper
+    public class MemoryReservationJsonWrapper : MemoryReservation, IJsonWrapper, IEquatable<MemoryReservation>
     {	
 		private readonly string _jsonString;
 

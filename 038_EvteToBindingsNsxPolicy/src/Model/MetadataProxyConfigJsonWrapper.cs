@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of typed fields. Only ToJson, GetJson, equality and
     /// hashing are meaningful on it.
     /// </summary>
-    public class MetadataProxyConfigJsonWrapper : MetadataProxyConfig, IJsonWrapper
+    public class MetadataProxyConfigJsonWrapper : MetadataProxyConfig, IJsonWrapper, IEquatable<MetadataProxyConfig>
     {
         private readonly string _jsonString;
 

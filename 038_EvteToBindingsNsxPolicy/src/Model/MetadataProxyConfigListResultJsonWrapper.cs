@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Metadata proxy config list result
     /// </summary>
-    public class MetadataProxyConfigListResultJsonWrapper : MetadataProxyConfigListResult, IJsonWrapper
+    public class MetadataProxyConfigListResultJsonWrapper : MetadataProxyConfigListResult, IJsonWrapper, IEquatable<MetadataProxyConfigListResult>
     {       
         private readonly string _jsonString;
 

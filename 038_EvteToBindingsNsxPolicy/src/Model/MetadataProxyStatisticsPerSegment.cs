@@ -269,7 +269,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// Carries a raw JSON string in place of a typed object. ToJson, equality and hashing all work
 	/// on that string.
 	/// </summary>
-	public class MetadataProxyStatisticsPerSegmentJsonWrapper : MetadataProxyStatisticsPerSegment, IJsonWrapper
+	public class MetadataProxyStatisticsPerSegmentJsonWrapper : MetadataProxyStatisticsPerSegment, IJsonWrapper, IEquatable<MetadataProxyStatisticsPerSegment>
     {
         private readonly string _jsonString;
         public MetadataProxyStatisticsPerSegmentJsonWrapper(string jsonString) : base()

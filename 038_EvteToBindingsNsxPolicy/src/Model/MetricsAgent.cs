@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             __extensionData = extensionData;
         }
     }
-	public class MetricsAgentJsonWrapper : MetricsAgent, IJsonWrapper
+	public class MetricsAgentJsonWrapper : MetricsAgent, IJsonWrapper, IEquatable<MetricsAgent>
     {
         private readonly string _jsonString;
         public MetricsAgentJsonWrapper(string jsonString) : base()

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON wrapper object for MirrorStackStatusListResult.
     /// </summary>
-    public class MirrorStackStatusListResultJsonWrapper : MirrorStackStatusListResult, IJsonWrapper
+    public class MirrorStackStatusListResultJsonWrapper : MirrorStackStatusListResult, IJsonWrapper, System.IEquatable<MirrorStackStatusListResult>
     {
         /// <summary>
         /// The raw JSON text is kept exactly as received and is the only state this wrapper uses.

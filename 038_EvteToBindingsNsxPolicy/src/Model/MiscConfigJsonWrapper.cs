@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON wrapper object for MiscConfig.
     /// </summary>
-    public class MiscConfigJsonWrapper : MiscConfig, IJsonWrapper
+    public class MiscConfigJsonWrapper : MiscConfig, IJsonWrapper, System.IEquatable<MiscConfig>
     {
         /// <summary>
         /// The stored JSON text is the wrapper's only content; the typed ring size fields inherited

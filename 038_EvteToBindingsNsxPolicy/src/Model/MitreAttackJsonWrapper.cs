@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// MITRE Att&amp;ck details of IDPS signature
     /// </summary>
-    public class MitreAttackJsonWrapper : MitreAttack, IJsonWrapper
+    public class MitreAttackJsonWrapper : MitreAttack, IJsonWrapper, IEquatable<MitreAttack>
     {
         private readonly String _jsonString;
 

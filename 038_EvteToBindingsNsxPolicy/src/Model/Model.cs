@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Json wrapper.
     /// </summary>
-    public class GroupMemberTagsListJsonWrapper: GroupMemberTagsList, IJsonWrapper {
+    public class GroupMemberTagsListJsonWrapper: GroupMemberTagsList, IJsonWrapper, IEquatable<GroupMemberTagsList> {
         private readonly string _jsonString;
         public GroupMemberTagsListJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -609,7 +609,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Json wrapper.
     /// </summary>
-    public class GroupMemberTypeListResultJsonWrapper: GroupMemberTypeListResult, IJsonWrapper {
+    public class GroupMemberTypeListResultJsonWrapper: GroupMemberTypeListResult, IJsonWrapper, IEquatable<GroupMemberTypeListResult> {
         private readonly string _jsonString;
         public GroupMemberTypeListResultJsonWrapper(string jsonString) {
             _jsonString = jsonString;

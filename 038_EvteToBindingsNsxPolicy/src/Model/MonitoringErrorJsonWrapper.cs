@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Error faced during the introspection lifecycle.
     /// </summary>
-    public class MonitoringErrorJsonWrapper : MonitoringError, IJsonWrapper
+    public class MonitoringErrorJsonWrapper : MonitoringError, IJsonWrapper, IEquatable<MonitoringError>
     {
         private readonly String _jsonString;
 

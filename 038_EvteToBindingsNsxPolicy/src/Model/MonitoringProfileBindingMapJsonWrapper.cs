@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class is only used to wrap Json . Non of the properties are used in anyway.
     /// </summary>
-    public class MonitoringProfileBindingMapJsonWrapper : MonitoringProfileBindingMap, IJsonWrapper
+    public class MonitoringProfileBindingMapJsonWrapper : MonitoringProfileBindingMap, IJsonWrapper, IEquatable<MonitoringProfileBindingMap>
     {
         private readonly string _jsonString;
 

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class is only used to wrap Json . Non of the properties are used in anyway.
     /// </summary>
-    public class MpOspfExternalLinkStateJsonWrapper : MpOspfExternalLinkState, IJsonWrapper
+    public class MpOspfExternalLinkStateJsonWrapper : MpOspfExternalLinkState, IJsonWrapper, IEquatable<MpOspfExternalLinkState>
     {
         private readonly string _jsonString;
 

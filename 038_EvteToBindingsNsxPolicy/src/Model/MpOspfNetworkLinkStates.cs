@@ -304,7 +304,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Json class MpOspfNetworkLinkStatesJsonWrapper
     /// </summary>
-    public class MpOspfNetworkLinkStatesJsonWrapper : MpOspfNetworkLinkStates, IJsonWrapper {
+    public class MpOspfNetworkLinkStatesJsonWrapper : MpOspfNetworkLinkStates, IJsonWrapper, IEquatable<MpOspfNetworkLinkStates> {
         /// <summary>
         /// This is the raw JSON exactly as received. ToJson, GetJson, Equals and GetHashCode all
         /// depend on it, and it is never parsed.

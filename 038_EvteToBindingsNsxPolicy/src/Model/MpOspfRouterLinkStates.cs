@@ -317,7 +317,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Json class MpOspfRouterLinkStatesJsonWrapper
     /// </summary>
-    public class MpOspfRouterLinkStatesJsonWrapper : MpOspfRouterLinkStates, IJsonWrapper {
+    public class MpOspfRouterLinkStatesJsonWrapper : MpOspfRouterLinkStates, IJsonWrapper, IEquatable<MpOspfRouterLinkStates> {
         /// <summary>
         /// The unparsed JSON held by this wrapper. Every remaining member depends only on this
         /// text.

@@ -294,7 +294,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// A MpOspfSummaryLinkStates wrapper around JSON string
     /// </summary>
-    public class MpOspfSummaryLinkStatesJsonWrapper : MpOspfSummaryLinkStates, IJsonWrapper {
+    public class MpOspfSummaryLinkStatesJsonWrapper : MpOspfSummaryLinkStates, IJsonWrapper, IEquatable<MpOspfSummaryLinkStates> {
         private readonly string _jsonString;
 
         /// <summary>

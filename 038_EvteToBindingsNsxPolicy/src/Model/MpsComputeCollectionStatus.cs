@@ -339,7 +339,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// A MpsComputeCollectionStatus wrapper around JSON string
     /// </summary>
-    public class MpsComputeCollectionStatusJsonWrapper : MpsComputeCollectionStatus, IJsonWrapper {
+    public class MpsComputeCollectionStatusJsonWrapper : MpsComputeCollectionStatus, IJsonWrapper, IEquatable<MpsComputeCollectionStatus> {
         private readonly string _jsonString;
 
         /// <summary>

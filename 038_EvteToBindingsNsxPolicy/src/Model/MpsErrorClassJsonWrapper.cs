@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// Holds raw JSON text as received; the typed properties are hidden and throw, so only ToJson,
 	/// GetJson, Equals and GetHashCode are usable.
 	/// </summary>
-	public class MpsErrorClassJsonWrapper : MpsErrorClass, IJsonWrapper
+	public class MpsErrorClassJsonWrapper : MpsErrorClass, IJsonWrapper, IEquatable<MpsErrorClass>
 	{
 #pragma warning disable 414
 		private readonly string _jsonString;

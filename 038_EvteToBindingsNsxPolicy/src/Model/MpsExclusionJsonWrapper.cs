@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// Holds raw JSON text as received; ExclusionType and OsType are overridden to throw, while the
 	/// other properties only hide the base ones.
 	/// </summary>
-	public class MpsExclusionJsonWrapper : MpsExclusion, IJsonWrapper
+	public class MpsExclusionJsonWrapper : MpsExclusion, IJsonWrapper, IEquatable<MpsExclusion>
 	{
 #pragma warning disable 414
 		private readonly string _jsonString;

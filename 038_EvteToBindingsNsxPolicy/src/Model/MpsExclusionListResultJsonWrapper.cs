@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// in this object to support constructor injection of Json string so that users can add Json string directly
 	/// to request body without converting it into object.
 	/// </summary>
-    public class MpsExclusionListResultJsonWrapper : MpsExclusionListResult, IJsonWrapper
+    public class MpsExclusionListResultJsonWrapper : MpsExclusionListResult, IJsonWrapper, IEquatable<MpsExclusionListResult>
 	{
         /// <summary>
         /// JSON text supplied by the caller, returned as is by ToJson and GetJson; it is not parsed

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// in this object to support constructor injection of Json string so that users can add Json string directly
 	/// to request body without converting it into object.
 	/// </summary>
-    public class MpsOvfSpecJsonWrapper : MpsOvfSpec, IJsonWrapper
+    public class MpsOvfSpecJsonWrapper : MpsOvfSpec, IJsonWrapper, IEquatable<MpsOvfSpec>
 	{
         /// <summary>
         /// Caller-supplied JSON, used in place of serializing fields; it is not parsed or checked

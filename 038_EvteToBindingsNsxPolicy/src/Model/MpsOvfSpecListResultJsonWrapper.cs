@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for an MpsOvfSpecListResult whose JSON text is carried unchanged; serialization
     /// returns the stored text rather than building it from properties.
     /// </summary>
-    public class MpsOvfSpecListResultJsonWrapper : MpsOvfSpecListResult, IJsonWrapper
+    public class MpsOvfSpecListResultJsonWrapper : MpsOvfSpecListResult, IJsonWrapper, IEquatable<MpsOvfSpecListResult>
     {
         private readonly string _jsonString;
 

@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps raw JSON text for a pair; ToJson returns it exactly as given.
     /// </summary>
-    public class MpsSubClusterSvmPropertiesPairJsonWrapper : MpsSubClusterSvmPropertiesPair, IJsonWrapper
+    public class MpsSubClusterSvmPropertiesPairJsonWrapper : MpsSubClusterSvmPropertiesPair, IJsonWrapper, IEquatable<MpsSubClusterSvmPropertiesPair>
     {
         private readonly string _jsonString;
 

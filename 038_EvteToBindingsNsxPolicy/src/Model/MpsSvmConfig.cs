@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps raw JSON text for an SSH configuration and returns it unchanged from ToJson.
     /// </summary>
-    public class MpsSvmConfigJsonWrapper : MpsSvmConfig, IJsonWrapper
+    public class MpsSvmConfigJsonWrapper : MpsSvmConfig, IJsonWrapper, IEquatable<MpsSvmConfig>
     {
         private readonly string _jsonString;
 

@@ -333,7 +333,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// MpsSvmDeploymentSpec
     /// </summary>
-    public class MpsSvmDeploymentSpecJsonWrapper : MpsSvmDeploymentSpec, IJsonWrapper
+    public class MpsSvmDeploymentSpecJsonWrapper : MpsSvmDeploymentSpec, IJsonWrapper, IEquatable<MpsSvmDeploymentSpec>
     {
         /// <summary>
         /// This string is never checked for null or for valid JSON.

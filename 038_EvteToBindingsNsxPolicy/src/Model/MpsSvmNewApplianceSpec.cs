@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// MpsSvmNewApplianceSpec
     /// </summary>
-    public class MpsSvmNewApplianceSpecJsonWrapper : MpsSvmNewApplianceSpec, IJsonWrapper
+    public class MpsSvmNewApplianceSpecJsonWrapper : MpsSvmNewApplianceSpec, IJsonWrapper, IEquatable<MpsSvmNewApplianceSpec>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
  /// <summary>
  /// Json wrapper class used by DynamicConverter
  /// </summary>
- public class MpsSvmPropertiesJsonWrapper: MpsSvmProperties, IJsonWrapper {
+ public class MpsSvmPropertiesJsonWrapper: MpsSvmProperties, IJsonWrapper, IEquatable<MpsSvmProperties> {
 
   /// <summary>
   /// Holds the raw JSON text; all JSON output, equality and hashing use it instead of the inherited

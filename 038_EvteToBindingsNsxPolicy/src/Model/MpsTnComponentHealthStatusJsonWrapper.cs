@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
  /// <summary>
  /// Json wrapper class used by DynamicConverter
  /// </summary>
- public class MpsTnComponentHealthStatusJsonWrapper: MpsTnComponentHealthStatus, IJsonWrapper {
+ public class MpsTnComponentHealthStatusJsonWrapper: MpsTnComponentHealthStatus, IJsonWrapper, IEquatable<MpsTnComponentHealthStatus> {
 
   /// <summary>
   /// Holds the raw JSON text; all JSON output, equality and hashing use it.

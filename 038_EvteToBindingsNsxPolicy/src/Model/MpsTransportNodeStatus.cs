@@ -400,7 +400,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper class MpsTransportNodeStatus
     /// </summary>
-    public partial class MpsTransportNodeStatusJsonWrapper : MpsTransportNodeStatus, IJsonWrapper
+    public partial class MpsTransportNodeStatusJsonWrapper : MpsTransportNodeStatus, IJsonWrapper, IEquatable<MpsTransportNodeStatus>
     {
         private readonly string _jsonString;
 

@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Wraps a JSON string and hands it back unchanged. It does not parse the string or hold typed
     /// values.
     /// </summary>
-    public class MultiWidgetConfigurationJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.MultiWidgetConfiguration, IJsonWrapper {
+    public class MultiWidgetConfigurationJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.MultiWidgetConfiguration, IJsonWrapper, IEquatable<EvteTo.Bindings.Nsx.Policy.Model.MultiWidgetConfiguration> {
         private readonly string _jsonString;
 
         public MultiWidgetConfigurationJsonWrapper(string jsonString) {

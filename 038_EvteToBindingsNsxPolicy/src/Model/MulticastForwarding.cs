@@ -298,7 +298,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper class MulticastForwarding
     /// </summary>
-    public partial class MulticastForwardingJsonWrapper : MulticastForwarding, IJsonWrapper
+    public partial class MulticastForwardingJsonWrapper : MulticastForwarding, IJsonWrapper, IEquatable<MulticastForwarding>
     {
         private readonly string _jsonString;
 

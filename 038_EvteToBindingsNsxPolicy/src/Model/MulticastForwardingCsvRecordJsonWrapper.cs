@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds a raw JSON string and hands it back unchanged instead of serializing members.
     /// </summary>
-    public class MulticastForwardingCsvRecordJsonWrapper: MulticastForwardingCsvRecord, IJsonWrapper
+    public class MulticastForwardingCsvRecordJsonWrapper: MulticastForwardingCsvRecord, IJsonWrapper, IEquatable<MulticastForwardingCsvRecord>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps an unparsed JSON string. Serialization returns it verbatim.
     /// </summary>
-    public class MulticastForwardingInterfaceJsonWrapper: MulticastForwardingInterface, IJsonWrapper
+    public class MulticastForwardingInterfaceJsonWrapper: MulticastForwardingInterface, IJsonWrapper, IEquatable<MulticastForwardingInterface>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps a JSON string that is never parsed. ToJson and GetJson both return it as given.
     /// </summary>
-    public class MulticastForwardingPerEdgeJsonWrapper: MulticastForwardingPerEdge, IJsonWrapper
+    public class MulticastForwardingPerEdgeJsonWrapper: MulticastForwardingPerEdge, IJsonWrapper, IEquatable<MulticastForwardingPerEdge>
     {
         private readonly string _jsonString;
 

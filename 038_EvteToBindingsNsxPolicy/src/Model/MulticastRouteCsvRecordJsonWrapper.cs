@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries the raw JSON text of a CSV record in place of its parsed fields.
     /// </summary>
-    public class MulticastRouteCsvRecordJsonWrapper : MulticastRouteCsvRecord, IJsonWrapper
+    public class MulticastRouteCsvRecordJsonWrapper : MulticastRouteCsvRecord, IJsonWrapper, IEquatable<MulticastRouteCsvRecord>
     {
         readonly String _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a route by carrying its raw JSON text. The hidden properties throw, so callers
     /// must read the text through ToJson or GetJson instead.
     /// </summary>
-    public class MulticastRouteJsonWrapper : MulticastRoute, IJsonWrapper
+    public class MulticastRouteJsonWrapper : MulticastRoute, IJsonWrapper, IEquatable<MulticastRoute>
     {
         readonly String _jsonString;
 

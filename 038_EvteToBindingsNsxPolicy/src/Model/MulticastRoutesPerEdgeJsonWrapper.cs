@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Wraps a JSON string and hands it back unchanged. It does not parse the string or hold typed
     /// values.
     /// </summary>
-    public class MulticastRoutesPerEdgeJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.MulticastRoutesPerEdge, IJsonWrapper {
+    public class MulticastRoutesPerEdgeJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.MulticastRoutesPerEdge, IJsonWrapper, IEquatable<EvteTo.Bindings.Nsx.Policy.Model.MulticastRoutesPerEdge> {
         private readonly string _jsonString;
 
         public MulticastRoutesPerEdgeJsonWrapper(string jsonString) {

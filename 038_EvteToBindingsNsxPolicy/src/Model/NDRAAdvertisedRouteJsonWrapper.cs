@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// This subtype carries raw JSON text in place of typed fields; ToJson, Equals and GetHashCode
     /// all work from that text.
     /// </summary>
-    public class NDRAAdvertisedRouteJsonWrapper : NDRAAdvertisedRoute, IJsonWrapper
+    public class NDRAAdvertisedRouteJsonWrapper : NDRAAdvertisedRoute, IJsonWrapper, IEquatable<NDRAAdvertisedRoute>
     {
         private readonly String _jsonString;
 

@@ -309,7 +309,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ones, so code that goes through a NSXManagerDeploymentInfo reference still reaches the base
     /// getters and gets null rather than an exception.
     /// </summary>
-    public class NSXManagerDeploymentInfoJsonWrapper : NSXManagerDeploymentInfo, IJsonWrapper
+    public class NSXManagerDeploymentInfoJsonWrapper : NSXManagerDeploymentInfo, IJsonWrapper, IEquatable<NSXManagerDeploymentInfo>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of the parsed fields; the hidden properties throw, and
     /// ToJson, equality and hashing all work on the string.
     /// </summary>
-    public class NSXTConnectionInfoJsonWrapper : NSXTConnectionInfo, IJsonWrapper
+    public class NSXTConnectionInfoJsonWrapper : NSXTConnectionInfo, IJsonWrapper, IEquatable<NSXTConnectionInfo>
     {
 
         private readonly string _jsonString;

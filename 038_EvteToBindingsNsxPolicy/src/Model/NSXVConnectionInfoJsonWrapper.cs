@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// A pass-through for a preformatted connection body. Its ToJson output replaces normal
     /// serialization of the fields.
     /// </summary>
-    public class NSXVConnectionInfoJsonWrapper : NSXVConnectionInfo, IJsonWrapper
+    public class NSXVConnectionInfoJsonWrapper : NSXVConnectionInfo, IJsonWrapper, IEquatable<NSXVConnectionInfo>
     {
         private readonly string _jsonString;
         public NSXVConnectionInfoJsonWrapper(string jsonString)

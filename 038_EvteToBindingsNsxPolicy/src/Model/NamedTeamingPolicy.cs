@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Wraps a JSON string and hands it back unchanged. It does not parse the string or hold typed
     /// values.
     /// </summary>
-    public class NamedTeamingPolicyJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.NamedTeamingPolicy, IJsonWrapper {
+    public class NamedTeamingPolicyJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.NamedTeamingPolicy, IJsonWrapper, IEquatable<EvteTo.Bindings.Nsx.Policy.Model.NamedTeamingPolicy> {
         private readonly string _jsonString;
 
         public NamedTeamingPolicyJsonWrapper(string jsonString) {

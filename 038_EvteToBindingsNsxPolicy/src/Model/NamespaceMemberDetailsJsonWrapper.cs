@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON in place of typed fields, so it can pass where a NamespaceMemberDetails is
     /// expected without being parsed.
     /// </summary>
-    public class NamespaceMemberDetailsJsonWrapper : NamespaceMemberDetails, IJsonWrapper
+    public class NamespaceMemberDetailsJsonWrapper : NamespaceMemberDetails, IJsonWrapper, IEquatable<NamespaceMemberDetails>
     {
         private readonly string _jsonString;
         public NamespaceMemberDetailsJsonWrapper(string jsonString)

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Class which provides a wrapper for json string
     /// </summary>
-    public class NappRegistrationJsonWrapper : NappRegistration, IJsonWrapper
+    public class NappRegistrationJsonWrapper : NappRegistration, IJsonWrapper, IEquatable<NappRegistration>
     {
         /// <summary>
         /// Json string

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Class which provides a wrapper for json string
     /// </summary>
-    public class NappRegistrationListJsonWrapper : NappRegistrationList, IJsonWrapper
+    public class NappRegistrationListJsonWrapper : NappRegistrationList, IJsonWrapper, IEquatable<NappRegistrationList>
     {
         /// <summary>
         /// Json string

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This ensures that type of this object is never serialized.
     /// Class which provides a wrapper for json string
     /// </summary>
-    public class NatCountersJsonWrapper : NatCounters, IJsonWrapper
+    public class NatCountersJsonWrapper : NatCounters, IJsonWrapper, IEquatable<NatCounters>
     {
         /// <summary>
         /// Json string

@@ -345,7 +345,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Copy of NatServiceEntry which also saves the JSON representation. This class is used to optimize performance
     /// by not requiring any serialization/deserialization if the structure doesn't need to be accessed.
     /// </summary>
-    public class NatServiceEntryJsonWrapper : NatServiceEntry, IJsonWrapper
+    public class NatServiceEntryJsonWrapper : NatServiceEntry, IJsonWrapper, IEquatable<NatServiceEntry>
     {
         /// <summary>
         /// Keeps the raw JSON exactly as received; ToJson returns it without re-serializing.

@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Copy of NatStatisticsPerPolicyEdgeNode which also saves the JSON representation. This class is used to optimize performance
     /// by not requiring any serialization/deserialization if the structure doesn't need to be accessed.
     /// </summary>
-    public class NatStatisticsPerPolicyEdgeNodeJsonWrapper : NatStatisticsPerPolicyEdgeNode, IJsonWrapper
+    public class NatStatisticsPerPolicyEdgeNodeJsonWrapper : NatStatisticsPerPolicyEdgeNode, IJsonWrapper, IEquatable<NatStatisticsPerPolicyEdgeNode>
     {
         private readonly string _jsonString;
         public NatStatisticsPerPolicyEdgeNodeJsonWrapper(string jsonString)

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a NatStatisticsPerTransportNode when the JSON text must pass through
     /// unchanged; only the raw string matters.
     /// </summary>
-    public class NatStatisticsPerTransportNodeJsonWrapper : NatStatisticsPerTransportNode, IJsonWrapper
+    public class NatStatisticsPerTransportNodeJsonWrapper : NatStatisticsPerTransportNode, IJsonWrapper, IEquatable<NatStatisticsPerTransportNode>
     {
         private readonly string _jsonString;
 

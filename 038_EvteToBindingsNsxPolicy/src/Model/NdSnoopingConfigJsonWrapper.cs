@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// This subtype stands in for a config whose JSON is kept as text; only ToJson, GetJson, Equals
     /// and GetHashCode are meaningful.
     /// </summary>
-    public class NdSnoopingConfigJsonWrapper : NdSnoopingConfig, IJsonWrapper
+    public class NdSnoopingConfigJsonWrapper : NdSnoopingConfig, IJsonWrapper, IEquatable<NdSnoopingConfig>
     {
         private readonly String _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// JSON Wrapper to wrap Json strings and act as NeighborProperties Object
     /// </summary>
-    public class NeighborPropertiesJsonWrapper : NeighborProperties, IJsonWrapper
+    public class NeighborPropertiesJsonWrapper : NeighborProperties, IJsonWrapper, IEquatable<NeighborProperties>
     {
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// String Json representation of NestedExpression. Sets of expressions joined by a boolean OR (disjunctive normal form, DNF).  Note that an empty expression list and [[]] are functionally equivalent and are unanchored expressions that will match all consumers.
     /// </summary>
-    public class NestedExpressionJsonWrapper : NestedExpression, IJsonWrapper
+    public class NestedExpressionJsonWrapper : NestedExpression, IJsonWrapper, IEquatable<NestedExpression>
     {
         /// <summary>
         /// Holds the JSON text exactly as given; no parsing or checking happens, so malformed or

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// String Json representation of NestedServiceServiceEntry. Service entry defining service based on nested service.
     /// </summary>
-    public class NestedServiceServiceEntryJsonWrapper : NestedServiceServiceEntry, IJsonWrapper
+    public class NestedServiceServiceEntryJsonWrapper : NestedServiceServiceEntry, IJsonWrapper, IEquatable<NestedServiceServiceEntry>
     {
         /// <summary>
         /// Stores the given JSON text unchanged, and ToJson and GetJson return it exactly as given.

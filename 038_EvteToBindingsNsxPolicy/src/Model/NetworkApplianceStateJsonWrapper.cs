@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// String Json representation of NetworkApplianceState.
     /// </summary>
-    public class NetworkApplianceStateJsonWrapper : NetworkApplianceState, IJsonWrapper
+    public class NetworkApplianceStateJsonWrapper : NetworkApplianceState, IJsonWrapper, IEquatable<NetworkApplianceState>
     {
         /// <summary>
         /// Raw JSON kept as given; it is neither parsed nor validated.

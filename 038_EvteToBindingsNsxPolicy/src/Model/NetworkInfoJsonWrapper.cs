@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text in place of typed fields. Serialization, equality and hashing all work
     /// on that text.
     /// </summary>
-    public class NetworkInfoJsonWrapper: NetworkInfo, IJsonWrapper
+    public class NetworkInfoJsonWrapper: NetworkInfo, IJsonWrapper, IEquatable<NetworkInfo>
     {
         readonly string _jsonString;
 

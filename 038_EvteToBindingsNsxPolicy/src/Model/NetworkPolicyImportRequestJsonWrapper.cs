@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text for the import request. The typed properties are unusable through this
     /// type.
     /// </summary>
-    public class NetworkPolicyImportRequestJsonWrapper: NetworkPolicyImportRequest, IJsonWrapper
+    public class NetworkPolicyImportRequestJsonWrapper: NetworkPolicyImportRequest, IJsonWrapper, IEquatable<NetworkPolicyImportRequest>
     {
         readonly string _jsonString;
 

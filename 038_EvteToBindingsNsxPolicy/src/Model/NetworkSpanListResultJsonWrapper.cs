@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of typed fields. Serialization returns that text unchanged,
     /// and every typed property throws.
     /// </summary>
-    public class NetworkSpanListResultJsonWrapper : NetworkSpanListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class NetworkSpanListResultJsonWrapper : NetworkSpanListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<NetworkSpanListResult>
     {
         /// <summary>
         /// string value expected to be returned on access to getters in place of unsupported operation.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Raw JSON carrier for NewRole. Output is the stored string unchanged, and the typed
     /// properties throw.
     /// </summary>
-    public class NewRoleJsonWrapper : NewRole, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class NewRoleJsonWrapper : NewRole, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<NewRole>
     {
         /// <summary>
         /// string value expected to be returned on access to getters in place of unsupported operation.

@@ -373,7 +373,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
     /// <summary>
     ///   Represents Json Wrapper for data type  NicMetadata.   It can be used for below purposes   1. To create sddl types for methods that require it for value type  2. To perform Json Schema validation before request is sent out by binding
     /// </summary>
-    public class NicMetadataJsonWrapper : NicMetadata, IJsonWrapper {
+    public class NicMetadataJsonWrapper : NicMetadata, IJsonWrapper, IEquatable<NicMetadata> {
         
         private readonly string _jsonString;
         

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of parsed fields. ToJson, Equals and GetHashCode all work from
     /// that text alone.
     /// </summary>
-    public class NodeDetailsJsonWrapper : NodeDetails, IJsonWrapper
+    public class NodeDetailsJsonWrapper : NodeDetails, IJsonWrapper, IEquatable<NodeDetails>
     {
         /// <summary>
         /// This text is returned exactly as it was given to the constructor, never re-serialized.

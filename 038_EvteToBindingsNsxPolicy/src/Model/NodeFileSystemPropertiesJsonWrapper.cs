@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a JSON string and hands it back unchanged through ToJson and GetJson; the typed
     /// properties are not backed by it and throw when read or written.
     /// </summary>
-    public class NodeFileSystemPropertiesJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.NodeFileSystemProperties, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class NodeFileSystemPropertiesJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.NodeFileSystemProperties, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.Nsx.Policy.Model.NodeFileSystemProperties>
     {
         private readonly string _jsonString;
 

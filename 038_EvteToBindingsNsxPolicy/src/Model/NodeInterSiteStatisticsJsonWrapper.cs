@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a JSON string as given and hands it back unchanged from ToJson. Its data properties
     /// hide those of the base and always throw.
     /// </summary>
-    public class NodeInterSiteStatisticsJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.NodeInterSiteStatistics, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class NodeInterSiteStatisticsJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.NodeInterSiteStatistics, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.Nsx.Policy.Model.NodeInterSiteStatistics>
     {
 
         

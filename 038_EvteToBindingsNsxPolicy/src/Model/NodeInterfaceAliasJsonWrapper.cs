@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a JSON string and hands it back unchanged; none of its typed properties may be read or
     /// written.
     /// </summary>
-    public class NodeInterfaceAliasJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.NodeInterfaceAlias, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class NodeInterfaceAliasJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.NodeInterfaceAlias, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.Nsx.Policy.Model.NodeInterfaceAlias>
     {
         private readonly string _jsonString;
 

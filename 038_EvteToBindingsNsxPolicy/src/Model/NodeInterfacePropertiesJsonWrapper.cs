@@ -9,7 +9,7 @@ using Newtonsoft.Json;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 { 
     //Json wrapper for NodeInterfaceProperties
-    public class NodeInterfacePropertiesJsonWrapper : NodeInterfaceProperties, IJsonWrapper
+    public class NodeInterfacePropertiesJsonWrapper : NodeInterfaceProperties, IJsonWrapper, IEquatable<NodeInterfaceProperties>
     {
 
         /// <summary>

@@ -10,7 +10,7 @@ using Newtonsoft.Json;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 { 
     //Json wrapper for NodeInterfacePropertiesListResult
-    public class NodeInterfacePropertiesListResultJsonWrapper : NodeInterfacePropertiesListResult, IJsonWrapper
+    public class NodeInterfacePropertiesListResultJsonWrapper : NodeInterfacePropertiesListResult, IJsonWrapper, IEquatable<NodeInterfacePropertiesListResult>
     {
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a JSON string as given and hands it back unchanged from ToJson and GetJson. Every data
     /// property throws, so callers must read the text, not the fields.
     /// </summary>
-    public class NodeInterfaceStatisticsPropertiesJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.NodeInterfaceStatisticsProperties, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class NodeInterfaceStatisticsPropertiesJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.NodeInterfaceStatisticsProperties, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.Nsx.Policy.Model.NodeInterfaceStatisticsProperties>
     {
 
         /// <summary>

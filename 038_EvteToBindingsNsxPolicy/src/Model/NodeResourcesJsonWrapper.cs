@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class used to create NodeResources instance from Json string
     /// </summary>
-    public class NodeResourcesJsonWrapper : NodeResources, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class NodeResourcesJsonWrapper : NodeResources, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<NodeResources>
     {
         /// <summary>
         /// Holds the raw JSON exactly as supplied. The constructor neither parses nor checks it, so

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// NodeStatusPropertiesJsonWrapper
     /// </summary>
-    public class NodeStatusPropertiesJsonWrapper : NodeStatusProperties, IJsonWrapper {
+    public class NodeStatusPropertiesJsonWrapper : NodeStatusProperties, IJsonWrapper, IEquatable<NodeStatusProperties> {
         /// <summary>
         /// Holds the caller's JSON text exactly as given; ToJson, GetJson, Equals and GetHashCode
         /// all read from this one field and nothing else.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// NodeUserSettingsJsonWrapper
     /// </summary>
-    public class NodeUserSettingsJsonWrapper : NodeUserSettings, IJsonWrapper {
+    public class NodeUserSettingsJsonWrapper : NodeUserSettings, IJsonWrapper, IEquatable<NodeUserSettings> {
         /// <summary>
         /// The raw JSON text that is returned in place of any serialized properties.
         /// </summary>

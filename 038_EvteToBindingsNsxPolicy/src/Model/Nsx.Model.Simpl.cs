@@ -13,7 +13,7 @@ using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model{
-    public class IdfwSystemStatsJsonWrapper : IdfwSystemStats, IJsonWrapper
+    public class IdfwSystemStatsJsonWrapper : IdfwSystemStats, IJsonWrapper, IEquatable<IdfwSystemStats>
     {
         private readonly string _jsonString;
         /// <summary>
@@ -363,7 +363,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 }
 
 namespace EvteTo.Bindings.Nsx.Policy.Model{
-    public class IdfwTransportNodeConditionJsonWrapper : IdfwTransportNodeCondition, IJsonWrapper
+    public class IdfwTransportNodeConditionJsonWrapper : IdfwTransportNodeCondition, IJsonWrapper, IEquatable<IdfwTransportNodeCondition>
     {
         private readonly string _jsonString;
         /// <summary>
@@ -668,7 +668,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 }
 
 namespace EvteTo.Bindings.Nsx.Policy.Model{
-    public class IdfwTransportNodeStatusJsonWrapper : IdfwTransportNodeStatus, IJsonWrapper
+    public class IdfwTransportNodeStatusJsonWrapper : IdfwTransportNodeStatus, IJsonWrapper, IEquatable<IdfwTransportNodeStatus>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -227,7 +227,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text. The hidden properties throw only when reached through the wrapper's own
     /// type.
     /// </summary>
-    public class NsxRoleJsonWrapper : NsxRole, IJsonWrapper
+    public class NsxRoleJsonWrapper : NsxRole, IJsonWrapper, IEquatable<NsxRole>
     {
         private readonly string _jsonString;
 

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// The GetJson method on this object returns the Json string passed in constructor and is the only public method of consequence in the class.
     /// This is a used for deserializing expressions to avoid a circular dependency.
     /// </summary>
-    public class NsxTDNSForwarderStatisticsJsonWrapper : NsxTDNSForwarderStatistics, IJsonWrapper
+    public class NsxTDNSForwarderStatisticsJsonWrapper : NsxTDNSForwarderStatistics, IJsonWrapper, IEquatable<NsxTDNSForwarderStatistics>
     {
         /// <summary>
         /// Holds the server's JSON exactly as received; ToJson, GetJson, Equals and GetHashCode use

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JsonWrapper class is an extension of class NsxTDNSForwarderStatus and it is used to wrap Json string into this object. 
     /// </summary>
-    public class NsxTDNSForwarderStatusJsonWrapper : NsxTDNSForwarderStatus, IJsonWrapper
+    public class NsxTDNSForwarderStatusJsonWrapper : NsxTDNSForwarderStatus, IJsonWrapper, IEquatable<NsxTDNSForwarderStatus>
     {
         /// <exclude/>
         private readonly string _jsonString;

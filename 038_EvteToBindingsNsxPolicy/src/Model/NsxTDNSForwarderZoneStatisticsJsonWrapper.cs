@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JsonWrapper class is an extension of class NsxTDNSForwarderZoneStatistics and it is used to wrap Json string into this object. 
     /// </summary>
-    public class NsxTDNSForwarderZoneStatisticsJsonWrapper : NsxTDNSForwarderZoneStatistics, IJsonWrapper
+    public class NsxTDNSForwarderZoneStatisticsJsonWrapper : NsxTDNSForwarderZoneStatistics, IJsonWrapper, IEquatable<NsxTDNSForwarderZoneStatistics>
     {
         /// <exclude/>
         private readonly string _jsonString;

@@ -265,7 +265,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON wrapper for NsxTDnsQueryAnswer
     /// </summary>
-    public class NsxTDnsQueryAnswerJsonWrapper : NsxTDnsQueryAnswer, IJsonWrapper
+    public class NsxTDnsQueryAnswerJsonWrapper : NsxTDnsQueryAnswer, IJsonWrapper, IEquatable<NsxTDnsQueryAnswer>
     {
         /// <summary>
         /// The text is kept exactly as given, and every JSON-related member returns or compares

@@ -242,7 +242,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON wrapper for NsxTPerNodeUsedCacheStatistics
     /// </summary>
-    public class NsxTPerNodeUsedCacheStatisticsJsonWrapper : NsxTPerNodeUsedCacheStatistics, IJsonWrapper
+    public class NsxTPerNodeUsedCacheStatisticsJsonWrapper : NsxTPerNodeUsedCacheStatistics, IJsonWrapper, IEquatable<NsxTPerNodeUsedCacheStatistics>
     {
         /// <summary>
         /// This holds the caller's JSON text as is. All serialization and comparison on the wrapper

@@ -239,7 +239,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON wrapper for NsxTUpstreamServerStatistics
     /// </summary>
-    public class NsxTUpstreamServerStatisticsJsonWrapper : NsxTUpstreamServerStatistics, IJsonWrapper
+    public class NsxTUpstreamServerStatisticsJsonWrapper : NsxTUpstreamServerStatistics, IJsonWrapper, IEquatable<NsxTUpstreamServerStatistics>
     {
         /// <summary>
         /// This holds the caller's raw JSON. Serialization and comparison on the wrapper use only

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds an already-serialized JSON body in place of field values, so the text is passed
     /// through unchanged instead of being rebuilt from properties.
     /// </summary>
-    public class NsxTUpstreamServerStatisticsJsonWrapper : NsxTUpstreamServerStatistics, IJsonWrapper
+    public class NsxTUpstreamServerStatisticsJsonWrapper : NsxTUpstreamServerStatistics, IJsonWrapper, IEquatable<NsxTUpstreamServerStatistics>
     {
         private readonly string _jsonString;
         public NsxTUpstreamServerStatisticsJsonWrapper(string jsonString)

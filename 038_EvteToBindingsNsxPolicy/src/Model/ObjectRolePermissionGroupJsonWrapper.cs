@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// through unchanged. Every typed property throws; only ToJson, GetJson, Equals and GetHashCode
     /// read the stored string.
     /// </summary>
-    public class ObjectRolePermissionGroupJsonWrapper : ObjectRolePermissionGroup, IJsonWrapper
+    public class ObjectRolePermissionGroupJsonWrapper : ObjectRolePermissionGroup, IJsonWrapper, IEquatable<ObjectRolePermissionGroup>
     {
         /// <summary>
         /// Json string, wrapped by this class

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   /// Carries a raw JSON string for a role permission group list in place of parsed data. The typed
   /// members throw, and serialization returns the stored text unchanged.
   /// </summary>
-  public class ObjectRolePermissionGroupListResultJsonWrapper:ObjectRolePermissionGroupListResult,IJsonWrapper
+  public class ObjectRolePermissionGroupListResultJsonWrapper:ObjectRolePermissionGroupListResult,IJsonWrapper, IEquatable<ObjectRolePermissionGroupListResult>
   {
     /// <summary>
     /// Json string, wrapped by this class

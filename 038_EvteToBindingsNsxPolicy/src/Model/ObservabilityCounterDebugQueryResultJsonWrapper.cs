@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// ObservabilityCounterDebugQueryResult
     /// </summary>
-    public class ObservabilityCounterDebugQueryResultJsonWrapper : ObservabilityCounterDebugQueryResult, IJsonWrapper {
+    public class ObservabilityCounterDebugQueryResultJsonWrapper : ObservabilityCounterDebugQueryResult, IJsonWrapper, IEquatable<ObservabilityCounterDebugQueryResult> {
         /// <summary>
         /// Raw JSON text handed in at construction; it is returned unchanged and is the only state
         /// used for equality and hashing.

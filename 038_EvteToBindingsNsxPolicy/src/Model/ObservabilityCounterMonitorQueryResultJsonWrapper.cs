@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// ObservabilityCounterMonitorQueryResult
     /// </summary>
-    public class ObservabilityCounterMonitorQueryResultJsonWrapper : ObservabilityCounterMonitorQueryResult, IJsonWrapper {
+    public class ObservabilityCounterMonitorQueryResultJsonWrapper : ObservabilityCounterMonitorQueryResult, IJsonWrapper, IEquatable<ObservabilityCounterMonitorQueryResult> {
         /// <summary>
         /// The raw JSON text is the only state; ToJson, Equals and GetHashCode all work from it.
         /// </summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper for OdsDynamicRunbookInstance
     /// </summary>
-    public class OdsDynamicRunbookInstanceJsonWrapper : OdsDynamicRunbookInstance, IJsonWrapper
+    public class OdsDynamicRunbookInstanceJsonWrapper : OdsDynamicRunbookInstance, IJsonWrapper, IEquatable<OdsDynamicRunbookInstance>
     {
         /// <summary>
         /// Holds the raw JSON text as given; it is never parsed, so malformed or null text is kept

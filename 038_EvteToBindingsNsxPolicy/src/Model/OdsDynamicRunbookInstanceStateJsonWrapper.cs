@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper for OdsDynamicRunbookInstanceState
     /// </summary>
-    public class OdsDynamicRunbookInstanceStateJsonWrapper : OdsDynamicRunbookInstanceState, IJsonWrapper
+    public class OdsDynamicRunbookInstanceStateJsonWrapper : OdsDynamicRunbookInstanceState, IJsonWrapper, IEquatable<OdsDynamicRunbookInstanceState>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper for OdsDynamicRunbookListResult
     /// </summary>
-    public class OdsDynamicRunbookListResultJsonWrapper : OdsDynamicRunbookListResult, IJsonWrapper
+    public class OdsDynamicRunbookListResultJsonWrapper : OdsDynamicRunbookListResult, IJsonWrapper, IEquatable<OdsDynamicRunbookListResult>
     {
         private readonly string _jsonString;
 

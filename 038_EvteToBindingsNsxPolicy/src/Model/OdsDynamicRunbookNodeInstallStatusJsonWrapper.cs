@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Used only as method parameter to convey the model as a Json string
     /// Not used as a return type
     /// </summary>
-    public class OdsDynamicRunbookNodeInstallStatusJsonWrapper : OdsDynamicRunbookNodeInstallStatus, IJsonWrapper {
+    public class OdsDynamicRunbookNodeInstallStatusJsonWrapper : OdsDynamicRunbookNodeInstallStatus, IJsonWrapper, IEquatable<OdsDynamicRunbookNodeInstallStatus> {
 
         /// <summary>
         /// Json String

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 {
     #region EvtetoCustomSignature
     // custom json wrapper class to signify that content is not a json object but is pure json string
-    public class OdsDynamicdRunbookInstanceListResultJsonWrapper : OdsDynamicdRunbookInstanceListResult, IJsonWrapper
+    public class OdsDynamicdRunbookInstanceListResultJsonWrapper : OdsDynamicdRunbookInstanceListResult, IJsonWrapper, IEquatable<OdsDynamicdRunbookInstanceListResult>
     {
         private readonly string _jsonString;
 

@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// OdsRunbookArtifactStatus
     /// </summary>
-    public class OdsRunbookArtifactStatusJsonWrapper : OdsRunbookArtifactStatus, IJsonWrapper
+    public class OdsRunbookArtifactStatusJsonWrapper : OdsRunbookArtifactStatus, IJsonWrapper, System.IEquatable<OdsRunbookArtifactStatus>
     {
         /// <summary>
         /// Held verbatim; no property of the base class is filled from it.

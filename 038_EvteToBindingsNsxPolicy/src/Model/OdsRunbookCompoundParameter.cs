@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// OdsRunbookCompoundParameter
     /// </summary>
-    public class OdsRunbookCompoundParameterJsonWrapper : OdsRunbookCompoundParameter, IJsonWrapper
+    public class OdsRunbookCompoundParameterJsonWrapper : OdsRunbookCompoundParameter, IJsonWrapper, System.IEquatable<OdsRunbookCompoundParameter>
     {
         /// <summary>
         /// Kept as given; serialization never rebuilds it from properties.

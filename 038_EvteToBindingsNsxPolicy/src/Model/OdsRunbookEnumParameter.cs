@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// OdsRunbookEnumParameter
     /// </summary>
-    public class OdsRunbookEnumParameterJsonWrapper : OdsRunbookEnumParameter, IJsonWrapper
+    public class OdsRunbookEnumParameterJsonWrapper : OdsRunbookEnumParameter, IJsonWrapper, System.IEquatable<OdsRunbookEnumParameter>
     {
         /// <summary>
         /// Raw text kept unchanged for ToJson and equality.

@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of typed fields. The hidden properties throw, and ToJson,
     /// Equals and hashing all work on the stored text.
     /// </summary>
-    public class OdsRunbookHelpInfoJsonWrapper : OdsRunbookHelpInfo, IJsonWrapper
+    public class OdsRunbookHelpInfoJsonWrapper : OdsRunbookHelpInfo, IJsonWrapper, IEquatable<OdsRunbookHelpInfo>
     {
         private readonly string _jsonString;
         public OdsRunbookHelpInfoJsonWrapper(string jsonString)

@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text that has already been serialized. The parameter_type subtype converter
     /// inherited from the base never sees this text.
     /// </summary>
-    public class OdsRunbookIntegerParameterJsonWrapper : OdsRunbookIntegerParameter, IJsonWrapper
+    public class OdsRunbookIntegerParameterJsonWrapper : OdsRunbookIntegerParameter, IJsonWrapper, IEquatable<OdsRunbookIntegerParameter>
     {
         private readonly string _jsonString;
         public OdsRunbookIntegerParameterJsonWrapper(string jsonString)

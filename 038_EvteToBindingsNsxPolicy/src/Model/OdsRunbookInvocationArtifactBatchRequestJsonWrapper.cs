@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wrapper object to Json string for property 'InvocationPaths'. 
     /// 
     /// </summary>
-    public class OdsRunbookInvocationArtifactBatchRequestJsonWrapper : OdsRunbookInvocationArtifactBatchRequest, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class OdsRunbookInvocationArtifactBatchRequestJsonWrapper : OdsRunbookInvocationArtifactBatchRequest, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<OdsRunbookInvocationArtifactBatchRequest>
     {
         /// <summary>
         /// Holds the raw request JSON; this replaces the typed fields for serialization and

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wrapper object to Json string for property 'RunbookName'. 
     /// 
     /// </summary>
-    public class OdsRunbookInvocationJsonWrapper : OdsRunbookInvocation, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class OdsRunbookInvocationJsonWrapper : OdsRunbookInvocation, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<OdsRunbookInvocation>
     {
         /// <summary>
         /// Holds the caller's JSON text verbatim; ToJson, GetJson, equality and hashing all read

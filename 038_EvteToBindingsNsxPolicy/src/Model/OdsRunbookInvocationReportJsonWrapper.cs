@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON text in place of a parsed report, so the text can be passed on unchanged.
     /// Reading or setting any data property throws.
     /// </summary>
-    public class OdsRunbookInvocationReportJsonWrapper : OdsRunbookInvocationReport, IJsonWrapper
+    public class OdsRunbookInvocationReportJsonWrapper : OdsRunbookInvocationReport, IJsonWrapper, IEquatable<OdsRunbookInvocationReport>
     {
         private readonly string _jsonString;
 

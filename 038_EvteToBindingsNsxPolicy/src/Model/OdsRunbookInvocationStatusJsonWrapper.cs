@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// OdsRunbookInvocationStatusJsonWrapper
     /// </summary>
-    public class OdsRunbookInvocationStatusJsonWrapper : OdsRunbookInvocationStatus, IJsonWrapper
+    public class OdsRunbookInvocationStatusJsonWrapper : OdsRunbookInvocationStatus, IJsonWrapper, IEquatable<OdsRunbookInvocationStatus>
     {
         /// <summary>
         /// The raw JSON is held as given and never parsed; every member below works on this text

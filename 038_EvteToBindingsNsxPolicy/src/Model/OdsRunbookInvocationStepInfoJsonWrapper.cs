@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// OdsRunbookInvocationStepInfoJsonWrapper
     /// </summary>
-    public class OdsRunbookInvocationStepInfoJsonWrapper : OdsRunbookInvocationStepInfo, IJsonWrapper
+    public class OdsRunbookInvocationStepInfoJsonWrapper : OdsRunbookInvocationStepInfo, IJsonWrapper, IEquatable<OdsRunbookInvocationStepInfo>
     {
         private readonly string _jsonString;
 

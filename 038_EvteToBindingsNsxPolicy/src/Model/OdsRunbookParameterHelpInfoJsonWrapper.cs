@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// The class may look incomplete because it just implements all the OdsRunbookParameterHelpInfo methods 
     /// and returns the same jsonString whenever required. The class objects are not supposed to be created directly. The internal logic makes use of this class to interact with the SDK.
     /// </summary>
-    public class OdsRunbookParameterHelpInfoJsonWrapper : OdsRunbookParameterHelpInfo, IJsonWrapper
+    public class OdsRunbookParameterHelpInfoJsonWrapper : OdsRunbookParameterHelpInfo, IJsonWrapper, IEquatable<OdsRunbookParameterHelpInfo>
     {
         /// <summary>
         /// The jsonString for the required model

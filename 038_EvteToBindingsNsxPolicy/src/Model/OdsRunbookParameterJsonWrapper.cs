@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// OdsRunbookParameterJsonWrapper
     /// </summary>
-    public class OdsRunbookParameterJsonWrapper : OdsRunbookParameter, IJsonWrapper
+    public class OdsRunbookParameterJsonWrapper : OdsRunbookParameter, IJsonWrapper, IEquatable<OdsRunbookParameter>
     {
         private readonly string _jsonString;
 

@@ -391,7 +391,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This object is used when deserializing Json string. It contains all the properties of class `OdsRunbookSettingData` as well as json sting.
     /// </summary>
-    public class OdsRunbookSettingDataJsonWrapper: OdsRunbookSettingData, IJsonWrapper {
+    public class OdsRunbookSettingDataJsonWrapper: OdsRunbookSettingData, IJsonWrapper, IEquatable<OdsRunbookSettingData> {
         /// <summary>
         /// Holds the raw JSON text; ToJson, GetJson, equality and hashing all work on this string
         /// rather than on property values.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Represents a wrapper for Schema EvteTo.Bindings.Nsx.Policy.Model.OdsRunbookStringParameter used to pass Json string where unmarshalling is needed later
     /// at higher layer. This should occur behind the facade and should not be used by customer code directly.
     /// </summary>
-    public class OdsRunbookStringParameterJsonWrapper : OdsRunbookStringParameter, IJsonWrapper
+    public class OdsRunbookStringParameterJsonWrapper : OdsRunbookStringParameter, IJsonWrapper, IEquatable<OdsRunbookStringParameter>
     {
         #region Class Instance Data
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of an OdsRunbookVersion; the hiding Minor and Major properties
     /// throw on any access, so callers must use ToJson or GetJson.
     /// </summary>
-    public class OdsRunbookVersionJsonWrapper : OdsRunbookVersion, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class OdsRunbookVersionJsonWrapper : OdsRunbookVersion, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<OdsRunbookVersion>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of an OnboardingAttribute; every property throws, so only
     /// ToJson and GetJson give data.
     /// </summary>
-    public class OnboardingAttributeJsonWrapper : OnboardingAttribute, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class OnboardingAttributeJsonWrapper : OnboardingAttribute, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<OnboardingAttribute>
     {
         /// <summary>
         /// Overrides the virtual property, so even code typed as OnboardingAttribute throws,

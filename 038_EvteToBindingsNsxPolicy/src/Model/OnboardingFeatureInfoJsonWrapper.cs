@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of an OnboardingFeatureInfo; its hiding properties throw, so
     /// callers must use ToJson or GetJson.
     /// </summary>
-    public class OnboardingFeatureInfoJsonWrapper : OnboardingFeatureInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class OnboardingFeatureInfoJsonWrapper : OnboardingFeatureInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<OnboardingFeatureInfo>
     {
         private readonly string _jsonString;
 

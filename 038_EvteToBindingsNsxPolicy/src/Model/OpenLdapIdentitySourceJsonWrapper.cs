@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Keeps the server's JSON text exactly as received and returns it from ToJson in place of
     /// serializing properties.
     /// </summary>
-    public class OpenLdapIdentitySourceJsonWrapper : OpenLdapIdentitySource, IJsonWrapper
+    public class OpenLdapIdentitySourceJsonWrapper : OpenLdapIdentitySource, IJsonWrapper, IEquatable<OpenLdapIdentitySource>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Carries a server reply as raw JSON text; none of the typed properties are used.
     /// </summary>
-    public class OperationVerticalConfigJsonWrapper : OperationVerticalConfig, IJsonWrapper
+    public class OperationVerticalConfigJsonWrapper : OperationVerticalConfig, IJsonWrapper, IEquatable<OperationVerticalConfig>
     {
         private readonly string _jsonString;
 

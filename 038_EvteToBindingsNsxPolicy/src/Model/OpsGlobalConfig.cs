@@ -479,7 +479,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// </summary>
     public class OpsGlobalConfigJsonWrapper
         : OpsGlobalConfig
-        , IJsonWrapper
+        , IJsonWrapper, IEquatable<OpsGlobalConfig>
     {
         /// <summary>
         /// This holds the raw JSON exactly as given. It is never parsed, and the typed properties

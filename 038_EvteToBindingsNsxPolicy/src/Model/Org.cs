@@ -245,7 +245,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// </summary>
     public class OrgJsonWrapper
         : Org
-        , IJsonWrapper
+        , IJsonWrapper, IEquatable<Org>
     {
         private readonly string _jsonString;
 

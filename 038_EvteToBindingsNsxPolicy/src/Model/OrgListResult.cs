@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This class serves as JSON wrapper for {@link OrgListResult}, in case the server side returns a JSON string which doesn't exist in the SDK.
     /// This object should not be constructed by any user other than the BindingsUtil.
     /// </summary>
-    public class OrgListResultJsonWrapper : OrgListResult, IJsonWrapper
+    public class OrgListResultJsonWrapper : OrgListResult, IJsonWrapper, IEquatable<OrgListResult>
     {
         private readonly string _jsonString;
 

@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This class serves as JSON wrapper for {@link OrgRoot}, in case the server side returns a JSON string which doesn't exist in the SDK.
     /// This object should not be constructed by any user other than the BindingsUtil.
     /// </summary>
-    public class OrgRootJsonWrapper : OrgRoot, IJsonWrapper
+    public class OrgRootJsonWrapper : OrgRoot, IJsonWrapper, IEquatable<OrgRoot>
     {
         private readonly string _jsonString;
 

@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This class serves as JSON wrapper for {@link OsInfo}, in case the server side returns a JSON string which doesn't exist in the SDK.
     /// This object should not be constructed by any user other than the BindingsUtil.
     /// </summary>
-    public class OsInfoJsonWrapper : OsInfo, IJsonWrapper
+    public class OsInfoJsonWrapper : OsInfo, IJsonWrapper, IEquatable<OsInfo>
     {
         private readonly string _jsonString;
 

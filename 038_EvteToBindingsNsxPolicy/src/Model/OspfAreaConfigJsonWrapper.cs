@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Container for OSPF area configuration parameters. Specify the &#x27;area_id&#x27; to update an existing OSPF area definition. Otherwise, omit the  &#x27;area_id&#x27; to create a new OSPF area.
     /// </summary>
     
-    public class OspfAreaConfigJsonWrapper : OspfAreaConfig, IJsonWrapper
+    public class OspfAreaConfigJsonWrapper : OspfAreaConfig, IJsonWrapper, IEquatable<OspfAreaConfig>
     {
         /// <summary>
         /// The raw JSON text is the wrapper's whole state; serialization, equality and hashing all

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// OspfAreaConfig list result.
     /// </summary>
     
-    public class OspfAreaConfigListResultJsonWrapper : OspfAreaConfigListResult, IJsonWrapper
+    public class OspfAreaConfigListResultJsonWrapper : OspfAreaConfigListResult, IJsonWrapper, IEquatable<OspfAreaConfigListResult>
     {
         /// <summary>
         /// The raw JSON text stands in for the whole list result.

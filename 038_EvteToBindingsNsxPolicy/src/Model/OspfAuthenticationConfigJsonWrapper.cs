@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of typed values. Its property accessors throw, and ToJson
     /// returns the stored text.
     /// </summary>
-    public class OspfAuthenticationConfigJsonWrapper : OspfAuthenticationConfig, IJsonWrapper
+    public class OspfAuthenticationConfigJsonWrapper : OspfAuthenticationConfig, IJsonWrapper, IEquatable<OspfAuthenticationConfig>
     {
         private readonly string _jsonString;
 

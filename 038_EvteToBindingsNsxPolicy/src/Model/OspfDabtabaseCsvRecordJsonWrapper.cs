@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps raw JSON text for a CSV record; nothing is parsed.
     /// </summary>
-    public class OspfDabtabaseCsvRecordJsonWrapper : OspfDabtabaseCsvRecord, IJsonWrapper
+    public class OspfDabtabaseCsvRecordJsonWrapper : OspfDabtabaseCsvRecord, IJsonWrapper, IEquatable<OspfDabtabaseCsvRecord>
     {
         private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a list result whose JSON text is already known. Only the stored text is
     /// returned, compared and hashed, so the inherited property values play no part.
     /// </summary>
-    public class OspfDatabaseListResultInCsvFormatJsonWrapper : OspfDatabaseListResultInCsvFormat, IJsonWrapper
+    public class OspfDatabaseListResultInCsvFormatJsonWrapper : OspfDatabaseListResultInCsvFormat, IJsonWrapper, IEquatable<OspfDatabaseListResultInCsvFormat>
     {
         private readonly string _jsonString;
 

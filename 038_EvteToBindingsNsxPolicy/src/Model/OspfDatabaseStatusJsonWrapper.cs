@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text for an OspfDatabaseStatus. The redeclared properties hide the base
     /// ones and throw, so only the text is usable.
     /// </summary>
-    public class OspfDatabaseStatusJsonWrapper : OspfDatabaseStatus, IJsonWrapper
+    public class OspfDatabaseStatusJsonWrapper : OspfDatabaseStatus, IJsonWrapper, IEquatable<OspfDatabaseStatus>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This is the json wrapper to wraps json string for OspfNeighbor. Use method GetJson to 
     /// retrieve the json string.
     /// </summary>
-    public class OspfNeighborJsonWrapper : OspfNeighbor, IJsonWrapper
+    public class OspfNeighborJsonWrapper : OspfNeighbor, IJsonWrapper, IEquatable<OspfNeighbor>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; ToJson, GetJson, Equals and GetHashCode all read

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This is the json wrapper to wraps json string for OspfNeighborStatus. Use method GetJson to 
     /// retrieve the json string.
     /// </summary>
-    public class OspfNeighborStatusJsonWrapper : OspfNeighborStatus, IJsonWrapper
+    public class OspfNeighborStatusJsonWrapper : OspfNeighborStatus, IJsonWrapper, IEquatable<OspfNeighborStatus>
     {
         /// <summary>
         /// Holds the raw JSON used for output, equality and hashing.

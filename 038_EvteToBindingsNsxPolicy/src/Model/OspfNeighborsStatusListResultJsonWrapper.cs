@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This is the json wrapper to wraps json string for OspfNeighborsStatusListResult. Use method GetJson to 
     /// retrieve the json string.
     /// </summary>
-    public class OspfNeighborsStatusListResultJsonWrapper : OspfNeighborsStatusListResult, IJsonWrapper
+    public class OspfNeighborsStatusListResultJsonWrapper : OspfNeighborsStatusListResult, IJsonWrapper, IEquatable<OspfNeighborsStatusListResult>
     {
         /// <summary>
         /// Holds the raw response text; every override below reads this and never the hidden typed

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds raw JSON text for the CSV-record model. Equality and hashing run on that text.
     /// </summary>
-    public class OspfRouteDetailsInCsvRecordJsonWrapper : OspfRouteDetailsInCsvRecord, IJsonWrapper
+    public class OspfRouteDetailsInCsvRecordJsonWrapper : OspfRouteDetailsInCsvRecord, IJsonWrapper, IEquatable<OspfRouteDetailsInCsvRecord>
     {
         /// <summary>
         /// Stored unchanged and may be null. GetHashCode then throws.

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of parsed fields. Serialization, equality and hashing all run
     /// on that text.
     /// </summary>
-    public class OspfRouteJsonWrapper : OspfRoute, IJsonWrapper
+    public class OspfRouteJsonWrapper : OspfRoute, IJsonWrapper, IEquatable<OspfRoute>
     {
         /// <summary>
         /// Stored as given.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// Holds a raw JSON response as given and answers serialisation, equality and hashing from
 		/// that text alone, without parsing it into the base model's fields.
 		/// </summary>
-		public class OspfRouteNextHopResultJsonWrapper : OspfRouteNextHopResult, IJsonWrapper
+		public class OspfRouteNextHopResultJsonWrapper : OspfRouteNextHopResult, IJsonWrapper, System.IEquatable<OspfRouteNextHopResult>
 	{
 		private readonly string _jsonString;
 

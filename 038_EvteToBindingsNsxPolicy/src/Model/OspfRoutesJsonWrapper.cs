@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// Holds a raw JSON routes response and answers serialisation, equality and hashing from
 		/// that text instead of the base model's fields.
 		/// </summary>
-		public class OspfRoutesJsonWrapper : OspfRoutes, IJsonWrapper
+		public class OspfRoutesJsonWrapper : OspfRoutes, IJsonWrapper, System.IEquatable<OspfRoutes>
 	{
 		private readonly string _jsonString;
 

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// JSON to be loaded into it. On the other hand, in general during deserialization
     /// you will be provideded an instance of the base class itself.
     /// </summary>
-    public class OspfRoutesListResultInCsvFormatJsonWrapper : OspfRoutesListResultInCsvFormat, IJsonWrapper
+    public class OspfRoutesListResultInCsvFormatJsonWrapper : OspfRoutesListResultInCsvFormat, IJsonWrapper, IEquatable<OspfRoutesListResultInCsvFormat>
     {
         /// <summary>
         /// This string is the only state. All inherited fields keep their defaults, so base-typed

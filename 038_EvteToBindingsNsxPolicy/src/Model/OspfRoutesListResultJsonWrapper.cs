@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// Carries a raw JSON paged result and answers serialisation, equality and hashing from
 		/// that text instead of parsing it.
 		/// </summary>
-		public class OspfRoutesListResultJsonWrapper : OspfRoutesListResult, IJsonWrapper
+		public class OspfRoutesListResultJsonWrapper : OspfRoutesListResult, IJsonWrapper, System.IEquatable<OspfRoutesListResult>
 	{
 		private readonly string _jsonString;
 

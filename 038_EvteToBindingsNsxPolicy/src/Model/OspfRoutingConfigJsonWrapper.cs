@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// JSON to be loaded into it. On the other hand, in general during deserialization
     /// you will be provideded an instance of the base class itself.
     /// </summary>
-    public class OspfRoutingConfigJsonWrapper : OspfRoutingConfig, IJsonWrapper
+    public class OspfRoutingConfigJsonWrapper : OspfRoutingConfig, IJsonWrapper, IEquatable<OspfRoutingConfig>
     {
         /// <summary>
         /// The raw JSON is the only state. The base fields and flags stay at their defaults.

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class wraps the json string representing the instance of this same class <seealso cref="OspfStatusInfo"/>, it's primarily used as the return type of the API call that needs to be handled in polymorphic way.
     /// </summary>
-    public class OspfStatusInfoJsonWrapper : OspfStatusInfo, IJsonWrapper
+    public class OspfStatusInfoJsonWrapper : OspfStatusInfo, IJsonWrapper, IEquatable<OspfStatusInfo>
     {
         /// <summary>
         /// The raw JSON reply as received; it is the sole state of this wrapper and is never

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class wraps the json string representing the instance of this same class <seealso cref="OspfSummaryAddressConfig"/>, it's primarily used as the return type of the API call that needs to be handled in polymorphic way.
     /// </summary>
-    public class OspfSummaryAddressConfigJsonWrapper : OspfSummaryAddressConfig, IJsonWrapper
+    public class OspfSummaryAddressConfigJsonWrapper : OspfSummaryAddressConfig, IJsonWrapper, IEquatable<OspfSummaryAddressConfig>
     {
         /// <summary>
         /// Raw JSON from the server, returned as is by ToJson and GetJson.

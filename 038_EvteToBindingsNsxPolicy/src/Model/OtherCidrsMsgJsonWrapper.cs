@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for the model when only a raw JSON string is at hand. Serializing, comparing and
     /// hashing all use that string, and the typed properties throw.
     /// </summary>
-    public class OtherCidrsMsgJsonWrapper : OtherCidrsMsg, IJsonWrapper
+    public class OtherCidrsMsgJsonWrapper : OtherCidrsMsg, IJsonWrapper, IEquatable<OtherCidrsMsg>
     {
         private readonly string _jsonString;
 

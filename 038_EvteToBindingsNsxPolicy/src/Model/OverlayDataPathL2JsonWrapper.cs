@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// hashing and validation all work on that string, and every shadowed property throws, so
     /// nothing can read or change its fields.
     /// </summary>
-    public class OverlayDataPathL2JsonWrapper : OverlayDataPathL2, IJsonWrapper
+    public class OverlayDataPathL2JsonWrapper : OverlayDataPathL2, IJsonWrapper, IEquatable<OverlayDataPathL2>
     {
 
         private readonly string _jsonString;

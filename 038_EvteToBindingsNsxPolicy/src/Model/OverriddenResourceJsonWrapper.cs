@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON for an OverriddenResource without parsing it. Its equality, hashing and
     /// validation work on the text, and its properties throw.
     /// </summary>
-    public class OverriddenResourceJsonWrapper : OverriddenResource, IJsonWrapper
+    public class OverriddenResourceJsonWrapper : OverriddenResource, IJsonWrapper, IEquatable<OverriddenResource>
     {
 
         private readonly string _jsonString;

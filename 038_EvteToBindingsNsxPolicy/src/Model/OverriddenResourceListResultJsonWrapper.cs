@@ -6,7 +6,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a list result whose JSON text is already known; the text is passed through as
     /// given instead of being rebuilt from properties.
     /// </summary>
-    public class OverriddenResourceListResultJsonWrapper : OverriddenResourceListResult, IJsonWrapper
+    public class OverriddenResourceListResultJsonWrapper : OverriddenResourceListResult, IJsonWrapper, System.IEquatable<OverriddenResourceListResult>
     {
         private readonly string _jsonString;
 

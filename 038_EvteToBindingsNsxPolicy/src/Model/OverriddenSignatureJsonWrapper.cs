@@ -5,7 +5,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries raw OverriddenSignature JSON unchanged; ToJson returns the text as given.
     /// </summary>
-    public class OverriddenSignatureJsonWrapper : OverriddenSignature, IJsonWrapper
+    public class OverriddenSignatureJsonWrapper : OverriddenSignature, IJsonWrapper, System.IEquatable<OverriddenSignature>
     {
         private readonly string _jsonString;
 

@@ -5,7 +5,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds request-parameter JSON text and returns it unchanged from ToJson and GetJson.
     /// </summary>
-    public class OverrideListRequestParametersJsonWrapper : OverrideListRequestParameters, IJsonWrapper
+    public class OverrideListRequestParametersJsonWrapper : OverrideListRequestParameters, IJsonWrapper, System.IEquatable<OverrideListRequestParameters>
     {
         private readonly string _jsonString;
 

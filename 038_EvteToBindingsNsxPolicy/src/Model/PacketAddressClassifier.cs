@@ -294,7 +294,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of typed fields. Serialization, equality and hashing all
     /// come from that string.
     /// </summary>
-    public class PacketAddressClassifierJsonWrapper : PacketAddressClassifier, IJsonWrapper
+    public class PacketAddressClassifierJsonWrapper : PacketAddressClassifier, IJsonWrapper, IEquatable<PacketAddressClassifier>
     {
         private readonly string _jsonString;
 

@@ -398,7 +398,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Packet data can be used to define a packet payload or fields
     /// </summary>
-    public class PacketDataJsonWrapper : PacketData, IJsonWrapper
+    public class PacketDataJsonWrapper : PacketData, IJsonWrapper, IEquatable<PacketData>
     {
         private readonly string _jsonString;
 

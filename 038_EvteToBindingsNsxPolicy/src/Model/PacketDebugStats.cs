@@ -336,7 +336,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// This type carries raw JSON text in place of typed values. ToJson and GetJson return that
     /// text unchanged, so it passes through without being parsed.
     /// </summary>
-    public class PacketDebugStatsJsonWrapper : PacketDebugStats, IJsonWrapper {
+    public class PacketDebugStatsJsonWrapper : PacketDebugStats, IJsonWrapper, IEquatable<PacketDebugStats> {
         private readonly string _jsonString;
 
         public PacketDebugStatsJsonWrapper(string jsonString)

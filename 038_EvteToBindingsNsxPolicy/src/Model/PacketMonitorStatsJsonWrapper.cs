@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A wrapper class for json string specific to PacketMonitorStats. This class is used to avoid the deserialization of the complete Json string.
     /// </summary>
-    public class PacketMonitorStatsJsonWrapper : PacketMonitorStats, IJsonWrapper  {
+    public class PacketMonitorStatsJsonWrapper : PacketMonitorStats, IJsonWrapper, IEquatable<PacketMonitorStats>  {
         /// <summary>
         /// Kept exactly as given and never parsed; equality, hashing and output all rest on this
         /// string.

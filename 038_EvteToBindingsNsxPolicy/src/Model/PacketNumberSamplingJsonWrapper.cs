@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// While deserializing JSON string, whenever the concrete (sub-) type is unknown, we simply wrap the JSON string in this object.
     /// </summary>
-    public class PacketNumberSamplingJsonWrapper : PacketNumberSampling, IJsonWrapper {
+    public class PacketNumberSamplingJsonWrapper : PacketNumberSampling, IJsonWrapper, IEquatable<PacketNumberSampling> {
         /// <summary>
         /// This is the raw JSON exactly as received. It is never parsed into the inherited fields,
         /// so those keep their defaults.

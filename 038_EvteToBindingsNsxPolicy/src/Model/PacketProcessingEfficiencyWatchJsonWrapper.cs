@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This is a wrapper class for serialized Json string used as a model type
     /// </summary>
     
-    public class PacketProcessingEfficiencyWatchJsonWrapper : PacketProcessingEfficiencyWatch, EvteTo.Binding.OpenApi.Model.IJsonWrapper  
+    public class PacketProcessingEfficiencyWatchJsonWrapper : PacketProcessingEfficiencyWatch, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PacketProcessingEfficiencyWatch>  
     { 
         /// <summary>
         /// Holds the JSON exactly as given, and the ToJson, GetJson, Equals and GetHashCode

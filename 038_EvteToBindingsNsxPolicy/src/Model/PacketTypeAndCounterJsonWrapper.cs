@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <remarks>
     /// The resource representation of a packet type and its counter
     /// </remarks>
-    public class PacketTypeAndCounterJsonWrapper : PacketTypeAndCounter, IJsonWrapper
+    public class PacketTypeAndCounterJsonWrapper : PacketTypeAndCounter, IJsonWrapper, IEquatable<PacketTypeAndCounter>
     {
         /// <summary>
         /// Held as given, never parsed or checked; all serialization and equality for this wrapper

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This is a wrapper class for serialized Json string used as a model type
     /// </summary>
     
-    public class PacketsDroppedBySecurityJsonWrapper : PacketsDroppedBySecurity, EvteTo.Binding.OpenApi.Model.IJsonWrapper  
+    public class PacketsDroppedBySecurityJsonWrapper : PacketsDroppedBySecurity, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PacketsDroppedBySecurity>  
     { 
         /// <summary>
         /// Holds the raw JSON as given. Serialisation, equality and hashing all work from this

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <remarks>
     /// PRP (IEC 62439-3) enabled/disabled configuration
     /// </remarks>
-    public class ParallelRedundancyProtJsonWrapper : ParallelRedundancyProt, IJsonWrapper
+    public class ParallelRedundancyProtJsonWrapper : ParallelRedundancyProt, IJsonWrapper, IEquatable<ParallelRedundancyProt>
     {
         /// <summary>
         /// Held as given and returned unchanged by ToJson and GetJson.

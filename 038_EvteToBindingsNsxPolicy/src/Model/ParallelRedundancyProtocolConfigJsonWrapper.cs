@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   /// <summary>
   /// Class that represents Json string
   /// </summary>
-  public class ParallelRedundancyProtocolConfigJsonWrapper : ParallelRedundancyProtocolConfig, IJsonWrapper
+  public class ParallelRedundancyProtocolConfigJsonWrapper : ParallelRedundancyProtocolConfig, IJsonWrapper, IEquatable<ParallelRedundancyProtocolConfig>
   {
     /// <summary>
     /// Held exactly as given and never parsed, so malformed JSON is only noticed by whoever reads

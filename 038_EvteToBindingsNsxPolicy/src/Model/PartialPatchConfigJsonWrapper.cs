@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   /// <summary>
   /// Class that represents Json string
   /// </summary>
-  public class PartialPatchConfigJsonWrapper : PartialPatchConfig, IJsonWrapper
+  public class PartialPatchConfigJsonWrapper : PartialPatchConfig, IJsonWrapper, IEquatable<PartialPatchConfig>
   {
     /// <summary>
     /// Held verbatim and never parsed or checked.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   /// <summary>
   /// Class that represents Json string
   /// </summary>
-  public class PatchResourcesJsonWrapper : PatchResources, IJsonWrapper
+  public class PatchResourcesJsonWrapper : PatchResources, IJsonWrapper, IEquatable<PatchResources>
   {
     /// <summary>
     /// Held verbatim; the typed members are never filled from it.

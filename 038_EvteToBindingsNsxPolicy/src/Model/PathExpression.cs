@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds ready JSON text and returns it unchanged; the typed properties are not populated and
     /// throw.
     /// </summary>
-    public class PathExpressionJsonWrapper : PathExpression, IJsonWrapper
+    public class PathExpressionJsonWrapper : PathExpression, IJsonWrapper, IEquatable<PathExpression>
     {
         private readonly string _jsonString;
 

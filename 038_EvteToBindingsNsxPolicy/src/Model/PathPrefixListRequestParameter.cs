@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries raw JSON text in place of typed values; ToJson returns that text verbatim.
     /// </summary>
-    public class PathPrefixListRequestParameterJsonWrapper : PathPrefixListRequestParameter, IJsonWrapper
+    public class PathPrefixListRequestParameterJsonWrapper : PathPrefixListRequestParameter, IJsonWrapper, IEquatable<PathPrefixListRequestParameter>
     {
         private readonly string _jsonString;
 

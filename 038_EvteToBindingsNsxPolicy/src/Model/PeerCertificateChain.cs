@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Returns the wrapped JSON text as is; both typed properties throw when reached through this
     /// type.
     /// </summary>
-    public class PeerCertificateChainJsonWrapper : PeerCertificateChain, IJsonWrapper
+    public class PeerCertificateChainJsonWrapper : PeerCertificateChain, IJsonWrapper, IEquatable<PeerCertificateChain>
     {
         private readonly string _jsonString;
 

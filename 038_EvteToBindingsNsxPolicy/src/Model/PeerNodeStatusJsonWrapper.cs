@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of parsed fields. Every field accessor throws, so callers
     /// must use ToJson or GetJson.
     /// </summary>
-    public class PeerNodeStatusJsonWrapper : PeerNodeStatus, Binding.IJsonWrapper
+    public class PeerNodeStatusJsonWrapper : PeerNodeStatus, Binding.IJsonWrapper, IEquatable<PeerNodeStatus>
     {
         private readonly string _jsonString;
 

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text. All field accessors throw, so only ToJson, GetJson, Equals and
     /// GetHashCode are usable.
     /// </summary>
-    public class PeerVirtualNetworkApplianceStatusJsonWrapper : PeerVirtualNetworkApplianceStatus, Binding.IJsonWrapper
+    public class PeerVirtualNetworkApplianceStatusJsonWrapper : PeerVirtualNetworkApplianceStatus, Binding.IJsonWrapper, IEquatable<PeerVirtualNetworkApplianceStatus>
     {
         private readonly string _jsonString;
 

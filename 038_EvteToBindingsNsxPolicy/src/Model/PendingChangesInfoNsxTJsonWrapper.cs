@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text in place of parsed fields. Serialization, equality and hashing all
     /// work on that text.
     /// </summary>
-    public class PendingChangesInfoNsxTJsonWrapper: PendingChangesInfoNsxT, IJsonWrapper
+    public class PendingChangesInfoNsxTJsonWrapper: PendingChangesInfoNsxT, IJsonWrapper, IEquatable<PendingChangesInfoNsxT>
     {
         
         private readonly string _jsonString;

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text in place of parsed fields. Serialization, equality and hashing all
     /// work on that text.
     /// </summary>
-    public class PerNodeDnsFailedQueriesJsonWrapper: PerNodeDnsFailedQueries, IJsonWrapper
+    public class PerNodeDnsFailedQueriesJsonWrapper: PerNodeDnsFailedQueries, IJsonWrapper, IEquatable<PerNodeDnsFailedQueries>
     {
         
         private readonly string _jsonString;

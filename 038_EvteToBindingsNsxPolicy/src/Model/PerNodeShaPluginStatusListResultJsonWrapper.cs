@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public partial class PerNodeShaPluginStatusListResultJsonWrapper : PerNodeShaPluginStatusListResult, IJsonWrapper
+    public partial class PerNodeShaPluginStatusListResultJsonWrapper : PerNodeShaPluginStatusListResult, IJsonWrapper, IEquatable<PerNodeShaPluginStatusListResult>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; ToJson, GetJson, Equals and GetHashCode all read

@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public partial class PerStepRestoreStatusJsonWrapper : PerStepRestoreStatus, IJsonWrapper
+    public partial class PerStepRestoreStatusJsonWrapper : PerStepRestoreStatus, IJsonWrapper, IEquatable<PerStepRestoreStatus>
     {
         /// <summary>
         /// The raw JSON for this status; equality and hashing use only this string, never the base

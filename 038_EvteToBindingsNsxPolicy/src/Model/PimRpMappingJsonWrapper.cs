@@ -10,7 +10,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public partial class PimRpMappingJsonWrapper : PimRpMapping, IJsonWrapper
+    public partial class PimRpMappingJsonWrapper : PimRpMapping, IJsonWrapper, IEquatable<PimRpMapping>
     {
         /// <summary>
         /// The raw JSON for the mapping; it is the only state the wrapper uses for output and

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a PimRpMappingsInCsvFormat by holding raw JSON text; the text is returned as
     /// given and never parsed.
     /// </summary>
-    public class PimRpMappingsInCsvFormatJsonWrapper : PimRpMappingsInCsvFormat, IJsonWrapper
+    public class PimRpMappingsInCsvFormatJsonWrapper : PimRpMappingsInCsvFormat, IJsonWrapper, IEquatable<PimRpMappingsInCsvFormat>
     {
         private readonly string _jsonString;
 

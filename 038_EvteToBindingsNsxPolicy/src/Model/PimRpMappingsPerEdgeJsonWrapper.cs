@@ -5,7 +5,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class PimRpMappingsPerEdgeJsonWrapper : PimRpMappingsPerEdge, IJsonWrapper
+    public class PimRpMappingsPerEdgeJsonWrapper : PimRpMappingsPerEdge, IJsonWrapper, IEquatable<PimRpMappingsPerEdge>
     {
         private readonly string _jsonString;
 

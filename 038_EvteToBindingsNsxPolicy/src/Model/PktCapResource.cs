@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Subclass that wraps Json string
     /// </summary>
-    public class PktCapResourceJsonWrapper: PktCapResource, IJsonWrapper {
+    public class PktCapResourceJsonWrapper: PktCapResource, IJsonWrapper, System.IEquatable<PktCapResource> {
 		private readonly string _jsonString;
 
         public PktCapResourceJsonWrapper(string jsonString) {

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// PktCapResultJsonWrapper wraps the PktCapResult object in a json string.
     /// </summary>
-    public class PktCapResultJsonWrapper : PktCapResult, IJsonWrapper
+    public class PktCapResultJsonWrapper : PktCapResult, IJsonWrapper, IEquatable<PktCapResult>
     {
         /// <summary>
         /// The JSON text is kept exactly as passed in and is never parsed. A null is accepted.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// PktCaptureOptionJsonWrapper wraps the PktCaptureOption object in a json string.
     /// </summary>
-    public class PktCaptureOptionJsonWrapper : PktCaptureOption, IJsonWrapper
+    public class PktCaptureOptionJsonWrapper : PktCaptureOption, IJsonWrapper, IEquatable<PktCaptureOption>
     {
         /// <summary>
         /// The JSON is stored as given, null included, and is never parsed or validated.

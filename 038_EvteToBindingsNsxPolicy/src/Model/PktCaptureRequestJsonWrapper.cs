@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text and stands in for a PktCaptureRequest; ToJson, GetJson, equality and
     /// hashing go through that text, while every data property throws.
     /// </summary>
-    public class PktCaptureRequestJsonWrapper : PktCaptureRequest, IJsonWrapper
+    public class PktCaptureRequestJsonWrapper : PktCaptureRequest, IJsonWrapper, IEquatable<PktCaptureRequest>
     {
         /// <summary>
         /// Stored as given, with no parsing or checking.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wrapper class for <see cref="PktCaptureSession" />. Because <see cref="PktCaptureSession" /> contains read-only properties, it cannot be deserialized using <see cref="Newtonsoft.Json.JsonConvert" />.<br />
     /// Use this wrapper to get an instance whose <see cref="ToJson"/> returns and <see cref="Object.Equals(Object)"/> is able to compare the json string that was wrapped.<br />
     /// </summary>
-    public class PktCaptureSessionJsonWrapper : PktCaptureSession, IJsonWrapper
+    public class PktCaptureSessionJsonWrapper : PktCaptureSession, IJsonWrapper, IEquatable<PktCaptureSession>
     {
         /// <summary>
         /// The JSON text exactly as received. It is used for ToJson, Equals and GetHashCode, and

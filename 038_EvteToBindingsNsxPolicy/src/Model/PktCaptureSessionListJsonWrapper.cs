@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Wrapper around json serialized string of PktCaptureSessionList
 
-    public class PktCaptureSessionListJsonWrapper : PktCaptureSessionList, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PktCaptureSessionListJsonWrapper : PktCaptureSessionList, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PktCaptureSessionList>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; ToJson, GetJson, Equals and GetHashCode all read

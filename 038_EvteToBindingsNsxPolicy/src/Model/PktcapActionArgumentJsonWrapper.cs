@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Stands in for a PktcapActionArgument by holding raw JSON text that is returned unchanged.
     /// </summary>
-    public class PktcapActionArgumentJsonWrapper : PktcapActionArgument, IJsonWrapper
+    public class PktcapActionArgumentJsonWrapper : PktcapActionArgument, IJsonWrapper, IEquatable<PktcapActionArgument>
     {
         private readonly string _jsonString;
 

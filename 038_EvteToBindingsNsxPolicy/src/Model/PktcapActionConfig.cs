@@ -217,7 +217,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Subclass that wraps Json string
     /// </summary>
-    public class PktcapActionConfigJsonWrapper: PktcapActionConfig, IJsonWrapper {
+    public class PktcapActionConfigJsonWrapper: PktcapActionConfig, IJsonWrapper, System.IEquatable<PktcapActionConfig> {
 		private readonly string _jsonString;
 
 		public PktcapActionConfigJsonWrapper(string jsonString) {

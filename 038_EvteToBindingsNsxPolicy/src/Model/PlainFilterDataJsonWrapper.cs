@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Wrapper around json serialized string of PlainFilterData
 
-    public class PlainFilterDataJsonWrapper : PlainFilterData, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PlainFilterDataJsonWrapper : PlainFilterData, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PlainFilterData>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; ToJson, GetJson, Equals and GetHashCode all read

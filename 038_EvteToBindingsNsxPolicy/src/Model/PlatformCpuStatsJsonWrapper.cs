@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a PlatformCpuStats whose JSON is already known, so the raw text can be passed
     /// along as the model without being parsed into properties.
     /// </summary>
-    public class PlatformCpuStatsJsonWrapper : PlatformCpuStats, IJsonWrapper
+    public class PlatformCpuStatsJsonWrapper : PlatformCpuStats, IJsonWrapper, System.IEquatable<PlatformCpuStats>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps a raw JSON string so it can be used wherever PlatformCpuUsageDebugStats is expected,
     /// without deserializing it.
     /// </summary>
-    public class PlatformCpuUsageDebugStatsJsonWrapper : PlatformCpuUsageDebugStats, IJsonWrapper
+    public class PlatformCpuUsageDebugStatsJsonWrapper : PlatformCpuUsageDebugStats, IJsonWrapper, System.IEquatable<PlatformCpuUsageDebugStats>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a ready-made JSON string in place of a populated model, so the text is passed
     /// through as is instead of being rebuilt from properties.
     /// </summary>
-    public class PlatformCpuUsageMonitorStatsJsonWrapper : PlatformCpuUsageMonitorStats, IJsonWrapper
+    public class PlatformCpuUsageMonitorStatsJsonWrapper : PlatformCpuUsageMonitorStats, IJsonWrapper, IEquatable<PlatformCpuUsageMonitorStats>
     {
         private readonly string _jsonString;
         public PlatformCpuUsageMonitorStatsJsonWrapper(string jsonString)

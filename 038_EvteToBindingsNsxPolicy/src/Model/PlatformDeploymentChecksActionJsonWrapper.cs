@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text for a checks action; inherited setters are never called, so the base
     /// class writes nothing of its own.
     /// </summary>
-    public class PlatformDeploymentChecksActionJsonWrapper : PlatformDeploymentChecksAction, IJsonWrapper
+    public class PlatformDeploymentChecksActionJsonWrapper : PlatformDeploymentChecksAction, IJsonWrapper, IEquatable<PlatformDeploymentChecksAction>
     {
         private readonly string _jsonString;
         public PlatformDeploymentChecksActionJsonWrapper(string jsonString)

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps raw JSON text for a deployment config, and every property read or write throws.
     /// </summary>
-    public class PlatformDeploymentConfigJsonWrapper : PlatformDeploymentConfig, IJsonWrapper
+    public class PlatformDeploymentConfigJsonWrapper : PlatformDeploymentConfig, IJsonWrapper, IEquatable<PlatformDeploymentConfig>
     {
         private readonly string _jsonString;
         /// <summary>

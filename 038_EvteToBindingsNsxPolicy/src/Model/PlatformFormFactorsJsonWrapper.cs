@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a JSON string unchanged in place of a parsed PlatformFormFactors. Serialization,
     /// equality and hashing all work on that text.
     /// </summary>
-    public class PlatformFormFactorsJsonWrapper : PlatformFormFactors, IJsonWrapper
+    public class PlatformFormFactorsJsonWrapper : PlatformFormFactors, IJsonWrapper, IEquatable<PlatformFormFactors>
     {
         private readonly string _jsonString;
 

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Json wrapper for PlatformNetworkThreadCpuStats
     /// </summary>
-    public class PlatformNetworkThreadCpuStatsJsonWrapper : PlatformNetworkThreadCpuStats, IJsonWrapper {
+    public class PlatformNetworkThreadCpuStatsJsonWrapper : PlatformNetworkThreadCpuStats, IJsonWrapper, IEquatable<PlatformNetworkThreadCpuStats> {
         
         /// <summary>
         /// The raw JSON text is stored as given and never parsed, so malformed or null text is only

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Json wrapper for PlatformPacketStats
     /// </summary>
-    public class PlatformPacketStatsJsonWrapper : PlatformPacketStats, IJsonWrapper {
+    public class PlatformPacketStatsJsonWrapper : PlatformPacketStats, IJsonWrapper, IEquatable<PlatformPacketStats> {
         
         /// <summary>
         /// The raw JSON text is stored as given and never parsed.

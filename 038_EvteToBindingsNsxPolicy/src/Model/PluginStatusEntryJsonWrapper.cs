@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// DO NOT USE THIS CLASS DIRECTLY - it is only used for deserialization. 
     /// For all other purproses use base class PluginStatusEntry.  
     /// </summary>
-    public class PluginStatusEntryJsonWrapper : PluginStatusEntry, IJsonWrapper
+    public class PluginStatusEntryJsonWrapper : PluginStatusEntry, IJsonWrapper, IEquatable<PluginStatusEntry>
     {
         // Exists only for deserialization.
         private readonly string _jsonString;

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// DO NOT USE THIS CLASS DIRECTLY - it is only used for deserialization. 
     /// For all other purproses use base class PmaasCompatibilityCheckListResult.  
     /// </summary>
-    public class PmaasCompatibilityCheckListResultJsonWrapper : PmaasCompatibilityCheckListResult, IJsonWrapper
+    public class PmaasCompatibilityCheckListResultJsonWrapper : PmaasCompatibilityCheckListResult, IJsonWrapper, IEquatable<PmaasCompatibilityCheckListResult>
     {
         // Exists only for deserialization.
         private readonly string _jsonString;

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// DO NOT USE THIS CLASS DIRECTLY - it is only used for deserialization. 
     /// For all other purproses use base class PmaasCompatibilityCheckResult.  
     /// </summary>
-    public class PmaasCompatibilityCheckResultJsonWrapper : PmaasCompatibilityCheckResult, IJsonWrapper
+    public class PmaasCompatibilityCheckResultJsonWrapper : PmaasCompatibilityCheckResult, IJsonWrapper, IEquatable<PmaasCompatibilityCheckResult>
     {
         // Exists only for deserialization.
         private readonly string _jsonString;

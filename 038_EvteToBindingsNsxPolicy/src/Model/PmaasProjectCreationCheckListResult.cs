@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Response body for a listing a set of Items.    Example response:    &#x60;&#x60;&#x60;JSON    {     \&quot;result_count\&quot;: 3,      \&quot;sort_by\&quot;: \&quot;id\&quot;,      \&quot;sort_ascending\&quot;: true,      \&quot;cursor\&quot;: \&quot;10ca9dc855ea4a1489a1b9b\&quot;,      \&quot;results\&quot;: [       { \&quot;id\&quot;: \&quot;foo\&quot;, \&quot;description\&quot;: \&quot;Foo\&quot; },       { \&quot;id\&quot;: \&quot;bar\&quot;, \&quot;description\&quot;: \&quot;Bar\&quot; },       { \&quot;id\&quot;: \&quot;baz\&quot;, \&quot;description\&quot;: \&quot;Baz\&quot; }      ]     }    &#x60;&#x60;&#x60;
     /// </summary>
-    public class PmaasProjectCreationCheckListResultJsonWrapper : PmaasProjectCreationCheckListResult, IJsonWrapper
+    public class PmaasProjectCreationCheckListResultJsonWrapper : PmaasProjectCreationCheckListResult, IJsonWrapper, IEquatable<PmaasProjectCreationCheckListResult>
     {
         /// <summary>
         /// Raw JSON kept as given; it is never parsed or checked.

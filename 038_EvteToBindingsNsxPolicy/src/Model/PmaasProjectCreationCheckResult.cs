@@ -376,7 +376,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Project Onboarding check result.
     /// </summary>
-    public class PmaasProjectCreationCheckResultJsonWrapper : PmaasProjectCreationCheckResult, IJsonWrapper
+    public class PmaasProjectCreationCheckResultJsonWrapper : PmaasProjectCreationCheckResult, IJsonWrapper, IEquatable<PmaasProjectCreationCheckResult>
     {
         /// <summary>
         /// Raw JSON as given; never parsed, so none of the properties below hold values.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of parsed fields; the typed properties throw, so callers must
     /// use ToJson or GetJson.
     /// </summary>
-    public class PmaasSiteOffBoardingStatusJsonWrapper : PmaasSiteOffBoardingStatus, IJsonWrapper
+    public class PmaasSiteOffBoardingStatusJsonWrapper : PmaasSiteOffBoardingStatus, IJsonWrapper, IEquatable<PmaasSiteOffBoardingStatus>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Stands in for a Pnic when only the raw JSON is held; the typed properties throw on access.
     /// </summary>
-    public class PnicJsonWrapper : Pnic, IJsonWrapper
+    public class PnicJsonWrapper : Pnic, IJsonWrapper, IEquatable<Pnic>
     {
         private readonly string _jsonString;
 

@@ -412,7 +412,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// PnicsTransmittedReceivedPackets reference still reaches the base virtual properties, which
     /// return null.
     /// </summary>
-    public class PnicsTransmittedReceivedPacketsJsonWrapper : PnicsTransmittedReceivedPackets, IJsonWrapper
+    public class PnicsTransmittedReceivedPacketsJsonWrapper : PnicsTransmittedReceivedPackets, IJsonWrapper, IEquatable<PnicsTransmittedReceivedPackets>
     {
         private readonly string _jsonString;
 

@@ -427,7 +427,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// properties throw. Accessed through a PointDefinition reference, the base virtual properties
     /// run and return their unset values.
     /// </summary>
-    public class PointDefinitionJsonWrapper : PointDefinition, IJsonWrapper
+    public class PointDefinitionJsonWrapper : PointDefinition, IJsonWrapper, IEquatable<PointDefinition>
     {
         private readonly string _jsonString;
 

@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   /// Holds a JSON string as it was received and stands in for the model without parsing it. Its
   /// ToJson returns that text unchanged.
   /// </summary>
-  public class PolicyVpcSecurityPoliciesChildrenAlarmJsonWrapper : PolicyVpcSecurityPoliciesChildrenAlarm, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+  public class PolicyVpcSecurityPoliciesChildrenAlarmJsonWrapper : PolicyVpcSecurityPoliciesChildrenAlarm, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<PolicyVpcSecurityPoliciesChildrenAlarm>
   {
     private readonly string _jsonString;
 
@@ -499,7 +499,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       this.__extensionData = extensionData;
     }
   }
-  public class PolicyVpcSubnetAlarmJsonWrapper : PolicyVpcSubnetAlarm, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+  public class PolicyVpcSubnetAlarmJsonWrapper : PolicyVpcSubnetAlarm, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<PolicyVpcSubnetAlarm>
   {
     private readonly string _jsonString;
 
@@ -767,7 +767,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       this.__extensionData = extensionData;
     }
   }
-  public class PolicyVpcSubnetChildrenAlarmJsonWrapper : PolicyVpcSubnetChildrenAlarm, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+  public class PolicyVpcSubnetChildrenAlarmJsonWrapper : PolicyVpcSubnetChildrenAlarm, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<PolicyVpcSubnetChildrenAlarm>
   {
     private readonly string _jsonString;
 

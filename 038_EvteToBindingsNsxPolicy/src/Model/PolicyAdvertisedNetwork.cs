@@ -217,7 +217,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds a raw JSON string in place of parsed fields, so the text can be passed on unchanged.
     /// </summary>
-    public class PolicyAdvertisedNetworkJsonWrapper : PolicyAdvertisedNetwork, IJsonWrapper
+    public class PolicyAdvertisedNetworkJsonWrapper : PolicyAdvertisedNetwork, IJsonWrapper, IEquatable<PolicyAdvertisedNetwork>
     {
         private readonly string _jsonString;
 

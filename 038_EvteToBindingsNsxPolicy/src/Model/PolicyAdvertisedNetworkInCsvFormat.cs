@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps raw JSON text; ToJson and GetJson return it as-is.
     /// </summary>
-    public class PolicyAdvertisedNetworkInCsvFormatJsonWrapper : PolicyAdvertisedNetworkInCsvFormat, IJsonWrapper
+    public class PolicyAdvertisedNetworkInCsvFormatJsonWrapper : PolicyAdvertisedNetworkInCsvFormat, IJsonWrapper, IEquatable<PolicyAdvertisedNetworkInCsvFormat>
     {
         private readonly string _jsonString;
 

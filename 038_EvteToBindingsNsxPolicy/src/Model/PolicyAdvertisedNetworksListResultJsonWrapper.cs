@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text so it can stand in for a PolicyAdvertisedNetworksListResult; the text is
     /// kept exactly as given and never parsed or checked.
     /// </summary>
-    public class PolicyAdvertisedNetworksListResultJsonWrapper : PolicyAdvertisedNetworksListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PolicyAdvertisedNetworksListResultJsonWrapper : PolicyAdvertisedNetworksListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PolicyAdvertisedNetworksListResult>
     {
         readonly string _jsonString;
         

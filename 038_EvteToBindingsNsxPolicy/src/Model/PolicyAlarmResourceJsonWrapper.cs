@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a PolicyAlarmResource using raw JSON text kept exactly as given; typed members
     /// are unusable and only the text is exposed.
     /// </summary>
-    public class PolicyAlarmResourceJsonWrapper : PolicyAlarmResource, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PolicyAlarmResourceJsonWrapper : PolicyAlarmResource, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PolicyAlarmResource>
     {
         readonly string _jsonString;
         

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps a PolicyAlarmResourceListResult as raw JSON text; ToJson, equality and hashing all
     /// work on the stored string, and the model property throws.
     /// </summary>
-    public class PolicyAlarmResourceListResultJsonWrapper : PolicyAlarmResourceListResult, IJsonWrapper
+    public class PolicyAlarmResourceListResultJsonWrapper : PolicyAlarmResourceListResult, IJsonWrapper, IEquatable<PolicyAlarmResourceListResult>
     {
         readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wrapper for a PolicyAllocatedService held as raw JSON. The base fields stay unset, so base
     /// methods that read them get back nothing.
     /// </summary>
-    public class PolicyAllocatedServiceJsonWrapper : PolicyAllocatedService, IJsonWrapper
+    public class PolicyAllocatedServiceJsonWrapper : PolicyAllocatedService, IJsonWrapper, IEquatable<PolicyAllocatedService>
     {
         readonly string _jsonString;
 

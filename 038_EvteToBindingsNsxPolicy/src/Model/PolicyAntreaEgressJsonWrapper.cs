@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper for a PolicyAntreaEgress held as raw JSON. Base fields stay unset.
     /// </summary>
-    public class PolicyAntreaEgressJsonWrapper : PolicyAntreaEgress, IJsonWrapper
+    public class PolicyAntreaEgressJsonWrapper : PolicyAntreaEgress, IJsonWrapper, IEquatable<PolicyAntreaEgress>
     {
         readonly string _jsonString;
 

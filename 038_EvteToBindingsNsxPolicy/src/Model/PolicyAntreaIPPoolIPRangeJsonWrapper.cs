@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON string wrapper for object with oneof/anyof/allof polymorphism
     /// </summary>
-    public class PolicyAntreaIPPoolIPRangeJsonWrapper : PolicyAntreaIPPoolIPRange, IJsonWrapper
+    public class PolicyAntreaIPPoolIPRangeJsonWrapper : PolicyAntreaIPPoolIPRange, IJsonWrapper, IEquatable<PolicyAntreaIPPoolIPRange>
     {
         /// <summary>
         /// Unparsed JSON for one range; the wrapper holds no field values of its own.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON string wrapper for object with oneof/anyof/allof polymorphism
     /// </summary>
-    public class PolicyAntreaIPPoolJsonWrapper : PolicyAntreaIPPool, IJsonWrapper
+    public class PolicyAntreaIPPoolJsonWrapper : PolicyAntreaIPPool, IJsonWrapper, IEquatable<PolicyAntreaIPPool>
     {
         /// <summary>
         /// The raw JSON kept as given and never parsed; every member below works off this string.

@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// The wrapper object wraps the original Json so it can be returned without
     /// serialization operation.
     /// </summary>
-    public class PolicyApiErrorJsonWrapper : PolicyApiError, IJsonWrapper
+    public class PolicyApiErrorJsonWrapper : PolicyApiError, IJsonWrapper, IEquatable<PolicyApiError>
     {
         /// <summary>
         /// Wrapped Json string

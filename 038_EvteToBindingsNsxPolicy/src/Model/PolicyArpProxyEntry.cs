@@ -227,7 +227,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// The wrapper object wraps the original Json so it can be returned without
     /// serialization operation.
     /// </summary>
-    public class PolicyArpProxyEntryJsonWrapper : PolicyArpProxyEntry, IJsonWrapper
+    public class PolicyArpProxyEntryJsonWrapper : PolicyArpProxyEntry, IJsonWrapper, IEquatable<PolicyArpProxyEntry>
     {
         /// <summary>
         /// Wrapped Json string

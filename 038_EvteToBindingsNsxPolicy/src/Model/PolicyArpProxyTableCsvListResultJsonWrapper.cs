@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// A custom JSON wrapper that allows safely serializing and deserializing the PolicyArpProxyTableCsvListResult class
     /// without individual properties. Useful when you need to pass the data as a raw JSON string.
     /// </summary>
-    public class PolicyArpProxyTableCsvListResultJsonWrapper : PolicyArpProxyTableCsvListResult, IJsonWrapper
+    public class PolicyArpProxyTableCsvListResultJsonWrapper : PolicyArpProxyTableCsvListResult, IJsonWrapper, IEquatable<PolicyArpProxyTableCsvListResult>
     {
         /// <summary>
         /// The raw JSON is kept as given and is never parsed or checked.

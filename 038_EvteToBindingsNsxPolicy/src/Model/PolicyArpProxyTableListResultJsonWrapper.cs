@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// A custom JSON wrapper that allows safely serializing and deserializing the PolicyArpProxyTableListResult class
     /// without individual properties. Useful when you need to pass the data as a raw JSON string.
     /// </summary>
-    public class PolicyArpProxyTableListResultJsonWrapper : PolicyArpProxyTableListResult, IJsonWrapper
+    public class PolicyArpProxyTableListResultJsonWrapper : PolicyArpProxyTableListResult, IJsonWrapper, IEquatable<PolicyArpProxyTableListResult>
     {
         /// <summary>
         /// Raw JSON held verbatim; typed members are not populated from it.

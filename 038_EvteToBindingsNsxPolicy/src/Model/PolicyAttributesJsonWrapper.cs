@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// This class does not actually deserialize or serializes the underlying string, but simply keeps the polymorphic model
     /// class string and passes it around. It can be used to pass a polymorphic object to generic service call.
     /// </summary>
-    public class PolicyAttributesJsonWrapper : PolicyAttributes, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class PolicyAttributesJsonWrapper : PolicyAttributes, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PolicyAttributes> {
         /// <summary>
         /// The raw JSON text is kept exactly as given and is never parsed; null is stored as is.
         /// </summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// This class does not actually deserialize or serializes the underlying string, but simply keeps the polymorphic model
     /// class string and passes it around. It can be used to pass a polymorphic object to generic service call.
     /// </summary>
-    public class PolicyAutomaticHealthCheckListResultJsonWrapper : PolicyAutomaticHealthCheckListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class PolicyAutomaticHealthCheckListResultJsonWrapper : PolicyAutomaticHealthCheckListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PolicyAutomaticHealthCheckListResult> {
         /// <summary>
         /// The stored text replaces the serialized form of the whole list result, including its
         /// base paging fields.

@@ -296,7 +296,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Represents the JSON wrapper for <see cref="Model.PolicyBaseHostSwitchProfile"/> 
     /// </summary>        
-    public class PolicyBaseHostSwitchProfileJsonWrapper : PolicyBaseHostSwitchProfile, Runtime::IJsonWrapper
+    public class PolicyBaseHostSwitchProfileJsonWrapper : PolicyBaseHostSwitchProfile, Runtime::IJsonWrapper, System.IEquatable<PolicyBaseHostSwitchProfile>
     {
         private readonly string _jsonString;
 

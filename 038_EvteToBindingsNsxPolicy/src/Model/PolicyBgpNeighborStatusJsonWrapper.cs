@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Class to wrap the JsonString for PolicyBgpNeighborStatus
     /// </summary>
-    public class PolicyBgpNeighborStatusJsonWrapper : PolicyBgpNeighborStatus, EvteTo.Binding.OpenApi.Model.IJsonWrapper{
+    public class PolicyBgpNeighborStatusJsonWrapper : PolicyBgpNeighborStatus, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PolicyBgpNeighborStatus>{
 /// <summary>
 /// The raw JSON text is the wrapper's whole state; ToJson, GetJson, Equals and GetHashCode all read
 /// it and nothing else.

@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Represents the JSON wrapper for <see cref="Model.PolicyBgpNeighborsStatusListResult"/> 
     /// </summary>        
-    public class PolicyBgpNeighborsStatusListResultJsonWrapper : Models.PolicyBgpNeighborsStatusListResult, Runtime::IJsonWrapper
+    public class PolicyBgpNeighborsStatusListResultJsonWrapper : Models.PolicyBgpNeighborsStatusListResult, Runtime::IJsonWrapper, System.IEquatable<Models.PolicyBgpNeighborsStatusListResult>
     {
         private readonly string _jsonString;
 

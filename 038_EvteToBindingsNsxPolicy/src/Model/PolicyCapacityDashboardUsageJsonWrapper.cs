@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Class to wrap the JsonString for PolicyCapacityDashboardUsage
     /// </summary>
-    public class PolicyCapacityDashboardUsageJsonWrapper : PolicyCapacityDashboardUsage, EvteTo.Binding.OpenApi.Model.IJsonWrapper{
+    public class PolicyCapacityDashboardUsageJsonWrapper : PolicyCapacityDashboardUsage, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PolicyCapacityDashboardUsage>{
 /// <summary>
 /// Holds the raw JSON text.
 /// </summary>

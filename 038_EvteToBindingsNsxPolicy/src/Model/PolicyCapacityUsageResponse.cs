@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json Wrapper object for PolicyCapacityUsageResponse.
     /// </summary>
-    public class PolicyCapacityUsageResponseJsonWrapper : PolicyCapacityUsageResponse, IJsonWrapper
+    public class PolicyCapacityUsageResponseJsonWrapper : PolicyCapacityUsageResponse, IJsonWrapper, IEquatable<PolicyCapacityUsageResponse>
     {
         private readonly string _jsonString;
 

@@ -219,7 +219,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json Wrapper object for PolicyComplianceStatus.
     /// </summary>
-    public class PolicyComplianceStatusJsonWrapper : PolicyComplianceStatus, IJsonWrapper
+    public class PolicyComplianceStatusJsonWrapper : PolicyComplianceStatus, IJsonWrapper, IEquatable<PolicyComplianceStatus>
     {
         private readonly string _jsonString;
 

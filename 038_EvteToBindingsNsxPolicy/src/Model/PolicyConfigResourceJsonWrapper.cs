@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// PolicyConfigResourceJsonWrapper
     /// </summary>
-    public class PolicyConfigResourceJsonWrapper : PolicyConfigResource, IJsonWrapper
+    public class PolicyConfigResourceJsonWrapper : PolicyConfigResource, IJsonWrapper, IEquatable<PolicyConfigResource>
     {
         /// <summary>
         /// Captures JSON string

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// PolicyContainerGroupMemberDetailsJsonWrapper
     /// </summary>
-    public class PolicyContainerGroupMemberDetailsJsonWrapper : PolicyContainerGroupMemberDetails, IJsonWrapper
+    public class PolicyContainerGroupMemberDetailsJsonWrapper : PolicyContainerGroupMemberDetails, IJsonWrapper, IEquatable<PolicyContainerGroupMemberDetails>
     {
         /// <summary>
         /// Captures JSON string

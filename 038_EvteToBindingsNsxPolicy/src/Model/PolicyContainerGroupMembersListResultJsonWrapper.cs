@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text in place of a parsed list result; the text is the object's whole
     /// content, so ToJson, equality and hashing all use it and base properties stay unset.
     /// </summary>
-    public class PolicyContainerGroupMembersListResultJsonWrapper : PolicyContainerGroupMembersListResult, IJsonWrapper
+    public class PolicyContainerGroupMembersListResultJsonWrapper : PolicyContainerGroupMembersListResult, IJsonWrapper, IEquatable<PolicyContainerGroupMembersListResult>
     {
         private readonly string _jsonString;
 

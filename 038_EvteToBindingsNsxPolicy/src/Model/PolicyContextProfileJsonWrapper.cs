@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text in place of a parsed context profile; the text is the object's whole
     /// content, so ToJson, equality and hashing all use it.
     /// </summary>
-    public class PolicyContextProfileJsonWrapper : PolicyContextProfile, IJsonWrapper
+    public class PolicyContextProfileJsonWrapper : PolicyContextProfile, IJsonWrapper, IEquatable<PolicyContextProfile>
     {
         private readonly string _jsonString;
 

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text in place of a parsed profile list; the text is the object's whole
     /// content.
     /// </summary>
-    public class PolicyContextProfileListResultJsonWrapper : PolicyContextProfileListResult, IJsonWrapper
+    public class PolicyContextProfileListResultJsonWrapper : PolicyContextProfileListResult, IJsonWrapper, IEquatable<PolicyContextProfileListResult>
     {
         private readonly string _jsonString;
 

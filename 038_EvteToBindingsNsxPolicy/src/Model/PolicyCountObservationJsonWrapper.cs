@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper to hold unvalidated JSON string for PolicyCountObservation
     /// </summary>
-    public class PolicyCountObservationJsonWrapper : PolicyCountObservation, IJsonWrapper
+    public class PolicyCountObservationJsonWrapper : PolicyCountObservation, IJsonWrapper, IEquatable<PolicyCountObservation>
     {
         /// <summary>
         /// The raw text kept as received; it is never parsed or checked here.

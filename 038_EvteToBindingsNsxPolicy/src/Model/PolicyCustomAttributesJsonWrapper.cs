@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper to hold unvalidated JSON string for PolicyCustomAttributes
     /// </summary>
-    public class PolicyCustomAttributesJsonWrapper : PolicyCustomAttributes, IJsonWrapper
+    public class PolicyCustomAttributesJsonWrapper : PolicyCustomAttributes, IJsonWrapper, IEquatable<PolicyCustomAttributes>
     {
         private readonly string _jsonString;
 

@@ -233,7 +233,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text in place of a typed model; every property access throws and only the
     /// string is used.
     /// </summary>
-    public class PolicyDnsAnswerPerEnforcementPointJsonWrapper : PolicyDnsAnswerPerEnforcementPoint, IJsonWrapper
+    public class PolicyDnsAnswerPerEnforcementPointJsonWrapper : PolicyDnsAnswerPerEnforcementPoint, IJsonWrapper, IEquatable<PolicyDnsAnswerPerEnforcementPoint>
     {
         private readonly string _jsonString;
 

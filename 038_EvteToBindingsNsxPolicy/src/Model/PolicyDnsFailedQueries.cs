@@ -197,7 +197,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text; ToJson and GetJson return it unchanged and typed properties are
     /// unusable.
     /// </summary>
-    public class PolicyDnsFailedQueriesJsonWrapper : PolicyDnsFailedQueries, IJsonWrapper
+    public class PolicyDnsFailedQueriesJsonWrapper : PolicyDnsFailedQueries, IJsonWrapper, IEquatable<PolicyDnsFailedQueries>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This type holds a JSON string that was already built and sends it unchanged. The typed
     /// properties are not meant to be read or written.
     /// </summary>
-    public class PolicyDnsForwarderJsonWrapper : PolicyDnsForwarder, IJsonWrapper
+    public class PolicyDnsForwarderJsonWrapper : PolicyDnsForwarder, IJsonWrapper, IEquatable<PolicyDnsForwarder>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a JSON text for a policy DNS forwarder zone and hands it back as is, so a payload
     /// passes through without being parsed into typed properties.
     /// </summary>
-    public class PolicyDnsForwarderZoneJsonWrapper: PolicyDnsForwarderZone, IJsonWrapper
+    public class PolicyDnsForwarderZoneJsonWrapper: PolicyDnsForwarderZone, IJsonWrapper, IEquatable<PolicyDnsForwarderZone>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a JSON text for a list result and hands it back as is, without parsing into typed
     /// results.
     /// </summary>
-    public class PolicyDnsForwarderZoneListResultJsonWrapper: PolicyDnsForwarderZoneListResult, IJsonWrapper
+    public class PolicyDnsForwarderZoneListResultJsonWrapper: PolicyDnsForwarderZoneListResult, IJsonWrapper, IEquatable<PolicyDnsForwarderZoneListResult>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps a Json string of a PolicyDraft.
     /// </summary>
-    public class PolicyDraftJsonWrapper : PolicyDraft, IJsonWrapper
+    public class PolicyDraftJsonWrapper : PolicyDraft, IJsonWrapper, IEquatable<PolicyDraft>
     {
         /// <summary>
         /// Holds the text exactly as passed in; nothing here parses or checks it, so malformed or

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps a Json string of a PolicyDraftListResult.
     /// </summary>
-    public class PolicyDraftListResultJsonWrapper : PolicyDraftListResult, IJsonWrapper
+    public class PolicyDraftListResultJsonWrapper : PolicyDraftListResult, IJsonWrapper, IEquatable<PolicyDraftListResult>
     {
         /// <summary>
         /// Stored as given, with no parsing or null check.

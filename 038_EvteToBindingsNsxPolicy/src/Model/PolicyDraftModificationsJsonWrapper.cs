@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps a Json string of a PolicyDraftModifications.
     /// </summary>
-    public class PolicyDraftModificationsJsonWrapper : PolicyDraftModifications, IJsonWrapper
+    public class PolicyDraftModificationsJsonWrapper : PolicyDraftModifications, IJsonWrapper, IEquatable<PolicyDraftModifications>
     {
         /// <summary>
         /// Nothing is parsed, so the counts exist only inside this text.

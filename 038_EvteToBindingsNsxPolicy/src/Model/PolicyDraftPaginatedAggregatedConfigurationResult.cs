@@ -287,7 +287,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of a populated model, so callers can pass or compare the
     /// text without binding it to properties.
     /// </summary>
-    public class PolicyDraftPaginatedAggregatedConfigurationResultJsonWrapper : PolicyDraftPaginatedAggregatedConfigurationResult, IJsonWrapper
+    public class PolicyDraftPaginatedAggregatedConfigurationResultJsonWrapper : PolicyDraftPaginatedAggregatedConfigurationResult, IJsonWrapper, IEquatable<PolicyDraftPaginatedAggregatedConfigurationResult>
     {
         private readonly string _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// JSON. DO NOT use any operation of the class except ToJson() (to get json string) and
     /// Equals(). If any of the operations are used then NotSupportedException will be thrown.
     /// </summary>
-    public class PolicyEdgeClusterAllocationStatusJsonWrapper : PolicyEdgeClusterAllocationStatus, IJsonWrapper
+    public class PolicyEdgeClusterAllocationStatusJsonWrapper : PolicyEdgeClusterAllocationStatus, IJsonWrapper, IEquatable<PolicyEdgeClusterAllocationStatus>
     {
         private readonly string _jsonString;
 

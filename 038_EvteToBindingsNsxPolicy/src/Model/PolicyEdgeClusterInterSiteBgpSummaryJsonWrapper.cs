@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// JSON. DO NOT use any operation of the class except ToJson() (to get json string) and
     /// Equals(). If any of the operations are used then NotSupportedException will be thrown.
     /// </summary>
-    public class PolicyEdgeClusterInterSiteBgpSummaryJsonWrapper : PolicyEdgeClusterInterSiteBgpSummary, IJsonWrapper
+    public class PolicyEdgeClusterInterSiteBgpSummaryJsonWrapper : PolicyEdgeClusterInterSiteBgpSummary, IJsonWrapper, IEquatable<PolicyEdgeClusterInterSiteBgpSummary>
     {
         /// <summary>
         /// Raw caller JSON, returned unchanged by ToJson and GetJson.

@@ -319,7 +319,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// simple e.g. contains only single string. Properties and methods except GetJson are
     /// not supported.
     /// </summary>
-    public class PolicyEdgeClusterInterSiteStatusJsonWrapper : PolicyEdgeClusterInterSiteStatus, IJsonWrapper
+    public class PolicyEdgeClusterInterSiteStatusJsonWrapper : PolicyEdgeClusterInterSiteStatus, IJsonWrapper, IEquatable<PolicyEdgeClusterInterSiteStatus>
     {
         /// <summary>
         /// Holds the raw server response; equality, hashing and ToJson all rely on it alone.

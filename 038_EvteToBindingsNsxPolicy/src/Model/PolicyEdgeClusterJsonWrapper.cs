@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// JSON. DO NOT use any operation of the class except ToJson() (to get json string) and
     /// Equals(). If any of the operations are used then NotSupportedException will be thrown.
     /// </summary>
-    public class PolicyEdgeClusterJsonWrapper : PolicyEdgeCluster, IJsonWrapper
+    public class PolicyEdgeClusterJsonWrapper : PolicyEdgeCluster, IJsonWrapper, IEquatable<PolicyEdgeCluster>
     {
         /// <summary>
         /// Holds the caller's JSON text exactly as given; no parsing or validation happens, so

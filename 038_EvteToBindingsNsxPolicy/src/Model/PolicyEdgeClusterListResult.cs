@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// simple e.g. contains only single string. Properties and methods except GetJson are
     /// not supported.
     /// </summary>
-    public class PolicyEdgeClusterListResultJsonWrapper : PolicyEdgeClusterListResult, IJsonWrapper
+    public class PolicyEdgeClusterListResultJsonWrapper : PolicyEdgeClusterListResult, IJsonWrapper, IEquatable<PolicyEdgeClusterListResult>
     {
         /// <summary>
         /// The raw JSON returned by ToJson and GetJson and used for equality and hashing.

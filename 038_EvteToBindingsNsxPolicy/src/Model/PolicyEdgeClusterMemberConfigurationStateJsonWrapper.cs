@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A wrapper class around Model with an additional helper member to be able to pass around the underlying JSON input string.
     /// </summary>
-    public class PolicyEdgeClusterMemberConfigurationStateJsonWrapper : PolicyEdgeClusterMemberConfigurationState, IJsonWrapper {
+    public class PolicyEdgeClusterMemberConfigurationStateJsonWrapper : PolicyEdgeClusterMemberConfigurationState, IJsonWrapper, IEquatable<PolicyEdgeClusterMemberConfigurationState> {
         private readonly string _jsonString;
 
         /// <summary>

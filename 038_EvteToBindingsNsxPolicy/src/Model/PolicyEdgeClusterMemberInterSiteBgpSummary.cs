@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   /// Holds raw JSON text for a request or response body and skips the typed model; ToJson returns
   /// the text unchanged.
   /// </summary>
-  public class PolicyEdgeClusterMemberInterSiteBgpSummaryJsonWrapper : PolicyEdgeClusterMemberInterSiteBgpSummary, IJsonWrapper
+  public class PolicyEdgeClusterMemberInterSiteBgpSummaryJsonWrapper : PolicyEdgeClusterMemberInterSiteBgpSummary, IJsonWrapper, IEquatable<PolicyEdgeClusterMemberInterSiteBgpSummary>
   {
     private readonly string _jsonString;
 

@@ -359,7 +359,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   /// Holds raw JSON text; every typed property throws, so only ToJson, GetJson, Equals and
   /// GetHashCode are usable.
   /// </summary>
-  public class PolicyEdgeClusterMemberInterSiteStatusJsonWrapper : PolicyEdgeClusterMemberInterSiteStatus, IJsonWrapper
+  public class PolicyEdgeClusterMemberInterSiteStatusJsonWrapper : PolicyEdgeClusterMemberInterSiteStatus, IJsonWrapper, IEquatable<PolicyEdgeClusterMemberInterSiteStatus>
   {
     private readonly string _jsonString;
 

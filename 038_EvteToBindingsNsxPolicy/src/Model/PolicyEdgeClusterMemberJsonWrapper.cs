@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A wrapper class around Model with an additional helper member to be able to pass around the underlying JSON input string.
     /// </summary>
-    public class PolicyEdgeClusterMemberJsonWrapper : PolicyEdgeClusterMember, IJsonWrapper {
+    public class PolicyEdgeClusterMemberJsonWrapper : PolicyEdgeClusterMember, IJsonWrapper, IEquatable<PolicyEdgeClusterMember> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -257,7 +257,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	/// Holds raw JSON text and hands it back unchanged. Every typed property throws
 	/// NotSupportedException on get and set.
 	/// </summary>
-	public class PolicyEdgeClusterMemberRemoteTunnelConnectivityStatusJsonWrapper : PolicyEdgeClusterMemberRemoteTunnelConnectivityStatus, IJsonWrapper {
+	public class PolicyEdgeClusterMemberRemoteTunnelConnectivityStatusJsonWrapper : PolicyEdgeClusterMemberRemoteTunnelConnectivityStatus, IJsonWrapper, IEquatable<PolicyEdgeClusterMemberRemoteTunnelConnectivityStatus> {
 		private readonly string _jsonString;
 		
 		/// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// property throws NotSupportedException, so callers may only use ToJson, GetJson, Equals and
     /// GetHashCode.
     /// </summary>
-    public class PolicyEdgeClusterMemberStateJsonWrapper : PolicyEdgeClusterMemberState, IJsonWrapper
+    public class PolicyEdgeClusterMemberStateJsonWrapper : PolicyEdgeClusterMemberState, IJsonWrapper, IEquatable<PolicyEdgeClusterMemberState>
     {
         /// <summary>
         /// Kept exactly as passed to the constructor.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a PolicyEdgeClusterMemberStatus whose JSON is kept as text; every typed
     /// property throws NotSupportedException, so only the JSON members and equality are usable.
     /// </summary>
-    public class PolicyEdgeClusterMemberStatusJsonWrapper : PolicyEdgeClusterMemberStatus, IJsonWrapper
+    public class PolicyEdgeClusterMemberStatusJsonWrapper : PolicyEdgeClusterMemberStatus, IJsonWrapper, IEquatable<PolicyEdgeClusterMemberStatus>
     {
         /// <summary>
         /// Kept exactly as passed in.

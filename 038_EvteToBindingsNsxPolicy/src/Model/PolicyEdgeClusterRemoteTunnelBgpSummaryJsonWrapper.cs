@@ -8,7 +8,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Edge Cluster Inter-Site BGP Summary for remote tunnel auto-config
     /// </summary>
-    public class PolicyEdgeClusterRemoteTunnelBgpSummaryJsonWrapper : PolicyEdgeClusterRemoteTunnelBgpSummary, IJsonWrapper {
+    public class PolicyEdgeClusterRemoteTunnelBgpSummaryJsonWrapper : PolicyEdgeClusterRemoteTunnelBgpSummary, IJsonWrapper, IEquatable<PolicyEdgeClusterRemoteTunnelBgpSummary> {
         /// <summary>
         /// Converted JSON String of PolicyEdgeClusterRemoteTunnelBgpSummary
         /// </summary>

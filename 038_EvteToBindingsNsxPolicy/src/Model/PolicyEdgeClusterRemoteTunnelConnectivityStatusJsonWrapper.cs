@@ -8,7 +8,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Remote Tunnel Connectivity Status of an Edge Cluster
     /// </summary>
-    public class PolicyEdgeClusterRemoteTunnelConnectivityStatusJsonWrapper : PolicyEdgeClusterRemoteTunnelConnectivityStatus, IJsonWrapper {
+    public class PolicyEdgeClusterRemoteTunnelConnectivityStatusJsonWrapper : PolicyEdgeClusterRemoteTunnelConnectivityStatus, IJsonWrapper, IEquatable<PolicyEdgeClusterRemoteTunnelConnectivityStatus> {
         /// <summary>
         /// Converted JSON String of PolicyEdgeClusterRemoteTunnelConnectivityStatus
         /// </summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper to wrap Json string to object
     /// </summary>
-    public class PolicyEdgeClusterStateJsonWrapper : PolicyEdgeClusterState, IJsonWrapper
+    public class PolicyEdgeClusterStateJsonWrapper : PolicyEdgeClusterState, IJsonWrapper, IEquatable<PolicyEdgeClusterState>
     {
         private readonly string _jsonString;
 

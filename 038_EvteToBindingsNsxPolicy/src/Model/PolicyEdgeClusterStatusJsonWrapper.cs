@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a PolicyEdgeClusterStatus whose JSON text is kept exactly as received. Only
     /// the text counts; every property throws NotSupportedException.
     /// </summary>
-    public class PolicyEdgeClusterStatusJsonWrapper : PolicyEdgeClusterStatus, IJsonWrapper
+    public class PolicyEdgeClusterStatusJsonWrapper : PolicyEdgeClusterStatus, IJsonWrapper, IEquatable<PolicyEdgeClusterStatus>
     {
         private readonly string _jsonString;
 #pragma warning disable 593

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Each edge node in an active-standby HA configuration tries to become active by expecting a heartbeat from the other edge node within a certain time. This time is called the dead timer. The shorter the dead timer, the faster a standby tries to become active. If the standby edge is unable to detect a heartbeat from the active edge within the dead interval, both edges go into an active-active mode. As soon as the edges detect each other using bidirectional forwarding detection (BFD), one edge will go into standby mode. So traffic outage might occur for the period measured between detection of a failure until they both become active or one of them goes into standby mode.
     /// </summary>
-    public class PolicyEdgeHighAvailabilityProfileJsonWrapper : PolicyEdgeHighAvailabilityProfile, IJsonWrapper
+    public class PolicyEdgeHighAvailabilityProfileJsonWrapper : PolicyEdgeHighAvailabilityProfile, IJsonWrapper, IEquatable<PolicyEdgeHighAvailabilityProfile>
     {
         /// <summary>
         /// Kept verbatim and returned by ToJson. No property ever reads from it.

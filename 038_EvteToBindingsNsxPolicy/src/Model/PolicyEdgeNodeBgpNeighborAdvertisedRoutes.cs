@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON model wrapper. Warning: This class is auto generated. Please do not edit.
     /// </summary>        
-    public class PolicyEdgeNodeBgpNeighborAdvertisedRoutesJsonWrapper : PolicyEdgeNodeBgpNeighborAdvertisedRoutes, IJsonWrapper
+    public class PolicyEdgeNodeBgpNeighborAdvertisedRoutesJsonWrapper : PolicyEdgeNodeBgpNeighborAdvertisedRoutes, IJsonWrapper, System.IEquatable<PolicyEdgeNodeBgpNeighborAdvertisedRoutes>
     {
         private readonly string _jsonString;
 

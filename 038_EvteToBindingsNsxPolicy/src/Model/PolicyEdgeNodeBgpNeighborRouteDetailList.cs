@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON model wrapper. Warning: This class is auto generated. Please do not edit.
     /// </summary>        
-    public class PolicyEdgeNodeBgpNeighborRouteDetailListJsonWrapper : PolicyEdgeNodeBgpNeighborRouteDetailList, IJsonWrapper
+    public class PolicyEdgeNodeBgpNeighborRouteDetailListJsonWrapper : PolicyEdgeNodeBgpNeighborRouteDetailList, IJsonWrapper, System.IEquatable<PolicyEdgeNodeBgpNeighborRouteDetailList>
     {
         private readonly string _jsonString;
 

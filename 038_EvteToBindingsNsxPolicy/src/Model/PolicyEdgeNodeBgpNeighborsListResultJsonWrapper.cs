@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// Wraps raw JSON text so it can stand in for the typed list result; the text is returned
 	/// unchanged and is never parsed.
 	/// </summary>
-	public class PolicyEdgeNodeBgpNeighborsListResultJsonWrapper : PolicyEdgeNodeBgpNeighborsListResult, IJsonWrapper
+	public class PolicyEdgeNodeBgpNeighborsListResultJsonWrapper : PolicyEdgeNodeBgpNeighborsListResult, IJsonWrapper, IEquatable<PolicyEdgeNodeBgpNeighborsListResult>
 	{
 		private readonly string _jsonString;
 		public PolicyEdgeNodeBgpNeighborsListResultJsonWrapper(string jsonString) 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// <summary>
 	/// Carries raw JSON for the summary model; all typed properties are hidden and throw when used.
 	/// </summary>
-	public class PolicyEdgeNodeInterSiteBgpSummaryJsonWrapper : PolicyEdgeNodeInterSiteBgpSummary, IJsonWrapper
+	public class PolicyEdgeNodeInterSiteBgpSummaryJsonWrapper : PolicyEdgeNodeInterSiteBgpSummary, IJsonWrapper, IEquatable<PolicyEdgeNodeInterSiteBgpSummary>
 	{
 		private readonly string _jsonString;
 		public PolicyEdgeNodeInterSiteBgpSummaryJsonWrapper(string jsonString) 

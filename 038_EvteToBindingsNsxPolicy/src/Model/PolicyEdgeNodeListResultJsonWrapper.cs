@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// <summary>
 	/// Stands in for an edge node list by holding its JSON text verbatim.
 	/// </summary>
-	public class PolicyEdgeNodeListResultJsonWrapper : PolicyEdgeNodeListResult, IJsonWrapper
+	public class PolicyEdgeNodeListResultJsonWrapper : PolicyEdgeNodeListResult, IJsonWrapper, IEquatable<PolicyEdgeNodeListResult>
 	{
 		private readonly string _jsonString;
 		public PolicyEdgeNodeListResultJsonWrapper(string jsonString) 

@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This holds raw JSON text in place of parsed fields. ToJson and equality use the text only,
     /// and the base properties stay unset.
     /// </summary>
-    public class PolicyEdgeNodeRelocateAndRemoveMemberJsonWrapper : PolicyEdgeNodeRelocateAndRemoveMember, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PolicyEdgeNodeRelocateAndRemoveMemberJsonWrapper : PolicyEdgeNodeRelocateAndRemoveMember, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PolicyEdgeNodeRelocateAndRemoveMember>
     {
         private readonly string _jsonString;
 

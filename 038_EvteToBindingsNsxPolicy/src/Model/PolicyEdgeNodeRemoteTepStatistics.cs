@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This wraps raw JSON text. Equality and hashing use only that string, not the inherited
     /// statistics fields.
     /// </summary>
-    public class PolicyEdgeNodeRemoteTepStatisticsJsonWrapper : PolicyEdgeNodeRemoteTepStatistics, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PolicyEdgeNodeRemoteTepStatisticsJsonWrapper : PolicyEdgeNodeRemoteTepStatistics, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PolicyEdgeNodeRemoteTepStatistics>
     {
         private readonly string _jsonString;
 

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper over PolicyEdgeNodeReplaceMember
     /// </summary>
-    public class PolicyEdgeNodeReplaceMemberJsonWrapper : PolicyEdgeNodeReplaceMember, IJsonWrapper
+    public class PolicyEdgeNodeReplaceMemberJsonWrapper : PolicyEdgeNodeReplaceMember, IJsonWrapper, System.IEquatable<PolicyEdgeNodeReplaceMember>
     {
         // The member which holds Json string
         private readonly string _jsonString;

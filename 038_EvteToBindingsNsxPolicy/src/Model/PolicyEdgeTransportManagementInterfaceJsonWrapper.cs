@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper over PolicyEdgeTransportManagementInterface
     /// </summary>
-    public class PolicyEdgeTransportManagementInterfaceJsonWrapper : PolicyEdgeTransportManagementInterface, IJsonWrapper
+    public class PolicyEdgeTransportManagementInterfaceJsonWrapper : PolicyEdgeTransportManagementInterface, IJsonWrapper, System.IEquatable<PolicyEdgeTransportManagementInterface>
     {
         // The member which holds Json string
         private readonly string _jsonString;

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// SSH users and credentials used to connect to the NSX edge node.
     /// </summary>
-    public class PolicyEdgeTransportNodeCredentialJsonWrapper : PolicyEdgeTransportNodeCredential, IJsonWrapper
+    public class PolicyEdgeTransportNodeCredentialJsonWrapper : PolicyEdgeTransportNodeCredential, IJsonWrapper, IEquatable<PolicyEdgeTransportNodeCredential>
     {
         /// <summary>
         /// Holds the caller's JSON text as given; it is never parsed or checked.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Configuration properties for datapath troubleshooting on an NSX edge node. 
     /// </summary>
-    public class PolicyEdgeTransportNodeDatapathTroubleshootingJsonWrapper : PolicyEdgeTransportNodeDatapathTroubleshooting, IJsonWrapper
+    public class PolicyEdgeTransportNodeDatapathTroubleshootingJsonWrapper : PolicyEdgeTransportNodeDatapathTroubleshooting, IJsonWrapper, IEquatable<PolicyEdgeTransportNodeDatapathTroubleshooting>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// the string is the only state.
   /// </summary>
   public class PolicyEdgeTransportNodeJsonWrapper :
-      PolicyEdgeTransportNode, IJsonWrapper {
+      PolicyEdgeTransportNode, IJsonWrapper, IEquatable<PolicyEdgeTransportNode> {
     public PolicyEdgeTransportNodeJsonWrapper(string jsonString) {
       _jsonString = jsonString;
     }

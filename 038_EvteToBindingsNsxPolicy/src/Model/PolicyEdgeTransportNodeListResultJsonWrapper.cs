@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// 
     /// </summary>
-    public partial class PolicyEdgeTransportNodeListResultJsonWrapper : PolicyEdgeTransportNodeListResult, IJsonWrapper
+    public partial class PolicyEdgeTransportNodeListResultJsonWrapper : PolicyEdgeTransportNodeListResult, IJsonWrapper, IEquatable<PolicyEdgeTransportNodeListResult>
     {
         /// <summary>
         /// The raw JSON is kept exactly as given and returned unchanged; it is never parsed or

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// 
     /// </summary>
-    public partial class PolicyEdgeTransportNodePnicJsonWrapper : PolicyEdgeTransportNodePnic, IJsonWrapper
+    public partial class PolicyEdgeTransportNodePnicJsonWrapper : PolicyEdgeTransportNodePnic, IJsonWrapper, IEquatable<PolicyEdgeTransportNodePnic>
     {
         /// <summary>
         /// The JSON text stands in for the object: ToJson, Equals and GetHashCode all work from it.

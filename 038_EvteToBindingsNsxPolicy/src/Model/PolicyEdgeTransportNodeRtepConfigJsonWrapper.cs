@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Holds a raw JSON string in place of a populated PolicyEdgeTransportNodeRtepConfig, so
         /// the text can be passed through unchanged; every typed property on it throws.
         /// </summary>
-        public class PolicyEdgeTransportNodeRtepConfigJsonWrapper : PolicyEdgeTransportNodeRtepConfig, IJsonWrapper
+        public class PolicyEdgeTransportNodeRtepConfigJsonWrapper : PolicyEdgeTransportNodeRtepConfig, IJsonWrapper, IEquatable<PolicyEdgeTransportNodeRtepConfig>
         {
             private readonly string _jsonString;
 

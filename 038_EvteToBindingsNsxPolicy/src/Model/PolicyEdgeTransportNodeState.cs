@@ -426,7 +426,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Holds raw JSON in place of a populated PolicyEdgeTransportNodeState; every typed
         /// property on it throws.
         /// </summary>
-        public class PolicyEdgeTransportNodeStateJsonWrapper : PolicyEdgeTransportNodeState, IJsonWrapper
+        public class PolicyEdgeTransportNodeStateJsonWrapper : PolicyEdgeTransportNodeState, IJsonWrapper, IEquatable<PolicyEdgeTransportNodeState>
         {
             private readonly string _jsonString;
             /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   /// Stands in for a PolicyEdgeTransportNodeStateListResult by holding its JSON text unparsed;
   /// ToJson hands that text back unchanged.
   /// </summary>
-  public class PolicyEdgeTransportNodeStateListResultJsonWrapper : PolicyEdgeTransportNodeStateListResult, IJsonWrapper
+  public class PolicyEdgeTransportNodeStateListResultJsonWrapper : PolicyEdgeTransportNodeStateListResult, IJsonWrapper, IEquatable<PolicyEdgeTransportNodeStateListResult>
   {
     private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   /// Carries raw JSON for a PolicyEdgeTransportNodeSwitch without parsing it; ToJson returns the
   /// held string as given, without reformatting.
   /// </summary>
-  public class PolicyEdgeTransportNodeSwitchJsonWrapper : PolicyEdgeTransportNodeSwitch, IJsonWrapper
+  public class PolicyEdgeTransportNodeSwitchJsonWrapper : PolicyEdgeTransportNodeSwitch, IJsonWrapper, IEquatable<PolicyEdgeTransportNodeSwitch>
   {
     private readonly string _jsonString;
 

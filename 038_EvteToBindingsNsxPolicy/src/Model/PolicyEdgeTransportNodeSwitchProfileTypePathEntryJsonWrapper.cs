@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 /// Holds a raw JSON payload in place of a typed entry; every typed property throws, and
 /// serialization, equality and hashing all work on the stored string.
 /// </summary>
-public class PolicyEdgeTransportNodeSwitchProfileTypePathEntryJsonWrapper : PolicyEdgeTransportNodeSwitchProfileTypePathEntry, IJsonWrapper {
+public class PolicyEdgeTransportNodeSwitchProfileTypePathEntryJsonWrapper : PolicyEdgeTransportNodeSwitchProfileTypePathEntry, IJsonWrapper, IEquatable<PolicyEdgeTransportNodeSwitchProfileTypePathEntry> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 /// <summary>
 /// Raw JSON wrapper for a switch spec whose subtype is unknown; typed access throws.
 /// </summary>
-public class PolicyEdgeTransportNodeSwitchSpecJsonWrapper : PolicyEdgeTransportNodeSwitchSpec, IJsonWrapper {
+public class PolicyEdgeTransportNodeSwitchSpecJsonWrapper : PolicyEdgeTransportNodeSwitchSpec, IJsonWrapper, IEquatable<PolicyEdgeTransportNodeSwitchSpec> {
         private readonly string _jsonString;
 
       public PolicyEdgeTransportNodeSwitchSpecJsonWrapper(String jsonString) {

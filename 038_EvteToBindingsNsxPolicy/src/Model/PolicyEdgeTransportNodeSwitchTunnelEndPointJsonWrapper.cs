@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 /// <summary>
 /// Raw JSON wrapper for a tunnel endpoint of unknown subtype; every typed property throws.
 /// </summary>
-public class PolicyEdgeTransportNodeSwitchTunnelEndPointJsonWrapper : PolicyEdgeTransportNodeSwitchTunnelEndPoint, IJsonWrapper {
+public class PolicyEdgeTransportNodeSwitchTunnelEndPointJsonWrapper : PolicyEdgeTransportNodeSwitchTunnelEndPoint, IJsonWrapper, IEquatable<PolicyEdgeTransportNodeSwitchTunnelEndPoint> {
         private readonly string _jsonString;
 
       public PolicyEdgeTransportNodeSwitchTunnelEndPointJsonWrapper(String jsonString) {

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Configuration defining excluded members via Exclude List.
     /// </summary>
-    public class PolicyExcludeListJsonWrapper : PolicyExcludeList, IJsonWrapper
+    public class PolicyExcludeListJsonWrapper : PolicyExcludeList, IJsonWrapper, IEquatable<PolicyExcludeList>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	/// Stands in for a profile whose JSON text is already known; the text is returned as is and no
 	/// properties are filled in.
 	/// </summary>
-	public class PolicyExtraConfigHostSwitchProfileJsonWrapper : PolicyExtraConfigHostSwitchProfile, IJsonWrapper {
+	public class PolicyExtraConfigHostSwitchProfileJsonWrapper : PolicyExtraConfigHostSwitchProfile, IJsonWrapper, System.IEquatable<PolicyExtraConfigHostSwitchProfile> {
 		private readonly string _jsonString;
 
 		public PolicyExtraConfigHostSwitchProfileJsonWrapper(string jsonString) => _jsonString = jsonString;

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Unbounded Key Value Pair
     /// </summary>
-    public class PolicyExtraConfigJsonWrapper : PolicyExtraConfig, IJsonWrapper
+    public class PolicyExtraConfigJsonWrapper : PolicyExtraConfig, IJsonWrapper, IEquatable<PolicyExtraConfig>
     {
         private readonly string _jsonString;
 

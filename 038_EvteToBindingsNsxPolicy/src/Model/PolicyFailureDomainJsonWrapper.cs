@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	/// <summary>
 	/// Carries a failure domain as raw JSON text returned unchanged, with no parsed fields.
 	/// </summary>
-	public class PolicyFailureDomainJsonWrapper : PolicyFailureDomain, IJsonWrapper {
+	public class PolicyFailureDomainJsonWrapper : PolicyFailureDomain, IJsonWrapper, System.IEquatable<PolicyFailureDomain> {
 		private readonly string _jsonString;
 
 		public PolicyFailureDomainJsonWrapper(string jsonString) => _jsonString = jsonString;

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	/// <summary>
 	/// Carries a list result as raw JSON text returned unchanged; Results is never filled in.
 	/// </summary>
-	public class PolicyFailureDomainListResultJsonWrapper : PolicyFailureDomainListResult, IJsonWrapper {
+	public class PolicyFailureDomainListResultJsonWrapper : PolicyFailureDomainListResult, IJsonWrapper, System.IEquatable<PolicyFailureDomainListResult> {
 		private readonly string _jsonString;
 
 		public PolicyFailureDomainListResultJsonWrapper(string jsonString) => _jsonString = jsonString;

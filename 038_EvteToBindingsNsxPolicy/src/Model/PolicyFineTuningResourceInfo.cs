@@ -222,7 +222,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of typed members. ToJson, Equals and GetHashCode all work on
     /// that text.
     /// </summary>
-    public class PolicyFineTuningResourceInfoJsonWrapper : PolicyFineTuningResourceInfo, IJsonWrapper
+    public class PolicyFineTuningResourceInfoJsonWrapper : PolicyFineTuningResourceInfo, IJsonWrapper, IEquatable<PolicyFineTuningResourceInfo>
     {
         private readonly string _jsonString;
 

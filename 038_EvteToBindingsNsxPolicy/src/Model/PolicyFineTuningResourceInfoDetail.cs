@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a detail using raw JSON. Its identity and output come only from the stored
     /// string.
     /// </summary>
-    public class PolicyFineTuningResourceInfoDetailJsonWrapper : PolicyFineTuningResourceInfoDetail, IJsonWrapper
+    public class PolicyFineTuningResourceInfoDetailJsonWrapper : PolicyFineTuningResourceInfoDetail, IJsonWrapper, IEquatable<PolicyFineTuningResourceInfoDetail>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Binds resource that is traversed when a policy rule is being searched for a flow instance.
     /// </summary>
-    public class PolicyFirewallCPUMemThresholdsProfileBindingMapJsonWrapper : PolicyFirewallCPUMemThresholdsProfileBindingMap, IJsonWrapper
+    public class PolicyFirewallCPUMemThresholdsProfileBindingMapJsonWrapper : PolicyFirewallCPUMemThresholdsProfileBindingMap, IJsonWrapper, IEquatable<PolicyFirewallCPUMemThresholdsProfileBindingMap>
     {
         /// <summary>
         /// Raw JSON text that is never parsed into the typed fields.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Firewall CPU Mem threshold values to be displayed as health mon status
     /// </summary>
-    public class PolicyFirewallCpuMemThresholdsProfileJsonWrapper : PolicyFirewallCpuMemThresholdsProfile, IJsonWrapper
+    public class PolicyFirewallCpuMemThresholdsProfileJsonWrapper : PolicyFirewallCpuMemThresholdsProfile, IJsonWrapper, IEquatable<PolicyFirewallCpuMemThresholdsProfile>
     {
         /// <summary>
         /// Holds the JSON text as given; the typed properties are never filled from it.

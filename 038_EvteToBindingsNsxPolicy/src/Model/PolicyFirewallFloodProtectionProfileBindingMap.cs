@@ -233,7 +233,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON Wrapper for <see cref="PolicyFirewallFloodProtectionProfileBindingMap" />.
     /// </summary>
-    public class PolicyFirewallFloodProtectionProfileBindingMapJsonWrapper : PolicyFirewallFloodProtectionProfileBindingMap, IJsonWrapper
+    public class PolicyFirewallFloodProtectionProfileBindingMapJsonWrapper : PolicyFirewallFloodProtectionProfileBindingMap, IJsonWrapper, IEquatable<PolicyFirewallFloodProtectionProfileBindingMap>
     {
         /// <summary>
         /// Holds the raw JSON as given. It is never parsed, and equality, hashing and ToJson all

@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON Wrapper for <see cref="PolicyFirewallFloodProtectionProfileBindingMapListResult" />.
     /// </summary>
-    public class PolicyFirewallFloodProtectionProfileBindingMapListResultJsonWrapper : PolicyFirewallFloodProtectionProfileBindingMapListResult, IJsonWrapper
+    public class PolicyFirewallFloodProtectionProfileBindingMapListResultJsonWrapper : PolicyFirewallFloodProtectionProfileBindingMapListResult, IJsonWrapper, IEquatable<PolicyFirewallFloodProtectionProfileBindingMapListResult>
     {
         /// <summary>
         /// Holds the raw JSON text as given. ToJson, equality and hashing all use it without

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Contains Configuration Data for IP Reputation feed
     /// </summary>
-    public class   PolicyFirewallIpReputationConfigJsonWrapper : PolicyFirewallIpReputationConfig, IJsonWrapper
+    public class   PolicyFirewallIpReputationConfigJsonWrapper : PolicyFirewallIpReputationConfig, IJsonWrapper, IEquatable<PolicyFirewallIpReputationConfig>
     {
         /// <summary>
         /// This holds the caller's JSON exactly as given; ToJson, GetJson, Equals and GetHashCode

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Type Description.
     /// </summary>    
     public class PolicyFirewallSessionTimerProfileBindingMapJsonWrapper : 
-        PolicyFirewallSessionTimerProfileBindingMap, IJsonWrapper
+        PolicyFirewallSessionTimerProfileBindingMap, IJsonWrapper, IEquatable<PolicyFirewallSessionTimerProfileBindingMap>
     {
         /// <summary>
         /// Carries raw binding-map JSON text; ToJson, Equals and GetHashCode all work from this

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text in place of a typed list result, so every typed property throws and only
     /// the text is used for output, equality and hashing.
     /// </summary>
-    public class PolicyFirewallSessionTimerProfileBindingMapListResultJsonWrapper: PolicyFirewallSessionTimerProfileBindingMapListResult, IJsonWrapper
+    public class PolicyFirewallSessionTimerProfileBindingMapListResultJsonWrapper: PolicyFirewallSessionTimerProfileBindingMapListResult, IJsonWrapper, IEquatable<PolicyFirewallSessionTimerProfileBindingMapListResult>
     {
         private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Type Description.
     /// </summary>    
     public class PolicyFirewallSessionTimerProfileJsonWrapper : 
-        PolicyFirewallSessionTimerProfile, IJsonWrapper
+        PolicyFirewallSessionTimerProfile, IJsonWrapper, IEquatable<PolicyFirewallSessionTimerProfile>
     {
         /// <summary>
         /// Holds the JSON text exactly as given; every serialization and equality check of this

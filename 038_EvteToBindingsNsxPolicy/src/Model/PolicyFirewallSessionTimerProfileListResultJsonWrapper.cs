@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text in place of a typed profile list result; the typed properties throw and
     /// only the text is used.
     /// </summary>
-    public class PolicyFirewallSessionTimerProfileListResultJsonWrapper: PolicyFirewallSessionTimerProfileListResult, IJsonWrapper
+    public class PolicyFirewallSessionTimerProfileListResultJsonWrapper: PolicyFirewallSessionTimerProfileListResult, IJsonWrapper, IEquatable<PolicyFirewallSessionTimerProfileListResult>
     {
         private readonly string _jsonString;
 

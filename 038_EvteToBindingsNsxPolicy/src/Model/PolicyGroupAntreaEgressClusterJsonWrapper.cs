@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text for an egress-cluster payload; all typed properties throw and only the
     /// text is used.
     /// </summary>
-    public class PolicyGroupAntreaEgressClusterJsonWrapper: PolicyGroupAntreaEgressCluster, IJsonWrapper
+    public class PolicyGroupAntreaEgressClusterJsonWrapper: PolicyGroupAntreaEgressCluster, IJsonWrapper, IEquatable<PolicyGroupAntreaEgressCluster>
     {
         private readonly string _jsonString;
 

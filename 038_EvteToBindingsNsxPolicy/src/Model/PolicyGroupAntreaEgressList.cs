@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// json string by calling GetJson() method on PolicyGroupAntreaEgressList object or extend it by
     /// de-serializing it with the serializer of its choice.
     /// </summary>
-    public class PolicyGroupAntreaEgressListJsonWrapper : PolicyGroupAntreaEgressList, IJsonWrapper
+    public class PolicyGroupAntreaEgressListJsonWrapper : PolicyGroupAntreaEgressList, IJsonWrapper, IEquatable<PolicyGroupAntreaEgressList>
     {
         /// <summary>
         /// Holds the payload exactly as received; nothing here parses it.

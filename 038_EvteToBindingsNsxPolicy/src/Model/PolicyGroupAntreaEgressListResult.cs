@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// the json string by calling GetJson() method on PolicyGroupAntreaEgressListResult object or extend it by
     /// de-serializing it with the serializer of its choice.
     /// </summary>
-    public class PolicyGroupAntreaEgressListResultJsonWrapper : PolicyGroupAntreaEgressListResult, IJsonWrapper
+    public class PolicyGroupAntreaEgressListResultJsonWrapper : PolicyGroupAntreaEgressListResult, IJsonWrapper, IEquatable<PolicyGroupAntreaEgressListResult>
     {
         /// <summary>
         /// Holds the payload exactly as received; nothing here parses it.

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text and hands it back unchanged, so a payload can pass through without being
     /// parsed into typed properties.
     /// </summary>
-    public class PolicyGroupAntreaIPPoolClusterJsonWrapper : PolicyGroupAntreaIPPoolCluster, IJsonWrapper
+    public class PolicyGroupAntreaIPPoolClusterJsonWrapper : PolicyGroupAntreaIPPoolCluster, IJsonWrapper, IEquatable<PolicyGroupAntreaIPPoolCluster>
     {
         /// <summary>
         /// Never reassigned after construction; ToJson, GetJson, equality and hashing all read only

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text for a group list and returns it unchanged instead of building typed
     /// Clusters.
     /// </summary>
-    public class PolicyGroupAntreaIPPoolListJsonWrapper : PolicyGroupAntreaIPPoolList, IJsonWrapper
+    public class PolicyGroupAntreaIPPoolListJsonWrapper : PolicyGroupAntreaIPPoolList, IJsonWrapper, IEquatable<PolicyGroupAntreaIPPoolList>
     {
         private readonly string _jsonString;
 

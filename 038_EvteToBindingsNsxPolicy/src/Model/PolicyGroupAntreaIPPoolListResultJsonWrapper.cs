@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text for a paged result and hands it back unchanged, so the result is never
     /// parsed into Results.
     /// </summary>
-    public class PolicyGroupAntreaIPPoolListResultJsonWrapper : PolicyGroupAntreaIPPoolListResult, IJsonWrapper
+    public class PolicyGroupAntreaIPPoolListResultJsonWrapper : PolicyGroupAntreaIPPoolListResult, IJsonWrapper, IEquatable<PolicyGroupAntreaIPPoolListResult>
     {
         private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper to denote data payload
     /// </summary>
-    public class PolicyGroupAssociatedKubernetesClusterJsonWrapper : PolicyGroupAssociatedKubernetesCluster, IJsonWrapper
+    public class PolicyGroupAssociatedKubernetesClusterJsonWrapper : PolicyGroupAssociatedKubernetesCluster, IJsonWrapper, IEquatable<PolicyGroupAssociatedKubernetesCluster>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper to denote data payload
     /// </summary>
-    public class PolicyGroupAssociatedKubernetesClusterListJsonWrapper : PolicyGroupAssociatedKubernetesClusterList, IJsonWrapper
+    public class PolicyGroupAssociatedKubernetesClusterListJsonWrapper : PolicyGroupAssociatedKubernetesClusterList, IJsonWrapper, IEquatable<PolicyGroupAssociatedKubernetesClusterList>
     {
         private readonly string _jsonString;
 

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a deserialized result by holding the raw JSON text; equality, hashing and
     /// serialization all work on that string instead of on properties.
     /// </summary>
-    public class PolicyGroupAssociatedKubernetesClusterListResultJsonWrapper : PolicyGroupAssociatedKubernetesClusterListResult, IJsonWrapper
+    public class PolicyGroupAssociatedKubernetesClusterListResultJsonWrapper : PolicyGroupAssociatedKubernetesClusterListResult, IJsonWrapper, IEquatable<PolicyGroupAssociatedKubernetesClusterListResult>
     { 
 
         /// <summary>

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds raw JSON for an IP member list; all comparisons work on the stored string.
     /// </summary>
-    public class PolicyGroupIPMembersListResultJsonWrapper : PolicyGroupIPMembersListResult, IJsonWrapper
+    public class PolicyGroupIPMembersListResultJsonWrapper : PolicyGroupIPMembersListResult, IJsonWrapper, IEquatable<PolicyGroupIPMembersListResult>
     { 
 
         readonly string _jsonString;

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps a raw JSON string for a gateway cluster; the typed members are hidden and throw.
     /// </summary>
-    public class PolicyGroupKubernetesGatewayClusterJsonWrapper : PolicyGroupKubernetesGatewayCluster, IJsonWrapper
+    public class PolicyGroupKubernetesGatewayClusterJsonWrapper : PolicyGroupKubernetesGatewayCluster, IJsonWrapper, IEquatable<PolicyGroupKubernetesGatewayCluster>
     { 
 
         readonly string _jsonString;

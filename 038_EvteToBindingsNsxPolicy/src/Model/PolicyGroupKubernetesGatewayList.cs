@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// from base object.
 	/// This class is used to by pass the translation of PolicyGroupKubernetesGatewayList from JSON to CSharp object.
 	/// </summary>
-	public class PolicyGroupKubernetesGatewayListJsonWrapper : PolicyGroupKubernetesGatewayList, IJsonWrapper
+	public class PolicyGroupKubernetesGatewayListJsonWrapper : PolicyGroupKubernetesGatewayList, IJsonWrapper, IEquatable<PolicyGroupKubernetesGatewayList>
 	{
 		/// <summary>
 		/// Kept as given and returned unchanged by ToJson and GetJson.

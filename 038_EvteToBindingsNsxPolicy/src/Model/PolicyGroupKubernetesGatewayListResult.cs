@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// from base object.
 	/// This class is used to by pass the translation of PolicyGroupKubernetesGatewayListResult from JSON to CSharp object.
 	/// </summary>
-	public class PolicyGroupKubernetesGatewayListResultJsonWrapper : PolicyGroupKubernetesGatewayListResult, IJsonWrapper
+	public class PolicyGroupKubernetesGatewayListResultJsonWrapper : PolicyGroupKubernetesGatewayListResult, IJsonWrapper, IEquatable<PolicyGroupKubernetesGatewayListResult>
 	{
 		private readonly string _jsonString;
 

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// expected, without parsing it. The typed properties are hidden and always throw, so only
         /// ToJson, GetJson, Equals and GetHashCode are usable.
         /// </summary>
-        public class PolicyGroupKubernetesGatewayNamespaceJsonWrapper : PolicyGroupKubernetesGatewayNamespace, IJsonWrapper
+        public class PolicyGroupKubernetesGatewayNamespaceJsonWrapper : PolicyGroupKubernetesGatewayNamespace, IJsonWrapper, IEquatable<PolicyGroupKubernetesGatewayNamespace>
         {
             private readonly string _jsonString;
             public PolicyGroupKubernetesGatewayNamespaceJsonWrapper(string jsonString) : base()

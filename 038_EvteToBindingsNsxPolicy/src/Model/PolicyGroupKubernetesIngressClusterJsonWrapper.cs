@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// JSON-text wrapper for the ingress cluster model. The typed properties are hidden and
         /// always throw, and the object is used only through ToJson and GetJson.
         /// </summary>
-        public class PolicyGroupKubernetesIngressClusterJsonWrapper : PolicyGroupKubernetesIngressCluster, IJsonWrapper
+        public class PolicyGroupKubernetesIngressClusterJsonWrapper : PolicyGroupKubernetesIngressCluster, IJsonWrapper, IEquatable<PolicyGroupKubernetesIngressCluster>
         {
             private readonly string _jsonString;
             public PolicyGroupKubernetesIngressClusterJsonWrapper(string jsonString) : base()

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Carries list JSON verbatim in place of the typed model. Clusters is hidden and throws.
         /// </summary>
-        public class PolicyGroupKubernetesIngressListJsonWrapper : PolicyGroupKubernetesIngressList, IJsonWrapper
+        public class PolicyGroupKubernetesIngressListJsonWrapper : PolicyGroupKubernetesIngressList, IJsonWrapper, IEquatable<PolicyGroupKubernetesIngressList>
         {
             private readonly string _jsonString;
             public PolicyGroupKubernetesIngressListJsonWrapper(string jsonString) : base()

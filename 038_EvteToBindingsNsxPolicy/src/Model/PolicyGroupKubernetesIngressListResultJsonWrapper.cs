@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Carries raw JSON text in place of a parsed result; every typed member is blocked and only
     /// the stored string is used.
     /// </summary>
-    public class PolicyGroupKubernetesIngressListResultJsonWrapper : PolicyGroupKubernetesIngressListResult, IJsonWrapper
+    public class PolicyGroupKubernetesIngressListResultJsonWrapper : PolicyGroupKubernetesIngressListResult, IJsonWrapper, IEquatable<PolicyGroupKubernetesIngressListResult>
     {
         private readonly string _jsonString;
 

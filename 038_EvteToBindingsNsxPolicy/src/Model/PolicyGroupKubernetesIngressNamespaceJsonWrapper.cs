@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Stands in for a namespace by holding raw JSON text; every typed property throws, and ToJson
     /// returns the text unchanged.
     /// </summary>
-    public class PolicyGroupKubernetesIngressNamespaceJsonWrapper : PolicyGroupKubernetesIngressNamespace, IJsonWrapper
+    public class PolicyGroupKubernetesIngressNamespaceJsonWrapper : PolicyGroupKubernetesIngressNamespace, IJsonWrapper, IEquatable<PolicyGroupKubernetesIngressNamespace>
     {
         private readonly string _jsonString;
 

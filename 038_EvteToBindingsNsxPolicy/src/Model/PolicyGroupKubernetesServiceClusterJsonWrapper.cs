@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Cluster of namespaces
     /// </summary>
-    public class PolicyGroupKubernetesServiceClusterJsonWrapper : PolicyGroupKubernetesServiceCluster, IJsonWrapper 
+    public class PolicyGroupKubernetesServiceClusterJsonWrapper : PolicyGroupKubernetesServiceCluster, IJsonWrapper, IEquatable<PolicyGroupKubernetesServiceCluster> 
     { 
         /// <summary>
         /// Holds the raw JSON exactly as given; it is never parsed, and the inherited fields stay

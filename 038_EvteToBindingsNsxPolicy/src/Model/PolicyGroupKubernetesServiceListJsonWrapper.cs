@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Set of kubernetes services conforming to a normalized form in the data form source.
     /// </summary>
-    public class PolicyGroupKubernetesServiceListJsonWrapper : PolicyGroupKubernetesServiceList, IJsonWrapper 
+    public class PolicyGroupKubernetesServiceListJsonWrapper : PolicyGroupKubernetesServiceList, IJsonWrapper, IEquatable<PolicyGroupKubernetesServiceList> 
     { 
         /// <summary>
         /// Raw JSON kept verbatim and returned as it is; the inherited Clusters field is never

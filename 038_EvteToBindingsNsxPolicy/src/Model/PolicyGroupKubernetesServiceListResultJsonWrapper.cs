@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Kubernetes services list under this namespace grouped by service type
     /// </summary>
-    public class PolicyGroupKubernetesServiceListResultJsonWrapper : PolicyGroupKubernetesServiceListResult, IJsonWrapper
+    public class PolicyGroupKubernetesServiceListResultJsonWrapper : PolicyGroupKubernetesServiceListResult, IJsonWrapper, IEquatable<PolicyGroupKubernetesServiceListResult>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; ToJson, equality and hashing all read this string

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Kubernetes services list under this namespace grouped by service type
     /// </summary>
-    public class PolicyGroupKubernetesServiceNamespaceJsonWrapper : PolicyGroupKubernetesServiceNamespace, IJsonWrapper
+    public class PolicyGroupKubernetesServiceNamespaceJsonWrapper : PolicyGroupKubernetesServiceNamespace, IJsonWrapper, IEquatable<PolicyGroupKubernetesServiceNamespace>
     {
         /// <summary>
         /// Raw JSON kept verbatim; the inherited properties are never filled from it.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Basic details about group member
     /// </summary>
-    public class PolicyGroupMemberDetailsJsonWrapper : PolicyGroupMemberDetails, IJsonWrapper
+    public class PolicyGroupMemberDetailsJsonWrapper : PolicyGroupMemberDetails, IJsonWrapper, IEquatable<PolicyGroupMemberDetails>
     {
         /// <summary>
         /// The verbatim JSON text; it alone drives output, equality and hashing.

@@ -180,7 +180,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text in place of a parsed model; serialisation and equality work on that
     /// text alone.
     /// </summary>
-    public class PolicyGroupMembersListResultJsonWrapper : PolicyGroupMembersListResult, IJsonWrapper
+    public class PolicyGroupMembersListResultJsonWrapper : PolicyGroupMembersListResult, IJsonWrapper, IEquatable<PolicyGroupMembersListResult>
     {
         readonly string _jsonString;
 

@@ -226,7 +226,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text for one cluster; serialisation returns the text unchanged and equality
     /// compares text.
     /// </summary>
-    public class PolicyGroupPodCidrClusterJsonWrapper : PolicyGroupPodCidrCluster, IJsonWrapper
+    public class PolicyGroupPodCidrClusterJsonWrapper : PolicyGroupPodCidrCluster, IJsonWrapper, IEquatable<PolicyGroupPodCidrCluster>
     {
         readonly string _jsonString;
 

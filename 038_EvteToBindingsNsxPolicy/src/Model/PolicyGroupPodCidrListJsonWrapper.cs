@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a caller's JSON string in place of typed fields, so serialization, equality, hashing
     /// and validation all work on that string alone.
     /// </summary>
-    public class PolicyGroupPodCidrListJsonWrapper : PolicyGroupPodCidrList, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PolicyGroupPodCidrListJsonWrapper : PolicyGroupPodCidrList, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PolicyGroupPodCidrList>
     {
         private readonly String _jsonString;
         

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Same wrapping scheme as PolicyGroupPodCidrListWrapper, here for a whole result page.
     /// </summary>
-    public class PolicyGroupPodCidrListResultJsonWrapper : PolicyGroupPodCidrListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PolicyGroupPodCidrListResultJsonWrapper : PolicyGroupPodCidrListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PolicyGroupPodCidrListResult>
     {
         private readonly String _jsonString;
         /// <summary>

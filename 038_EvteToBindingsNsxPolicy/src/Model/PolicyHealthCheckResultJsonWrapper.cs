@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Typed members throw on access; only the wrapped string is used.
     /// </summary>
-    public class PolicyHealthCheckResultJsonWrapper : PolicyHealthCheckResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PolicyHealthCheckResultJsonWrapper : PolicyHealthCheckResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PolicyHealthCheckResult>
     {
         private readonly String _jsonString;
         /// <summary>

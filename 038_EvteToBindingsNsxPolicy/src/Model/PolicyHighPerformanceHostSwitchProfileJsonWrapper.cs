@@ -17,7 +17,7 @@ using System.Diagnostics.CodeAnalysis;
     /// High performance host switch profile
     /// </summary>
 
-    public class PolicyHighPerformanceHostSwitchProfileJsonWrapper : PolicyHighPerformanceHostSwitchProfile, IJsonWrapper
+    public class PolicyHighPerformanceHostSwitchProfileJsonWrapper : PolicyHighPerformanceHostSwitchProfile, IJsonWrapper, IEquatable<PolicyHighPerformanceHostSwitchProfile>
     {
         /// <summary>
         /// This string is the sole state; every base field is left unset and unused.

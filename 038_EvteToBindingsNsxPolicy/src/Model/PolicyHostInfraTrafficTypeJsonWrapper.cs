@@ -17,7 +17,7 @@ using System.Diagnostics.CodeAnalysis;
     /// PolicyHostInfraTrafficType
     /// </summary>
 
-    public class PolicyHostInfraTrafficTypeJsonWrapper : PolicyHostInfraTrafficType, IJsonWrapper
+    public class PolicyHostInfraTrafficTypeJsonWrapper : PolicyHostInfraTrafficType, IJsonWrapper, IEquatable<PolicyHostInfraTrafficType>
     {
         /// <summary>
         /// This string is the only state kept; the base fields stay unset.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A subclass into which a JSON representation of its base class can be wrapped.
     /// </summary> 
-    public partial class PolicyHostSwitchProfilesListResultJsonWrapper : PolicyHostSwitchProfilesListResult, IJsonWrapper
+    public partial class PolicyHostSwitchProfilesListResultJsonWrapper : PolicyHostSwitchProfilesListResult, IJsonWrapper, IEquatable<PolicyHostSwitchProfilesListResult>
     {
         /// <summary>
         /// Kept verbatim; serialization, equality and hashing all use this text instead of the

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A subclass into which a JSON representation of its base class can be wrapped.
     /// </summary> 
-    public partial class PolicyHostTransportNodeProfileJsonWrapper : PolicyHostTransportNodeProfile, IJsonWrapper
+    public partial class PolicyHostTransportNodeProfileJsonWrapper : PolicyHostTransportNodeProfile, IJsonWrapper, IEquatable<PolicyHostTransportNodeProfile>
     {
         /// <summary>
         /// Holds the JSON exactly as supplied; ToJson and GetJson return it unchanged, without

@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JsonWrapper class of PolicyHostTransportNodeProfileListResult. Used for opaque deserialization.
     /// </summary>
-    public class PolicyHostTransportNodeProfileListResultJsonWrapper : PolicyHostTransportNodeProfileListResult, IJsonWrapper
+    public class PolicyHostTransportNodeProfileListResultJsonWrapper : PolicyHostTransportNodeProfileListResult, IJsonWrapper, IEquatable<PolicyHostTransportNodeProfileListResult>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string for this model; ToJson, GetJson, equality and hashing all use that
     /// string.
     /// </summary>
-    public class PolicyIPAddressInfoJsonWrapper : PolicyIPAddressInfo, IJsonWrapper
+    public class PolicyIPAddressInfoJsonWrapper : PolicyIPAddressInfo, IJsonWrapper, IEquatable<PolicyIPAddressInfo>
     {
         private readonly string _jsonString;
 

@@ -239,7 +239,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JsonWrapper class of PolicyIdfwGroupVmDetailListResult. Used for opaque deserialization.
     /// </summary>
-    public class PolicyIdfwGroupVmDetailListResultJsonWrapper : PolicyIdfwGroupVmDetailListResult, IJsonWrapper
+    public class PolicyIdfwGroupVmDetailListResultJsonWrapper : PolicyIdfwGroupVmDetailListResult, IJsonWrapper, IEquatable<PolicyIdfwGroupVmDetailListResult>
     {
         private readonly string _jsonString;
 

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// 
   /// Object that represents normative JSON existing of type PolicyIdsEventDataRequest
   /// </summary>
-  public class PolicyIdsEventDataRequestJsonWrapper : PolicyIdsEventDataRequest, IJsonWrapper {
+  public class PolicyIdsEventDataRequestJsonWrapper : PolicyIdsEventDataRequest, IJsonWrapper, IEquatable<PolicyIdsEventDataRequest> {
     /// <summary>
     /// The raw JSON text is kept as given and never parsed, checked or reformatted here.
     /// </summary>

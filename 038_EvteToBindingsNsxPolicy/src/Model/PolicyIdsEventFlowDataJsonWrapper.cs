@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps a raw JSON text and stands in for a PolicyIdsEventFlowData without parsing it; the
     /// text is returned by ToJson unchanged and drives equality and hashing.
     /// </summary>
-    public class PolicyIdsEventFlowDataJsonWrapper : PolicyIdsEventFlowData, IJsonWrapper
+    public class PolicyIdsEventFlowDataJsonWrapper : PolicyIdsEventFlowData, IJsonWrapper, IEquatable<PolicyIdsEventFlowData>
     {
 
         /// <summary>

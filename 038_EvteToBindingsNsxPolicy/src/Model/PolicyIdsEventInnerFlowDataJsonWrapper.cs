@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps a raw JSON text and stands in for a PolicyIdsEventInnerFlowData; every field accessor
     /// declared here throws.
     /// </summary>
-    public class PolicyIdsEventInnerFlowDataJsonWrapper : PolicyIdsEventInnerFlowData, IJsonWrapper
+    public class PolicyIdsEventInnerFlowDataJsonWrapper : PolicyIdsEventInnerFlowData, IJsonWrapper, IEquatable<PolicyIdsEventInnerFlowData>
     {
 
         private readonly string _jsonString;

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Can be used to wrap JSON string modeled by PolicyIdsEventsBySignature without any consumption or transformation 
     /// </summary>
-    public partial class PolicyIdsEventsBySignatureJsonWrapper: PolicyIdsEventsBySignature, IJsonWrapper
+    public partial class PolicyIdsEventsBySignatureJsonWrapper: PolicyIdsEventsBySignature, IJsonWrapper, IEquatable<PolicyIdsEventsBySignature>
     {
         /// <summary>
         /// Holds the caller's JSON exactly as given; it is returned unparsed and unchanged by

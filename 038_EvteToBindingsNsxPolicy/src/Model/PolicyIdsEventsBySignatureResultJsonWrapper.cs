@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JsonWrapper for PolicyIdsEventsBySignatureResult.
     /// </summary>
-    public class PolicyIdsEventsBySignatureResultJsonWrapper : PolicyIdsEventsBySignatureResult, IJsonWrapper
+    public class PolicyIdsEventsBySignatureResultJsonWrapper : PolicyIdsEventsBySignatureResult, IJsonWrapper, IEquatable<PolicyIdsEventsBySignatureResult>
     {
         private readonly string _jsonString;
 

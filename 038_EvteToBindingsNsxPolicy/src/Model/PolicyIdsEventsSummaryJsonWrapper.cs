@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JsonWrapper for PolicyIdsEventsSummary.
     /// </summary>
-    public class PolicyIdsEventsSummaryJsonWrapper : PolicyIdsEventsSummary, IJsonWrapper
+    public class PolicyIdsEventsSummaryJsonWrapper : PolicyIdsEventsSummary, IJsonWrapper, IEquatable<PolicyIdsEventsSummary>
     {
         /// <summary>
         /// The text is kept exactly as given and is never parsed, so no field values are available

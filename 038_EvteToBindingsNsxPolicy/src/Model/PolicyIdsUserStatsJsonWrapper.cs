@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This object is only used to wrap Json string..
     /// </summary>
-    public partial class PolicyIdsUserStatsJsonWrapper : PolicyIdsUserStats, EvteTo.Binding.OpenApi.Model.IJsonWrapper 
+    public partial class PolicyIdsUserStatsJsonWrapper : PolicyIdsUserStats, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PolicyIdsUserStats> 
     {
         /// <summary>
         /// Holds the JSON exactly as passed in. Serialization, equality and hashing all go through

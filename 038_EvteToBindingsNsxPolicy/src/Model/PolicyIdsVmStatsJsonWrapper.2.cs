@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	/// <summary>
 	/// This is added as a wrapper around Json string received from server Intended for internal use. Only Json string will be used/consumed by the runtime and non of the properties are used
 	/// </summary>
-    public class PolicyIdsVmStatsJsonWrapper: PolicyIdsVmStats, IJsonWrapper {
+    public class PolicyIdsVmStatsJsonWrapper: PolicyIdsVmStats, IJsonWrapper, IEquatable<PolicyIdsVmStats> {
         /// <summary>
         /// Holds the server JSON exactly as received; every serialization and equality check reads
         /// this string rather than any property.

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	/// <summary>
 	/// This is added as a wrapper around Json string received from server Intended for internal use. Only Json string will be used/consumed by the runtime and non of the properties are used
 	/// </summary>
-    public class PolicyIgmpProfileJsonWrapper: PolicyIgmpProfile, IJsonWrapper {
+    public class PolicyIgmpProfileJsonWrapper: PolicyIgmpProfile, IJsonWrapper, IEquatable<PolicyIgmpProfile> {
         /// <summary>
         /// Raw server JSON; this string, not the base class fields, is what serialization and
         /// equality use.

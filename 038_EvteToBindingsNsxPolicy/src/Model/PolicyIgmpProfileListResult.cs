@@ -200,7 +200,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// This object is used in a ApiResponse when returning result and the underlying result json string is already in expected json structure.
     /// This is to avoid extra marshalling/demarshalling of json and performance overhead.
     /// </summary>
-    public class PolicyIgmpProfileListResultJsonWrapper : PolicyIgmpProfileListResult, IJsonWrapper {
+    public class PolicyIgmpProfileListResultJsonWrapper : PolicyIgmpProfileListResult, IJsonWrapper, IEquatable<PolicyIgmpProfileListResult> {
 
         /// <summary>
         /// The raw JSON is kept as given and is returned as is from ToJson and GetJson.

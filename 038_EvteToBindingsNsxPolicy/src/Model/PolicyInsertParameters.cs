@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// This object is used in a ApiResponse when returning result and the underlying result json string is already in expected json structure.
     /// This is to avoid extra marshalling/demarshalling of json and performance overhead.
     /// </summary>
-    public class PolicyInsertParametersJsonWrapper : PolicyInsertParameters, IJsonWrapper {
+    public class PolicyInsertParametersJsonWrapper : PolicyInsertParameters, IJsonWrapper, IEquatable<PolicyInsertParameters> {
 
         private readonly string _jsonString;
 

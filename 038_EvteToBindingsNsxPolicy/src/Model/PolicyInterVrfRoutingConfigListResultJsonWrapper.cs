@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds raw JSON text and hands it back unchanged instead of serializing properties.
     /// </summary>
-    public class PolicyInterVrfRoutingConfigListResultJsonWrapper : PolicyInterVrfRoutingConfigListResult, IJsonWrapper
+    public class PolicyInterVrfRoutingConfigListResultJsonWrapper : PolicyInterVrfRoutingConfigListResult, IJsonWrapper, IEquatable<PolicyInterVrfRoutingConfigListResult>
     {
         private readonly string _jsonString;
 

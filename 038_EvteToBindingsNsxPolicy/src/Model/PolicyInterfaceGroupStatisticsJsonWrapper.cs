@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Wrapper class used to carry Json string for Policy PolicyInterfaceGroupStatistics
     /// </summary>
-    public class PolicyInterfaceGroupStatisticsJsonWrapper : PolicyInterfaceGroupStatistics, IJsonWrapper {
+    public class PolicyInterfaceGroupStatisticsJsonWrapper : PolicyInterfaceGroupStatistics, IJsonWrapper, IEquatable<PolicyInterfaceGroupStatistics> {
         /// <summary>
         /// The wrapped JSON is held as given and never parsed, so nothing here checks that it is
         /// valid JSON or non-null.

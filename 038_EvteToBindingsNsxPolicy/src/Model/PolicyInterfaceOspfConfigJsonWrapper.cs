@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Wrapper class used to carry Json string for Policy PolicyInterfaceOspfConfig
     /// </summary>
-    public class PolicyInterfaceOspfConfigJsonWrapper : PolicyInterfaceOspfConfig, IJsonWrapper {
+    public class PolicyInterfaceOspfConfigJsonWrapper : PolicyInterfaceOspfConfig, IJsonWrapper, IEquatable<PolicyInterfaceOspfConfig> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -314,7 +314,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON payload unchanged in place of a typed model; only ToJson, GetJson,
     /// Equals, GetHashCode and Validate are meaningful on it.
     /// </summary>
-    public class PolicyIpAssignmentSpecJsonWrapper : PolicyIpAssignmentSpec, IJsonWrapper
+    public class PolicyIpAssignmentSpecJsonWrapper : PolicyIpAssignmentSpec, IJsonWrapper, IEquatable<PolicyIpAssignmentSpec>
     {
         // to be set only from the JsonParse
         private readonly string _jsonString;

@@ -259,7 +259,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps raw JSON for this summary type; property access through this type throws.
     /// </summary>
-    public class PolicyIpsecVpnIkeServiceSummaryJsonWrapper : PolicyIpsecVpnIkeServiceSummary, IJsonWrapper
+    public class PolicyIpsecVpnIkeServiceSummaryJsonWrapper : PolicyIpsecVpnIkeServiceSummary, IJsonWrapper, IEquatable<PolicyIpsecVpnIkeServiceSummary>
     {
         // to be set only from the JsonParse
         private readonly string _jsonString;

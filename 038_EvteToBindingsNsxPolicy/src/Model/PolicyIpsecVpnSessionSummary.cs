@@ -265,7 +265,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// PolicyIpsecVpnSessionSummary
     /// </summary>
-    public class PolicyIpsecVpnSessionSummaryJsonWrapper : PolicyIpsecVpnSessionSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class PolicyIpsecVpnSessionSummaryJsonWrapper : PolicyIpsecVpnSessionSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PolicyIpsecVpnSessionSummary> {
 
         /// <summary>
         /// Initializes a new instance of the <see cref="PolicyIpsecVpnSessionSummary" />class.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
    /// only through a PolicyJsonWrapper-typed reference; through a Policy reference the base
    /// properties are reached instead.
    /// </summary>
-   public class PolicyJsonWrapper : Policy, IJsonWrapper {
+   public class PolicyJsonWrapper : Policy, IJsonWrapper, IEquatable<Policy> {
       string _jsonString;
       /// <summary>
       /// The string is kept exactly as given. It is not parsed or checked here.

@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// PolicyKubernetesGateway
     /// </summary>
-    public class PolicyKubernetesGatewayJsonWrapper : PolicyKubernetesGateway, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class PolicyKubernetesGatewayJsonWrapper : PolicyKubernetesGateway, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PolicyKubernetesGateway> {
 
         /// <summary>
         /// Initializes a new instance of the <see cref="PolicyKubernetesGateway" />class.

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     ///<summary>
     ///Wrapper of Json String to be set as the request body (preferably for complex request body that has additionalproperties)
     ///</summary>
-    public class PolicyKubernetesServiceLoadBalancerIngressJsonWrapper : PolicyKubernetesServiceLoadBalancerIngress, IJsonWrapper
+    public class PolicyKubernetesServiceLoadBalancerIngressJsonWrapper : PolicyKubernetesServiceLoadBalancerIngress, IJsonWrapper, IEquatable<PolicyKubernetesServiceLoadBalancerIngress>
     {
         private readonly string _jsonString;
 

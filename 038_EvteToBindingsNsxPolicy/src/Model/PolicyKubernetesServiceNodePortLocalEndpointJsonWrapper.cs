@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for an endpoint whose JSON is kept as raw text; the typed properties throw instead
     /// of returning data.
     /// </summary>
-    public class PolicyKubernetesServiceNodePortLocalEndpointJsonWrapper : PolicyKubernetesServiceNodePortLocalEndpoint, IJsonWrapper {
+    public class PolicyKubernetesServiceNodePortLocalEndpointJsonWrapper : PolicyKubernetesServiceNodePortLocalEndpoint, IJsonWrapper, IEquatable<PolicyKubernetesServiceNodePortLocalEndpoint> {
             readonly private string _jsonString;
 
             public PolicyKubernetesServiceNodePortLocalEndpointJsonWrapper(string jsonString) 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper that carries a label as raw JSON text; its typed members throw when accessed.
     /// </summary>
-    public class PolicyLabelJsonWrapper : PolicyLabel, IJsonWrapper {
+    public class PolicyLabelJsonWrapper : PolicyLabel, IJsonWrapper, IEquatable<PolicyLabel> {
             readonly private string _jsonString;
 
             public PolicyLabelJsonWrapper(string jsonString) 

@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Convenience class that acts as a wrapper of its base class to allow passing JSON presentation of the object instead of the actual object
     /// </summary>
-    public class PolicyLabelListResultJsonWrapper : PolicyLabelListResult, IJsonWrapper
+    public class PolicyLabelListResultJsonWrapper : PolicyLabelListResult, IJsonWrapper, IEquatable<PolicyLabelListResult>
     {
         private readonly string _jsonString;
 

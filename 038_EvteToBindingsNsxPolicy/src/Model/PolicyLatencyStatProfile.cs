@@ -381,7 +381,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Convenience class that acts as a wrapper of its base class to allow passing JSON presentation of the object instead of the actual object
     /// </summary>
-    public class PolicyLatencyStatProfileJsonWrapper : PolicyLatencyStatProfile, IJsonWrapper
+    public class PolicyLatencyStatProfileJsonWrapper : PolicyLatencyStatProfile, IJsonWrapper, IEquatable<PolicyLatencyStatProfile>
     {
         private readonly string _jsonString;
 

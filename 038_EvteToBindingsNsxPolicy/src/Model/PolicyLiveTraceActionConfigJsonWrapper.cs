@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// The text is kept exactly as given and is never checked, so malformed or null JSON is stored
     /// as it is.
     /// </summary>
-    public class PolicyLiveTraceActionConfigJsonWrapper: PolicyLiveTraceActionConfig, IJsonWrapper {
+    public class PolicyLiveTraceActionConfigJsonWrapper: PolicyLiveTraceActionConfig, IJsonWrapper, IEquatable<PolicyLiveTraceActionConfig> {
 	private readonly string _jsonString;
 	public PolicyLiveTraceActionConfigJsonWrapper(string jsonString) {
             _jsonString = jsonString;

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Wraps raw JSON text so it can be used as a PolicyLiveTraceIpsecVpnConfig without being
     /// parsed. The text is stored as given and never checked.
     /// </summary>
-    public class PolicyLiveTraceIpsecVpnConfigJsonWrapper: PolicyLiveTraceIpsecVpnConfig, IJsonWrapper {
+    public class PolicyLiveTraceIpsecVpnConfigJsonWrapper: PolicyLiveTraceIpsecVpnConfig, IJsonWrapper, IEquatable<PolicyLiveTraceIpsecVpnConfig> {
 	private readonly string _jsonString;
 	public PolicyLiveTraceIpsecVpnConfigJsonWrapper(string jsonString) {
             _jsonString = jsonString;

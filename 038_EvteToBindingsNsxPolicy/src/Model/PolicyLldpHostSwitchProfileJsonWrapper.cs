@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Wraps raw JSON text as a PolicyLldpHostSwitchProfile without parsing it. The text is stored
     /// as given, unchecked.
     /// </summary>
-    public class PolicyLldpHostSwitchProfileJsonWrapper: PolicyLldpHostSwitchProfile, IJsonWrapper {
+    public class PolicyLldpHostSwitchProfileJsonWrapper: PolicyLldpHostSwitchProfile, IJsonWrapper, IEquatable<PolicyLldpHostSwitchProfile> {
 	private readonly string _jsonString;
 	public PolicyLldpHostSwitchProfileJsonWrapper(string jsonString) {
             _jsonString = jsonString;

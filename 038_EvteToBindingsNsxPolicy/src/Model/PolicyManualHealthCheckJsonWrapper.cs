@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A Json string wrapper of PolicyManualHealthCheck
     /// </summary>
-    public class PolicyManualHealthCheckJsonWrapper : PolicyManualHealthCheck, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PolicyManualHealthCheckJsonWrapper : PolicyManualHealthCheck, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PolicyManualHealthCheck>
     {
         // <summary>
         // underlying Json string

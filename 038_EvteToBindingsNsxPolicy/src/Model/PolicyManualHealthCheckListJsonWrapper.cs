@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A Json string wrapper of PolicyManualHealthCheckList
     /// </summary>
-    public class PolicyManualHealthCheckListJsonWrapper : PolicyManualHealthCheckList, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PolicyManualHealthCheckListJsonWrapper : PolicyManualHealthCheckList, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PolicyManualHealthCheckList>
     {
         // <summary>
         // underlying Json string

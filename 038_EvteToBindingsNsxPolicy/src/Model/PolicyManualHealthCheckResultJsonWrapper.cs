@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Class PolicyManualHealthCheckResult
     /// </summary>
-    public class PolicyManualHealthCheckResultJsonWrapper : PolicyManualHealthCheckResult, IJsonWrapper
+    public class PolicyManualHealthCheckResultJsonWrapper : PolicyManualHealthCheckResult, IJsonWrapper, IEquatable<PolicyManualHealthCheckResult>
     {
         /// <summary>
         /// The raw text is kept as given; nothing parses or checks it.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Class PolicyMetadataProxyStatistics
     /// </summary>
-    public class PolicyMetadataProxyStatisticsJsonWrapper : PolicyMetadataProxyStatistics, IJsonWrapper
+    public class PolicyMetadataProxyStatisticsJsonWrapper : PolicyMetadataProxyStatistics, IJsonWrapper, IEquatable<PolicyMetadataProxyStatistics>
     {
         /// <summary>
         /// Held as-is for the wrapper's lifetime; readonly so the text that equality and hashing

@@ -282,7 +282,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of parsed members. Serialization and comparison work on
     /// that string alone.
     /// </summary>
-    public class PolicyMetadataProxyStatusJsonWrapper : PolicyMetadataProxyStatus, IJsonWrapper
+    public class PolicyMetadataProxyStatusJsonWrapper : PolicyMetadataProxyStatus, IJsonWrapper, IEquatable<PolicyMetadataProxyStatus>
     {
         private readonly string _jsonString;
         /// <summary>

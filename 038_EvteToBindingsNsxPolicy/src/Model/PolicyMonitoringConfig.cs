@@ -222,7 +222,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps an already serialized JSON string. Its members throw, and only ToJson, GetJson, Equals
     /// and GetHashCode use the string.
     /// </summary>
-    public class PolicyMonitoringConfigJsonWrapper : PolicyMonitoringConfig, IJsonWrapper
+    public class PolicyMonitoringConfigJsonWrapper : PolicyMonitoringConfig, IJsonWrapper, IEquatable<PolicyMonitoringConfig>
     {
         private readonly string _jsonString;
         public PolicyMonitoringConfigJsonWrapper(string jsonString)

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a PolicyMulticastConfig whose content is already a JSON string. The typed
     /// properties are hidden and throw, and the string is passed on unchanged.
     /// </summary>
-    public class PolicyMulticastConfigJsonWrapper : PolicyMulticastConfig, IJsonWrapper
+    public class PolicyMulticastConfigJsonWrapper : PolicyMulticastConfig, IJsonWrapper, IEquatable<PolicyMulticastConfig>
     {
         private readonly string _jsonString;
 

@@ -7,7 +7,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class PolicyMulticastForwardingJsonWrapper : PolicyMulticastForwarding, IJsonWrapper
+    public class PolicyMulticastForwardingJsonWrapper : PolicyMulticastForwarding, IJsonWrapper, IEquatable<PolicyMulticastForwarding>
     {
         private readonly string _jsonString;
 

@@ -219,7 +219,7 @@ public class PolicyMulticastRoutesInCsvFormat : CsvListResult, IExtensionData, I
 /// This holds a raw JSON string and returns it unchanged instead of a typed object. Its typed
 /// members are disabled.
 /// </summary>
-public class PolicyMulticastRoutesInCsvFormatJsonWrapper : PolicyMulticastRoutesInCsvFormat, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+public class PolicyMulticastRoutesInCsvFormatJsonWrapper : PolicyMulticastRoutesInCsvFormat, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PolicyMulticastRoutesInCsvFormat>
   {
     /// <summary>
     /// The text is stored exactly as given: no parsing, trimming or re-indenting is applied.

@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of typed values; the counter properties hide the base ones and
     /// throw.
     /// </summary>
-    public class PolicyNATRuleCountersJsonWrapper : PolicyNATRuleCounters, IJsonWrapper
+    public class PolicyNATRuleCountersJsonWrapper : PolicyNATRuleCounters, IJsonWrapper, IEquatable<PolicyNATRuleCounters>
     {
         private readonly string _jsonString;
     

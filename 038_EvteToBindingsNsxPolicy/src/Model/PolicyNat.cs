@@ -273,7 +273,7 @@ public class PolicyNat : PolicyConfigResource, IExtensionData, IEquatable<Policy
 /// This holds a raw JSON string and returns it unchanged instead of a typed object. Its typed
 /// members are disabled.
 /// </summary>
-public class PolicyNatJsonWrapper : PolicyNat, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+public class PolicyNatJsonWrapper : PolicyNat, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PolicyNat>
   {
     /// <summary>
     /// The text is stored exactly as given: no parsing, trimming or re-indenting is applied.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a list result as raw JSON text, so it can be sent or compared without being parsed
     /// into typed fields.
     /// </summary>
-    public class PolicyNatListResultJsonWrapper : PolicyNatListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PolicyNatListResultJsonWrapper : PolicyNatListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<PolicyNatListResult>
     {
         /// <summary>
         /// The text is stored exactly as given.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a NAT rule as raw JSON text. Every typed field throws, so the rule can only be used
     /// through ToJson, GetJson, equality and hashing.
     /// </summary>
-    public class PolicyNatRuleJsonWrapper : PolicyNatRule, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PolicyNatRuleJsonWrapper : PolicyNatRule, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<PolicyNatRule>
     {
         private readonly string _jsonString;
 

@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps raw JSON text; Results hides the base property and throws when used.
     /// </summary>
-    public class PolicyNatRuleListResultJsonWrapper : PolicyNatRuleListResult, IJsonWrapper
+    public class PolicyNatRuleListResultJsonWrapper : PolicyNatRuleListResult, IJsonWrapper, IEquatable<PolicyNatRuleListResult>
     {
         private readonly string _jsonString;
     

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// instead of parsed property values. ToJson returns that text unchanged, so it is sent back
     /// out exactly as received.
     /// </summary>
-    public class PolicyNatRuleStatisticsJsonWrapper : PolicyNatRuleStatistics, IJsonWrapper {
+    public class PolicyNatRuleStatisticsJsonWrapper : PolicyNatRuleStatistics, IJsonWrapper, IEquatable<PolicyNatRuleStatistics> {
         private readonly string _jsonString;
         /// <summary>
         /// The string is stored as given and never parsed or checked here.

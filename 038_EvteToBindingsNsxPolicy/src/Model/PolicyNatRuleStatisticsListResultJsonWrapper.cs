@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Describes the the NAT rule statistics on a paginated collection of  objects
     /// </summary>
-    public class PolicyNatRuleStatisticsListResultJsonWrapper : PolicyNatRuleStatisticsListResult, IJsonWrapper {
+    public class PolicyNatRuleStatisticsListResultJsonWrapper : PolicyNatRuleStatisticsListResult, IJsonWrapper, IEquatable<PolicyNatRuleStatisticsListResult> {
         /// <summary>
         /// Wraps the raw JSON of a whole list result. ToJson and GetJson both return it unchanged.
         /// </summary>

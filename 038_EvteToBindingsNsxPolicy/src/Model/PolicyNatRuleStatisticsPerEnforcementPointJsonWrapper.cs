@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Describes the the NAT rule statistics on one enforcement point
     /// </summary>
-    public class PolicyNatRuleStatisticsPerEnforcementPointJsonWrapper : PolicyNatRuleStatisticsPerEnforcementPoint, IJsonWrapper {
+    public class PolicyNatRuleStatisticsPerEnforcementPointJsonWrapper : PolicyNatRuleStatisticsPerEnforcementPoint, IJsonWrapper, IEquatable<PolicyNatRuleStatisticsPerEnforcementPoint> {
         /// <summary>
         /// Holds the raw JSON for one enforcement point. Serialization and equality use only this
         /// text.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     ///<sumary>
     /// Wraps Json Body String for PolicyNatRuleStatisticsPerLogicalRouter object
     ///</sumary>
-    public class PolicyNatRuleStatisticsPerLogicalRouterJsonWrapper : PolicyNatRuleStatisticsPerLogicalRouter, IJsonWrapper
+    public class PolicyNatRuleStatisticsPerLogicalRouterJsonWrapper : PolicyNatRuleStatisticsPerLogicalRouter, IJsonWrapper, IEquatable<PolicyNatRuleStatisticsPerLogicalRouter>
     {
         ///<sumary>
         /// Default constructor

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     ///<sumary>
     /// Wraps Json Body String for PolicyNatRuleStatisticsPerLogicalRouterListResult object
     ///</sumary>
-    public class PolicyNatRuleStatisticsPerLogicalRouterListResultJsonWrapper : PolicyNatRuleStatisticsPerLogicalRouterListResult, IJsonWrapper
+    public class PolicyNatRuleStatisticsPerLogicalRouterListResultJsonWrapper : PolicyNatRuleStatisticsPerLogicalRouterListResult, IJsonWrapper, IEquatable<PolicyNatRuleStatisticsPerLogicalRouterListResult>
     {
         ///<sumary>
         /// Default constructor

@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class to represent the Json string response as object
     /// </summary>
-    public class PolicyNatRuleStatisticsPerTransportNodeJsonWrapper : PolicyNatRuleStatisticsPerTransportNode, IJsonWrapper
+    public class PolicyNatRuleStatisticsPerTransportNodeJsonWrapper : PolicyNatRuleStatisticsPerTransportNode, IJsonWrapper, IEquatable<PolicyNatRuleStatisticsPerTransportNode>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class to represent the Json string response as object
     /// </summary>
-    public class PolicyNiocProfileJsonWrapper : PolicyNiocProfile, IJsonWrapper
+    public class PolicyNiocProfileJsonWrapper : PolicyNiocProfile, IJsonWrapper, IEquatable<PolicyNiocProfile>
     {
         private readonly string _jsonString;
         /// <summary>

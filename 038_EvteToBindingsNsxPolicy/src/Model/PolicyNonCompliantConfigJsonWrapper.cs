@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds raw JSON text in place of parsed fields. Every model property below throws, and ToJson
     /// hands back the text unchanged.
     /// </summary>
-    public class PolicyNonCompliantConfigJsonWrapper : PolicyNonCompliantConfig, IJsonWrapper {
+    public class PolicyNonCompliantConfigJsonWrapper : PolicyNonCompliantConfig, IJsonWrapper, IEquatable<PolicyNonCompliantConfig> {
         private readonly string _jsonString;
 
         public PolicyNonCompliantConfigJsonWrapper(string jsonString) {

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Carries raw JSON text in place of parsed fields, using the same pattern as
     /// PolicyNonCompliantConfigJsonWrapper.
     /// </summary>
-    public class PolicyOspfDatabaseListResultJsonWrapper : PolicyOspfDatabaseListResult, IJsonWrapper {
+    public class PolicyOspfDatabaseListResultJsonWrapper : PolicyOspfDatabaseListResult, IJsonWrapper, IEquatable<PolicyOspfDatabaseListResult> {
         private readonly string _jsonString;
 
         public PolicyOspfDatabaseListResultJsonWrapper(string jsonString) {

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Carries a raw JSON string in place of a parsed model; only ToJson, GetJson, equality,
     /// hashing and validation are usable.
     /// </summary>
-    public class PolicyPerNodeDnsFailedQueriesJsonWrapper : PolicyPerNodeDnsFailedQueries, IJsonWrapper
+    public class PolicyPerNodeDnsFailedQueriesJsonWrapper : PolicyPerNodeDnsFailedQueries, IJsonWrapper, IEquatable<PolicyPerNodeDnsFailedQueries>
     {
         private readonly string _jsonString;
 

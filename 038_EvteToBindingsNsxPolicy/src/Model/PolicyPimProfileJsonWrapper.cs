@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Raw JSON wrapper for PolicyPimProfile; the typed properties throw, and the wrapped string is
     /// what gets sent.
     /// </summary>
-    public class PolicyPimProfileJsonWrapper : PolicyPimProfile, IJsonWrapper
+    public class PolicyPimProfileJsonWrapper : PolicyPimProfile, IJsonWrapper, IEquatable<PolicyPimProfile>
     {
         private readonly string _jsonString;
 

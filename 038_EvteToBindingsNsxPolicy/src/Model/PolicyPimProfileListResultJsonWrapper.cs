@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
    /// Stands in for a PolicyPimProfileListResult whose JSON text is passed through verbatim instead
    /// of being rebuilt from properties.
    /// </summary>
-   public class PolicyPimProfileListResultJsonWrapper : PolicyPimProfileListResult, IJsonWrapper
+   public class PolicyPimProfileListResultJsonWrapper : PolicyPimProfileListResult, IJsonWrapper, IEquatable<PolicyPimProfileListResult>
    {
       private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
    /// Carries the raw JSON of a PolicyPktCapResource unchanged; serialization, equality and hashing
    /// all work on that text alone.
    /// </summary>
-   public class PolicyPktCapResourceJsonWrapper : PolicyPktCapResource, IJsonWrapper
+   public class PolicyPktCapResourceJsonWrapper : PolicyPktCapResource, IJsonWrapper, IEquatable<PolicyPktCapResource>
    {
       private readonly string _jsonString;
 

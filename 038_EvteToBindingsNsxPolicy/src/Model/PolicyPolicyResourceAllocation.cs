@@ -346,7 +346,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// Wrapper class allowing arbitrary Json string values to be used as request body
 	/// and to be returned from as response value.
 	/// </summary>
-	public class PolicyPolicyResourceAllocationJsonWrapper : PolicyPolicyResourceAllocation, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+	public class PolicyPolicyResourceAllocationJsonWrapper : PolicyPolicyResourceAllocation, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<PolicyPolicyResourceAllocation>
 	{
 		/// <summary>
 		/// The string is stored exactly as passed in and returned unchanged; it is never parsed.

@@ -245,7 +245,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// Wrapper class allowing arbitrary Json string values to be used as request body
 	/// and to be returned from as response value.
 	/// </summary>
-	public class PolicyPoolUsageJsonWrapper : PolicyPoolUsage, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+	public class PolicyPoolUsageJsonWrapper : PolicyPoolUsage, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<PolicyPoolUsage>
 	{
 		/// <summary>
 		/// The string is stored exactly as passed in and returned unchanged; it is never parsed.

@@ -735,7 +735,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// argument in C# SDK for invokeOperation to avoid serialization overhead since binding additionally
     /// have done deserialization without any profit.
     /// </summary>
-    public class PolicyRealizedResourceJsonWrapper : PolicyRealizedResource, IJsonWrapper
+    public class PolicyRealizedResourceJsonWrapper : PolicyRealizedResource, IJsonWrapper, IEquatable<PolicyRealizedResource>
     {
         private readonly string _jsonString;
         /// <summary>

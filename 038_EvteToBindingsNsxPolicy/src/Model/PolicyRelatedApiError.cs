@@ -299,7 +299,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class to wrap Json string to PolicyRelatedApiError
     /// </summary>
-    public class PolicyRelatedApiErrorJsonWrapper : PolicyRelatedApiError, IJsonWrapper
+    public class PolicyRelatedApiErrorJsonWrapper : PolicyRelatedApiError, IJsonWrapper, IEquatable<PolicyRelatedApiError>
     {
         /// <summary>
         /// Holds the server JSON unchanged; no field of the base class is filled from it.

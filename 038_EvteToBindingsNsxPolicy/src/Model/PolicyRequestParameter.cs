@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class to wrap Json string to PolicyRequestParameter
     /// </summary>
-    public class PolicyRequestParameterJsonWrapper : PolicyRequestParameter, IJsonWrapper
+    public class PolicyRequestParameterJsonWrapper : PolicyRequestParameter, IJsonWrapper, IEquatable<PolicyRequestParameter>
     {
         /// <summary>
         /// Raw server JSON, returned as is by ToJson and GetJson.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds a raw JSON string and stands in for a PolicyResource wherever one is expected. ToJson
     /// returns that text unchanged instead of building JSON from properties.
     /// </summary>
-    public class PolicyResourceJsonWrapper : PolicyResource, IJsonWrapper {
+    public class PolicyResourceJsonWrapper : PolicyResource, IJsonWrapper, IEquatable<PolicyResource> {
         private readonly string _jsonString;
 
         public PolicyResourceJsonWrapper(string jsonString) {

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Stands in for a PolicyResourceReferenceForEP by holding raw JSON text; the typed properties
     /// are not usable on it.
     /// </summary>
-    public class PolicyResourceReferenceForEPJsonWrapper : PolicyResourceReferenceForEP, IJsonWrapper
+    public class PolicyResourceReferenceForEPJsonWrapper : PolicyResourceReferenceForEP, IJsonWrapper, IEquatable<PolicyResourceReferenceForEP>
     {
         private readonly string _jsonString;
         

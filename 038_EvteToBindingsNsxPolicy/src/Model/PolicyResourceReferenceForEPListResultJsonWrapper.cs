@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Stands in for a PolicyResourceReferenceForEPListResult by holding raw JSON text; the typed
     /// Results list is not usable on it.
     /// </summary>
-    public class PolicyResourceReferenceForEPListResultJsonWrapper : PolicyResourceReferenceForEPListResult, IJsonWrapper
+    public class PolicyResourceReferenceForEPListResultJsonWrapper : PolicyResourceReferenceForEPListResult, IJsonWrapper, IEquatable<PolicyResourceReferenceForEPListResult>
     {
         private readonly string _jsonString;
         

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Carries a raw JSON string in place of a PolicyResourceReference. ToJson returns that text
     /// instead of serializing properties.
     /// </summary>
-    public class PolicyResourceReferenceJsonWrapper : PolicyResourceReference, IJsonWrapper {
+    public class PolicyResourceReferenceJsonWrapper : PolicyResourceReference, IJsonWrapper, IEquatable<PolicyResourceReference> {
         private readonly string _jsonString;
 
         public PolicyResourceReferenceJsonWrapper(string jsonString) {

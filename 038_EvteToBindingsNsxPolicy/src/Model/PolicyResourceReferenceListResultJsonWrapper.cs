@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json string wrapper for &lt;see cref&#x3D;\&quot;PolicyResourceReferenceListResult\&quot;&gt;&lt;/see&gt;
     /// </summary>
-    public class PolicyResourceReferenceListResultJsonWrapper : PolicyResourceReferenceListResult, IJsonWrapper
+    public class PolicyResourceReferenceListResultJsonWrapper : PolicyResourceReferenceListResult, IJsonWrapper, IEquatable<PolicyResourceReferenceListResult>
     {
         /// <summary>
         /// Holds the reply text exactly as received; ToJson, GetJson, Equals and GetHashCode all

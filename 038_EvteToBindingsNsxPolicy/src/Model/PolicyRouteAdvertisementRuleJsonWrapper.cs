@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json string wrapper for &lt;see cref&#x3D;\&quot;PolicyRouteAdvertisementRule\&quot;&gt;&lt;/see&gt;
     /// </summary>
-    public class PolicyRouteAdvertisementRuleJsonWrapper : PolicyRouteAdvertisementRule, IJsonWrapper
+    public class PolicyRouteAdvertisementRuleJsonWrapper : PolicyRouteAdvertisementRule, IJsonWrapper, IEquatable<PolicyRouteAdvertisementRule>
     {
         /// <summary>
         /// The raw JSON text; every member below that does not throw reads only this.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// Stands in for a PolicyRuntimeAlarm whose JSON text is already known; ToJson, Equals and
 	/// GetHashCode all work from that text instead of from properties.
 	/// </summary>
-	public class PolicyRuntimeAlarmJsonWrapper : PolicyRuntimeAlarm, IJsonWrapper
+	public class PolicyRuntimeAlarmJsonWrapper : PolicyRuntimeAlarm, IJsonWrapper, IEquatable<PolicyRuntimeAlarm>
 	{
 		private readonly string _jsonString;
 		public PolicyRuntimeAlarmJsonWrapper(String jsonString)

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// Stands in for a PolicyRuntimeInfoPerEP whose JSON text is already known; its properties hide
 	/// the base ones and throw when used.
 	/// </summary>
-	public class PolicyRuntimeInfoPerEPJsonWrapper : PolicyRuntimeInfoPerEP, IJsonWrapper
+	public class PolicyRuntimeInfoPerEPJsonWrapper : PolicyRuntimeInfoPerEP, IJsonWrapper, IEquatable<PolicyRuntimeInfoPerEP>
 	{
 		private readonly string _jsonString;
 		public PolicyRuntimeInfoPerEPJsonWrapper(String jsonString)

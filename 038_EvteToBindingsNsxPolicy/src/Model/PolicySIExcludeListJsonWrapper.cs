@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for an exclude list whose JSON text is already known; ToJson returns that text
     /// unchanged.
     /// </summary>
-    public class PolicySIExcludeListJsonWrapper : PolicySIExcludeList, IJsonWrapper
+    public class PolicySIExcludeListJsonWrapper : PolicySIExcludeList, IJsonWrapper, IEquatable<PolicySIExcludeList>
     {
 
         private readonly String _jsonString;

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a status configuration whose JSON text is already known; every member answers
     /// from that text.
     /// </summary>
-    public class PolicySIStatusConfigurationJsonWrapper : PolicySIStatusConfiguration, IJsonWrapper
+    public class PolicySIStatusConfigurationJsonWrapper : PolicySIStatusConfiguration, IJsonWrapper, IEquatable<PolicySIStatusConfiguration>
     {
 
         private readonly String _jsonString;

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of a typed PolicyServiceChain; every typed property
     /// throws NotSupportedException, so callers must go through ToJson or GetJson instead.
     /// </summary>
-    public class PolicyServiceChainJsonWrapper : global::EvteTo.Bindings.Nsx.Policy.Model.PolicyServiceChain, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PolicyServiceChainJsonWrapper : global::EvteTo.Bindings.Nsx.Policy.Model.PolicyServiceChain, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<global::EvteTo.Bindings.Nsx.Policy.Model.PolicyServiceChain>
     {
         private readonly string _jsonString;
 

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries raw JSON for a list result; the typed data is never parsed.
     /// </summary>
-    public class PolicyServiceChainListResultJsonWrapper : global::EvteTo.Bindings.Nsx.Policy.Model.PolicyServiceChainListResult, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PolicyServiceChainListResultJsonWrapper : global::EvteTo.Bindings.Nsx.Policy.Model.PolicyServiceChainListResult, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<global::EvteTo.Bindings.Nsx.Policy.Model.PolicyServiceChainListResult>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps an already serialized service instance so its JSON text can travel through the model
     /// types unchanged; every typed property throws and only the stored string carries data.
     /// </summary>
-    public class PolicyServiceInstanceJsonWrapper : PolicyServiceInstance, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PolicyServiceInstanceJsonWrapper : PolicyServiceInstance, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PolicyServiceInstance>
     {
         private readonly string _jsonString;
 

@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Carries a list result as raw JSON text; the typed Results cannot be used.
     /// </summary>
-    public class PolicyServiceInstanceListResultJsonWrapper : PolicyServiceInstanceListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class PolicyServiceInstanceListResultJsonWrapper : PolicyServiceInstanceListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PolicyServiceInstanceListResult> {
         private readonly string _jsonString;
 
         public PolicyServiceInstanceListResultJsonWrapper(string jsonString) {

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// This object represents the statistics for service instance
     /// </summary>
-    public class PolicyServiceInstanceStatisticsJsonWrapper : PolicyServiceInstanceStatistics, IJsonWrapper {
+    public class PolicyServiceInstanceStatisticsJsonWrapper : PolicyServiceInstanceStatistics, IJsonWrapper, IEquatable<PolicyServiceInstanceStatistics> {
         /// <summary>
         /// Holds the JSON text exactly as received; ToJson, GetJson, Equals and GetHashCode all
         /// read from this one string.

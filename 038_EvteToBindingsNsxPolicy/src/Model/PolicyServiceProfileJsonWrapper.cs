@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Service node, one of many possibly on the host. This is the base logical resource object for a NSX service.  Each service profile maintains configuration information about its service,  is associated with a service engine instance on the transport node and once put into effect using a Service Segment realizes corresponding distributed service in the NSX datapath.
     /// </summary>
-    public class PolicyServiceProfileJsonWrapper : PolicyServiceProfile, IJsonWrapper {
+    public class PolicyServiceProfileJsonWrapper : PolicyServiceProfile, IJsonWrapper, IEquatable<PolicyServiceProfile> {
         /// <summary>
         /// The only state this subclass uses; the fields inherited from the base stay unset.
         /// </summary>

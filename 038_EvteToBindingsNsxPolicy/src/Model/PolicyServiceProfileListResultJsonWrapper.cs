@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a list result whose JSON text is already known; every member answers from the
     /// stored text rather than from typed properties.
     /// </summary>
-    public class PolicyServiceProfileListResultJsonWrapper : PolicyServiceProfileListResult, IJsonWrapper
+    public class PolicyServiceProfileListResultJsonWrapper : PolicyServiceProfileListResult, IJsonWrapper, IEquatable<PolicyServiceProfileListResult>
     {
 
         private readonly String _jsonString;

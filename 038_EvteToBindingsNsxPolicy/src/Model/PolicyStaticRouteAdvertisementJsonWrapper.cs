@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a prebuilt JSON string in place of typed fields; ToJson returns it unchanged instead
     /// of serializing properties.
     /// </summary>
-    public class PolicyStaticRouteAdvertisementJsonWrapper : PolicyStaticRouteAdvertisement, IJsonWrapper
+    public class PolicyStaticRouteAdvertisementJsonWrapper : PolicyStaticRouteAdvertisement, IJsonWrapper, IEquatable<PolicyStaticRouteAdvertisement>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds prebuilt JSON for this model; ToJson and GetJson return it as is.
     /// </summary>
-    public class PolicySubAttributesJsonWrapper : PolicySubAttributes, IJsonWrapper
+    public class PolicySubAttributesJsonWrapper : PolicySubAttributes, IJsonWrapper, IEquatable<PolicySubAttributes>
     {
         private readonly string _jsonString;
 

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds JSON text exactly as given. The base class fields are never filled from it, so ToJson,
     /// Equals and GetHashCode all work on the raw string.
     /// </summary>
-    public class PolicyTepMemberJsonWrapper : PolicyTepMember, IJsonWrapper
+    public class PolicyTepMemberJsonWrapper : PolicyTepMember, IJsonWrapper, IEquatable<PolicyTepMember>
     {
         private readonly string _jsonString;
 

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds JSON text exactly as given. Equality and hashing run on that string, not on parsed
     /// fields.
     /// </summary>
-    public class PolicyTepTableCsvRecordJsonWrapper : PolicyTepTableCsvRecord, IJsonWrapper
+    public class PolicyTepTableCsvRecordJsonWrapper : PolicyTepTableCsvRecord, IJsonWrapper, IEquatable<PolicyTepTableCsvRecord>
     {
         private readonly string _jsonString;
 

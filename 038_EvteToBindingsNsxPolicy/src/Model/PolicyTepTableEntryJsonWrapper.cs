@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Wraps raw JSON text so it can be passed where a PolicyTepTableEntry is expected; the text is
     /// returned as is, never parsed.
     /// </summary>
-    public class PolicyTepTableEntryJsonWrapper : PolicyTepTableEntry, IJsonWrapper {
+    public class PolicyTepTableEntryJsonWrapper : PolicyTepTableEntry, IJsonWrapper, IEquatable<PolicyTepTableEntry> {
         private readonly string _jsonString;
 
         public PolicyTepTableEntryJsonWrapper(string jsonString) {

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Wraps raw alarm JSON; ToJson returns the text unchanged and the typed Attachments throws.
     /// </summary>
-    public class PolicyTgwChildrenAlarmJsonWrapper : PolicyTgwChildrenAlarm, IJsonWrapper {
+    public class PolicyTgwChildrenAlarmJsonWrapper : PolicyTgwChildrenAlarm, IJsonWrapper, IEquatable<PolicyTgwChildrenAlarm> {
         private readonly string _jsonString;
 
         public PolicyTgwChildrenAlarmJsonWrapper(string jsonString) {

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Wraps raw multicast-setting JSON so it passes as a PolicyTier1MulticastConfig without being
     /// parsed.
     /// </summary>
-    public class PolicyTier1MulticastConfigJsonWrapper : PolicyTier1MulticastConfig, IJsonWrapper {
+    public class PolicyTier1MulticastConfigJsonWrapper : PolicyTier1MulticastConfig, IJsonWrapper, IEquatable<PolicyTier1MulticastConfig> {
         private readonly string _jsonString;
 
         public PolicyTier1MulticastConfigJsonWrapper(string jsonString) {

@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of field values. ToJson returns that text as given, and its
     /// typed properties throw.
     /// </summary>
-    public class PolicyTimeIntervalValueJsonWrapper : PolicyTimeIntervalValue, IJsonWrapper
+    public class PolicyTimeIntervalValueJsonWrapper : PolicyTimeIntervalValue, IJsonWrapper, IEquatable<PolicyTimeIntervalValue>
     {
         private readonly string _jsonString;
         public PolicyTimeIntervalValueJsonWrapper(string jsonString)

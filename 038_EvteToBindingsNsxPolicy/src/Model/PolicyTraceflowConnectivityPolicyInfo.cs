@@ -272,7 +272,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of field values. ToJson returns that text, and every typed
     /// property throws.
     /// </summary>
-    public class PolicyTraceflowConnectivityPolicyInfoJsonWrapper : PolicyTraceflowConnectivityPolicyInfo, IJsonWrapper
+    public class PolicyTraceflowConnectivityPolicyInfoJsonWrapper : PolicyTraceflowConnectivityPolicyInfo, IJsonWrapper, IEquatable<PolicyTraceflowConnectivityPolicyInfo>
     {
         private readonly string _jsonString;
 

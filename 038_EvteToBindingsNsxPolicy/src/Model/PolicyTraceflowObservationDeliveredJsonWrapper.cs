@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Traceflow observation for a packet delivered to a port.
     /// This class wraps a JSON string provided by the user in order to serialize it and send to server.
     /// </summary>
-    public class PolicyTraceflowObservationDeliveredJsonWrapper : PolicyTraceflowObservationDelivered, IJsonWrapper
+    public class PolicyTraceflowObservationDeliveredJsonWrapper : PolicyTraceflowObservationDelivered, IJsonWrapper, IEquatable<PolicyTraceflowObservationDelivered>
     {
         string _jsonString;
 

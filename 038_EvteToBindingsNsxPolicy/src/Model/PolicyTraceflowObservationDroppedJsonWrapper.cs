@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Traceflow observation for a packet dropped by an ACL.
     /// This class wraps a JSON string provided by the user in order to serialize it and send to server.
     /// </summary>
-    public class PolicyTraceflowObservationDroppedJsonWrapper : PolicyTraceflowObservationDropped, IJsonWrapper
+    public class PolicyTraceflowObservationDroppedJsonWrapper : PolicyTraceflowObservationDropped, IJsonWrapper, IEquatable<PolicyTraceflowObservationDropped>
     {
         string _jsonString;
 

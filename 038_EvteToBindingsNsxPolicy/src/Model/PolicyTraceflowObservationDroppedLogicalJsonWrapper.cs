@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds JSON text exactly as given and returns it from ToJson without parsing or
     /// re-serializing it. The typed members are not backed by that text.
     /// </summary>
-    public class PolicyTraceflowObservationDroppedLogicalJsonWrapper : PolicyTraceflowObservationDroppedLogical, IJsonWrapper {
+    public class PolicyTraceflowObservationDroppedLogicalJsonWrapper : PolicyTraceflowObservationDroppedLogical, IJsonWrapper, IEquatable<PolicyTraceflowObservationDroppedLogical> {
         private readonly string _jsonString;
         public PolicyTraceflowObservationDroppedLogicalJsonWrapper(string jsonString)
         {

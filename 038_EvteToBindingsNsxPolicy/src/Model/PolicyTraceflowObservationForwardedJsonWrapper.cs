@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// hashing.
     /// </summary>
     public class PolicyTraceflowObservationForwardedJsonWrapper
-      : PolicyTraceflowObservationForwarded, IJsonWrapper {
+      : PolicyTraceflowObservationForwarded, IJsonWrapper, IEquatable<PolicyTraceflowObservationForwarded> {
         private readonly string _jsonString;
 
         public PolicyTraceflowObservationForwardedJsonWrapper(string jsonString) {

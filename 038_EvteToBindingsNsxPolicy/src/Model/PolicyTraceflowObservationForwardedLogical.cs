@@ -435,7 +435,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 }
 
     public class PolicyTraceflowObservationForwardedLogicalJsonWrapper
-      : PolicyTraceflowObservationForwardedLogical, IJsonWrapper {
+      : PolicyTraceflowObservationForwardedLogical, IJsonWrapper, IEquatable<PolicyTraceflowObservationForwardedLogical> {
         private readonly string _jsonString;
 
         public PolicyTraceflowObservationForwardedLogicalJsonWrapper(string jsonString) {

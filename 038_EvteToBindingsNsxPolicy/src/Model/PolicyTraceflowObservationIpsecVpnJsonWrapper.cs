@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// the base class will throw NotSupportedException if accessed. Only accessing the unerlying
     /// JSON string is supported using the GetJson() method.
     /// </summary>
-    public class PolicyTraceflowObservationIpsecVpnJsonWrapper : PolicyTraceflowObservationIpsecVpn, IJsonWrapper
+    public class PolicyTraceflowObservationIpsecVpnJsonWrapper : PolicyTraceflowObservationIpsecVpn, IJsonWrapper, IEquatable<PolicyTraceflowObservationIpsecVpn>
     {
         /// <summary>
         /// This member should not be used or set by the user, except through the deserializer.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// the base class will throw NotSupportedException if accessed. Only accessing the unerlying
     /// JSON string is supported using the GetJson() method.
     /// </summary>
-    public class PolicyTraceflowObservationReceivedJsonWrapper : PolicyTraceflowObservationReceived, IJsonWrapper
+    public class PolicyTraceflowObservationReceivedJsonWrapper : PolicyTraceflowObservationReceived, IJsonWrapper, IEquatable<PolicyTraceflowObservationReceived>
     {
         /// <summary>
         /// This member should not be used or set by the user, except through the deserializer.

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper for PolicyTraceflowObservationReceivedLogical model type.
     /// </summary>
-    public class PolicyTraceflowObservationReceivedLogicalJsonWrapper : PolicyTraceflowObservationReceivedLogical, IJsonWrapper
+    public class PolicyTraceflowObservationReceivedLogicalJsonWrapper : PolicyTraceflowObservationReceivedLogical, IJsonWrapper, IEquatable<PolicyTraceflowObservationReceivedLogical>
     {
         /// <summary>
         /// Json Wrapped string.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper for PolicyTraceflowObservationRelayedLogical model type.
     /// </summary>
-    public class PolicyTraceflowObservationRelayedLogicalJsonWrapper : PolicyTraceflowObservationRelayedLogical, IJsonWrapper
+    public class PolicyTraceflowObservationRelayedLogicalJsonWrapper : PolicyTraceflowObservationRelayedLogical, IJsonWrapper, IEquatable<PolicyTraceflowObservationRelayedLogical>
     {
         /// <summary>
         /// Json Wrapped string.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// instead of an actual PolicyTransitGatewayAlarm object.
     /// This object will be sent to the VAPI runtime instead of the original object.
     /// </summary>
-    public class PolicyTransitGatewayAlarmJsonWrapper : PolicyTransitGatewayAlarm, IJsonWrapper
+    public class PolicyTransitGatewayAlarmJsonWrapper : PolicyTransitGatewayAlarm, IJsonWrapper, IEquatable<PolicyTransitGatewayAlarm>
     {
         /// <summary>
         /// Holds the caller's JSON verbatim; it is never parsed or checked here.

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// The real entity class serializes and deserializes it's properties directly so it can be used for REST
     /// API calls programmatically
     /// </summary>
-    public class PolicyTransportZoneJsonWrapper : PolicyTransportZone, IJsonWrapper
+    public class PolicyTransportZoneJsonWrapper : PolicyTransportZone, IJsonWrapper, IEquatable<PolicyTransportZone>
     {
         /// <summary>
         /// The raw text is kept exactly as given. ToJson, GetJson, Equals and GetHashCode all read

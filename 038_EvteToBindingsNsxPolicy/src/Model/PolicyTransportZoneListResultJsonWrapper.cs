@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// The real entity class serializes and deserializes it's properties directly so it can be used for REST
     /// API calls programmatically
     /// </summary>
-    public class PolicyTransportZoneListResultJsonWrapper : PolicyTransportZoneListResult, IJsonWrapper
+    public class PolicyTransportZoneListResultJsonWrapper : PolicyTransportZoneListResult, IJsonWrapper, IEquatable<PolicyTransportZoneListResult>
     {
         /// <summary>
         /// The raw text is kept as given and is read by ToJson, GetJson, Equals and GetHashCode.

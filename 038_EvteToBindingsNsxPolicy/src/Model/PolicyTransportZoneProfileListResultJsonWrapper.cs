@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Policy transport zone profile list result
     /// </summary>
     
-    public class PolicyTransportZoneProfileListResultJsonWrapper : PolicyTransportZoneProfileListResult, IJsonWrapper
+    public class PolicyTransportZoneProfileListResultJsonWrapper : PolicyTransportZoneProfileListResult, IJsonWrapper, System.IEquatable<PolicyTransportZoneProfileListResult>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Paginated list of Tunnels
     /// </summary>
     
-    public class PolicyTunnelListResultJsonWrapper : PolicyTunnelListResult, IJsonWrapper
+    public class PolicyTunnelListResultJsonWrapper : PolicyTunnelListResult, IJsonWrapper, System.IEquatable<PolicyTunnelListResult>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a prebuilt JSON string in place of a parsed object, so the text is sent exactly as
     /// given and no property values are read from it.
     /// </summary>
-    public class PolicyTunnelTepGroupJsonWrapper : PolicyTunnelTepGroup, IJsonWrapper
+    public class PolicyTunnelTepGroupJsonWrapper : PolicyTunnelTepGroup, IJsonWrapper, IEquatable<PolicyTunnelTepGroup>
     {
         private readonly string _jsonString;
         /// <summary>

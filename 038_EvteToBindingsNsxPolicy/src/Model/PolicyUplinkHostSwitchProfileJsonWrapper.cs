@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a prebuilt JSON string in place of a parsed uplink profile, so ToJson returns that
     /// text exactly as given.
     /// </summary>
-    public class PolicyUplinkHostSwitchProfileJsonWrapper : PolicyUplinkHostSwitchProfile, IJsonWrapper
+    public class PolicyUplinkHostSwitchProfileJsonWrapper : PolicyUplinkHostSwitchProfile, IJsonWrapper, IEquatable<PolicyUplinkHostSwitchProfile>
     {
         private readonly string _jsonString;
         /// <summary>

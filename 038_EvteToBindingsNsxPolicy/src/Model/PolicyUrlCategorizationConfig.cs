@@ -296,7 +296,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps a JSON string as a PolicyUrlCategorizationConfig
     /// </summary>
-    public class PolicyUrlCategorizationConfigJsonWrapper : PolicyUrlCategorizationConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PolicyUrlCategorizationConfigJsonWrapper : PolicyUrlCategorizationConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PolicyUrlCategorizationConfig>
     {
         /// <summary>
         /// Holds caller-supplied JSON as it is. ToJson and Equals work from this text instead of

@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps a JSON string as a PolicyUrlCategory
     /// </summary>
-    public class PolicyUrlCategoryJsonWrapper : PolicyUrlCategory, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PolicyUrlCategoryJsonWrapper : PolicyUrlCategory, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<PolicyUrlCategory>
     {
         /// <summary>
         /// Raw JSON supplied by the caller. Serialization and equality come from this text, not

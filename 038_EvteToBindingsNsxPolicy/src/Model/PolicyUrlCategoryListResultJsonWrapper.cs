@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json Wrapper class of PolicyUrlCategoryListResult.
     /// </summary>
-    public class PolicyUrlCategoryListResultJsonWrapper : PolicyUrlCategoryListResult, IJsonWrapper
+    public class PolicyUrlCategoryListResultJsonWrapper : PolicyUrlCategoryListResult, IJsonWrapper, IEquatable<PolicyUrlCategoryListResult>
     {
         private readonly string _jsonString;
 

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json Wrapper class of PolicyUrlReputationSeverity.
     /// </summary>
-    public class PolicyUrlReputationSeverityJsonWrapper : PolicyUrlReputationSeverity, IJsonWrapper
+    public class PolicyUrlReputationSeverityJsonWrapper : PolicyUrlReputationSeverity, IJsonWrapper, IEquatable<PolicyUrlReputationSeverity>
     {
         private readonly string _jsonString;
 

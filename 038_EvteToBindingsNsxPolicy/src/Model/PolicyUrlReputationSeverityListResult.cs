@@ -230,7 +230,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of typed values. Its typed members throw, and ToJson,
     /// Equals and GetHashCode work from the string alone.
     /// </summary>
-    public class PolicyUrlReputationSeverityListResultJsonWrapper : PolicyUrlReputationSeverityListResult, IJsonWrapper
+    public class PolicyUrlReputationSeverityListResultJsonWrapper : PolicyUrlReputationSeverityListResult, IJsonWrapper, IEquatable<PolicyUrlReputationSeverityListResult>
     {
         private readonly string _jsonString = null;
 

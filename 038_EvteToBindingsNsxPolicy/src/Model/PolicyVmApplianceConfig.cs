@@ -474,7 +474,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps a JSON string and serves it back as-is. Every typed member throws, so only ToJson,
     /// GetJson, Equals and GetHashCode are usable.
     /// </summary>
-    public class PolicyVmApplianceConfigJsonWrapper : PolicyVmApplianceConfig, IJsonWrapper
+    public class PolicyVmApplianceConfigJsonWrapper : PolicyVmApplianceConfig, IJsonWrapper, IEquatable<PolicyVmApplianceConfig>
     {
         private readonly string _jsonString = null;
         /// <summary>

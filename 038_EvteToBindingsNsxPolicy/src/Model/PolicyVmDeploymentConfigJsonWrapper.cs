@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// instance that is not type compatible with the JSON. This data model exists to
     /// wrap such JSON and convert it into sub-class instance using directly nucleus infra.
     /// </remarks>
-    public class PolicyVmDeploymentConfigJsonWrapper : PolicyVmDeploymentConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PolicyVmDeploymentConfigJsonWrapper : PolicyVmDeploymentConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<PolicyVmDeploymentConfig>
     {
         /// <summary>
         /// Fixed at construction. Every JSON, equality and hash answer of this wrapper comes from

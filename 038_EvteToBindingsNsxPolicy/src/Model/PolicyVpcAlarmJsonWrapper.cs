@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// instance that is not type compatible with the JSON. This data model exists to
     /// wrap such JSON and convert it into sub-class instance using directly nucleus infra.
     /// </remarks>
-    public class PolicyVpcAlarmJsonWrapper : PolicyVpcAlarm, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class PolicyVpcAlarmJsonWrapper : PolicyVpcAlarm, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<PolicyVpcAlarm>
     {
         /// <summary>
         /// Fixed at construction. All JSON, equality and hash answers of this wrapper derive from

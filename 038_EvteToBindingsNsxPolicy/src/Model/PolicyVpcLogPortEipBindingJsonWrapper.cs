@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of typed fields; ToJson, GetJson, Equals and GetHashCode
     /// all work on that string.
     /// </summary>
-    public class PolicyVpcLogPortEipBindingJsonWrapper : PolicyVpcLogPortEipBinding, IJsonWrapper
+    public class PolicyVpcLogPortEipBindingJsonWrapper : PolicyVpcLogPortEipBinding, IJsonWrapper, IEquatable<PolicyVpcLogPortEipBinding>
     {
         private readonly string _jsonString;
         public PolicyVpcLogPortEipBindingJsonWrapper(string jsonString)

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Stands in for a rule whose content is only the raw JSON text given at construction. ToJson
     /// and equality work from that text, and every property access throws NotSupportedException.
     /// </summary>
-    public class PolicyVpcNatRuleJsonWrapper : PolicyVpcNatRule, IJsonWrapper {
+    public class PolicyVpcNatRuleJsonWrapper : PolicyVpcNatRule, IJsonWrapper, IEquatable<PolicyVpcNatRule> {
         private readonly string _jsonString;
 
         /// <summary>

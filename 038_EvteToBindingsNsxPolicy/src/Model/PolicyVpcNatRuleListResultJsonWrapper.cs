@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Paged Collection of VpcNatRule instances
     /// </summary>
-    public class PolicyVpcNatRuleListResultJsonWrapper : PolicyVpcNatRuleListResult, IJsonWrapper {
+    public class PolicyVpcNatRuleListResultJsonWrapper : PolicyVpcNatRuleListResult, IJsonWrapper, IEquatable<PolicyVpcNatRuleListResult> {
         private readonly string _jsonString;
 
         public PolicyVpcNatRuleListResultJsonWrapper(string jsonString) {

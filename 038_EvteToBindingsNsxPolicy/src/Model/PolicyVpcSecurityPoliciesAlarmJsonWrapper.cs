@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Hub for alarm listings of a VPC security policy.
     /// </summary>
-    public class PolicyVpcSecurityPoliciesAlarmJsonWrapper : PolicyVpcSecurityPoliciesAlarm, IJsonWrapper {
+    public class PolicyVpcSecurityPoliciesAlarmJsonWrapper : PolicyVpcSecurityPoliciesAlarm, IJsonWrapper, IEquatable<PolicyVpcSecurityPoliciesAlarm> {
         private readonly string _jsonString;
 
         public PolicyVpcSecurityPoliciesAlarmJsonWrapper(string jsonString) {

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for the model wherever raw JSON text must be sent as is; the typed properties are
     /// hidden and throw, and the text is returned unchanged.
     /// </summary>
-    public class PolicyVsphereDeploymentConfigJsonWrapper : PolicyVsphereDeploymentConfig, IJsonWrapper
+    public class PolicyVsphereDeploymentConfigJsonWrapper : PolicyVsphereDeploymentConfig, IJsonWrapper, IEquatable<PolicyVsphereDeploymentConfig>
     {
         private readonly string _jsonString;
 

@@ -397,7 +397,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Indeed, in general even the class itself should not be directly used or prompted in any
     /// documentations to end users since it make no sense to directly set a json string in any API calls.
     /// </summary>
-    public class PolicyVtepHAHostSwitchProfileJsonWrapper : PolicyVtepHAHostSwitchProfile, IJsonWrapper
+    public class PolicyVtepHAHostSwitchProfileJsonWrapper : PolicyVtepHAHostSwitchProfile, IJsonWrapper, IEquatable<PolicyVtepHAHostSwitchProfile>
     {
         /// <summary>
         /// Raw JSON held as given; ToJson, GetJson, equality and hashing all rely on this text

@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a parsed result when only the raw JSON text is at hand; equality, hashing and
     /// ToJson all work on that text.
     /// </summary>
-    public class PolicyLatencyStatProfileListResultJsonWrapper : PolicyLatencyStatProfileListResult, IJsonWrapper
+    public class PolicyLatencyStatProfileListResultJsonWrapper : PolicyLatencyStatProfileListResult, IJsonWrapper, System.IEquatable<PolicyLatencyStatProfileListResult>
     {
         private readonly string _jsonString;
         public PolicyLatencyStatProfileListResultJsonWrapper(string jsonString)

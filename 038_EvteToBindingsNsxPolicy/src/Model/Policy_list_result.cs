@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text without parsing it; the list properties inherited from the base remain
     /// unset.
     /// </summary>
-    public class PolicyListResultJsonWrapper : PolicyListResult, IJsonWrapper
+    public class PolicyListResultJsonWrapper : PolicyListResult, IJsonWrapper, System.IEquatable<PolicyListResult>
     {
         private readonly string _jsonString;
         public PolicyListResultJsonWrapper(string jsonString)

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper over  PoolMemberSetting model objects that Json.
     /// </summary>
-    public class PoolMemberSettingJsonWrapper : PoolMemberSetting, IJsonWrapper
+    public class PoolMemberSettingJsonWrapper : PoolMemberSetting, IJsonWrapper, IEquatable<PoolMemberSetting>
     {
 
 		/// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper over  PortAddressBindingEntry model objects that Json.
     /// </summary>
-    public class PortAddressBindingEntryJsonWrapper : PortAddressBindingEntry, IJsonWrapper
+    public class PortAddressBindingEntryJsonWrapper : PortAddressBindingEntry, IJsonWrapper, IEquatable<PortAddressBindingEntry>
     {
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper over  PortAttacher model objects that Json.
     /// </summary>
-    public class PortAttacherJsonWrapper : PortAttacher, IJsonWrapper
+    public class PortAttacherJsonWrapper : PortAttacher, IJsonWrapper, IEquatable<PortAttacher>
     {
 
         /// <summary>

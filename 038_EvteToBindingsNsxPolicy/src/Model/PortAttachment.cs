@@ -562,7 +562,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// NotSupportedException, so code that reads fields (the base Equals, GetHashCode or ToString)
     /// throws on this type. The shown overrides avoid those reads.
     /// </summary>
-    public class PortAttachmentJsonWrapper: PortAttachment, IJsonWrapper
+    public class PortAttachmentJsonWrapper: PortAttachment, IJsonWrapper, IEquatable<PortAttachment>
     {
         
         /// <summary>

@@ -7,7 +7,7 @@ using Newtonsoft.Json.Converters;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class PortDiscoveryProfileBindingMapJsonWrapper : PortDiscoveryProfileBindingMap, IJsonWrapper
+    public class PortDiscoveryProfileBindingMapJsonWrapper : PortDiscoveryProfileBindingMap, IJsonWrapper, IEquatable<PortDiscoveryProfileBindingMap>
     {
 
         private readonly String _jsonString;

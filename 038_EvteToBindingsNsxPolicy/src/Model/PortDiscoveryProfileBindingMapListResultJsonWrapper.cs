@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a list result as raw JSON text; ToJson, equality and hashing use that string instead
     /// of the parsed fields.
     /// </summary>
-    public class PortDiscoveryProfileBindingMapListResultJsonWrapper : PortDiscoveryProfileBindingMapListResult, IJsonWrapper
+    public class PortDiscoveryProfileBindingMapListResultJsonWrapper : PortDiscoveryProfileBindingMapListResult, IJsonWrapper, IEquatable<PortDiscoveryProfileBindingMapListResult>
     {
 
         private readonly String _jsonString;

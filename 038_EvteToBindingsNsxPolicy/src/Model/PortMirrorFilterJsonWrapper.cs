@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps raw filter JSON; all typed properties throw and only the stored text is exposed.
     /// </summary>
-    public class PortMirrorFilterJsonWrapper : PortMirrorFilter, IJsonWrapper
+    public class PortMirrorFilterJsonWrapper : PortMirrorFilter, IJsonWrapper, IEquatable<PortMirrorFilter>
     {
 
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// You cannot use it or none of its properties as they are not processed in any way.
     /// It's JSON serialization and deserialization has been added to process the object as string.
     /// </summary>
-    public class PortMirroringInstanceListResultJsonWrapper:PortMirroringInstanceListResult, IJsonWrapper
+    public class PortMirroringInstanceListResultJsonWrapper:PortMirroringInstanceListResult, IJsonWrapper, IEquatable<PortMirroringInstanceListResult>
     {
         /// <summary>
         /// A string which wrapps the object JSON 

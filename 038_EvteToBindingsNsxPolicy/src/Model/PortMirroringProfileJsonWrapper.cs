@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper for a raw JSON string that represents an entity type
     /// </summary>
-    public class PortMirroringProfileJsonWrapper : PortMirroringProfile, IJsonWrapper
+    public class PortMirroringProfileJsonWrapper : PortMirroringProfile, IJsonWrapper, IEquatable<PortMirroringProfile>
     {
         /// <summary>
         /// Raw JSON text given at construction; ToJson, GetJson, Equals and GetHashCode all read

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper for a raw JSON string that represents an entity type
     /// </summary>
-    public class PortMirroringProfileListResultJsonWrapper : PortMirroringProfileListResult, IJsonWrapper
+    public class PortMirroringProfileListResultJsonWrapper : PortMirroringProfileListResult, IJsonWrapper, IEquatable<PortMirroringProfileListResult>
     {
         /// <summary>
         /// Raw JSON text; the overrides below never look at base-class state.

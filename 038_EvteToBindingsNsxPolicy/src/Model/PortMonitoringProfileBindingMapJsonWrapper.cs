@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a PortMonitoringProfileBindingMap by holding raw JSON text instead of typed
     /// fields; serialization, equality and hashing all work on that text.
     /// </summary>
-    public class PortMonitoringProfileBindingMapJsonWrapper : PortMonitoringProfileBindingMap, IJsonWrapper
+    public class PortMonitoringProfileBindingMapJsonWrapper : PortMonitoringProfileBindingMap, IJsonWrapper, System.IEquatable<PortMonitoringProfileBindingMap>
     {
         private readonly string _jsonString;
 

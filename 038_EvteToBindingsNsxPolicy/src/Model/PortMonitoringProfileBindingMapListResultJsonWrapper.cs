@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a PortMonitoringProfileBindingMapListResult by holding raw JSON text; the
     /// typed Results property is blocked.
     /// </summary>
-    public class PortMonitoringProfileBindingMapListResultJsonWrapper : PortMonitoringProfileBindingMapListResult, IJsonWrapper
+    public class PortMonitoringProfileBindingMapListResultJsonWrapper : PortMonitoringProfileBindingMapListResult, IJsonWrapper, System.IEquatable<PortMonitoringProfileBindingMapListResult>
     {
         private readonly string _jsonString;
 

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using System.ComponentModel.DataAnnotations;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    public class PortQoSProfileBindingMapJsonWrapper : PortQoSProfileBindingMap, IJsonWrapper
+    public class PortQoSProfileBindingMapJsonWrapper : PortQoSProfileBindingMap, IJsonWrapper, System.IEquatable<PortQoSProfileBindingMap>
     {
         private readonly string _jsonString;
 

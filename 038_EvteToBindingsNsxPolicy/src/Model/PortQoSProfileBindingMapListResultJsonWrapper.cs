@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   ///Whenever list '<paramref name="sortBy"/>' is disabled for a property, user will get 503.
   ///Some list APIs might not support single URL query parameters for sorting. Refer to section Sorting list API results by using single URL query parameter.
   /// </summary>
-  public class PortQoSProfileBindingMapListResultJsonWrapper : PortQoSProfileBindingMapListResult, IJsonWrapper {
+  public class PortQoSProfileBindingMapListResultJsonWrapper : PortQoSProfileBindingMapListResult, IJsonWrapper, IEquatable<PortQoSProfileBindingMapListResult> {
     private readonly string _jsonString;
     
     public PortQoSProfileBindingMapListResultJsonWrapper(string jsonString) {

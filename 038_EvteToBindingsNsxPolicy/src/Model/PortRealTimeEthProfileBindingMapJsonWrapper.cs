@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// <summary>
   ///Binding Maps to relate logical object and real time eth profiles.
   /// </summary>
-  public class PortRealTimeEthProfileBindingMapJsonWrapper : PortRealTimeEthProfileBindingMap, IJsonWrapper {
+  public class PortRealTimeEthProfileBindingMapJsonWrapper : PortRealTimeEthProfileBindingMap, IJsonWrapper, IEquatable<PortRealTimeEthProfileBindingMap> {
     private readonly string _jsonString;
     
     public PortRealTimeEthProfileBindingMapJsonWrapper(string jsonString) {

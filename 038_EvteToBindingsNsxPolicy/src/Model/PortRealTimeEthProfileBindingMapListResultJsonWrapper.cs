@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A wrapper class to view a Json object as a .NET object.
     /// </summary>
-    public class PortRealTimeEthProfileBindingMapListResultJsonWrapper : PortRealTimeEthProfileBindingMapListResult, IJsonWrapper
+    public class PortRealTimeEthProfileBindingMapListResultJsonWrapper : PortRealTimeEthProfileBindingMapListResult, IJsonWrapper, IEquatable<PortRealTimeEthProfileBindingMapListResult>
     {
         /// <summary>
         /// Holds the raw JSON text exactly as given; it is never parsed, so nothing checks that it

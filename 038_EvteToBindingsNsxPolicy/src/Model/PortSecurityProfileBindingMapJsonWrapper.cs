@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A wrapper class to view a Json object as a .NET object.
     /// </summary>
-    public class PortSecurityProfileBindingMapJsonWrapper : PortSecurityProfileBindingMap, IJsonWrapper
+    public class PortSecurityProfileBindingMapJsonWrapper : PortSecurityProfileBindingMap, IJsonWrapper, IEquatable<PortSecurityProfileBindingMap>
     {
         private readonly string _jsonString;
 

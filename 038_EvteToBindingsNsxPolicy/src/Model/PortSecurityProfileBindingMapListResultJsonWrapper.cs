@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A wrapper class to view a Json object as a .NET object.
     /// </summary>
-    public class PortSecurityProfileBindingMapListResultJsonWrapper : PortSecurityProfileBindingMapListResult, IJsonWrapper
+    public class PortSecurityProfileBindingMapListResultJsonWrapper : PortSecurityProfileBindingMapListResult, IJsonWrapper, IEquatable<PortSecurityProfileBindingMapListResult>
     {
         private readonly string _jsonString;
 

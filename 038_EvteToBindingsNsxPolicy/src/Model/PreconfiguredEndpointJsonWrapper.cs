@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of typed fields, so a payload can be passed through without
     /// being parsed into properties.
     /// </summary>
-    public class PreconfiguredEndpointJsonWrapper : PreconfiguredEndpoint, IJsonWrapper
+    public class PreconfiguredEndpointJsonWrapper : PreconfiguredEndpoint, IJsonWrapper, IEquatable<PreconfiguredEndpoint>
     {
         private readonly string _jsonString;
 

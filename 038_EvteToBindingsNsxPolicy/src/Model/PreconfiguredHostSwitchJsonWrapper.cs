@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON for a host switch. The hidden typed properties throw on any access through
     /// this type.
     /// </summary>
-    public class PreconfiguredHostSwitchJsonWrapper : PreconfiguredHostSwitch, IJsonWrapper
+    public class PreconfiguredHostSwitchJsonWrapper : PreconfiguredHostSwitch, IJsonWrapper, IEquatable<PreconfiguredHostSwitch>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   /// Json Wrapper class for API alternative type {@link @link url_path#/definitions/mediatypes.PreconfiguredHostSwitchSpecJsonWrapper@link}<p> 
   /// </summary>
 
-  public class PreconfiguredHostSwitchSpecJsonWrapper : PreconfiguredHostSwitchSpec, IJsonWrapper
+  public class PreconfiguredHostSwitchSpecJsonWrapper : PreconfiguredHostSwitchSpec, IJsonWrapper, IEquatable<PreconfiguredHostSwitchSpec>
   {
     /// <summary>
     /// Holds the raw JSON text exactly as given; it is returned as is by ToJson and GetJson and is

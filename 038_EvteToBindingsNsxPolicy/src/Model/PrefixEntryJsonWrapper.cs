@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   /// Json Wrapper class for API alternative type {@link @link url_path#/definitions/mediatypes.PrefixEntryJsonWrapper@link}<p> 
   /// </summary>
 
-  public class PrefixEntryJsonWrapper : PrefixEntry, IJsonWrapper
+  public class PrefixEntryJsonWrapper : PrefixEntry, IJsonWrapper, IEquatable<PrefixEntry>
   {
     /// <summary>
     /// Keeps the raw JSON; the inherited fields stay unset and ToJson never serializes them.

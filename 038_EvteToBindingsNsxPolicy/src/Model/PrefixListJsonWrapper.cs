@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   /// Json Wrapper class for API alternative type {@link @link url_path#/definitions/mediatypes.PrefixListJsonWrapper@link}<p> 
   /// </summary>
 
-  public class PrefixListJsonWrapper : PrefixList, IJsonWrapper
+  public class PrefixListJsonWrapper : PrefixList, IJsonWrapper, IEquatable<PrefixList>
   {
     /// <summary>
     /// Holds the raw JSON text and returns it unchanged; no property of the list is ever filled

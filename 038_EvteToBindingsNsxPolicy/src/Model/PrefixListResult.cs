@@ -219,7 +219,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON wrapper for the PrefixListResult class.
     /// </summary>
-    public class PrefixListResultJsonWrapper : PrefixListResult, IJsonWrapper
+    public class PrefixListResultJsonWrapper : PrefixListResult, IJsonWrapper, IEquatable<PrefixListResult>
     {
         /// <summary>
         /// This text is returned unchanged by ToJson and GetJson, and it alone decides equality and

@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON wrapper for the Principal class.
     /// </summary>
-    public class PrincipalJsonWrapper : Principal, IJsonWrapper
+    public class PrincipalJsonWrapper : Principal, IJsonWrapper, IEquatable<Principal>
     {
         /// <summary>
         /// This text alone drives ToJson, GetJson, equality and the hash.

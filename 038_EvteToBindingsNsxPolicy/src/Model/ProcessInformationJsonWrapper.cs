@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON wrapper for "ProcessInformation" model.
     /// </summary>
-    public class ProcessInformationJsonWrapper : ProcessInformation, IJsonWrapper
+    public class ProcessInformationJsonWrapper : ProcessInformation, IJsonWrapper, IEquatable<ProcessInformation>
     {
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON wrapper for "ProfileBindingMap" model.
     /// </summary>
-    public class ProfileBindingMapJsonWrapper : ProfileBindingMap, IJsonWrapper
+    public class ProfileBindingMapJsonWrapper : ProfileBindingMap, IJsonWrapper, IEquatable<ProfileBindingMap>
     {
 
         private readonly string _jsonString;

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text and returns it as it is from ToJson, so it can be sent without going
     /// through the model properties.
     /// </summary>
-    public class ProfileSupportedAttributeTypesResultJsonWrapper: ProfileSupportedAttributeTypesResult, IJsonWrapper
+    public class ProfileSupportedAttributeTypesResultJsonWrapper: ProfileSupportedAttributeTypesResult, IJsonWrapper, IEquatable<ProfileSupportedAttributeTypesResult>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text and returns it as it is from ToJson; the typed properties throw instead
     /// of reading that text.
     /// </summary>
-    public class ProfinetJsonWrapper: Profinet, IJsonWrapper
+    public class ProfinetJsonWrapper: Profinet, IJsonWrapper, IEquatable<Profinet>
     {
         private readonly string _jsonString;
 

@@ -327,7 +327,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Class that implements IJsonWrapper and Inherits BaseModel type.
     /// </summary>
-    public class ProjectIpAddressAllocationJsonWrapper : ProjectIpAddressAllocation, IJsonWrapper
+    public class ProjectIpAddressAllocationJsonWrapper : ProjectIpAddressAllocation, IJsonWrapper, IEquatable<ProjectIpAddressAllocation>
     {
         /// <summary>
         /// The raw JSON is kept exactly as given. It is never parsed into the inherited properties,

@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Class that implements IJsonWrapper and Inherits BaseModel type.
     /// </summary>
-    public class ProjectIpAddressAllocationListResultJsonWrapper : ProjectIpAddressAllocationListResult, IJsonWrapper
+    public class ProjectIpAddressAllocationListResultJsonWrapper : ProjectIpAddressAllocationListResult, IJsonWrapper, IEquatable<ProjectIpAddressAllocationListResult>
     {
         /// <summary>
         /// Raw JSON is kept verbatim. The inherited Results is never filled from it.

@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of typed fields; the string is returned as-is by ToJson
     /// and GetJson.
     /// </summary>
-    public class ProjectIpAddressBlockStateJsonWrapper : ProjectIpAddressBlockState, IJsonWrapper
+    public class ProjectIpAddressBlockStateJsonWrapper : ProjectIpAddressBlockState, IJsonWrapper, System.IEquatable<ProjectIpAddressBlockState>
     {
         private readonly string _jsonString;
         

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// JSON string wrapper subclass for <see cref="Project"/>
     /// </summary>
-    public class ProjectJsonWrapper : Project, IJsonWrapper {
+    public class ProjectJsonWrapper : Project, IJsonWrapper, IEquatable<Project> {
         /// <summary>
         /// This is the raw JSON text, kept exactly as given and never parsed.
         /// </summary>

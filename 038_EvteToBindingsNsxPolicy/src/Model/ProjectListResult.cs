@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps a raw JSON string; the typed members are not used.
     /// </summary>
-    public class ProjectListResultJsonWrapper : ProjectListResult, IJsonWrapper
+    public class ProjectListResultJsonWrapper : ProjectListResult, IJsonWrapper, System.IEquatable<ProjectListResult>
     {
         private readonly string _jsonString;
         

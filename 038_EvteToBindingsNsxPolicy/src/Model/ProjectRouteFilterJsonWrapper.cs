@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper object for JSON strings of type "ProjectRouteFilter"
     /// </summary>
-    public class ProjectRouteFilterJsonWrapper : ProjectRouteFilter, IJsonWrapper
+    public class ProjectRouteFilterJsonWrapper : ProjectRouteFilter, IJsonWrapper, System.IEquatable<ProjectRouteFilter>
     {
         /// <summary>
         /// The wrapper holds raw JSON text and never parses it; the typed members of the base class

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper object for JSON strings of type "ProjectRouteFilterListResult"
     /// </summary>
-    public class ProjectRouteFilterListResultJsonWrapper : ProjectRouteFilterListResult, IJsonWrapper
+    public class ProjectRouteFilterListResultJsonWrapper : ProjectRouteFilterListResult, IJsonWrapper, System.IEquatable<ProjectRouteFilterListResult>
     {
         /// <summary>
         /// Raw JSON for a whole list result, kept as text; Results is never filled from it.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON text as a ProjectState so it passes through unchanged; no typed property is
     /// backed by real data.
     /// </summary>
-    public class ProjectStateJsonWrapper : ProjectState, IJsonWrapper
+    public class ProjectStateJsonWrapper : ProjectState, IJsonWrapper, IEquatable<ProjectState>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a PropertyItem while carrying raw JSON text, so it serializes exactly as
     /// given.
     /// </summary>
-    public class PropertyItemJsonWrapper : PropertyItem, IJsonWrapper
+    public class PropertyItemJsonWrapper : PropertyItem, IJsonWrapper, IEquatable<PropertyItem>
     {
         private readonly string _jsonString;
 

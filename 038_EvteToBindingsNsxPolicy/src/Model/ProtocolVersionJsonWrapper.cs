@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Generic JSON Wrapper
     /// </summary>
-    public class ProtocolVersionJsonWrapper: ProtocolVersion, IJsonWrapper
+    public class ProtocolVersionJsonWrapper: ProtocolVersion, IJsonWrapper, IEquatable<ProtocolVersion>
     {
         /// <summary>
         /// The raw JSON text as supplied. It is never parsed or checked.

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Generic JSON Wrapper
     /// </summary>
-    public class ProviderAdvertiseOutBoundNetworksJsonWrapper: ProviderAdvertiseOutBoundNetworks, IJsonWrapper
+    public class ProviderAdvertiseOutBoundNetworksJsonWrapper: ProviderAdvertiseOutBoundNetworks, IJsonWrapper, IEquatable<ProviderAdvertiseOutBoundNetworks>
     {
         /// <summary>
         /// The raw JSON text as supplied, never parsed.

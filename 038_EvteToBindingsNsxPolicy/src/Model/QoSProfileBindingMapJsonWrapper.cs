@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This type wraps a JSON text verbatim. Serialization, equality and hashing all use that
     /// string.
     /// </summary>
-    public class QoSProfileBindingMapJsonWrapper : QoSProfileBindingMap, IJsonWrapper
+    public class QoSProfileBindingMapJsonWrapper : QoSProfileBindingMap, IJsonWrapper, IEquatable<QoSProfileBindingMap>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This type carries a JSON text as is. It is serialized, compared and hashed by that text
     /// alone, not by the profile fields.
     /// </summary>
-    public class QoSProfileJsonWrapper : QoSProfile, IJsonWrapper
+    public class QoSProfileJsonWrapper : QoSProfile, IJsonWrapper, IEquatable<QoSProfile>
     {
         private readonly string _jsonString;
 

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class is a wrapper encapsulating the Json string of object {{class}} . It is helpful when the message body is not serialized using one of the Nsx binding sdk library serializers. Otherwise the user would have to deserialize the json string to right object, to access it as one of the properties of the main response. Instead, this class encapsulate json string as a well defined .net object and will make it easir for user to handle the message body accordingly.
     /// </summary>
-    public class QoSProfileListResultJsonWrapper : QoSProfileListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class QoSProfileListResultJsonWrapper : QoSProfileListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<QoSProfileListResult>
     {
         private readonly string _jsonString;
 

@@ -306,7 +306,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This type carries a raw JSON string in place of typed fields. Serializing goes through
     /// ToJson, which hands back the string unchanged.
     /// </summary>
-    public class QuotaStatsJsonWrapper : QuotaStats, IJsonWrapper
+    public class QuotaStatsJsonWrapper : QuotaStats, IJsonWrapper, IEquatable<QuotaStats>
     {
         /// <summary>
         /// The string is kept exactly as given, and a null string is accepted.

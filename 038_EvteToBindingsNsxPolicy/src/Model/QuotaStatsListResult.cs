@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This wrapper holds raw JSON for a list result. ToJson returns the text untouched.
     /// </summary>
-    public class QuotaStatsListResultJsonWrapper : QuotaStatsListResult, IJsonWrapper
+    public class QuotaStatsListResultJsonWrapper : QuotaStatsListResult, IJsonWrapper, IEquatable<QuotaStatsListResult>
     {
         private readonly string _jsonString;
 

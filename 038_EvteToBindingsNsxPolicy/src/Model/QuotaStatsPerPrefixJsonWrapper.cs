@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Stands in for a QuotaStatsPerPrefix by carrying raw JSON text. The typed properties
         /// throw, so callers must go through ToJson or GetJson.
         /// </summary>
-        public class QuotaStatsPerPrefixJsonWrapper : QuotaStatsPerPrefix, IJsonWrapper
+        public class QuotaStatsPerPrefixJsonWrapper : QuotaStatsPerPrefix, IJsonWrapper, IEquatable<QuotaStatsPerPrefix>
         {
           private readonly string _jsonString;
 

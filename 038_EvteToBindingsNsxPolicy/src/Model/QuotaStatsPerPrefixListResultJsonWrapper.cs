@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Stands in for a QuotaStatsPerPrefixListResult by carrying raw JSON text. Results is
         /// hidden with new and throws, so code that reads it through this type fails.
         /// </summary>
-        public class QuotaStatsPerPrefixListResultJsonWrapper : QuotaStatsPerPrefixListResult, IJsonWrapper
+        public class QuotaStatsPerPrefixListResultJsonWrapper : QuotaStatsPerPrefixListResult, IJsonWrapper, IEquatable<QuotaStatsPerPrefixListResult>
         {
           private readonly string _jsonString;
 

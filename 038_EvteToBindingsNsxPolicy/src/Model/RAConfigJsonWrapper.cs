@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a JSON text in place of a built RAConfig, so raw JSON can pass through the model API
     /// unchanged.
     /// </summary>
-    public class RAConfigJsonWrapper : RAConfig, IJsonWrapper
+    public class RAConfigJsonWrapper : RAConfig, IJsonWrapper, IEquatable<RAConfig>
     {
         private readonly string _jsonString;
         /// <summary>

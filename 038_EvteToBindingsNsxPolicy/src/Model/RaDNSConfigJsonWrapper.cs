@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a JSON text in place of a built RaDNSConfig, so raw JSON can pass through the model
     /// API unchanged.
     /// </summary>
-    public class RaDNSConfigJsonWrapper : RaDNSConfig, IJsonWrapper
+    public class RaDNSConfigJsonWrapper : RaDNSConfig, IJsonWrapper, IEquatable<RaDNSConfig>
     {
         private readonly string _jsonString;
 

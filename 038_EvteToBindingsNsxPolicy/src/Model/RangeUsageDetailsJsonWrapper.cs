@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Equals and GetHashCode all work from that text, and every typed property throws instead of
     /// reading it.
     /// </summary>
-    public class RangeUsageDetailsJsonWrapper : RangeUsageDetails, IJsonWrapper
+    public class RangeUsageDetailsJsonWrapper : RangeUsageDetails, IJsonWrapper, IEquatable<RangeUsageDetails>
     {
         /// <summary>
         /// Kept exactly as given to the constructor; nothing here parses or reformats it, so its

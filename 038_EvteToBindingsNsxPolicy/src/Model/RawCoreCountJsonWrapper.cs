@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a RawCoreCount whose content is held only as raw JSON text; the core-count
     /// properties throw instead of reading it.
     /// </summary>
-    public class RawCoreCountJsonWrapper : RawCoreCount, IJsonWrapper
+    public class RawCoreCountJsonWrapper : RawCoreCount, IJsonWrapper, IEquatable<RawCoreCount>
     {
         private readonly string _jsonString;
 

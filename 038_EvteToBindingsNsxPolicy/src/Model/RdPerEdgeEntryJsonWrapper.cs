@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for an RdPerEdgeEntry whose content is held only as raw JSON text; the typed
     /// properties throw instead of reading it.
     /// </summary>
-    public class RdPerEdgeEntryJsonWrapper : RdPerEdgeEntry, IJsonWrapper
+    public class RdPerEdgeEntryJsonWrapper : RdPerEdgeEntry, IJsonWrapper, IEquatable<RdPerEdgeEntry>
     {
         private readonly string _jsonString;
 

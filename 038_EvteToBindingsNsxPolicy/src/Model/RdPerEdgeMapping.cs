@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This should never be used directly by user
     /// This only wraps the Json String provided by user
     /// </summary>
-    public class RdPerEdgeMappingJsonWrapper : RdPerEdgeMapping, IJsonWrapper
+    public class RdPerEdgeMappingJsonWrapper : RdPerEdgeMapping, IJsonWrapper, IEquatable<RdPerEdgeMapping>
     {
         /// <summary>
         /// Kept exactly as given and never parsed or checked, so invalid JSON passes through

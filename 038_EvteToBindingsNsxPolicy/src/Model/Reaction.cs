@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This should never be used directly by user
     /// This only wraps the Json String provided by user
     /// </summary>
-    public class ReactionJsonWrapper : Reaction, IJsonWrapper
+    public class ReactionJsonWrapper : Reaction, IJsonWrapper, IEquatable<Reaction>
     {
         /// <summary>
         /// Raw text returned as given; it is never parsed into Events or Actions.

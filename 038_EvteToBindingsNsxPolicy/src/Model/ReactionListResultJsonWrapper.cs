@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A json wrapper class for class <see cref="ReactionListResult" />. Provides partial support for accessing the response content for schema validation failure scenario.
     /// </summary>
-    public class ReactionListResultJsonWrapper : ReactionListResult, IJsonWrapper
+    public class ReactionListResultJsonWrapper : ReactionListResult, IJsonWrapper, IEquatable<ReactionListResult>
     {
         /// <summary>
         /// Constructs an instance of <see cref="ReactionListResultJsonWrapper" /> class

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// RealTimeEthProfileBindingMap
     /// </summary>
-    public class RealTimeEthProfileBindingMapJsonWrapper : RealTimeEthProfileBindingMap, IJsonWrapper
+    public class RealTimeEthProfileBindingMapJsonWrapper : RealTimeEthProfileBindingMap, IJsonWrapper, IEquatable<RealTimeEthProfileBindingMap>
     {
         /// <summary>
         /// Holds the raw JSON text, which is not parsed.

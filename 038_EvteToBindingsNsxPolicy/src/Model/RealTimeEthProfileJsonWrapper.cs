@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// RealTimeEthProfile
     /// </summary>
-    public class RealTimeEthProfileJsonWrapper : RealTimeEthProfile, IJsonWrapper
+    public class RealTimeEthProfileJsonWrapper : RealTimeEthProfile, IJsonWrapper, IEquatable<RealTimeEthProfile>
     {
         /// <summary>
         /// The raw JSON is kept exactly as received and is never parsed into the typed fields.

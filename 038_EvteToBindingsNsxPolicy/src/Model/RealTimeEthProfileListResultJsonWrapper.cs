@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// except for properties prefixed with '_'. Those properties are used internally to some other purpose,
     /// example to retain Json string.
     /// </summary>
-    public class RealTimeEthProfileListResultJsonWrapper : RealTimeEthProfileListResult, IJsonWrapper
+    public class RealTimeEthProfileListResultJsonWrapper : RealTimeEthProfileListResult, IJsonWrapper, IEquatable<RealTimeEthProfileListResult>
     {
         /// <summary>
         /// Holds the caller's JSON text unchanged; ToJson, GetJson, Equals and GetHashCode all read

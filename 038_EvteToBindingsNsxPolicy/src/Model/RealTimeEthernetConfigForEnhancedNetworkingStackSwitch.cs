@@ -300,7 +300,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
 //---- Start of manually written code ----
 
-    public class RealTimeEthernetConfigForEnhancedNetworkingStackSwitchJsonWrapper : RealTimeEthernetConfigForEnhancedNetworkingStackSwitch, IJsonWrapper
+    public class RealTimeEthernetConfigForEnhancedNetworkingStackSwitchJsonWrapper : RealTimeEthernetConfigForEnhancedNetworkingStackSwitch, IJsonWrapper, IEquatable<RealTimeEthernetConfigForEnhancedNetworkingStackSwitch>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A json wrapper class for class <see cref="RealizationEntity" />. Provides partial support for accessing the response content for schema validation failure scenario.
     /// </summary>
-    public class RealizationEntityJsonWrapper : RealizationEntity, IJsonWrapper
+    public class RealizationEntityJsonWrapper : RealizationEntity, IJsonWrapper, IEquatable<RealizationEntity>
     {
         /// <summary>
         /// Constructs an instance of <see cref="RealizationEntityJsonWrapper" /> class

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A json wrapper class for class <see cref="RealizedEnforcementPoint" />. Provides partial support for accessing the response content for schema validation failure scenario.
     /// </summary>
-    public class RealizedEnforcementPointJsonWrapper : RealizedEnforcementPoint, IJsonWrapper
+    public class RealizedEnforcementPointJsonWrapper : RealizedEnforcementPoint, IJsonWrapper, IEquatable<RealizedEnforcementPoint>
     {
         /// <summary>
         /// Constructs an instance of <see cref="RealizedEnforcementPointJsonWrapper" /> class

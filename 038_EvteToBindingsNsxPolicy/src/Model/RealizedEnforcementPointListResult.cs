@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// Holds raw JSON text in place of the typed fields, for cases where the payload is passed
   /// through unchanged.
   /// </summary>
-  public class RealizedEnforcementPointListResultJsonWrapper : RealizedEnforcementPointListResult, IJsonWrapper {
+  public class RealizedEnforcementPointListResultJsonWrapper : RealizedEnforcementPointListResult, IJsonWrapper, IEquatable<RealizedEnforcementPointListResult> {
     readonly string _jsonString;
 
     /// <summary>

@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     }
   }
 
-  public class RealizedFirewallJsonWrapper : RealizedFirewall, IJsonWrapper {
+  public class RealizedFirewallJsonWrapper : RealizedFirewall, IJsonWrapper, IEquatable<RealizedFirewall> {
     readonly string _jsonString;
 
     /// <summary>

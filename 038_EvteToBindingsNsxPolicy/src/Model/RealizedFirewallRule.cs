@@ -400,7 +400,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string and passes it on unchanged; the typed members are not filled and are
     /// not meant to be read.
     /// </summary>
-    public class RealizedFirewallRuleJsonWrapper : RealizedFirewallRule, IJsonWrapper
+    public class RealizedFirewallRuleJsonWrapper : RealizedFirewallRule, IJsonWrapper, IEquatable<RealizedFirewallRule>
     {
         private readonly string _jsonString;
         /// <summary>

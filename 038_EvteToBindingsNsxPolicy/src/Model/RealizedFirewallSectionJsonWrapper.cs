@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of parsed fields; every typed property throws, and identity
     /// comes from the string alone.
     /// </summary>
-    public class RealizedFirewallSectionJsonWrapper : RealizedFirewallSection, IJsonWrapper
+    public class RealizedFirewallSectionJsonWrapper : RealizedFirewallSection, IJsonWrapper, IEquatable<RealizedFirewallSection>
     {
         private readonly string _jsonString;
 

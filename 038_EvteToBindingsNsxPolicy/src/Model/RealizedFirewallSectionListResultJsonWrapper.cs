@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps raw JSON for a list result; it is compared and hashed by the text alone.
     /// </summary>
-    public class RealizedFirewallSectionListResultJsonWrapper : RealizedFirewallSectionListResult, IJsonWrapper
+    public class RealizedFirewallSectionListResultJsonWrapper : RealizedFirewallSectionListResult, IJsonWrapper, IEquatable<RealizedFirewallSectionListResult>
     {
         private readonly string _jsonString;
             

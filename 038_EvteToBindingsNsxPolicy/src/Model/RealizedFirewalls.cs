@@ -197,7 +197,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries raw JSON text through unchanged; the typed list is not filled.
     /// </summary>
-    public class RealizedFirewallsJsonWrapper : RealizedFirewalls, IJsonWrapper
+    public class RealizedFirewallsJsonWrapper : RealizedFirewalls, IJsonWrapper, IEquatable<RealizedFirewalls>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// RealizedGroup wrapper for JSON string. Mainly used in non-standard cases like multiple inheritance
     /// </summary>
-    public class RealizedGroupJsonWrapper : RealizedGroup, IJsonWrapper
+    public class RealizedGroupJsonWrapper : RealizedGroup, IJsonWrapper, IEquatable<RealizedGroup>
     {
         /// <summary>
         /// Every member that matters reads this string; it is stored exactly as passed, and null is

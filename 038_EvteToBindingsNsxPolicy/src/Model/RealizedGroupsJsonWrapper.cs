@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// RealizedGroups wrapper for JSON string. Mainly used in non-standard cases like multiple inheritance
     /// </summary>
-    public class RealizedGroupsJsonWrapper : RealizedGroups, IJsonWrapper
+    public class RealizedGroupsJsonWrapper : RealizedGroups, IJsonWrapper, IEquatable<RealizedGroups>
     {
         /// <summary>
         /// The only state used by equality, hashing and ToJson.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text so it can stand in for a RealizedIp without parsing it. Every hidden
     /// property throws, so callers must use ToJson or GetJson.
     /// </summary>
-    public class RealizedIpJsonWrapper : RealizedIp, IJsonWrapper
+    public class RealizedIpJsonWrapper : RealizedIp, IJsonWrapper, IEquatable<RealizedIp>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON for a RealizedLogicalPort. Status overrides the virtual base property, so
     /// even base-typed access throws. LogicalPortId only hides the base one.
     /// </summary>
-    public class RealizedLogicalPortJsonWrapper : RealizedLogicalPort, IJsonWrapper
+    public class RealizedLogicalPortJsonWrapper : RealizedLogicalPort, IJsonWrapper, IEquatable<RealizedLogicalPort>
     {
         private readonly string _jsonString;
 

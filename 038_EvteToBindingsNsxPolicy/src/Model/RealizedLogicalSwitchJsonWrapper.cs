@@ -8,7 +8,7 @@ using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class RealizedLogicalSwitchJsonWrapper : RealizedLogicalSwitch, IJsonWrapper
+    public class RealizedLogicalSwitchJsonWrapper : RealizedLogicalSwitch, IJsonWrapper, IEquatable<RealizedLogicalSwitch>
     {
         private readonly string _jsonString;
 

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// - we can look at properties in the JSON that can tell us which concrete subclass to use
     /// - it prevents Bindings Object Model type leaks.
 	/// </summary>
-	public class RealizedNSGroupJsonWrapper : RealizedNSGroup, IJsonWrapper
+	public class RealizedNSGroupJsonWrapper : RealizedNSGroup, IJsonWrapper, IEquatable<RealizedNSGroup>
 	{
 		/// <summary>
 		/// This holds the raw response text and is the only state the wrapper uses.

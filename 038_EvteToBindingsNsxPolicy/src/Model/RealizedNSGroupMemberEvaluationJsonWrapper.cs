@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// - we can look at properties in the JSON that can tell us which concrete subclass to use
     /// - it prevents Bindings Object Model type leaks.
 	/// </summary>
-	public class RealizedNSGroupMemberEvaluationJsonWrapper : RealizedNSGroupMemberEvaluation, IJsonWrapper
+	public class RealizedNSGroupMemberEvaluationJsonWrapper : RealizedNSGroupMemberEvaluation, IJsonWrapper, IEquatable<RealizedNSGroupMemberEvaluation>
 	{
 		/// <summary>
 		/// All equality, hashing and serialization in this wrapper go through this string.

@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
     }
 
-    public class RealizedNSServiceJsonWrapper : RealizedNSService, IJsonWrapper
+    public class RealizedNSServiceJsonWrapper : RealizedNSService, IJsonWrapper, IEquatable<RealizedNSService>
     {
         private readonly string _jsonString;
         public override System.Nullable<ServiceTypeEnum> ServiceType 

@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
     }
 
-    public class RealizedSecurityGroupJsonWrapper : RealizedSecurityGroup, IJsonWrapper
+    public class RealizedSecurityGroupJsonWrapper : RealizedSecurityGroup, IJsonWrapper, IEquatable<RealizedSecurityGroup>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Wraps already-serialized JSON text so it can travel where a RealizedSecurityGroupListResult
     /// is expected without being parsed.
     /// </summary>
-    public class RealizedSecurityGroupListResultJsonWrapper : RealizedSecurityGroupListResult, IJsonWrapper {
+    public class RealizedSecurityGroupListResultJsonWrapper : RealizedSecurityGroupListResult, IJsonWrapper, IEquatable<RealizedSecurityGroupListResult> {
         public RealizedSecurityGroupListResultJsonWrapper(string jsonString) {
             _jsonString = jsonString;
         }

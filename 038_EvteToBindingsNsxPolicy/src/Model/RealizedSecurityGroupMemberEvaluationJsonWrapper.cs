@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	/// Carries raw JSON for a RealizedSecurityGroupMemberEvaluation and returns it unchanged from
 	/// ToJson.
 	/// </summary>
-	public class RealizedSecurityGroupMemberEvaluationJsonWrapper : RealizedSecurityGroupMemberEvaluation, IJsonWrapper {
+	public class RealizedSecurityGroupMemberEvaluationJsonWrapper : RealizedSecurityGroupMemberEvaluation, IJsonWrapper, IEquatable<RealizedSecurityGroupMemberEvaluation> {
 		public RealizedSecurityGroupMemberEvaluationJsonWrapper(String jsonString) {
 			_jsonString = jsonString;
 		}

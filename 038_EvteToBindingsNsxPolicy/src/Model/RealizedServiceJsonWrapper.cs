@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	/// <summary>
 	/// Carries raw JSON for a RealizedService; the typed ResourceType is unusable here.
 	/// </summary>
-	public class RealizedServiceJsonWrapper : RealizedService, IJsonWrapper {
+	public class RealizedServiceJsonWrapper : RealizedService, IJsonWrapper, IEquatable<RealizedService> {
 		public RealizedServiceJsonWrapper(String jsonString) {
 			_jsonString = jsonString;
 		}

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper to handle REALIZED_SERVICES type.
     /// </summary>
-    public class RealizedServicesJsonWrapper : RealizedServices, IJsonWrapper
+    public class RealizedServicesJsonWrapper : RealizedServices, IJsonWrapper, IEquatable<RealizedServices>
     {
         /// <summary>
         /// The raw JSON is kept unchanged, and ToJson and GetJson return exactly this text.

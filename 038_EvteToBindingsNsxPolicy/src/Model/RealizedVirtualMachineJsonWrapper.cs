@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper to handle REALIZED_VIRTUAL_MACHINE type.
     /// </summary>
-    public class RealizedVirtualMachineJsonWrapper : RealizedVirtualMachine, IJsonWrapper
+    public class RealizedVirtualMachineJsonWrapper : RealizedVirtualMachine, IJsonWrapper, IEquatable<RealizedVirtualMachine>
     {
         /// <summary>
         /// The raw JSON is returned unchanged by ToJson and GetJson.

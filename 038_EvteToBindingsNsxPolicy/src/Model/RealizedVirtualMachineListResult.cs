@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
 //---- Start of manually written code ----
 
-    public class RealizedVirtualMachineListResultJsonWrapper : RealizedVirtualMachineListResult, IJsonWrapper
+    public class RealizedVirtualMachineListResultJsonWrapper : RealizedVirtualMachineListResult, IJsonWrapper, IEquatable<RealizedVirtualMachineListResult>
     {
         private readonly string _jsonString;
 

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// except for properties prefixed with '_'. Those properties are used internally to some other purpose,
     /// example to retain Json string.
     /// </summary>
-    public class RecommendedFeaturePermissionJsonWrapper : RecommendedFeaturePermission, IJsonWrapper
+    public class RecommendedFeaturePermissionJsonWrapper : RecommendedFeaturePermission, IJsonWrapper, IEquatable<RecommendedFeaturePermission>
     {
         /// <summary>
         /// Holds the caller's JSON text unchanged; the hidden typed properties below are never

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// except for properties prefixed with '_'. Those properties are used internally to some other purpose,
     /// example to retain Json string.
     /// </summary>
-    public class RecommendedFeaturePermissionListResultJsonWrapper : RecommendedFeaturePermissionListResult, IJsonWrapper
+    public class RecommendedFeaturePermissionListResultJsonWrapper : RecommendedFeaturePermissionListResult, IJsonWrapper, IEquatable<RecommendedFeaturePermissionListResult>
     {
         /// <summary>
         /// Holds the caller's JSON text as given; all behavior of this wrapper depends on this

@@ -285,7 +285,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a ready-made JSON string in place of typed members. The hiding properties below all
     /// throw, so callers must use ToJson or GetJson instead.
     /// </summary>
-    public class RedirectionPolicyJsonWrapper : RedirectionPolicy, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class RedirectionPolicyJsonWrapper : RedirectionPolicy, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<RedirectionPolicy>
     {
         private readonly string _jsonString;
         /// <summary>

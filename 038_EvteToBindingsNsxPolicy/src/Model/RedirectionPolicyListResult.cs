@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Page wrapper around a raw JSON string. The Results member here throws, so callers must use
     /// ToJson or GetJson.
     /// </summary>
-    public class RedirectionPolicyListResultJsonWrapper : RedirectionPolicyListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class RedirectionPolicyListResultJsonWrapper : RedirectionPolicyListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<RedirectionPolicyListResult>
     {
         private readonly string _jsonString;
         /// <summary>

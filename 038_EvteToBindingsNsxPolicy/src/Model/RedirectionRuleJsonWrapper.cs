@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// This wrapper is around RedirectionRule object. It is used to wrap the supplied Json as is. This wrapper can be used as input or output parameter to Service Interface methods. 
     /// </summary>
-    public class RedirectionRuleJsonWrapper : RedirectionRule, IJsonWrapper {
+    public class RedirectionRuleJsonWrapper : RedirectionRule, IJsonWrapper, IEquatable<RedirectionRule> {
         /// <summary>
         /// Json string which will be used by serializer as is. This must not be null.
         /// </summary>

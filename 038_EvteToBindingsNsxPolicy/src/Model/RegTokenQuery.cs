@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	/// <summary>
 	/// Holds raw RegTokenQuery JSON and hands it back unchanged.
 	/// </summary>
-	public class RegTokenQueryJsonWrapper : RegTokenQuery, IJsonWrapper {
+	public class RegTokenQueryJsonWrapper : RegTokenQuery, IJsonWrapper, IEquatable<RegTokenQuery> {
 		private readonly string _jsonString;
 		public RegTokenQueryJsonWrapper(string jsonString) {
 			_jsonString = jsonString;

@@ -5,7 +5,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	/// Wraps a raw JSON string so it can travel where a RegistrationToken is expected;
 	/// serialization returns the string exactly as given.
 	/// </summary>
-	public class RegistrationTokenJsonWrapper : RegistrationToken, IJsonWrapper {
+	public class RegistrationTokenJsonWrapper : RegistrationToken, IJsonWrapper, System.IEquatable<RegistrationToken> {
 		private readonly string _jsonString;
 		public RegistrationTokenJsonWrapper(string jsonString) {
 			_jsonString = jsonString;

@@ -283,7 +283,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	/// Carries RelatedApiError JSON verbatim. Its hidden property accessors throw on any access
 	/// through this type.
 	/// </summary>
-	public class RelatedApiErrorJsonWrapper : RelatedApiError, IJsonWrapper {
+	public class RelatedApiErrorJsonWrapper : RelatedApiError, IJsonWrapper, IEquatable<RelatedApiError> {
 		private readonly string _jsonString;
 		public RelatedApiErrorJsonWrapper(string jsonString) {
 			_jsonString = jsonString;

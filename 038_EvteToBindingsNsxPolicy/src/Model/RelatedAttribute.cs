@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of typed fields; identity, equality and hashing all come
     /// from that string.
     /// </summary>
-    public class RelatedAttributeJsonWrapper : RelatedAttribute, IJsonWrapper
+    public class RelatedAttributeJsonWrapper : RelatedAttribute, IJsonWrapper, IEquatable<RelatedAttribute>
     {
         private readonly string _jsonString;
 

@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
     }
 
-    public class RelatedAttributeConditionalExpressionJsonWrapper : RelatedAttributeConditionalExpression, IJsonWrapper
+    public class RelatedAttributeConditionalExpressionJsonWrapper : RelatedAttributeConditionalExpression, IJsonWrapper, IEquatable<RelatedAttributeConditionalExpression>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This class enables customer to easily consume and send a Json string.
     /// Customer can disable it in the code generation config.
     /// </summary>
-    public class RemoteFileServerJsonWrapper: RemoteFileServer, IJsonWrapper
+    public class RemoteFileServerJsonWrapper: RemoteFileServer, IJsonWrapper, IEquatable<RemoteFileServer>
     {
         /// <summary>
         /// Holds the caller's text unparsed; every JSON, equality and hash call works on it alone.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This class enables customer to easily consume and send a Json string.
     /// Customer can disable it in the code generation config.
     /// </summary>
-    public class RemoteServerFingerprintJsonWrapper: RemoteServerFingerprint, IJsonWrapper
+    public class RemoteServerFingerprintJsonWrapper: RemoteServerFingerprint, IJsonWrapper, IEquatable<RemoteServerFingerprint>
     {
         /// <summary>
         /// The raw JSON text is the only state the wrapper uses; the base fields stay unset.

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   /// <summary>
   /// Carries a raw JSON string in place of a populated model, so the JSON is sent exactly as given.
   /// </summary>
-  public class RemoteServerFingerprintRequestJsonWrapper : RemoteServerFingerprintRequest, IJsonWrapper
+  public class RemoteServerFingerprintRequestJsonWrapper : RemoteServerFingerprintRequest, IJsonWrapper, IEquatable<RemoteServerFingerprintRequest>
   {
 
     private readonly string _jsonString;

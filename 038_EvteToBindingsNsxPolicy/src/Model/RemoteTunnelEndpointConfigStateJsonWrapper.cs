@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 /// Holds a raw JSON string and hands it back unchanged, so a payload can pass through without being
 /// parsed into the model's properties.
 /// </summary>
-public class RemoteTunnelEndpointConfigStateJsonWrapper : RemoteTunnelEndpointConfigState, IJsonWrapper { 
+public class RemoteTunnelEndpointConfigStateJsonWrapper : RemoteTunnelEndpointConfigState, IJsonWrapper, IEquatable<RemoteTunnelEndpointConfigState> { 
     private readonly string _jsonString;
 
     public RemoteTunnelEndpointConfigStateJsonWrapper(string jsonString) {

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-  public class RemoteTunnelEndpointJsonWrapper : RemoteTunnelEndpoint, IJsonWrapper
+  public class RemoteTunnelEndpointJsonWrapper : RemoteTunnelEndpoint, IJsonWrapper, IEquatable<RemoteTunnelEndpoint>
   {
 
     private readonly string _jsonString;

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Raw JSON pass-through for RemoteTunnelStatistics. Every typed property is hidden and throws,
     /// so ToJson is the only way to read the content.
     /// </summary>
-    public class RemoteTunnelStatisticsJsonWrapper : RemoteTunnelStatistics, IJsonWrapper { 
+    public class RemoteTunnelStatisticsJsonWrapper : RemoteTunnelStatistics, IJsonWrapper, IEquatable<RemoteTunnelStatistics> { 
         private readonly string _jsonString;
 
         public RemoteTunnelStatisticsJsonWrapper(string jsonString) {

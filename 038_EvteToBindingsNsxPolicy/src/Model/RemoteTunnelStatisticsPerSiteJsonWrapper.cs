@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Raw JSON pass-through for RemoteTunnelStatisticsPerSite. The typed properties throw, and the
     /// stored text is returned by ToJson and GetJson.
     /// </summary>
-    public class RemoteTunnelStatisticsPerSiteJsonWrapper : RemoteTunnelStatisticsPerSite, IJsonWrapper { 
+    public class RemoteTunnelStatisticsPerSiteJsonWrapper : RemoteTunnelStatisticsPerSite, IJsonWrapper, IEquatable<RemoteTunnelStatisticsPerSite> { 
         private readonly string _jsonString;
 
         public RemoteTunnelStatisticsPerSiteJsonWrapper(string jsonString) {

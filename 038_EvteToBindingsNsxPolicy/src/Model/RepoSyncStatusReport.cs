@@ -349,7 +349,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// RepoSyncStatusReportJsonWrapper is a wrapper around a Json string that is defined as RepoSyncStatusReport. This wrapper will be always in use for all APIs that have Json string as their input no matter of what is their actual definitionName. The only exception is for model APIs for objects that are consumed as a string by the patcher. For such cases, the object itself constructed as a Json string and will be sent to the server withot putting that in a wrapper
     /// </summary>
-    public class RepoSyncStatusReportJsonWrapper : RepoSyncStatusReport, IJsonWrapper
+    public class RepoSyncStatusReportJsonWrapper : RepoSyncStatusReport, IJsonWrapper, IEquatable<RepoSyncStatusReport>
     {
         /// <summary>
         /// The raw JSON is held unchanged and is never parsed.

@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Util class wrapping json as request body in any API invocation.
     /// </summary>
-    public class ReservationInfoJsonWrapper : Model.ReservationInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ReservationInfoJsonWrapper : Model.ReservationInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Model.ReservationInfo>
     {
         private readonly string _jsonString;
 

@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Util class wrapping json as request body in any API invocation.
     /// </summary>
-    public class ResourceJsonWrapper : Model.Resource, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ResourceJsonWrapper : Model.Resource, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Model.Resource>
     {
         private readonly string _jsonString;
 

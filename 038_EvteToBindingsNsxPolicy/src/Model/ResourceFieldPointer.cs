@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Util class wrapping json as request body in any API invocation.
     /// </summary>
-    public class ResourceFieldPointerJsonWrapper : Model.ResourceFieldPointer, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ResourceFieldPointerJsonWrapper : Model.ResourceFieldPointer, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Model.ResourceFieldPointer>
     {
         private readonly string _jsonString;
 

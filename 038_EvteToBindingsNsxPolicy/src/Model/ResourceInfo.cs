@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a ResourceInfo by holding a raw JSON string that is never parsed; ToJson and
     /// GetJson return it unchanged.
     /// </summary>
-    public class ResourceInfoJsonWrapper : ResourceInfo, IJsonWrapper
+    public class ResourceInfoJsonWrapper : ResourceInfo, IJsonWrapper, IEquatable<ResourceInfo>
     {
         readonly string _jsonString;
         public ResourceInfoJsonWrapper(string jsonString)

@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
     }
-    public class ResourceInfoListResultJsonWrapper : ResourceInfoListResult, IJsonWrapper
+    public class ResourceInfoListResultJsonWrapper : ResourceInfoListResult, IJsonWrapper, IEquatable<ResourceInfoListResult>
     {
         readonly string _jsonString;
         public ResourceInfoListResultJsonWrapper(string jsonString)

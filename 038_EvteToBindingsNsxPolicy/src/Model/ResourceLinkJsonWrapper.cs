@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a ResourceLink whose JSON text is already known; the text is carried unchanged
     /// and returned as its JSON form.
     /// </summary>
-    public class ResourceLinkJsonWrapper : ResourceLink, IJsonWrapper
+    public class ResourceLinkJsonWrapper : ResourceLink, IJsonWrapper, System.IEquatable<ResourceLink>
     {
         private readonly string _jsonString;
 

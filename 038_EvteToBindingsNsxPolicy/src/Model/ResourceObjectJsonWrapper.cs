@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     ///<summary>
     /// Object for Identifying a resource and whether policy path of underlying children should be included. 
     ///</summary>
-    public class ResourceObjectJsonWrapper : ResourceObject, IJsonWrapper
+    public class ResourceObjectJsonWrapper : ResourceObject, IJsonWrapper, IEquatable<ResourceObject>
     {
         /// <summary>
         /// Stands in for a ResourceObject whose JSON text is already known; the text is never

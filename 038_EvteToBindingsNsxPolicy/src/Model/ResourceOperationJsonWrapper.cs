@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     ///<summary>
     /// Resource operation related information that would enable the consumer to build and draw graph edges between resources as they are updated/created/deleted. 
     ///</summary>
-    public class ResourceOperationJsonWrapper : ResourceOperation, IJsonWrapper
+    public class ResourceOperationJsonWrapper : ResourceOperation, IJsonWrapper, IEquatable<ResourceOperation>
     {
         /// <summary>
         /// Stands in for a ResourceOperation whose JSON text is already known; returned unchanged

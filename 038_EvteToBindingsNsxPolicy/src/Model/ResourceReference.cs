@@ -286,7 +286,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A ResourceReferenceJsonWrapper wraps a Json string that represents an object of type ResourceReference
     /// </summary>
-    public class ResourceReferenceJsonWrapper : ResourceReference, IJsonWrapper
+    public class ResourceReferenceJsonWrapper : ResourceReference, IJsonWrapper, IEquatable<ResourceReference>
     {
         private readonly string _jsonString;
 

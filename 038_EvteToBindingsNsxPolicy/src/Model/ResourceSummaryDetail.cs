@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A ResourceSummaryDetailJsonWrapper wraps a Json string that represents an object of type ResourceSummaryDetail
     /// </summary>
-    public class ResourceSummaryDetailJsonWrapper : ResourceSummaryDetail, IJsonWrapper
+    public class ResourceSummaryDetailJsonWrapper : ResourceSummaryDetail, IJsonWrapper, IEquatable<ResourceSummaryDetail>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	/// Stands in for a ResourceTagStatus whose JSON is already a string. It is serialized and
 	/// compared through that string, not through the typed fields.
 	/// </summary>
-	public class ResourceTagStatusJsonWrapper : ResourceTagStatus, IJsonWrapper {
+	public class ResourceTagStatusJsonWrapper : ResourceTagStatus, IJsonWrapper, IEquatable<ResourceTagStatus> {
 		public ResourceTagStatusJsonWrapper(string jsonString) {
 			_jsonString = jsonString;
 		}

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	/// Wrapper that holds raw JSON for a ResourceTypeTagStatus. Serialization, equality and hashing
 	/// all work on the stored string.
 	/// </summary>
-	public class ResourceTypeTagStatusJsonWrapper : ResourceTypeTagStatus, IJsonWrapper {
+	public class ResourceTypeTagStatusJsonWrapper : ResourceTypeTagStatus, IJsonWrapper, IEquatable<ResourceTypeTagStatus> {
 		public ResourceTypeTagStatusJsonWrapper(string jsonString) {
 			_jsonString = jsonString;
 		}

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Backup restore parameters. 
     /// </summary>
-    public class RestoreConfigurationJsonWrapper : RestoreConfiguration, IJsonWrapper {
+    public class RestoreConfigurationJsonWrapper : RestoreConfiguration, IJsonWrapper, IEquatable<RestoreConfiguration> {
         /// <summary>
         /// Initializes a new instance of the <see cref="RestoreConfigurationJsonWrapper" /> class.
         /// </summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text for a RestoreStep; typed properties are unusable and only ToJson,
     /// GetJson, equality and hashing work.
     /// </summary>
-    public class RestoreStepJsonWrapper : RestoreStep, IJsonWrapper {
+    public class RestoreStepJsonWrapper : RestoreStep, IJsonWrapper, IEquatable<RestoreStep> {
         /// <summary>
         /// Initializes a new instance of the <see cref="RestoreStepJsonWrapper" /> class.
         /// </summary>

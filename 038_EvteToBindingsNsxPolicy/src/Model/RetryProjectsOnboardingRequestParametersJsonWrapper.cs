@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text for this request; the typed Projects property throws and only the text
     /// is used.
     /// </summary>
-    public class RetryProjectsOnboardingRequestParametersJsonWrapper : RetryProjectsOnboardingRequestParameters, IJsonWrapper {
+    public class RetryProjectsOnboardingRequestParametersJsonWrapper : RetryProjectsOnboardingRequestParameters, IJsonWrapper, IEquatable<RetryProjectsOnboardingRequestParameters> {
         /// <summary>
         /// Initializes a new instance of the <see cref="RetryProjectsOnboardingRequestParametersJsonWrapper" /> class.
         /// </summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of typed fields. ToJson returns the string unchanged, so no
     /// serialization step can alter it.
     /// </summary>
-    public class RevisionedResourceJsonWrapper : RevisionedResource, IJsonWrapper
+    public class RevisionedResourceJsonWrapper : RevisionedResource, IJsonWrapper, IEquatable<RevisionedResource>
     {
         private readonly string _jsonString;
         public RevisionedResourceJsonWrapper(string jsonString)

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// <summary>
   /// Wrapper class for RoleAssignmentPermissionConfig.
   /// </summary>
-  public class RoleAssignmentPermissionConfigJsonWrapper : RoleAssignmentPermissionConfig, IJsonWrapper {
+  public class RoleAssignmentPermissionConfigJsonWrapper : RoleAssignmentPermissionConfig, IJsonWrapper, IEquatable<RoleAssignmentPermissionConfig> {
     /// <summary>
     /// Holds the raw JSON exactly as given; it is returned unchanged by ToJson and GetJson and
     /// drives equality and hashing.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// <summary>
   /// Wrapper class for RoleBinding.
   /// </summary>
-  public class RoleBindingJsonWrapper : RoleBinding, IJsonWrapper {
+  public class RoleBindingJsonWrapper : RoleBinding, IJsonWrapper, IEquatable<RoleBinding> {
     /// <summary>
     /// Holds the raw JSON unchanged; it is the only state this wrapper uses.
     /// </summary>

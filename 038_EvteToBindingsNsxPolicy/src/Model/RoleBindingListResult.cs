@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         #endregion Validation
     }
 
-    public class RoleBindingListResultJsonWrapper : RoleBindingListResult, IJsonWrapper
+    public class RoleBindingListResultJsonWrapper : RoleBindingListResult, IJsonWrapper, IEquatable<RoleBindingListResult>
     {
         readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A Role built from raw JSON. It is sent as given, and its typed properties are not used.
     /// </summary>
-    public class RoleJsonWrapper : Role, IJsonWrapper
+    public class RoleJsonWrapper : Role, IJsonWrapper, IEquatable<Role>
     {
         private readonly string _jsonString;
         public RoleJsonWrapper(string jsonString)

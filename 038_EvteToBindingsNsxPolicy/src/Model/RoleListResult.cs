@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         #endregion Validation
     }
 
-    public class RoleListResultJsonWrapper : RoleListResult, IJsonWrapper
+    public class RoleListResultJsonWrapper : RoleListResult, IJsonWrapper, IEquatable<RoleListResult>
     {
         readonly string _jsonString;
 

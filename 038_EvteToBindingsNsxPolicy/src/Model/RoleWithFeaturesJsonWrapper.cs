@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Wraps raw JSON text so it can pass where a RoleWithFeatures is expected; only ToJson,
     /// GetJson, Equals, GetHashCode and Validate are usable.
     /// </summary>
-    public class RoleWithFeaturesJsonWrapper : Model.RoleWithFeatures, IJsonWrapper {
+    public class RoleWithFeaturesJsonWrapper : Model.RoleWithFeatures, IJsonWrapper, IEquatable<Model.RoleWithFeatures> {
         private readonly string _jsonString;
         public RoleWithFeaturesJsonWrapper(string jsonString) {
             _jsonString = jsonString;

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Wraps raw JSON text so it can pass where a RoleWithFeaturesListResult is expected; its own
     /// Results member always throws.
     /// </summary>
-    public class RoleWithFeaturesListResultJsonWrapper : Model.RoleWithFeaturesListResult, IJsonWrapper {
+    public class RoleWithFeaturesListResultJsonWrapper : Model.RoleWithFeaturesListResult, IJsonWrapper, IEquatable<Model.RoleWithFeaturesListResult> {
         private readonly string _jsonString;
         public RoleWithFeaturesListResultJsonWrapper(string jsonString) {
             _jsonString = jsonString;

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Wraps raw JSON text so it can pass where a RolesForPath is expected; only ToJson, GetJson,
     /// Equals, GetHashCode and Validate are usable.
     /// </summary>
-    public class RolesForPathJsonWrapper : Model.RolesForPath, IJsonWrapper {
+    public class RolesForPathJsonWrapper : Model.RolesForPath, IJsonWrapper, IEquatable<Model.RolesForPath> {
         private readonly string _jsonString;
         public RolesForPathJsonWrapper(string jsonString) {
             _jsonString = jsonString;

@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text in place of typed fields, so serialization returns that text
     /// unchanged.
     /// </summary>
-    public class RouteAdvertisementJsonWrapper : RouteAdvertisement, IJsonWrapper
+    public class RouteAdvertisementJsonWrapper : RouteAdvertisement, IJsonWrapper, IEquatable<RouteAdvertisement>
     {
         private readonly string _jsonString;
 

@@ -392,7 +392,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
     } 
 
-    public class RouteAdvertisementRuleJsonWrapper : RouteAdvertisementRule, IJsonWrapper
+    public class RouteAdvertisementRuleJsonWrapper : RouteAdvertisementRule, IJsonWrapper, IEquatable<RouteAdvertisementRule>
     {
         private readonly string _jsonString;
 

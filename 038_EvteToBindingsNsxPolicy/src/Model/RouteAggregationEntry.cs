@@ -235,7 +235,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Route Aggregation Entry Configuration
     /// </summary>
-    public class RouteAggregationEntryJsonWrapper : RouteAggregationEntry, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class RouteAggregationEntryJsonWrapper : RouteAggregationEntry, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<RouteAggregationEntry>
     {
         private readonly string _jsonString;
 

@@ -232,7 +232,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Route based VPN session
     /// </summary>
-    public class RouteBasedIPSecVpnSessionJsonWrapper : RouteBasedIPSecVpnSession, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class RouteBasedIPSecVpnSessionJsonWrapper : RouteBasedIPSecVpnSession, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<RouteBasedIPSecVpnSession>
     {
         private readonly string _jsonString;
 

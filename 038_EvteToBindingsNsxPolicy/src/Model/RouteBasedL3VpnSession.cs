@@ -324,7 +324,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// A wrapper around a json representation of routebasedl3vpnsession object. This object is returned if the response json can not be mapped to
     /// an instance view class defined in the sdk.
     /// </summary>
-    public class RouteBasedL3VpnSessionJsonWrapper : RouteBasedL3VpnSession, IJsonWrapper {
+    public class RouteBasedL3VpnSessionJsonWrapper : RouteBasedL3VpnSession, IJsonWrapper, IEquatable<RouteBasedL3VpnSession> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -254,7 +254,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// A wrapper around a json representation of routecontroller object. This object is returned if the response json can not be mapped to
     /// an instance view class defined in the sdk.
     /// </summary>
-    public class RouteControllerJsonWrapper : RouteController, IJsonWrapper {
+    public class RouteControllerJsonWrapper : RouteController, IJsonWrapper, IEquatable<RouteController> {
         private readonly string _jsonString;
 
         /// <summary>

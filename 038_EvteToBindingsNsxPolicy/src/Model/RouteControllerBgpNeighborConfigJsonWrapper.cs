@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a RouteControllerBgpNeighborConfig when only a raw JSON string is at hand; the
     /// string is the whole state and every typed property throws.
     /// </summary>
-    public class RouteControllerBgpNeighborConfigJsonWrapper : RouteControllerBgpNeighborConfig, IJsonWrapper
+    public class RouteControllerBgpNeighborConfigJsonWrapper : RouteControllerBgpNeighborConfig, IJsonWrapper, IEquatable<RouteControllerBgpNeighborConfig>
     {
         private readonly string _jsonString;
 

@@ -7,7 +7,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class RouteControllerBgpNeighborConfigListResultJsonWrapper : RouteControllerBgpNeighborConfigListResult, IJsonWrapper
+    public class RouteControllerBgpNeighborConfigListResultJsonWrapper : RouteControllerBgpNeighborConfigListResult, IJsonWrapper, IEquatable<RouteControllerBgpNeighborConfigListResult>
     {
         private readonly string _jsonString;
 

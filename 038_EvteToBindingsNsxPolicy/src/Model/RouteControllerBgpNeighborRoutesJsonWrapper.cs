@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a routes object when only raw JSON is held; the typed fields below throw
     /// instead of returning data.
     /// </summary>
-    public class RouteControllerBgpNeighborRoutesJsonWrapper : RouteControllerBgpNeighborRoutes, IJsonWrapper
+    public class RouteControllerBgpNeighborRoutesJsonWrapper : RouteControllerBgpNeighborRoutes, IJsonWrapper, IEquatable<RouteControllerBgpNeighborRoutes>
     {
         private readonly string _jsonString;
 

@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON wrapper of RouteControllerBgpNeighborRoutesListResult
     /// </summary>
-    public class RouteControllerBgpNeighborRoutesListResultJsonWrapper : RouteControllerBgpNeighborRoutesListResult, IJsonWrapper
+    public class RouteControllerBgpNeighborRoutesListResultJsonWrapper : RouteControllerBgpNeighborRoutesListResult, IJsonWrapper, IEquatable<RouteControllerBgpNeighborRoutesListResult>
     {
         private readonly string _jsonString;
 

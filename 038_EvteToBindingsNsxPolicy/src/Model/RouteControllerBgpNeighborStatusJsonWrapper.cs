@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Class wrapping a JSON string representation of a RouteControllerBgpNeighborStatus object. This wrapper abstracts the RouteControllerBgpNeighborStatus type and ensures that the given JSON is intact. Any property methods do not interpret the given JSON and hence always fail on a JsonWrapper class.
     /// </summary>
-    public class RouteControllerBgpNeighborStatusJsonWrapper : RouteControllerBgpNeighborStatus, IJsonWrapper {
+    public class RouteControllerBgpNeighborStatusJsonWrapper : RouteControllerBgpNeighborStatus, IJsonWrapper, IEquatable<RouteControllerBgpNeighborStatus> {
         /// <summary>
         /// Holds the JSON exactly as given to the constructor. It is never parsed, so ToJson,
         /// GetJson, Equals and GetHashCode all work from this text alone.

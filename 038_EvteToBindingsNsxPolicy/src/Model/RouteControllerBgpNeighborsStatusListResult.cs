@@ -256,7 +256,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON wrapper of RouteControllerBgpNeighborsStatusListResult
     /// </summary>
-    public class RouteControllerBgpNeighborsStatusListResultJsonWrapper : RouteControllerBgpNeighborsStatusListResult, IJsonWrapper
+    public class RouteControllerBgpNeighborsStatusListResultJsonWrapper : RouteControllerBgpNeighborsStatusListResult, IJsonWrapper, IEquatable<RouteControllerBgpNeighborsStatusListResult>
     {
         private readonly string _jsonString;
 

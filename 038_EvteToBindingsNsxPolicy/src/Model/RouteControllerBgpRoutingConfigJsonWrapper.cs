@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Class wrapping a JSON string representation of a RouteControllerBgpRoutingConfig object. This wrapper abstracts the RouteControllerBgpRoutingConfig type and ensures that the given JSON is intact. Any property methods do not interpret the given JSON and hence always fail on a JsonWrapper class.
     /// </summary>
-    public class RouteControllerBgpRoutingConfigJsonWrapper : RouteControllerBgpRoutingConfig, IJsonWrapper {
+    public class RouteControllerBgpRoutingConfigJsonWrapper : RouteControllerBgpRoutingConfig, IJsonWrapper, IEquatable<RouteControllerBgpRoutingConfig> {
         /// <summary>
         /// Holds the JSON text unchanged. All output, equality and hashing in this wrapper come
         /// from it.

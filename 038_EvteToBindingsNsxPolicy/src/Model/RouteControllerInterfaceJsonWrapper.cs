@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This class is not used internally by the bindings, however it is exposed to the user for
     /// efficiency when constructing requests or processing responses - to avoid multiple binding to/from JSON.
     /// </remarks>
-    public class RouteControllerInterfaceJsonWrapper : RouteControllerInterface, IJsonWrapper
+    public class RouteControllerInterfaceJsonWrapper : RouteControllerInterface, IJsonWrapper, IEquatable<RouteControllerInterface>
     {
         private readonly string _jsonString;
 

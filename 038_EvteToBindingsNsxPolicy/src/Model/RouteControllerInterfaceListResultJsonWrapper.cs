@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Represents a structure having Results._TypeIdentifier = EvteTo::Binding::Vapi::Std::Structures::StructValue._TypeIdentifier and CursorSupported = false"
     /// This class is used to wrap a JSON string and is used by the framework internally to reduce serialization/deserialization overhead
     /// </summary>
-    public class RouteControllerInterfaceListResultJsonWrapper:RouteControllerInterfaceListResult, IJsonWrapper
+    public class RouteControllerInterfaceListResultJsonWrapper:RouteControllerInterfaceListResult, IJsonWrapper, IEquatable<RouteControllerInterfaceListResult>
     {
         /// <summary>
         /// Field to hold the json string.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
     /// Holds a JSON payload verbatim so it can pass through as a
     /// RouteControllerInterfaceStatisticsPerNode without being parsed or re-serialized.
     /// </summary>
-    public class RouteControllerInterfaceStatisticsPerNodeJsonWrapper : RouteControllerInterfaceStatisticsPerNode, IJsonWrapper 
+    public class RouteControllerInterfaceStatisticsPerNodeJsonWrapper : RouteControllerInterfaceStatisticsPerNode, IJsonWrapper, IEquatable<RouteControllerInterfaceStatisticsPerNode> 
     {
         private readonly string _jsonString;
 

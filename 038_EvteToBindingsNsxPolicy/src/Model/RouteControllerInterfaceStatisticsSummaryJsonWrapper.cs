@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
     /// Carries a summary as unparsed JSON text; serializing it returns exactly the text given to
     /// the constructor.
     /// </summary>
-    public class RouteControllerInterfaceStatisticsSummaryJsonWrapper : RouteControllerInterfaceStatisticsSummary, IJsonWrapper 
+    public class RouteControllerInterfaceStatisticsSummaryJsonWrapper : RouteControllerInterfaceStatisticsSummary, IJsonWrapper, IEquatable<RouteControllerInterfaceStatisticsSummary> 
     {
         private readonly string _jsonString;
 

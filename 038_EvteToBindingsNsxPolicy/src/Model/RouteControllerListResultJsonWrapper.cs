@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
     /// <summary>
     /// Passes a route controller list along as raw JSON text; no element is ever read or validated.
     /// </summary>
-    public class RouteControllerListResultJsonWrapper : RouteControllerListResult, IJsonWrapper 
+    public class RouteControllerListResultJsonWrapper : RouteControllerListResult, IJsonWrapper, IEquatable<RouteControllerListResult> 
     {
         private readonly string _jsonString;
 

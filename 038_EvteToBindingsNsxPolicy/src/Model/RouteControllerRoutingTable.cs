@@ -390,7 +390,7 @@ NOTFOUND = 3
     /// Holds raw JSON text in place of parsed fields. Overridden members throw, and ToJson returns
     /// the text exactly as given.
     /// </summary>
-    public class RouteControllerRoutingTableJsonWrapper : RouteControllerRoutingTable, IJsonWrapper {
+    public class RouteControllerRoutingTableJsonWrapper : RouteControllerRoutingTable, IJsonWrapper, IEquatable<RouteControllerRoutingTable> {
 
         private readonly string _jsonString;
 

@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text. Results is hidden, not overridden, so the exception is thrown only when
     /// accessed through the wrapper type.
     /// </summary>
-    public class RouteControllerRoutingTableListResultJsonWrapper : RouteControllerRoutingTableListResult, IJsonWrapper {
+    public class RouteControllerRoutingTableListResultJsonWrapper : RouteControllerRoutingTableListResult, IJsonWrapper, IEquatable<RouteControllerRoutingTableListResult> {
 
         private readonly string _jsonString;
 

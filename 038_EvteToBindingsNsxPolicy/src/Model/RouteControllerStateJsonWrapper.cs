@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// State regarding the Federation RouteController and its interactions with appropriate nodes
     /// </summary>
-    public class RouteControllerStateJsonWrapper : RouteControllerState, IJsonWrapper
+    public class RouteControllerStateJsonWrapper : RouteControllerState, IJsonWrapper, IEquatable<RouteControllerState>
     {
         /// <summary>
         /// The raw JSON text that this instance stands for; ToJson, GetJson, Equals and GetHashCode

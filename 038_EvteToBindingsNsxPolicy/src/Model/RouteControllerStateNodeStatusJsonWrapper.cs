@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// RouteControllerStateNodeStatus
     /// </summary>
-    public class RouteControllerStateNodeStatusJsonWrapper : RouteControllerStateNodeStatus, IJsonWrapper
+    public class RouteControllerStateNodeStatusJsonWrapper : RouteControllerStateNodeStatus, IJsonWrapper, IEquatable<RouteControllerStateNodeStatus>
     {
         /// <summary>
         /// The raw JSON text that this instance stands for; ToJson, GetJson, Equals and GetHashCode

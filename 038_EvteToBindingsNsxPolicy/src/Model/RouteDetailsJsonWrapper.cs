@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON wrapper of RouteDetails
     /// </summary>
-    public class RouteDetailsJsonWrapper : RouteDetails, IJsonWrapper {
+    public class RouteDetailsJsonWrapper : RouteDetails, IJsonWrapper, IEquatable<RouteDetails> {
         /// <summary>
         /// The raw JSON text exactly as supplied. It is never parsed or checked in this class.
         /// </summary>

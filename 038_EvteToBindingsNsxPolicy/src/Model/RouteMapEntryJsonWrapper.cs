@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     ///  &lt;p&gt;&lt;b&gt;~[ Applicable to Tier0-VRF &amp; Tier1-VRF ]~&lt;/b&gt;&lt;/p&gt; 
     /// </summary>
     
-    public class RouteMapEntryJsonWrapper: RouteMapEntry, IJsonWrapper
+    public class RouteMapEntryJsonWrapper: RouteMapEntry, IJsonWrapper, IEquatable<RouteMapEntry>
     {
         /// <summary>
         /// Holds the raw JSON text passed to the constructor; every serialization, comparison and

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     ///  A set instruction
     /// </summary>
     
-    public class RouteMapEntrySetJsonWrapper: RouteMapEntrySet, IJsonWrapper
+    public class RouteMapEntrySetJsonWrapper: RouteMapEntrySet, IJsonWrapper, IEquatable<RouteMapEntrySet>
     {
         /// <summary>
         /// Holds the raw JSON text; the typed properties inherited from RouteMapEntrySet are never

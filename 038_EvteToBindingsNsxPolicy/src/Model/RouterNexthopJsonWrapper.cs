@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Nexthop information for a routing entry
     /// </summary>
-    public  class RouterNexthopJsonWrapper : RouterNexthop, IJsonWrapper
+    public  class RouterNexthopJsonWrapper : RouterNexthop, IJsonWrapper, IEquatable<RouterNexthop>
     {
         
 

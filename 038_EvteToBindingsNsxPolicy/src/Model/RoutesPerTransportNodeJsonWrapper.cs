@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Routes per transport node
     /// </summary>
-    public  class RoutesPerTransportNodeJsonWrapper : RoutesPerTransportNode, IJsonWrapper
+    public  class RoutesPerTransportNodeJsonWrapper : RoutesPerTransportNode, IJsonWrapper, IEquatable<RoutesPerTransportNode>
     {
         
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Route
     /// </summary>
-    public  class RoutingEntryJsonWrapper : RoutingEntry, IJsonWrapper
+    public  class RoutingEntryJsonWrapper : RoutingEntry, IJsonWrapper, IEquatable<RoutingEntry>
     {
         
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string through the RoutingTable API without parsing it. ToJson returns
     /// that text unchanged, and the typed members throw.
     /// </summary>
-    public class RoutingTableJsonWrapper : RoutingTable, IJsonWrapper
+    public class RoutingTableJsonWrapper : RoutingTable, IJsonWrapper, IEquatable<RoutingTable>
     {
        private readonly string _jsonString;
 

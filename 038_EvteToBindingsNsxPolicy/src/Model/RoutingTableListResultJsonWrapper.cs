@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// A raw JSON wrapper for a list page. ToJson returns the stored text unchanged, and Results
     /// throws when it is accessed through the wrapper type.
     /// </summary>
-    public class RoutingTableListResultJsonWrapper : RoutingTableListResult, IJsonWrapper
+    public class RoutingTableListResultJsonWrapper : RoutingTableListResult, IJsonWrapper, IEquatable<RoutingTableListResult>
     {
        private readonly string _jsonString;
 

@@ -226,7 +226,7 @@ public virtual IEnumerable<IValidationResult> Validate()
 /// <summary>
 /// This type carries raw JSON as given; it does not parse the JSON into fields.
 /// </summary>
-public class RowListFieldJsonWrapper: RowListField, IJsonWrapper
+public class RowListFieldJsonWrapper: RowListField, IJsonWrapper, IEquatable<RowListField>
 {
     private readonly string _jsonString;
 

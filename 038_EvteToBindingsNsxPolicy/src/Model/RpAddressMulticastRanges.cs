@@ -213,7 +213,7 @@ public virtual IEnumerable<IValidationResult> Validate()
 /// <summary>
 /// This type holds a raw JSON string in place of parsed fields.
 /// </summary>
-public class RpAddressMulticastRangesJsonWrapper: RpAddressMulticastRanges, IJsonWrapper
+public class RpAddressMulticastRangesJsonWrapper: RpAddressMulticastRanges, IJsonWrapper, IEquatable<RpAddressMulticastRanges>
 {
     private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds a rule that is already serialized; the JSON text is returned as is and no property of
     /// Rule is read or written.
     /// </summary>
-    public class RuleJsonWrapper : Rule, IJsonWrapper 
+    public class RuleJsonWrapper : Rule, IJsonWrapper, IEquatable<Rule> 
     {
  
         private readonly string _jsonString;

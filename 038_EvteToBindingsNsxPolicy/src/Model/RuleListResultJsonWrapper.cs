@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// List of rule results
     /// </summary>
 
-    public class RuleListResultJsonWrapper : RuleListResult, IJsonWrapper 
+    public class RuleListResultJsonWrapper : RuleListResult, IJsonWrapper, IEquatable<RuleListResult> 
     {
  
         /// <summary>

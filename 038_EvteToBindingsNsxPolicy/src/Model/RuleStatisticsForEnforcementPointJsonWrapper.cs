@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class to hold JSON string for type RuleStatisticsForEnforcementPoint
     /// </summary>
-    public class RuleStatisticsForEnforcementPointJsonWrapper: RuleStatisticsForEnforcementPoint, IJsonWrapper
+    public class RuleStatisticsForEnforcementPointJsonWrapper: RuleStatisticsForEnforcementPoint, IJsonWrapper, IEquatable<RuleStatisticsForEnforcementPoint>
     {
         /// <summary>
         /// Initializes new object of RuleStatisticsForEnforcementPointJsonWrapper class.

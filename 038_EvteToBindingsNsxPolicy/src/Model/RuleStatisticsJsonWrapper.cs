@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Contains rule statistics.
     /// </summary>
-    public class RuleStatisticsJsonWrapper : RuleStatistics, IJsonWrapper {
+    public class RuleStatisticsJsonWrapper : RuleStatistics, IJsonWrapper, IEquatable<RuleStatistics> {
         
         /// <summary>
         /// The raw text is kept exactly as given and is never parsed. The statistics properties

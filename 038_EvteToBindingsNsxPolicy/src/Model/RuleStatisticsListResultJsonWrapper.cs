@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class to hold JSON string for type RuleStatisticsListResult
     /// </summary>
-    public class RuleStatisticsListResultJsonWrapper: RuleStatisticsListResult, IJsonWrapper
+    public class RuleStatisticsListResultJsonWrapper: RuleStatisticsListResult, IJsonWrapper, IEquatable<RuleStatisticsListResult>
     {
         /// <summary>
         /// Initializes new object of RuleStatisticsListResultJsonWrapper class.

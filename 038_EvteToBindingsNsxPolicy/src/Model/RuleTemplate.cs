@@ -497,7 +497,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// If the implementing Model has a Json wrapper, this interface must be implemented by the corresponding JsonWrapper class.
     /// </summary>
-    public class RuleTemplateJsonWrapper : RuleTemplate, IJsonWrapper
+    public class RuleTemplateJsonWrapper : RuleTemplate, IJsonWrapper, IEquatable<RuleTemplate>
     {
         private readonly string _jsonString;
 

@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// If the implementing Model has a Json wrapper, this interface must be implemented by the corresponding JsonWrapper class.
     /// </summary>
-    public class RuntimeInterfaceStatisticsJsonWrapper : RuntimeInterfaceStatistics, IJsonWrapper
+    public class RuntimeInterfaceStatisticsJsonWrapper : RuntimeInterfaceStatistics, IJsonWrapper, IEquatable<RuntimeInterfaceStatistics>
     {
         private readonly string _jsonString;
 

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// JsonWrapper object for SIAggregatedDataCounterEx as it needed for the Polymorphic types with ValueTypes 
     /// </summary>
-    public class SIAggregatedDataCounterExJsonWrapper : SIAggregatedDataCounterEx, IJsonWrapper {
+    public class SIAggregatedDataCounterExJsonWrapper : SIAggregatedDataCounterEx, IJsonWrapper, IEquatable<SIAggregatedDataCounterEx> {
         /// <summary>
         /// Stores raw JSON standing in for an SIAggregatedDataCounterEx; the inherited typed
         /// members are not meant to be used.

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// JsonWrapper object for SIAggregatedDataCounter as it needed for the Polymorphic types with ValueTypes 
     /// </summary>
-    public class SIAggregatedDataCounterJsonWrapper : SIAggregatedDataCounter, IJsonWrapper {
+    public class SIAggregatedDataCounterJsonWrapper : SIAggregatedDataCounter, IJsonWrapper, IEquatable<SIAggregatedDataCounter> {
         /// <summary>
         /// Stores raw JSON for a polymorphic slot; the typed base properties are hidden and
         /// unusable.

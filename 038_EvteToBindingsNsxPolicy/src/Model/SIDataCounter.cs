@@ -292,7 +292,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// base ones only when accessed through this type. Through an SIDataCounter reference, the
     /// virtual base properties still run and return the unset base fields.
     /// </summary>
-    public class SIDataCounterJsonWrapper : SIDataCounter, IJsonWrapper
+    public class SIDataCounterJsonWrapper : SIDataCounter, IJsonWrapper, System.IEquatable<SIDataCounter>
     {
         private readonly string _jsonString;
 

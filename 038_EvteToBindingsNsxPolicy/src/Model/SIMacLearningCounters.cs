@@ -296,7 +296,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// properties only through this type. A base-typed reference still reaches the virtual base
     /// properties and their unset fields.
     /// </summary>
-    public class SIMacLearningCountersJsonWrapper : SIMacLearningCounters, IJsonWrapper
+    public class SIMacLearningCountersJsonWrapper : SIMacLearningCounters, IJsonWrapper, System.IEquatable<SIMacLearningCounters>
     {
         private readonly string _jsonString;
 

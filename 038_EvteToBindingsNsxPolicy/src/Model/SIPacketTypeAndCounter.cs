@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// <summary>
   /// A JsonWrapper class only for internal use.
   /// </summary>
-  public class SIPacketTypeAndCounterJsonWrapper : SIPacketTypeAndCounter, IJsonWrapper {
+  public class SIPacketTypeAndCounterJsonWrapper : SIPacketTypeAndCounter, IJsonWrapper, IEquatable<SIPacketTypeAndCounter> {
     private readonly string _jsonString;
 
     public SIPacketTypeAndCounterJsonWrapper(string jsonString) {

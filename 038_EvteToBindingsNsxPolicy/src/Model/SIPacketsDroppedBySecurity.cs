@@ -342,7 +342,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// <summary>
   /// A JsonWrapper class only for internal use.
   /// </summary>
-  public class SIPacketsDroppedBySecurityJsonWrapper : SIPacketsDroppedBySecurity, IJsonWrapper {
+  public class SIPacketsDroppedBySecurityJsonWrapper : SIPacketsDroppedBySecurity, IJsonWrapper, IEquatable<SIPacketsDroppedBySecurity> {
     private readonly string _jsonString;
 
     /// <summary>

@@ -423,7 +423,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text in place of a typed spec. Every property accessor throws, so only
     /// ToJson, GetJson, Equals and GetHashCode may be used.
     /// </summary>
-    public class SVMDeploymentSpecJsonWrapper: SVMDeploymentSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class SVMDeploymentSpecJsonWrapper: SVMDeploymentSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<SVMDeploymentSpec>
     {
         private readonly string _jsonString = null;
 

@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Serialization output, equality and hashing all come from the stored text, and the typed
     /// properties are not used.
     /// </summary>
-    public class SandboxedResourceListResultJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.SandboxedResourceListResult, IJsonWrapper
+    public class SandboxedResourceListResultJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.SandboxedResourceListResult, IJsonWrapper, IEquatable<EvteTo.Bindings.Nsx.Policy.Model.SandboxedResourceListResult>
     {
         private readonly String _jsonString;
 

@@ -366,7 +366,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text as a ScrxClusterConfig. ToJson, equality and hashing use the stored
     /// string only.
     /// </summary>
-    public class ScrxClusterConfigJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.ScrxClusterConfig, IJsonWrapper
+    public class ScrxClusterConfigJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.ScrxClusterConfig, IJsonWrapper, IEquatable<EvteTo.Bindings.Nsx.Policy.Model.ScrxClusterConfig>
     {
         private readonly String _jsonString;
 

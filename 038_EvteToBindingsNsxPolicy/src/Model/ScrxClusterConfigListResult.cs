@@ -220,7 +220,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json Wrapper For type ScrxClusterConfigListResult
     /// </summary>
-    public class ScrxClusterConfigListResultJsonWrapper : ScrxClusterConfigListResult, IJsonWrapper
+    public class ScrxClusterConfigListResultJsonWrapper : ScrxClusterConfigListResult, IJsonWrapper, IEquatable<ScrxClusterConfigListResult>
     {
         /// <summary>
         /// The raw JSON text is the only state; inherited typed fields are never filled.

@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json Wrapper For type ScrxDebugStats
     /// </summary>
-    public class ScrxDebugStatsJsonWrapper : ScrxDebugStats, IJsonWrapper
+    public class ScrxDebugStatsJsonWrapper : ScrxDebugStats, IJsonWrapper, IEquatable<ScrxDebugStats>
     {
         /// <summary>
         /// The raw JSON text is the only state; inherited typed fields are never filled.

@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json Wrapper For type ScrxMonitorStats
     /// </summary>
-    public class ScrxMonitorStatsJsonWrapper : ScrxMonitorStats, IJsonWrapper
+    public class ScrxMonitorStatsJsonWrapper : ScrxMonitorStats, IJsonWrapper, IEquatable<ScrxMonitorStats>
     {
         /// <summary>
         /// The raw JSON text is the only state; inherited typed fields are never filled.

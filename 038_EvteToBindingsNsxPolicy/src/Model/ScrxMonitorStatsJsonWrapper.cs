@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JsonWrapper for ScrxMonitorStats
     /// </summary> 
-    public class ScrxMonitorStatsJsonWrapper : ScrxMonitorStats, IJsonWrapper
+    public class ScrxMonitorStatsJsonWrapper : ScrxMonitorStats, IJsonWrapper, IEquatable<ScrxMonitorStats>
     {
         /// <summary>
         /// Holds the raw JSON text exactly as given; ToJson, GetJson, Equals and GetHashCode all

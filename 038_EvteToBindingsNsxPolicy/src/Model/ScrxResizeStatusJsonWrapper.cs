@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JsonWrapper for ScrxResizeStatus
     /// </summary> 
-    public class ScrxResizeStatusJsonWrapper : ScrxResizeStatus, IJsonWrapper
+    public class ScrxResizeStatusJsonWrapper : ScrxResizeStatus, IJsonWrapper, IEquatable<ScrxResizeStatus>
     {
         /// <summary>
         /// The raw JSON text is the only state; every member that is not overridden to throw reads

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JsonWrapper for ScrxSizeInfo
     /// </summary> 
-    public class ScrxSizeInfoJsonWrapper : ScrxSizeInfo, IJsonWrapper
+    public class ScrxSizeInfoJsonWrapper : ScrxSizeInfo, IJsonWrapper, IEquatable<ScrxSizeInfo>
     {
         /// <summary>
         /// Holds the raw JSON text; equality and hashing depend only on this string.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a JSON text verbatim in place of a parsed SearchReconcileStatus. Only ToJson,
     /// GetJson, equality, hashing and Validate work.
     /// </summary>
-    public class SearchReconcileStatusJsonWrapper : SearchReconcileStatus, IJsonWrapper
+    public class SearchReconcileStatusJsonWrapper : SearchReconcileStatus, IJsonWrapper, IEquatable<SearchReconcileStatus>
     {
         private readonly string _jsonString;
         public SearchReconcileStatusJsonWrapper(string jsonString)

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a JSON text verbatim in place of a parsed SearchResponse. Only ToJson, GetJson,
     /// equality, hashing and Validate are meant to be used.
     /// </summary>
-    public class SearchResponseJsonWrapper : SearchResponse, IJsonWrapper
+    public class SearchResponseJsonWrapper : SearchResponse, IJsonWrapper, IEquatable<SearchResponse>
     {
         private readonly string _jsonString;
         public SearchResponseJsonWrapper(string jsonString)

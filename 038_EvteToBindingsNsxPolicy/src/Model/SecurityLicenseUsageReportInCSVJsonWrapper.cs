@@ -18,7 +18,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
     /// e.g. ValidationError is available on NSX server side but NsxValidationError is all that we know about. The server returns json for the
     /// ValidationError which is tried to be deserialized into NsxValidationError using this class.
     /// </summary>
-    public class SecurityLicenseUsageReportInCSVJsonWrapper :  SecurityLicenseUsageReportInCSV, IJsonWrapper
+    public class SecurityLicenseUsageReportInCSVJsonWrapper :  SecurityLicenseUsageReportInCSV, IJsonWrapper, IEquatable<SecurityLicenseUsageReportInCSV>
     {
         /// <summary>
         /// Holds the raw server JSON. Equality, hashing and ToJson use this string alone.

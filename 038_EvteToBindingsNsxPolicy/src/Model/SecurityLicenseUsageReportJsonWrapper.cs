@@ -17,7 +17,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
     /// e.g. ValidationError is available on NSX server side but NsxValidationError is all that we know about. The server returns json for the
     /// ValidationError which is tried to be deserialized into NsxValidationError using this class.
     /// </summary>
-    public class SecurityLicenseUsageReportJsonWrapper :  SecurityLicenseUsageReport, IJsonWrapper
+    public class SecurityLicenseUsageReportJsonWrapper :  SecurityLicenseUsageReport, IJsonWrapper, IEquatable<SecurityLicenseUsageReport>
     {
         /// <summary>
         /// Holds the raw server JSON. All typed properties below throw, so the wrapper can only be

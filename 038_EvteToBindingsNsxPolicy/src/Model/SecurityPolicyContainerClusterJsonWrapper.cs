@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json serialization wrapper for SecurityPolicyContainerCluster 
     /// </summary>
-    public class SecurityPolicyContainerClusterJsonWrapper : SecurityPolicyContainerCluster, IJsonWrapper
+    public class SecurityPolicyContainerClusterJsonWrapper : SecurityPolicyContainerCluster, IJsonWrapper, IEquatable<SecurityPolicyContainerCluster>
     {
         // This object is only used to wrap the JSON string without going through direct serialization.
         private readonly string _jsonString;

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json serialization wrapper for SecurityPolicyContainerClusterListResult 
     /// </summary>
-    public class SecurityPolicyContainerClusterListResultJsonWrapper : SecurityPolicyContainerClusterListResult, IJsonWrapper
+    public class SecurityPolicyContainerClusterListResultJsonWrapper : SecurityPolicyContainerClusterListResult, IJsonWrapper, IEquatable<SecurityPolicyContainerClusterListResult>
     {
         // This object is only used to wrap the JSON string without going through direct serialization.
         private readonly string _jsonString;

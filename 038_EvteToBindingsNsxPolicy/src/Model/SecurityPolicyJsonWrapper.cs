@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Security Policy
     /// </summary>
-    public class SecurityPolicyJsonWrapper : SecurityPolicy, IJsonWrapper
+    public class SecurityPolicyJsonWrapper : SecurityPolicy, IJsonWrapper, IEquatable<SecurityPolicy>
     {
         /// <summary>
         /// Held exactly as given; it is never parsed or checked, so it may be any text, null

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json serialization wrapper for SecurityPolicyListResult 
     /// </summary>
-    public class SecurityPolicyListResultJsonWrapper : SecurityPolicyListResult, IJsonWrapper
+    public class SecurityPolicyListResultJsonWrapper : SecurityPolicyListResult, IJsonWrapper, IEquatable<SecurityPolicyListResult>
     {
         // This object is only used to wrap the JSON string without going through direct serialization.
         private readonly string _jsonString;

@@ -284,7 +284,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of typed fields; only ToJson, GetJson, Equals and
     /// GetHashCode are usable.
     /// </summary>
-    public class SecurityPolicyStatisticsJsonWrapper : SecurityPolicyStatistics, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class SecurityPolicyStatisticsJsonWrapper : SecurityPolicyStatistics, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<SecurityPolicyStatistics>
     {
         private readonly string _jsonString;
 

@@ -245,7 +245,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string; the typed properties are hidden and throw when reached through
     /// this type.
     /// </summary>
-    public class SecurityPolicyStatisticsForEnforcementPointJsonWrapper : SecurityPolicyStatisticsForEnforcementPoint, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class SecurityPolicyStatisticsForEnforcementPointJsonWrapper : SecurityPolicyStatisticsForEnforcementPoint, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<SecurityPolicyStatisticsForEnforcementPoint>
     {
         private readonly string _jsonString;
 

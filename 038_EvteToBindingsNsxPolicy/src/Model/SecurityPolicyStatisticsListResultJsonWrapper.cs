@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for the list result when only raw JSON text is held; serialization, equality and
     /// hashing all use that text.
     /// </summary>
-    public class SecurityPolicyStatisticsListResultJsonWrapper : SecurityPolicyStatisticsListResult, IJsonWrapper
+    public class SecurityPolicyStatisticsListResultJsonWrapper : SecurityPolicyStatisticsListResult, IJsonWrapper, IEquatable<SecurityPolicyStatisticsListResult>
     {
         private readonly string _jsonString;
 

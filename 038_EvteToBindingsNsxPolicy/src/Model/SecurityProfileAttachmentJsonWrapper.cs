@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for the attachment when only raw JSON text is held; serialization, equality and
     /// hashing all use that text.
     /// </summary>
-    public class SecurityProfileAttachmentJsonWrapper : SecurityProfileAttachment, IJsonWrapper
+    public class SecurityProfileAttachmentJsonWrapper : SecurityProfileAttachment, IJsonWrapper, IEquatable<SecurityProfileAttachment>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Security Profile Attachment List Result.
     /// </summary>
 
-    public class SecurityProfileAttachmentListResultJsonWrapper : SecurityProfileAttachmentListResult, IJsonWrapper
+    public class SecurityProfileAttachmentListResultJsonWrapper : SecurityProfileAttachmentListResult, IJsonWrapper, IEquatable<SecurityProfileAttachmentListResult>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; every member that reads state uses this string

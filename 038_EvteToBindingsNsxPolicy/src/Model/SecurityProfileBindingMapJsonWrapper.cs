@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Security Profile Binding Map
     /// </summary>
 
-    public class SecurityProfileBindingMapJsonWrapper : SecurityProfileBindingMap, IJsonWrapper
+    public class SecurityProfileBindingMapJsonWrapper : SecurityProfileBindingMap, IJsonWrapper, IEquatable<SecurityProfileBindingMap>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given and is the only state this wrapper uses.

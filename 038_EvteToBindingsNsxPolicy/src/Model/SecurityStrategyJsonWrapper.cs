@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Security Strategy
     /// </summary>
 
-    public class SecurityStrategyJsonWrapper : SecurityStrategy, IJsonWrapper
+    public class SecurityStrategyJsonWrapper : SecurityStrategy, IJsonWrapper, IEquatable<SecurityStrategy>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; all members work on this string.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    public class SecurityStrategyListResultJsonWrapper : SecurityStrategyListResult, IJsonWrapper
+    public class SecurityStrategyListResultJsonWrapper : SecurityStrategyListResult, IJsonWrapper, IEquatable<SecurityStrategyListResult>
     {
         private readonly string _jsonString;
 

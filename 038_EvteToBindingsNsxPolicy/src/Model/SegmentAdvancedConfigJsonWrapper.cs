@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Stands in for a SegmentAdvancedConfig when only its JSON text is at hand; every property
     /// throws, so the text returned by ToJson is the only usable content.
     /// </summary>
-    public class SegmentAdvancedConfigJsonWrapper : SegmentAdvancedConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class SegmentAdvancedConfigJsonWrapper : SegmentAdvancedConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<SegmentAdvancedConfig> {
 
         /// <summary>
         /// Held exactly as given; ToJson, GetJson, Equals and GetHashCode all read this one field.

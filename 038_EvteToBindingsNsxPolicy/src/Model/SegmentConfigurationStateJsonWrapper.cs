@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Segment level config state
     /// </summary>
-    public class SegmentConfigurationStateJsonWrapper : SegmentConfigurationState, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class SegmentConfigurationStateJsonWrapper : SegmentConfigurationState, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<SegmentConfigurationState> {
 
         /// <summary>
         /// The JSON text given at construction; nothing else in this wrapper carries data.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Paginated list of all segments&#39; configuration state.
     /// </summary>
-    public class SegmentConfigurationStateListResultJsonWrapper : SegmentConfigurationStateListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class SegmentConfigurationStateListResultJsonWrapper : SegmentConfigurationStateListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<SegmentConfigurationStateListResult> {
 
         /// <summary>
         /// The only data this wrapper holds; read by ToJson, GetJson, Equals and GetHashCode.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds raw JSON text in place of typed fields. ToJson returns that text unchanged, and the
     /// typed properties throw.
     /// </summary>
-    public class SegmentConnectionBindingMapJsonWrapper : SegmentConnectionBindingMap, IJsonWrapper {
+    public class SegmentConnectionBindingMapJsonWrapper : SegmentConnectionBindingMap, IJsonWrapper, IEquatable<SegmentConnectionBindingMap> {
         #region Private properties
 
         /// <summary>

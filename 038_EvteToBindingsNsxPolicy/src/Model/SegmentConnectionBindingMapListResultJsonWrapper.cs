@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
-    public class SegmentConnectionBindingMapListResultJsonWrapper : SegmentConnectionBindingMapListResult, IJsonWrapper {
+    public class SegmentConnectionBindingMapListResultJsonWrapper : SegmentConnectionBindingMapListResult, IJsonWrapper, IEquatable<SegmentConnectionBindingMapListResult> {
         #region Private properties
 
         private readonly string _jsonString;

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json Wrapper wraps json string.
     /// </summary>
-    public class SegmentCrossSiteTrafficStatsJsonWrapper : SegmentCrossSiteTrafficStats, IJsonWrapper
+    public class SegmentCrossSiteTrafficStatsJsonWrapper : SegmentCrossSiteTrafficStats, IJsonWrapper, IEquatable<SegmentCrossSiteTrafficStats>
     {
         /// <summary>
         /// The wrapped JSON is kept exactly as given; serialization, equality and hashing all use

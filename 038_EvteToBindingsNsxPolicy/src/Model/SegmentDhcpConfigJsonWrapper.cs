@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json Wrapper wraps json string.
     /// </summary>
-    public class SegmentDhcpConfigJsonWrapper : SegmentDhcpConfig, IJsonWrapper
+    public class SegmentDhcpConfigJsonWrapper : SegmentDhcpConfig, IJsonWrapper, IEquatable<SegmentDhcpConfig>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json Wrapper wraps json string.
     /// </summary>
-    public class SegmentDhcpV4ConfigJsonWrapper : SegmentDhcpV4Config, IJsonWrapper
+    public class SegmentDhcpV4ConfigJsonWrapper : SegmentDhcpV4Config, IJsonWrapper, IEquatable<SegmentDhcpV4Config>
     {
         private readonly string _jsonString;
 

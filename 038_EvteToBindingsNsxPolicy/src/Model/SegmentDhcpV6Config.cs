@@ -303,7 +303,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Stands in for an object using raw JSON text. Serialising returns the text as given, and the
     /// typed properties are hidden.
     /// </summary>
-    public class SegmentDhcpV6ConfigJsonWrapper: SegmentDhcpV6Config, IJsonWrapper
+    public class SegmentDhcpV6ConfigJsonWrapper: SegmentDhcpV6Config, IJsonWrapper, IEquatable<SegmentDhcpV6Config>
     {
         private readonly string _jsonString;
 

@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Wraps raw JSON text. ToJson and GetJson return it unchanged, and the typed properties throw
     /// when used through this type.
     /// </summary>
-    public class SegmentDiscoveryProfileBindingMapJsonWrapper: SegmentDiscoveryProfileBindingMap, IJsonWrapper
+    public class SegmentDiscoveryProfileBindingMapJsonWrapper: SegmentDiscoveryProfileBindingMap, IJsonWrapper, IEquatable<SegmentDiscoveryProfileBindingMap>
     {
         private readonly string _jsonString;
 

@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// A JSON wrapper class representing the `SegmentDiscoveryProfileBindingMapListResult` model.
     /// </summary>
     /// <exception cref="global::System.NotSupportedException">Thrown when the properties or methods in the object are accessed. This class is used only to wrap the Json string received from the server.</exception>
-    public class SegmentDiscoveryProfileBindingMapListResultJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.SegmentDiscoveryProfileBindingMapListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class SegmentDiscoveryProfileBindingMapListResultJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.SegmentDiscoveryProfileBindingMapListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<EvteTo.Bindings.Nsx.Policy.Model.SegmentDiscoveryProfileBindingMapListResult> {
         private readonly string _jsonString;
         /// <summary>
         /// The wrapper keeps the server's JSON text exactly as received and never parses it, so the

@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// A JSON wrapper class representing the `SegmentExtraConfig` model.
     /// </summary>
     /// <exception cref="global::System.NotSupportedException">Thrown when the properties or methods in the object are accessed. This class is used only to wrap the Json string received from the server.</exception>
-    public class SegmentExtraConfigJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.SegmentExtraConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class SegmentExtraConfigJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.SegmentExtraConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<EvteTo.Bindings.Nsx.Policy.Model.SegmentExtraConfig> {
         private readonly string _jsonString;
         /// <summary>
         /// The wrapper keeps the raw server JSON and exposes it without parsing it.

@@ -21,7 +21,7 @@ using SerializationInfo = System.Runtime.Serialization.SerializationInfo;
 using DataMemberAttribute = System.Runtime.Serialization.DataMemberAttribute;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
-{        public class SegmentJsonWrapper : Segment, IJsonWrapper {
+{        public class SegmentJsonWrapper : Segment, IJsonWrapper, IEquatable<Segment> {
            /// <summary>
            /// The JSON text is held unchanged and is the only state this wrapper uses.
            /// Serialization, equality and hashing all read this field, never the inherited Segment

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a JSON text as given and stands in for SegmentL2ForwarderSiteSpanInfo; it serializes,
     /// compares and hashes by that text alone.
     /// </summary>
-    public class SegmentL2ForwarderSiteSpanInfoJsonWrapper : SegmentL2ForwarderSiteSpanInfo, IJsonWrapper
+    public class SegmentL2ForwarderSiteSpanInfoJsonWrapper : SegmentL2ForwarderSiteSpanInfo, IJsonWrapper, IEquatable<SegmentL2ForwarderSiteSpanInfo>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a JSON text as given and stands in for SegmentListResult; the Results member throws
     /// and the text is returned as is.
     /// </summary>
-    public class SegmentListResultJsonWrapper : SegmentListResult, IJsonWrapper
+    public class SegmentListResultJsonWrapper : SegmentListResult, IJsonWrapper, IEquatable<SegmentListResult>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a JSON text as given and stands in for SegmentMacAddressListResult; all field members
     /// throw on wrapper-typed access.
     /// </summary>
-    public class SegmentMacAddressListResultJsonWrapper : SegmentMacAddressListResult, IJsonWrapper
+    public class SegmentMacAddressListResultJsonWrapper : SegmentMacAddressListResult, IJsonWrapper, IEquatable<SegmentMacAddressListResult>
     {
         private readonly string _jsonString;
 

@@ -533,7 +533,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A special JSON wrapper that is only used to wrap a JSON string and serialize to JSON directly.
     /// </summary>
-    public class SegmentPortJsonWrapper : SegmentPort, IJsonWrapper
+    public class SegmentPortJsonWrapper : SegmentPort, IJsonWrapper, System.IEquatable<SegmentPort>
     {
         /// <summary>
         /// The raw JSON text is kept as given and returned unchanged by ToJson and GetJson.

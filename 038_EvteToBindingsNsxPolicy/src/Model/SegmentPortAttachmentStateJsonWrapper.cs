@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a parsed SegmentPortAttachmentState by carrying raw JSON text, so the text can
     /// be passed through without being bound to fields.
     /// </summary>
-    public class SegmentPortAttachmentStateJsonWrapper : SegmentPortAttachmentState, IJsonWrapper
+    public class SegmentPortAttachmentStateJsonWrapper : SegmentPortAttachmentState, IJsonWrapper, IEquatable<SegmentPortAttachmentState>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries a SegmentPortListResult as raw JSON text in place of parsed fields.
     /// </summary>
-    public class SegmentPortListResultJsonWrapper : SegmentPortListResult, IJsonWrapper
+    public class SegmentPortListResultJsonWrapper : SegmentPortListResult, IJsonWrapper, IEquatable<SegmentPortListResult>
     {
         private readonly string _jsonString;
 

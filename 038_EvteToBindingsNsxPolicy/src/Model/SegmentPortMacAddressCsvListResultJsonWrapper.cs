@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a SegmentPortMacAddressCsvListResult as raw JSON text; none of its fields are
     /// parsed.
     /// </summary>
-    public class SegmentPortMacAddressCsvListResultJsonWrapper : SegmentPortMacAddressCsvListResult, IJsonWrapper
+    public class SegmentPortMacAddressCsvListResultJsonWrapper : SegmentPortMacAddressCsvListResult, IJsonWrapper, IEquatable<SegmentPortMacAddressCsvListResult>
     {
         private readonly string _jsonString;
 

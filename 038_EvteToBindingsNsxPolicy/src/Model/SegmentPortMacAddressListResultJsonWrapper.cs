@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Carries raw JSON text in place of parsed fields; every typed property throws, and JSON
     /// output, equality and hashing all use the stored string.
     /// </summary>
-    public class SegmentPortMacAddressListResultJsonWrapper : SegmentPortMacAddressListResult, IJsonWrapper {
+    public class SegmentPortMacAddressListResultJsonWrapper : SegmentPortMacAddressListResult, IJsonWrapper, IEquatable<SegmentPortMacAddressListResult> {
         private readonly string _jsonString;
         public SegmentPortMacAddressListResultJsonWrapper(string jsonString) {
             _jsonString = jsonString;

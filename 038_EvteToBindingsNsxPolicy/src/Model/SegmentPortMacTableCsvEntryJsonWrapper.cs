@@ -6,7 +6,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Holds raw JSON for a CSV row; ToJson, equality and hashing all run on the stored string.
     /// </summary>
-    public class SegmentPortMacTableCsvEntryJsonWrapper : SegmentPortMacTableCsvEntry, IJsonWrapper {
+    public class SegmentPortMacTableCsvEntryJsonWrapper : SegmentPortMacTableCsvEntry, IJsonWrapper, IEquatable<SegmentPortMacTableCsvEntry> {
         private readonly string _jsonString;
         public SegmentPortMacTableCsvEntryJsonWrapper(string jsonString) {
             _jsonString = jsonString;

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// Stands in for a SegmentPortMacTableEntry whose JSON text is kept as received and never parsed.
   /// ToJson gives that text back unchanged, so nothing can drift while it passes through.
   /// </summary>
-  public class SegmentPortMacTableEntryJsonWrapper : SegmentPortMacTableEntry, IJsonWrapper {
+  public class SegmentPortMacTableEntryJsonWrapper : SegmentPortMacTableEntry, IJsonWrapper, IEquatable<SegmentPortMacTableEntry> {
     private readonly string _jsonString;
 
     /// <summary>

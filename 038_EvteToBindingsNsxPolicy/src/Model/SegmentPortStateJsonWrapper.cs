@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// Carries a SegmentPortState as the raw JSON text it arrived in. Its properties throw on use;
   /// only ToJson, GetJson, Equals and GetHashCode give results.
   /// </summary>
-  public class SegmentPortStateJsonWrapper : SegmentPortState, IJsonWrapper {
+  public class SegmentPortStateJsonWrapper : SegmentPortState, IJsonWrapper, IEquatable<SegmentPortState> {
     private readonly string _jsonString;
 
     /// <summary>

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text and hands it back unchanged, so ToJson never reflects the typed
     /// properties of the base class.
     /// </summary>
-    public class SegmentPortStatisticsJsonWrapper : SegmentPortStatistics, IJsonWrapper
+    public class SegmentPortStatisticsJsonWrapper : SegmentPortStatistics, IJsonWrapper, IEquatable<SegmentPortStatistics>
     {
         private readonly string _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds raw JSON text for a port status and returns it unchanged from ToJson and GetJson.
     /// </summary>
-    public class SegmentPortStatusJsonWrapper : SegmentPortStatus, IJsonWrapper
+    public class SegmentPortStatusJsonWrapper : SegmentPortStatus, IJsonWrapper, IEquatable<SegmentPortStatus>
     {
         private readonly string _jsonString;
 

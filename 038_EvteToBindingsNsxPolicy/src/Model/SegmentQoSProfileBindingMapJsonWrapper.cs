@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text for a binding map; serialization, equality and hashing all use that
     /// text.
     /// </summary>
-    public class SegmentQoSProfileBindingMapJsonWrapper : SegmentQoSProfileBindingMap, IJsonWrapper
+    public class SegmentQoSProfileBindingMapJsonWrapper : SegmentQoSProfileBindingMap, IJsonWrapper, IEquatable<SegmentQoSProfileBindingMap>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper for <see cref="SegmentQoSProfileBindingMapListResult"/>.
     /// </summary>
-    public class SegmentQoSProfileBindingMapListResultJsonWrapper : SegmentQoSProfileBindingMapListResult, IJsonWrapper {
+    public class SegmentQoSProfileBindingMapListResultJsonWrapper : SegmentQoSProfileBindingMapListResult, IJsonWrapper, IEquatable<SegmentQoSProfileBindingMapListResult> {
 
       /// <summary>
       /// Holds the raw JSON exactly as given; it is never parsed or checked.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper for <see cref="SegmentRealTimeEthProfileBindingMap"/>.
     /// </summary>
-    public class SegmentRealTimeEthProfileBindingMapJsonWrapper : SegmentRealTimeEthProfileBindingMap, IJsonWrapper {
+    public class SegmentRealTimeEthProfileBindingMapJsonWrapper : SegmentRealTimeEthProfileBindingMap, IJsonWrapper, IEquatable<SegmentRealTimeEthProfileBindingMap> {
 
       /// <summary>
       /// Holds the raw JSON as given; it is never parsed.

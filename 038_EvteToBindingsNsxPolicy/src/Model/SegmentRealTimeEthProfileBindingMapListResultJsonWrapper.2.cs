@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of parsed results; serialization, equality and hashing all work
     /// on that text.
     /// </summary>
-    public class SegmentRealTimeEthProfileBindingMapListResultJsonWrapper : SegmentRealTimeEthProfileBindingMapListResult, IJsonWrapper
+    public class SegmentRealTimeEthProfileBindingMapListResultJsonWrapper : SegmentRealTimeEthProfileBindingMapListResult, IJsonWrapper, System.IEquatable<SegmentRealTimeEthProfileBindingMapListResult>
     {
         private readonly string _jsonString;
     

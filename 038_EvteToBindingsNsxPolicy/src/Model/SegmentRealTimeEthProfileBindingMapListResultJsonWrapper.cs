@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper for <see cref="SegmentRealTimeEthProfileBindingMapListResult"/>.
     /// </summary>
-    public class SegmentRealTimeEthProfileBindingMapListResultJsonWrapper : SegmentRealTimeEthProfileBindingMapListResult, IJsonWrapper {
+    public class SegmentRealTimeEthProfileBindingMapListResultJsonWrapper : SegmentRealTimeEthProfileBindingMapListResult, IJsonWrapper, IEquatable<SegmentRealTimeEthProfileBindingMapListResult> {
 
       /// <summary>
       /// Holds the raw JSON as given; it is never parsed or checked.

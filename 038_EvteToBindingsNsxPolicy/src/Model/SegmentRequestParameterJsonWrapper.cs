@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of a parsed SegmentRequestParameter; its own members work only
     /// on that text.
     /// </summary>
-    public class SegmentRequestParameterJsonWrapper : SegmentRequestParameter, IJsonWrapper
+    public class SegmentRequestParameterJsonWrapper : SegmentRequestParameter, IJsonWrapper, System.IEquatable<SegmentRequestParameter>
     {
         private readonly string _jsonString;
     

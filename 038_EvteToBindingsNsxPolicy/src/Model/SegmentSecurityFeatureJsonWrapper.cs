@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds raw JSON text in place of a parsed SegmentSecurityFeature.
     /// </summary>
-    public class SegmentSecurityFeatureJsonWrapper : SegmentSecurityFeature, IJsonWrapper
+    public class SegmentSecurityFeatureJsonWrapper : SegmentSecurityFeature, IJsonWrapper, System.IEquatable<SegmentSecurityFeature>
     {
         private readonly string _jsonString;
     

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class that is used to avoid extra serialization/deserialization when input is only a string
     /// </summary>
-    public class SegmentSecurityFeaturesJsonWrapper : SegmentSecurityFeatures, IJsonWrapper
+    public class SegmentSecurityFeaturesJsonWrapper : SegmentSecurityFeatures, IJsonWrapper, IEquatable<SegmentSecurityFeatures>
     {
         /// <summary>
         /// Holds the caller's JSON as given; ToJson, GetJson, Equals and GetHashCode all work from

@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper to support JIT deserialization.
     /// </summary>
-    public class SegmentSecurityProfileBindingMapJsonWrapper : SegmentSecurityProfileBindingMap, IJsonWrapper
+    public class SegmentSecurityProfileBindingMapJsonWrapper : SegmentSecurityProfileBindingMap, IJsonWrapper, IEquatable<SegmentSecurityProfileBindingMap>
     {
         /// <summary>
         /// Stores the serialized binding map text; ToJson, GetJson, Equals and GetHashCode all work

@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper to support JIT deserialization.
     /// </summary>
-    public class SegmentSecurityProfileBindingMapListResultJsonWrapper : SegmentSecurityProfileBindingMapListResult, IJsonWrapper
+    public class SegmentSecurityProfileBindingMapListResultJsonWrapper : SegmentSecurityProfileBindingMapListResult, IJsonWrapper, IEquatable<SegmentSecurityProfileBindingMapListResult>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper to support JIT deserialization.
     /// </summary>
-    public class SegmentSecurityProfileJsonWrapper : SegmentSecurityProfile, IJsonWrapper
+    public class SegmentSecurityProfileJsonWrapper : SegmentSecurityProfile, IJsonWrapper, IEquatable<SegmentSecurityProfile>
     {
         /// <summary>
         /// Holds the raw JSON text as given; it is the only state this wrapper reads, and nothing

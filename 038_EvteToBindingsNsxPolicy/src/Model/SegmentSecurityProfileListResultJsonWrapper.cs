@@ -9,7 +9,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// <summary>SegmentSecurityProfileListResult</summary>
-  public class SegmentSecurityProfileListResultJsonWrapper : SegmentSecurityProfileListResult, IJsonWrapper  {
+  public class SegmentSecurityProfileListResultJsonWrapper : SegmentSecurityProfileListResult, IJsonWrapper, IEquatable<SegmentSecurityProfileListResult>  {
     /// <summary>
     /// The wrapper's content is only this raw text; none of the inherited fields are filled in.
     /// </summary>

@@ -9,7 +9,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// <summary>SegmentStatistics</summary>
-  public class SegmentStatisticsJsonWrapper : SegmentStatistics, IJsonWrapper  {
+  public class SegmentStatisticsJsonWrapper : SegmentStatistics, IJsonWrapper, IEquatable<SegmentStatistics>  {
     /// <summary>
     /// ToJson, GetJson, Equals and GetHashCode all work from this text alone, never from the
     /// inherited statistics fields.

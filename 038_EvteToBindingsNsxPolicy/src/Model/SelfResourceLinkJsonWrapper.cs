@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 /// Holds raw JSON text in place of parsed fields. Output, equality and hashing all work on that
 /// text.
 /// </summary>
-public class SelfResourceLinkJsonWrapper : SelfResourceLink, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+public class SelfResourceLinkJsonWrapper : SelfResourceLink, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<SelfResourceLink> {
 		private readonly string _jsonString;
 		public SelfResourceLinkJsonWrapper(string jsonString) {
 			_jsonString = jsonString;

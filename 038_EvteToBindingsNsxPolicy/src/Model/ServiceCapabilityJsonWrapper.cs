@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of a parsed ServiceCapability, so the text passes through
     /// unchanged; the typed properties are replaced with members that throw.
     /// </summary>
-    public class ServiceCapabilityJsonWrapper : ServiceCapability, IJsonWrapper
+    public class ServiceCapabilityJsonWrapper : ServiceCapability, IJsonWrapper, IEquatable<ServiceCapability>
     {
         private readonly string _jsonString;
 

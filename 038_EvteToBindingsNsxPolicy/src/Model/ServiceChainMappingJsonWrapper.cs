@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries the JSON of a ServiceChainMapping as raw text; ToJson and equality work on the
     /// stored string.
     /// </summary>
-    public class ServiceChainMappingJsonWrapper : ServiceChainMapping, IJsonWrapper
+    public class ServiceChainMappingJsonWrapper : ServiceChainMapping, IJsonWrapper, IEquatable<ServiceChainMapping>
     {
         private readonly string _jsonString;
 

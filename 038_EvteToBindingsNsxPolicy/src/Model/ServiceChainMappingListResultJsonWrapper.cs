@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries the JSON of a list result as raw text; the typed Results property is hidden with a
     /// member that throws.
     /// </summary>
-    public class ServiceChainMappingListResultJsonWrapper : ServiceChainMappingListResult, IJsonWrapper
+    public class ServiceChainMappingListResultJsonWrapper : ServiceChainMappingListResult, IJsonWrapper, IEquatable<ServiceChainMappingListResult>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This holds a ready JSON string in place of the model's fields. Every field accessor throws,
     /// and serialization returns the stored text unchanged.
     /// </summary>
-    public class ServiceDefinitionJsonWrapper : ServiceDefinition, IJsonWrapper
+    public class ServiceDefinitionJsonWrapper : ServiceDefinition, IJsonWrapper, IEquatable<ServiceDefinition>
     {
         /// <summary>
         /// This is a true override of the virtual property, so code that holds a ServiceDefinition

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This class provides accessor methods which take the JSON string and present the
     /// ServiceDeploymentSpec object deserialized by invoking the DESERIALIZER.
     /// </summary>
-    public class ServiceDeploymentSpecJsonWrapper : ServiceDeploymentSpec, IJsonWrapper
+    public class ServiceDeploymentSpecJsonWrapper : ServiceDeploymentSpec, IJsonWrapper, IEquatable<ServiceDeploymentSpec>
     {
         private readonly string _jsonString;
 

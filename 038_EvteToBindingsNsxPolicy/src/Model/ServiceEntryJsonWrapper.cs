@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This class provides accessor methods which take the JSON string and present the
     /// ServiceEntry object deserialized by invoking the DESERIALIZER.
     /// </summary>
-    public class ServiceEntryJsonWrapper : ServiceEntry, IJsonWrapper
+    public class ServiceEntryJsonWrapper : ServiceEntry, IJsonWrapper, IEquatable<ServiceEntry>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Wrapper to wrap json-string as ServiceEntryListResult
     /// </summary>
-    public class ServiceEntryListResultJsonWrapper : ServiceEntryListResult, IJsonWrapper {
+    public class ServiceEntryListResultJsonWrapper : ServiceEntryListResult, IJsonWrapper, IEquatable<ServiceEntryListResult> {
         /// <summary>
         /// Holds the JSON text exactly as given, with no parsing, so every value is only reachable
         /// through ToJson or GetJson.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON for the common counter shape; the typed counters always throw on this
     /// wrapper.
     /// </summary>
-    public class ServiceGatewayCounterCommonJsonWrapper : ServiceGatewayCounterCommon, IJsonWrapper
+    public class ServiceGatewayCounterCommonJsonWrapper : ServiceGatewayCounterCommon, IJsonWrapper, IEquatable<ServiceGatewayCounterCommon>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text and hands it back unchanged, so none of the typed counters are ever read
     /// or written.
     /// </summary>
-    public class ServiceGatewayCounterJsonWrapper : ServiceGatewayCounter, IJsonWrapper
+    public class ServiceGatewayCounterJsonWrapper : ServiceGatewayCounter, IJsonWrapper, IEquatable<ServiceGatewayCounter>
     {
         /// <summary>
         /// Returned verbatim by ToJson and GetJson; equality and hashing rest on this text alone.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Json wrapper class for ServiceGatewayCounterPolicyStats.
     ///Statistics published by service-controller instance deployed on an Edge node. [Readonly]
     /// </summary>
-    public class ServiceGatewayCounterPolicyStatsJsonWrapper :  ServiceGatewayCounterPolicyStats, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ServiceGatewayCounterPolicyStatsJsonWrapper :  ServiceGatewayCounterPolicyStats, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ServiceGatewayCounterPolicyStats>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; serialization, equality and hashing all read this

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Wrapper to wrap json-string as ServiceGateway
     /// </summary>
-    public class ServiceGatewayJsonWrapper : ServiceGateway, IJsonWrapper {
+    public class ServiceGatewayJsonWrapper : ServiceGateway, IJsonWrapper, IEquatable<ServiceGateway> {
         /// <summary>
         /// Stores the JSON text without parsing; the text becomes the object's entire content.
         /// </summary>

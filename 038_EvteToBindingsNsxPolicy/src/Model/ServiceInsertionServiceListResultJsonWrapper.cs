@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Json wrapper class for ServiceInsertionServiceListResult.
     ///Paged collection of ServiceInsertion ServiceDefinition.
     /// </summary>
-    public class ServiceInsertionServiceListResultJsonWrapper :  ServiceInsertionServiceListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ServiceInsertionServiceListResultJsonWrapper :  ServiceInsertionServiceListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ServiceInsertionServiceListResult>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; serialization, equality and hashing all read this

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Json wrapper class for ServiceInstanceEndpoint.
     ///Service instance reference model
     /// </summary>
-    public class ServiceInstanceEndpointJsonWrapper :  ServiceInstanceEndpoint, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ServiceInstanceEndpointJsonWrapper :  ServiceInstanceEndpoint, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ServiceInstanceEndpoint>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; serialization, equality and hashing all read this

@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// This is a representation that contains the raw JSON string that represents the
     /// JSON object.
     /// </summary>
-    public class ServiceInstanceEndpointListResultJsonWrapper : ServiceInstanceEndpointListResult, IJsonWrapper {
+    public class ServiceInstanceEndpointListResultJsonWrapper : ServiceInstanceEndpointListResult, IJsonWrapper, IEquatable<ServiceInstanceEndpointListResult> {
 
         private readonly string _jsonString;
 

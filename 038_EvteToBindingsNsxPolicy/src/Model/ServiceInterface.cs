@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// This is a representation that contains the raw JSON string that represents the
     /// JSON object.
     /// </summary>
-    public class ServiceInterfaceJsonWrapper : ServiceInterface, IJsonWrapper {
+    public class ServiceInterfaceJsonWrapper : ServiceInterface, IJsonWrapper, IEquatable<ServiceInterface> {
 
         private readonly string _jsonString;
 

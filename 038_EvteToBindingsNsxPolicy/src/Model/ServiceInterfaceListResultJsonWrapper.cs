@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// List Result of Service Interface resources.
     /// </summary>
-    public class ServiceInterfaceListResultJsonWrapper : ServiceInterfaceListResult , IJsonWrapper
+    public class ServiceInterfaceListResultJsonWrapper : ServiceInterfaceListResult , IJsonWrapper, IEquatable<ServiceInterfaceListResult>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; serialization, equality and hashing all read from

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 /// <summary>
 /// Wraps raw Service JSON text. Output and equality use the text, not the fields.
 /// </summary>
-public class ServiceJsonWrapper : Service, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+public class ServiceJsonWrapper : Service, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Service> {
 		private readonly string _jsonString;
 		public ServiceJsonWrapper(string jsonString) {
 			_jsonString = jsonString;

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// List result of Service resources.
     /// </summary>
-    public class ServiceListResultJsonWrapper : ServiceListResult , IJsonWrapper
+    public class ServiceListResultJsonWrapper : ServiceListResult , IJsonWrapper, IEquatable<ServiceListResult>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; serialization, equality and hashing all read from

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a ServicePathHop by carrying raw JSON text instead of field values. ToJson,
     /// equality and hashing all work from that text.
     /// </summary>
-    public class ServicePathHopJsonWrapper : ServicePathHop, IJsonWrapper 
+    public class ServicePathHopJsonWrapper : ServicePathHop, IJsonWrapper, IEquatable<ServicePathHop> 
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Service Path
     /// </summary>
-    public class ServicePathJsonWrapper : ServicePath , IJsonWrapper
+    public class ServicePathJsonWrapper : ServicePath , IJsonWrapper, IEquatable<ServicePath>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; serialization, equality and hashing all read from

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries a raw JSON list response in place of parsed results.
     /// </summary>
-    public class ServicePathListResultJsonWrapper : ServicePathListResult, IJsonWrapper 
+    public class ServicePathListResultJsonWrapper : ServicePathListResult, IJsonWrapper, IEquatable<ServicePathListResult> 
     {
         private readonly string _jsonString;
 

@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// ServiceProfileGroupsJsonWrapper can be used to wrap json string of ServiceProfileGroups to appropriate ServiceProfileGroups instance
     /// </summary>
-    public class ServiceProfileGroupsJsonWrapper : ServiceProfileGroups, IJsonWrapper {
+    public class ServiceProfileGroupsJsonWrapper : ServiceProfileGroups, IJsonWrapper, IEquatable<ServiceProfileGroups> {
         /// <summary>
         /// Holds the raw JSON unchanged; ToJson and GetJson return it as given.
         /// </summary>

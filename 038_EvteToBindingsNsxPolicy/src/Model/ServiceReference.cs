@@ -238,7 +238,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// ServiceReferenceJsonWrapper can be used to wrap json string of ServiceReference to appropriate ServiceReference instance
     /// </summary>
-    public class ServiceReferenceJsonWrapper : ServiceReference, IJsonWrapper {
+    public class ServiceReferenceJsonWrapper : ServiceReference, IJsonWrapper, IEquatable<ServiceReference> {
         private readonly string _jsonString;
 
         /// <summary>

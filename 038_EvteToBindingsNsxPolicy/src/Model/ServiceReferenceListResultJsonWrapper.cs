@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds raw JSON for a service reference list. Results is hidden with new, not overridden, so
     /// a base-typed reference does not throw.
     /// </summary>
-    public class ServiceReferenceListResultJsonWrapper : ServiceReferenceListResult, IJsonWrapper {
+    public class ServiceReferenceListResultJsonWrapper : ServiceReferenceListResult, IJsonWrapper, IEquatable<ServiceReferenceListResult> {
 
         private readonly string _jsonString;
 

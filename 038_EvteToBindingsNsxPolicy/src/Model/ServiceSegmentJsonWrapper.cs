@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// new, not overridden, so code holding a ServiceSegment reference reaches the base properties
     /// instead of the throwing ones.
     /// </summary>
-    public class ServiceSegmentJsonWrapper : ServiceSegment, IJsonWrapper {
+    public class ServiceSegmentJsonWrapper : ServiceSegment, IJsonWrapper, IEquatable<ServiceSegment> {
 
         private readonly string _jsonString;
 

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds raw JSON for a list result. Results is hidden with new, so access through a
     /// ServiceSegmentListResult reference reaches the base property.
     /// </summary>
-    public class ServiceSegmentListResultJsonWrapper : ServiceSegmentListResult, IJsonWrapper {
+    public class ServiceSegmentListResultJsonWrapper : ServiceSegmentListResult, IJsonWrapper, IEquatable<ServiceSegmentListResult> {
 
         private readonly string _jsonString;
 

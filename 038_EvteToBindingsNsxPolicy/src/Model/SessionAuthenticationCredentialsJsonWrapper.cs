@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a SessionAuthenticationCredentials whose JSON is already known. The string is
     /// returned as is and is never parsed.
     /// </summary>
-    public class SessionAuthenticationCredentialsJsonWrapper : SessionAuthenticationCredentials, IJsonWrapper
+    public class SessionAuthenticationCredentialsJsonWrapper : SessionAuthenticationCredentials, IJsonWrapper, IEquatable<SessionAuthenticationCredentials>
     {
         private readonly string _jsonString;
 

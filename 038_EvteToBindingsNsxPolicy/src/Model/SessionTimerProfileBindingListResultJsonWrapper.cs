@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps a preformed JSON string for a binding list page, and ToJson returns it verbatim.
     /// </summary>
-    public class SessionTimerProfileBindingListResultJsonWrapper : SessionTimerProfileBindingListResult, IJsonWrapper
+    public class SessionTimerProfileBindingListResultJsonWrapper : SessionTimerProfileBindingListResult, IJsonWrapper, IEquatable<SessionTimerProfileBindingListResult>
     {
         private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds raw JSON text unchanged; serialization, equality and hashing all go through that text,
     /// not through the inherited properties.
     /// </summary>
-    public class SessionTimerProfileBindingMapJsonWrapper : SessionTimerProfileBindingMap, IJsonWrapper
+    public class SessionTimerProfileBindingMapJsonWrapper : SessionTimerProfileBindingMap, IJsonWrapper, IEquatable<SessionTimerProfileBindingMap>
     {
         private readonly string _jsonString;
 

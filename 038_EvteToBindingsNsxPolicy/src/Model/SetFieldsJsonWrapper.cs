@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Carries raw JSON text; the hiding FieldSettings property throws on any access through this
     /// type.
     /// </summary>
-    public class SetFieldsJsonWrapper : SetFields, IJsonWrapper
+    public class SetFieldsJsonWrapper : SetFields, IJsonWrapper, IEquatable<SetFields>
     {
         private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Raw JSON wrapper; both hiding properties throw through this type but not through a
     /// ShaDynamicPlugin-typed reference.
     /// </summary>
-    public class ShaDynamicPluginJsonWrapper : ShaDynamicPlugin, IJsonWrapper
+    public class ShaDynamicPluginJsonWrapper : ShaDynamicPlugin, IJsonWrapper, IEquatable<ShaDynamicPlugin>
     {
         private readonly string _jsonString;
 

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Paginated result containing list of ShaDynamicPlugin
     /// </summary>
-    public class ShaDynamicPluginListResultJsonWrapper : ShaDynamicPluginListResult, IJsonWrapper
+    public class ShaDynamicPluginListResultJsonWrapper : ShaDynamicPluginListResult, IJsonWrapper, IEquatable<ShaDynamicPluginListResult>
     {
         /// <summary>
         /// The JSON text is held as given and never parsed, so it is neither checked nor

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Deep Inspection Profile
     /// </summary>
-    public class ShaDynamicPluginProfileJsonWrapper : ShaDynamicPluginProfile, IJsonWrapper
+    public class ShaDynamicPluginProfileJsonWrapper : ShaDynamicPluginProfile, IJsonWrapper, IEquatable<ShaDynamicPluginProfile>
     {
         /// <summary>
         /// The raw JSON is kept as given, with no parsing, so malformed text is accepted.

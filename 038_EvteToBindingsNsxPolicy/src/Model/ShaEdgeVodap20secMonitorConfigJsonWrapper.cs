@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text as given and stands in for the model without parsing it; only ToJson,
     /// GetJson, equality and hashing use the text.
     /// </summary>
-    public class ShaEdgeVodap20secMonitorConfigJsonWrapper : ShaEdgeVodap20secMonitorConfig, IJsonWrapper
+    public class ShaEdgeVodap20secMonitorConfigJsonWrapper : ShaEdgeVodap20secMonitorConfig, IJsonWrapper, IEquatable<ShaEdgeVodap20secMonitorConfig>
     {
         private readonly string _jsonString;
 

@@ -5,7 +5,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class ShaEdgeVodap5minMonitorConfigJsonWrapper : ShaEdgeVodap5minMonitorConfig, IJsonWrapper
+    public class ShaEdgeVodap5minMonitorConfigJsonWrapper : ShaEdgeVodap5minMonitorConfig, IJsonWrapper, IEquatable<ShaEdgeVodap5minMonitorConfig>
     {
         private readonly string _jsonString;
 

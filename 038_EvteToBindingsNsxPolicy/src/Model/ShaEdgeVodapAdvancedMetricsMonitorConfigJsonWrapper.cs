@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text for this monitor type unparsed; property access is refused and
     /// validation is skipped.
     /// </summary>
-    public class ShaEdgeVodapAdvancedMetricsMonitorConfigJsonWrapper : ShaEdgeVodapAdvancedMetricsMonitorConfig, IJsonWrapper
+    public class ShaEdgeVodapAdvancedMetricsMonitorConfigJsonWrapper : ShaEdgeVodapAdvancedMetricsMonitorConfig, IJsonWrapper, IEquatable<ShaEdgeVodapAdvancedMetricsMonitorConfig>
     {
         private readonly string _jsonString;
 

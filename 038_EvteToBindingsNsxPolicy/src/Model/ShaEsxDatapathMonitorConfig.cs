@@ -191,7 +191,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON in place of typed fields, so ToJson returns the text unchanged instead of
     /// reserializing it.
     /// </summary>
-    public class ShaEsxDatapathMonitorConfigJsonWrapper : ShaEsxDatapathMonitorConfig, IJsonWrapper
+    public class ShaEsxDatapathMonitorConfigJsonWrapper : ShaEsxDatapathMonitorConfig, IJsonWrapper, IEquatable<ShaEsxDatapathMonitorConfig>
     {
         private readonly string _jsonString;
 

@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps a JSON string as it was received. ToJson gives back that exact text, and the typed
     /// members are not used.
     /// </summary>
-    public class ShaEsxHealthMonitorConfigJsonWrapper : ShaEsxHealthMonitorConfig, IJsonWrapper
+    public class ShaEsxHealthMonitorConfigJsonWrapper : ShaEsxHealthMonitorConfig, IJsonWrapper, IEquatable<ShaEsxHealthMonitorConfig>
     {
         private readonly string _jsonString;
 

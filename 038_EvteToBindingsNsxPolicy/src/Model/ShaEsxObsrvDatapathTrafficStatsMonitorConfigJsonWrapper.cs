@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a JSON string and hands it back unchanged; the inherited model properties are never
     /// filled, so every value lives only in the string.
     /// </summary>
-    public class ShaEsxObsrvDatapathTrafficStatsMonitorConfigJsonWrapper : ShaEsxObsrvDatapathTrafficStatsMonitorConfig, IJsonWrapper
+    public class ShaEsxObsrvDatapathTrafficStatsMonitorConfigJsonWrapper : ShaEsxObsrvDatapathTrafficStatsMonitorConfig, IJsonWrapper, IEquatable<ShaEsxObsrvDatapathTrafficStatsMonitorConfig>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a JSON string and hands it back unchanged; the inherited model properties are never
     /// filled, so every value lives only in the string.
     /// </summary>
-    public class ShaEsxObsrvInfraStatsMonitorConfigJsonWrapper : ShaEsxObsrvInfraStatsMonitorConfig, IJsonWrapper
+    public class ShaEsxObsrvInfraStatsMonitorConfigJsonWrapper : ShaEsxObsrvInfraStatsMonitorConfig, IJsonWrapper, IEquatable<ShaEsxObsrvInfraStatsMonitorConfig>
     {
         private readonly string _jsonString;
 

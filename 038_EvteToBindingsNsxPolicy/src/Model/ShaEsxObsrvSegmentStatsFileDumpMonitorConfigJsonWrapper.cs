@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text in place of a typed segment stats dump config, so it can be sent
     /// unchanged.
     /// </summary>
-    public class ShaEsxObsrvSegmentStatsFileDumpMonitorConfigJsonWrapper : ShaEsxObsrvSegmentStatsFileDumpMonitorConfig, IJsonWrapper
+    public class ShaEsxObsrvSegmentStatsFileDumpMonitorConfigJsonWrapper : ShaEsxObsrvSegmentStatsFileDumpMonitorConfig, IJsonWrapper, IEquatable<ShaEsxObsrvSegmentStatsFileDumpMonitorConfig>
     {
         private readonly string _jsonString;
 

@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds a raw JSON string in place of typed fields; serialization, equality and hashing all
     /// work from that string.
     /// </summary>
-    public class ShaEsxObsrvStatsManagementConfigJsonWrapper : ShaEsxObsrvStatsManagementConfig, IJsonWrapper
+    public class ShaEsxObsrvStatsManagementConfigJsonWrapper : ShaEsxObsrvStatsManagementConfig, IJsonWrapper, IEquatable<ShaEsxObsrvStatsManagementConfig>
     {
         private readonly string _jsonString;
 

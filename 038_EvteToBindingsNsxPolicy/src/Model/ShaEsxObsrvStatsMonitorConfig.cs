@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds a raw JSON string in place of typed fields; serialization, equality and hashing all
     /// work from that string.
     /// </summary>
-    public class ShaEsxObsrvStatsMonitorConfigJsonWrapper : ShaEsxObsrvStatsMonitorConfig, IJsonWrapper
+    public class ShaEsxObsrvStatsMonitorConfigJsonWrapper : ShaEsxObsrvStatsMonitorConfig, IJsonWrapper, IEquatable<ShaEsxObsrvStatsMonitorConfig>
     {
         private readonly string _jsonString;
 

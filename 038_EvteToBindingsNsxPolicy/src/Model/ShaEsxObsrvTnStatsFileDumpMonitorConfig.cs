@@ -273,7 +273,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
     // It is to wrap the Json string as received from server when it is a 
     // valid json string but not one of the derived types as defined in the discriminator.
-    public class ShaEsxObsrvTnStatsFileDumpMonitorConfigJsonWrapper : ShaEsxObsrvTnStatsFileDumpMonitorConfig, IJsonWrapper {
+    public class ShaEsxObsrvTnStatsFileDumpMonitorConfigJsonWrapper : ShaEsxObsrvTnStatsFileDumpMonitorConfig, IJsonWrapper, IEquatable<ShaEsxObsrvTnStatsFileDumpMonitorConfig> {
 
         /// <summary>
         /// Holds the JSON exactly as received. Serialization, equality and hashing of the wrapper

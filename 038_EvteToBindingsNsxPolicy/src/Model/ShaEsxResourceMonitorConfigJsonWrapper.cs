@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// ShaEsxResourceMonitorConfigJsonWrapper Class.
     /// </summary>
-    public class ShaEsxResourceMonitorConfigJsonWrapper : ShaEsxResourceMonitorConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ShaEsxResourceMonitorConfigJsonWrapper : ShaEsxResourceMonitorConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ShaEsxResourceMonitorConfig>
     {
         /// <summary>
         /// The wrapped JSON text is kept as given and is never parsed or checked here.

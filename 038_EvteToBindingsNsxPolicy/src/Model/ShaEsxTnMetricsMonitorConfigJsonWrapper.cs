@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// ShaEsxTnMetricsMonitorConfigJsonWrapper Class.
     /// </summary>
-    public class ShaEsxTnMetricsMonitorConfigJsonWrapper : ShaEsxTnMetricsMonitorConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ShaEsxTnMetricsMonitorConfigJsonWrapper : ShaEsxTnMetricsMonitorConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ShaEsxTnMetricsMonitorConfig>
     {
         /// <summary>
         /// The wrapped JSON text is kept as given and is never parsed or checked here.

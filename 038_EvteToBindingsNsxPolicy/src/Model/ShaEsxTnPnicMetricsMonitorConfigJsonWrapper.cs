@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// ShaEsxTnPnicMetricsMonitorConfigJsonWrapper Class.
     /// </summary>
-    public class ShaEsxTnPnicMetricsMonitorConfigJsonWrapper : ShaEsxTnPnicMetricsMonitorConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ShaEsxTnPnicMetricsMonitorConfigJsonWrapper : ShaEsxTnPnicMetricsMonitorConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ShaEsxTnPnicMetricsMonitorConfig>
     {
         /// <summary>
         /// The wrapped JSON text is kept as given and is never parsed or checked here.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// EsxTnTopologyMetricsMonitorConfig wrapper for JSON
     /// </summary>
 
-    public class ShaEsxTnTopologyMetricsMonitorConfigJsonWrapper : ShaEsxTnTopologyMetricsMonitorConfig, IJsonWrapper
+    public class ShaEsxTnTopologyMetricsMonitorConfigJsonWrapper : ShaEsxTnTopologyMetricsMonitorConfig, IJsonWrapper, IEquatable<ShaEsxTnTopologyMetricsMonitorConfig>
             {
         /// <summary>
         /// Raw JSON text kept as given; ToJson, GetJson, equality and hashing all read from it.

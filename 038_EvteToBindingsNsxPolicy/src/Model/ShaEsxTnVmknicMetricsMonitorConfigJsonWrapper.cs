@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// EsxTnVmknicMetricsMonitorConfig wrapper for JSON
     /// </summary>
 
-    public class ShaEsxTnVmknicMetricsMonitorConfigJsonWrapper : ShaEsxTnVmknicMetricsMonitorConfig, IJsonWrapper
+    public class ShaEsxTnVmknicMetricsMonitorConfigJsonWrapper : ShaEsxTnVmknicMetricsMonitorConfig, IJsonWrapper, IEquatable<ShaEsxTnVmknicMetricsMonitorConfig>
             {
         /// <summary>
         /// Raw JSON text kept as given; ToJson, GetJson, equality and hashing all read from it.

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// A wrapper class for <see cref="ShaEsxTnVnicMetricsMonitorConfig"/> that also implements <see cref="IJsonWrapper" />
 	/// <see cref="IJsonWrapper" />
 	/// </summary>
-	public class ShaEsxTnVnicMetricsMonitorConfigJsonWrapper : ShaEsxTnVnicMetricsMonitorConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+	public class ShaEsxTnVnicMetricsMonitorConfigJsonWrapper : ShaEsxTnVnicMetricsMonitorConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ShaEsxTnVnicMetricsMonitorConfig>
 				{
 		private readonly string _jsonString;
 

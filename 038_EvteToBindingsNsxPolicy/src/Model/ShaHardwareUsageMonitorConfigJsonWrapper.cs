@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// A wrapper class for <see cref="ShaHardwareUsageMonitorConfig"/> that also implements <see cref="IJsonWrapper" />
 	/// <see cref="IJsonWrapper" />
 	/// </summary>
-	public class ShaHardwareUsageMonitorConfigJsonWrapper : ShaHardwareUsageMonitorConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+	public class ShaHardwareUsageMonitorConfigJsonWrapper : ShaHardwareUsageMonitorConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ShaHardwareUsageMonitorConfig>
 				{
 		private readonly string _jsonString;
 

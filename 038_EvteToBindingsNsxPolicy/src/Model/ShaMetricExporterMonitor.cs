@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of typed fields. Serialization returns the string
     /// unchanged, and every typed property throws.
     /// </summary>
-    public class ShaMetricExporterMonitorJsonWrapper : ShaMetricExporterMonitor, IJsonWrapper
+    public class ShaMetricExporterMonitorJsonWrapper : ShaMetricExporterMonitor, IJsonWrapper, IEquatable<ShaMetricExporterMonitor>
     {
         private readonly string _jsonString;
 

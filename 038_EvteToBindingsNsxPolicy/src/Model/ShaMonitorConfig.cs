@@ -325,7 +325,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON for a monitor config whose resource type need not be known; the properties
     /// that are overridden throw instead of returning data.
     /// </summary>
-    public class ShaMonitorConfigJsonWrapper : ShaMonitorConfig, IJsonWrapper{
+    public class ShaMonitorConfigJsonWrapper : ShaMonitorConfig, IJsonWrapper, IEquatable<ShaMonitorConfig>{
         /// <summary>
         /// The only state the wrapper uses: ToJson, GetJson, Equals and GetHashCode all read it,
         /// and the base-class fields stay unset.

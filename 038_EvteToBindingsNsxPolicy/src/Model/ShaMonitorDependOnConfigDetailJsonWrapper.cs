@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// ShaMonitorDependOnConfigDetailJsonWrapper
     /// </summary>
-    public class ShaMonitorDependOnConfigDetailJsonWrapper : ShaMonitorDependOnConfigDetail, JsonWrapper
+    public class ShaMonitorDependOnConfigDetailJsonWrapper : ShaMonitorDependOnConfigDetail, JsonWrapper, IEquatable<ShaMonitorDependOnConfigDetail>
     {
         /// <summary>
         /// Holds the JSON text exactly as given; every JSON operation of this class uses it instead
@@ -100,8 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Routes to the new overload below because this is the static type here; a caller that
-            // uses IEquatable reaches the base overload instead.
+            // Routes to the new overload below because this is the static type here.
             return this.Equals(input as ShaMonitorDependOnConfigDetail);
         }
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// ShaMonitorDependOnConfigJsonWrapper
     /// </summary>
-    public class ShaMonitorDependOnConfigJsonWrapper : ShaMonitorDependOnConfig, JsonWrapper
+    public class ShaMonitorDependOnConfigJsonWrapper : ShaMonitorDependOnConfig, JsonWrapper, IEquatable<ShaMonitorDependOnConfig>
     {
         /// <summary>
         /// Holds the JSON text exactly as given; ToJson, GetJson, Equals and GetHashCode all read

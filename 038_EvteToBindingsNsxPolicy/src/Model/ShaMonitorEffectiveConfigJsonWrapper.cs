@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// ShaMonitorEffectiveConfigJsonWrapper
     /// </summary>
-    public class ShaMonitorEffectiveConfigJsonWrapper : ShaMonitorEffectiveConfig, JsonWrapper
+    public class ShaMonitorEffectiveConfigJsonWrapper : ShaMonitorEffectiveConfig, JsonWrapper, IEquatable<ShaMonitorEffectiveConfig>
     {
         /// <summary>
         /// Holds the raw JSON text, which is returned unchanged and never parsed.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// ShaMonitorExportedMetricDetail
     /// </summary>
-    public class ShaMonitorExportedMetricDetailJsonWrapper : ShaMonitorExportedMetricDetail, IJsonWrapper
+    public class ShaMonitorExportedMetricDetailJsonWrapper : ShaMonitorExportedMetricDetail, IJsonWrapper, System.IEquatable<ShaMonitorExportedMetricDetail>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// ShaMonitorExportedMetricSpec
     /// </summary>
-    public class ShaMonitorExportedMetricSpecJsonWrapper : ShaMonitorExportedMetricSpec, IJsonWrapper
+    public class ShaMonitorExportedMetricSpecJsonWrapper : ShaMonitorExportedMetricSpec, IJsonWrapper, System.IEquatable<ShaMonitorExportedMetricSpec>
     {
         private readonly string _jsonString;
 

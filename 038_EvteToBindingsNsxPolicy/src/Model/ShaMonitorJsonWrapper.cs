@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <para/> `MonitorDescriptor` defines the health monitors <para/>
     ///
     /// </summary>
-    public class ShaMonitorJsonWrapper : ShaMonitor, IJsonWrapper{
+    public class ShaMonitorJsonWrapper : ShaMonitor, IJsonWrapper, IEquatable<ShaMonitor>{
         /// <summary>
         /// The wrapped JSON text is the only state of the wrapper; every model property throws, and
         /// ToJson, GetJson, Equals and GetHashCode all read this field instead.

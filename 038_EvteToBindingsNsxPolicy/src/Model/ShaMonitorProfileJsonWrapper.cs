@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JsonWrapper object that contains the json string that should be used in place of the object during serialization
     /// </summary>
-    public class ShaMonitorProfileJsonWrapper : ShaMonitorProfile, IJsonWrapper
+    public class ShaMonitorProfileJsonWrapper : ShaMonitorProfile, IJsonWrapper, IEquatable<ShaMonitorProfile>
     {
         /// <summary>
         /// This text is returned as is by ToJson and is used for equality and hashing in place of

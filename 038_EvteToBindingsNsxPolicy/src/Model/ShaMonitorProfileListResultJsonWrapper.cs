@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JsonWrapper object that contains the json string that should be used in place of the object during serialization
     /// </summary>
-    public class ShaMonitorProfileListResultJsonWrapper : ShaMonitorProfileListResult, IJsonWrapper
+    public class ShaMonitorProfileListResultJsonWrapper : ShaMonitorProfileListResult, IJsonWrapper, IEquatable<ShaMonitorProfileListResult>
     {
         /// <summary>
         /// This raw JSON stands in for the whole page of results during serialization, equality and

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This object is used to wrap Json string and doesn't validate/test any of its properties
     /// </summary>
-    public partial class ShaMonitorStatusDetailJsonWrapper : ShaMonitorStatusDetail, IJsonWrapper
+    public partial class ShaMonitorStatusDetailJsonWrapper : ShaMonitorStatusDetail, IJsonWrapper, IEquatable<ShaMonitorStatusDetail>
     {
         private readonly string _jsonString;
 

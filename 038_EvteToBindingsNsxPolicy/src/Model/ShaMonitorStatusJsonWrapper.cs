@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This object is used to wrap Json string and doesn't validate/test any of its properties
     /// </summary>
-    public partial class ShaMonitorStatusJsonWrapper : ShaMonitorStatus, IJsonWrapper
+    public partial class ShaMonitorStatusJsonWrapper : ShaMonitorStatus, IJsonWrapper, IEquatable<ShaMonitorStatus>
     {
         private readonly string _jsonString;
 

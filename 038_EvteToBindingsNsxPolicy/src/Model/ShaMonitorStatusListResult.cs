@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Object to wrap a JSON string and offer equality and hashode methods
     /// </summary>
-    public class ShaMonitorStatusListResultJsonWrapper : ShaMonitorStatusListResult, IJsonWrapper {
+    public class ShaMonitorStatusListResultJsonWrapper : ShaMonitorStatusListResult, IJsonWrapper, IEquatable<ShaMonitorStatusListResult> {
         /// <summary>
         /// The JSON text is kept verbatim and is never parsed into the typed properties.
         /// </summary>

@@ -322,7 +322,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Object to wrap a JSON string and offer equality and hashode methods
     /// </summary>
-    public class ShaPluginProfileJsonWrapper : ShaPluginProfile, IJsonWrapper {
+    public class ShaPluginProfileJsonWrapper : ShaPluginProfile, IJsonWrapper, IEquatable<ShaPluginProfile> {
         /// <summary>
         /// This holds the raw JSON text, and ResourceType and the other fields are never filled
         /// from it.

@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     ///  JSON wrapper for "ShaPluginProfileListResult" object.
     /// </summary>
-    public class ShaPluginProfileListResultJsonWrapper : ShaPluginProfileListResult, IJsonWrapper {
+    public class ShaPluginProfileListResultJsonWrapper : ShaPluginProfileListResult, IJsonWrapper, IEquatable<ShaPluginProfileListResult> {
         private readonly string _jsonString;
 
         public ShaPluginProfileListResultJsonWrapper(string jsonString) {

@@ -235,7 +235,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper object used for pass-through of json string.
     /// </summary>
-    public class ShaPreDefinedPluginListResultJsonWrapper : ShaPreDefinedPluginListResult, IJsonWrapper
+    public class ShaPreDefinedPluginListResultJsonWrapper : ShaPreDefinedPluginListResult, IJsonWrapper, IEquatable<ShaPreDefinedPluginListResult>
     {
         private readonly string _jsonString;
 

@@ -299,7 +299,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     ///  JSON wrapper for "ShaPredefinedPlugin" object.
     /// </summary>
-    public class ShaPredefinedPluginJsonWrapper : ShaPredefinedPlugin, IJsonWrapper {
+    public class ShaPredefinedPluginJsonWrapper : ShaPredefinedPlugin, IJsonWrapper, IEquatable<ShaPredefinedPlugin> {
         private readonly string _jsonString;
 
         public ShaPredefinedPluginJsonWrapper(string jsonString) {

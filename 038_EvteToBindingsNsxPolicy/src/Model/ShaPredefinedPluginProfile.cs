@@ -232,7 +232,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper object used for pass-through of json string.
     /// </summary>
-    public class ShaPredefinedPluginProfileJsonWrapper : ShaPredefinedPluginProfile, IJsonWrapper
+    public class ShaPredefinedPluginProfileJsonWrapper : ShaPredefinedPluginProfile, IJsonWrapper, IEquatable<ShaPredefinedPluginProfile>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Stands in for the model when only raw JSON text is at hand; the text is returned as given
     /// and never parsed.
     /// </summary>
-    public class ShaPredefinedPluginProfileDataJsonWrapper: ShaPredefinedPluginProfileData, IJsonWrapper {
+    public class ShaPredefinedPluginProfileDataJsonWrapper: ShaPredefinedPluginProfileData, IJsonWrapper, IEquatable<ShaPredefinedPluginProfileData> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Represents a standard Service Health monitor instance. Standard monitors report the health status of NSX Infrastucture services. 
     /// </summary>
-    public partial class ShaStandardMonitorJsonWrapper : ShaStandardMonitor, IJsonWrapper
+    public partial class ShaStandardMonitorJsonWrapper : ShaStandardMonitor, IJsonWrapper, IEquatable<ShaStandardMonitor>
     {
         /// <summary>
         /// The raw JSON that this instance represents; no property is parsed from it.

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON text in place of parsed fields, so the typed properties are unusable and
     /// identity rests on the text alone.
     /// </summary>
-    public class ShaSubMetricExporterMonitorJsonWrapper : ShaSubMetricExporterMonitor, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ShaSubMetricExporterMonitorJsonWrapper : ShaSubMetricExporterMonitor, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ShaSubMetricExporterMonitor>
     {
         private readonly string _jsonString;
 

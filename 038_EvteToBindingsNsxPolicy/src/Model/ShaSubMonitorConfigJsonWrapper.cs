@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class ShaSubMonitorConfigJsonWrapper : ShaSubMonitorConfig, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ShaSubMonitorConfigJsonWrapper : ShaSubMonitorConfig, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ShaSubMonitorConfig>
     {
         private readonly string _jsonString;
 

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class ShaSubMonitorStatusDetailJsonWrapper : ShaSubMonitorStatusDetail, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ShaSubMonitorStatusDetailJsonWrapper : ShaSubMonitorStatusDetail, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ShaSubMonitorStatusDetail>
     {
         private readonly string _jsonString;
 

@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 /// <summary>
 /// Carries raw JSON text and returns it unchanged from ToJson and GetJson, without parsing it.
 /// </summary>
-public class ShaSystemPluginProfileJsonWrapper : ShaSystemPluginProfile, IJsonWrapper {
+public class ShaSystemPluginProfileJsonWrapper : ShaSystemPluginProfile, IJsonWrapper, IEquatable<ShaSystemPluginProfile> {
        private readonly string _jsonString;
 
        public ShaSystemPluginProfileJsonWrapper(string jsonString) {

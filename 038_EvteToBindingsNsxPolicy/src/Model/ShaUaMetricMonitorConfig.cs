@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 /// <summary>
 /// Carries raw JSON text and returns it unchanged from ToJson and GetJson, without parsing it.
 /// </summary>
-public class ShaUaMetricMonitorConfigJsonWrapper : ShaUaMetricMonitorConfig, IJsonWrapper {
+public class ShaUaMetricMonitorConfigJsonWrapper : ShaUaMetricMonitorConfig, IJsonWrapper, IEquatable<ShaUaMetricMonitorConfig> {
        private readonly string _jsonString;
 
        public ShaUaMetricMonitorConfigJsonWrapper(string jsonString) {

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// JsonWrapper object for ShaVodapAlarmMonitorConfig as it needed for the Polymorphic types with ValueTypes 
     /// </summary>
-    public class ShaVodapAlarmMonitorConfigJsonWrapper : ShaVodapAlarmMonitorConfig, IJsonWrapper {
+    public class ShaVodapAlarmMonitorConfigJsonWrapper : ShaVodapAlarmMonitorConfig, IJsonWrapper, IEquatable<ShaVodapAlarmMonitorConfig> {
         /// <summary>
         /// The wrapped text is kept exactly as given; it is never parsed, so malformed JSON is not
         /// detected here.

@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper object to represent the JSON in its original format
     /// </summary>
-    public class ShaMonitorListResultJsonWrapper : ShaMonitorListResult, IJsonWrapper
+    public class ShaMonitorListResultJsonWrapper : ShaMonitorListResult, IJsonWrapper, IEquatable<ShaMonitorListResult>
     {
         private readonly string _jsonString;
 

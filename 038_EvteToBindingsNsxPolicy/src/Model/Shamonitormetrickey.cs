@@ -248,7 +248,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper object to represent the JSON in its original format
     /// </summary>
-    public class ShaMonitorMetricKeyJsonWrapper : ShaMonitorMetricKey, IJsonWrapper
+    public class ShaMonitorMetricKeyJsonWrapper : ShaMonitorMetricKey, IJsonWrapper, IEquatable<ShaMonitorMetricKey>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Wraps raw JSON text for a Share; accessing typed members through it throws.
     /// </summary>
-    public class ShareJsonWrapper: Share, IJsonWrapper {
+    public class ShareJsonWrapper: Share, IJsonWrapper, IEquatable<Share> {
         private readonly string _jsonString;
         /// <summary>
         /// SharingStrategy is virtual, so this override throws even when the object is used as a

@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public partial class ShareListResultJsonWrapper : ShareListResult, IJsonWrapper
+    public partial class ShareListResultJsonWrapper : ShareListResult, IJsonWrapper, IEquatable<ShareListResult>
     {
         /// <summary>
         /// Stands in for the whole model; the parsed properties are never filled.

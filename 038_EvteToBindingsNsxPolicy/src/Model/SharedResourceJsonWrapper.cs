@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A wrapper object for IJsonWrapper
     /// </summary>
-    public class SharedResourceJsonWrapper : SharedResource, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class SharedResourceJsonWrapper : SharedResource, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<SharedResource>
     {
         private readonly string _jsonString;
         /// <summary>

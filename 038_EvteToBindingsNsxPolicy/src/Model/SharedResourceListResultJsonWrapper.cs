@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A wrapper object for IJsonWrapper
     /// </summary>
-    public class SharedResourceListResultJsonWrapper : SharedResourceListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class SharedResourceListResultJsonWrapper : SharedResourceListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<SharedResourceListResult>
     {
         private readonly string _jsonString;
         /// <summary>

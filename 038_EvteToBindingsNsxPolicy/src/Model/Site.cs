@@ -453,7 +453,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary> 
     /// Wraps a JSON string of a Site as an instance of <see cref="Site" />.
     /// </summary>
-    public partial class SiteJsonWrapper : Site, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public partial class SiteJsonWrapper : Site, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Site>
     {
         /// <summary>
         /// The raw JSON is held unparsed; ToJson, GetJson, Equals and GetHashCode all work from

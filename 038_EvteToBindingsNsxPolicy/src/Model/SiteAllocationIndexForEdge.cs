@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary> 
     /// Wraps a JSON string of a SiteAllocationIndexForEdge as an instance of <see cref="SiteAllocationIndexForEdge" />.
     /// </summary>
-    public partial class SiteAllocationIndexForEdgeJsonWrapper : SiteAllocationIndexForEdge, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public partial class SiteAllocationIndexForEdgeJsonWrapper : SiteAllocationIndexForEdge, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<SiteAllocationIndexForEdge>
     {
         private readonly string _jsonString;
 

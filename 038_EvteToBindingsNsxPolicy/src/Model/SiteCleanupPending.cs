@@ -258,7 +258,7 @@ using IValidationResult = Binding.OpenApi.Model.Validation.IValidationResult;
     /// <summary>
     /// Wrapper class for SiteCleanupPending, used to provide received Json string directly
     /// </summary>
-    public class SiteCleanupPendingJsonWrapper : SiteCleanupPending, Binding.OpenApi.Model.IJsonWrapper
+    public class SiteCleanupPendingJsonWrapper : SiteCleanupPending, Binding.OpenApi.Model.IJsonWrapper, IEquatable<SiteCleanupPending>
     {
 
         /// <summary>

@@ -205,7 +205,7 @@ using IValidationResult = Binding.OpenApi.Model.Validation.IValidationResult;
     /// <summary>
     /// Wrapper class for SiteCleanupPendingListResult, used to provide received Json string directly
     /// </summary>
-    public class SiteCleanupPendingListResultJsonWrapper : SiteCleanupPendingListResult, Binding.OpenApi.Model.IJsonWrapper
+    public class SiteCleanupPendingListResultJsonWrapper : SiteCleanupPendingListResult, Binding.OpenApi.Model.IJsonWrapper, IEquatable<SiteCleanupPendingListResult>
     {
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of a parsed SiteFederationConfig; serialization returns that
     /// text unchanged and every typed property throws.
     /// </summary>
-    public class SiteFederationConfigJsonWrapper : SiteFederationConfig, IJsonWrapper
+    public class SiteFederationConfigJsonWrapper : SiteFederationConfig, IJsonWrapper, IEquatable<SiteFederationConfig>
     {
         private readonly string _jsonString;
 

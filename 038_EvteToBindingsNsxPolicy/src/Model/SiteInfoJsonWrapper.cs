@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of a parsed SiteInfo; ToJson returns it unchanged and the typed
     /// properties throw.
     /// </summary>
-    public class SiteInfoJsonWrapper : SiteInfo, IJsonWrapper
+    public class SiteInfoJsonWrapper : SiteInfo, IJsonWrapper, IEquatable<SiteInfo>
     {
         private readonly string _jsonString;
 

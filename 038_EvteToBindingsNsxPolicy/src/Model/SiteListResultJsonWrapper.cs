@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw paginated site list as text; ToJson returns it unchanged and Results throws when
     /// read through this type.
     /// </summary>
-    public class SiteListResultJsonWrapper : SiteListResult, IJsonWrapper
+    public class SiteListResultJsonWrapper : SiteListResult, IJsonWrapper, IEquatable<SiteListResult>
     {
         private readonly string _jsonString;
 

@@ -324,7 +324,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// The constructor take a json string which will be used when the object is serialized/deserialized.
     /// All other properties and methods are provided only for compliance.
     /// </summary>
-    public class SiteNodeConnectionInfoJsonWrapper : SiteNodeConnectionInfo, IJsonWrapper {
+    public class SiteNodeConnectionInfoJsonWrapper : SiteNodeConnectionInfo, IJsonWrapper, IEquatable<SiteNodeConnectionInfo> {
         /// <summary>
         /// The JSON text is held exactly as given and is never parsed or checked against the
         /// schema.

@@ -289,7 +289,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// The constructor take a json string which will be used when the object is serialized/deserialized.
     /// All other properties and methods are provided only for compliance.
     /// </summary>
-    public class SiteOffBoardingStateJsonWrapper : SiteOffBoardingState, IJsonWrapper {
+    public class SiteOffBoardingStateJsonWrapper : SiteOffBoardingState, IJsonWrapper, IEquatable<SiteOffBoardingState> {
         private readonly string _jsonString;
         /// <summary>
         /// This overrides the virtual base property, so reading or writing Status throws even

@@ -204,7 +204,7 @@ public class SiteOnboardingPreference : ManagedResource, IExtensionData, IEquata
 /// Carries a raw JSON string in place of parsed fields. The hiding properties below throw, but code
 /// holding this as SiteOnboardingPreference reaches the base members and sees null values.
 /// </summary>
-public class SiteOnboardingPreferenceJsonWrapper : SiteOnboardingPreference, IJsonWrapper
+public class SiteOnboardingPreferenceJsonWrapper : SiteOnboardingPreference, IJsonWrapper, IEquatable<SiteOnboardingPreference>
 {
 
 	string _jsonString;

@@ -287,7 +287,7 @@ public bool ShouldSerializePeerId() {
 /// Raw JSON wrapper. The hiding properties throw only when accessed through this type. Through a
 /// SiteOverride reference the base members return null, and ToJson still returns the stored string.
 /// </summary>
-public class SiteOverrideJsonWrapper : SiteOverride, IJsonWrapper
+public class SiteOverrideJsonWrapper : SiteOverride, IJsonWrapper, IEquatable<SiteOverride>
 {
 
 	string _jsonString;

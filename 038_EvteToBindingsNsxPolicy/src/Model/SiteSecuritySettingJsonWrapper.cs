@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds a raw JSON string in place of parsed fields, so a payload can be passed on without
     /// being deserialized into properties.
     /// </summary>
-    public class SiteSecuritySettingJsonWrapper : SiteSecuritySetting, IJsonWrapper {
+    public class SiteSecuritySettingJsonWrapper : SiteSecuritySetting, IJsonWrapper, IEquatable<SiteSecuritySetting> {
         private readonly string _jsonString;
 
         public SiteSecuritySettingJsonWrapper(string jsonString) {

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Wraps an unparsed JSON string so it can travel where a SiteToElsServerMapping is expected.
     /// </summary>
-    public class SiteToElsServerMappingJsonWrapper : SiteToElsServerMapping, IJsonWrapper {
+    public class SiteToElsServerMappingJsonWrapper : SiteToElsServerMapping, IJsonWrapper, IEquatable<SiteToElsServerMapping> {
         private readonly string _jsonString;
 
         public SiteToElsServerMappingJsonWrapper(string jsonString) {

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text for a list result; the text is held as given and never parsed, so
     /// ToJson, equality and hashing all work on that text.
     /// </summary>
-    public class SiteToElsServerMappingListResultJsonWrapper : SiteToElsServerMappingListResult, IJsonWrapper
+    public class SiteToElsServerMappingListResultJsonWrapper : SiteToElsServerMappingListResult, IJsonWrapper, IEquatable<SiteToElsServerMappingListResult>
     {
         /// <summary>
         /// Stores Json string

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text for a single mapping. The text is never parsed, so ToJson, equality and
     /// hashing all work on the text as given.
     /// </summary>
-    public class SiteToLdapServerMappingJsonWrapper : SiteToLdapServerMapping, IJsonWrapper
+    public class SiteToLdapServerMappingJsonWrapper : SiteToLdapServerMapping, IJsonWrapper, IEquatable<SiteToLdapServerMapping>
     {
         /// <summary>
         /// Stores Json string

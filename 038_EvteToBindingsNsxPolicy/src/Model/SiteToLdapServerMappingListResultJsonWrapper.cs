@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text for a list result and never parses it; ToJson, equality and hashing all
     /// use that text.
     /// </summary>
-    public class SiteToLdapServerMappingListResultJsonWrapper : SiteToLdapServerMappingListResult, IJsonWrapper
+    public class SiteToLdapServerMappingListResultJsonWrapper : SiteToLdapServerMappingListResult, IJsonWrapper, IEquatable<SiteToLdapServerMappingListResult>
     {
         /// <summary>
         /// Stores Json string

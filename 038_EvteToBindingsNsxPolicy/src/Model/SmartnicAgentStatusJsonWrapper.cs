@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of typed fields. ToJson, equality and hashing all work from
     /// that text.
     /// </summary>
-    public class SmartnicAgentStatusJsonWrapper : SmartnicAgentStatus, IJsonWrapper
+    public class SmartnicAgentStatusJsonWrapper : SmartnicAgentStatus, IJsonWrapper, IEquatable<SmartnicAgentStatus>
     {
         private readonly string _jsonString;
 

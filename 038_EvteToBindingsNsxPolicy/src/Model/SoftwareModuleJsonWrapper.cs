@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of typed fields. ToJson, equality and hashing all work from
     /// that text.
     /// </summary>
-    public class SoftwareModuleJsonWrapper : SoftwareModule, IJsonWrapper
+    public class SoftwareModuleJsonWrapper : SoftwareModule, IJsonWrapper, IEquatable<SoftwareModule>
     {
         private readonly string _jsonString;
 

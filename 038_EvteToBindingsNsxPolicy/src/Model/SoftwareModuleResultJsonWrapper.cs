@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of typed fields. ToJson, equality and hashing all work from
     /// that text.
     /// </summary>
-    public class SoftwareModuleResultJsonWrapper : SoftwareModuleResult, IJsonWrapper
+    public class SoftwareModuleResultJsonWrapper : SoftwareModuleResult, IJsonWrapper, IEquatable<SoftwareModuleResult>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class SourceFieldEvaluationJsonWrapper : SourceFieldEvaluation, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class SourceFieldEvaluationJsonWrapper : SourceFieldEvaluation, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<SourceFieldEvaluation>
     {
         private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of a parsed Source. ToJson, equality and hashing work on
     /// that string alone.
     /// </summary>
-    public class SourceJsonWrapper : Source, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class SourceJsonWrapper : Source, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Source>
     {
         private readonly string _jsonString;
 

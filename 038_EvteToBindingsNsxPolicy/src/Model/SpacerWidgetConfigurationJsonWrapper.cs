@@ -10,7 +10,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 /// Stands in for a SpacerWidgetConfiguration by holding raw JSON text; equality, hashing and output
 /// all come from that text alone.
 /// </summary>
-public class SpacerWidgetConfigurationJsonWrapper : SpacerWidgetConfiguration, IJsonWrapper
+public class SpacerWidgetConfigurationJsonWrapper : SpacerWidgetConfiguration, IJsonWrapper, IEquatable<SpacerWidgetConfiguration>
 {
 private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 /// Stands in for a Span by holding raw JSON text; comparison, hashing and output come from that
 /// text, not from the properties.
 /// </summary>
-public class SpanJsonWrapper : Span, IJsonWrapper
+public class SpanJsonWrapper : Span, IJsonWrapper, IEquatable<Span>
 {
 private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 /// <summary>
 /// Stands in for a SpanListForTz by holding raw JSON text.
 /// </summary>
-public class SpanListForTzJsonWrapper : SpanListForTz, IJsonWrapper
+public class SpanListForTzJsonWrapper : SpanListForTz, IJsonWrapper, IEquatable<SpanListForTz>
 {
 private readonly string _jsonString;
 

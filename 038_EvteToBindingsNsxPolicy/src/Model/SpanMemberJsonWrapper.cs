@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class is used to wrap json data and used when value can be of multiple types.
     /// </summary>
-    public class SpanMemberJsonWrapper : SpanMember, IJsonWrapper
+    public class SpanMemberJsonWrapper : SpanMember, IJsonWrapper, IEquatable<SpanMember>
     {
         /// <summary>
         /// This holds the raw JSON exactly as given. It is the only state this wrapper uses and

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class is used to wrap json data and used when value can be of multiple types.
     /// </summary>
-    public class SpanMembersListResultJsonWrapper : SpanMembersListResult, IJsonWrapper
+    public class SpanMembersListResultJsonWrapper : SpanMembersListResult, IJsonWrapper, IEquatable<SpanMembersListResult>
     {
         /// <summary>
         /// The raw JSON is the only state used. All typed members either throw or are bypassed.

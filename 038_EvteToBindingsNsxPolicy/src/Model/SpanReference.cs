@@ -217,7 +217,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a JSON string as it arrived, with no parsing. The typed properties are unusable, and
     /// ToJson returns the string unchanged.
     /// </summary>
-    public class SpanReferenceJsonWrapper : SpanReference, IJsonWrapper
+    public class SpanReferenceJsonWrapper : SpanReference, IJsonWrapper, IEquatable<SpanReference>
     {        
         readonly private string _jsonString;
 

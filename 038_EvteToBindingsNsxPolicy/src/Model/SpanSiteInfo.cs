@@ -205,7 +205,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wrapper that returns the raw JSON it was given. Its typed properties throw when used through
     /// this type.
     /// </summary>
-    public class SpanSiteInfoJsonWrapper : SpanSiteInfo, IJsonWrapper
+    public class SpanSiteInfoJsonWrapper : SpanSiteInfo, IJsonWrapper, IEquatable<SpanSiteInfo>
     {        
         readonly private string _jsonString;
 

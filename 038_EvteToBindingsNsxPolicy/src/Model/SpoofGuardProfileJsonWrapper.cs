@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps a Json string as an object derived from SpoofGuardProfile
     /// </summary>
-    public class SpoofGuardProfileJsonWrapper : SpoofGuardProfile, IJsonWrapper
+    public class SpoofGuardProfileJsonWrapper : SpoofGuardProfile, IJsonWrapper, IEquatable<SpoofGuardProfile>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; it is never parsed, so ToJson and GetJson hand back

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps a Json string as an object derived from SpoofGuardProfileListResult
     /// </summary>
-    public class SpoofGuardProfileListResultJsonWrapper : SpoofGuardProfileListResult, IJsonWrapper
+    public class SpoofGuardProfileListResultJsonWrapper : SpoofGuardProfileListResult, IJsonWrapper, IEquatable<SpoofGuardProfileListResult>
     {
         /// <summary>
         /// Raw JSON text that is returned unchanged and never parsed.

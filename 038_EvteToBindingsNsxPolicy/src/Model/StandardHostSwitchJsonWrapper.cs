@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// </summary>
 
 
-    public class StandardHostSwitchJsonWrapper : StandardHostSwitch, IJsonWrapper
+    public class StandardHostSwitchJsonWrapper : StandardHostSwitch, IJsonWrapper, IEquatable<StandardHostSwitch>
     {
         /// <summary>
         /// Raw payload returned unchanged by ToJson and GetJson; it is also the only state used by

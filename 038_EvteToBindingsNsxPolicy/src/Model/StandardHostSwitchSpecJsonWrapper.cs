@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// </summary>
 
 
-    public class StandardHostSwitchSpecJsonWrapper : StandardHostSwitchSpec, IJsonWrapper
+    public class StandardHostSwitchSpecJsonWrapper : StandardHostSwitchSpec, IJsonWrapper, IEquatable<StandardHostSwitchSpec>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// It is a tunable configuration value within the Engine Host Component - Time in seconds standbys get registered before relocation is performed
     /// </summary>
-    public  class StandbyRelocationConfigJsonWrapper : StandbyRelocationConfig, IJsonWrapper
+    public  class StandbyRelocationConfigJsonWrapper : StandbyRelocationConfig, IJsonWrapper, IEquatable<StandbyRelocationConfig>
 
     {
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text for a StatItem. Every typed property throws, so only the text can be
     /// used.
     /// </summary>
-    public class StatItemJsonWrapper : StatItem, Binding.OpenApi.Model.IJsonWrapper
+    public class StatItemJsonWrapper : StatItem, Binding.OpenApi.Model.IJsonWrapper, IEquatable<StatItem>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Static ARP configuration entry
     /// </summary>
-    public  class StaticARPConfigJsonWrapper : StaticARPConfig, IJsonWrapper
+    public  class StaticARPConfigJsonWrapper : StaticARPConfig, IJsonWrapper, IEquatable<StaticARPConfig>
 
     {
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Possible distinct values
     /// </summary>
-    public  class StaticFilterJsonWrapper : StaticFilter, IJsonWrapper
+    public  class StaticFilterJsonWrapper : StaticFilter, IJsonWrapper, IEquatable<StaticFilter>
 
     {
         /// <summary>

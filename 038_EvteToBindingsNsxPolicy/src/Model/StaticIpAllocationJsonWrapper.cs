@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Carries a raw JSON text instead of typed values. Serialization hands back the stored text
     /// unchanged.
     /// </summary>
-    public class StaticIpAllocationJsonWrapper : StaticIpAllocation, IJsonWrapper
+    public class StaticIpAllocationJsonWrapper : StaticIpAllocation, IJsonWrapper, IEquatable<StaticIpAllocation>
     {
         private readonly string _jsonString;
 

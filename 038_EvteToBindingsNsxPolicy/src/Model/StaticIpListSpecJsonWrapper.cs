@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Carries a raw JSON text instead of typed values. ToJson and GetJson both return the stored
     /// text unchanged.
     /// </summary>
-    public class StaticIpListSpecJsonWrapper : StaticIpListSpec, IJsonWrapper
+    public class StaticIpListSpecJsonWrapper : StaticIpListSpec, IJsonWrapper, IEquatable<StaticIpListSpec>
     {
         private readonly string _jsonString;
 

@@ -291,7 +291,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A StaticIpMacListSpecJsonWrapper object where it should be wrapping around an actual JSON data
     /// </summary>
-    public class StaticIpMacListSpecJsonWrapper : StaticIpMacListSpec, IJsonWrapper
+    public class StaticIpMacListSpecJsonWrapper : StaticIpMacListSpec, IJsonWrapper, IEquatable<StaticIpMacListSpec>
     {
         /// <summary>
         /// Holds raw JSON that stands in for the object's state. The shadowing properties below

@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A StaticIpPoolSpecJsonWrapper object where it should be wrapping around an actual JSON data
     /// </summary>
-    public class StaticIpPoolSpecJsonWrapper : StaticIpPoolSpec, IJsonWrapper
+    public class StaticIpPoolSpecJsonWrapper : StaticIpPoolSpec, IJsonWrapper, IEquatable<StaticIpPoolSpec>
     {
         /// <summary>
         /// The raw JSON text is the only state that is used. Accessing IpPoolId on this type

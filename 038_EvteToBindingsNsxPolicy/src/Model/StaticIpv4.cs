@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
     /// Holds raw JSON text unchanged; the typed properties are hidden and throw, so only ToJson,
     /// GetJson, Equals and GetHashCode are usable.
     /// </summary>
-    public class StaticIpv4JsonWrapper : StaticIpv4, IJsonWrapper {
+    public class StaticIpv4JsonWrapper : StaticIpv4, IJsonWrapper, IEquatable<StaticIpv4> {
         private readonly string _jsonString;
 
         public StaticIpv4JsonWrapper(string jsonString) {

@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
     /// Wraps raw JSON text; the hidden typed properties throw when reached through this type but
     /// read as null through a StaticIpv4List reference.
     /// </summary>
-    public class StaticIpv4ListJsonWrapper : StaticIpv4List, IJsonWrapper {
+    public class StaticIpv4ListJsonWrapper : StaticIpv4List, IJsonWrapper, IEquatable<StaticIpv4List> {
         private readonly string _jsonString;
 
         public StaticIpv4ListJsonWrapper(string jsonString) {

@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of the parsed fields. The base-class properties stay unset, so
     /// ToJson, Equals and GetHashCode all work on the stored string.
     /// </summary>
-    public class StaticIpv4MacListJsonWrapper : StaticIpv4MacList, IJsonWrapper {
+    public class StaticIpv4MacListJsonWrapper : StaticIpv4MacList, IJsonWrapper, IEquatable<StaticIpv4MacList> {
         private readonly string _jsonString;
         public StaticIpv4MacListJsonWrapper(string jsonString) {
             _jsonString = jsonString;

@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text; the inherited IpPool stays unset, and identity comes only from the
     /// stored string.
     /// </summary>
-    public class StaticIpv4PoolJsonWrapper : StaticIpv4Pool, IJsonWrapper {
+    public class StaticIpv4PoolJsonWrapper : StaticIpv4Pool, IJsonWrapper, IEquatable<StaticIpv4Pool> {
         private readonly string _jsonString;
         public StaticIpv4PoolJsonWrapper(string jsonString) {
             _jsonString = jsonString;

@@ -262,7 +262,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This type carries a raw JSON string in place of populated properties. Its ToJson, Equals and
     /// GetHashCode all work from that string.
     /// </summary>
-    public class StaticIpv6JsonWrapper : StaticIpv6, IJsonWrapper
+    public class StaticIpv6JsonWrapper : StaticIpv6, IJsonWrapper, IEquatable<StaticIpv6>
     {
         private readonly string _jsonString;
         

@@ -296,7 +296,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This type wraps a raw JSON string. ToJson returns it unchanged, and equality and hashing use
     /// only that text.
     /// </summary>
-    public class StaticIpv6ListJsonWrapper : StaticIpv6List, IJsonWrapper
+    public class StaticIpv6ListJsonWrapper : StaticIpv6List, IJsonWrapper, IEquatable<StaticIpv6List>
     {
         private readonly string _jsonString;
         

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a JSON string as is, without parsing it; the typed properties are hidden and throw on
     /// use.
     /// </summary>
-    public class StaticIpv6ListSpecJsonWrapper : StaticIpv6ListSpec, IJsonWrapper
+    public class StaticIpv6ListSpecJsonWrapper : StaticIpv6ListSpec, IJsonWrapper, System.IEquatable<StaticIpv6ListSpec>
     {
         private readonly string _jsonString;
 

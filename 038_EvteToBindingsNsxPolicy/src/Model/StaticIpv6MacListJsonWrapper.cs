@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries JSON text unchanged without parsing it; the typed properties are hidden and throw if
     /// used.
     /// </summary>
-    public class StaticIpv6MacListJsonWrapper : StaticIpv6MacList, IJsonWrapper
+    public class StaticIpv6MacListJsonWrapper : StaticIpv6MacList, IJsonWrapper, System.IEquatable<StaticIpv6MacList>
     {
         private readonly string _jsonString;
 

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Carries raw JSON text unchanged in place of a parsed StaticMimeContentListResult; ToJson
     /// returns that text as it stands.
     /// </summary>
-    public class StaticMimeContentListResultJsonWrapper : StaticMimeContentListResult, IJsonWrapper
+    public class StaticMimeContentListResultJsonWrapper : StaticMimeContentListResult, IJsonWrapper, IEquatable<StaticMimeContentListResult>
     {
         private readonly string _jsonString;
 

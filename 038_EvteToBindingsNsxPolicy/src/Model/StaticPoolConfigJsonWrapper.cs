@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Carries raw JSON text unchanged in place of a parsed StaticPoolConfig; ToJson returns that
     /// text as it stands.
     /// </summary>
-    public class StaticPoolConfigJsonWrapper : StaticPoolConfig, IJsonWrapper
+    public class StaticPoolConfigJsonWrapper : StaticPoolConfig, IJsonWrapper, IEquatable<StaticPoolConfig>
     {
         private readonly string _jsonString;
 

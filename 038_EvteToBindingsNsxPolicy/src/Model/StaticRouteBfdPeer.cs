@@ -288,7 +288,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
     /// To be used for deserializing StaticRouteBfdPeer
     /// </summary>
     public class StaticRouteBfdPeerJsonWrapper
-            : StaticRouteBfdPeer, IJsonWrapper {
+            : StaticRouteBfdPeer, IJsonWrapper, IEquatable<StaticRouteBfdPeer> {
 
         private readonly string _jsonString;
 

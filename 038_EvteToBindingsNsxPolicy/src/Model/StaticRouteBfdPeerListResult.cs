@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
     /// To be used for deserializing StaticRouteBfdPeerListResult
     /// </summary>
     public class StaticRouteBfdPeerListResultJsonWrapper
-            : StaticRouteBfdPeerListResult, IJsonWrapper {
+            : StaticRouteBfdPeerListResult, IJsonWrapper, IEquatable<StaticRouteBfdPeerListResult> {
 
         private readonly string _jsonString;
 

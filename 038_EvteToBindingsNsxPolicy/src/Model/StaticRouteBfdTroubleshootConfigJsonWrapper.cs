@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Holds a raw JSON string in place of typed values, for passing JSON through unchanged.
     /// </summary>
-    public class StaticRouteBfdTroubleshootConfigJsonWrapper : StaticRouteBfdTroubleshootConfig, IJsonWrapper {
+    public class StaticRouteBfdTroubleshootConfigJsonWrapper : StaticRouteBfdTroubleshootConfig, IJsonWrapper, IEquatable<StaticRouteBfdTroubleshootConfig> {
         private readonly string _jsonString;
         
         public StaticRouteBfdTroubleshootConfigJsonWrapper(string jsonString) {

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Wraps a raw JSON string for a static route so it passes through without being parsed into
     /// typed fields.
     /// </summary>
-    public class StaticRoutesJsonWrapper : StaticRoutes, IJsonWrapper {
+    public class StaticRoutesJsonWrapper : StaticRoutes, IJsonWrapper, IEquatable<StaticRoutes> {
         private readonly string _jsonString;
         
         public StaticRoutesJsonWrapper(string jsonString) {

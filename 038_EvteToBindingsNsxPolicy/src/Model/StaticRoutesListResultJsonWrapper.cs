@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries raw JSON text as given. The typed properties throw instead of parsing that text.
     /// </summary>
-    public class StaticRoutesListResultJsonWrapper : StaticRoutesListResult, Binding.OpenApi.Model.IJsonWrapper
+    public class StaticRoutesListResultJsonWrapper : StaticRoutesListResult, Binding.OpenApi.Model.IJsonWrapper, IEquatable<StaticRoutesListResult>
     {
         private readonly string _jsonString;
 

@@ -352,7 +352,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps a raw JSON string in place of a parsed StatsConfiguration. ToJson and GetJson return
     /// that string exactly as it was given.
     /// </summary>
-    public class StatsConfigurationJsonWrapper : StatsConfiguration, IJsonWrapper
+    public class StatsConfigurationJsonWrapper : StatsConfiguration, IJsonWrapper, IEquatable<StatsConfiguration>
     {
         private readonly string _jsonString;
         public override System.Nullable<SubTypeEnum> SubType {

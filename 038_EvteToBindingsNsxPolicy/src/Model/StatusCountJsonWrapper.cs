@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Class Model Name: StatusCount Full qualified class name: <see cref="EvteTo.Bindings.Nsx.Policy.Model.StatusCount"/>.
     /// </summary>
-    public class StatusCountJsonWrapper : StatusCount, IJsonWrapper
+    public class StatusCountJsonWrapper : StatusCount, IJsonWrapper, IEquatable<StatusCount>
     {
         /// <summary>
         /// Holds the JSON text exactly as given; ToJson, GetJson, Equals and GetHashCode all read

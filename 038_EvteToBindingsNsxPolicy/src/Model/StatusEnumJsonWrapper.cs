@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Class Model Name: StatusEnum Full qualified class name: <see cref="EvteTo.Bindings.Nsx.Policy.Model.StatusEnum"/>.
     /// </summary>
-    public class StatusEnumJsonWrapper : StatusEnum, IJsonWrapper
+    public class StatusEnumJsonWrapper : StatusEnum, IJsonWrapper, IEquatable<StatusEnum>
     {
         private readonly string _jsonString;
 

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Class Model Name: StorageClasses Full qualified class name: <see cref="EvteTo.Bindings.Nsx.Policy.Model.StorageClasses"/>.
     /// </summary>
-    public class StorageClassesJsonWrapper : StorageClasses, IJsonWrapper
+    public class StorageClassesJsonWrapper : StorageClasses, IJsonWrapper, IEquatable<StorageClasses>
     {
         /// <summary>
         /// Raw JSON returned by ToJson and GetJson and used for comparison; the base fields stay

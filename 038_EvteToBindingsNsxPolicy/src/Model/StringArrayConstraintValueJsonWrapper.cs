@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for the model when the JSON text is already at hand. The text is returned exactly
     /// as given and is never parsed or checked.
     /// </summary>
-    public class StringArrayConstraintValueJsonWrapper : StringArrayConstraintValue, IJsonWrapper {
+    public class StringArrayConstraintValueJsonWrapper : StringArrayConstraintValue, IJsonWrapper, IEquatable<StringArrayConstraintValue> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Sub-cluster configuration.
     /// </summary>
-    public class SubClusterJsonWrapper : SubCluster, IJsonWrapper {
+    public class SubClusterJsonWrapper : SubCluster, IJsonWrapper, IEquatable<SubCluster> {
         /// <summary>
         /// The text is returned as given and is never parsed or validated.
         /// </summary>

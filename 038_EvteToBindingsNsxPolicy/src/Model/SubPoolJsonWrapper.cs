@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries raw JSON text for SubPool; no field is read from the text.
     /// </summary>
-    public class SubPoolJsonWrapper : SubPool, IJsonWrapper
+    public class SubPoolJsonWrapper : SubPool, IJsonWrapper, IEquatable<SubPool>
     {
         readonly string _jsonString;
 

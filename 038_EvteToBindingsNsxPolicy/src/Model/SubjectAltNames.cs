@@ -232,7 +232,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// This type stands in for raw JSON text, so every typed property is hidden and throws, and
     /// serialization and equality both work on the stored string.
     /// </summary>
-    public class SubjectAltNamesJsonWrapper : SubjectAltNames, IJsonWrapper {
+    public class SubjectAltNamesJsonWrapper : SubjectAltNames, IJsonWrapper, IEquatable<SubjectAltNames> {
         private readonly string _jsonString;
         public SubjectAltNamesJsonWrapper(string jsonString) { _jsonString = jsonString; } 
         public new System.Collections.Generic.List<string> Emails { 

@@ -233,7 +233,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// This type stands in for raw JSON text, so every typed property is hidden and throws, and
     /// serialization and equality both work on the stored string.
     /// </summary>
-    public class SubjectPublicKeyHashJsonWrapper : SubjectPublicKeyHash, IJsonWrapper {
+    public class SubjectPublicKeyHashJsonWrapper : SubjectPublicKeyHash, IJsonWrapper, IEquatable<SubjectPublicKeyHash> {
         private readonly string _jsonString;
         public SubjectPublicKeyHashJsonWrapper(string jsonString) { _jsonString = jsonString; } 
         public new System.Collections.Generic.List<String> PublicKeySha256Hashes { 

@@ -316,7 +316,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This subclass stands in for the model using raw JSON text. Serialization, equality and
     /// hashing all work on that string instead of on the typed fields.
     /// </summary>
-    public class SubnetAdvancedConfigJsonWrapper : SubnetAdvancedConfig, IJsonWrapper
+    public class SubnetAdvancedConfigJsonWrapper : SubnetAdvancedConfig, IJsonWrapper, IEquatable<SubnetAdvancedConfig>
     {
         private readonly string _jsonString;
         public SubnetAdvancedConfigJsonWrapper(string jsonString) {

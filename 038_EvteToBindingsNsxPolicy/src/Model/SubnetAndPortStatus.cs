@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This subclass wraps raw JSON text. Its equality, hash and ToJson use only the stored string.
     /// </summary>
-    public class SubnetAndPortStatusJsonWrapper : SubnetAndPortStatus, IJsonWrapper
+    public class SubnetAndPortStatusJsonWrapper : SubnetAndPortStatus, IJsonWrapper, IEquatable<SubnetAndPortStatus>
     {
         private readonly string _jsonString;
         public SubnetAndPortStatusJsonWrapper(string jsonString) {

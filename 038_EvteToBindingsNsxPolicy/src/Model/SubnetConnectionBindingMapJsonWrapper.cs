@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds a raw JSON string in place of parsed fields, so a payload can be passed on unchanged.
     /// </summary>
-    public class SubnetConnectionBindingMapJsonWrapper : SubnetConnectionBindingMap, IJsonWrapper
+    public class SubnetConnectionBindingMapJsonWrapper : SubnetConnectionBindingMap, IJsonWrapper, IEquatable<SubnetConnectionBindingMap>
     {
         private readonly string _jsonString;
 

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A list result backed by a raw JSON string; its typed members are not filled in.
     /// </summary>
-    public class SubnetConnectionBindingMapListResultJsonWrapper : SubnetConnectionBindingMapListResult, IJsonWrapper
+    public class SubnetConnectionBindingMapListResultJsonWrapper : SubnetConnectionBindingMapListResult, IJsonWrapper, IEquatable<SubnetConnectionBindingMapListResult>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries caller-supplied JSON text verbatim in place of a typed SubnetDhcpConfig; field
     /// access throws so callers cannot read or edit a partial view.
     /// </summary>
-    public class SubnetDhcpConfigJsonWrapper : SubnetDhcpConfig, IJsonWrapper
+    public class SubnetDhcpConfigJsonWrapper : SubnetDhcpConfig, IJsonWrapper, IEquatable<SubnetDhcpConfig>
     {
         private readonly string _jsonString;
 

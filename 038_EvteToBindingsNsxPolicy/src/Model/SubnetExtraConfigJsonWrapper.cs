@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using Newtonsoft.Json;
     using O = EvteTo.Bindings.Nsx.Policy.Model;
 
-    public class SubnetExtraConfigJsonWrapper : SubnetExtraConfig, IJsonWrapper
+    public class SubnetExtraConfigJsonWrapper : SubnetExtraConfig, IJsonWrapper, IEquatable<SubnetExtraConfig>
     {
         private readonly string _jsonString;
 

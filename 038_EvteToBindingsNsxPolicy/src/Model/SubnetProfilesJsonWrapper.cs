@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using Newtonsoft.Json;
     using O = EvteTo.Bindings.Nsx.Policy.Model;
 
-    public class SubnetProfilesJsonWrapper : SubnetProfiles, IJsonWrapper
+    public class SubnetProfilesJsonWrapper : SubnetProfiles, IJsonWrapper, IEquatable<SubnetProfiles>
     {
         private readonly string _jsonString;
 

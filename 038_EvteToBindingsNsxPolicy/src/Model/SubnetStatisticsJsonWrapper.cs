@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds JSON text as-is and bypasses normal serialization; the text is not parsed or
     /// validated.
     /// </summary>
-    public class SubnetStatisticsJsonWrapper : SubnetStatistics, IJsonWrapper
+    public class SubnetStatisticsJsonWrapper : SubnetStatistics, IJsonWrapper, IEquatable<SubnetStatistics>
     {
         readonly string _jsonString;
 

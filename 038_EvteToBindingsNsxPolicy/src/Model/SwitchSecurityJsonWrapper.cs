@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// from the server cast to JSON. There are no guarrantees of maintaining anything about this
     /// class including, but not limited to, functionality, signature and backwards compatibility.  
     /// </summary>
-    public class SwitchSecurityJsonWrapper : SwitchSecurity, IJsonWrapper
+    public class SwitchSecurityJsonWrapper : SwitchSecurity, IJsonWrapper, IEquatable<SwitchSecurity>
     {
         /// <summary>
         /// JSON string that will be used when calling ToJson(), GetJson() anr serializing for

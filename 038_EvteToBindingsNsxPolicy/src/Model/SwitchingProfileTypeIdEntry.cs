@@ -274,7 +274,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON only. The overridden Key throws on any access, while the hidden Value throws
     /// only through a wrapper-typed reference.
     /// </summary>
-    public class SwitchingProfileTypeIdEntryJsonWrapper: SwitchingProfileTypeIdEntry, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class SwitchingProfileTypeIdEntryJsonWrapper: SwitchingProfileTypeIdEntry, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<SwitchingProfileTypeIdEntry>
     {
         private readonly string _jsonString = null;
 

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// SwsecCounters-typed reference reaches the base properties instead and sees none of the
     /// wrapped data.
     /// </summary>
-    public class SwsecCountersJsonWrapper : SwsecCounters, IJsonWrapper
+    public class SwsecCountersJsonWrapper : SwsecCounters, IJsonWrapper, IEquatable<SwsecCounters>
     {
         private readonly string _jsonString;
 

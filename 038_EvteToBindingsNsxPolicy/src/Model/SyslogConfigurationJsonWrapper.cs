@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// parsing it. Every property accessor throws; only ToJson, GetJson, Equals, GetHashCode and
     /// Validate are usable.
     /// </summary>
-    public class SyslogConfigurationJsonWrapper : SyslogConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class SyslogConfigurationJsonWrapper : SyslogConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<SyslogConfiguration>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// JsonWrapper class for TXDispatchQueueStats
     /// </summary> 
-    public class TXDispatchQueueStatsJsonWrapper : TXDispatchQueueStats, IJsonWrapper {
+    public class TXDispatchQueueStatsJsonWrapper : TXDispatchQueueStats, IJsonWrapper, IEquatable<TXDispatchQueueStats> {
         /// <summary>
         /// Holds the JSON text exactly as received; ToJson, GetJson, Equals and GetHashCode all
         /// read from it instead of from typed properties.

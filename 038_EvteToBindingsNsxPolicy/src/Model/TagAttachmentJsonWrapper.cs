@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// JSON-only TagAttachment. RemoveFrom and ApplyTo are hidden with new, so base-typed
     /// references still reach the inherited list accessors, which return null.
     /// </summary>
-    public class TagAttachmentJsonWrapper : TagAttachment, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class TagAttachmentJsonWrapper : TagAttachment, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<TagAttachment>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a JSON string unchanged instead of the typed fields, so callers can send or keep a
     /// payload without building the model.
     /// </summary>
-    public class TagBulkOperationJsonWrapper : TagBulkOperation, IJsonWrapper
+    public class TagBulkOperationJsonWrapper : TagBulkOperation, IJsonWrapper, System.IEquatable<TagBulkOperation>
     {
         /// <summary>
         /// Hidden with new, so these only throw when reached through a wrapper-typed reference.

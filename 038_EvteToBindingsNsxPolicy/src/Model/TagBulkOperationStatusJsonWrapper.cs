@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of a parsed TagBulkOperationStatus so it can pass where
     /// the model type is expected.
     /// </summary>
-    public class TagBulkOperationStatusJsonWrapper : TagBulkOperationStatus, IJsonWrapper
+    public class TagBulkOperationStatusJsonWrapper : TagBulkOperationStatus, IJsonWrapper, System.IEquatable<TagBulkOperationStatus>
     {
         private readonly string _jsonString;
         public TagBulkOperationStatusJsonWrapper(string jsonString)

@@ -5,7 +5,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class TagInfoJsonWrapper : TagInfo, IJsonWrapper
+    public class TagInfoJsonWrapper : TagInfo, IJsonWrapper, System.IEquatable<TagInfo>
     {
         private readonly string _jsonString;
         public TagInfoJsonWrapper(string jsonString)

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// through a TagJsonWrapper-typed reference; a Tag-typed reference still reaches the base
     /// accessors.
     /// </summary>
-    public class TagJsonWrapper : Tag, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class TagJsonWrapper : Tag, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Tag>
     {
         private readonly string _jsonString;
 

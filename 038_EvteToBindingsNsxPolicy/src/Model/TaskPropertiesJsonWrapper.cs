@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper
     /// </summary>
-    public class TaskPropertiesJsonWrapper : TaskProperties, IJsonWrapper
+    public class TaskPropertiesJsonWrapper : TaskProperties, IJsonWrapper, IEquatable<TaskProperties>
     {
         
         /// <summary>

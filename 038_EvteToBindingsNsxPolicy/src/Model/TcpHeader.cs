@@ -256,7 +256,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// This class holds a JSON string that is returned as is. It does not parse the string, so none
     /// of the typed members or inherited state reflect its content.
     /// </summary>
-    public class TcpHeaderJsonWrapper : TcpHeader, IJsonWrapper {
+    public class TcpHeaderJsonWrapper : TcpHeader, IJsonWrapper, IEquatable<TcpHeader> {
         private readonly string _jsonString;
 
         public TcpHeaderJsonWrapper(string jsonString): base() {

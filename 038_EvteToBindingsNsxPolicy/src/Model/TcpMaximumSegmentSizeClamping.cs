@@ -248,7 +248,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// This class holds a JSON string and returns it unchanged. None of the typed members reflect
     /// its content.
     /// </summary>
-    public class TcpMaximumSegmentSizeClampingJsonWrapper : TcpMaximumSegmentSizeClamping, IJsonWrapper {
+    public class TcpMaximumSegmentSizeClampingJsonWrapper : TcpMaximumSegmentSizeClamping, IJsonWrapper, IEquatable<TcpMaximumSegmentSizeClamping> {
         private readonly string _jsonString;
 
         /// <summary>

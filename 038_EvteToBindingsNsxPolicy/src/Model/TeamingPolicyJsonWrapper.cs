@@ -12,7 +12,7 @@ using math = System.Math;
 /// Holds a raw JSON string in place of field values; ToJson, GetJson, Equals and GetHashCode all
 /// work from that string alone.
 /// </summary>
-public class TeamingPolicyJsonWrapper : TeamingPolicy, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+public class TeamingPolicyJsonWrapper : TeamingPolicy, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<TeamingPolicy> {
 
 private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ using math = System.Math;
 /// <summary>
 /// Tep group config
 /// </summary>
-public class TepGroupConfigJsonWrapper : TepGroupConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+public class TepGroupConfigJsonWrapper : TepGroupConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<TepGroupConfig> {
 
 private readonly string _jsonString;
 public TepGroupConfigJsonWrapper(string jsonString){

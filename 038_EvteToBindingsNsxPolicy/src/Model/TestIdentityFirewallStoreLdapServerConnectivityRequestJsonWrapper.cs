@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper object to store Json string of LDAP server connectivity request object for unified appliance.
     /// </summary>
-    public class TestIdentityFirewallStoreLdapServerConnectivityRequestJsonWrapper : TestIdentityFirewallStoreLdapServerConnectivityRequest, IJsonWrapper
+    public class TestIdentityFirewallStoreLdapServerConnectivityRequestJsonWrapper : TestIdentityFirewallStoreLdapServerConnectivityRequest, IJsonWrapper, IEquatable<TestIdentityFirewallStoreLdapServerConnectivityRequest>
     {
 
         // Storage for the json string

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper object to store Json string of Third Party IPAM Info object 
     /// </summary>
-    public class ThirdPartyIPAMInfoJsonWrapper : ThirdPartyIPAMInfo, IJsonWrapper
+    public class ThirdPartyIPAMInfoJsonWrapper : ThirdPartyIPAMInfo, IJsonWrapper, IEquatable<ThirdPartyIPAMInfo>
     {
 
         // Storage for the json string

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper object to store Json string of Third Party DNS Sync status object 
     /// </summary>
-    public class ThirdPartySyncStatusForDnsJsonWrapper : ThirdPartySyncStatusForDns, IJsonWrapper
+    public class ThirdPartySyncStatusForDnsJsonWrapper : ThirdPartySyncStatusForDns, IJsonWrapper, IEquatable<ThirdPartySyncStatusForDns>
     {
 
         // Storage for the json string

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a Tier0DeploymentMap built from raw JSON, so the text passes through
     /// serialization unchanged instead of being rebuilt from properties.
     /// </summary>
-    public class Tier0DeploymentMapJsonWrapper : Tier0DeploymentMap, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class Tier0DeploymentMapJsonWrapper : Tier0DeploymentMap, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Tier0DeploymentMap>
     {
         
         private readonly string _jsonString;

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries a list result as raw JSON text; ToJson returns it exactly as given.
     /// </summary>
-    public class Tier0DeploymentMapListResultJsonWrapper : Tier0DeploymentMapListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class Tier0DeploymentMapListResultJsonWrapper : Tier0DeploymentMapListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Tier0DeploymentMapListResult>
     {
         
         private readonly string _jsonString;

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// Holds a raw JSON text of a gateway state so it can be passed on unchanged; the typed
 	/// properties hidden here throw, and only the JSON text is meaningful.
 	/// </summary>
-	public class Tier0GatewayStateJsonWrapper : Tier0GatewayState, IJsonWrapper
+	public class Tier0GatewayStateJsonWrapper : Tier0GatewayState, IJsonWrapper, IEquatable<Tier0GatewayState>
 	{
 		private readonly string _jsonString;
 

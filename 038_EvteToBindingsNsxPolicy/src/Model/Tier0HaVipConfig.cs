@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// Holds a raw JSON text of a VIP config so it can be passed on unchanged; the hidden typed
 	/// properties throw if reached through the wrapper type.
 	/// </summary>
-	public class Tier0HaVipConfigJsonWrapper : Tier0HaVipConfig, IJsonWrapper
+	public class Tier0HaVipConfigJsonWrapper : Tier0HaVipConfig, IJsonWrapper, IEquatable<Tier0HaVipConfig>
 	{
 		private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Holds raw JSON text for a Tier0InterfaceGroup in place of parsed fields.
     /// </summary>
-    public class Tier0InterfaceGroupJsonWrapper : Tier0InterfaceGroup, IJsonWrapper {
+    public class Tier0InterfaceGroupJsonWrapper : Tier0InterfaceGroup, IJsonWrapper, IEquatable<Tier0InterfaceGroup> {
 
         #region Fields
 

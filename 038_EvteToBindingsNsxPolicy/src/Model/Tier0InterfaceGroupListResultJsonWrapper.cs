@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Holds raw JSON text for a Tier0InterfaceGroupListResult in place of parsed fields.
     /// </summary>
-    public class Tier0InterfaceGroupListResultJsonWrapper : Tier0InterfaceGroupListResult, IJsonWrapper {
+    public class Tier0InterfaceGroupListResultJsonWrapper : Tier0InterfaceGroupListResult, IJsonWrapper, IEquatable<Tier0InterfaceGroupListResult> {
 
         #region Fields
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of typed fields. ToJson returns the text unchanged, so
     /// the flags and properties of the base class are never consulted.
     /// </summary>
-    public class Tier0InterfaceJsonWrapper : Tier0Interface, IJsonWrapper
+    public class Tier0InterfaceJsonWrapper : Tier0Interface, IJsonWrapper, IEquatable<Tier0Interface>
     {
         /// <summary>
         /// Held exactly as given, including null, which the constructor does not reject.

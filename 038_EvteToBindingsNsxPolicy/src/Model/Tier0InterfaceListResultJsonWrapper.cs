@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <para>Refer to the com.evteto.nsx_policy.model.tier0_interface_list_result documentation for object details</para>
     /// </summary>
     // <exclude-from-codecoverage/>
-    public class Tier0InterfaceListResultJsonWrapper : Tier0InterfaceListResult, IJsonWrapper
+    public class Tier0InterfaceListResultJsonWrapper : Tier0InterfaceListResult, IJsonWrapper, IEquatable<Tier0InterfaceListResult>
     {
         /// <summary>
         /// The raw JSON kept verbatim; every output and comparison of this wrapper goes through it

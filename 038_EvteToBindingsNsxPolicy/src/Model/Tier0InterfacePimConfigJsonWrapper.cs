@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <para>Refer to the com.evteto.nsx_policy.model.tier0_interface_pim_config documentation for object details</para>
     /// </summary>
     // <exclude-from-codecoverage/>
-    public class Tier0InterfacePimConfigJsonWrapper : Tier0InterfacePimConfig, IJsonWrapper
+    public class Tier0InterfacePimConfigJsonWrapper : Tier0InterfacePimConfig, IJsonWrapper, IEquatable<Tier0InterfacePimConfig>
     {
         /// <summary>
         /// The raw JSON kept verbatim; output and equality use it instead of the inherited fields.

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <para>Refer to the com.evteto.nsx_policy.model.tier0_list_result documentation for object details</para>
     /// </summary>
     // <exclude-from-codecoverage/>
-    public class Tier0ListResultJsonWrapper : Tier0ListResult, IJsonWrapper
+    public class Tier0ListResultJsonWrapper : Tier0ListResult, IJsonWrapper, IEquatable<Tier0ListResult>
     {
         /// <summary>
         /// The raw JSON kept verbatim; output and equality use it instead of the inherited list.

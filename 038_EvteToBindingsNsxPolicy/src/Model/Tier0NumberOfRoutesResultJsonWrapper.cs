@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Number of routes details for Tier0.
     /// </summary>
     /// 
-    public class Tier0NumberOfRoutesResultJsonWrapper : Tier0NumberOfRoutesResult, IJsonWrapper
+    public class Tier0NumberOfRoutesResultJsonWrapper : Tier0NumberOfRoutesResult, IJsonWrapper, IEquatable<Tier0NumberOfRoutesResult>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Route map associates a list of routing community lists with entries to include or exclude them. All the lists are insert only lists and don&#39;t support delete.
     /// </summary>
     /// 
-    public class Tier0RouteMapJsonWrapper : Tier0RouteMap, IJsonWrapper
+    public class Tier0RouteMapJsonWrapper : Tier0RouteMap, IJsonWrapper, IEquatable<Tier0RouteMap>
     {
         private readonly string _jsonString;
         public Tier0RouteMapJsonWrapper(string jsonString)

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Object for custom deserialization for discriminator.
     /// </summary>
-    public class Tier0RouteMapListResultJsonWrapper : Tier0RouteMapListResult, IJsonWrapper
+    public class Tier0RouteMapListResultJsonWrapper : Tier0RouteMapListResult, IJsonWrapper, IEquatable<Tier0RouteMapListResult>
     {
         /// <summary>
         /// Holds the raw payload as received; every serialization and comparison on this wrapper

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Object for custom deserialization for discriminator.
     /// </summary>
-    public class Tier0RouteRedistributionConfigJsonWrapper : Tier0RouteRedistributionConfig, IJsonWrapper
+    public class Tier0RouteRedistributionConfigJsonWrapper : Tier0RouteRedistributionConfig, IJsonWrapper, IEquatable<Tier0RouteRedistributionConfig>
     {
         /// <summary>
         /// Holds the raw payload; ToJson, Equals and GetHashCode use only this string.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This wrapper object wraps the json-string of Tier0RouteRedistributionRule. This object can be used in places where microservice doesn&#39;t bother about the properties and it can treat this wrapper object as just a string in place of Tier0RouteRedistributionRule. Also this wrapper object has non of the properties of original object. So, do not treat this object as Tier0RouteRedistributionRule object.
     /// </summary>
-    public class Tier0RouteRedistributionRuleJsonWrapper : Tier0RouteRedistributionRule, IJsonWrapper
+    public class Tier0RouteRedistributionRuleJsonWrapper : Tier0RouteRedistributionRule, IJsonWrapper, IEquatable<Tier0RouteRedistributionRule>
     {   
         /// <summary>
         /// Holds the raw JSON exactly as given; it is never parsed, so malformed text is only

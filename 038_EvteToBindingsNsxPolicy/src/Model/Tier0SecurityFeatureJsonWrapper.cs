@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This wrapper object wraps the json-string of Tier0SecurityFeature. This object can be used in places where microservice doesn&#39;t bother about the properties and it can treat this wrapper object as just a string in place of Tier0SecurityFeature. Also this wrapper object has non of the properties of original object. So, do not treat this object as Tier0SecurityFeature object.
     /// </summary>
-    public class Tier0SecurityFeatureJsonWrapper : Tier0SecurityFeature, IJsonWrapper
+    public class Tier0SecurityFeatureJsonWrapper : Tier0SecurityFeature, IJsonWrapper, IEquatable<Tier0SecurityFeature>
     {   
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This wrapper object wraps the json-string of Tier0SecurityFeatures. This object can be used in places where microservice doesn&#39;t bother about the properties and it can treat this wrapper object as just a string in place of Tier0SecurityFeatures. Also this wrapper object has non of the properties of original object. So, do not treat this object as Tier0SecurityFeatures object.
     /// </summary>
-    public class Tier0SecurityFeaturesJsonWrapper : Tier0SecurityFeatures, IJsonWrapper
+    public class Tier0SecurityFeaturesJsonWrapper : Tier0SecurityFeatures, IJsonWrapper, IEquatable<Tier0SecurityFeatures>
     {   
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A helper class to wrap a Json string to a c# object.
     /// </summary>
-    public class Tier0StatefulServicesConfigJsonWrapper : Tier0StatefulServicesConfig, IJsonWrapper
+    public class Tier0StatefulServicesConfigJsonWrapper : Tier0StatefulServicesConfig, IJsonWrapper, IEquatable<Tier0StatefulServicesConfig>
     {
         /// <summary>
         /// This exact text is what ToJson, GetJson, Equals and GetHashCode use. The base-class

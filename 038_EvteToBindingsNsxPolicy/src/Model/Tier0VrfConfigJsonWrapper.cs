@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of field values. Serialization and equality use that text, and
     /// the typed properties throw.
     /// </summary>
-    public class Tier0VrfConfigJsonWrapper : Tier0VrfConfig, IJsonWrapper
+    public class Tier0VrfConfigJsonWrapper : Tier0VrfConfig, IJsonWrapper, IEquatable<Tier0VrfConfig>
     {
         private readonly string _jsonString;
 

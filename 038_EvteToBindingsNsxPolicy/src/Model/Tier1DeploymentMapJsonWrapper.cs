@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class to wrap Json string for use in Tier1DeploymentMap.
     /// </summary>
-    public class Tier1DeploymentMapJsonWrapper : Tier1DeploymentMap, IJsonWrapper
+    public class Tier1DeploymentMapJsonWrapper : Tier1DeploymentMap, IJsonWrapper, IEquatable<Tier1DeploymentMap>
     {
         /// <summary>
         /// Json string.

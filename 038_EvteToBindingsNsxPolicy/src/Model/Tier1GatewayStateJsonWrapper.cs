@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// as is by ToJson and GetJson, and the typed properties are hidden so that nothing reads
     /// half-filled fields.
     /// </summary>
-    public class Tier1GatewayStateJsonWrapper : Tier1GatewayState, IJsonWrapper
+    public class Tier1GatewayStateJsonWrapper : Tier1GatewayState, IJsonWrapper, IEquatable<Tier1GatewayState>
     {
         private readonly string _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Tier1Interface that carries a raw JSON string in place of populated fields; all JSON,
     /// equality and hashing work on that text.
     /// </summary>
-    public class Tier1InterfaceJsonWrapper : Tier1Interface, IJsonWrapper
+    public class Tier1InterfaceJsonWrapper : Tier1Interface, IJsonWrapper, IEquatable<Tier1Interface>
     {
         private readonly string _jsonString;
 

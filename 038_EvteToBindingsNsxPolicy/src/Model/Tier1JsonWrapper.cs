@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class to wrap Json string for use in Tier1.
     /// </summary>
-    public class Tier1JsonWrapper : Tier1, IJsonWrapper
+    public class Tier1JsonWrapper : Tier1, IJsonWrapper, IEquatable<Tier1>
     {
         /// <summary>
         /// Json string.

@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This wraps a raw JSON string in place of a parsed object, and ToJson returns that string
     /// unchanged.
     /// </summary>
-    public class Tier1ListResultJsonWrapper : Tier1ListResult, IJsonWrapper
+    public class Tier1ListResultJsonWrapper : Tier1ListResult, IJsonWrapper, IEquatable<Tier1ListResult>
     {
         private readonly string _jsonString;
 

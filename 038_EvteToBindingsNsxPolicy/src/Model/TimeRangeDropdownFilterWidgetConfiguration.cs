@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This holds raw JSON in place of parsed fields. The class attribute selects a subtype by
     /// "resource_type" only when JSON is read, not when this wrapper is constructed.
     /// </summary>
-    public class TimeRangeDropdownFilterWidgetConfigurationJsonWrapper : TimeRangeDropdownFilterWidgetConfiguration, IJsonWrapper
+    public class TimeRangeDropdownFilterWidgetConfigurationJsonWrapper : TimeRangeDropdownFilterWidgetConfiguration, IJsonWrapper, IEquatable<TimeRangeDropdownFilterWidgetConfiguration>
     {
         private readonly string _jsonString;
 

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a TimeRangeFilterInfo whose content is carried as raw JSON text; the typed
     /// properties are not backed by that text.
     /// </summary>
-    public class TimeRangeFilterInfoJsonWrapper : TimeRangeFilterInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class TimeRangeFilterInfoJsonWrapper : TimeRangeFilterInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<TimeRangeFilterInfo>
     {
         private readonly string _jsonString;
 

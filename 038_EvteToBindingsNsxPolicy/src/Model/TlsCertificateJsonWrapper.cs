@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a TlsCertificate whose content is carried as raw JSON text; the typed members
     /// are not backed by that text.
     /// </summary>
-    public class TlsCertificateJsonWrapper : TlsCertificate, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class TlsCertificateJsonWrapper : TlsCertificate, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<TlsCertificate>
     {
         private readonly string _jsonString;
 

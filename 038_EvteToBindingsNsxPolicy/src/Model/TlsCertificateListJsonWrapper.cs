@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text and returns it unchanged from ToJson, so a list can be sent without
     /// building typed objects.
     /// </summary>
-    public class TlsCertificateListJsonWrapper : TlsCertificateList, IJsonWrapper
+    public class TlsCertificateListJsonWrapper : TlsCertificateList, IJsonWrapper, IEquatable<TlsCertificateList>
     {
         private readonly string _jsonString;
 

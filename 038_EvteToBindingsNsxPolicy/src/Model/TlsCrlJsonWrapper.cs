@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds raw JSON text for a CRL and returns it unchanged; the typed properties are not used.
     /// </summary>
-    public class TlsCrlJsonWrapper : TlsCrl, IJsonWrapper
+    public class TlsCrlJsonWrapper : TlsCrl, IJsonWrapper, IEquatable<TlsCrl>
     {
         private readonly string _jsonString;
 

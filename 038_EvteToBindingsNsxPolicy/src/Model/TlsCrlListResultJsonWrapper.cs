@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Paged collection of TLS Certificate Revocation Lists.
     /// </summary>
-    public class TlsCrlListResultJsonWrapper : TlsCrlListResult, IJsonWrapper
+    public class TlsCrlListResultJsonWrapper : TlsCrlListResult, IJsonWrapper, IEquatable<TlsCrlListResult>
     {
         /// <summary>
         /// The exact JSON text given to the constructor; it is returned unchanged by ToJson and

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Certificate Signing Request
     /// </summary>
-    public class TlsCsrJsonWrapper : TlsCsr, IJsonWrapper
+    public class TlsCsrJsonWrapper : TlsCsr, IJsonWrapper, IEquatable<TlsCsr>
     {
         /// <summary>
         /// The exact JSON text given to the constructor, returned unchanged by ToJson and GetJson.

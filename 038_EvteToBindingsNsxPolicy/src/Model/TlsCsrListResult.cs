@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Result containing CSRs
     /// </summary>
-    public class TlsCsrListResultJsonWrapper : TlsCsrListResult,  IJsonWrapper
+    public class TlsCsrListResultJsonWrapper : TlsCsrListResult,  IJsonWrapper, IEquatable<TlsCsrListResult>
     {
         private readonly String _jsonString;
         /// <summary>

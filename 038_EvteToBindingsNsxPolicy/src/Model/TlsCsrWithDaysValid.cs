@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// CSR with number of days CSR validity
     /// </summary>
-    public class TlsCsrWithDaysValidJsonWrapper : TlsCsrWithDaysValid,  IJsonWrapper
+    public class TlsCsrWithDaysValidJsonWrapper : TlsCsrWithDaysValid,  IJsonWrapper, IEquatable<TlsCsrWithDaysValid>
     {
         private readonly String _jsonString;
         /// <summary>

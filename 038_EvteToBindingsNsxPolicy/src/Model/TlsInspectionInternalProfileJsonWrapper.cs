@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// All the methods of OpenApi.Model.JsonWrapper are available // 
     /// even though the corresponding properties of TlsInspectionInternalProfile are disabled.
     /// </summary>
-    public class TlsInspectionInternalProfileJsonWrapper : TlsInspectionInternalProfile, IJsonWrapper
+    public class TlsInspectionInternalProfileJsonWrapper : TlsInspectionInternalProfile, IJsonWrapper, IEquatable<TlsInspectionInternalProfile>
     {
         /// <summary>
         /// The wrapped text is kept exactly as given and is never parsed, so it may hold fields or

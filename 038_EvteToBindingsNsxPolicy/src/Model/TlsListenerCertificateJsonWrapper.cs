@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// All the methods of OpenApi.Model.JsonWrapper are available // 
     /// even though the corresponding properties of TlsListenerCertificate are disabled.
     /// </summary>
-    public class TlsListenerCertificateJsonWrapper : TlsListenerCertificate, IJsonWrapper
+    public class TlsListenerCertificateJsonWrapper : TlsListenerCertificate, IJsonWrapper, IEquatable<TlsListenerCertificate>
     {
         /// <summary>
         /// This wrapper carries raw JSON in place of a TlsListenerCertificate and reads none of its

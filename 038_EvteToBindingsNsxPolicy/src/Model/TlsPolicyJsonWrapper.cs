@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// All the methods of OpenApi.Model.JsonWrapper are available // 
     /// even though the corresponding properties of TlsPolicy are disabled.
     /// </summary>
-    public class TlsPolicyJsonWrapper : TlsPolicy, IJsonWrapper
+    public class TlsPolicyJsonWrapper : TlsPolicy, IJsonWrapper, IEquatable<TlsPolicy>
     {
         /// <summary>
         /// This wrapper holds raw JSON for a TlsPolicy; the base Policy fields are not filled in.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Paginated List of TlsPolicy
     /// </summary>
-    public class TlsPolicyListResultJsonWrapper : TlsPolicyListResult, IJsonWrapper {
+    public class TlsPolicyListResultJsonWrapper : TlsPolicyListResult, IJsonWrapper, IEquatable<TlsPolicyListResult> {
         /// <summary>
         /// The raw JSON text is kept exactly as supplied and is returned unchanged by ToJson and
         /// GetJson.

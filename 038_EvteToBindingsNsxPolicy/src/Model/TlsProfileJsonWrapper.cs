@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Abstract TLS profile entity. Identical TLS profiles will be single-instanced and reused across all TlsProxies that reference it.
     /// </summary>
-    public class TlsProfileJsonWrapper : TlsProfile, IJsonWrapper {
+    public class TlsProfileJsonWrapper : TlsProfile, IJsonWrapper, IEquatable<TlsProfile> {
         /// <summary>
         /// The JSON text is stored verbatim and never parsed; ToJson and GetJson return it as is.
         /// </summary>

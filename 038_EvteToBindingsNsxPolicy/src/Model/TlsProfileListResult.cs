@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text in place of parsed fields; ToJson returns the text unchanged and the
     /// typed properties are not used.
     /// </summary>
-    public class TlsProfileListResultJsonWrapper : TlsProfileListResult, IJsonWrapper
+    public class TlsProfileListResultJsonWrapper : TlsProfileListResult, IJsonWrapper, IEquatable<TlsProfileListResult>
     {
         private readonly string _jsonString;
 

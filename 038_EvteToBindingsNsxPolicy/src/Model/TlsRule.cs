@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Raw JSON text standing in for a TlsRule, as used where the body is already serialized.
     /// </summary>
-    public class TlsRuleJsonWrapper : TlsRule, IJsonWrapper
+    public class TlsRuleJsonWrapper : TlsRule, IJsonWrapper, IEquatable<TlsRule>
     {
         private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     ///  when the response is received the string is de-serialized and returned. it allows the user to work
     ///  with the payload using native SDK's Model classes and convert it to a JSON string to  proceed.
     /// </summary>
-    public class TlsRuleListResultJsonWrapper : TlsRuleListResult, IJsonWrapper {
+    public class TlsRuleListResultJsonWrapper : TlsRuleListResult, IJsonWrapper, IEquatable<TlsRuleListResult> {
         /// <summary>
         /// Holds the caller's JSON exactly as given; it is never parsed or rewritten, so ToJson,
         /// GetJson, Equals and GetHashCode all depend on it.

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of a populated TlsTrustData. Every data property throws,
     /// so the model can only be used through ToJson or GetJson.
     /// </summary>
-    public class TlsTrustDataJsonWrapper : TlsTrustData, IJsonWrapper
+    public class TlsTrustDataJsonWrapper : TlsTrustData, IJsonWrapper, IEquatable<TlsTrustData>
     {
         private readonly string _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of a populated TnHyperbusStatus. Its data properties throw,
     /// so only ToJson and GetJson give usable output.
     /// </summary>
-    public class TnHyperbusStatusJsonWrapper : TnHyperbusStatus, IJsonWrapper
+    public class TnHyperbusStatusJsonWrapper : TnHyperbusStatus, IJsonWrapper, IEquatable<TnHyperbusStatus>
     {
         private readonly string _jsonString;
 

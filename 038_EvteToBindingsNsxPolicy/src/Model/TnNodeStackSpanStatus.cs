@@ -429,7 +429,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /**
      * Information of node which can be consumed by user.
      */
-    public class TnNodeStackSpanStatusJsonWrapper : TnNodeStackSpanStatus, IJsonWrapper {
+    public class TnNodeStackSpanStatusJsonWrapper : TnNodeStackSpanStatus, IJsonWrapper, IEquatable<TnNodeStackSpanStatus> {
         /// <summary>
         /// This holds the raw JSON verbatim. It is returned unchanged by ToJson and GetJson.
         /// </summary>

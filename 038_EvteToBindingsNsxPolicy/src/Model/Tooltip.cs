@@ -263,7 +263,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /**
      * Tooltip provides additional information about section. It could be used to provide additional information about topic which could help a user.
      */
-    public class TooltipJsonWrapper : Tooltip, IJsonWrapper {
+    public class TooltipJsonWrapper : Tooltip, IJsonWrapper, IEquatable<Tooltip> {
         private readonly string _jsonString;
         /// <summary>
         /// The JSON string is stored unparsed. None of the base fields are set from it.

@@ -296,7 +296,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A JSON wrapper class to avoid deserializing and instantiating the object. This is more for performance reasons.
     /// </summary>
-    public class TraceActionArgumentJsonWrapper : TraceActionArgument, IJsonWrapper
+    public class TraceActionArgumentJsonWrapper : TraceActionArgument, IJsonWrapper, IEquatable<TraceActionArgument>
     {
         private readonly string _jsonString;
 

@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A JSON wrapper class to avoid deserializing and instantiating the object. This is more for performance reasons.
     /// </summary>
-    public class TraceActionConfigJsonWrapper : TraceActionConfig, IJsonWrapper
+    public class TraceActionConfigJsonWrapper : TraceActionConfig, IJsonWrapper, IEquatable<TraceActionConfig>
     {
         private readonly string _jsonString;
 

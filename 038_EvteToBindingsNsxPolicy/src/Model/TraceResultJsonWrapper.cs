@@ -30,7 +30,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
   /// <summary>
   /// A Json wrapper to contain a serialized jsonString in a Json Object 
   /// </summary>
- public class TraceResultJsonWrapper : TraceResult, IJsonWrapper {
+ public class TraceResultJsonWrapper : TraceResult, IJsonWrapper, IEquatable<TraceResult> {
 
 private readonly string _jsonString;
 

@@ -494,7 +494,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A Json construct to carry around json strings
     /// </summary>
-    public class TraceflowJsonWrapper : Traceflow, IJsonWrapper
+    public class TraceflowJsonWrapper : Traceflow, IJsonWrapper, IEquatable<Traceflow>
     {
         /// <summary>
         /// The JSON text as given. It is never parsed, so nothing checks that it is valid JSON.

@@ -440,7 +440,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text and sends it unchanged, without going through the typed fields or their
     /// flags.
     /// </summary>
-    public class TraceflowConfigJsonWrapper : TraceflowConfig, IJsonWrapper
+    public class TraceflowConfigJsonWrapper : TraceflowConfig, IJsonWrapper, IEquatable<TraceflowConfig>
     {
         private readonly string _jsonString;
 

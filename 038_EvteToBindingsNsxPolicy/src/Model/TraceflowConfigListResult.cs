@@ -242,7 +242,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON page and returns it unchanged from ToJson, skipping the Results flag and
     /// the typed list.
     /// </summary>
-    public class TraceflowConfigListResultJsonWrapper : TraceflowConfigListResult, IJsonWrapper
+    public class TraceflowConfigListResultJsonWrapper : TraceflowConfigListResult, IJsonWrapper, IEquatable<TraceflowConfigListResult>
     {
         private readonly string _jsonString;
 

@@ -5,7 +5,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A wrapper object to match with a json string. Wraps the json string into &lt;see cref&#x3D;&quot;TraceflowObservationCounters&quot;/&gt; model class. Users can set/get json string with this wrapper object. Internally, the json string 
     /// </summary>
-    public class TraceflowObservationCountersJsonWrapper : TraceflowObservationCounters, IJsonWrapper
+    public class TraceflowObservationCountersJsonWrapper : TraceflowObservationCounters, IJsonWrapper, System.IEquatable<TraceflowObservationCounters>
     {
         /// <summary>
         /// Holds the raw JSON text. Equality, hashing, ToJson and GetJson use only this field.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a TraceflowObservationDelivered when raw JSON must pass through unchanged;
     /// ToJson returns the text exactly as given.
     /// </summary>
-    public class TraceflowObservationDeliveredJsonWrapper : TraceflowObservationDelivered, IJsonWrapper
+    public class TraceflowObservationDeliveredJsonWrapper : TraceflowObservationDelivered, IJsonWrapper, IEquatable<TraceflowObservationDelivered>
     {
         private readonly string _jsonString;
         public TraceflowObservationDeliveredJsonWrapper(string jsonString) : base()

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// THE ONLY PROPERTY THAT CARRIES MEANING IS THE JSON STRING 
     /// ALL OTHER PROPERTIES ARE THROWING NotSupportedException EXCEPTION
     /// </summary>
-    public class TraceflowObservationDroppedJsonWrapper : TraceflowObservationDropped, IJsonWrapper
+    public class TraceflowObservationDroppedJsonWrapper : TraceflowObservationDropped, IJsonWrapper, IEquatable<TraceflowObservationDropped>
     {
         /// <summary>
         /// The wrapped text is stored exactly as given. ToJson, GetJson, equality and hashing all

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// THE ONLY PROPERTY THAT CARRIES MEANING IS THE JSON STRING 
     /// ALL OTHER PROPERTIES ARE THROWING NotSupportedException EXCEPTION
     /// </summary>
-    public class TraceflowObservationDroppedLogicalJsonWrapper : TraceflowObservationDroppedLogical, IJsonWrapper
+    public class TraceflowObservationDroppedLogicalJsonWrapper : TraceflowObservationDroppedLogical, IJsonWrapper, IEquatable<TraceflowObservationDroppedLogical>
     {
         /// <summary>
         /// Holds the payload verbatim. It is the only state this wrapper uses.

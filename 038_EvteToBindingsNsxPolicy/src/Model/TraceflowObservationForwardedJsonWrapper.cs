@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Stands in for the model by carrying raw JSON text; its typed accessors all throw, and
     /// serialization and equality work on the text alone.
     /// </summary>
-    public class TraceflowObservationForwardedJsonWrapper : TraceflowObservationForwarded, IJsonWrapper {
+    public class TraceflowObservationForwardedJsonWrapper : TraceflowObservationForwarded, IJsonWrapper, IEquatable<TraceflowObservationForwarded> {
 
         private readonly String _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Wraps a raw JSON reply so it can be sent or compared unchanged; every typed property
         /// throws, so only ToJson, GetJson, Equals and GetHashCode are usable.
         /// </summary>
-        public class TraceflowObservationForwardedLogicalJsonWrapper : TraceflowObservationForwardedLogical, IJsonWrapper
+        public class TraceflowObservationForwardedLogicalJsonWrapper : TraceflowObservationForwardedLogical, IJsonWrapper, IEquatable<TraceflowObservationForwardedLogical>
         {
              /// <summary>
              /// Overrides the base enum property so that reading or writing it fails loudly instead

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
         /// Attributes for observation type ObservationIPSecVpn, which derives from TraceflowObservation
         /// </summary>
-        public class TraceflowObservationIpsecVpnJsonWrapper : TraceflowObservationIpsecVpn, IJsonWrapper
+        public class TraceflowObservationIpsecVpnJsonWrapper : TraceflowObservationIpsecVpn, IJsonWrapper, IEquatable<TraceflowObservationIpsecVpn>
         {
             /// <summary>
             /// Holds the raw reply; every typed property on this wrapper throws.

@@ -5,7 +5,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A wrapper object to match with a json string. Wraps the json string into &lt;see cref&#x3D;&quot;TraceflowObservation&quot;/&gt; model class. Users can set/get json string with this wrapper object. Internally, the json string 
     /// </summary>
-    public class TraceflowObservationJsonWrapper : TraceflowObservation, IJsonWrapper
+    public class TraceflowObservationJsonWrapper : TraceflowObservation, IJsonWrapper, System.IEquatable<TraceflowObservation>
     {
         /// <summary>
         /// Holds the JSON text exactly as it was passed in. Equality, hashing and both JSON

@@ -180,7 +180,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// A wrapper class to represent the Json String as original type
     /// It does not contain any properties, since only json string is used for serialization and deserialization.
     /// </summary>
-       public class TraceflowObservationListResultJsonWrapper : TraceflowObservationListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+       public class TraceflowObservationListResultJsonWrapper : TraceflowObservationListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<TraceflowObservationListResult> {
     
     /// <summary>
     /// The json string wrapped by this instance.

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of parsed fields. Typed members throw, and equality,
     /// hashing and ToJson all work on the stored text.
     /// </summary>
-    public class TraceflowObservationReceivedLogicalJsonWrapper :  TraceflowObservationReceivedLogical, IJsonWrapper
+    public class TraceflowObservationReceivedLogicalJsonWrapper :  TraceflowObservationReceivedLogical, IJsonWrapper, IEquatable<TraceflowObservationReceivedLogical>
     {
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// of a particular base type are treated the same as the base type. This class is used to wrap the json representing
     /// the derived object of base type TraceflowObservationRelayedLogical so that it can be treated as TraceflowObservationRelayedLogical internally.
     /// </summary>
-    public class TraceflowObservationRelayedLogicalJsonWrapper : TraceflowObservationRelayedLogical, IJsonWrapper
+    public class TraceflowObservationRelayedLogicalJsonWrapper : TraceflowObservationRelayedLogical, IJsonWrapper, IEquatable<TraceflowObservationRelayedLogical>
     {
         /// <summary>
         /// This holds the raw JSON exactly as it was given. ToJson, GetJson, Equals and GetHashCode

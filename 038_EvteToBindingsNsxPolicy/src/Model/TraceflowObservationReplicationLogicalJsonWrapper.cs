@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// of a particular base type are treated the same as the base type. This class is used to wrap the json representing
     /// the derived object of base type TraceflowObservationReplicationLogical so that it can be treated as TraceflowObservationReplicationLogical internally.
     /// </summary>
-    public class TraceflowObservationReplicationLogicalJsonWrapper : TraceflowObservationReplicationLogical, IJsonWrapper
+    public class TraceflowObservationReplicationLogicalJsonWrapper : TraceflowObservationReplicationLogical, IJsonWrapper, IEquatable<TraceflowObservationReplicationLogical>
     {
         /// <summary>
         /// This is the raw JSON exactly as supplied. Identity, hashing and serialization all depend

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper for TraceflowRequestParameter.
     /// </summary>
-    public class TraceflowRequestParameterJsonWrapper : TraceflowRequestParameter, IJsonWrapper
+    public class TraceflowRequestParameterJsonWrapper : TraceflowRequestParameter, IJsonWrapper, IEquatable<TraceflowRequestParameter>
     {
         /// <summary>
         /// Kept exactly as passed in; ToJson, GetJson and the hash all return or use this text

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper for TraceflowVlanExtensionBasicInfo.
     /// </summary>
-    public class TraceflowVlanExtensionBasicInfoJsonWrapper : TraceflowVlanExtensionBasicInfo, IJsonWrapper
+    public class TraceflowVlanExtensionBasicInfoJsonWrapper : TraceflowVlanExtensionBasicInfo, IJsonWrapper, IEquatable<TraceflowVlanExtensionBasicInfo>
     {
         /// <summary>
         /// Kept as passed in; all JSON output, equality and hashing use this text.

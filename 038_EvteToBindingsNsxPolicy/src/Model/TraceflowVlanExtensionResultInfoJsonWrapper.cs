@@ -30,7 +30,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
   /// <summary>
   /// A Json wrapper to contain a serialized jsonString in a Json Object 
   /// </summary>
- public class TraceflowVlanExtensionResultInfoJsonWrapper : TraceflowVlanExtensionResultInfo, IJsonWrapper {
+ public class TraceflowVlanExtensionResultInfoJsonWrapper : TraceflowVlanExtensionResultInfo, IJsonWrapper, IEquatable<TraceflowVlanExtensionResultInfo> {
 
 /// <summary>
 /// Holds the JSON text exactly as given, and every method of the wrapper reads this field instead

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a TrafficRateLimits whose JSON text is held as is; the typed properties are
     /// hidden and throw, so only the stored text is ever read or compared.
     /// </summary>
-    public class TrafficRateLimitsJsonWrapper : TrafficRateLimits, Binding.OpenApi.Model.IJsonWrapper
+    public class TrafficRateLimitsJsonWrapper : TrafficRateLimits, Binding.OpenApi.Model.IJsonWrapper, IEquatable<TrafficRateLimits>
     {
         private readonly string _jsonString;
 

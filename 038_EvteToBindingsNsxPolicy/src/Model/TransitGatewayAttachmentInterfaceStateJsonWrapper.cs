@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// TransitGatewayAttachmentInterfaceStateJsonWrapper
     /// </summary>
-    public class TransitGatewayAttachmentInterfaceStateJsonWrapper : TransitGatewayAttachmentInterfaceState, IJsonWrapper {
+    public class TransitGatewayAttachmentInterfaceStateJsonWrapper : TransitGatewayAttachmentInterfaceState, IJsonWrapper, IEquatable<TransitGatewayAttachmentInterfaceState> {
         /// <summary>
         /// Representation of profile in Json string format
         /// </summary>

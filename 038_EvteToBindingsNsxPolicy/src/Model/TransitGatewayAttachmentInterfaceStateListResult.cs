@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text in place of a parsed model. ToJson returns the text unchanged, and the
     /// typed members throw.
     /// </summary>
-    public class TransitGatewayAttachmentInterfaceStateListResultJsonWrapper : TransitGatewayAttachmentInterfaceStateListResult, IJsonWrapper
+    public class TransitGatewayAttachmentInterfaceStateListResultJsonWrapper : TransitGatewayAttachmentInterfaceStateListResult, IJsonWrapper, IEquatable<TransitGatewayAttachmentInterfaceStateListResult>
     {
         private readonly string _jsonString;
         public TransitGatewayAttachmentInterfaceStateListResultJsonWrapper(string jsonString) : base()

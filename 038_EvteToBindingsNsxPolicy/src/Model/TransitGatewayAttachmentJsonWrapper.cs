@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// TransitGatewayAttachmentJsonWrapper
     /// </summary>
-    public class TransitGatewayAttachmentJsonWrapper : TransitGatewayAttachment, IJsonWrapper {
+    public class TransitGatewayAttachmentJsonWrapper : TransitGatewayAttachment, IJsonWrapper, IEquatable<TransitGatewayAttachment> {
         /// <summary>
         /// Representation of profile in Json string format
         /// </summary>

@@ -191,7 +191,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds raw JSON text. ToJson returns it as-is, and the typed Results member throws.
     /// </summary>
-    public class TransitGatewayAttachmentListResultJsonWrapper : TransitGatewayAttachmentListResult, IJsonWrapper
+    public class TransitGatewayAttachmentListResultJsonWrapper : TransitGatewayAttachmentListResult, IJsonWrapper, IEquatable<TransitGatewayAttachmentListResult>
     {
         private readonly string _jsonString;
         public TransitGatewayAttachmentListResultJsonWrapper(string jsonString) : base()

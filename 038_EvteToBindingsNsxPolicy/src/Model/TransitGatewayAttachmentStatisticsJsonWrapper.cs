@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// by SDK consumer. It is only meant to be used by Api object for
     /// its internal serialization/deserialization.
     /// </summary>
-    public class TransitGatewayAttachmentStatisticsJsonWrapper : TransitGatewayAttachmentStatistics, IJsonWrapper
+    public class TransitGatewayAttachmentStatisticsJsonWrapper : TransitGatewayAttachmentStatistics, IJsonWrapper, IEquatable<TransitGatewayAttachmentStatistics>
     {
         /// <summary>
         /// Holds the raw JSON text exactly as given; ToJson, GetJson, Equals and GetHashCode all

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Same pattern as the base: holds raw JSON text, and every typed property throws.
     /// </summary>
-    public class TransitGatewayJsonWrapper : TransitGateway, Binding.OpenApi.Model.IJsonWrapper
+    public class TransitGatewayJsonWrapper : TransitGateway, Binding.OpenApi.Model.IJsonWrapper, IEquatable<TransitGateway>
     {
         private readonly string _jsonString;
 

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// by SDK consumer. It is only meant to be used by Api object for
     /// its internal serialization/deserialization.
     /// </summary>
-    public class TransitGatewayListResultJsonWrapper : TransitGatewayListResult, IJsonWrapper
+    public class TransitGatewayListResultJsonWrapper : TransitGatewayListResult, IJsonWrapper, IEquatable<TransitGatewayListResult>
     {
         /// <summary>
         /// Holds the raw JSON text unchanged; only ToJson, GetJson, Equals and GetHashCode use it.

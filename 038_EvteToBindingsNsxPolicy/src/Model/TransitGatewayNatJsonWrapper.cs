@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// by SDK consumer. It is only meant to be used by Api object for
     /// its internal serialization/deserialization.
     /// </summary>
-    public class TransitGatewayNatJsonWrapper : TransitGatewayNat, IJsonWrapper
+    public class TransitGatewayNatJsonWrapper : TransitGatewayNat, IJsonWrapper, IEquatable<TransitGatewayNat>
     {
         /// <summary>
         /// Raw NAT JSON, returned as is by ToJson and GetJson.

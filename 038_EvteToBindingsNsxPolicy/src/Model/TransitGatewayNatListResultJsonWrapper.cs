@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// TransitGatewayNatListResultJsonWrapper
     /// Data is unknown. Please present it as raw string.
     /// </summary>
-     public  class TransitGatewayNatListResultJsonWrapper : TransitGatewayNatListResult, IJsonWrapper
+     public  class TransitGatewayNatListResultJsonWrapper : TransitGatewayNatListResult, IJsonWrapper, IEquatable<TransitGatewayNatListResult>
      {
         /// <summary>
         /// Returned as given by ToJson and GetJson; it is never parsed or checked.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// TransitGatewayNatRuleJsonWrapper
     /// Data is unknown. Please present it as raw string.
     /// </summary>
-     public  class TransitGatewayNatRuleJsonWrapper : TransitGatewayNatRule, IJsonWrapper
+     public  class TransitGatewayNatRuleJsonWrapper : TransitGatewayNatRule, IJsonWrapper, IEquatable<TransitGatewayNatRule>
      {
         /// <summary>
         /// Held verbatim and returned by ToJson, so serialization never rebuilds it from

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a JSON string unchanged in place of a parsed result, so the text can be passed on or
     /// stored without a round trip through the model's properties.
     /// </summary>
-    public class TransitGatewayNatRuleListResultJsonWrapper : Nsx.Policy.Model.TransitGatewayNatRuleListResult, IJsonWrapper
+    public class TransitGatewayNatRuleListResultJsonWrapper : Nsx.Policy.Model.TransitGatewayNatRuleListResult, IJsonWrapper, IEquatable<Nsx.Policy.Model.TransitGatewayNatRuleListResult>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON for external port counters and answers ToJson with it verbatim. The counter
     /// properties are not populated from the string.
     /// </summary>
-    public class TransitGatewayPortExternalCountersJsonWrapper : Nsx.Policy.Model.TransitGatewayPortExternalCounters, IJsonWrapper
+    public class TransitGatewayPortExternalCountersJsonWrapper : Nsx.Policy.Model.TransitGatewayPortExternalCounters, IJsonWrapper, IEquatable<Nsx.Policy.Model.TransitGatewayPortExternalCounters>
     {
         private readonly string _jsonString;
 

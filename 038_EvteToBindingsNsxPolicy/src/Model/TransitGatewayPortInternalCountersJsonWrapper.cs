@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON for internal port counters and returns it verbatim from ToJson and GetJson.
     /// It is never parsed into the counter properties.
     /// </summary>
-    public class TransitGatewayPortInternalCountersJsonWrapper : Nsx.Policy.Model.TransitGatewayPortInternalCounters, IJsonWrapper
+    public class TransitGatewayPortInternalCountersJsonWrapper : Nsx.Policy.Model.TransitGatewayPortInternalCounters, IJsonWrapper, IEquatable<Nsx.Policy.Model.TransitGatewayPortInternalCounters>
     {
         private readonly string _jsonString;
 

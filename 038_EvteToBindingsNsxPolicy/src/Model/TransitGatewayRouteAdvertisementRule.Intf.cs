@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Convenient wrapper around JSON string object
     /// </summary>
-    public class TransitGatewayRouteAdvertisementRuleJsonWrapper : TransitGatewayRouteAdvertisementRule, IJsonWrapper {
+    public class TransitGatewayRouteAdvertisementRuleJsonWrapper : TransitGatewayRouteAdvertisementRule, IJsonWrapper, IEquatable<TransitGatewayRouteAdvertisementRule> {
         private readonly string _jsonString;
 
         /// <summary>

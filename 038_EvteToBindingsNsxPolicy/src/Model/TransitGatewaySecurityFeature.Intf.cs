@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Convenient wrapper around JSON string object
     /// </summary>
-    public class TransitGatewaySecurityFeatureJsonWrapper : TransitGatewaySecurityFeature, IJsonWrapper {
+    public class TransitGatewaySecurityFeatureJsonWrapper : TransitGatewaySecurityFeature, IJsonWrapper, IEquatable<TransitGatewaySecurityFeature> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -200,7 +200,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Convenient wrapper around JSON string object
     /// </summary>
-    public class TransitGatewaySecurityFeaturesJsonWrapper : TransitGatewaySecurityFeatures, IJsonWrapper {
+    public class TransitGatewaySecurityFeaturesJsonWrapper : TransitGatewaySecurityFeatures, IJsonWrapper, IEquatable<TransitGatewaySecurityFeatures> {
         private readonly string _jsonString;
 
         /// <summary>

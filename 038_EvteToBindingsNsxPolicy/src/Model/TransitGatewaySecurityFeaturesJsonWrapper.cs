@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Contains Security features
     /// </summary>
-    public class TransitGatewaySecurityFeaturesJsonWrapper : TransitGatewaySecurityFeatures, IJsonWrapper {
+    public class TransitGatewaySecurityFeaturesJsonWrapper : TransitGatewaySecurityFeatures, IJsonWrapper, IEquatable<TransitGatewaySecurityFeatures> {
         /// <summary>
         /// The JSON text is kept exactly as given. It is never parsed, so malformed text is only
         /// noticed by whoever reads it later.

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Realized state of the Transit Gateway
     /// </summary>
-    public class TransitGatewayStateJsonWrapper : TransitGatewayState, IJsonWrapper {
+    public class TransitGatewayStateJsonWrapper : TransitGatewayState, IJsonWrapper, IEquatable<TransitGatewayState> {
         /// <summary>
         /// The raw JSON text is held unchanged. ToJson, GetJson, Equals and GetHashCode all work
         /// from it alone.

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Per Node Status
     /// </summary>
-    public class TransitGatewayStateNodeStatusJsonWrapper : TransitGatewayStateNodeStatus, IJsonWrapper {
+    public class TransitGatewayStateNodeStatusJsonWrapper : TransitGatewayStateNodeStatus, IJsonWrapper, IEquatable<TransitGatewayStateNodeStatus> {
         /// <summary>
         /// The raw node JSON is kept as given. Every operation that this class overrides reads it
         /// instead of the properties.

@@ -273,7 +273,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Intermediate class used for deserializing the response from API List method
     /// </summary>
-    public class TransitGatewayStatisticsJsonWrapper : TransitGatewayStatistics, IJsonWrapper
+    public class TransitGatewayStatisticsJsonWrapper : TransitGatewayStatistics, IJsonWrapper, IEquatable<TransitGatewayStatistics>
     {
         /// <summary>
         /// The raw JSON text this wrapper stands for. It is the only state it uses, and it is fixed

@@ -388,7 +388,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Intermediate class used for deserializing the response from API List method
     /// </summary>
-    public class TransportInfoJsonWrapper : TransportInfo, IJsonWrapper
+    public class TransportInfoJsonWrapper : TransportInfo, IJsonWrapper, IEquatable<TransportInfo>
     {
         private readonly string _jsonString;
 

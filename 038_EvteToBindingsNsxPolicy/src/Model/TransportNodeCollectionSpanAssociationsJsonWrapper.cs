@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string and stands in for the model without parsing it. ToJson returns the
     /// text exactly as given.
     /// </summary>
-    public class TransportNodeCollectionSpanAssociationsJsonWrapper: TransportNodeCollectionSpanAssociations, IJsonWrapper
+    public class TransportNodeCollectionSpanAssociationsJsonWrapper: TransportNodeCollectionSpanAssociations, IJsonWrapper, IEquatable<TransportNodeCollectionSpanAssociations>
     {
         private readonly string _jsonString;
 

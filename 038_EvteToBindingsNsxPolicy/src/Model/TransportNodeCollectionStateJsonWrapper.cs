@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// throws through a base reference as well. The other members only hide the base ones and throw
     /// only when accessed through the wrapper type.
     /// </summary>
-    public class TransportNodeCollectionStateJsonWrapper: TransportNodeCollectionState, IJsonWrapper
+    public class TransportNodeCollectionStateJsonWrapper: TransportNodeCollectionState, IJsonWrapper, IEquatable<TransportNodeCollectionState>
     {
         private readonly string _jsonString;
 

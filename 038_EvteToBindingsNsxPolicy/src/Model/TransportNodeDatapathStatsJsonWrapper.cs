@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// shape of the interface. This wrapper overrides all properties defined in the container
     /// class and has no effect on them.
     /// </summary>
-    public class TransportNodeDatapathStatsJsonWrapper : TransportNodeDatapathStats, IJsonWrapper
+    public class TransportNodeDatapathStatsJsonWrapper : TransportNodeDatapathStats, IJsonWrapper, IEquatable<TransportNodeDatapathStats>
     {
         /// <summary>
         /// Never changed after construction; ToJson, GetJson, Equals and GetHashCode all read it.

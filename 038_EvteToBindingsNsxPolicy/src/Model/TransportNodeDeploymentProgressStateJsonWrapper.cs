@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// shape of the interface. This wrapper overrides all properties defined in the container
     /// class and has no effect on them.
     /// </summary>
-    public class TransportNodeDeploymentProgressStateJsonWrapper : TransportNodeDeploymentProgressState, IJsonWrapper
+    public class TransportNodeDeploymentProgressStateJsonWrapper : TransportNodeDeploymentProgressState, IJsonWrapper, IEquatable<TransportNodeDeploymentProgressState>
     {
         /// <summary>
         /// Never changed after construction; ToJson, GetJson, Equals and GetHashCode all read it.

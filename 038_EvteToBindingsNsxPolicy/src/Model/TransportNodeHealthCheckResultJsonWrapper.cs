@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// TransportNodeHealthCheckResult JSON Wrapper
     /// </summary>
-    public class TransportNodeHealthCheckResultJsonWrapper : TransportNodeHealthCheckResult , EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class TransportNodeHealthCheckResultJsonWrapper : TransportNodeHealthCheckResult , EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<TransportNodeHealthCheckResult>
     {
         /// <summary>
         /// The text is kept exactly as given and never parsed, so it is returned verbatim and used

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// TransportNodeMonitoringProfileBindingMap JSON Wrapper
     /// </summary>
-    public class TransportNodeMonitoringProfileBindingMapJsonWrapper : TransportNodeMonitoringProfileBindingMap , EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class TransportNodeMonitoringProfileBindingMapJsonWrapper : TransportNodeMonitoringProfileBindingMap , EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<TransportNodeMonitoringProfileBindingMap>
     {
         /// <summary>
         /// The raw JSON is stored as given and serves as the only state for ToJson, equality and

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON text in place of typed fields; serialization, equality, hashing and
     /// validation all work on that text alone.
     /// </summary>
-    public class TransportNodeMonitoringProfileBindingMapListResultJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.TransportNodeMonitoringProfileBindingMapListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class TransportNodeMonitoringProfileBindingMapListResultJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.TransportNodeMonitoringProfileBindingMapListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.Nsx.Policy.Model.TransportNodeMonitoringProfileBindingMapListResult>
     {
         private readonly string _jsonString;
         

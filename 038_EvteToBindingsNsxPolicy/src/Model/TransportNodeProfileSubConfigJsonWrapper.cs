@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text; the typed properties are not usable, and ToJson, Equals and GetHashCode
     /// rely only on the text.
     /// </summary>
-    public class TransportNodeProfileSubConfigJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.TransportNodeProfileSubConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class TransportNodeProfileSubConfigJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.TransportNodeProfileSubConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.Nsx.Policy.Model.TransportNodeProfileSubConfig>
     {
         private readonly string _jsonString;
         

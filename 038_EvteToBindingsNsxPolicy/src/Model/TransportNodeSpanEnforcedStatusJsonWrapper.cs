@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// properties throw, so callers must go through ToJson or GetJson, and equality and hashing
     /// rest on the string alone.
     /// </summary>
-    public class TransportNodeSpanEnforcedStatusJsonWrapper : TransportNodeSpanEnforcedStatus, IJsonWrapper
+    public class TransportNodeSpanEnforcedStatusJsonWrapper : TransportNodeSpanEnforcedStatus, IJsonWrapper, IEquatable<TransportNodeSpanEnforcedStatus>
     {
         private readonly string _jsonString;
         public TransportNodeSpanEnforcedStatusJsonWrapper(string jsonString)

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// A TransportNodeState that carries only a raw JSON string. Every typed member throws, so code
     /// that reads properties polymorphically will fail. Only ToJson and GetJson are usable.
     /// </summary>
-    public class TransportNodeStateJsonWrapper : TransportNodeState, IJsonWrapper
+    public class TransportNodeStateJsonWrapper : TransportNodeState, IJsonWrapper, IEquatable<TransportNodeState>
     {
         private readonly string _jsonString;
         public TransportNodeStateJsonWrapper(string jsonString)

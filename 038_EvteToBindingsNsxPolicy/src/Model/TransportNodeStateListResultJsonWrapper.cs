@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Class that wraps JSON string.
     /// It is being used if object is returned so JSON string is returned instead of actual instance
     /// </summary>
-    public class TransportNodeStateListResultJsonWrapper : TransportNodeStateListResult, IJsonWrapper
+    public class TransportNodeStateListResultJsonWrapper : TransportNodeStateListResult, IJsonWrapper, IEquatable<TransportNodeStateListResult>
     {
         /// <summary>
         /// Kept unchanged and returned as is; the wrapper never parses it.

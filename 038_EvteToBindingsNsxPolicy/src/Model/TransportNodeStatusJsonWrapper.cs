@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps a TransportNodeStatus body kept as the JSON text it arrived in, so it can be passed on
     /// without being parsed or rebuilt.
     /// </summary>
-    public class TransportNodeStatusJsonWrapper : TransportNodeStatus, IJsonWrapper
+    public class TransportNodeStatusJsonWrapper : TransportNodeStatus, IJsonWrapper, IEquatable<TransportNodeStatus>
     {
         /// <summary>
         /// The only state the wrapper holds; ToJson, GetJson, Equals and GetHashCode all work from

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps a TransportNodeStatusListResult body kept as unchanged JSON text; its field accessors
     /// throw, so callers read the text through ToJson or GetJson.
     /// </summary>
-    public class TransportNodeStatusListResultJsonWrapper : TransportNodeStatusListResult, IJsonWrapper
+    public class TransportNodeStatusListResultJsonWrapper : TransportNodeStatusListResult, IJsonWrapper, IEquatable<TransportNodeStatusListResult>
     {
         private readonly global::System.String _jsonString;
 

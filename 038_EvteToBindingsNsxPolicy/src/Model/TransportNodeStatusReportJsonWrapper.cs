@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// TransportNodeStatusReport can pass it along, and the text comes out unchanged through
     /// ToJson.
     /// </summary>
-    public class TransportNodeStatusReportJsonWrapper : TransportNodeStatusReport, IJsonWrapper
+    public class TransportNodeStatusReportJsonWrapper : TransportNodeStatusReport, IJsonWrapper, IEquatable<TransportNodeStatusReport>
     {
         /// <summary>
         /// Stored as given. It is never parsed, so its contents are not checked.

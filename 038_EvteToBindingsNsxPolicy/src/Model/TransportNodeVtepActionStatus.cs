@@ -359,7 +359,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text in place of parsed fields; ToJson returns that text unchanged and
     /// field accessors throw.
     /// </summary>
-    public class TransportNodeVtepActionStatusJsonWrapper : TransportNodeVtepActionStatus , IJsonWrapper
+    public class TransportNodeVtepActionStatusJsonWrapper : TransportNodeVtepActionStatus , IJsonWrapper, IEquatable<TransportNodeVtepActionStatus>
     {
         private readonly string _jsonString;
 

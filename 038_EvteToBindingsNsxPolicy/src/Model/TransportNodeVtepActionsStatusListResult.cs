@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text in place of parsed fields; ToJson returns that text unchanged and
     /// field accessors throw.
     /// </summary>
-    public class TransportNodeVtepActionsStatusListResultJsonWrapper : TransportNodeVtepActionsStatusListResult , IJsonWrapper
+    public class TransportNodeVtepActionsStatusListResultJsonWrapper : TransportNodeVtepActionsStatusListResult , IJsonWrapper, IEquatable<TransportNodeVtepActionsStatusListResult>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// Carries raw JSON text in place of typed fields; the text is returned unchanged and never
 	/// parsed.
 	/// </summary>
-	public class TransportNodeVtepAdminStateMgmtStatusJsonWrapper : TransportNodeVtepAdminStateMgmtStatus, IJsonWrapper
+	public class TransportNodeVtepAdminStateMgmtStatusJsonWrapper : TransportNodeVtepAdminStateMgmtStatus, IJsonWrapper, IEquatable<TransportNodeVtepAdminStateMgmtStatus>
 	{
 		private readonly string _jsonString;
 

@@ -200,7 +200,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a request whose body is already JSON text. ToJson returns that text without
     /// parsing it.
     /// </summary>
-    public class TransportNodeVtepRecoveryRequestJsonWrapper : TransportNodeVtepRecoveryRequest, IJsonWrapper
+    public class TransportNodeVtepRecoveryRequestJsonWrapper : TransportNodeVtepRecoveryRequest, IJsonWrapper, IEquatable<TransportNodeVtepRecoveryRequest>
     {
         private readonly string _jsonString;
         public TransportNodeVtepRecoveryRequestJsonWrapper(string jsonString) {

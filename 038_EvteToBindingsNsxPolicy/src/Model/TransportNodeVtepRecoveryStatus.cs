@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries status JSON as raw text. ToJson and GetJson return it exactly as given.
     /// </summary>
-    public class TransportNodeVtepRecoveryStatusJsonWrapper : TransportNodeVtepRecoveryStatus, IJsonWrapper
+    public class TransportNodeVtepRecoveryStatusJsonWrapper : TransportNodeVtepRecoveryStatus, IJsonWrapper, IEquatable<TransportNodeVtepRecoveryStatus>
     {
         private readonly string _jsonString;
         public TransportNodeVtepRecoveryStatusJsonWrapper(string jsonString) {

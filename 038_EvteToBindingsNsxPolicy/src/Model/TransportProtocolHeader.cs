@@ -415,7 +415,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A JSON wrapper class that extends the parent POCO and allows JSON string to be sent to API providers.
     /// </summary>
-    public class TransportProtocolHeaderJsonWrapper: TransportProtocolHeader , IJsonWrapper
+    public class TransportProtocolHeaderJsonWrapper: TransportProtocolHeader , IJsonWrapper, IEquatable<TransportProtocolHeader>
     {
         private readonly string _jsonString;
 

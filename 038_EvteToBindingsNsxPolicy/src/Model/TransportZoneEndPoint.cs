@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A JSON wrapper class that extends the parent POCO and allows JSON string to be sent to API providers.
     /// </summary>
-    public class TransportZoneEndPointJsonWrapper: TransportZoneEndPoint , IJsonWrapper
+    public class TransportZoneEndPointJsonWrapper: TransportZoneEndPoint , IJsonWrapper, IEquatable<TransportZoneEndPoint>
     {
         private readonly string _jsonString;
 

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// Stands in for the model by holding raw JSON text. Every typed property throws, so callers must
   /// use ToJson or GetJson.
   /// </summary>
-  public class TransportZoneProfileTypeIdEntryJsonWrapper : TransportZoneProfileTypeIdEntry, IJsonWrapper {
+  public class TransportZoneProfileTypeIdEntryJsonWrapper : TransportZoneProfileTypeIdEntry, IJsonWrapper, IEquatable<TransportZoneProfileTypeIdEntry> {
 
     /// <summary>
     /// Stored as given.

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
-  public class TunnelJsonWrapper : Tunnel, IJsonWrapper {
+  public class TunnelJsonWrapper : Tunnel, IJsonWrapper, IEquatable<Tunnel> {
 
     /// <summary>
     /// Held exactly as passed to the constructor. It is not parsed or checked at any point.

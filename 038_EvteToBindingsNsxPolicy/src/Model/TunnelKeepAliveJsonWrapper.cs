@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Tunnel replication keepalive tuning parameters 
     /// </summary>
-    public class TunnelKeepAliveJsonWrapper : TunnelKeepAlive, IJsonWrapper
+    public class TunnelKeepAliveJsonWrapper : TunnelKeepAlive, IJsonWrapper, IEquatable<TunnelKeepAlive>
     {
         /// <summary>
         /// The raw text is kept unchanged and is used as this object's whole JSON form.

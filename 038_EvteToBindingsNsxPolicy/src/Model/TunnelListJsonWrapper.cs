@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// List of replication tunnel specification.
     /// </summary>
-    public class TunnelListJsonWrapper : TunnelList, IJsonWrapper
+    public class TunnelListJsonWrapper : TunnelList, IJsonWrapper, IEquatable<TunnelList>
     {
         /// <summary>
         /// The whole JSON text is held without parsing and stands in for every field.

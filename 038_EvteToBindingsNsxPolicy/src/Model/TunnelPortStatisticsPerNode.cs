@@ -230,7 +230,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of a parsed model. ToJson, Equals and GetHashCode all work
     /// on that text, and the typed properties throw.
     /// </summary>
-    public class TunnelPortStatisticsPerNodeJsonWrapper : TunnelPortStatisticsPerNode, IJsonWrapper
+    public class TunnelPortStatisticsPerNodeJsonWrapper : TunnelPortStatisticsPerNode, IJsonWrapper, IEquatable<TunnelPortStatisticsPerNode>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// <summary>
   /// Holds raw JSON in place of typed fields; serialization and comparison work from the string.
   /// </summary>
-  public class TunnelSubnetJsonWrapper: TunnelSubnet, IJsonWrapper {
+  public class TunnelSubnetJsonWrapper: TunnelSubnet, IJsonWrapper, IEquatable<TunnelSubnet> {
     private readonly string _jsonString;
 
     public TunnelSubnetJsonWrapper(string jsonString) {

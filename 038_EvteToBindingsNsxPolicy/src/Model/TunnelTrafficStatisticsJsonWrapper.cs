@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// <summary>
   /// Wraps raw JSON; every member except the JSON accessors throws or is bypassed.
   /// </summary>
-  public class TunnelTrafficStatisticsJsonWrapper: TunnelTrafficStatistics, IJsonWrapper {
+  public class TunnelTrafficStatisticsJsonWrapper: TunnelTrafficStatistics, IJsonWrapper, IEquatable<TunnelTrafficStatistics> {
     private readonly string _jsonString;
 
     /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JsonWrapper class for UAAgentCommonResource
     /// </summary> 
-    public class UAAgentCommonResourceJsonWrapper : UAAgentCommonResource , IJsonWrapper
+    public class UAAgentCommonResourceJsonWrapper : UAAgentCommonResource , IJsonWrapper, IEquatable<UAAgentCommonResource>
     {
         /// <summary>
         /// The raw JSON this wrapper carries; every method that works on the payload reads this

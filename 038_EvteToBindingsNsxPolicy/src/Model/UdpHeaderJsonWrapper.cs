@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps a raw JSON string and stands in for a UdpHeader, so the text reaches the wire exactly
     /// as given instead of being rebuilt from properties.
     /// </summary>
-    public class UdpHeaderJsonWrapper : UdpHeader, IJsonWrapper
+    public class UdpHeaderJsonWrapper : UdpHeader, IJsonWrapper, IEquatable<UdpHeader>
     {
         #region Private Fields
 

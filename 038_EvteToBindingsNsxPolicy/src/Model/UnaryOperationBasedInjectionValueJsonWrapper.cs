@@ -12,7 +12,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class UnaryOperationBasedInjectionValueJsonWrapper : UnaryOperationBasedInjectionValue, IJsonWrapper
+    public class UnaryOperationBasedInjectionValueJsonWrapper : UnaryOperationBasedInjectionValue, IJsonWrapper, IEquatable<UnaryOperationBasedInjectionValue>
     {
         #region Private Fields
 

@@ -12,7 +12,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public class UnaryOperationJsonWrapper : UnaryOperation, IJsonWrapper
+    public class UnaryOperationJsonWrapper : UnaryOperation, IJsonWrapper, IEquatable<UnaryOperation>
     {
         #region Private Fields
 

@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Holds raw JSON text instead of typed fields. ToJson returns that text unchanged.
     /// </summary>
-    public class UnboundedKeyValuePairJsonWrapper : UnboundedKeyValuePair, IJsonWrapper
+    public class UnboundedKeyValuePairJsonWrapper : UnboundedKeyValuePair, IJsonWrapper, IEquatable<UnboundedKeyValuePair>
     {
         private readonly string _jsonString;
 

@@ -250,7 +250,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Carries raw JSON instead of parsed counters. Output and equality are based on that text
     /// alone.
     /// </summary>
-    public class UnicastPacketFloodingJsonWrapper : UnicastPacketFlooding, IJsonWrapper
+    public class UnicastPacketFloodingJsonWrapper : UnicastPacketFlooding, IJsonWrapper, IEquatable<UnicastPacketFlooding>
     {
         private readonly string _jsonString;
 

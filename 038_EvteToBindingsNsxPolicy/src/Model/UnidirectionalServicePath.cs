@@ -290,7 +290,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This wrapper holds raw JSON text in place of typed fields. ToJson, Equals and GetHashCode
     /// all work on that text.
     /// </summary>
-    public class UnidirectionalServicePathJsonWrapper : UnidirectionalServicePath, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class UnidirectionalServicePathJsonWrapper : UnidirectionalServicePath, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<UnidirectionalServicePath>
     {
         readonly string _jsonString;
         /// <summary>

@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This wrapper carries a raw JSON string; its ToJson, Equals and hash all use that text.
     /// </summary>
-    public class UpdateIdsSiteVersionMappingQueryParametersJsonWrapper : UpdateIdsSiteVersionMappingQueryParameters, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class UpdateIdsSiteVersionMappingQueryParametersJsonWrapper : UpdateIdsSiteVersionMappingQueryParameters, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<UpdateIdsSiteVersionMappingQueryParameters>
     {
         readonly string _jsonString;
         public UpdateIdsSiteVersionMappingQueryParametersJsonWrapper(string jsonString) : base()

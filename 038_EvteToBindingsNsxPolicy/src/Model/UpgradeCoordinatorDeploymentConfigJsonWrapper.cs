@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// The JSON wrapper class used as the base class for the UpgradeCoordinatorDeploymentConfig interface model class.
     /// </summary>
-    public class UpgradeCoordinatorDeploymentConfigJsonWrapper : UpgradeCoordinatorDeploymentConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class UpgradeCoordinatorDeploymentConfigJsonWrapper : UpgradeCoordinatorDeploymentConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<UpgradeCoordinatorDeploymentConfig>
     {
         /// <summary>
         /// Holds the caller's JSON text as given; ToJson, GetJson, Equals and GetHashCode all read

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// The JSON wrapper class used as the base class for the Uplink interface model class.
     /// </summary>
-    public class UplinkJsonWrapper : Uplink, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class UplinkJsonWrapper : Uplink, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Uplink>
     {
         /// <summary>
         /// The wrapper answers only through this text; every typed property it overrides throws.

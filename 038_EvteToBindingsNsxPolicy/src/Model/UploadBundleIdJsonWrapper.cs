@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// The JSON wrapper class used as the base class for the UploadBundleId interface model class.
     /// </summary>
-    public class UploadBundleIdJsonWrapper : UploadBundleId, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class UploadBundleIdJsonWrapper : UploadBundleId, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<UploadBundleId>
     {
         /// <summary>
         /// All behaviour of the wrapper depends only on this string.

@@ -265,7 +265,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// The purpose of the wrapper is to avoid unnecessary deserialization if the only purpose of the consumer is to serialize the consumer 
     /// as JSON String. 
     /// </summary>
-    public class UserInfoJsonWrapper : UserInfo, IJsonWrapper
+    public class UserInfoJsonWrapper : UserInfo, IJsonWrapper, IEquatable<UserInfo>
     {
         /// <summary>
         /// String representing the Json Structure.

@@ -330,7 +330,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// The purpose of the wrapper is to avoid unnecessary deserialization if the only purpose of the consumer is to serialize the consumer 
     /// as JSON String. 
     /// </summary>
-    public class UserSessionJsonWrapper : UserSession, IJsonWrapper
+    public class UserSessionJsonWrapper : UserSession, IJsonWrapper, IEquatable<UserSession>
     {
         /// <summary>
         /// String representing the Json Structure.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   /// <summary>
   /// JsonWrapper class to wrap Json string
   /// </summary>
-  public class VCFolderStatusJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.VCFolderStatus, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+  public class VCFolderStatusJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.VCFolderStatus, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.Nsx.Policy.Model.VCFolderStatus>
   {
     /// <summary>
     /// Raw JSON text handed in by the caller; it is neither parsed nor checked, and it may be null.

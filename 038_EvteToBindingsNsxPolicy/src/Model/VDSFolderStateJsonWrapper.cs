@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 /// The typed properties exist only to block access; ToJson, equality and hashing all work from the
 /// stored text.
 /// </summary>
-public class VDSFolderStateJsonWrapper : VDSFolderState, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+public class VDSFolderStateJsonWrapper : VDSFolderState, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VDSFolderState>
 {
     #region Private declarations
 

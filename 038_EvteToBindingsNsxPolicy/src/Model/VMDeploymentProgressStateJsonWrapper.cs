@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// <summary>
 	/// Wrapper class that contains vAPI supplied JSON string.
 	/// </summary>
-	public class VMDeploymentProgressStateJsonWrapper : VMDeploymentProgressState, IJsonWrapper
+	public class VMDeploymentProgressStateJsonWrapper : VMDeploymentProgressState, IJsonWrapper, IEquatable<VMDeploymentProgressState>
 	{
 		private readonly string _jsonString;
 

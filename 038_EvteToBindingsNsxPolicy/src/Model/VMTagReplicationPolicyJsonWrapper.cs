@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     ///
     /// Compared to the Manager model, this class drops the `_type` and `resource_type` properties.Other properties are copies.
     /// </summary>
-    public class VMTagReplicationPolicyJsonWrapper : VMTagReplicationPolicy, IJsonWrapper
+    public class VMTagReplicationPolicyJsonWrapper : VMTagReplicationPolicy, IJsonWrapper, IEquatable<VMTagReplicationPolicy>
     {
         private readonly string _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json string response wrapper objects for TagReplicationPolicyListResult
     /// </summary>
-    public class VMTagReplicationPolicyListResultJsonWrapper : VMTagReplicationPolicyListResult, IJsonWrapper
+    public class VMTagReplicationPolicyListResultJsonWrapper : VMTagReplicationPolicyListResult, IJsonWrapper, IEquatable<VMTagReplicationPolicyListResult>
     {
         /// <summary>
         /// Holds the response text exactly as received; every JSON and equality method below reads

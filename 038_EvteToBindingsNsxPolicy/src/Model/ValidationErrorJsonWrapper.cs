@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This is mainly used for exception handling where any unknown keys need to be preserved and returned to client.
     /// All the properties in this class will throw NotSupportedException.
     /// </summary>
-    public class ValidationErrorJsonWrapper : ValidationError, IJsonWrapper
+    public class ValidationErrorJsonWrapper : ValidationError, IJsonWrapper, IEquatable<ValidationError>
     {
         private readonly string _jsonString;
 

@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This is mainly used for exception handling where any unknown keys need to be preserved and returned to client.
     /// All the properties in this class will throw NotSupportedException.
     /// </summary>
-    public class ValidationNoteJsonWrapper : ValidationNote, IJsonWrapper
+    public class ValidationNoteJsonWrapper : ValidationNote, IJsonWrapper, IEquatable<ValidationNote>
     {
         private readonly string _jsonString;
 

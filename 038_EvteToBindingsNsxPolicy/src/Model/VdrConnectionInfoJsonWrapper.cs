@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Represents JSON data for VdrConnectionInfo
     /// This class wraps JSON for VdrConnectionInfo and can be used anywhere where JSON for VdrConnectionInfo is allowed.
     /// </summary>
-    public class VdrConnectionInfoJsonWrapper : VdrConnectionInfo, IJsonWrapper
+    public class VdrConnectionInfoJsonWrapper : VdrConnectionInfo, IJsonWrapper, IEquatable<VdrConnectionInfo>
     {
         /// <summary>
         /// Raw JSON text held in place of a connection record. It is stored as given with no

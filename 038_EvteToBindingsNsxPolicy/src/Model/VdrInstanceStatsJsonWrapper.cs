@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// VDR instance stats
     /// </summary>
-    public class VdrInstanceStatsJsonWrapper : VdrInstanceStats, IJsonWrapper
+    public class VdrInstanceStatsJsonWrapper : VdrInstanceStats, IJsonWrapper, IEquatable<VdrInstanceStats>
     {
         /// <summary>
         /// The raw JSON text is kept exactly as given and is never parsed, so the inherited fields

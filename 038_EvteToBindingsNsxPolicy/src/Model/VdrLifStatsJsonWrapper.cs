@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a VdrLifStats whose JSON is already in hand, so the text passes through
     /// unchanged instead of being parsed and serialized again.
     /// </summary>
-    public class VdrLifStatsJsonWrapper : VdrLifStats, IJsonWrapper
+    public class VdrLifStatsJsonWrapper : VdrLifStats, IJsonWrapper, IEquatable<VdrLifStats>
     {
         readonly private string _jsonString;
         /// <summary>

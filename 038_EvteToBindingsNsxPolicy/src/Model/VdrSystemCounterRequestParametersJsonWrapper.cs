@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries request-parameter JSON text in place of a typed object; the inherited serializer
     /// settings are never used to produce it.
     /// </summary>
-    public class VdrSystemCounterRequestParametersJsonWrapper : VdrSystemCounterRequestParameters, IJsonWrapper
+    public class VdrSystemCounterRequestParametersJsonWrapper : VdrSystemCounterRequestParameters, IJsonWrapper, IEquatable<VdrSystemCounterRequestParameters>
     {
         readonly private string _jsonString;
         /// <summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Represents JSON data for VdrbCounters
     /// This class wraps JSON for VdrbCounters and can be used anywhere where JSON for VdrbCounters is allowed.
     /// </summary>
-    public class VdrbCountersJsonWrapper : VdrbCounters, IJsonWrapper
+    public class VdrbCountersJsonWrapper : VdrbCounters, IJsonWrapper, IEquatable<VdrbCounters>
     {
         /// <summary>
         /// Raw JSON text held in place of a counter set. It is stored as given with no parsing or

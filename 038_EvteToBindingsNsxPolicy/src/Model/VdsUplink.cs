@@ -305,7 +305,7 @@ public class VdsUplink : EvteTo.Binding.OpenApi.Model.IExtensionData, IEquatable
 /// The same pattern as VDSFolderStateJsonWrapper. It holds raw JSON text and takes ToJson, equality
 /// and hashing from that text.
 /// </summary>
-public class VdsUplinkJsonWrapper : VdsUplink, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+public class VdsUplinkJsonWrapper : VdsUplink, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VdsUplink>
 {
     #region Private declarations
 

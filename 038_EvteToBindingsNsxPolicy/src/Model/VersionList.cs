@@ -225,7 +225,7 @@ public class VersionList : ManagedResource, EvteTo.Binding.OpenApi.Model.IExtens
 /// Holds raw JSON text for a VersionList. Its ToJson, equality and hashing come from the text, not
 /// from the fields.
 /// </summary>
-public class VersionListJsonWrapper : VersionList, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+public class VersionListJsonWrapper : VersionList, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VersionList>
 {
     #region Private declarations
 

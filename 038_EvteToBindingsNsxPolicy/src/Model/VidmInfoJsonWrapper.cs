@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Carries a JSON string exactly as received or supplied. Every property throws, so only
     /// ToJson, GetJson, equality and hashing are usable.
     /// </summary>
-    public class VidmInfoJsonWrapper : VidmInfo, IJsonWrapper {
+    public class VidmInfoJsonWrapper : VidmInfo, IJsonWrapper, IEquatable<VidmInfo> {
         /// <summary>
         /// May be null when the constructor got null; GetHashCode then throws.
         /// </summary>

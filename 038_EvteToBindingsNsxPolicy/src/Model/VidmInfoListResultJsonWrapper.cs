@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Paged collection of VidmInfo
     /// </summary>
-    public class VidmInfoListResultJsonWrapper : VidmInfoListResult, IJsonWrapper {
+    public class VidmInfoListResultJsonWrapper : VidmInfoListResult, IJsonWrapper, IEquatable<VidmInfoListResult> {
         /// <summary>
         /// Serialization through ToJson or GetJson returns this exact string, not the inherited
         /// Results or the base list fields.

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This is the Wrapper over Json String
     /// </summary>
-    public class ViewInfoJsonWrapper : ViewInfo, IJsonWrapper
+    public class ViewInfoJsonWrapper : ViewInfo, IJsonWrapper, IEquatable<ViewInfo>
     {
         // Store the Json String to give it back when ToJson() is called
         private readonly string _jsonString;

@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Carries raw JSON text in place of a parsed ViewList and hands it back unchanged.
     /// </summary>
-    public class ViewListJsonWrapper : ViewList, IJsonWrapper
+    public class ViewListJsonWrapper : ViewList, IJsonWrapper, IEquatable<ViewList>
     {
         /// <summary>
         /// The text is stored as given. It is not parsed or checked, so malformed JSON is only

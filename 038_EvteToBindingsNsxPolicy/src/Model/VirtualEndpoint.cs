@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw endpoint JSON. ServiceNames on this type throws, so callers must use GetJson or
     /// ToJson.
     /// </summary>
-    public class VirtualEndpointJsonWrapper : VirtualEndpoint, IJsonWrapper
+    public class VirtualEndpointJsonWrapper : VirtualEndpoint, IJsonWrapper, IEquatable<VirtualEndpoint>
     {
         public VirtualEndpointJsonWrapper(string jsonString)
         {

@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Raw JSON holder for a list result. Its Results property throws on both get and set.
     /// </summary>
-    public class VirtualEndpointListResultJsonWrapper : VirtualEndpointListResult, IJsonWrapper
+    public class VirtualEndpointListResultJsonWrapper : VirtualEndpointListResult, IJsonWrapper, IEquatable<VirtualEndpointListResult>
     {
         public VirtualEndpointListResultJsonWrapper(string jsonString)
         {

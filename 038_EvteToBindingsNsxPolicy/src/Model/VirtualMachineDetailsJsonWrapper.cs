@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// A Json string wrapper.
     /// This object is returned instead of parsed actual object when parseToObject is false for a client call 
     /// </summary>
-    public class VirtualMachineDetailsJsonWrapper : VirtualMachineDetails, IJsonWrapper
+    public class VirtualMachineDetailsJsonWrapper : VirtualMachineDetails, IJsonWrapper, IEquatable<VirtualMachineDetails>
     {
         /// <summary>
         /// Holds the raw JSON text exactly as passed in; ToJson, GetJson, Equals and GetHashCode

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Contains the runtime information of a discovered resource. &lt;br/&gt;
     /// Uptv2Enabled - Indicates whether UPT is added in the network adapter &lt;br/&gt;
     /// </summary>
-    public class VirtualMachineJsonWrapper : VirtualMachine, IJsonWrapper
+    public class VirtualMachineJsonWrapper : VirtualMachine, IJsonWrapper, IEquatable<VirtualMachine>
     {
         /// <summary>
         /// The raw JSON is kept exactly as given and is never parsed, so nothing checks that it is

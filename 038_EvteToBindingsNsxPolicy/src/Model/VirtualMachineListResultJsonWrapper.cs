@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// A Json string wrapper.
     /// This object is returned instead of parsed actual object when parseToObject is false for a client call 
     /// </summary>
-    public class VirtualMachineListResultJsonWrapper : VirtualMachineListResult, IJsonWrapper
+    public class VirtualMachineListResultJsonWrapper : VirtualMachineListResult, IJsonWrapper, IEquatable<VirtualMachineListResult>
     {
         /// <summary>
         /// Holds the raw JSON text; this wrapper is never parsed into a VirtualMachineListResult.

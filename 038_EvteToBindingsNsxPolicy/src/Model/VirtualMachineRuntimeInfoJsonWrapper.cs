@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// A Json string wrapper.
     /// This object is returned instead of parsed actual object when parseToObject is false for a client call 
     /// </summary>
-    public class VirtualMachineRuntimeInfoJsonWrapper : VirtualMachineRuntimeInfo, IJsonWrapper
+    public class VirtualMachineRuntimeInfoJsonWrapper : VirtualMachineRuntimeInfo, IJsonWrapper, IEquatable<VirtualMachineRuntimeInfo>
     {
         /// <summary>
         /// Keeps the unparsed response body; the inherited fields stay at their defaults.

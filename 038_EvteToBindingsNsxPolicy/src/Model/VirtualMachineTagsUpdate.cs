@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of a populated model, so the string is sent through as
     /// is.
     /// </summary>
-    public class VirtualMachineTagsUpdateJsonWrapper: VirtualMachineTagsUpdate, IJsonWrapper {
+    public class VirtualMachineTagsUpdateJsonWrapper: VirtualMachineTagsUpdate, IJsonWrapper, IEquatable<VirtualMachineTagsUpdate> {
         private readonly string _jsonString;
         public VirtualMachineTagsUpdateJsonWrapper(string jsonString) {
             _jsonString = jsonString;

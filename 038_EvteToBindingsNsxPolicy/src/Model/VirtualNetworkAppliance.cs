@@ -317,7 +317,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a VirtualNetworkAppliance whose content is already a JSON string; ToJson
     /// returns that text unchanged.
     /// </summary>
-    public class VirtualNetworkApplianceJsonWrapper: VirtualNetworkAppliance, IJsonWrapper {
+    public class VirtualNetworkApplianceJsonWrapper: VirtualNetworkAppliance, IJsonWrapper, IEquatable<VirtualNetworkAppliance> {
         private readonly string _jsonString;
         public VirtualNetworkApplianceJsonWrapper(string jsonString) {
             _jsonString = jsonString;

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class around json string to allow this string be used as a model class.
     /// </summary>
-    public class VirtualNetworkApplianceClusterAdvancedConfigurationJsonWrapper : VirtualNetworkApplianceClusterAdvancedConfiguration, IJsonWrapper
+    public class VirtualNetworkApplianceClusterAdvancedConfigurationJsonWrapper : VirtualNetworkApplianceClusterAdvancedConfiguration, IJsonWrapper, IEquatable<VirtualNetworkApplianceClusterAdvancedConfiguration>
     {
         /// <summary>
         /// Holds the JSON text exactly as given; nothing here parses or checks it, so malformed or

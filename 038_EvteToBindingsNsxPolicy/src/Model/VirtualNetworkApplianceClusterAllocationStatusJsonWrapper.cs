@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class around json string to allow this string be used as a model class.
     /// </summary>
-    public class VirtualNetworkApplianceClusterAllocationStatusJsonWrapper : VirtualNetworkApplianceClusterAllocationStatus, IJsonWrapper
+    public class VirtualNetworkApplianceClusterAllocationStatusJsonWrapper : VirtualNetworkApplianceClusterAllocationStatus, IJsonWrapper, IEquatable<VirtualNetworkApplianceClusterAllocationStatus>
     {
         /// <summary>
         /// Holds the raw JSON text unparsed.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper to hold Json string
     /// </summary>
-    public partial class VirtualNetworkApplianceClusterJsonWrapper : VirtualNetworkApplianceCluster, IJsonWrapper
+    public partial class VirtualNetworkApplianceClusterJsonWrapper : VirtualNetworkApplianceCluster, IJsonWrapper, IEquatable<VirtualNetworkApplianceCluster>
     {
         /// <summary>
         /// The raw text that this instance stands for. It is returned as is and is never parsed

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class around json string to allow this string be used as a model class.
     /// </summary>
-    public class VirtualNetworkApplianceClusterListResultJsonWrapper : VirtualNetworkApplianceClusterListResult, IJsonWrapper
+    public class VirtualNetworkApplianceClusterListResultJsonWrapper : VirtualNetworkApplianceClusterListResult, IJsonWrapper, IEquatable<VirtualNetworkApplianceClusterListResult>
     {
         /// <summary>
         /// Raw JSON text returned by ToJson and GetJson; it is never parsed or checked.

@@ -248,7 +248,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// VirtualNetworkApplianceClusterMemberJsonWrapper
     /// </summary>
-    public class VirtualNetworkApplianceClusterMemberJsonWrapper : VirtualNetworkApplianceClusterMember, IJsonWrapper
+    public class VirtualNetworkApplianceClusterMemberJsonWrapper : VirtualNetworkApplianceClusterMember, IJsonWrapper, IEquatable<VirtualNetworkApplianceClusterMember>
     {
         private readonly string _jsonString;
 

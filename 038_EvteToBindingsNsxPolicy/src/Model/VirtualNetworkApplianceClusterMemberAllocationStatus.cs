@@ -296,7 +296,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// VirtualNetworkApplianceClusterMemberAllocationStatusJsonWrapper
     /// </summary>
-    public class VirtualNetworkApplianceClusterMemberAllocationStatusJsonWrapper : VirtualNetworkApplianceClusterMemberAllocationStatus, IJsonWrapper
+    public class VirtualNetworkApplianceClusterMemberAllocationStatusJsonWrapper : VirtualNetworkApplianceClusterMemberAllocationStatus, IJsonWrapper, IEquatable<VirtualNetworkApplianceClusterMemberAllocationStatus>
     {
         private readonly string _jsonString;
 

@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of typed fields; ToJson returns it as given, and every
     /// property accessor throws.
     /// </summary>
-    public class VirtualNetworkApplianceClusterMemberPublishStateJsonWrapper : VirtualNetworkApplianceClusterMemberPublishState, IJsonWrapper
+    public class VirtualNetworkApplianceClusterMemberPublishStateJsonWrapper : VirtualNetworkApplianceClusterMemberPublishState, IJsonWrapper, IEquatable<VirtualNetworkApplianceClusterMemberPublishState>
     {
         private readonly string _jsonString;
 

@@ -252,7 +252,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds raw JSON in place of typed fields; ToJson returns that string and the property
     /// accessors throw.
     /// </summary>
-    public class VirtualNetworkApplianceClusterMemberStateJsonWrapper : VirtualNetworkApplianceClusterMemberState, IJsonWrapper
+    public class VirtualNetworkApplianceClusterMemberStateJsonWrapper : VirtualNetworkApplianceClusterMemberState, IJsonWrapper, IEquatable<VirtualNetworkApplianceClusterMemberState>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Carries raw JSON text in place of a parsed object; every typed member throws
     /// NotSupportedException.
     /// </summary>
-    public class VirtualNetworkApplianceClusterMemberStatusJsonWrapper : VirtualNetworkApplianceClusterMemberStatus, IJsonWrapper {
+    public class VirtualNetworkApplianceClusterMemberStatusJsonWrapper : VirtualNetworkApplianceClusterMemberStatus, IJsonWrapper, IEquatable<VirtualNetworkApplianceClusterMemberStatus> {
         /// <summary>
         /// The wrapped text, returned unchanged by ToJson and GetJson and used for equality and
         /// hashing.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// An object that can hold either Json String or any of the properties defined in the model. This is primarily used to send exact json over wire. Note: Only one of JsonString or properties defined in model should be set at a time.
     /// </summary>
-    public partial class VirtualNetworkApplianceClusterStateJsonWrapper : VirtualNetworkApplianceClusterState, IJsonWrapper
+    public partial class VirtualNetworkApplianceClusterStateJsonWrapper : VirtualNetworkApplianceClusterState, IJsonWrapper, IEquatable<VirtualNetworkApplianceClusterState>
     {
         /// <summary>
         /// The raw JSON text, fixed at construction. ToJson, GetJson, Equals and GetHashCode all

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a VirtualNetworkApplianceClusterStatus when only the raw JSON text is held;
     /// every typed property throws, so callers must use ToJson or GetJson.
     /// </summary>
-    public class VirtualNetworkApplianceClusterStatusJsonWrapper : VirtualNetworkApplianceClusterStatus, IJsonWrapper
+    public class VirtualNetworkApplianceClusterStatusJsonWrapper : VirtualNetworkApplianceClusterStatus, IJsonWrapper, IEquatable<VirtualNetworkApplianceClusterStatus>
     {
         /// <summary>
         /// Held exactly as given to the constructor and never parsed, so ToJson, Equals and

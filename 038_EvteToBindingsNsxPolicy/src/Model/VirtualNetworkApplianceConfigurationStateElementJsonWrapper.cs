@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper object of VirtualNetworkApplianceConfigurationStateElement
     /// </summary>
-    public class VirtualNetworkApplianceConfigurationStateElementJsonWrapper : VirtualNetworkApplianceConfigurationStateElement, IJsonWrapper
+    public class VirtualNetworkApplianceConfigurationStateElementJsonWrapper : VirtualNetworkApplianceConfigurationStateElement, IJsonWrapper, IEquatable<VirtualNetworkApplianceConfigurationStateElement>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; every read and comparison goes through this string,

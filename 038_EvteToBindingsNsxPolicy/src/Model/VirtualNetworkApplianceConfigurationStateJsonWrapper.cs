@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a VirtualNetworkApplianceConfigurationState when only the raw JSON text is
     /// held; every typed property throws, so callers must use ToJson or GetJson.
     /// </summary>
-    public class VirtualNetworkApplianceConfigurationStateJsonWrapper : VirtualNetworkApplianceConfigurationState, IJsonWrapper
+    public class VirtualNetworkApplianceConfigurationStateJsonWrapper : VirtualNetworkApplianceConfigurationState, IJsonWrapper, IEquatable<VirtualNetworkApplianceConfigurationState>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper object of VirtualNetworkApplianceCredential
     /// </summary>
-    public class VirtualNetworkApplianceCredentialJsonWrapper : VirtualNetworkApplianceCredential, IJsonWrapper
+    public class VirtualNetworkApplianceCredentialJsonWrapper : VirtualNetworkApplianceCredential, IJsonWrapper, IEquatable<VirtualNetworkApplianceCredential>
     {
         /// <summary>
         /// Stores the JSON verbatim; all access goes through this string and the constructor does

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Deployment configuration of NSX managed virtual machine
     /// </summary>
-    public class VirtualNetworkApplianceDeploymentConfigJsonWrapper : VirtualNetworkApplianceDeploymentConfig, IJsonWrapper
+    public class VirtualNetworkApplianceDeploymentConfigJsonWrapper : VirtualNetworkApplianceDeploymentConfig, IJsonWrapper, IEquatable<VirtualNetworkApplianceDeploymentConfig>
     {
         /// <summary>
         /// Raw JSON held as given; ToJson, GetJson, equality and hashing all work from this string

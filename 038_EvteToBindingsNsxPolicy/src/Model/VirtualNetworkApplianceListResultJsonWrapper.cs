@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Holds a list result as raw JSON text and bypasses the typed model entirely.
     /// </summary>
-    public class VirtualNetworkApplianceListResultJsonWrapper : VirtualNetworkApplianceListResult, IJsonWrapper
+    public class VirtualNetworkApplianceListResultJsonWrapper : VirtualNetworkApplianceListResult, IJsonWrapper, IEquatable<VirtualNetworkApplianceListResult>
     {
         private readonly string _jsonString;
 

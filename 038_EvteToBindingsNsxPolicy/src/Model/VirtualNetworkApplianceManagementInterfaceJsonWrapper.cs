@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Network Interface configuration on edge appliance
     /// </summary>
-    public class VirtualNetworkApplianceManagementInterfaceJsonWrapper : VirtualNetworkApplianceManagementInterface, IJsonWrapper
+    public class VirtualNetworkApplianceManagementInterfaceJsonWrapper : VirtualNetworkApplianceManagementInterface, IJsonWrapper, IEquatable<VirtualNetworkApplianceManagementInterface>
     {
         /// <summary>
         /// The only state the wrapper uses.

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// List of virtual network appliances (e.g. service VMs provided by a third party vendor) and information about them
     /// </summary>
-    public class VirtualNetworkApplianceStateJsonWrapper : VirtualNetworkApplianceState, IJsonWrapper
+    public class VirtualNetworkApplianceStateJsonWrapper : VirtualNetworkApplianceState, IJsonWrapper, System.IEquatable<VirtualNetworkApplianceState>
     {
         private readonly string _jsonString;
 

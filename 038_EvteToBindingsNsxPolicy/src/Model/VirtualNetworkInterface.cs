@@ -502,7 +502,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text in place of a parsed object. ToJson and GetJson return it verbatim,
     /// and the typed members throw.
     /// </summary>
-    public class VirtualNetworkInterfaceJsonWrapper : VirtualNetworkInterface, IJsonWrapper
+    public class VirtualNetworkInterfaceJsonWrapper : VirtualNetworkInterface, IJsonWrapper, IEquatable<VirtualNetworkInterface>
     {
         private readonly string _jsonString;
         public VirtualNetworkInterfaceJsonWrapper(string jsonString)

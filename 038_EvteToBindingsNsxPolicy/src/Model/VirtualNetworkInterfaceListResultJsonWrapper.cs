@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON payload in place of a deserialized list. Only ToJson, GetJson, equality
     /// and hashing read it, and all of them read the stored string.
     /// </summary>
-    public class VirtualNetworkInterfaceListResultJsonWrapper : VirtualNetworkInterfaceListResult, IJsonWrapper
+    public class VirtualNetworkInterfaceListResultJsonWrapper : VirtualNetworkInterfaceListResult, IJsonWrapper, IEquatable<VirtualNetworkInterfaceListResult>
     {
         private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON payload of a runtime-info record in place of parsed fields. Equality and
     /// hashing work on the stored text.
     /// </summary>
-    public class VirtualNetworkInterfaceRuntimeInfoJsonWrapper : VirtualNetworkInterfaceRuntimeInfo, IJsonWrapper
+    public class VirtualNetworkInterfaceRuntimeInfoJsonWrapper : VirtualNetworkInterfaceRuntimeInfo, IJsonWrapper, IEquatable<VirtualNetworkInterfaceRuntimeInfo>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Wrapper class for Model VirtualSwitchCounter. Provides the raw json data.
     /// </summary>
-    public class VirtualSwitchCounterJsonWrapper : VirtualSwitchCounter, IJsonWrapper {
+    public class VirtualSwitchCounterJsonWrapper : VirtualSwitchCounter, IJsonWrapper, IEquatable<VirtualSwitchCounter> {
         /// <summary>
         /// The raw JSON text is kept exactly as received. It is never parsed or checked here.
         /// </summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Since we really don't know all the types that could be returned from the server, easiest/most generic is to wrap 
     /// Json String.
     /// </summary>
-    public class VlanAvailabilityJsonWrapper : VlanAvailability, IJsonWrapper 
+    public class VlanAvailabilityJsonWrapper : VlanAvailability, IJsonWrapper, IEquatable<VlanAvailability> 
     {
         /// <summary>
         /// The reply text is kept exactly as given and is the only state this wrapper uses; the

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Since we really don't know all the types that could be returned from the server, easiest/most generic is to wrap 
     /// Json String.
     /// </summary>
-    public class VlanExtensionAggregatedDataCounterJsonWrapper : VlanExtensionAggregatedDataCounter, IJsonWrapper 
+    public class VlanExtensionAggregatedDataCounterJsonWrapper : VlanExtensionAggregatedDataCounter, IJsonWrapper, IEquatable<VlanExtensionAggregatedDataCounter> 
     {
         /// <summary>
         /// Only the raw reply text is kept; the four counter fields of the base class stay unset.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Since we really don't know all the types that could be returned from the server, easiest/most generic is to wrap 
     /// Json String.
     /// </summary>
-    public class VlanExtensionDataCounterJsonWrapper : VlanExtensionDataCounter, IJsonWrapper 
+    public class VlanExtensionDataCounterJsonWrapper : VlanExtensionDataCounter, IJsonWrapper, IEquatable<VlanExtensionDataCounter> 
     {
         /// <summary>
         /// The raw reply text is the only data this wrapper holds.

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// VlanExtensionStatistics JSON String Wrapper
     /// </summary>
-    public class VlanExtensionStatisticsJsonWrapper : VlanExtensionStatistics, IJsonWrapper
+    public class VlanExtensionStatisticsJsonWrapper : VlanExtensionStatistics, IJsonWrapper, IEquatable<VlanExtensionStatistics>
     {
         /// <summary>
         /// This string is kept exactly as given, and neither parsing nor the constructor ever

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// VlanVniRangePair &gt; This model represents the mapping of vlan and vni ranges between the T0 and the T1 EVPN tenant configs. Each mapping can be one to one, or one to many (in the format vlans&#x3D;10,vnis&#x3D;?-15005) or many to many (in the format vlans&#x3D;?-20&amp;1500,vnis&#x3D;?-51005&amp;204) JSON String Wrapper
     /// </summary>
-    public class VlanVniRangePairJsonWrapper : VlanVniRangePair, IJsonWrapper
+    public class VlanVniRangePairJsonWrapper : VlanVniRangePair, IJsonWrapper, IEquatable<VlanVniRangePair>
     {
         /// <summary>
         /// This string is held verbatim and is never parsed or validated.

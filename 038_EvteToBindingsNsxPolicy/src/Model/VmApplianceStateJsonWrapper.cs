@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// <summary>
 	/// Wrapper class that contains vAPI supplied JSON string.
 	/// </summary>
-	public class VmApplianceStateJsonWrapper : VmApplianceState, IJsonWrapper
+	public class VmApplianceStateJsonWrapper : VmApplianceState, IJsonWrapper, IEquatable<VmApplianceState>
 	{
 		private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of typed values. The text is stored as given and is not
     /// parsed.
     /// </summary>
-    public class VmPlacementStateJsonWrapper : VmPlacementState, IJsonWrapper
+    public class VmPlacementStateJsonWrapper : VmPlacementState, IJsonWrapper, IEquatable<VmPlacementState>
     {
         private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Holds a raw JSON string in place of typed values. The text is stored as given and is not
     /// parsed or checked.
     /// </summary>
-    public class VmknicNetworkJsonWrapper : VmknicNetwork, IJsonWrapper
+    public class VmknicNetworkJsonWrapper : VmknicNetwork, IJsonWrapper, IEquatable<VmknicNetwork>
     {
         private readonly string _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json string response wrapper objects for VniPoolConfig
     /// </summary>
-    public class VniPoolConfigJsonWrapper : VniPoolConfig, IJsonWrapper
+    public class VniPoolConfigJsonWrapper : VniPoolConfig, IJsonWrapper, IEquatable<VniPoolConfig>
     {
         /// <summary>
         /// The raw response text stands in for the VniPoolConfig state; ToJson, equality and

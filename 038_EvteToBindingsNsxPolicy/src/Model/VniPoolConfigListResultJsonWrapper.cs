@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json string response wrapper objects for VniPoolConfigListResult
     /// </summary>
-    public class VniPoolConfigListResultJsonWrapper : VniPoolConfigListResult, IJsonWrapper
+    public class VniPoolConfigListResultJsonWrapper : VniPoolConfigListResult, IJsonWrapper, IEquatable<VniPoolConfigListResult>
     {
         /// <summary>
         /// Response text returned unchanged by ToJson and GetJson.

@@ -375,7 +375,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// This wrapper carries an already serialized JSON document in place of the typed fields. It
     /// lets raw JSON travel wherever a VodapGlobalCollector is expected.
     /// </summary>
-    public class VodapGlobalCollectorJsonWrapper : VodapGlobalCollector, IJsonWrapper
+    public class VodapGlobalCollectorJsonWrapper : VodapGlobalCollector, IJsonWrapper, IEquatable<VodapGlobalCollector>
     {
         private readonly string _jsonString;
 

@@ -362,7 +362,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// 
 	/// All properties are not used, and the getter and setter will both throw <see cref="System.NotSupportedException" /> exception.
 	/// </summary>
-	public class VpcAndChildrenStatusJsonWrapper : VpcAndChildrenStatus, IJsonWrapper
+	public class VpcAndChildrenStatusJsonWrapper : VpcAndChildrenStatus, IJsonWrapper, IEquatable<VpcAndChildrenStatus>
 	{	// This value will be used directly when generate Json string.
 		/// <summary>
 		/// The raw response text is kept and returned as is. Nothing here parses or checks it.

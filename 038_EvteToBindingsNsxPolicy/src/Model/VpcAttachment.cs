@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// 
 	/// All properties are not used, and the getter and setter will both throw <see cref="System.NotSupportedException" /> exception.
 	/// </summary>
-	public class VpcAttachmentJsonWrapper : VpcAttachment, IJsonWrapper
+	public class VpcAttachmentJsonWrapper : VpcAttachment, IJsonWrapper, IEquatable<VpcAttachment>
 	{	// This value will be used directly when generate Json string.
 		/// <summary>
 		/// The text given to the constructor is what gets serialized and compared. It is never

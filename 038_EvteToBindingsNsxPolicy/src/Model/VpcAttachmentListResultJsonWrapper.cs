@@ -15,7 +15,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 /// <type>Structure</type>
 
 
-public class VpcAttachmentListResultJsonWrapper : VpcAttachmentListResult,IJsonWrapper {
+public class VpcAttachmentListResultJsonWrapper : VpcAttachmentListResult,IJsonWrapper, IEquatable<VpcAttachmentListResult> {
 	/// <summary>
 	/// The raw JSON is stored as given and is never parsed or checked.
 	/// </summary>

@@ -15,7 +15,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 /// <type>Structure</type>
 
 
-public class VpcConnectivityProfileJsonWrapper : VpcConnectivityProfile,IJsonWrapper {
+public class VpcConnectivityProfileJsonWrapper : VpcConnectivityProfile,IJsonWrapper, IEquatable<VpcConnectivityProfile> {
 	/// <summary>
 	/// The raw JSON is stored as given and is never parsed or checked.
 	/// </summary>

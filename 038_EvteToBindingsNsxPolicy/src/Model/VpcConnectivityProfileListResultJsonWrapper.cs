@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class is a wrapper around VpcConnectivityProfileListResult that is deserialized as a Json string.  No validation is performed on the wrapper.
     /// </summary>
-    public class VpcConnectivityProfileListResultJsonWrapper: VpcConnectivityProfileListResult, IJsonWrapper
+    public class VpcConnectivityProfileListResultJsonWrapper: VpcConnectivityProfileListResult, IJsonWrapper, IEquatable<VpcConnectivityProfileListResult>
     {
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class is a wrapper around VpcDeploymentScope that is deserialized as a Json string.  No validation is performed on the wrapper.
     /// </summary>
-    public class VpcDeploymentScopeJsonWrapper: VpcDeploymentScope, IJsonWrapper
+    public class VpcDeploymentScopeJsonWrapper: VpcDeploymentScope, IJsonWrapper, IEquatable<VpcDeploymentScope>
     {
 
         /// <summary>

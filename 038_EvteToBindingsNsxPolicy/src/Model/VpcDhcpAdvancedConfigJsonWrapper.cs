@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a VpcDhcpAdvancedConfig whose JSON text is already known, so the text is
     /// passed through unchanged instead of being built from properties.
     /// </summary>
-    public class VpcDhcpAdvancedConfigJsonWrapper : global::EvteTo.Bindings.Nsx.Policy.Model.VpcDhcpAdvancedConfig, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VpcDhcpAdvancedConfigJsonWrapper : global::EvteTo.Bindings.Nsx.Policy.Model.VpcDhcpAdvancedConfig, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<global::EvteTo.Bindings.Nsx.Policy.Model.VpcDhcpAdvancedConfig>
     {
         private readonly string _jsonString;
 

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw relay-config JSON. ToJson returns it exactly as given, and the properties cannot
     /// be used.
     /// </summary>
-    public class VpcDhcpRelayConfigJsonWrapper : global::EvteTo.Bindings.Nsx.Policy.Model.VpcDhcpRelayConfig, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VpcDhcpRelayConfigJsonWrapper : global::EvteTo.Bindings.Nsx.Policy.Model.VpcDhcpRelayConfig, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<global::EvteTo.Bindings.Nsx.Policy.Model.VpcDhcpRelayConfig>
     {
         private readonly string _jsonString;
 

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries server-config JSON text verbatim. Its Validate yields nothing, so the lease-time
     /// limits are never checked for wrapped text.
     /// </summary>
-    public class VpcDhcpServerConfigJsonWrapper : global::EvteTo.Bindings.Nsx.Policy.Model.VpcDhcpServerConfig, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VpcDhcpServerConfigJsonWrapper : global::EvteTo.Bindings.Nsx.Policy.Model.VpcDhcpServerConfig, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<global::EvteTo.Bindings.Nsx.Policy.Model.VpcDhcpServerConfig>
     {
         private readonly string _jsonString;
 

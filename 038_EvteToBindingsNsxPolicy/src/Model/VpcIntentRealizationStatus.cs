@@ -321,7 +321,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// being parsed. The data properties are hidden with new and throw on any use, so consumers
     /// must call ToJson or GetJson.
     /// </summary>
-    public class VpcIntentRealizationStatusJsonWrapper : VpcIntentRealizationStatus, IJsonWrapper
+    public class VpcIntentRealizationStatusJsonWrapper : VpcIntentRealizationStatus, IJsonWrapper, IEquatable<VpcIntentRealizationStatus>
     {
         private readonly string _jsonString;
         public VpcIntentRealizationStatusJsonWrapper(string jsonString)

@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// through the wrapper type. Through a VpcIpAddress reference, the base properties, which are
     /// never populated in the wrapper, return null.
     /// </summary>
-    public class VpcIpAddressJsonWrapper : VpcIpAddress, IJsonWrapper
+    public class VpcIpAddressJsonWrapper : VpcIpAddress, IJsonWrapper, IEquatable<VpcIpAddress>
     {
         private readonly string _jsonString;
         public VpcIpAddressJsonWrapper(string jsonString)

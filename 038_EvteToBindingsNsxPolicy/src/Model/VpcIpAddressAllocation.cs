@@ -414,7 +414,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Carries a raw JSON string in place of typed fields; every property throws, and only ToJson,
     /// GetJson, Equals and GetHashCode are usable.
     /// </summary>
-    public class VpcIpAddressAllocationJsonWrapper: VpcIpAddressAllocation, IJsonWrapper
+    public class VpcIpAddressAllocationJsonWrapper: VpcIpAddressAllocation, IJsonWrapper, IEquatable<VpcIpAddressAllocation>
     {
         private readonly string _jsonString;
 

@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 #pragma warning restore CS1591
     }
 
-    public class VpcIpAddressAllocationListResultJsonWrapper: VpcIpAddressAllocationListResult, IJsonWrapper
+    public class VpcIpAddressAllocationListResultJsonWrapper: VpcIpAddressAllocationListResult, IJsonWrapper, IEquatable<VpcIpAddressAllocationListResult>
     {
         private readonly string _jsonString;
 

@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// 
     /// IP allocation for IPAM blocks from multiple VPCs has been converted from private to transit gateway IPAM. If it is set to private, the IP address blocks are allocated from the IPAM block in the private scope. If transit gateway IPAM is set to public, the IP address blocks are allocated from the IPAM block in the public scope. 
     /// </summary>
-    public class VpcIpAddressBlockJsonWrapper : VpcIpAddressBlock, IJsonWrapper
+    public class VpcIpAddressBlockJsonWrapper : VpcIpAddressBlock, IJsonWrapper, IEquatable<VpcIpAddressBlock>
     {
         /// <summary>
         /// Represents original json string acquired from NSX

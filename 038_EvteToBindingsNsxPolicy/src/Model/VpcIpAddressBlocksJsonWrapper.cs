@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// VpcIpAddressBlocksJsonWrapper 
     /// 
     /// </summary>
-    public class VpcIpAddressBlocksJsonWrapper : VpcIpAddressBlocks, IJsonWrapper
+    public class VpcIpAddressBlocksJsonWrapper : VpcIpAddressBlocks, IJsonWrapper, IEquatable<VpcIpAddressBlocks>
     {
         /// <summary>
         /// Represents original json string acquired from NSX

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// JSON Wrapper for Vpc
     /// </summary>
-    public class VpcJsonWrapper : Vpc, IJsonWrapper
+    public class VpcJsonWrapper : Vpc, IJsonWrapper, IEquatable<Vpc>
     {
         /// <summary>
         /// Raw JSON text is kept exactly as supplied and returned verbatim by ToJson and GetJson.

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// When getting JSON, the underlying string is returned instead. 
     /// Does not support all methods of the usual model class.
     /// </summary>
-    public class VpcListResultJsonWrapper : VpcListResult, IJsonWrapper
+    public class VpcListResultJsonWrapper : VpcListResult, IJsonWrapper, IEquatable<VpcListResult>
     {
         /// <summary>
         /// Kept exactly as given and never parsed; it is the only state this wrapper uses.

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// When getting JSON, the underlying string is returned instead. 
     /// Does not support all methods of the usual model class.
     /// </summary>
-    public class VpcNatConfigJsonWrapper : VpcNatConfig, IJsonWrapper
+    public class VpcNatConfigJsonWrapper : VpcNatConfig, IJsonWrapper, IEquatable<VpcNatConfig>
     {
         /// <summary>
         /// Raw JSON is stored unparsed; the base fields stay at their defaults.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text so it can stand where a VpcProfileDhcpConfig is expected; the text is
     /// returned as is and never parsed.
     /// </summary>
-    public class VpcProfileDhcpConfigJsonWrapper : VpcProfileDhcpConfig, IJsonWrapper
+    public class VpcProfileDhcpConfigJsonWrapper : VpcProfileDhcpConfig, IJsonWrapper, IEquatable<VpcProfileDhcpConfig>
     {
         private readonly string _jsonString;
 

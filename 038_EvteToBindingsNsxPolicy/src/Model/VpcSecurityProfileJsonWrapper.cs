@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text so it can stand where a VpcSecurityProfile is expected; the text is
     /// returned as is and never parsed.
     /// </summary>
-    public class VpcSecurityProfileJsonWrapper : VpcSecurityProfile, IJsonWrapper
+    public class VpcSecurityProfileJsonWrapper : VpcSecurityProfile, IJsonWrapper, IEquatable<VpcSecurityProfile>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wraps raw JSON text so it can stand where a VpcSecurityProfileListResult is expected; ToJson
     /// returns that text unchanged.
     /// </summary>
-    public class VpcSecurityProfileListResultJsonWrapper : VpcSecurityProfileListResult, IJsonWrapper
+    public class VpcSecurityProfileListResultJsonWrapper : VpcSecurityProfileListResult, IJsonWrapper, IEquatable<VpcSecurityProfileListResult>
     {
         private readonly string _jsonString;
 

@@ -330,7 +330,7 @@ bool Equals(VpcServiceGatewayConfig input)
     /// Adaptor class to convert Json string to class object
     /// </summary>
     
-    public class VpcServiceGatewayConfigJsonWrapper : VpcServiceGatewayConfig, IJsonWrapper
+    public class VpcServiceGatewayConfigJsonWrapper : VpcServiceGatewayConfig, IJsonWrapper, IEquatable<VpcServiceGatewayConfig>
     {
     private readonly string _jsonString;
     public VpcServiceGatewayConfigJsonWrapper(string jsonString)

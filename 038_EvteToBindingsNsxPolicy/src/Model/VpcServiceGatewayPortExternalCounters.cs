@@ -276,7 +276,7 @@ bool Equals(VpcServiceGatewayPortExternalCounters input)
     /// Adaptor class to convert Json string to class object
     /// </summary>
     
-    public class VpcServiceGatewayPortExternalCountersJsonWrapper : VpcServiceGatewayPortExternalCounters, IJsonWrapper
+    public class VpcServiceGatewayPortExternalCountersJsonWrapper : VpcServiceGatewayPortExternalCounters, IJsonWrapper, IEquatable<VpcServiceGatewayPortExternalCounters>
     {
     private readonly string _jsonString;
     public VpcServiceGatewayPortExternalCountersJsonWrapper(string jsonString)

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// VpcServiceGatewayPortInternalCountersJsonWrapper 
     /// </summary>
-    public class VpcServiceGatewayPortInternalCountersJsonWrapper : VpcServiceGatewayPortInternalCounters, IJsonWrapper
+    public class VpcServiceGatewayPortInternalCountersJsonWrapper : VpcServiceGatewayPortInternalCounters, IJsonWrapper, IEquatable<VpcServiceGatewayPortInternalCounters>
     {
 		/// <summary>
 		/// Raw JSON exactly as received; it is never parsed or checked, so it may be null or

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// VpcServiceInstanceStatusJsonWrapper 
     /// </summary>
-    public class VpcServiceInstanceStatusJsonWrapper : VpcServiceInstanceStatus, IJsonWrapper
+    public class VpcServiceInstanceStatusJsonWrapper : VpcServiceInstanceStatus, IJsonWrapper, IEquatable<VpcServiceInstanceStatus>
     {
 		/// <summary>
 		/// Stored unparsed; ToJson, GetJson, Equals and GetHashCode all read only this string.

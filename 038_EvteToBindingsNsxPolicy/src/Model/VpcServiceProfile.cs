@@ -368,7 +368,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
     }
 
-    public class VpcServiceProfileJsonWrapper : VpcServiceProfile, IJsonWrapper
+    public class VpcServiceProfileJsonWrapper : VpcServiceProfile, IJsonWrapper, IEquatable<VpcServiceProfile>
     {
         /// <summary>
         /// This object is only used to wrap Json string. Non of the properties are used in anyway

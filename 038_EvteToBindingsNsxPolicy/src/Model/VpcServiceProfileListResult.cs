@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
     }
 
-    public class VpcServiceProfileListResultJsonWrapper : VpcServiceProfileListResult, IJsonWrapper
+    public class VpcServiceProfileListResultJsonWrapper : VpcServiceProfileListResult, IJsonWrapper, IEquatable<VpcServiceProfileListResult>
     {
         /// <summary>
         /// This object is only used to wrap Json string. Non of the properties are used in anyway

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This wrapper carries raw JSON text unchanged and stands in for a VpcState wherever the base
     /// type is expected.
     /// </summary>
-    public class VpcStateJsonWrapper : VpcState, IJsonWrapper
+    public class VpcStateJsonWrapper : VpcState, IJsonWrapper, IEquatable<VpcState>
     { 
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This wrapper carries raw JSON text unchanged and stands in for a VpcStateNodeStatus wherever
     /// the base type is expected.
     /// </summary>
-    public class VpcStateNodeStatusJsonWrapper : VpcStateNodeStatus, IJsonWrapper
+    public class VpcStateNodeStatusJsonWrapper : VpcStateNodeStatus, IJsonWrapper, IEquatable<VpcStateNodeStatus>
     { 
         private readonly string _jsonString;
 

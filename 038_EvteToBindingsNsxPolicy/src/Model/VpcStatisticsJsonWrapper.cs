@@ -5,7 +5,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public partial class VpcStatisticsJsonWrapper : VpcStatistics, IJsonWrapper
+    public partial class VpcStatisticsJsonWrapper : VpcStatistics, IJsonWrapper, IEquatable<VpcStatistics>
     {
         /// <summary>
         /// The raw text is kept exactly as given and is never parsed.

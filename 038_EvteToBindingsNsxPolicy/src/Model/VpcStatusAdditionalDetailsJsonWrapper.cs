@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a VpcStatusAdditionalDetails whose JSON text is kept as given. Serialization,
     /// equality and hashing all go through that text, and reading or writing its properties throws.
     /// </summary>
-    public class VpcStatusAdditionalDetailsJsonWrapper : VpcStatusAdditionalDetails, IJsonWrapper
+    public class VpcStatusAdditionalDetailsJsonWrapper : VpcStatusAdditionalDetails, IJsonWrapper, IEquatable<VpcStatusAdditionalDetails>
     {
         /// <summary>
         /// The string is stored as passed, with no parsing or check.

@@ -5,7 +5,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    public partial class VpcStatusJsonWrapper : VpcStatus, IJsonWrapper
+    public partial class VpcStatusJsonWrapper : VpcStatus, IJsonWrapper, IEquatable<VpcStatus>
     {
         /// <summary>
         /// The raw text is kept exactly as given and is never parsed.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This object is only used to wrap Json string. Non of the properties are used in anyway.
     /// </summary>
-    public class VpcStatusReasonJsonWrapper : VpcStatusReason, IJsonWrapper
+    public class VpcStatusReasonJsonWrapper : VpcStatusReason, IJsonWrapper, IEquatable<VpcStatusReason>
     {
         /// <summary>
         /// Because Results is virtual, even base-typed access throws here. Base Equals and

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Do not use a JsonWrapper for anything but this.
     /// </summary>
     ///
-    public  class VpcSubnetBridgeProfileJsonWrapper : VpcSubnetBridgeProfile, IJsonWrapper
+    public  class VpcSubnetBridgeProfileJsonWrapper : VpcSubnetBridgeProfile, IJsonWrapper, IEquatable<VpcSubnetBridgeProfile>
     {
         /// <summary>
         /// Held exactly as given and never parsed, so the text reaches the request unchanged,

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Do not use a JsonWrapper for anything but this.
     /// </summary>
     ///
-    public  class VpcSubnetConfigurationStateJsonWrapper : VpcSubnetConfigurationState, IJsonWrapper
+    public  class VpcSubnetConfigurationStateJsonWrapper : VpcSubnetConfigurationState, IJsonWrapper, IEquatable<VpcSubnetConfigurationState>
     {
         /// <summary>
         /// Held exactly as given and never parsed, so the text reaches the request unchanged.

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a VpcSubnet when only its JSON text is at hand; ToJson, Equals and GetHashCode
     /// work from that text, and the typed properties throw.
     /// </summary>
-    public class VpcSubnetJsonWrapper : VpcSubnet, IJsonWrapper
+    public class VpcSubnetJsonWrapper : VpcSubnet, IJsonWrapper, IEquatable<VpcSubnet>
     {
         readonly String _jsonString;
 

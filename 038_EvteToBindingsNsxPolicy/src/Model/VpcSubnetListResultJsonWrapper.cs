@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds raw JSON text and hands it back unchanged. Typed properties are not filled, and
     /// calling Results through this type throws.
     /// </summary>
-    public class VpcSubnetListResultJsonWrapper : VpcSubnetListResult, IJsonWrapper
+    public class VpcSubnetListResultJsonWrapper : VpcSubnetListResult, IJsonWrapper, IEquatable<VpcSubnetListResult>
     {
         private readonly string _jsonString;
         public VpcSubnetListResultJsonWrapper(string jsonString)

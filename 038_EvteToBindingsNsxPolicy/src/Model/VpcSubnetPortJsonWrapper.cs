@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Carries raw JSON for a port without parsing it, so no port fields are ever populated.
     /// </summary>
-    public class VpcSubnetPortJsonWrapper : VpcSubnetPort, IJsonWrapper
+    public class VpcSubnetPortJsonWrapper : VpcSubnetPort, IJsonWrapper, IEquatable<VpcSubnetPort>
     {
         private readonly string _jsonString;
         public VpcSubnetPortJsonWrapper(string jsonString)

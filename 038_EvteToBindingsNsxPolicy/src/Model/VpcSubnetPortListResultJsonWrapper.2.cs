@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds a raw JSON result and returns it unchanged, so the list is never parsed into typed
     /// ports.
     /// </summary>
-    public class VpcSubnetPortListResultJsonWrapper : VpcSubnetPortListResult, IJsonWrapper {
+    public class VpcSubnetPortListResultJsonWrapper : VpcSubnetPortListResult, IJsonWrapper, IEquatable<VpcSubnetPortListResult> {
         private readonly string _jsonString;
 
         public VpcSubnetPortListResultJsonWrapper(string jsonString) {

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Wraps raw list JSON and passes it through unchanged; Results accessed through this type
     /// throws.
     /// </summary>
-    public class VpcSubnetPortListResultJsonWrapper : VpcSubnetPortListResult, IJsonWrapper
+    public class VpcSubnetPortListResultJsonWrapper : VpcSubnetPortListResult, IJsonWrapper, IEquatable<VpcSubnetPortListResult>
     {
         private readonly string _jsonString;
         public VpcSubnetPortListResultJsonWrapper(string jsonString)

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Carries raw JSON for a binding map; the typed path properties are blocked and the string is
     /// returned as given.
     /// </summary>
-    public class VpcSubnetPortProfileBindingMapJsonWrapper : VpcSubnetPortProfileBindingMap, IJsonWrapper {
+    public class VpcSubnetPortProfileBindingMapJsonWrapper : VpcSubnetPortProfileBindingMap, IJsonWrapper, IEquatable<VpcSubnetPortProfileBindingMap> {
         private readonly string _jsonString;
 
         public VpcSubnetPortProfileBindingMapJsonWrapper(string jsonString) {

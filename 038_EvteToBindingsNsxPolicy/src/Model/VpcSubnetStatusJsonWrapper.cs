@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// VpcSubnetStatus is expected, and ToJson then returns the text unchanged.
   /// </summary>
   public class VpcSubnetStatusJsonWrapper:
-      VpcSubnetStatus,  IJsonWrapper {
+      VpcSubnetStatus,  IJsonWrapper, IEquatable<VpcSubnetStatus> {
 
     /// <summary>
     /// The IP address type of the vpc subnet provided via indicated VLAN Gateway 

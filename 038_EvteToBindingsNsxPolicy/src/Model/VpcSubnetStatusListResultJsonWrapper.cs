@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
      Wraps a raw JSON string in place of a VpcSubnetStatusListResult. Its properties hold no data and throw when used;
      ToJson, equality and hashing work on the wrapped string.
   */
-  public class VpcSubnetStatusListResultJsonWrapper : VpcSubnetStatusListResult, IJsonWrapper {
+  public class VpcSubnetStatusListResultJsonWrapper : VpcSubnetStatusListResult, IJsonWrapper, IEquatable<VpcSubnetStatusListResult> {
     /// <summary>
     /// Holds the raw JSON exactly as given; it is never parsed, so invalid JSON is not detected
     /// here.

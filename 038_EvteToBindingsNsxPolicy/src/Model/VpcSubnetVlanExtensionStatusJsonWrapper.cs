@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
      Wraps a raw JSON string in place of a VpcSubnetVlanExtensionStatus. Its properties hold no data and throw when used;
      ToJson, equality and hashing work on the wrapped string.
   */
-  public class VpcSubnetVlanExtensionStatusJsonWrapper : VpcSubnetVlanExtensionStatus, IJsonWrapper {
+  public class VpcSubnetVlanExtensionStatusJsonWrapper : VpcSubnetVlanExtensionStatus, IJsonWrapper, IEquatable<VpcSubnetVlanExtensionStatus> {
     /// <summary>
     /// The raw JSON is kept verbatim and never parsed or checked.
     /// </summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Vpc Tranist Gateway Status Result
     /// </summary>
-    public class VpcTransitGatewayStatusResultJsonWrapper : VpcTransitGatewayStatusResult, IJsonWrapper
+    public class VpcTransitGatewayStatusResultJsonWrapper : VpcTransitGatewayStatusResult, IJsonWrapper, IEquatable<VpcTransitGatewayStatusResult>
     {
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// EVPN VNI configuration for the VRF
     /// </summary>
-    public class VrfEvpnL2VniConfigJsonWrapper : VrfEvpnL2VniConfig, IJsonWrapper
+    public class VrfEvpnL2VniConfigJsonWrapper : VrfEvpnL2VniConfig, IJsonWrapper, IEquatable<VrfEvpnL2VniConfig>
     {
 
         /// <summary>

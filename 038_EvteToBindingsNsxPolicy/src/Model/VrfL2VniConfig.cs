@@ -270,7 +270,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
     }
 
-    public class VrfL2VniConfigJsonWrapper : VrfL2VniConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VrfL2VniConfigJsonWrapper : VrfL2VniConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VrfL2VniConfig>
     {
         private readonly string _jsonString;
 

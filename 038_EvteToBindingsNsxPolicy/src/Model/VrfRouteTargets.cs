@@ -286,7 +286,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
     }
 
-    public class VrfRouteTargetsJsonWrapper : VrfRouteTargets, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VrfRouteTargetsJsonWrapper : VrfRouteTargets, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VrfRouteTargets>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This is a wrapper object for Evteto.Bindings.Nsx.Policy.VrniGlobalCollector object so that the instance can be serialized and deserialized in a polymorphic way. (In a way that the actual derived type information can be passed to recipient)
     /// </summary>
-    public partial class VrniGlobalCollectorJsonWrapper : VrniGlobalCollector, IJsonWrapper
+    public partial class VrniGlobalCollectorJsonWrapper : VrniGlobalCollector, IJsonWrapper, IEquatable<VrniGlobalCollector>
     {
         /// <summary>
         /// The JSON text is held as given and never parsed by this class.

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This is a wrapper object for Evteto.Bindings.Nsx.Policy.VrniStreamingGlobalCollector object so that the instance can be serialized and deserialized in a polymorphic way. (In a way that the actual derived type information can be passed to recipient)
     /// </summary>
-    public partial class VrniStreamingGlobalCollectorJsonWrapper : VrniStreamingGlobalCollector, IJsonWrapper
+    public partial class VrniStreamingGlobalCollectorJsonWrapper : VrniStreamingGlobalCollector, IJsonWrapper, IEquatable<VrniStreamingGlobalCollector>
     {
         /// <summary>
         /// The JSON text is held as given and never parsed by this class.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This classs is used to represent a Json string.  All its properties and methods are not intended for use.
     /// </summary>
-    public class VsphereClusterNodeVMDeploymentConfigJsonWrapper : VsphereClusterNodeVMDeploymentConfig, IJsonWrapper
+    public class VsphereClusterNodeVMDeploymentConfigJsonWrapper : VsphereClusterNodeVMDeploymentConfig, IJsonWrapper, IEquatable<VsphereClusterNodeVMDeploymentConfig>
     {
         /// <summary>
         /// Holds the raw JSON text given to the constructor; it is never parsed, validated or

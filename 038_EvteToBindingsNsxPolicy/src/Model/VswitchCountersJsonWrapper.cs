@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This classs is used to represent a Json string.  All its properties and methods are not intended for use.
     /// </summary>
-    public class VswitchCountersJsonWrapper : VswitchCounters, IJsonWrapper
+    public class VswitchCountersJsonWrapper : VswitchCounters, IJsonWrapper, IEquatable<VswitchCounters>
     {
         /// <summary>
         /// Raw JSON text returned as given by ToJson and GetJson and used by Equals and

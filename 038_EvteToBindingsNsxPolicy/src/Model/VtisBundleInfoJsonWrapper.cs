@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json Wrapper for VtisBundleInfo
     /// </summary>
-    public class VtisBundleInfoJsonWrapper : VtisBundleInfo, IJsonWrapper
+    public class VtisBundleInfoJsonWrapper : VtisBundleInfo, IJsonWrapper, IEquatable<VtisBundleInfo>
     {
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json Wrapper for WaveFrontGlobalCollector
     /// </summary>
-    public class WaveFrontGlobalCollectorJsonWrapper : WaveFrontGlobalCollector, IJsonWrapper
+    public class WaveFrontGlobalCollectorJsonWrapper : WaveFrontGlobalCollector, IJsonWrapper, IEquatable<WaveFrontGlobalCollector>
     {
 
         /// <summary>

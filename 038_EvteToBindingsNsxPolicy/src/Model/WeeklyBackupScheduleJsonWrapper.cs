@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text unchanged in place of a parsed WeeklyBackupSchedule. ToJson returns
     /// the text exactly as given.
     /// </summary>
-    public class WeeklyBackupScheduleJsonWrapper : WeeklyBackupSchedule, IJsonWrapper
+    public class WeeklyBackupScheduleJsonWrapper : WeeklyBackupSchedule, IJsonWrapper, IEquatable<WeeklyBackupSchedule>
     {
 
         readonly string _jsonString;

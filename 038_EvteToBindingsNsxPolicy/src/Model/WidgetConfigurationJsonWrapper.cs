@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Stands in for a parsed widget configuration when only its raw JSON text is held; ToJson,
     /// Equals and GetHashCode all work from that text, and every property accessor throws.
     /// </summary>
-    public class WidgetConfigurationJsonWrapper : WidgetConfiguration,  IJsonWrapper
+    public class WidgetConfigurationJsonWrapper : WidgetConfiguration,  IJsonWrapper, IEquatable<WidgetConfiguration>
     {
         /// <summary>
         /// Held exactly as given to the constructor; it is never parsed or checked here.

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a raw JSON string in place of a parsed list, following the same rules as
     /// WidgetConfigurationJsonWrapper.
     /// </summary>
-    public class WidgetConfigurationListJsonWrapper : WidgetConfigurationList, IJsonWrapper
+    public class WidgetConfigurationListJsonWrapper : WidgetConfigurationList, IJsonWrapper, IEquatable<WidgetConfigurationList>
     {
         private readonly string _jsonString;
 

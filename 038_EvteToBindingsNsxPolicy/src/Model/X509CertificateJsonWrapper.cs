@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps the JSON string of an X509Certificate
     /// </summary>
-    public class X509CertificateJsonWrapper : X509Certificate, IJsonWrapper
+    public class X509CertificateJsonWrapper : X509Certificate, IJsonWrapper, IEquatable<X509Certificate>
     {
         /// <summary>
         /// Raw JSON text supplied at construction and returned unchanged by ToJson and GetJson; it

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// underlying Json and is self-sufficient to perform JSON-REST request/response without conversion
     /// to original type.
     /// </summary>
-    public class X509CrlEntryJsonWrapper : X509CrlEntry, IJsonWrapper
+    public class X509CrlEntryJsonWrapper : X509CrlEntry, IJsonWrapper, IEquatable<X509CrlEntry>
     {
         /// <summary>
         /// Underlying Json string which will be sent out in request/response.

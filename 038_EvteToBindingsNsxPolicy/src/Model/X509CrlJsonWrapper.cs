@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wraps the JSON string of a PKI certificate revocation list (CRL)
     /// </summary>
-    public class X509CrlJsonWrapper : X509Crl, IJsonWrapper
+    public class X509CrlJsonWrapper : X509Crl, IJsonWrapper, IEquatable<X509Crl>
     {
         /// <summary>
         /// The raw CRL JSON, kept exactly as given. It is the only state this wrapper uses.

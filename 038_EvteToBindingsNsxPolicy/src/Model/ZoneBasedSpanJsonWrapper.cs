@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// underlying Json and is self-sufficient to perform JSON-REST request/response without conversion
     /// to original type.
     /// </summary>
-    public class ZoneBasedSpanJsonWrapper : ZoneBasedSpan, IJsonWrapper
+    public class ZoneBasedSpanJsonWrapper : ZoneBasedSpan, IJsonWrapper, IEquatable<ZoneBasedSpan>
     {
         /// <summary>
         /// Underlying Json string which will be sent out in request/response.

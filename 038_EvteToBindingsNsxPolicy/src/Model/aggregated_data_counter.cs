@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Holds raw JSON text as given. ToJson returns it unchanged instead of serializing members.
     /// </summary>
-    public class AggregatedDataCounterJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.AggregatedDataCounter, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class AggregatedDataCounterJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.AggregatedDataCounter, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<EvteTo.Bindings.Nsx.Policy.Model.AggregatedDataCounter> {
         private readonly string _jsonString;
 
         public AggregatedDataCounterJsonWrapper(string jsonString)  {

@@ -218,7 +218,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Wraps raw JSON text. ToJson returns it verbatim, and the typed members throw.
     /// </summary>
-    public class AggregatedDataCounterExJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.AggregatedDataCounterEx, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class AggregatedDataCounterExJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.AggregatedDataCounterEx, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<EvteTo.Bindings.Nsx.Policy.Model.AggregatedDataCounterEx> {
         private readonly string _jsonString;
 
         public AggregatedDataCounterExJsonWrapper(string jsonString)  {

@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrap JSON string to object
     /// </summary>
-    public class ApplianceProcessListResultJsonWrapper : ApplianceProcessListResult, IJsonWrapper
+    public class ApplianceProcessListResultJsonWrapper : ApplianceProcessListResult, IJsonWrapper, IEquatable<ApplianceProcessListResult>
     {
         private readonly string _jsonString;
 

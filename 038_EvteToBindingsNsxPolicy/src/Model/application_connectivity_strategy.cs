@@ -300,7 +300,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrap JSON string to object
     /// </summary>
-    public class ApplicationConnectivityStrategyJsonWrapper : ApplicationConnectivityStrategy, IJsonWrapper
+    public class ApplicationConnectivityStrategyJsonWrapper : ApplicationConnectivityStrategy, IJsonWrapper, IEquatable<ApplicationConnectivityStrategy>
     {
         private readonly string _jsonString;
 

@@ -311,7 +311,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class is only used to wrap Json string so as to allow calling 'Equals' and 'GetHashCode' on Json string. 
     /// </summary>
-    public class BridgeProfileConfigJsonWrapper : BridgeProfileConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class BridgeProfileConfigJsonWrapper : BridgeProfileConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<BridgeProfileConfig>
     {
         private readonly string _jsonString;
 

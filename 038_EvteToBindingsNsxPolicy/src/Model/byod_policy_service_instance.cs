@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This class is only used to wrap Json string so as to allow calling 'Equals' and 'GetHashCode' on Json string. 
     /// </summary>
-    public class ByodPolicyServiceInstanceJsonWrapper : ByodPolicyServiceInstance, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ByodPolicyServiceInstanceJsonWrapper : ByodPolicyServiceInstance, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ByodPolicyServiceInstance>
     {
         private readonly string _jsonString;
 

@@ -232,7 +232,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// 
     /// Allow to accept JSON string as parameter while invoking API instead of binding object.
     /// </summary>
-    public class ChildResourceReferenceJsonWrapper : ChildResourceReference, IJsonWrapper
+    public class ChildResourceReferenceJsonWrapper : ChildResourceReference, IJsonWrapper, IEquatable<ChildResourceReference>
     {
         /// <summary>
         /// Raw JSON is kept as given and never parsed or checked here.

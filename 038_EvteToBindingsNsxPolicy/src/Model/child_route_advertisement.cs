@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// 
     /// Allow to accept JSON string as parameter while invoking API instead of binding object.
     /// </summary>
-    public class ChildRouteAdvertisementJsonWrapper : ChildRouteAdvertisement, IJsonWrapper
+    public class ChildRouteAdvertisementJsonWrapper : ChildRouteAdvertisement, IJsonWrapper, IEquatable<ChildRouteAdvertisement>
     {
         private readonly string _jsonString;
 

@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// API request body wrapper class. It is same as ChildSite,
     /// except that this extends ChildSite (with all the properties) to support json wrapper object.
     /// </summary>
-    public class ChildSiteJsonWrapper : ChildSite, IJsonWrapper
+    public class ChildSiteJsonWrapper : ChildSite, IJsonWrapper, IEquatable<ChildSite>
     {
         
         /// <summary>

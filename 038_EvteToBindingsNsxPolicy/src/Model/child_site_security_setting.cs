@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// API request body wrapper class. It is same as ChildSiteSecuritySetting,
     /// except that this extends ChildSiteSecuritySetting (with all the properties) to support json wrapper object.
     /// </summary>
-    public class ChildSiteSecuritySettingJsonWrapper : ChildSiteSecuritySetting, IJsonWrapper
+    public class ChildSiteSecuritySettingJsonWrapper : ChildSiteSecuritySetting, IJsonWrapper, IEquatable<ChildSiteSecuritySetting>
     {
         
         /// <summary>

@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
     }
 
-    public class ChildPolicySIExcludeListJsonWrapper: ChildPolicySIExcludeList, IJsonWrapper
+    public class ChildPolicySIExcludeListJsonWrapper: ChildPolicySIExcludeList, IJsonWrapper, IEquatable<ChildPolicySIExcludeList>
     {
         string _jsonString;
         /// <summary>

@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
     }
 
-    public class ChildPolicyTier1MulticastConfigJsonWrapper: ChildPolicyTier1MulticastConfig, IJsonWrapper
+    public class ChildPolicyTier1MulticastConfigJsonWrapper: ChildPolicyTier1MulticastConfig, IJsonWrapper, IEquatable<ChildPolicyTier1MulticastConfig>
     {
         string _jsonString;
         /// <summary>

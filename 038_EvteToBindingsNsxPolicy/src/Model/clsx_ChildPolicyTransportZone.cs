@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
     }
 
-    public class ChildPolicyTransportZoneJsonWrapper: ChildPolicyTransportZone, IJsonWrapper
+    public class ChildPolicyTransportZoneJsonWrapper: ChildPolicyTransportZone, IJsonWrapper, IEquatable<ChildPolicyTransportZone>
     {
         string _jsonString;
         /// <summary>

@@ -294,7 +294,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// Holds a raw JSON string in place of parsed fields. ToJson returns that string as is, and
   /// Validate reports nothing.
   /// </summary>
-  public class EndpointRuleJsonWrapper : EndpointRule, IJsonWrapper
+  public class EndpointRuleJsonWrapper : EndpointRule, IJsonWrapper, IEquatable<EndpointRule>
   {
     private readonly string _jsonString;
 

@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// Carries a raw JSON page instead of parsed rules. Serialization output and equality are based
   /// on that string.
   /// </summary>
-  public class EndpointRuleListResultJsonWrapper : EndpointRuleListResult, IJsonWrapper
+  public class EndpointRuleListResultJsonWrapper : EndpointRuleListResult, IJsonWrapper, IEquatable<EndpointRuleListResult>
   {
     private readonly string _jsonString;
 

@@ -175,7 +175,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
     /// Carries an already-serialized ChildNetworkSpan as raw JSON text, so it can be sent without
     /// being mapped to typed fields.
     /// </summary>
-    public class ChildNetworkSpanJsonWrapper : ChildNetworkSpan, IJsonWrapper {
+    public class ChildNetworkSpanJsonWrapper : ChildNetworkSpan, IJsonWrapper, System.IEquatable<ChildNetworkSpan> {
 
         private readonly string _jsonString;
         public ChildNetworkSpanJsonWrapper(string jsonString):base()
@@ -400,7 +400,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
     /// <summary>
     /// Carries a ChildOdsDynamicRunbookInstance as raw JSON text that is passed on unchanged.
     /// </summary>
-    public class ChildOdsDynamicRunbookInstanceJsonWrapper : ChildOdsDynamicRunbookInstance, IJsonWrapper {
+    public class ChildOdsDynamicRunbookInstanceJsonWrapper : ChildOdsDynamicRunbookInstance, IJsonWrapper, System.IEquatable<ChildOdsDynamicRunbookInstance> {
 
         private readonly string _jsonString;
         public ChildOdsDynamicRunbookInstanceJsonWrapper(string jsonString):base()

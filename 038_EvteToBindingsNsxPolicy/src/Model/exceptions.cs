@@ -251,7 +251,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// of a StaticIpv6PoolSpec from and to a JSON string. Strictly to be used when
     /// polymorphic JSON serialization and deserialization is required.
     /// </summary>
-    public class StaticIpv6PoolSpecJsonWrapper : StaticIpv6PoolSpec, IJsonWrapper
+    public class StaticIpv6PoolSpecJsonWrapper : StaticIpv6PoolSpec, IJsonWrapper, IEquatable<StaticIpv6PoolSpec>
     {
         private readonly string _jsonString;
         
@@ -679,7 +679,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// of a StaticMimeContent from and to a JSON string. Strictly to be used when
     /// polymorphic JSON serialization and deserialization is required.
     /// </summary>
-    public class StaticMimeContentJsonWrapper : StaticMimeContent, IJsonWrapper
+    public class StaticMimeContentJsonWrapper : StaticMimeContent, IJsonWrapper, IEquatable<StaticMimeContent>
     {
         private readonly string _jsonString;
         

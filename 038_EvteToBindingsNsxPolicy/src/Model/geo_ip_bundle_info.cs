@@ -359,7 +359,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// after wards it is wrapped in jsonWrapper and assigned to MethodResult
     /// which we return to user.
     /// </summary>
-    public class GeoIpBundleInfoJsonWrapper : GeoIpBundleInfo, IJsonWrapper
+    public class GeoIpBundleInfoJsonWrapper : GeoIpBundleInfo, IJsonWrapper, IEquatable<GeoIpBundleInfo>
     {
 
         /// <summary>

@@ -282,7 +282,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// after wards it is wrapped in jsonWrapper and assigned to MethodResult
     /// which we return to user.
     /// </summary>
-    public class GeoIpLookUpJsonWrapper : GeoIpLookUp, IJsonWrapper
+    public class GeoIpLookUpJsonWrapper : GeoIpLookUp, IJsonWrapper, IEquatable<GeoIpLookUp>
     {
 
         /// <summary>

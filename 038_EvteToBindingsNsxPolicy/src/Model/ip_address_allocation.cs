@@ -257,7 +257,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper that is only used to wrap Json string and return as Json string
     /// </summary>
-    public class IpAddressAllocationJsonWrapper : IpAddressAllocation, IJsonWrapper
+    public class IpAddressAllocationJsonWrapper : IpAddressAllocation, IJsonWrapper, IEquatable<IpAddressAllocation>
     {
         /// <summary>
         /// Holds the raw JSON exactly as received. Serialization, equality and hashing all use this

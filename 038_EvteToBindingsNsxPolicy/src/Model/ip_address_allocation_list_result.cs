@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Json wrapper that is only used to wrap Json string and return as Json string
     /// </summary>
-    public class IpAddressAllocationListResultJsonWrapper : IpAddressAllocationListResult, IJsonWrapper
+    public class IpAddressAllocationListResultJsonWrapper : IpAddressAllocationListResult, IJsonWrapper, IEquatable<IpAddressAllocationListResult>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -483,7 +483,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// <summary>
 	/// IP Address Block Cidr Used By information
 	/// </summary>
-	public class IpAddressBlockCidrUsedByDetailsJsonWrapper : IpAddressBlockCidrUsedByDetails , EvteTo.Binding.OpenApi.Model.IJsonWrapper
+	public class IpAddressBlockCidrUsedByDetailsJsonWrapper : IpAddressBlockCidrUsedByDetails , EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<IpAddressBlockCidrUsedByDetails>
 	{
 		/// <summary>
 		/// The JSON string is the only state; all typed properties throw NotSupportedException on

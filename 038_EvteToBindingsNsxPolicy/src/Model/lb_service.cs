@@ -381,7 +381,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Holds raw JSON text in place of typed fields. ToJson, GetJson, Equals and GetHashCode all
     /// work from that text, and every property getter or setter throws.
     /// </summary>
-    public class LBServiceJsonWrapper : LBService, IJsonWrapper {
+    public class LBServiceJsonWrapper : LBService, IJsonWrapper, IEquatable<LBService> {
         private readonly string _jsonString;
 
         public override ErrorLogLevelEnum? ErrorLogLevel {

@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Wraps raw JSON text for the node capacity type. Unlike the LBService wrapper, it hides no
     /// properties, because this class declares none of its own.
     /// </summary>
-    public class LBServiceApplianceNodeCapacityJsonWrapper : LBServiceApplianceNodeCapacity, IJsonWrapper {
+    public class LBServiceApplianceNodeCapacityJsonWrapper : LBServiceApplianceNodeCapacity, IJsonWrapper, IEquatable<LBServiceApplianceNodeCapacity> {
         private readonly string _jsonString;
 
         public LBServiceApplianceNodeCapacityJsonWrapper(string jsonString) {

@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// only in that all attributes are removed so that the class can be used to de/serilize the Json string
     /// value directly.This class is designed for internal use. Please DO NOT directly use it in your code.
     /// </summary>
-    public class LBServiceInstanceDetailPerTransportNodeJsonWrapper : LBServiceInstanceDetailPerTransportNode, IJsonWrapper {
+    public class LBServiceInstanceDetailPerTransportNodeJsonWrapper : LBServiceInstanceDetailPerTransportNode, IJsonWrapper, IEquatable<LBServiceInstanceDetailPerTransportNode> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// only in that all attributes are removed so that the class can be used to de/serilize the Json string
     /// value directly.This class is designed for internal use. Please DO NOT directly use it in your code.
     /// </summary>
-    public class LBServiceListResultJsonWrapper : LBServiceListResult, IJsonWrapper {
+    public class LBServiceListResultJsonWrapper : LBServiceListResult, IJsonWrapper, IEquatable<LBServiceListResult> {
         private readonly string _jsonString;
 
         public LBServiceListResultJsonWrapper(string jsonString) {

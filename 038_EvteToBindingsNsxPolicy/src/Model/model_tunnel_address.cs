@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     }
 
     // The generated wrapper class to wrap a Json string
-    public class TunnelAddressJsonWrapper : TunnelAddress, IJsonWrapper
+    public class TunnelAddressJsonWrapper : TunnelAddress, IJsonWrapper, IEquatable<TunnelAddress>
     {
         /// <summary>
         /// This subclass carries raw JSON in place of typed properties. The hiding properties below

@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     }
 
     // The generated wrapper class to wrap a Json string
-    public class TunnelInterfaceIPSubnetJsonWrapper : TunnelInterfaceIPSubnet, IJsonWrapper
+    public class TunnelInterfaceIPSubnetJsonWrapper : TunnelInterfaceIPSubnet, IJsonWrapper, IEquatable<TunnelInterfaceIPSubnet>
     {
         /// <summary>
         /// This subclass holds raw JSON and bypasses the typed properties entirely.

@@ -286,7 +286,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class around NetworkPolicyImportResponse to be used while ingesting messages.
     /// </summary>
-    public class NetworkPolicyImportResponseJsonWrapper: NetworkPolicyImportResponse, IJsonWrapper
+    public class NetworkPolicyImportResponseJsonWrapper: NetworkPolicyImportResponse, IJsonWrapper, IEquatable<NetworkPolicyImportResponse>
     { 
         /// <summary>
         /// Wrapper that holds raw JSON text for an import response. Its typed properties are

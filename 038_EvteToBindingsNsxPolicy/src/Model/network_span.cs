@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class around NetworkSpan to be used while ingesting messages.
     /// </summary>
-    public class NetworkSpanJsonWrapper: NetworkSpan, IJsonWrapper
+    public class NetworkSpanJsonWrapper: NetworkSpan, IJsonWrapper, IEquatable<NetworkSpan>
     { 
         /// <summary>
         /// Carries raw JSON text for a network span. Typed access through the wrapper type is

@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
 		private bool _extensionDataSet;
 	}
 
-  public class ExternalGatewayBfdConfigJsonWrapper : ExternalGatewayBfdConfig, IJsonWrapper {
+  public class ExternalGatewayBfdConfigJsonWrapper : ExternalGatewayBfdConfig, IJsonWrapper, IEquatable<ExternalGatewayBfdConfig> {
     public ExternalGatewayBfdConfigJsonWrapper(string jsonString) {
       _jsonString = jsonString;
     }

@@ -220,7 +220,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
 		private bool _extensionDataSet;
 	}
 
-  public class ExternalIDExpressionJsonWrapper : ExternalIDExpression, IJsonWrapper {
+  public class ExternalIDExpressionJsonWrapper : ExternalIDExpression, IJsonWrapper, IEquatable<ExternalIDExpression> {
     public ExternalIDExpressionJsonWrapper(string jsonString) {
       _jsonString = jsonString;
     }

@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// class criteria are not in the beginning of the json string. This class contains the json in string form which
     /// can be deserialized manually to the appropriate object depending on the criteria
     /// </summary>
-    public class PimRpMappingCsvRecordJsonWrapper : PimRpMappingCsvRecord, IJsonWrapper 
+    public class PimRpMappingCsvRecordJsonWrapper : PimRpMappingCsvRecord, IJsonWrapper, IEquatable<PimRpMappingCsvRecord> 
     {
         /// <summary>
         /// Raw JSON as received; serialization, equality and hashing all go through this string

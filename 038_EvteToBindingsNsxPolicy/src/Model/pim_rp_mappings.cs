@@ -264,7 +264,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// class criteria are not in the beginning of the json string. This class contains the json in string form which
     /// can be deserialized manually to the appropriate object depending on the criteria
     /// </summary>
-    public class PimRpMappingsJsonWrapper : PimRpMappings, IJsonWrapper 
+    public class PimRpMappingsJsonWrapper : PimRpMappings, IJsonWrapper, IEquatable<PimRpMappings> 
     {
         /// <summary>
         /// The properties below hide the base members with new rather than override them; code

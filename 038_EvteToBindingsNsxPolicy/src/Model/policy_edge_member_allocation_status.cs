@@ -351,7 +351,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// All operations other than ToJson() are not supported and throw exception.
     /// This class is internal use only and should not be used directly. 
     /// </summary>
-    public class PolicyEdgeMemberAllocationStatusJsonWrapper : PolicyEdgeMemberAllocationStatus, IJsonWrapper
+    public class PolicyEdgeMemberAllocationStatusJsonWrapper : PolicyEdgeMemberAllocationStatus, IJsonWrapper, IEquatable<PolicyEdgeMemberAllocationStatus>
     {
         /// <summary>
         /// The JSON text is held as given and returned unchanged; it is never parsed or checked.

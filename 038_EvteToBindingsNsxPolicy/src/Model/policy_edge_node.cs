@@ -293,7 +293,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// All operations other than ToJson() are not supported and throw exception.
     /// This class is internal use only and should not be used directly. 
     /// </summary>
-    public class PolicyEdgeNodeJsonWrapper : PolicyEdgeNode, IJsonWrapper
+    public class PolicyEdgeNodeJsonWrapper : PolicyEdgeNode, IJsonWrapper, IEquatable<PolicyEdgeNode>
     {
         /// <summary>
         /// The raw JSON is held unchanged and returned as this object's serialized form.

@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text and passes it on unchanged, so nothing is parsed into the typed
     /// properties.
     /// </summary>
-    public class PolicyIdsIpListJsonWrapper : PolicyIdsIpList, IJsonWrapper
+    public class PolicyIdsIpListJsonWrapper : PolicyIdsIpList, IJsonWrapper, IEquatable<PolicyIdsIpList>
     {
         private readonly string _jsonString;
 

@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text and passes it on unchanged, so nothing is parsed into the typed
     /// summaries.
     /// </summary>
-    public class PolicyIdsSummaryListResultJsonWrapper : PolicyIdsSummaryListResult, IJsonWrapper
+    public class PolicyIdsSummaryListResultJsonWrapper : PolicyIdsSummaryListResult, IJsonWrapper, IEquatable<PolicyIdsSummaryListResult>
     {
         private readonly string _jsonString;
 

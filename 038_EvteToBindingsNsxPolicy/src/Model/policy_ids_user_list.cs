@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries raw JSON text and passes it on unchanged, so nothing is parsed into the typed
     /// properties.
     /// </summary>
-    public class PolicyIdsUserListJsonWrapper : PolicyIdsUserList, IJsonWrapper
+    public class PolicyIdsUserListJsonWrapper : PolicyIdsUserList, IJsonWrapper, IEquatable<PolicyIdsUserList>
     {
         private readonly string _jsonString;
 

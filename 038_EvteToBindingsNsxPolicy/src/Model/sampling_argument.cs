@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
    /// This subclass carries a raw JSON string in place of typed fields. Its JSON output and
    /// equality are based only on that string.
    /// </summary>
-   public class SamplingArgumentJsonWrapper : SamplingArgument, IJsonWrapper
+   public class SamplingArgumentJsonWrapper : SamplingArgument, IJsonWrapper, System.IEquatable<SamplingArgument>
    {
       private readonly string _jsonString;
       /// <summary>

@@ -318,7 +318,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
    /// This subclass wraps a raw JSON string. Its output, equality and hash depend only on that
    /// string.
    /// </summary>
-   public class SandboxedResourceJsonWrapper : SandboxedResource, IJsonWrapper
+   public class SandboxedResourceJsonWrapper : SandboxedResource, IJsonWrapper, System.IEquatable<SandboxedResource>
    {
       private readonly string _jsonString;
       public SandboxedResourceJsonWrapper(string jsonString)

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Carries a JSON body as raw text so it can be sent exactly as given, while still being usable
     /// where the typed config is expected.
     /// </summary>
-    public class ShaEsxObsrvInfraStatsMonitorConfigJsonWrapper : ShaEsxObsrvInfraStatsMonitorConfig, IJsonWrapper
+    public class ShaEsxObsrvInfraStatsMonitorConfigJsonWrapper : ShaEsxObsrvInfraStatsMonitorConfig, IJsonWrapper, IEquatable<ShaEsxObsrvInfraStatsMonitorConfig>
     {
         private readonly string _jsonString;
 

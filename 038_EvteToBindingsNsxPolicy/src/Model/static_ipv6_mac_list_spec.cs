@@ -281,7 +281,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A Wrapper object around a Json string that represents a StaticIpv6MacListSpec object
     /// </summary>
-    public class StaticIpv6MacListSpecJsonWrapper : StaticIpv6MacListSpec, IJsonWrapper
+    public class StaticIpv6MacListSpecJsonWrapper : StaticIpv6MacListSpec, IJsonWrapper, IEquatable<StaticIpv6MacListSpec>
     {
         private readonly string _jsonString;
         

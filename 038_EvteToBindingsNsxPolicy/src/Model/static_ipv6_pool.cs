@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// A Wrapper object around a Json string that represents a StaticIpv6Pool object
     /// </summary>
-    public class StaticIpv6PoolJsonWrapper : StaticIpv6Pool, IJsonWrapper
+    public class StaticIpv6PoolJsonWrapper : StaticIpv6Pool, IJsonWrapper, IEquatable<StaticIpv6Pool>
     {
         private readonly string _jsonString;
         

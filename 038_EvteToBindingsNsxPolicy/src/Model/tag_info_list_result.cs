@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class for JSON of string type
     /// </summary>
-    public class TagInfoListResultJsonWrapper : TagInfoListResult, IJsonWrapper
+    public class TagInfoListResultJsonWrapper : TagInfoListResult, IJsonWrapper, IEquatable<TagInfoListResult>
     {
         /// <summary>
         /// The raw JSON text given at construction; it is returned as-is and never parsed.

@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Wrapper class for JSON of string type
     /// </summary>
-    public class TaskListResultJsonWrapper : TaskListResult, IJsonWrapper
+    public class TaskListResultJsonWrapper : TaskListResult, IJsonWrapper, IEquatable<TaskListResult>
     {
         /// <summary>
         /// The raw JSON text given at construction; it is returned as-is and never parsed.

@@ -311,7 +311,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     ///  when the response is received the string is de-serialized and returned. it allows the user to work
     ///  with the payload using native SDK's Model classes and convert it to a JSON string to  proceed.
     /// </summary>
-    public class TlsStateObjectJsonWrapper : TlsStateObject, IJsonWrapper {
+    public class TlsStateObjectJsonWrapper : TlsStateObject, IJsonWrapper, IEquatable<TlsStateObject> {
         private readonly string _jsonString;
         
         public TlsStateObjectJsonWrapper(string jsonString) {

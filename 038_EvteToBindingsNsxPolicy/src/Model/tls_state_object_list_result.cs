@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     ///  when the response is received the string is de-serialized and returned. it allows the user to work
     ///  with the payload using native SDK's Model classes and convert it to a JSON string to  proceed.
     /// </summary>
-    public class TlsStateObjectListResultJsonWrapper : TlsStateObjectListResult, IJsonWrapper {
+    public class TlsStateObjectListResultJsonWrapper : TlsStateObjectListResult, IJsonWrapper, IEquatable<TlsStateObjectListResult> {
         private readonly string _jsonString;
         
         public TlsStateObjectListResultJsonWrapper(string jsonString) {

@@ -511,7 +511,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
     /// <summary>
     /// Holds raw JSON in place of typed values. It serializes and compares by that text alone.
     /// </summary>
-    public class WidgetItemJsonWrapper : WidgetItem, IJsonWrapper
+    public class WidgetItemJsonWrapper : WidgetItem, IJsonWrapper, IEquatable<WidgetItem>
     {
         private readonly string _jsonString;
 

@@ -260,7 +260,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
     /// <summary>
     /// Holds raw JSON and serializes and compares by that text alone.
     /// </summary>
-    public class WidgetPlotConfigurationJsonWrapper : WidgetPlotConfiguration, IJsonWrapper
+    public class WidgetPlotConfigurationJsonWrapper : WidgetPlotConfiguration, IJsonWrapper, IEquatable<WidgetPlotConfiguration>
     {
         private readonly string _jsonString;
 
