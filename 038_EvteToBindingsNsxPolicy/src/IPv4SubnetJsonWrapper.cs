@@ -30,7 +30,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
         /// Both properties throw, so typed access to a subnet wrapper always fails; read the data
         /// through ToJson or GetJson instead.
         /// </summary>
-        public override long PrefixLength {
+        public new long PrefixLength {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -39,7 +39,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override List<string> IpAddresses {
+        public new List<string> IpAddresses {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -30,11 +30,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             _jsonString = jsonString;
         }
 
-        /// <summary>
-        /// Every counter override throws on both get and set, so code that reads typed fields from
-        /// an Ipv4Stats must not be handed this wrapper.
-        /// </summary>
-        public override Int64? IpAndArpPacketsRx {
+        public new Int64? IpAndArpPacketsRx {
             get {
                 // Throwing rather than returning null keeps a wrapper from being mistaken for a
                 // stats object whose counters are simply absent.
@@ -45,12 +41,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        /// <summary>
-        /// Like the other overrides below, this throws on get and set; a counter added to Ipv4Stats
-        /// needs a matching throwing override here or reads would fall through to the base state,
-        /// which stays empty.
-        /// </summary>
-        public override Int64? IpAndArpPacketsTx {
+        public new Int64? IpAndArpPacketsTx {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -59,7 +50,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override Int64? IpPacketsForwardedToLif {
+        public new Int64? IpPacketsForwardedToLif {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -68,7 +59,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override Int64? IpPacketsConsumed {
+        public new Int64? IpPacketsConsumed {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -77,7 +68,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override Int64? IpPacketsFragmented {
+        public new Int64? IpPacketsFragmented {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -86,7 +77,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override Int64? IpPacketsIgnored {
+        public new Int64? IpPacketsIgnored {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -95,7 +86,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override Int64? ArpRequestRx {
+        public new Int64? ArpRequestRx {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -104,7 +95,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override Int64? ArpRequestTx {
+        public new Int64? ArpRequestTx {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -113,7 +104,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override Int64? ArpResponseRx {
+        public new Int64? ArpResponseRx {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -122,7 +113,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override Int64? ArpResponseTx {
+        public new Int64? ArpResponseTx {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -131,7 +122,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override Int64? ArpRequestForProxyRx {
+        public new Int64? ArpRequestForProxyRx {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -140,7 +131,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override Int64? ArpRequestForProxyMyIpRx {
+        public new Int64? ArpRequestForProxyMyIpRx {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -149,7 +140,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override Int64? GarpRx {
+        public new Int64? GarpRx {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -158,7 +149,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override Int64? GarpTx {
+        public new Int64? GarpTx {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -167,7 +158,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override Int64? ArpProbesTx {
+        public new Int64? ArpProbesTx {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -176,7 +167,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override Int64? IcmpEchoReqRx {
+        public new Int64? IcmpEchoReqRx {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -185,7 +176,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override Int64? IcmpEchoRspTx {
+        public new Int64? IcmpEchoRspTx {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -194,7 +185,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override Int64? IcmpTimeExceededTx {
+        public new Int64? IcmpTimeExceededTx {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -203,7 +194,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override Int64? IcmpNetUnreachableTx {
+        public new Int64? IcmpNetUnreachableTx {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -212,7 +203,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override Int64? IcmpHostUnreachableTx {
+        public new Int64? IcmpHostUnreachableTx {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -221,7 +212,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override Int64? IcmpRedirectTx {
+        public new Int64? IcmpRedirectTx {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -230,7 +221,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override Int64? TtlZeroDrops {
+        public new Int64? TtlZeroDrops {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -239,7 +230,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override Int64? BadChecksumDrops {
+        public new Int64? BadChecksumDrops {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -248,7 +239,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override Int64? UnsupportedPacketsDrops {
+        public new Int64? UnsupportedPacketsDrops {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -257,7 +248,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override Int64? BlackholedPacketsDrops {
+        public new Int64? BlackholedPacketsDrops {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -266,7 +257,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override Int64? ArpHoldPktsDrops {
+        public new Int64? ArpHoldPktsDrops {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -275,7 +266,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override Int64? RpfFailureDrops {
+        public new Int64? RpfFailureDrops {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -284,7 +275,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override Int64? PacketAllocationFailure {
+        public new Int64? PacketAllocationFailure {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -293,7 +284,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override Int64? RouteNotFoundToDest {
+        public new Int64? RouteNotFoundToDest {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -302,7 +293,7 @@ EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override Int64? NeighborNotFound {
+        public new Int64? NeighborNotFound {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// This object is only used to wrap Json string. Non of the properties are used in anyway
         /// </summary>
-        public override OwnedByEnum OwnedBy
+        public new OwnedByEnum OwnedBy
         {
             get
             {

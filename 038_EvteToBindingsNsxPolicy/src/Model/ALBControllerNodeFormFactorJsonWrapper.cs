@@ -23,11 +23,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Not supported; the wrapper only holds the raw Json string.
         /// </summary>
-        public override TypeEnum? Type
+        public new TypeEnum? Type
         {
-            // Overrides the virtual property, so reading Type throws even through a base-class
-            // reference. This also means the base Equals, GetHashCode and ToString would throw if
-            // they were reached.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

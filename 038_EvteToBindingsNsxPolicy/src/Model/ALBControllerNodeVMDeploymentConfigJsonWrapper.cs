@@ -24,9 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// Placement type determines how the deployment of ALB Controller nodes is orchestrated. Subclasses to define the different properties each type needs.
         ///
         /// </summary>
-        public override ALBControllerNodeVMDeploymentConfig.PlacementTypeEnum PlacementType {
-            // Because this is an override, even code holding the base type throws here, including
-            // the base class's Equals, GetHashCode and ToString.
+        public new ALBControllerNodeVMDeploymentConfig.PlacementTypeEnum PlacementType {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

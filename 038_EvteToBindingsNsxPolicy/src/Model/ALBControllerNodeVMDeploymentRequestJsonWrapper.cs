@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Sets or gets form_factor.
         /// </summary>
-        public override FormFactorEnum?  FormFactor {
+        public new FormFactorEnum?  FormFactor {
             // Only FormFactor is an override. The other properties hide the base members instead,
             // so code that goes through a base-typed reference reaches the base getters, which
             // return null rather than throwing.

@@ -374,10 +374,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// None of the following methods are valid for this class, because it only wraps a json string.
         /// </summary>
-        public override UserCredentialTypeEnum UserCredentialType
+        public new UserCredentialTypeEnum UserCredentialType
         {
-            // This override blocks base-class access, so serializing the wrapper through ToJson of
-            // the base class is not possible. Call ToJson here instead.
+            // Call ToJson here instead.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }

@@ -298,7 +298,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// None of the following methods are valid for this class, because it only wraps a json string.
         /// </summary>
-        public override UserCredentialTypeEnum UserCredentialType
+        public new UserCredentialTypeEnum UserCredentialType
         {
             // Blocks the inherited property, so the base serializer cannot be used on the wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}

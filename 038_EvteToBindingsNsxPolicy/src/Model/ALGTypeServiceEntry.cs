@@ -336,10 +336,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         readonly string _jsonString;
 
-        /// <summary>
-        /// Overridden because Alg is virtual, so reads through a base-typed reference also throw.
-        /// </summary>
-        public override ALGTypeServiceEntry.AlgEnum Alg
+        public new ALGTypeServiceEntry.AlgEnum Alg
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

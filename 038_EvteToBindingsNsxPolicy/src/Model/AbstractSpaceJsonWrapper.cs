@@ -22,12 +22,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Not supported on the wrapper; getting or setting it throws <see cref="NotSupportedException" />.
         /// </summary>
-        public override AbstractSpace.ConnectivityStrategyEnum? ConnectivityStrategy
+        public new AbstractSpace.ConnectivityStrategyEnum? ConnectivityStrategy
         {
             get
             {
-                // Every getter and setter throws, so any code path that reads the typed property,
-                // such as the base Equals, GetHashCode or ToString, throws on a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 

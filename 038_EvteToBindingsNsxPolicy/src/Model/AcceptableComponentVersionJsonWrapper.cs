@@ -22,12 +22,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Not supported on the wrapper; getting or setting it throws <see cref="NotSupportedException" />.
         /// </summary>
-        public override AcceptableComponentVersion.ComponentTypeEnum ComponentType
+        public new AcceptableComponentVersion.ComponentTypeEnum ComponentType
         {
             get
             {
-                // Every access throws, so ToString and the inherited property-based members cannot
-                // be used on the wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 

@@ -21,11 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         private readonly string _jsonString;
 
 
-        /// <summary>
-        /// Overrides the virtual property, so reading or writing ResourceType through any reference
-        /// throws, including during serialization by the base ToJson.
-        /// </summary>
-        public override Action.ResourceTypeEnum ResourceType {
+        public new Action.ResourceTypeEnum ResourceType {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

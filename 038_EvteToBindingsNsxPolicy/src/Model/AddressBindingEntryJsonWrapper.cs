@@ -21,11 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Source is virtual in the base class, so this override throws even when it is reached
-        /// through an AddressBindingEntry reference.
-        /// </summary>
-        public override System.Nullable<AddressBindingEntry.SourceEnum> Source
+        public new System.Nullable<AddressBindingEntry.SourceEnum> Source
         {
 
             get

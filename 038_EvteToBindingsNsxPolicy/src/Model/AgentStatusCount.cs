@@ -426,11 +426,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Status is virtual in the base, so it is overridden and throws from any reference type.
-        /// Reading it through the base, as ToJson or Equals in AgentStatusCount would, throws too.
-        /// </summary>
-        public override StatusEnum? Status
+        public new StatusEnum? Status
         {
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -17,10 +17,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
        private readonly string _jsonString;
 
         /// <summary>
-        /// Overriding the virtual property makes any access through an AgentStatus reference throw.
         /// This also affects Equals and GetHashCode in the base class if they run on a wrapper.
         /// </summary>
-        public override AgentStatus.StatusEnum? Status
+        public new AgentStatus.StatusEnum? Status
         {
             get
             {
@@ -31,7 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
-        public override AgentStatus.NameEnum? Name
+        public new AgentStatus.NameEnum? Name
         {
             get
             {

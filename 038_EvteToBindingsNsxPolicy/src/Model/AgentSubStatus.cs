@@ -276,11 +276,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Status overrides the virtual base property, so it throws even when reached through an
-        /// AgentSubStatus reference.
-        /// </summary>
-        public override StatusEnum? Status
+        public new StatusEnum? Status
         {
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

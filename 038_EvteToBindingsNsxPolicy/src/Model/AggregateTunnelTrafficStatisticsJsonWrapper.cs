@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// code that holds an AggregateTunnelTrafficStatistics reference gets the exception, so the
         /// base serializer must not be run on this object.
         /// </summary>
-        public override ResourceTypeEnum ResourceType
+        public new ResourceTypeEnum ResourceType
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

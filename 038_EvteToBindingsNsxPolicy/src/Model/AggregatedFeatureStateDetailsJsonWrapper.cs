@@ -39,11 +39,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
-        /// <summary>
-        /// State is virtual in the base class, so this override throws even when accessed through a
-        /// base reference.
-        /// </summary>
-        public override AggregatedFeatureStateDetails.StateEnum State
+        public new AggregatedFeatureStateDetails.StateEnum State
         {
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

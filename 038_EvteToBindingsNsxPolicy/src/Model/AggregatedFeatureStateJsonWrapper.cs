@@ -29,11 +29,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
         }
         
-        /// <summary>
-        /// Overridden so that reading State through a base-class reference also throws instead of
-        /// returning a default value.
-        /// </summary>
-        public override AggregatedFeatureState.StateEnum State
+        public new AggregatedFeatureState.StateEnum State
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

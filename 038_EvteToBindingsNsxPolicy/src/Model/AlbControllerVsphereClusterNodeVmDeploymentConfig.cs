@@ -704,7 +704,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        public override Nullable<AlbControllerVsphereClusterNodeVmDeploymentConfig.DiskProvisioningEnum> DiskProvisioning
+        public new Nullable<AlbControllerVsphereClusterNodeVmDeploymentConfig.DiskProvisioningEnum> DiskProvisioning
         {
 
           // Every field accessor on the wrapper throws. Callers must work with the JSON string

@@ -754,7 +754,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// <inheritdoc />
         /// </summary>
-        public override ActionTypeEnum ActionType 
+        public new ActionTypeEnum ActionType 
         {
             // Throwing on every access means the wrapper never holds a typed value. Nothing
             // reached through the virtual property can be mistaken for parsed data.

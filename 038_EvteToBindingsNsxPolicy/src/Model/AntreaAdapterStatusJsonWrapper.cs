@@ -18,10 +18,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Status of the component
         /// </summary>
-        public override StatusEnum? Status
+        public new StatusEnum? Status
         {
-            // Status is overridden, so even code holding the base type gets this exception, unlike
-            // Conditions below.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets Status
         /// </summary>
-        public override StatusEnum? Status
+        public new StatusEnum? Status
         {
             get
             {

@@ -32,13 +32,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Unused
         /// </summary>
-        public override StatusEnum? Status
+        public new StatusEnum? Status
         {
             get
             {
-                // Status is virtual, so this override also fires when base-class code reads
-                // Status. For example, the inherited ToString throws NotSupportedException on a
-                // wrapper.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -18,14 +18,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <exception cref="System.NotSupportedException"> This object is only used to wrap Json string. Non of the properties are used in anyway </exception>
-        public override AntreaTraceflowObservation.ObservationTypeEnum ObservationType
+        public new AntreaTraceflowObservation.ObservationTypeEnum ObservationType
         {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <exception cref="System.NotSupportedException"> This object is only used to wrap Json string. Non of the properties are used in anyway </exception>
-        public override AntreaTraceflowObservation.ComponentTypeEnum? ComponentType
+        public new AntreaTraceflowObservation.ComponentTypeEnum? ComponentType
         {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// No Description available.
         /// </summary>
         /// <value>No Description available.</value>
-        public override AntreaTraceflowPacketData.ResourceTypeEnum? ResourceType {
+        public new AntreaTraceflowPacketData.ResourceTypeEnum? ResourceType {
             // Every accessor throws. A caller must read the document through ToJson or GetJson,
             // not through typed properties.
             get {
@@ -50,9 +50,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// No Description available.
         /// </summary>
         /// <value>No Description available.</value>
-        public override AntreaTraceflowPacketData.TransportTypeEnum? TransportType {
-            // This overrides the virtual base property, so it throws even when reached through an
-            // AntreaTraceflowPacketData reference.
+        public new AntreaTraceflowPacketData.TransportTypeEnum? TransportType {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

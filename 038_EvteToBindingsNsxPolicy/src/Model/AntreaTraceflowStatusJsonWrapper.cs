@@ -34,10 +34,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// No Description available.
         /// </summary>
         /// <value>No Description available.</value>
-        public override AntreaTraceflowStatus.PhaseEnum? Phase {
-            // This overrides the virtual Phase, so it throws even when reached through an
-            // AntreaTraceflowStatus reference. That includes the base class's own ToString and
-            // Equals.
+        public new AntreaTraceflowStatus.PhaseEnum? Phase {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

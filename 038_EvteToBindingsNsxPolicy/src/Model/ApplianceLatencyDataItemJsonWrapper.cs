@@ -19,11 +19,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class ApplianceLatencyDataItemJsonWrapper : ApplianceLatencyDataItem, IJsonWrapper, IEquatable<ApplianceLatencyDataItem>
     {
         /// <summary>
-        /// Status is the only property here that overrides the base class. Its accessors therefore
-        /// throw even when the object is used through a base-class reference. The other properties
-        /// below only hide the base versions.
+        /// The other properties below only hide the base versions.
         /// </summary>
-        public override StatusEnum? Status { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new StatusEnum? Status { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         /// <summary>
         /// The string is stored as given, with no parsing or validation.

@@ -19,11 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class ArpHeaderJsonWrapper : ArpHeader, IJsonWrapper, IEquatable<ArpHeader>
     {
         private readonly string _jsonString;
-        /// <summary>
-        /// Overrides the virtual property so any typed access fails loudly instead of returning an
-        /// empty default.
-        /// </summary>
-        public override ArpHeader.OpCodeEnum OpCode
+        public new ArpHeader.OpCodeEnum OpCode
         {
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -22,11 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Status is overridden so both reads and writes throw, keeping the base field and its
-        /// set-flag untouched.
-        /// </summary>
-        public override System.Nullable<StatusEnum> Status { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new System.Nullable<StatusEnum> Status { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         /// <summary>
         ///   Json wrapper constructor which wraps data passed.

@@ -21,11 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             this._jsonString = jsonString;
         }
     
-        /// <summary>
-        /// Only AttributeType is a real override, so it throws even through an Attribute reference,
-        /// including when the base serializer calls it.
-        /// </summary>
-        public override AttributeTypeEnum? AttributeType 
+        public new AttributeTypeEnum? AttributeType 
         {
             get 
             {

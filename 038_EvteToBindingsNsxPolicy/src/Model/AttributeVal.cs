@@ -259,7 +259,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        public override DataTypeEnum? DataType
+        public new DataTypeEnum? DataType
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

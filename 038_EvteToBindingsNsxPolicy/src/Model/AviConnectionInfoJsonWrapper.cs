@@ -12,11 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class AviConnectionInfoJsonWrapper : AviConnectionInfo, IJsonWrapper, System.IEquatable<AviConnectionInfo>
     {
         private readonly string _jsonString;
-        /// <summary>
-        /// Overrides the virtual Status so that any access throws rather than returning the base
-        /// field.
-        /// </summary>
-        public override AviConnectionInfo.StatusEnum Status
+        public new AviConnectionInfo.StatusEnum Status
         {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

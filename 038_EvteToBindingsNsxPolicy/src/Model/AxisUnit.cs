@@ -287,12 +287,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             _jsonString = jsonString;
         }
 
-        /// <summary>
-        /// Unlike the other wrapper members this one overrides, so the throw also happens when Unit
-        /// is reached through an AxisUnit reference, including from base Equals, GetHashCode,
-        /// ToString and serialization.
-        /// </summary>
-        public override AxisUnit.UnitEnum? Unit
+        public new AxisUnit.UnitEnum? Unit
         {
             get
             {

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <summary>
         /// Gets or Sets Status
         /// </summary>
-        public override StatusEnum? Status {
+        public new StatusEnum? Status {
             // Every member that carries data throws, so a caller cannot read a wrapper as if it
             // were a parsed object.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

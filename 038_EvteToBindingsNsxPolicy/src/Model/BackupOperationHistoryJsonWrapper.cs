@@ -19,11 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   {
     private readonly string _jsonString;
 
-    /// <summary>
-    /// The override replaces the base accessor, so code that reads OverallBackupStatus through a
-    /// BackupOperationHistory reference also throws.
-    /// </summary>
-    public override BackupOperationHistory.OverallBackupStatusEnum? OverallBackupStatus 
+    public new BackupOperationHistory.OverallBackupStatusEnum? OverallBackupStatus 
     { 
       get {
         throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -20,11 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
   {
     private readonly string _jsonString;
 
-    /// <summary>
-    /// ErrorCode overrides the virtual base property, so it throws even when reached through a
-    /// BackupOperationStatus reference.
-    /// </summary>
-    public override BackupOperationStatus.ErrorCodeEnum? ErrorCode 
+    public new BackupOperationStatus.ErrorCodeEnum? ErrorCode 
     { 
       get {
         throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -20,11 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overrides the base State so that any typed access fails loudly instead of returning an
-        /// empty default that could be mistaken for real data.
-        /// </summary>
-        public override BareMetalServerInterface.StateEnum? State 
+        public new BareMetalServerInterface.StateEnum? State 
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -17,11 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class BaseConsolidatedStatusPerEnforcementPointJsonWrapper : BaseConsolidatedStatusPerEnforcementPoint, IJsonWrapper, IEquatable<BaseConsolidatedStatusPerEnforcementPoint>
     {
         private readonly string _jsonString;
-        /// <summary>
-        /// Unlike the other properties this one is an override, so even a call through a base-class
-        /// reference throws.
-        /// </summary>
-        public override BaseConsolidatedStatusPerEnforcementPoint.ResourceTypeEnum ResourceType { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new BaseConsolidatedStatusPerEnforcementPoint.ResourceTypeEnum ResourceType { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
 
         public BaseConsolidatedStatusPerEnforcementPointJsonWrapper(string jsonString)
         {

@@ -33,9 +33,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// none implemented
         /// </summary>
-        public override ResourceTypeEnum ResourceType
+        public new ResourceTypeEnum ResourceType
         {
-            // ResourceType is an override, so it throws even through a BaseEndpoint reference.
             // TargetIps below only hides the base property, so it throws through a wrapper
             // reference alone.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

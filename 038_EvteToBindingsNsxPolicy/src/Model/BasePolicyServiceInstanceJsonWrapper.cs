@@ -21,11 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         #endregion
 
         #region Properties
-        /// <summary>
-        /// Every accessor throws, so code that reads the typed fields, such as the base ToString,
-        /// fails on a wrapper.
-        /// </summary>
-        public override BasePolicyServiceInstance.TransportTypeEnum? TransportType
+        public new BasePolicyServiceInstance.TransportTypeEnum? TransportType
         {
             get
             {
@@ -36,7 +32,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                  throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
-        public override BasePolicyServiceInstance.DeploymentModeEnum? DeploymentMode
+        public new BasePolicyServiceInstance.DeploymentModeEnum? DeploymentMode
         {
             get
             {

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets Direction
         /// </summary>
-        public override BaseRule.DirectionEnum? Direction
+        public new BaseRule.DirectionEnum? Direction
         {
             // Every property throws, in both get and set. Code that reads a rule through its typed
             // members must first check for IJsonWrapper and use GetJson instead.
@@ -31,10 +31,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets IpProtocol
         /// </summary>
-        public override BaseRule.IpProtocolEnum? IpProtocol
+        public new BaseRule.IpProtocolEnum? IpProtocol
         {
-            // This is overridden so that a base-class read of IpProtocol cannot return an unset
-            // value and be taken for real rule data.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

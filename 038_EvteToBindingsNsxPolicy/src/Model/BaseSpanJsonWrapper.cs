@@ -20,11 +20,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets Type
         /// </summary>
-        public override TypeEnum Type
+        public new TypeEnum Type
         {
-            // Type is virtual in BaseSpan, so this override also throws for callers holding a
-            // BaseSpan reference. That includes the base ToString, Equals and GetHashCode when
-            // they run on a wrapper.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// HTTP method.
         /// </summary>
         /// <value>HTTP method.</value>
-        public override MethodEnum Method
+        public new MethodEnum Method
         {
             get
             {

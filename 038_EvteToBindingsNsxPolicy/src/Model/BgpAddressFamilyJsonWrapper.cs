@@ -27,11 +27,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overrides the virtual Type so that even calls made through a BgpAddressFamily reference
-        /// throw instead of reading a value that is never filled.
-        /// </summary>
-        public override TypeEnum? Type
+        public new TypeEnum? Type
         {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

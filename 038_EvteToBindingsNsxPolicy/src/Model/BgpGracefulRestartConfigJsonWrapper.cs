@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <summary>
         /// Any read or write of Mode throws, so callers must use ToJson or GetJson for the content.
         /// </summary>
-        public override ModeEnum? Mode
+        public new ModeEnum? Mode
         {
             get
             {

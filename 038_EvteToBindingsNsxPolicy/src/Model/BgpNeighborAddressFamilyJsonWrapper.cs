@@ -23,10 +23,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// <summary>
 		/// Address Family type
 		/// </summary>
-		public override BgpNeighborAddressFamily.TypeEnum Type
+		public new BgpNeighborAddressFamily.TypeEnum Type
 		{
-			// Only Type is virtual in the base class, so it alone is overridden; the other
-			// properties below use new and throw only when reached through the wrapper type.
+			// the other properties below use new and throw only when reached through the
+			// wrapper type.
 			get
 			{
 				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

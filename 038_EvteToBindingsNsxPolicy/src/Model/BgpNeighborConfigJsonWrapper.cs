@@ -45,12 +45,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// This overrides the base property, so a caller holding the object typed as
-        /// BgpNeighborConfig also gets NotSupportedException when it reads or writes
-        /// GracefulRestartMode.
-        /// </summary>
-        public override System.Nullable<BgpNeighborConfig.GracefulRestartModeEnum> GracefulRestartMode
+        public new System.Nullable<BgpNeighborConfig.GracefulRestartModeEnum> GracefulRestartMode
         {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

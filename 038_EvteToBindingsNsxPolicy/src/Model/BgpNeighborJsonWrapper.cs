@@ -36,10 +36,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// failure then both data plane and control plane are assumed to be down, in
 		/// such cases helper mode will not be useful.
 		/// </summary>
-		public override System.Nullable<BgpNeighbor.GracefulRestartModeEnum> GracefulRestartMode
+		public new System.Nullable<BgpNeighbor.GracefulRestartModeEnum> GracefulRestartMode
 		{
-			// Overridden so that reading the mode through a BgpNeighbor reference also throws
-			// instead of returning the base class's unset value.
 			get
 			{
 				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -45,11 +45,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Declared as an override, so every read or write of AsPathModifierType throws, whichever
-        /// type the reference has.
-        /// </summary>
-        public override System.Nullable<BgpNeighborLocalAsConfig.AsPathModifierTypeEnum> AsPathModifierType
+        public new System.Nullable<BgpNeighborLocalAsConfig.AsPathModifierTypeEnum> AsPathModifierType
         {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -391,10 +391,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly String _jsonString;
 
         /// <summary>
-        /// Overrides the virtual base property so any use throws; the wrapper carries only raw JSON
-        /// text.
+        /// the wrapper carries only raw JSON text.
         /// </summary>
-        public override AddressFamilyEnum? AddressFamily
+        public new AddressFamilyEnum? AddressFamily
         {
             get
             {

@@ -299,10 +299,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly String _jsonString;
 
-        /// <summary>
-        /// Overrides the virtual base member so reading or writing throws on the wrapper.
-        /// </summary>
-        public override AddressFamilyEnum? AddressFamily
+        public new AddressFamilyEnum? AddressFamily
         {
             get
             {

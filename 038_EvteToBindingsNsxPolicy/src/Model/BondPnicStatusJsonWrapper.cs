@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Defines Status
         /// </summary>
-        public override Nullable<BondPnicStatus.StatusEnum> Status {
+        public new Nullable<BondPnicStatus.StatusEnum> Status {
             // Any read or write of Status on the wrapper throws. Callers must use ToJson or
             // GetJson to get at the content.
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// <summary>
         /// Defines Type
         /// </summary>
-        public override Nullable<BondPnicStatus.TypeEnum> Type {
+        public new Nullable<BondPnicStatus.TypeEnum> Type {
             // Type throws in the same way. Only the raw string is carried.
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

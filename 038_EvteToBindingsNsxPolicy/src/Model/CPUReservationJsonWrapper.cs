@@ -24,9 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
          /// This is a dummy method declaration that will be shadowed by the Json wrapper class. 
          /// The actual implementation will not use this member type and hence a custom error message is set.
          /// </summary>
-        public override CPUReservation.ReservationInSharesEnum? ReservationInShares {
-            // Overrides the virtual base property, so even code holding a CPUReservation reference
-            // gets NotSupportedException on access.
+        public new CPUReservation.ReservationInSharesEnum? ReservationInShares {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -30,10 +30,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets Severity
         /// </summary>
-        public override CapacityDashboardUsage.SeverityEnum Severity
+        public new CapacityDashboardUsage.SeverityEnum Severity
         {
-            // Severity is virtual in the base class, so this override throws even when the object
-            // is used through a CapacityDashboardUsage reference.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -26,10 +26,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         /// <summary>
         /// HaMode is overridden, unlike the hidden EdgeClusterPaths, so it throws even when called
-        /// through a base reference. The base ToString, GetHashCode and serialization all read
-        /// HaMode and would throw on this type.
+        /// through a base reference.
         /// </summary>
-        public override HaModeEnum HaMode {
+        public new HaModeEnum HaMode {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -185,11 +185,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     }
     public class CheckpointCounterJsonWrapper : CheckpointCounter, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<CheckpointCounter> {
         private readonly string _jsonString;
-        /// <summary>
-        /// Unlike Count, CheckpointType is virtual, so this override makes every access through the
-        /// base type throw too.
-        /// </summary>
-        public override CheckpointCounter.CheckpointTypeEnum? CheckpointType {
+        public new CheckpointCounter.CheckpointTypeEnum? CheckpointType {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

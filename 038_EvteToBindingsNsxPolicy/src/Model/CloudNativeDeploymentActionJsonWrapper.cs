@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Defines Action
         /// </summary>
-        public override ActionEnum Action{
+        public new ActionEnum Action{
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

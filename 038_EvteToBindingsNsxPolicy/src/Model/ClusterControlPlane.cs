@@ -291,11 +291,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     public class ClusterControlPlaneJsonWrapper : ClusterControlPlane, IJsonWrapper, IEquatable<ClusterControlPlane>  {
         private readonly string _jsonString;
-        /// <summary>
-        /// Overrides the virtual property, so reading NodeType through a ClusterControlPlane
-        /// reference throws as well.
-        /// </summary>
-        public override ClusterControlPlane.NodeTypeEnum? NodeType {
+        public new ClusterControlPlane.NodeTypeEnum? NodeType {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly String _jsonString;
 
-        public override PlacementTypeEnum PlacementType
+        public new PlacementTypeEnum PlacementType
         {
             // Any read or write of the typed property throws, so callers must use GetJson or
             // ToJson instead.

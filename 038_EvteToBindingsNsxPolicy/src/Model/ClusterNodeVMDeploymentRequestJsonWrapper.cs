@@ -12,11 +12,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly String _jsonString;
 
         /// <summary>
-        /// FormFactor is virtual and is overridden; the other members are hidden with new, so code
-        /// that holds this as the base type still reaches the base getters and sees nulls instead
-        /// of an exception.
+        /// the other members are hidden with new, so code that holds this as the base type still
+        /// reaches the base getters and sees nulls instead of an exception.
         /// </summary>
-        public override FormFactorEnum? FormFactor
+        public new FormFactorEnum? FormFactor
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. " +
                                                    "Non of the properties are used in anyway");

@@ -480,11 +480,9 @@ public class ClusterNodeVMDeploymentStatusReportJsonWrapper : ClusterNodeVMDeplo
     /// <summary>
     /// A wrapper class to wrap a Json string which can be used to design the body of NSX API request#
     /// </summary>
-    public override StatusEnum Status
+    public new StatusEnum Status
 #pragma warning restore CS0108 
     {
-        // Every typed accessor on this wrapper throws, so any code that reads model fields,
-        // including the base ToString, fails on a wrapper instance.
         get
         {
             throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

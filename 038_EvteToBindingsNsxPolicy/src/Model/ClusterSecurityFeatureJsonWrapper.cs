@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             this._jsonString = jsonString;
         }
-        public override FeatureEnum Feature {
+        public new FeatureEnum Feature {
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

@@ -32,9 +32,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         /// <value><see cref="ClusteringConfig.ClusteringType"/></value>
         /// <exception cref="System.NotSupportedException">This object wrapping does not use its properties</exception>
-        public override ClusteringConfig.ClusteringTypeEnum ClusteringType {
-            // This is an override, so inherited members that read ClusteringType, such as
-            // ToString, also reach this throw.
+        public new ClusteringConfig.ClusteringTypeEnum ClusteringType {
             get {
                 String message = "This object is only used to wrap Json string. Non of the properties are used in anyway";
                 throw new System.NotSupportedException(message);

@@ -14,9 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             /// Indicates the type of the column. Possible values are &#39;String&#39;, &#39;Number&#39;, &#39;Date&#39;
             /// </summary>
             /// <value>Indicates the type of the column. Possible values are &#39;String&#39;, &#39;Number&#39;, &#39;Date&#39;</value>
-            public override TypeEnum Type { 
-                // Type is the only member here that overrides the base, so it throws even when
-                // read through a ColumnItem reference.
+            public new TypeEnum Type { 
                 get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
                 set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             }

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Every typed property throws, because the wrapper holds no parsed field values.
         /// </summary>
-        public override AddressTypeEnum AddressType {
+        public new AddressTypeEnum AddressType {
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

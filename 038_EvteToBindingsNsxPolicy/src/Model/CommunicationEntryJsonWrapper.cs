@@ -17,19 +17,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     
         /// <summary>
         /// This is an override, not a hide, so Direction throws even when reached through a
-        /// CommunicationEntry reference. That includes the base Equals, GetHashCode and ToString.
+        /// CommunicationEntry reference.
         /// </summary>
-        public override DirectionEnum? Direction
+        public new DirectionEnum? Direction
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
-        /// <summary>
-        /// Being an override, Action throws through a base reference too. Any base-class code that
-        /// reads Action on a wrapper fails.
-        /// </summary>
-        public override ActionEnum? Action
+        public new ActionEnum? Action
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -278,7 +278,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        public override OperationEnum? Operation {
+        public new OperationEnum? Operation {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -22,11 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             _jsonString = jsonString;
         }
 
-        /// <summary>
-        /// Overrides the base property so any read or write through a CommunityMatchCriteria
-        /// reference fails instead of returning an unset value.
-        /// </summary>
-        public override MatchOperatorEnum? MatchOperator
+        public new MatchOperatorEnum? MatchOperator
         {
             get
             {

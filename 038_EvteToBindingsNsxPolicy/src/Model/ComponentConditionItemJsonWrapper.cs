@@ -16,17 +16,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// The overridden virtual properties throw for both get and set, and the base Equals,
-        /// GetHashCode and ToString would trigger these too.
-        /// </summary>
-        public override ComponentConditionItem.ConditionTypeEnum? ConditionType
+        public new ComponentConditionItem.ConditionTypeEnum? ConditionType
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
-        public override ComponentConditionItem.StatusEnum? Status
+        public new ComponentConditionItem.StatusEnum? Status
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -16,17 +16,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overriding the virtual enums makes base members that read them, such as Equals and
-        /// ToString, throw on a wrapper.
-        /// </summary>
-        public override ComponentHealthMetric.UnitEnum? Unit
+        public new ComponentHealthMetric.UnitEnum? Unit
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
-        public override ComponentHealthMetric.DataTypeEnum? DataType
+        public new ComponentHealthMetric.DataTypeEnum? DataType
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

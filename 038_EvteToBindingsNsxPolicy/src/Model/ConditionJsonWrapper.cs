@@ -13,8 +13,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
 /// <summary>
-/// This wrapper carries a raw JSON string in place of a populated Condition. Every overridden
-/// property accessor throws, so the string is the only payload.
+/// This wrapper carries a raw JSON string in place of a populated Condition.
 /// </summary>
 public class ConditionJsonWrapper : Condition, IJsonWrapper, IEquatable<Condition>
 {
@@ -27,7 +26,7 @@ public ConditionJsonWrapper(string jsonString)
    this._jsonString = jsonString;
 }
 
-public override MemberTypeEnum MemberType
+public new MemberTypeEnum MemberType
 {
     get
     {
@@ -56,7 +55,7 @@ public string Value
     }
 }
 
-public override KeyEnum Key
+public new KeyEnum Key
 {
     get
     {
@@ -68,7 +67,7 @@ public override KeyEnum Key
     }
 }
 
-public override OperatorEnum? Operator
+public new OperatorEnum? Operator
 {
     get
     {
@@ -92,7 +91,7 @@ public ExcludedMembersList Exclude
     }
 }
 
-public override ScopeOperatorEnum? ScopeOperator
+public new ScopeOperatorEnum? ScopeOperator
 {
     get
     {

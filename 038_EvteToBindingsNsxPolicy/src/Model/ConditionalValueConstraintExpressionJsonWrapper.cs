@@ -24,11 +24,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Operator is virtual in the base, so this override throws even through a base reference,
-        /// and that includes the base Equals, GetHashCode and ToString reading it. The other
-        /// properties are only hidden and still reach the base fields.
+        /// The other properties are only hidden and still reach the base fields.
         /// </summary>
-        public override OperatorEnum Operator
+        public new OperatorEnum Operator
         {
             get
             {

@@ -17,11 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
 
-        /// <summary>
-        /// Overrides the virtual Status so that any read or write throws. Code that treats this
-        /// object as the base type fails loudly instead of seeing an empty Status.
-        /// </summary>
-        public override StatusEnum? Status
+        public new StatusEnum? Status
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

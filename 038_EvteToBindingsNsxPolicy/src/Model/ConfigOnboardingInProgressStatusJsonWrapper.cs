@@ -25,10 +25,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         private readonly string _jsonString;
         /// <summary>
-        /// Stage is virtual, so this override throws even through a base-type reference. The other
-        /// members below are hidden only with new.
+        /// The other members below are hidden only with new.
         /// </summary>
-        public override StageEnum? Stage
+        public new StageEnum? Stage
         {
             get
             {

@@ -29,11 +29,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Property CoreAllocationProfile to be added at only in JSON
         /// </summary>
-        public override global::EvteTo.Bindings.Nsx.Policy.Model.ConfigurationStateElement.CoreAllocationProfileEnum? CoreAllocationProfile 
+        public new global::EvteTo.Bindings.Nsx.Policy.Model.ConfigurationStateElement.CoreAllocationProfileEnum? CoreAllocationProfile 
         {
-            // Every inherited property on this wrapper throws on both read and write, so code that
-            // reads the model's fields must not be handed a wrapper. Only ToJson, GetJson, Equals
-            // and GetHashCode work.
+            // Only ToJson, GetJson, Equals and GetHashCode work.
             get {throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set {throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }
@@ -41,10 +39,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Property State to be added at only in JSON
         /// </summary>
-        public override global::EvteTo.Bindings.Nsx.Policy.Model.ConfigurationStateElement.StateEnum? State 
+        public new global::EvteTo.Bindings.Nsx.Policy.Model.ConfigurationStateElement.StateEnum? State 
         {
-            // The override throws like the rest, so serializing through the base class's property
-            // members fails. The wrapped text has to come from ToJson instead.
+            // The wrapped text has to come from ToJson instead.
             get {throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set {throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }

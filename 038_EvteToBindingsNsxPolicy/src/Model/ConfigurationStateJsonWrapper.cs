@@ -20,10 +20,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// This overrides the virtual State, so any access through either a base or a wrapper
-        /// reference throws. The wrapper carries JSON text only, not parsed values.
+        /// The wrapper carries JSON text only, not parsed values.
         /// </summary>
-        public override ConfigurationState.StateEnum? State
+        public new ConfigurationState.StateEnum? State
         {
             get
             {

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// Both accessors throw, so any code that reads the enum value from a wrapper fails with
 		/// NotSupportedException.
 		/// </summary>
-		public override ConjunctionOperator.ConjunctionOperatorEnum _ConjunctionOperator { 
+		public new ConjunctionOperator.ConjunctionOperatorEnum _ConjunctionOperator { 
 			get {
 				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}

@@ -32,9 +32,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// State of upper level connectivity policy to be applied to VM
         /// </summary>
         /// <value>State of upper level connectivity policy to be applied to VM</value>
-        public override ConnectivityEnum? Connectivity 
+        public new ConnectivityEnum? Connectivity 
         {
-            // Connectivity is overridden here, so any access through the base type also throws.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

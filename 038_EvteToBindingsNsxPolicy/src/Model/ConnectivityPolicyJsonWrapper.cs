@@ -46,9 +46,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
        /// <summary>
        /// Scope of connectivity policy, if it acts on any DVPort based or all TransportNode based endpoints. ENDPOINT_GROUP => DVPortgroup, Applies to VDS virtual machine ports, HOST_GROUP => Transport nodes (eg Host), Applies to containers, bare metals and TransportNode's VM's virtual NICS
        /// </summary>
-       public override System.Nullable<EvteTo.Bindings.Nsx.Policy.Model.ConnectivityPolicy.ConnectivityScopeEnum> ConnectivityScope {
-           // This override also replaces the base property for callers holding a
-           // ConnectivityPolicy reference, so they get this exception too.
+       public new System.Nullable<EvteTo.Bindings.Nsx.Policy.Model.ConnectivityPolicy.ConnectivityScopeEnum> ConnectivityScope {
            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
        }

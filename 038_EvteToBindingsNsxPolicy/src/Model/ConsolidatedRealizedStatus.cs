@@ -488,11 +488,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// PublishStatus is virtual, so this override throws even when the wrapper is reached
-        /// through a ConsolidatedRealizedStatus reference.
-        /// </summary>
-        public override PublishStatusEnum PublishStatus
+        public new PublishStatusEnum PublishStatus
         {
             // Any read fails, including the serializer's own read, so this wrapper must not be
             // passed to JsonConvert.SerializeObject.

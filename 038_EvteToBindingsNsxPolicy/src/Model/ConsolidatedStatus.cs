@@ -273,14 +273,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// _ConsolidatedStatus is virtual, so this override throws through any reference type,
-        /// including the serializer's reads.
-        /// </summary>
-        public override ConsolidatedStatusEnum? _ConsolidatedStatus
+        public new ConsolidatedStatusEnum? _ConsolidatedStatus
         {
-            // Because this getter throws, base Equals, GetHashCode and ToString would fail on a
-            // wrapper. The wrapper overrides Equals and GetHashCode to avoid them.
+            // The wrapper overrides Equals and GetHashCode to avoid them.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Set operator object type
         /// </summary>
-        public override ConstraintExpression.ResourceTypeEnum ResourceType
+        public new ConstraintExpression.ResourceTypeEnum ResourceType
         {
             // Reading or writing the typed property always throws, so callers must go through
             // ToJson or GetJson instead.

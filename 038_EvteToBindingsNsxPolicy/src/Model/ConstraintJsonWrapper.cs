@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// Overridden rather than hidden because the base property is virtual, so reads through a
         /// Constraint reference throw as well.
         /// </summary>
-        public override Constraint.TargetOwnerTypeEnum? TargetOwnerType {
+        public new Constraint.TargetOwnerTypeEnum? TargetOwnerType {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

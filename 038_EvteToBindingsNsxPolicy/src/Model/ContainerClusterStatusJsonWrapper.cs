@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// This object is a wrapper object. Non of the properties (even if it is available), are used in anyway.
         /// </summary>
-        public override ContainerClusterStatus.StatusEnum? Status
+        public new ContainerClusterStatus.StatusEnum? Status
         {
             get
             {

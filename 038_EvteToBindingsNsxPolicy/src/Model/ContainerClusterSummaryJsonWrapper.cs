@@ -18,17 +18,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overrides the base property so reads and writes fail instead of returning a default that
-        /// does not reflect the wrapped JSON.
-        /// </summary>
-        public override StatusEnum Status
+        public new StatusEnum Status
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
-        public override TypeEnum? Type
+        public new TypeEnum? Type
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

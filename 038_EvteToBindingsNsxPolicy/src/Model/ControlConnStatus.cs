@@ -312,11 +312,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// This overrides the virtual base property, so any read or write through a
-        /// ControlConnStatus reference also throws.
-        /// </summary>
-        public override FailureStatusEnum? FailureStatus 
+        public new FailureStatusEnum? FailureStatus 
         { 
             get
             {
@@ -328,7 +324,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
         }
 
-        public override StatusEnum? Status 
+        public new StatusEnum? Status 
         { 
             get
             {

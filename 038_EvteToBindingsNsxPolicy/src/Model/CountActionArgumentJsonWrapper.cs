@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// CountActionArgument reference. The serializer skips it because ShouldSerializeCountType
         /// returns false.
         /// </summary>
-        public override CountActionArgument.CountTypeEnum? CountType
+        public new CountActionArgument.CountTypeEnum? CountType
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

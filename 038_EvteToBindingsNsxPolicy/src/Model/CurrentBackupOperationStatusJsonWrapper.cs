@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Overridden rather than hidden, so the throw also happens when the object is used through
         /// a CurrentBackupOperationStatus reference.
         /// </summary>
-        public override CurrentStepEnum? CurrentStep
+        public new CurrentStepEnum? CurrentStep
         {
             get
             {
@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
         }
 
-        public override OperationTypeEnum? OperationType
+        public new OperationTypeEnum? OperationType
         {
             get
             {

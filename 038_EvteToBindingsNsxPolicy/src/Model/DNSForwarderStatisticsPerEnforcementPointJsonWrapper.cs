@@ -16,10 +16,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         private readonly string _jsonString;
 
         // This object is only used to wrap Json string. Non of the properties are used in anyway
-        public override  DNSForwarderStatisticsPerEnforcementPoint.ResourceTypeEnum ResourceType {
+        public new  DNSForwarderStatisticsPerEnforcementPoint.ResourceTypeEnum ResourceType {
             get {
-                // Any read or write of the typed property throws, so code receiving a wrapper
-                // through the base type must use ToJson or GetJson.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {

@@ -17,11 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overridden so that no base-class code can read or set a value the wrapper does not
-        /// actually hold.
-        /// </summary>
-        public override EvteTo.Bindings.Nsx.Policy.Model.DNSForwarderStatusPerEnforcementPoint.ResourceTypeEnum ResourceType { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new EvteTo.Bindings.Nsx.Policy.Model.DNSForwarderStatusPerEnforcementPoint.ResourceTypeEnum ResourceType { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
 
         public DNSForwarderStatusPerEnforcementPointJsonWrapper(string jsonString) {
             this._jsonString = jsonString;

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets DatapathStatsType
         /// </summary>
-        public override DatapathStatsTypeEnum? DatapathStatsType
+        public new DatapathStatsTypeEnum? DatapathStatsType
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

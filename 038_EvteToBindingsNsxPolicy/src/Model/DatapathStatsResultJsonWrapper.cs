@@ -13,11 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class DatapathStatsResultJsonWrapper : DatapathStatsResult, IJsonWrapper, IEquatable<DatapathStatsResult>
     {
         private readonly string _jsonString;
-        /// <summary>
-        /// This overrides the virtual base property, so it throws through any reference, including
-        /// the base Equals and ToString.
-        /// </summary>
-        public override DatapathStatsResult.DirectionEnum? Direction { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new DatapathStatsResult.DirectionEnum? Direction { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         /// <summary>
         /// Creates an instance of DatapathStatsResultJsonWrapper using specified Json string 

@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Request deployment checks action.
         /// </summary>
         /// <value>Request deployment checks action.</value>
-        public override ActionEnum Action
+        public new ActionEnum Action
         {
             // Reading or writing Action always throws, so any code path that touches typed
             // properties cannot be used with this wrapper.

@@ -18,11 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
     private readonly string _jsonString;
 
-    /// <summary>
-    /// Overrides the virtual property, so any access through a DhcpHeader reference also throws,
-    /// including serializing the wrapper with the base ToJson logic.
-    /// </summary>
-    public override OpCodeEnum? OpCode{ 
+    public new OpCodeEnum? OpCode{ 
       get 
       { 
         throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 

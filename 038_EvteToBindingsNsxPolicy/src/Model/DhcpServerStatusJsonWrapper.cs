@@ -18,11 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Every typed property throws, so any code path that reads fields, including the base
-        /// Equals, GetHashCode and ToString, fails on a wrapper.
-        /// </summary>
-        public override ServiceStatusEnum? ServiceStatus 
+        public new ServiceStatusEnum? ServiceStatus 
         { 
             get
             {

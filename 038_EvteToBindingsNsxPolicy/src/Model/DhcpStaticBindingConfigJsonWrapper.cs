@@ -15,11 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overridden to throw, so reading ResourceType, including from the inherited Equals,
-        /// GetHashCode or ToString, fails on a wrapper.
-        /// </summary>
-        public override ResourceTypeEnum ResourceType 
+        public new ResourceTypeEnum ResourceType 
         { 
             get
             {

@@ -488,12 +488,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class DhcpV6LeaseJsonWrapper : DhcpV6Lease, IJsonWrapper, IEquatable<DhcpV6Lease>
     {
         private readonly string _jsonString;
-        /// <summary>
-        /// IaType is virtual in the base class, so this override throws even when the wrapper is
-        /// used through a DhcpV6Lease reference. That includes the base ToString, which reads
-        /// IaType.
-        /// </summary>
-        public override DhcpV6Lease.IaTypeEnum IaType
+        public new DhcpV6Lease.IaTypeEnum IaType
         {
             get
             {

@@ -10,12 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overridden to throw on get and set, so any inherited path that reads MsgType on a
-        /// wrapper throws, including the base GetHashCode and ToString and serializing it with
-        /// JsonConvert.
-        /// </summary>
-        public override MsgTypeEnum? MsgType
+        public new MsgTypeEnum? MsgType
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

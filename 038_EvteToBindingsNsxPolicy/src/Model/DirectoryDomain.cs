@@ -347,11 +347,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// The base property is virtual, so overriding it makes typed access through a
-        /// DirectoryDomain reference throw as well.
-        /// </summary>
-        public override ResourceTypeEnum ResourceType 
+        public new ResourceTypeEnum ResourceType 
         { 
             get 
             {

@@ -16,11 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class DirectoryDomainSyncStatsJsonWrapper : DirectoryDomainSyncStats, IJsonWrapper, IEquatable<DirectoryDomainSyncStats>
     {
         private readonly String _jsonString;
-        /// <summary>
-        /// The overrides on the base properties throw on both get and set, so base members that
-        /// read them, such as ToString, throw for a wrapper.
-        /// </summary>
-        public override DirectoryDomainSyncStats.CurrentStateEnum? CurrentState
+        public new DirectoryDomainSyncStats.CurrentStateEnum? CurrentState
         {
             get
             {
@@ -31,7 +27,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 throw new NotSupportedException( "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
-        public override DirectoryDomainSyncStats.PrevSyncTypeEnum? PrevSyncType
+        public new DirectoryDomainSyncStats.PrevSyncTypeEnum? PrevSyncType
         {
             get
             {
@@ -42,7 +38,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 throw new NotSupportedException( "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
-        public override DirectoryDomainSyncStats.PrevSyncStatusEnum? PrevSyncStatus
+        public new DirectoryDomainSyncStats.PrevSyncStatusEnum? PrevSyncStatus
         {
             get
             {

@@ -25,12 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         public new long? LastPollingTime { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} }
 
-        /// <summary>
-        /// Status is virtual in the base class and overridden here, so it throws even when reached
-        /// through a DirectoryEventLogServerStatus reference. Base ToString and Equals read Status,
-        /// so they throw on this type too.
-        /// </summary>
-        public override DirectoryEventLogServerStatus.StatusEnum? Status { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} }
+        public new DirectoryEventLogServerStatus.StatusEnum? Status { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} }
 
         public new long? LastEventRecordId { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} }
 

@@ -15,11 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
      public class DirectoryLdapServerJsonWrapper : DirectoryLdapServer, IJsonWrapper, IEquatable<DirectoryLdapServer>
      {
         private readonly string _jsonString;
-        /// <summary>
-        /// Protocol is virtual, so it is overridden; every access throws, even through a
-        /// DirectoryLdapServer reference.
-        /// </summary>
-        public override DirectoryLdapServer.ProtocolEnum? Protocol
+        public new DirectoryLdapServer.ProtocolEnum? Protocol
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

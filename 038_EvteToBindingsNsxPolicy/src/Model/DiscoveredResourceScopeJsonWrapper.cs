@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// Every property here throws, so code reading this wrapper as a DiscoveredResourceScope
         /// must use ToJson or GetJson instead of the fields.
         /// </summary>
-        public override Nullable<DiscoveredResourceScope.ScopeTypeEnum> ScopeType {
+        public new Nullable<DiscoveredResourceScope.ScopeTypeEnum> ScopeType {
             get {
                     throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

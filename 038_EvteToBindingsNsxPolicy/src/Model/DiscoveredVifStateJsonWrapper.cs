@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// Every property throws, so code holding this as a DiscoveredVifState must read the data
         /// through ToJson or GetJson.
         /// </summary>
-        public override Nullable<DiscoveredVifState.StateEnum> State {
+        public new Nullable<DiscoveredVifState.StateEnum> State {
             get {
                     throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -21,12 +21,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Connection status of Subnet on this VLAN.
         /// </summary>
         /// <value>Connection status of Subnet on this VLAN.</value>
-        public override DistributedVlanConnection.SubnetExtensionConnectionEnum? SubnetExtensionConnection
+        public new DistributedVlanConnection.SubnetExtensionConnectionEnum? SubnetExtensionConnection
         {
             get
             {
-                // This is an override, unlike the hidden members below, so even access through a
-                // DistributedVlanConnection reference throws here.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 

@@ -31,9 +31,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 /// <summary>
         /// Gets or Sets ConnectivityType
         /// </summary>
-        public override Nullable<ConnectivityTypeEnum> ConnectivityType { get {
-        // ConnectivityType overrides the virtual property, so it throws even when reached through
-        // a DistributedVxlanConnection reference.
+        public new Nullable<ConnectivityTypeEnum> ConnectivityType { get {
         throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         } set {
         throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} }

@@ -13,8 +13,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         private readonly string _jsonString;
 
-        public override Nullable<EvteTo.Bindings.Nsx.Policy.Model.DnsHeader.AddressTypeEnum> AddressType { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
-        public override Nullable<EvteTo.Bindings.Nsx.Policy.Model.DnsHeader.MessageTypeEnum> MessageType { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new Nullable<EvteTo.Bindings.Nsx.Policy.Model.DnsHeader.AddressTypeEnum> AddressType { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new Nullable<EvteTo.Bindings.Nsx.Policy.Model.DnsHeader.MessageTypeEnum> MessageType { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
 
         /// <summary>
         /// The string is stored as given, with no parsing or null check. ToJson later returns it

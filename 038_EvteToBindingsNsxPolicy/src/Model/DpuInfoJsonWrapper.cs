@@ -22,11 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// State is overridden rather than hidden, so even code holding this object as a DpuInfo
-        /// gets NotSupportedException when reading or writing it.
-        /// </summary>
-        public override DpuInfo.StateEnum? State { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new DpuInfo.StateEnum? State { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         /// <summary>
         /// Initializes a new instance of jsonWrapperObject class.

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Any read or write of IndicatorType throws, so callers must use ToJson or GetJson
         /// instead.
         /// </summary>
-        public override DscpIndicator.IndicatorTypeEnum IndicatorType
+        public new DscpIndicator.IndicatorTypeEnum IndicatorType
         {
             get
             {

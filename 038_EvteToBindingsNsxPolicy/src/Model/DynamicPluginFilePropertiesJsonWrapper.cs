@@ -29,11 +29,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Status of plugin file creation
         /// </summary>
         /// <value>Status of plugin file creation</value>
-        public override StatusEnum Status {
-           // Status is an override, so it throws even when reached through a
-           // DynamicPluginFileProperties reference. FileName and PluginPath below only hide the
-           // base properties with new, so through a base reference they reach the base fields
-           // instead.
+        public new StatusEnum Status {
+           // FileName and PluginPath below only hide the base properties with new, so through a
+           // base reference they reach the base fields instead.
            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }

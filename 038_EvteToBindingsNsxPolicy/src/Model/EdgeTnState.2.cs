@@ -376,12 +376,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
 
-        /// <summary>
-        /// ConsolidatedStatus is virtual, so this override also throws when it is read through a
-        /// variable of the base type. The base Equals and GetHashCode read this property, which is
-        /// why both are overridden below.
-        /// </summary>
-        public override ConsolidatedStatusEnum? ConsolidatedStatus { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new ConsolidatedStatusEnum? ConsolidatedStatus { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
 
         /// <summary>
         /// The property is hidden with new, not overridden, so reading it through a base-type

@@ -22,11 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overrides the base property so a caller that reads or writes Status on the wrapper fails
-        /// at once instead of seeing an empty value.
-        /// </summary>
-        public override EnforcedStatusNsxT.StatusEnum?  Status
+        public new EnforcedStatusNsxT.StatusEnum?  Status
         {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}

@@ -22,11 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overrides the virtual property so any read or write through a base reference throws
-        /// instead of returning the enum default.
-        /// </summary>
-        public override EnforcedStatusPerScopeNsxT.ResourceTypeEnum  ResourceType
+        public new EnforcedStatusPerScopeNsxT.ResourceTypeEnum  ResourceType
         {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}

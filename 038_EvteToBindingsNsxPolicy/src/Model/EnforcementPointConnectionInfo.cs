@@ -332,7 +332,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// ResourceType is virtual, so this override also fires through a base-class reference,
         /// unlike the hidden address property below.
         /// </summary>
-        public override ResourceTypeEnum ResourceType
+        public new ResourceTypeEnum ResourceType
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string." +
                                       " Non of the properties are used in anyway");

@@ -28,11 +28,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             _jsonString = jsonString;
         }
-        /// <summary>
-        /// DataType is overridden, so the base ShouldSerializeDataType flag is never set through
-        /// it, and any reflection or serializer access to this property throws.
-        /// </summary>
-        public override DataTypeEnum DataType
+        public new DataTypeEnum DataType
             {
                 get
                 {

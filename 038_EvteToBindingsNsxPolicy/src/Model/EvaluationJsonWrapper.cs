@@ -25,9 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// This is a wrapper object and does not contain any properties.
         /// </summary>
-        public override ResourceTypeEnum ResourceType {
-            // Unlike the other wrappers this overrides the property, so any read, including the
-            // base Equals, GetHashCode, ToString or serialization of this object, throws.
+        public new ResourceTypeEnum ResourceType {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -48,7 +48,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// This should not be used.
         /// The string representation of a verbose object should be used to construct wrapper.
         /// </summary>
-        public override ModeEnum? Mode
+        public new ModeEnum? Mode
         {
             // Mode is virtual, so unlike the hidden members this override throws through any
             // reference, including during base serialization.

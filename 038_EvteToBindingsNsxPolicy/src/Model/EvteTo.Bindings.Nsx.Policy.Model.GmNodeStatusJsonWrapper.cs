@@ -22,9 +22,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         /// <summary>
         /// Every property on the wrapper throws when read or written, so any code path that touches
-        /// the model fields fails at once. Status overrides the base property.
+        /// the model fields fails at once.
         /// </summary>
-        public override StatusEnum? Status { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
+        public new StatusEnum? Status { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
         /// <summary>
         /// These members hide the base properties rather than overriding them. A GmNodeStatus
         /// reference still reaches the base getters and setters.

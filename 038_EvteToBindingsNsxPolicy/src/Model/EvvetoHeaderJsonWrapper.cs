@@ -12,11 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overriding means that even through an EvvetoHeader reference, reading MsgType throws; the
-        /// base ToString and serialization touch it and therefore throw as well.
-        /// </summary>
-        public override MsgTypeEnum? MsgType
+        public new MsgTypeEnum? MsgType
         {
             get => throw new NotSupportedException(
                 "This object is only used to wrap Json string. Non of the properties are used in anyway");

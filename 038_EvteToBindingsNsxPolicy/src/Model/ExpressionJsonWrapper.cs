@@ -16,11 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class ExpressionJsonWrapper : Expression, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Expression>
     {
         private readonly String _jsonString;
-        /// <summary>
-        /// Overridden, so even code holding an Expression reference hits this throw; base Equals,
-        /// GetHashCode and ToString all read ResourceType and cannot be used on a wrapper.
-        /// </summary>
-        public override ResourceTypeEnum ResourceType
+        public new ResourceTypeEnum ResourceType
         {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

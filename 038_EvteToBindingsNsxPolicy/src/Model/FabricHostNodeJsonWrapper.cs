@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Not set for this wrapper class.
         /// </summary>
-        public override OsTypeEnum OsType {
+        public new OsTypeEnum OsType {
             get {
                 // Every member property throws on this wrapper, so calling code must read the
                 // content through GetJson or ToJson.
@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Not set for this wrapper class.
         /// </summary>
-        public override MaintenanceModeStateEnum? MaintenanceModeState {
+        public new MaintenanceModeStateEnum? MaintenanceModeState {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -14,12 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     public class FeatureCompatibilityInfoJsonWrapper : FeatureCompatibilityInfo, IJsonWrapper, IEquatable<FeatureCompatibilityInfo> {
         private readonly string _jsonString;
-        /// <summary>
-        /// Status is virtual in the base, so this override throws even through a
-        /// FeatureCompatibilityInfo reference, including from base Equals and GetHashCode if
-        /// reached.
-        /// </summary>
-        public override FeatureCompatibilityInfo.StatusEnum? Status {
+        public new FeatureCompatibilityInfo.StatusEnum? Status {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

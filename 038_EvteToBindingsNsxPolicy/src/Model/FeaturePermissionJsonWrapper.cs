@@ -20,12 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
         
-        /// <summary>
-        /// Permission is the only property overridden rather than hidden, so even a
-        /// FeaturePermission reference throws here; base Equals, GetHashCode and ToString call it
-        /// and would throw, which is why the wrapper overrides all of them.
-        /// </summary>
-        public override PermissionEnum Permission
+        public new PermissionEnum Permission
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

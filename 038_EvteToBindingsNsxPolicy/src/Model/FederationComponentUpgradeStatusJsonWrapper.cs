@@ -37,10 +37,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets Status
         /// </summary> 
-        public override FederationComponentUpgradeStatus.StatusEnum? Status
+        public new FederationComponentUpgradeStatus.StatusEnum? Status
         {
-            // Status is virtual and overridden, so base class code that reads it, including
-            // Equals, GetHashCode, ToString and serialization, throws on a wrapper.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

@@ -414,11 +414,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public class FederationQueueInfoJsonWrapper : FederationQueueInfo, IJsonWrapper, IEquatable<FederationQueueInfo>
     {
         private readonly string _jsonString;
-        /// <summary>
-        /// Type overrides the virtual base property, so even code holding a FederationQueueInfo
-        /// reference hits the exception.
-        /// </summary>
-        public override TypeEnum? Type {
+        public new TypeEnum? Type {
             get
             {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

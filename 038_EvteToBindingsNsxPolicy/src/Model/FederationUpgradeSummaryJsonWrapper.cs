@@ -24,9 +24,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// Every typed property throws NotSupportedException on get and set, so code that reads a
         /// summary must check for IJsonWrapper and use GetJson instead.
         /// </summary>
-        public override System.Nullable<FederationUpgradeSummary.OverallUpgradeStatusEnum> OverallUpgradeStatus { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new System.Nullable<FederationUpgradeSummary.OverallUpgradeStatusEnum> OverallUpgradeStatus { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         
-        public override System.Nullable<FederationUpgradeSummary.SiteTypeEnum> SiteType { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new System.Nullable<FederationUpgradeSummary.SiteTypeEnum> SiteType { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         public FederationUpgradeSummaryJsonWrapper(String jsonString) { _jsonString = jsonString; }
         

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        public override OperatorEnum Operator 
+        public new OperatorEnum Operator 
         {
             // Reading or writing Operator always throws, so callers must use ToJson or GetJson
             // instead of typed access.

@@ -29,11 +29,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// This is an override, so even access through a FieldSettingValue reference throws,
-        /// including the base Equals and GetHashCode.
-        /// </summary>
-        public override ResourceTypeEnum ResourceType 
+        public new ResourceTypeEnum ResourceType 
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

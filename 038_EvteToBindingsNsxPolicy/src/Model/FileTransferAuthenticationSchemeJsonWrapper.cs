@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Every member throws because this instance holds only the raw JSON; callers must use
         /// ToJson or GetJson.
         /// </summary>
-        public override SchemeNameEnum SchemeName
+        public new SchemeNameEnum SchemeName
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

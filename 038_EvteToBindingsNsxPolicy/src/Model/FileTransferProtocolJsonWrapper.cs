@@ -15,11 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         // Private Variables
         private readonly string _jsonString;
 
-        /// <summary>
-        /// The override makes every access, including serialization of this property, throw
-        /// NotSupportedException.
-        /// </summary>
-        public override ProtocolNameEnum ProtocolName
+        public new ProtocolNameEnum ProtocolName
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

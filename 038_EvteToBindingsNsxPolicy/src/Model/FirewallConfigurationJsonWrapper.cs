@@ -28,10 +28,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// This property is not available in the wrapper.
         /// </summary>
-        public override ResourceTypeEnum ResourceType
+        public new ResourceTypeEnum ResourceType
         {
-            // ResourceType is virtual in the base, so this override also throws when base-class
-            // code such as equality or hashing reads the property through the wrapper.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Type of Member: Currently supports VIRTUALMACHINE, this is not applicable for this type
         /// </summary>
-        public override FirewallExcludeListMembersCount.MemberTypeEnum MemberType
+        public new FirewallExcludeListMembersCount.MemberTypeEnum MemberType
         {
             get
             {

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Every typed accessor throws in both directions. Code that reads or sets fields on a wrapper
     /// fails at run time, not silently.
     /// </summary>
-    public override ResourceTypeEnum ResourceType
+    public new ResourceTypeEnum ResourceType
     { 
 	    get 
 	    {

@@ -22,11 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             _jsonString = jsonString;
         }
 
-        /// <summary>
-        /// FlowType is virtual in the base, so this override throws even when reached through a
-        /// FlowInfo reference, including when the base Equals or GetHashCode reads it.
-        /// </summary>
-        public override FlowTypeEnum? FlowType
+        public new FlowTypeEnum? FlowType
         {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

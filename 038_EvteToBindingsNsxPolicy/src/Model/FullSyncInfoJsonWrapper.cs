@@ -18,23 +18,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       /// </summary>
       private readonly string _jsonString;
 
-      /// <summary>
-      /// Overrides the virtual base property so that a serializer or caller reading it gets an
-      /// exception instead of a silently empty value.
-      /// </summary>
-      public override FullSyncInfo.ReasonCodeEnum? ReasonCode
+      public new FullSyncInfo.ReasonCodeEnum? ReasonCode
       {
         get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
       }
 
-      public override FullSyncInfo.StageEnum? Stage
+      public new FullSyncInfo.StageEnum? Stage
       {
         get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
       }
 
-      public override FullSyncInfo.StatusEnum? Status
+      public new FullSyncInfo.StatusEnum? Status
       {
         get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

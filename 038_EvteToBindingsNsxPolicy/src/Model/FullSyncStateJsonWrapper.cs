@@ -14,11 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       
       private readonly string _jsonString;
 
-      /// <summary>
-      /// Overrides the base property so a read through a FullSyncState reference throws instead of
-      /// returning an unset value.
-      /// </summary>
-      public override FullSyncState.LastCompletedStageEnum? LastCompletedStage
+      public new FullSyncState.LastCompletedStageEnum? LastCompletedStage
       {
         get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -16,13 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class GatewayQosProfileJsonWrapper  : GatewayQosProfile , IJsonWrapper, IEquatable<GatewayQosProfile>
     {
         readonly string _jsonString;
-        /// <summary>
-        /// ExcessAction is virtual and so is overridden. Even a GatewayQosProfile reference hits
-        /// this throwing accessor. The base ToJson, Equals, GetHashCode and ToString read
-        /// ExcessAction and would therefore throw, which is why the wrapper overrides them, except
-        /// ToString.
-        /// </summary>
-        public override Nullable<GatewayQosProfile.ExcessActionEnum>  ExcessAction { 
+        public new Nullable<GatewayQosProfile.ExcessActionEnum>  ExcessAction { 
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

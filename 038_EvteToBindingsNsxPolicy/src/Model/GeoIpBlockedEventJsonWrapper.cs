@@ -26,11 +26,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// &nbsp;&nbsp;&nbsp;&nbsp;*   OUT<br>
         /// <br>
         /// </remarks>
-        public override DirectionEnum? Direction
+        public new DirectionEnum? Direction
         {
-            // Direction is virtual in the base class, so this override throws even when the object
-            // is accessed as a GeoIpBlockedEvent. That includes the base Equals, GetHashCode and
-            // ToString, which read Direction.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

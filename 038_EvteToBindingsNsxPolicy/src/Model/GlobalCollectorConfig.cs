@@ -387,11 +387,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly String _jsonString;
 
-        /// <summary>
-        /// This override also replaces the base CollectorType on any code that reads it through a
-        /// GlobalCollectorConfig reference, so such code throws for a wrapper.
-        /// </summary>
-        public override CollectorTypeEnum CollectorType
+        public new CollectorTypeEnum CollectorType
         {
             get
             {

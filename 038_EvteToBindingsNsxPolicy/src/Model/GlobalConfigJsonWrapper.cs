@@ -20,11 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         #endregion
 
-        /// <summary>
-        /// Overrides of the base properties throw, so code that reads the model through a
-        /// GlobalConfig reference fails loudly instead of seeing unset values.
-        /// </summary>
-        public override GlobalConfig.DefaultHostSwitchModeEnum? DefaultHostSwitchMode
+        public new GlobalConfig.DefaultHostSwitchModeEnum? DefaultHostSwitchMode
         {
             get
             {
@@ -36,7 +32,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
         }
 
-        public override GlobalConfig.L3ForwardingModeEnum? L3ForwardingMode
+        public new GlobalConfig.L3ForwardingModeEnum? L3ForwardingMode
         {
             get
             {

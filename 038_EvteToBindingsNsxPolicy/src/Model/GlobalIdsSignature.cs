@@ -337,7 +337,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// Every property accessor throws, so this type may be used only through ToJson, GetJson,
         /// equality and hashing.
         /// </summary>
-        public override ActionEnum? Action {
+        public new ActionEnum? Action {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -23,10 +23,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets Mode
         /// </summary>
-        public override ModeEnum Mode 
+        public new ModeEnum Mode 
         {
-            // Because Mode is virtual, this override also throws when it is reached through a
-            // GlobalManager reference.
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

@@ -15,11 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// ToJson, Equals and GetHashCode all read it.
         /// </summary>
         private readonly string _jsonString;
-        /// <summary>
-        /// Overrides the base property so reading or writing it throws instead of returning a value
-        /// that is not in the wrapped text.
-        /// </summary>
-        public override GlobalRestoreStatus.ValueEnum? Value {
+        public new GlobalRestoreStatus.ValueEnum? Value {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -20,12 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             _jsonString = jsonString;
         }
 
-        /// <summary>
-        /// This is an override, not a hiding member, so access through a GmImportStatus reference
-        /// throws too. The base Equals, GetHashCode and ToString read Status, which is why this
-        /// class overrides the first two.
-        /// </summary>
-        public override GmImportStatus.StatusEnum Status { 
+        public new GmImportStatus.StatusEnum Status { 
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

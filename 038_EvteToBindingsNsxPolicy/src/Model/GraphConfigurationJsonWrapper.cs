@@ -14,21 +14,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overridden virtual properties throw on any access, so code that reads the typed fields
-        /// of a wrapper fails loudly instead of seeing empty values.
-        /// </summary>
-        public override YValueTypeEnum? YValueType
+        public new YValueTypeEnum? YValueType
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
-        public override SubTypeEnum? SubType
+        public new SubTypeEnum? SubType
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
-        public override XValueTypeEnum? XValueType
+        public new XValueTypeEnum? XValueType
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

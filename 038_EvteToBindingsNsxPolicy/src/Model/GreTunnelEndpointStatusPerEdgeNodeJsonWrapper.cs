@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         /// <summary>GreTunnelEndpointStatusPerEdgeNode KeepaliveStatus.</summary>
         /// <value>GreTunnelEndpointStatusPerEdgeNode KeepaliveStatus.</value>
-        public override GreTunnelEndpointStatusPerEdgeNode.KeepaliveStatusEnum? KeepaliveStatus
+        public new GreTunnelEndpointStatusPerEdgeNode.KeepaliveStatusEnum? KeepaliveStatus
         {
             get
             {
@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         /// <summary>GreTunnelEndpointStatusPerEdgeNode KeepaliveAck.</summary>
         /// <value>GreTunnelEndpointStatusPerEdgeNode KeepaliveAck.</value>
-        public override GreTunnelEndpointStatusPerEdgeNode.KeepaliveAckEnum? KeepaliveAck
+        public new GreTunnelEndpointStatusPerEdgeNode.KeepaliveAckEnum? KeepaliveAck
         {
             get
             {
@@ -54,7 +54,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         /// <summary>GreTunnelEndpointStatusPerEdgeNode RuntimeStatus.</summary>
         /// <value>GreTunnelEndpointStatusPerEdgeNode RuntimeStatus.</value>
-        public override GreTunnelEndpointStatusPerEdgeNode.RuntimeStatusEnum? RuntimeStatus
+        public new GreTunnelEndpointStatusPerEdgeNode.RuntimeStatusEnum? RuntimeStatus
         {
             get
             {
@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         /// <summary>GreTunnelEndpointStatusPerEdgeNode KeepaliveAdminState.</summary>
         /// <value>GreTunnelEndpointStatusPerEdgeNode KeepaliveAdminState.</value>
-        public override GreTunnelEndpointStatusPerEdgeNode.KeepaliveAdminStateEnum? KeepaliveAdminState
+        public new GreTunnelEndpointStatusPerEdgeNode.KeepaliveAdminStateEnum? KeepaliveAdminState
         {
             get
             {

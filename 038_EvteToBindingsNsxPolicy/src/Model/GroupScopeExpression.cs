@@ -264,10 +264,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             /// Scope Type for the dynamic group criteria
             /// 
             /// </summary>
-            public override ScopeTypeEnum ScopeType
+            public new ScopeTypeEnum ScopeType
             {
-                // This is a virtual override, so even code that holds the wrapper as a
-                // GroupScopeExpression throws when it reads or writes ScopeType.
                 get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
                 set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             }

@@ -314,7 +314,7 @@ public bool ShouldSerializeSubHeaders() {
     /// Only ContentAlignment is overridden; the other three members below hide the base properties
     /// with new members, so code holding a Header reference still reaches the base fields.
     /// </summary>
-    public override Nullable<Header.ContentAlignmentEnum> ContentAlignment
+    public new Nullable<Header.ContentAlignmentEnum> ContentAlignment
     {
       get{
       throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -322,11 +322,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overrides the virtual property, so reading or writing the status through either type
-        /// throws.
-        /// </summary>
-        public override VlanMtuStatusEnum? VlanMtuStatus {
+        public new VlanMtuStatusEnum? VlanMtuStatus {
             get
             {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -18,7 +18,7 @@ public class HighPerformanceConfigJsonWrapper : HighPerformanceConfig, IJsonWrap
     /// <summary>
     /// Configuration type
     /// </summary>
-    public override HighPerformanceConfig.HighPerformanceConfigTypeEnum HighPerformanceConfigType
+    public new HighPerformanceConfig.HighPerformanceConfigTypeEnum HighPerformanceConfigType
     {
        get
         {

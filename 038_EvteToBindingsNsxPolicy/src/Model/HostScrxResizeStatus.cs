@@ -390,11 +390,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 			_jsonString = jsonString;
 		}
 		private readonly string _jsonString;
-		/// <summary>
-		/// Overrides the virtual property, so the throw also happens through a HostScrxResizeStatus
-		/// reference.
-		/// </summary>
-		public override HostScrxResizeStatus.ResizeStatusEnum ResizeStatus {
+		public new HostScrxResizeStatus.ResizeStatusEnum ResizeStatus {
 			get {
 				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
@@ -403,7 +399,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 			}
 		}
 
-		public override HostScrxResizeStatus.ScrxStatusEnum ScrxStatus {
+		public new HostScrxResizeStatus.ScrxStatusEnum ScrxStatus {
 			get {
 				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}

@@ -283,11 +283,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// reference, the base accessors still run.
         /// </summary>
         public new string Value { get => throw  new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-        /// <summary>
-        /// Key is virtual, so this override applies even through a HostSwitchProfileTypeIdEntry
-        /// reference. Any read or write throws, including one from the base Equals or ToString.
-        /// </summary>
-        public override KeyEnum? Key { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new KeyEnum? Key { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         public override string ToJson()
         {

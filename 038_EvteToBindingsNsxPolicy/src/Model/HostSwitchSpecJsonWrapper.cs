@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// We need to implement this property getter to throw exception in case any accessors got 
         /// called accidentally (it should not get called in Json Wrapper typed object). 
         /// </summary>
-        public override ResourceTypeEnum ResourceType { 
+        public new ResourceTypeEnum ResourceType { 
             // Throws so that any read through this wrapper, including a read through a
             // HostSwitchSpec reference, fails loudly instead of returning an empty value.
             get

@@ -23,9 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// We need to implement this property getter to throw exception in case any accessors got 
         /// called accidentally (it should not get called in Json Wrapper typed object). 
         /// </summary>
-        public override System.Nullable<HostSwitchState.HostSwitchTypeEnum> HostSwitchType { 
-            // This is a real override of a virtual member, so it throws even when reached through
-            // a HostSwitchState reference.
+        public new System.Nullable<HostSwitchState.HostSwitchTypeEnum> HostSwitchType { 
             get
             {
                 // Reads fail loudly; the wrapper carries no typed state.

@@ -43,9 +43,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// Maintenance mode setting of the transport node
         /// </summary>
         /// <value>Maintenance mode setting of the transport node</value>
-        public override MaintenanceModeEnum? MaintenanceMode {
-            // Overrides the virtual property so any read or write through the base type throws
-            // too, which makes reaching into the model fail loudly rather than yield empty values.
+        public new MaintenanceModeEnum? MaintenanceMode {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. " +
                  "Non of the properties are used in anyway");

@@ -343,12 +343,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// This object is only used to wrap Json string. Non of the properties are used in anyway
         /// </summary>
-        public override ICMPTypeServiceEntry.ProtocolEnum Protocol
+        public new ICMPTypeServiceEntry.ProtocolEnum Protocol
         {
             get
             {
-                // Any read or write of Protocol on the wrapper throws. Code that handles the base
-                // type, including base Equals, GetHashCode and ToString, fails on a wrapper.
+                // Any read or write of Protocol on the wrapper throws.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

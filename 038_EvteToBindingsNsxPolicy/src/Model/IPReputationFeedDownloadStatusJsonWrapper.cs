@@ -34,11 +34,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Get or sets DownloadStatus
         /// </summary>
         /// <value>Get or sets DownloadStatus</value>
-        public override DownloadStatusEnum? DownloadStatus
+        public new DownloadStatusEnum? DownloadStatus
         { 
-            // DownloadStatus is virtual in the base class, so this override throws even when
-            // accessed through an IPReputationFeedDownloadStatus reference. The inherited ToString
-            // and GetHashCode paths also reach this getter.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

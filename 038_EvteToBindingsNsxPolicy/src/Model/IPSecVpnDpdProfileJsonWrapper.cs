@@ -17,11 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 public class IPSecVpnDpdProfileJsonWrapper : IPSecVpnDpdProfile, IJsonWrapper, IEquatable<IPSecVpnDpdProfile> {
             private readonly string _jsonString;
 
-            /// <summary>
-            /// Overrides the virtual base property so any read or write fails loudly instead of
-            /// returning an empty value that disagrees with the wrapped text.
-            /// </summary>
-            public override DpdProbeModeEnum? DpdProbeMode {
+            public new DpdProbeModeEnum? DpdProbeMode {
                 get {
                     throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
                 }

@@ -17,11 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         private readonly string _jsonString;
 
-        /// <summary>
-        /// IkeVersion is virtual in the base class, so this override throws even when the object is
-        /// reached through an IPSecVpnIkeProfile reference.
-        /// </summary>
-        public override EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnIkeProfile.IkeVersionEnum? IkeVersion { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnIkeProfile.IkeVersionEnum? IkeVersion { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         public IPSecVpnIkeProfileJsonWrapper(string jsonString) {
             this._jsonString = jsonString;

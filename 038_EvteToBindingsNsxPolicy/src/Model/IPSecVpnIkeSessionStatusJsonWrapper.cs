@@ -33,9 +33,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// unused. This object wraps Json string. None of the properties of 
         /// IPSecVpnIkeSessionStatus is used in anyway.
         /// </summary>
-        public override IkeSessionStateEnum? IkeSessionState { 
-            // This is a real override, so it also throws through a base-typed reference, including
-            // inside the base Equals, GetHashCode and ToString.
+        public new IkeSessionStateEnum? IkeSessionState { 
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of" +
                     " the properties are used in anyway");

@@ -68,10 +68,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Action to be applied on the associated policy between local and peer subnets
         /// </summary>
-        public override System.Nullable<IPSecVpnRule.ActionEnum> Action 
+        public new System.Nullable<IPSecVpnRule.ActionEnum> Action 
         {
-            // Action is virtual in the base class, so this override throws even through an
-            // IPSecVpnRule reference, unlike the other hidden properties.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }

@@ -25,10 +25,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets IkeLogLevel
         /// </summary>
-        public override IPSecVpnService.IkeLogLevelEnum? IkeLogLevel
+        public new IPSecVpnService.IkeLogLevelEnum? IkeLogLevel
         {
-            // This overrides the virtual property, so reading or writing IkeLogLevel throws even
-            // through an IPSecVpnService reference.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

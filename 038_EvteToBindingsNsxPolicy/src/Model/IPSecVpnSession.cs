@@ -662,7 +662,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        public override ResourceTypeEnum ResourceType 
+        public new ResourceTypeEnum ResourceType 
         { 
             // Every member of this wrapper throws, so only ToJson, GetJson, Equals, GetHashCode
             // and Validate are usable. The wrapper stands in for a session whose content exists
@@ -671,19 +671,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
-        public override AuthenticationModeEnum? AuthenticationMode 
+        public new AuthenticationModeEnum? AuthenticationMode 
         { 
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
-        public override ConnectionInitiationModeEnum? ConnectionInitiationMode 
+        public new ConnectionInitiationModeEnum? ConnectionInitiationMode 
         { 
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
-        public override ComplianceSuiteEnum? ComplianceSuite 
+        public new ComplianceSuiteEnum? ComplianceSuite 
         { 
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -174,15 +174,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     }
 
     /// <summary>
-    /// A wrapper for raw JSON text. ResourceType is overridden to throw, so any code that
-    /// serializes or compares this object through its properties fails.
+    /// A wrapper for raw JSON text.
     /// </summary>
     public class IPSecVpnSessionStatisticsPerEPJsonWrapper : IPSecVpnSessionStatisticsPerEP, IJsonWrapper, System.IEquatable<IPSecVpnSessionStatisticsPerEP> {
         private readonly string _jsonString;
         /// <summary>
         /// Must be set to IPSecVpnSessionStatisticsNsxT if IPSecVpnSessionStatisticsNsxT is selected 
         /// </summary>
-        public override ResourceTypeEnum ResourceType {
+        public new ResourceTypeEnum ResourceType {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

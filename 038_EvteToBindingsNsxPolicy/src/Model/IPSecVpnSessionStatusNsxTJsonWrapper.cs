@@ -17,10 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overrides the virtual property, so even access through the base type throws.
-        /// </summary>
-        public override IPSecVpnSessionStatusNsxT.RuntimeStatusEnum? RuntimeStatus {
+        public new IPSecVpnSessionStatusNsxT.RuntimeStatusEnum? RuntimeStatus {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        public override IPSecVpnSessionStatusPerEP.ResourceTypeEnum ResourceType
+        public new IPSecVpnSessionStatusPerEP.ResourceTypeEnum ResourceType
         {
             get
             {

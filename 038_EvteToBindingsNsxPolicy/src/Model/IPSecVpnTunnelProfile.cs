@@ -592,11 +592,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         private readonly string _jsonString;
         /// <summary>
-        /// This is an override, so the accessors throw even when reached through a base-class
-        /// reference. The other members below only hide the base ones with new, so through a
-        /// base-class reference they reach the base fields, which are never set here.
+        /// The other members below only hide the base ones with new, so through a base-class
+        /// reference they reach the base fields, which are never set here.
         /// </summary>
-        public override Nullable<DfPolicyEnum> DfPolicy {
+        public new Nullable<DfPolicyEnum> DfPolicy {
             get 
             {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -29,10 +29,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Current status of IPv6 DAD
     /// </summary>
     /// <value>Current status of IPv6 DAD</value>
-    public override StatusEnum? Status
+    public new StatusEnum? Status
     {
-      // Status is virtual, so this override makes every base-class use of it throw, including base
-      // Equals, GetHashCode and ToString.
       get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
       set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }

@@ -297,7 +297,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         private readonly string _jsonString;
 
-        public override ResourceTypeEnum ResourceType {
+        public new ResourceTypeEnum ResourceType {
             get {
                 // Every access throws, so code holding a wrapper must read its data through ToJson
                 // or GetJson; the JSON text is the only state it carries.

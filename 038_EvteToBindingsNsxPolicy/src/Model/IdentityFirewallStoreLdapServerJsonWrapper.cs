@@ -24,10 +24,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// ldap protocol. Currently supported  options are LDAP, LDAPS
         /// </summary>
         /// <value>ldap protocol. Currently supported  options are LDAP, LDAPS</value>
-        public override ProtocolEnum? Protocol
+        public new ProtocolEnum? Protocol
         {
-            // This override makes the base class getter and setter throw as well, so base methods
-            // that read Protocol, such as the inherited ToString, throw on a wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -319,7 +319,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// For internal used only
         /// </summary>
-        public override ResultEnum? Result
+        public new ResultEnum? Result
         {
             get
             {

@@ -267,7 +267,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// For internal used only
         /// </summary>
-        public override StatusEnum Status
+        public new StatusEnum Status
         {
             // Access through the wrapper throws, because the wrapper has no parsed state.
             get

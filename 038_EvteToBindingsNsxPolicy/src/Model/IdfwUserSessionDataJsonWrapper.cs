@@ -17,10 +17,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <summary>
         /// Source of session identification
         /// </summary>
-        public override SessionSourceEnum? SessionSource {
+        public new SessionSourceEnum? SessionSource {
             get {
-                // This property overrides the virtual base member, so any access through either
-                // type throws. Only the raw JSON text is meaningful in a wrapper.
+                // Only the raw JSON text is meaningful in a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {

@@ -20,12 +20,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class IdfwVirtualMachineConditionJsonWrapper : IdfwVirtualMachineCondition, IJsonWrapper, IEquatable<IdfwVirtualMachineCondition>
     {
         private readonly string _jsonString;
-        public override IdfwVirtualMachineCondition.StatusEnum Status
+        public new IdfwVirtualMachineCondition.StatusEnum Status
         {
             get
             {
-                // Overrides the virtual property, so any code reaching Status through the base
-                // type throws here.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             /// <summary>
             /// Gets or Sets ValidationStatus
             /// </summary>
-            public override ValidationStatusEnum? ValidationStatus {
+            public new ValidationStatusEnum? ValidationStatus {
                 // Every property access on this wrapper throws. Read the wrapped text through
                 // ToJson or GetJson instead.
                 get {

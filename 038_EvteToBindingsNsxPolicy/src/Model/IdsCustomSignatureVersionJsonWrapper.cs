@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Gets Status
         /// </summary>
         
-        public override StatusEnum? Status
+        public new StatusEnum? Status
         {
             // Every accessor throws, so any code that reads typed fields from a wrapper fails at
             // once instead of quietly getting null.

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Defines Action
         /// </summary> 
-        public override ActionEnum? Action
+        public new ActionEnum? Action
         {
             get
             {

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Provides IdsPcapMetaData import status information
         /// </summary>
         /// <value>Provides IdsPcapMetaData import status information</value>
-        public override IdsPcapFileMetadata.StatusEnum? Status { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new IdsPcapFileMetadata.StatusEnum? Status { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         /// <summary>
         /// Constructor for creating object from json text

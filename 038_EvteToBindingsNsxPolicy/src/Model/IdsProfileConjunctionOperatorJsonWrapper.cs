@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Any read or write of Operator throws, so callers must use ToJson or GetJson rather than
         /// the typed property.
         /// </summary>
-        public override IdsProfileConjunctionOperator.OperatorEnum Operator
+        public new IdsProfileConjunctionOperator.OperatorEnum Operator
         {
             get
             {

@@ -10,11 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class IdsProfileCriteriaJsonWrapper : IdsProfileCriteria, IJsonWrapper, IEquatable<IdsProfileCriteria>
     {
         private readonly string _jsonString;
-        /// <summary>
-        /// Overridden to throw, so ResourceType on the wrapper is never usable and code that reads
-        /// it, including the base Equals, fails.
-        /// </summary>
-        public override IdsProfileCriteria.ResourceTypeEnum ResourceType
+        public new IdsProfileCriteria.ResourceTypeEnum ResourceType
         {
             get
             {

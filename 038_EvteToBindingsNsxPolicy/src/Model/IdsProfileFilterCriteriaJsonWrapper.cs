@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class IdsProfileFilterCriteriaJsonWrapper : IdsProfileFilterCriteria, IJsonWrapper, IEquatable<IdsProfileFilterCriteria>
     {
         private readonly string _jsonString;
-        public override IdsProfileFilterCriteria.FilterNameEnum FilterName
+        public new IdsProfileFilterCriteria.FilterNameEnum FilterName
         {
             get
             {

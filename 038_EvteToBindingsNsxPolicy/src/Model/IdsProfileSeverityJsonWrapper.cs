@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
         
-        public override SeverityEnum Severity
+        public new SeverityEnum Severity
         {
             get
             {

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
         
-        public override ActionEnum Action
+        public new ActionEnum Action
         {
             get
             {

@@ -319,11 +319,7 @@ public class IdsRuleJsonWrapper : IdsRule, IJsonWrapper, IEquatable<IdsRule> {
       _jsonString = jsonString;
     }
 
-    /// <summary>
-    /// These overrides throw even when reached through an IdsRule reference, because no parsed
-    /// state exists behind the text.
-    /// </summary>
-    public override ActionEnum? Action {
+    public new ActionEnum? Action {
         get {
             throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
@@ -344,7 +340,7 @@ public class IdsRuleJsonWrapper : IdsRule, IJsonWrapper, IEquatable<IdsRule> {
         }
     }
 
-    public override OversubscriptionEnum? Oversubscription {
+    public new OversubscriptionEnum? Oversubscription {
         get {
             throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

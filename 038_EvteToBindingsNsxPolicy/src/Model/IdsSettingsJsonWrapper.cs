@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Sets the classes members to throw exceptions so that preventing their usage
         /// </summary>
-        public override System.Nullable<IdsSettings.OversubscriptionEnum> Oversubscription
+        public new System.Nullable<IdsSettings.OversubscriptionEnum> Oversubscription
         { 
             // Reading throws so callers cannot treat the wrapper as a populated settings object
             // and silently get default values.

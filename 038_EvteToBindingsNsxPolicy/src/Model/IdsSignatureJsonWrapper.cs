@@ -23,11 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     /// reformatted, so ToJson returns it unchanged.
                     /// </summary>
                     private readonly string _jsonString;
-                     /// <summary>
-                     /// Overrides the base property so that code working through an IdsSignature
-                     /// reference also gets the exception here instead of a default value.
-                     /// </summary>
-                     public override System.Nullable<IdsSignature.CvssEnum> Cvss 
+                     public new System.Nullable<IdsSignature.CvssEnum> Cvss 
                     { 
                         get
                         {

@@ -13,11 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// NewAction is virtual in the base, so this throws even when reached through a base-typed
-        /// reference.
-        /// </summary>
-        public override NewActionEnum? NewAction
+        public new NewActionEnum? NewAction
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

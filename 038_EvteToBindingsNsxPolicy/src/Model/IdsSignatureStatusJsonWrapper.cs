@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Intrusion Detection System (IDS) signature status&lt;br&gt;* &#x60;FAILED&#x60; - Status change failed.&lt;br&gt;* &#x60;IN_PROGRESS&#x60; - Status change is in progress.&lt;br&gt;* &#x60;SUCCESS&#x60; - Status change succeeded.
     /// </summary>
 
-    public override IdsSignatureStatus.DownloadStatusEnum? DownloadStatus { get
+    public new IdsSignatureStatus.DownloadStatusEnum? DownloadStatus { get
       {
         // Every property accessor, both get and set, throws NotSupportedException. Callers must
         // take values from the JSON text, not from properties.
@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Status of the signatures.
     /// </summary>
 
-    public override IdsSignatureStatus.SignatureStatusEnum? SignatureStatus { get
+    public new IdsSignatureStatus.SignatureStatusEnum? SignatureStatus { get
       {
         throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
       }

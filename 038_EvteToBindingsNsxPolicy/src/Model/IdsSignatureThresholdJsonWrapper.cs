@@ -23,9 +23,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Defines threshold_type.
     /// </summary>
 
-    public override IdsSignatureThreshold.ThresholdTypeEnum ThresholdType { get
+    public new IdsSignatureThreshold.ThresholdTypeEnum ThresholdType { get
       {
-        // These overrides of base properties throw NotSupportedException on both get and set.
         throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
       }
     set
@@ -38,7 +37,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Defines track_by.
     /// </summary>
 
-    public override IdsSignatureThreshold.TrackByEnum? TrackBy { get
+    public new IdsSignatureThreshold.TrackByEnum? TrackBy { get
       {
         throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
       }

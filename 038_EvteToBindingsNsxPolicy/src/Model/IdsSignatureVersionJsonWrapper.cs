@@ -32,10 +32,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// This is not used since it needs to just store the Json string
         /// </summary>
-        public override System.Nullable<StatusEnum> Status 
+        public new System.Nullable<StatusEnum> Status 
         {
-            // Status and State are virtual in the base class, so these overrides throw even when
-            // the object is used through an IdsSignatureVersion reference.
             get
             {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -50,7 +48,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// This is not used since it needs to just store the Json string
         /// </summary>
-        public override System.Nullable<StateEnum> State 
+        public new System.Nullable<StateEnum> State 
         {
             get
             {

@@ -44,10 +44,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// containing the read-only properties Throws NotSupportedException: interacting with this property
         /// </summary>
         ///<example>"TRUE"</example>
-        public override IdsSiteSettings.IdsEventsToSyslogEnum IdsEventsToSyslog
+        public new IdsSiteSettings.IdsEventsToSyslogEnum IdsEventsToSyslog
         {
-            // Because this is an override, base-class code that reads the property, such as the
-            // inherited ToString, also throws on a wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -57,10 +55,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// containing the read-only properties Throws NotSupportedException: interacting with this property
         /// </summary>
         ///<example>"BYPASSED"</example>
-        public override IdsSiteSettings.OversubscriptionEnum Oversubscription
+        public new IdsSiteSettings.OversubscriptionEnum Oversubscription
         {
-            // Because this is an override, base-class code that reads the property, such as the
-            // inherited ToString, also throws on a wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

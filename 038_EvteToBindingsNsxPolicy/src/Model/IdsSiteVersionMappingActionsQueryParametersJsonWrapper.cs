@@ -30,10 +30,8 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
         /// <value>It has following values. * &#x60;REPLACE&#x60;: Replaces &#x60;old_version&#x60; with &#x60;new_version&#x60; if it exists in mapping. If it doesn&#x27;t exist, will throw not found error.</value>
         
         /* This property is only used to wrap Json string and will not be used in anyway*/
-        public override ActionEnum Action
+        public new ActionEnum Action
         {
-            // Action is virtual in the base class, so this override also makes base-class code
-            // that reads Action throw.
             get 
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

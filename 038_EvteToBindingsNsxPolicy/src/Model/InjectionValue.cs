@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Type of injection value. Supported types are:[&#39;UnaryOperationBasedInjectionValue&#39;].
         /// </summary>
         /// <value>Type of injection value. Supported types are:[&#39;UnaryOperationBasedInjectionValue&#39;].</value>
-        public override InjectionValue.ResourceTypeEnum ResourceType 
+        public new InjectionValue.ResourceTypeEnum ResourceType 
         { 
             get 
             {

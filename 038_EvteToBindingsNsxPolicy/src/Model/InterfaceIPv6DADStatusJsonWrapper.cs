@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Status is virtual in the base class, so this override throws even when called through an
         /// InterfaceIPv6DADStatus reference, unlike the "new" properties below.
         /// </summary>
-        public override InterfaceIPv6DADStatus.StatusEnum? Status
+        public new InterfaceIPv6DADStatus.StatusEnum? Status
         {
             get
             {

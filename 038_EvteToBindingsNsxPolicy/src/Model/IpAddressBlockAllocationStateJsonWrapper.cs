@@ -15,15 +15,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public class IpAddressBlockAllocationStateJsonWrapper : IpAddressBlockAllocationState, IJsonWrapper, System.IEquatable<IpAddressBlockAllocationState>
     {
         private readonly string _jsonString;
-        /// <summary>
-        /// These overrides throw on get and set, so any base-class code that reads them through a
-        /// virtual call also throws, including the base Equals, GetHashCode and ToString.
-        /// </summary>
-        public override VisibilityEnum? Visibility {
+        public new VisibilityEnum? Visibility {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
-        public override IpAddressTypeEnum? IpAddressType {
+        public new IpAddressTypeEnum? IpAddressType {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

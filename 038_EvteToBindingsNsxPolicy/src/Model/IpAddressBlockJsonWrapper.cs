@@ -11,12 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         private readonly string _jsonString;
 
-        /// <summary>
-        /// IpAddressType and Visibility are virtual in the base class, so these overrides also
-        /// throw when the object is reached through an IpAddressBlock reference. Base-class code
-        /// such as Equals, GetHashCode and ToString that reads them would throw for a wrapper.
-        /// </summary>
-        public override IpAddressTypeEnum? IpAddressType
+        public new IpAddressTypeEnum? IpAddressType
         {
             get
             {
@@ -27,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
-        public override VisibilityEnum? Visibility
+        public new VisibilityEnum? Visibility
         {
             get
             {

@@ -14,16 +14,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class IpAddressBlockUsageJsonWrapper : IpAddressBlockUsage, IJsonWrapper, IEquatable<IpAddressBlockUsage>
     {
         private readonly string _jsonString;
-        /// <summary>
-        /// Visibility and AddressType are overridden, so reads and writes through a base-class
-        /// reference also throw here.
-        /// </summary>
-        public override Nullable<VisibilityEnum> Visibility
+        public new Nullable<VisibilityEnum> Visibility
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
-        public override Nullable<AddressTypeEnum> AddressType
+        public new Nullable<AddressTypeEnum> AddressType
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -34,11 +34,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Source of IP addresses. VM_TOOLS indicates that IP address is retrieved through VMTools
         /// </summary>
-        public override SourceEnum? Source
+        public new SourceEnum? Source
         {
-            // Source is virtual, so this override throws even when reached through an
-            // IpAddressInfo reference. That includes the base ToString, which reads Source and
-            // would throw on a wrapper.
             get{ throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set{ throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }

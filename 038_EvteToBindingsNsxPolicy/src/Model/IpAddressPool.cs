@@ -402,12 +402,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             _jsonString = jsonString;
         }
 
-        /// <summary>
-        /// Visibility and IpAddressType are virtual and overridden here, so these throw even when
-        /// reached through an IpAddressPool reference. That includes base-class Equals, GetHashCode
-        /// and ToString called on a wrapper.
-        /// </summary>
-        public override IpAddressPool.VisibilityEnum? Visibility {
+        public new IpAddressPool.VisibilityEnum? Visibility {
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -418,7 +413,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
         }
 
-        public override IpAddressPool.IpAddressTypeEnum? IpAddressType {
+        public new IpAddressPool.IpAddressTypeEnum? IpAddressType {
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Subtype of IP Address Pool subnet, must be one of [IpAddressPoolStaticSubnet, IpAddressPoolBlockSubnet]
         /// </summary>
-        public override ResourceTypeEnum ResourceType 
+        public new ResourceTypeEnum ResourceType 
         { 
             get
             {

@@ -208,10 +208,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class IpAssignmentSpecJsonWrapper : IpAssignmentSpec, IJsonWrapper, IEquatable<IpAssignmentSpec>
     {
         /// <summary>
-        /// Overrides the virtual property, so every access throws, including reads through a base
-        /// reference and the serializer's own reads; the body must go through ToJson or GetJson.
+        /// the body must go through ToJson or GetJson.
         /// </summary>
-        public override ResourceTypeEnum ResourceType
+        public new ResourceTypeEnum ResourceType
         {
             get
             {

@@ -370,17 +370,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   {
     private readonly string _jsonString;
 
-    /// <summary>
-    /// Both enum properties are overridden to throw on get and set, even through an IpBlockQuota
-    /// reference. Any base member that reads them, such as Equals, GetHashCode or ToString, will
-    /// therefore throw on a wrapper unless the wrapper overrides that member.
-    /// </summary>
-    public override IpBlockQuota.IpBlockAddressTypeEnum IpBlockAddressType {
+    public new IpBlockQuota.IpBlockAddressTypeEnum IpBlockAddressType {
       get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
       set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }
 
-    public override IpBlockQuota.IpBlockVisibilityEnum IpBlockVisibility {
+    public new IpBlockQuota.IpBlockVisibilityEnum IpBlockVisibility {
       get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
       set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }

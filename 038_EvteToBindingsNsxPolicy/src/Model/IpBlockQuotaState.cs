@@ -391,7 +391,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// The typed properties throw on get and set, so reading fields from this wrapper fails at
         /// runtime.
         /// </summary>
-        public override IpBlockAddressTypeEnum? IpBlockAddressType 
+        public new IpBlockAddressTypeEnum? IpBlockAddressType 
         {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -401,7 +401,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
         }
 
-        public override IpBlockVisibilityEnum? IpBlockVisibility 
+        public new IpBlockVisibilityEnum? IpBlockVisibility 
         {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

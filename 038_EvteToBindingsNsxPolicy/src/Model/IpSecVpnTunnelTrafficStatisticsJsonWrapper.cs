@@ -10,11 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     public class IpSecVpnTunnelTrafficStatisticsJsonWrapper : IpSecVpnTunnelTrafficStatistics, IJsonWrapper, System.IEquatable<IpSecVpnTunnelTrafficStatistics> {
         private readonly string _jsonString;
-        /// <summary>
-        /// This is the only member here that overrides a base member, so it throws even when the
-        /// object is reached through an IpSecVpnTunnelTrafficStatistics reference.
-        /// </summary>
-        public override TunnelStatusEnum? TunnelStatus {
+        public new TunnelStatusEnum? TunnelStatus {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

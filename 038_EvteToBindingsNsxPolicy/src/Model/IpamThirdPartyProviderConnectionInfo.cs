@@ -235,7 +235,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// Raw JSON text this wrapper stands for. It is returned unchanged by ToJson and GetJson.
         /// </summary>
         private readonly String _jsonString;
-        public override ConnectionStatusEnum? ConnectionStatus  {
+        public new ConnectionStatusEnum? ConnectionStatus  {
             // The wrapper carries no typed state, so any read or write of the status through it
             // throws.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

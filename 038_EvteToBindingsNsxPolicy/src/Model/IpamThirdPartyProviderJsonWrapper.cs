@@ -12,13 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
    public class IpamThirdPartyProviderJsonWrapper: IpamThirdPartyProvider, IJsonWrapper, IEquatable<IpamThirdPartyProvider>
     {
         private readonly string _jsonString;
-        /// <summary>
-        /// Unlike the other members, this one is an override, so it throws even when reached
-        /// through an IpamThirdPartyProvider reference. That includes the base ToJson, Equals,
-        /// GetHashCode and ToString, which all read ResourceType. This is why those methods are
-        /// overridden here.
-        /// </summary>
-        public override ResourceTypeEnum ResourceType
+        public new ResourceTypeEnum ResourceType
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Model ResourceType
         /// </summary>
         /// <value>Model ResourceType</value>
-        public override ResourceTypeEnum ResourceType
+        public new ResourceTypeEnum ResourceType
         {
             get
             {

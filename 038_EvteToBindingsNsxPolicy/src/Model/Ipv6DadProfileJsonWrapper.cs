@@ -15,12 +15,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Model DadMode
         /// </summary>
         /// <value>Model DadMode</value>
-        public override System.Nullable<DadModeEnum> DadMode
+        public new System.Nullable<DadModeEnum> DadMode
         {
             get
             {
-                // DadMode is virtual in the base, so this override also throws when it is reached
-                // through an Ipv6DadProfile reference.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

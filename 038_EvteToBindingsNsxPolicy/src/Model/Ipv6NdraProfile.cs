@@ -462,10 +462,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// RA mode could be none, slaac, dhcp stateless or stateful. DISABLED - N.A. SLAAC_DNS_THROUGH_RA - RA Mode - &lt;b&gt;ra managed flag = 0&lt;/b&gt;, SLAAC Mode - &lt;b&gt; enable autonomous flag = 1&lt;/b&gt;. SLAAC_DNS_THROUGH_DHCP - RA Mode - &lt;b&gt;ra managed flag = 0&lt;/b&gt;, SLAAC Mode - &lt;b&gt; enable autonomous flag = 1&lt;/b&gt;, DHCP Mode - &lt;b&gt; ra otherconfig_flag = 1&lt;/b&gt;. DHCP_ADDRESS_AND_DNS_THROUGH_DHCP - RA Mode - &lt;b&gt;ra managed flag = 1&lt;/b&gt;, SLAAC Mode - &lt;b&gt; enable autonomous flag = 0&lt;/b&gt;, DHCP Mode - &lt;b&gt; ra otherconfig_flag = 0&lt;/b&gt;. SLAAC_AND_ADDRESS_DNS_THROUGH_DHCP - RA Mode - &lt;b&gt;ra managed flag = 0&lt;/b&gt;, SLAAC Mode - &lt;b&gt; enable autonomous flag = 1&lt;/b&gt;, DHCP Mode - &lt;b&gt; ra otherconfig_flag = 1&lt;/b&gt;.
         /// </summary>
         /// <value>RA mode could be none, slaac, dhcp stateless or stateful. DISABLED - N.A. SLAAC_DNS_THROUGH_RA - RA Mode - &lt;b&gt;ra managed flag = 0&lt;/b&gt;, SLAAC Mode - &lt;b&gt; enable autonomous flag = 1&lt;/b&gt;. SLAAC_DNS_THROUGH_DHCP - RA Mode - &lt;b&gt;ra managed flag = 0&lt;/b&gt;, SLAAC Mode - &lt;b&gt; enable autonomous flag = 1&lt;/b&gt;, DHCP Mode - &lt;b&gt; ra otherconfig_flag = 1&lt;/b&gt;. DHCP_ADDRESS_AND_DNS_THROUGH_DHCP - RA Mode - &lt;b&gt;ra managed flag = 1&lt;/b&gt;, SLAAC Mode - &lt;b&gt; enable autonomous flag = 0&lt;/b&gt;, DHCP Mode - &lt;b&gt; ra otherconfig_flag = 0&lt;/b&gt;. SLAAC_AND_ADDRESS_DNS_THROUGH_DHCP - RA Mode - &lt;b&gt;ra managed flag = 0&lt;/b&gt;, SLAAC Mode - &lt;b&gt; enable autonomous flag = 1&lt;/b&gt;, DHCP Mode - &lt;b&gt; ra otherconfig_flag = 1&lt;/b&gt;.</value>
-        public override RaModeEnum RaMode {
+        public new RaModeEnum RaMode {
             get {
-                // RaMode overrides the virtual property, so the getter and setter throw even when
-                // called through an Ipv6NdraProfile reference.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {

@@ -288,12 +288,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             _jsonString = jsonString;
         } 
-        /// <summary>
-        /// Unlike the other members, this property is an override, because the base property is
-        /// virtual. Access through a base reference also throws, and so does the base Equals or
-        /// ToString when either runs on a wrapper.
-        /// </summary>
-        public override L2ForwarderStatusPerNode.HighAvailabilityStatusEnum? HighAvailabilityStatus 
+        public new L2ForwarderStatusPerNode.HighAvailabilityStatusEnum? HighAvailabilityStatus 
         { 
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Specifies traffic direction for TCP MSS clamping feature.
         /// </summary>
         /// <value>Specifies traffic direction for TCP MSS clamping feature.</value>
-        public override DirectionEnum? Direction
+        public new DirectionEnum? Direction
         {
             get
             {

@@ -19,11 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Mode is virtual, so this override also throws when the object is read through an
-        /// L2VPNService reference, which includes the equality and hashing code in the base class.
-        /// </summary>
-        public override ModeEnum? Mode
+        public new ModeEnum? Mode
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

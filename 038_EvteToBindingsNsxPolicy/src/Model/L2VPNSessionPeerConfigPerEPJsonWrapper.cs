@@ -25,10 +25,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Required properties. Not used in this wrapper type.
         /// </summary>
-        public override L2VPNSessionPeerConfigPerEP.ResourceTypeEnum ResourceType
+        public new L2VPNSessionPeerConfigPerEP.ResourceTypeEnum ResourceType
         {
-            // The base Equals, GetHashCode and ToString read ResourceType, so they must stay
-            // overridden here or they would throw.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

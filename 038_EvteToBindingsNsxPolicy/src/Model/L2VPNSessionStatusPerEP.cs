@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <summary>
         /// DONT use this!! it is required for de-serialization only!!
         /// </summary>
-        public override L2VPNSessionStatusPerEP.ResourceTypeEnum ResourceType
+        public new L2VPNSessionStatusPerEP.ResourceTypeEnum ResourceType
         {
             // Reading or writing a field on the wrapper always throws, so callers must use the
             // JSON text instead.

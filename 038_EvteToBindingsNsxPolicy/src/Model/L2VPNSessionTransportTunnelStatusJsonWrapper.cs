@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// ResourceType is overridden and not hidden, so the base ToString, the base Equals and
         /// JSON serialization of this object all throw through it.
         /// </summary>
-        public override ResourceTypeEnum ResourceType { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new ResourceTypeEnum ResourceType { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
 
         public L2VPNSessionTransportTunnelStatusJsonWrapper(string jsonString)
         {

@@ -249,11 +249,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Protocol is virtual and overridden here, so reading it throws even through a base-class
-        /// reference. That includes the base Equals, GetHashCode and ToString.
-        /// </summary>
-        public override ProtocolEnum? Protocol { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new ProtocolEnum? Protocol { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
 
         /// <summary>
         /// This uses 'new' rather than 'override', so only code that sees the wrapper type reaches

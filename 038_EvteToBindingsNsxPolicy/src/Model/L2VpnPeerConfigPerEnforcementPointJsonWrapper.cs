@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Overridden rather than hidden so that callers using the base type also get the
         /// exception, and the base Equals and ToString would throw if they reached it.
         /// </summary>
-        public override L2VpnPeerConfigPerEnforcementPoint.ResourceTypeEnum ResourceType
+        public new L2VpnPeerConfigPerEnforcementPoint.ResourceTypeEnum ResourceType
         {
             get
             {

@@ -12,11 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public class L2VpnSessionRemoteMacPerEPJsonWrapper : L2VpnSessionRemoteMacPerEP, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<L2VpnSessionRemoteMacPerEP> {
         private readonly string _jsonString;
 
-		/// <summary>
-		/// The getter is an override, so any read through a base reference also throws. That
-		/// includes the base Equals, GetHashCode and ToString, which read ResourceType.
-		/// </summary>
-		public override ResourceTypeEnum ResourceType {
+		public new ResourceTypeEnum ResourceType {
 			get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 			set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 		}

@@ -16,11 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class L2VpnStatisticsPerEnforcementPointJsonWrapper : L2VpnStatisticsPerEnforcementPoint, IJsonWrapper, IEquatable<L2VpnStatisticsPerEnforcementPoint>
     {
         private readonly string _jsonString;
-        /// <summary>
-        /// Because this is an override, base members that read ResourceType, such as ToString,
-        /// Equals and serialization, throw on this wrapper.
-        /// </summary>
-        public override ResourceTypeEnum ResourceType { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new ResourceTypeEnum ResourceType { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
 
         public L2VpnStatisticsPerEnforcementPointJsonWrapper(string jsonString)
         {

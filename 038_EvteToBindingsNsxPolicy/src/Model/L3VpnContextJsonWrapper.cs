@@ -26,11 +26,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// This is the only overriding property, so it is the one base-class path that throws when
-        /// reached through an L3VpnContext reference. The other properties only hide the base
-        /// members.
+        /// The other properties only hide the base members.
         /// </summary>
-        public override L3VpnContext.IkeLogLevelEnum? IkeLogLevel
+        public new L3VpnContext.IkeLogLevelEnum? IkeLogLevel
         {
             get
             {

@@ -26,12 +26,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// This is the only property here marked override, so it is the one base-class path that
-        /// reaches the throwing accessors through an L3Vpn reference. The properties declared
-        /// without override hide the base members, and code that holds an L3Vpn reference still
-        /// reads the base fields.
+        /// The properties declared without override hide the base members, and code that holds
+        /// an L3Vpn reference still reads the base fields.
         /// </summary>
-        public override Nsx.Policy.Model.L3Vpn.IkeVersionEnum? IkeVersion
+        public new Nsx.Policy.Model.L3Vpn.IkeVersionEnum? IkeVersion
         {
             get
             {

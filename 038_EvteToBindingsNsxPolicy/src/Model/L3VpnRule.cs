@@ -316,7 +316,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <value>Determines whether the packets that pass the rule state should bypass or
         /// be protected by the VPN.</value>
-        public override ActionEnum? Action
+        public new ActionEnum? Action
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <summary>
         /// Property overridden. Throws Not supported Error when accessed
         /// </summary>
-        public override L3VpnSession.ResourceTypeEnum ResourceType { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new L3VpnSession.ResourceTypeEnum ResourceType { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
 
         /// <summary>
         /// Constructs the instance with a json string passed

@@ -258,7 +258,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <summary>
         /// Property overridden. Throws Not supported Error when accessed
         /// </summary>
-        public override L3VpnStatisticsPerEnforcementPoint.ResourceTypeEnum ResourceType { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new L3VpnStatisticsPerEnforcementPoint.ResourceTypeEnum ResourceType { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
         /// <summary>
         /// Property hidden. Throws Not supported Error when accessed
         /// </summary>

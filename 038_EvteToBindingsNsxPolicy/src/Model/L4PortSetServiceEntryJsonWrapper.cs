@@ -20,11 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overridden so code reading the protocol through the base type fails instead of seeing an
-        /// unset default.
-        /// </summary>
-        public override L4PortSetServiceEntry.L4ProtocolEnum L4Protocol 
+        public new L4PortSetServiceEntry.L4ProtocolEnum L4Protocol 
         {
             get
             {

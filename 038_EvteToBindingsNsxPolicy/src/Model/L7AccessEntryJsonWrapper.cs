@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Whether to allow, reject or reject with response.
         /// </summary>
-        public override L7AccessEntry.ActionEnum Action { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new L7AccessEntry.ActionEnum Action { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         /// <summary>
         /// The raw JSON is kept verbatim and never parsed, and every typed property throws
         /// NotSupportedException.

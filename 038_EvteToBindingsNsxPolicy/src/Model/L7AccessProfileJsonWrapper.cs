@@ -15,10 +15,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Only DefaultAction is virtual and overridden; the other properties are hidden with new,
-        /// so base-typed code still reaches the base members for those.
+        /// the other properties are hidden with new, so base-typed code still reaches the base
+        /// members for those.
         /// </summary>
-        public override DefaultActionEnum DefaultAction
+        public new DefaultActionEnum DefaultAction
         {
             get
             {

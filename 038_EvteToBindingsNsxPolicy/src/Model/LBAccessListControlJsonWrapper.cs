@@ -10,11 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// </summary>
     public class LBAccessListControlJsonWrapper : LBAccessListControl, IJsonWrapper, IEquatable<LBAccessListControl>
     {
-        /// <summary>
-        /// Action is virtual, so this override throws even through a base reference; the base
-        /// Equals, GetHashCode and ToString, which read Action, will throw too.
-        /// </summary>
-        public override LBAccessListControl.ActionEnum Action 
+        public new LBAccessListControl.ActionEnum Action 
         {
             get
             {

@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets ResourceType.
         /// </summary>
-        public override LBAppProfile.ResourceTypeEnum ResourceType 
+        public new LBAppProfile.ResourceTypeEnum ResourceType 
         { 
             get
             {

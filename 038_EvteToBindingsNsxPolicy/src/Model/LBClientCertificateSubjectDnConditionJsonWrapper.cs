@@ -19,10 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class LBClientCertificateSubjectDnConditionJsonWrapper : LBClientCertificateSubjectDnCondition, IJsonWrapper, IEquatable<LBClientCertificateSubjectDnCondition> {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overrides the virtual base property so any read or write through the base type throws.
-        /// </summary>
-        public override MatchTypeEnum? MatchType {
+        public new MatchTypeEnum? MatchType {
           get {
               throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
           }

@@ -454,11 +454,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// malformed JSON is accepted at construction.
         /// </summary>
         private readonly string _jsonString;
-        /// <summary>
-        /// ClientAuth overrides the virtual base property, so any read or write throws, even
-        /// through a base-typed reference.
-        /// </summary>
-        public override System.Nullable<LBClientSslProfileBinding.ClientAuthEnum> ClientAuth { 
+        public new System.Nullable<LBClientSslProfileBinding.ClientAuthEnum> ClientAuth { 
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

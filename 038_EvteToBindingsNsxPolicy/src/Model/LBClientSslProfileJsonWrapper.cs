@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or sets the CipherGroupLabel
         /// </summary>
-        public override CipherGroupLabelEnum? CipherGroupLabel { 
+        public new CipherGroupLabelEnum? CipherGroupLabel { 
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -19,11 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
         
-        /// <summary>
-        /// Any read or write throws, so code that reaches the base model's fields through this
-        /// wrapper fails loudly instead of seeing empty values.
-        /// </summary>
-        public override CookieModeEnum? CookieMode
+        public new CookieModeEnum? CookieMode
         {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

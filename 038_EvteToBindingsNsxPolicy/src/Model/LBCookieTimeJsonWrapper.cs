@@ -15,11 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
         
-        /// <summary>
-        /// Overrides Type so any read or write through the wrapper throws instead of returning a
-        /// default value.
-        /// </summary>
-        public override TypeEnum Type
+        public new TypeEnum Type
         {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -23,10 +23,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// The type of edge cluster represented in this usage
         /// </summary>
-        public override FormFactorEnum? FormFactor 
+        public new FormFactorEnum? FormFactor 
         {
-            // The overridden base property also throws, so code that reads fields through an
-            // LBEdgeNodeUsage reference fails on a wrapper instead of seeing an empty value.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -42,7 +40,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// The severity of the alert. LOW represents the edge cluster is &gt;80% utilized, MEDIUM represents the edge cluster is &gt;85% utilized, HIGH represents the edge cluster is &gt;95% utilized
         /// </summary>
-        public override SeverityEnum? Severity 
+        public new SeverityEnum? Severity 
         {
             // Severity is rejected the same way as FormFactor; the level has to be read from the
             // wrapped JSON text.

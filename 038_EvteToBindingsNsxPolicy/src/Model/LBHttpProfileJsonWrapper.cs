@@ -40,7 +40,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
          /// Properties of the object should only be used in a read-only manner. Setting any of properties of the object will NOT change the wrapped JSON string. This decision is made for performance consideration since the wrapper object should be a readonly object that are designed for optimized marshalling and unmarshalling only.
          /// </summary>
          /// <exception cref="System.NotSupportedException"></exception>
-         public override Nullable<LBHttpProfile.XForwardedForEnum> XForwardedFor { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+         public new Nullable<LBHttpProfile.XForwardedForEnum> XForwardedFor { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
 
          /// <summary>
          /// Properties of the object should only be used in a read-only manner. Setting any of properties of the object will NOT change the wrapped JSON string. This decision is made for performance consideration since the wrapper object should be a readonly object that are designed for optimized marshalling and unmarshalling only.

@@ -316,11 +316,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
        private readonly string _jsonString;
 
-       /// <summary>
-       /// MatchType is virtual, so it is overridden here. Any access through a base-typed
-       /// reference, including by the serializer, throws.
-       /// </summary>
-       public override Nullable<MatchTypeEnum> MatchType 
+       public new Nullable<MatchTypeEnum> MatchType 
         {
             get 
             {

@@ -356,10 +356,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
        private readonly string _jsonString;
 
        /// <summary>
-       /// Because this is an override, the base serializer and ShouldSerialize paths would throw if
-       /// they read MatchType. ToJson is overridden as well, so it never reaches them.
+       /// ToJson is overridden as well, so it never reaches them.
        /// </summary>
-       public override Nullable<MatchTypeEnum> MatchType 
+       public new Nullable<MatchTypeEnum> MatchType 
         {
             get 
             {

@@ -22,10 +22,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets MatchType
         /// </summary>
-        public override MatchTypeEnum? MatchType 
+        public new MatchTypeEnum? MatchType 
         {
-            // Overrides the virtual property, so this throws even through a base-class reference,
-            // including any base code that reads MatchType.
             get
             {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -87,8 +85,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public new bool? CaseSensitive 
         {
-            // Also hidden with new; only the MatchType property throws through a base-class
-            // reference.
+            // Also hidden with new.
             get
             {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// The stored text is not parsed, so any read or write of Method throws instead of
         /// returning the default enum value.
         /// </summary>
-        public override MethodEnum Method
+        public new MethodEnum Method
         {
             get
             {

@@ -17,11 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class LBHttpRequestUriArgumentsConditionJsonWrapper : LBHttpRequestUriArgumentsCondition, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<LBHttpRequestUriArgumentsCondition>
     {
         private readonly string _jsonString;
-        /// <summary>
-        /// Only MatchType is a virtual override. Any access through either the base or the wrapper
-        /// type throws.
-        /// </summary>
-        public override MatchTypeEnum? MatchType
+        public new MatchTypeEnum? MatchType
         {
             get
             {

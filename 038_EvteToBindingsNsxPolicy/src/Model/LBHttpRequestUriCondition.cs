@@ -276,10 +276,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     private readonly string _jsonString;
 
     /// <summary>
-    /// The override throws, so base-class code that reads MatchType through this instance also
-    /// throws. This includes the inherited ToString and base equality.
+    /// This includes the inherited ToString and base equality.
     /// </summary>
-    public override MatchTypeEnum? MatchType {
+    public new MatchTypeEnum? MatchType {
         get {
             throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

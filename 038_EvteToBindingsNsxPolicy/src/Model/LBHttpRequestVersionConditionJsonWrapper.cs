@@ -18,11 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Every property getter and setter on the wrapper throws, so any code that reads fields,
-        /// including the base Equals or ToString, fails on a wrapper.
-        /// </summary>
-        public override LBHttpRequestVersionCondition.VersionEnum Version
+        public new LBHttpRequestVersionCondition.VersionEnum Version
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

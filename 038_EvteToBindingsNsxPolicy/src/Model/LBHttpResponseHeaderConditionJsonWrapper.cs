@@ -18,11 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// MatchType is virtual, so it is overridden here and throws even when reached through a
-        /// base-class reference.
-        /// </summary>
-        public override LBHttpResponseHeaderCondition.MatchTypeEnum? MatchType
+        public new LBHttpResponseHeaderCondition.MatchTypeEnum? MatchType
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -24,10 +24,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets Type
         /// </summary>
-        public override LBJwtKey.TypeEnum Type
+        public new LBJwtKey.TypeEnum Type
         {
-            // The wrapper keeps only raw JSON, so Type on it has no value; any code reading it,
-            // including the base ToString, throws.
+            // The wrapper keeps only raw JSON, so Type on it has no value.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -13,11 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	public class LBMonitorProfileJsonWrapper : LBMonitorProfile, IJsonWrapper, IEquatable<LBMonitorProfile> {
 	    private readonly string _jsonString;
 
-		/// <summary>
-		/// Every access throws, so code that reads ResourceType, such as base Equals, GetHashCode
-		/// or ToString, fails on a wrapper.
-		/// </summary>
-		public override LBMonitorProfile.ResourceTypeEnum ResourceType {
+		public new LBMonitorProfile.ResourceTypeEnum ResourceType {
 			get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 			set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 		}

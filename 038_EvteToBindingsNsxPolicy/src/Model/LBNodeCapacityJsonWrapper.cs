@@ -15,12 +15,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Not supported on the wrapper
         /// </summary>
-        public override FormFactorEnum? FormFactor
+        public new FormFactorEnum? FormFactor
         {
             get
             {
-                // Every typed member throws, so code that handles the base class must call ToJson
-                // or GetJson instead of reading fields.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -24,12 +24,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// This property should NOT be used in this wrapper
         /// </summary>
-        public override SeverityEnum? Severity
+        public new SeverityEnum? Severity
         {
             get
             {
-                // This overrides the virtual base property, so code that holds a base-typed
-                // reference throws as well.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

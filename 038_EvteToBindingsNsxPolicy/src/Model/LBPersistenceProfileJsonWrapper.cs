@@ -19,11 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
     
-        /// <summary>
-        /// Overridden to throw on both get and set, so anything that reads ResourceType, including
-        /// the base Equals, GetHashCode, ToString and JSON serialization, fails on a wrapper.
-        /// </summary>
-        public override LBPersistenceProfile.ResourceTypeEnum ResourceType 
+        public new LBPersistenceProfile.ResourceTypeEnum ResourceType 
         {
             get
             {

@@ -23,11 +23,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Load balancing algorithm controls how the incoming connections are distributed among the members. If the field is not specified, IP_HASH is the default algorithm.
         /// </summary>
         /// <value>Load balancing algorithm controls how the incoming connections are distributed among the members. If the field is not specified, IP_HASH is the default algorithm.</value>
-        public override AlgorithmEnum? Algorithm
+        public new AlgorithmEnum? Algorithm
         {
-            // The override throws on both access paths, including access through an LBPool
-            // reference. Serializing this wrapper with Json.NET would therefore throw, so ToJson
-            // returns the stored text instead.
+            // Serializing this wrapper with Json.NET would therefore throw, so ToJson returns
+            // the stored text instead.
             get
             {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

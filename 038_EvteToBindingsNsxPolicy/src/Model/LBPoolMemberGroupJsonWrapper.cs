@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       /// <summary>
       /// IP revision filter
       /// </summary>
-      public override LBPoolMemberGroup.IpRevisionFilterEnum? IpRevisionFilter
+      public new LBPoolMemberGroup.IpRevisionFilterEnum? IpRevisionFilter
       {
          get
          {

@@ -30,10 +30,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
 
         /// <advanced/>
-        public override AdminStateEnum? AdminState 
+        public new AdminStateEnum? AdminState 
         { 
-            // Only AdminState is virtual and truly overridden; the other properties below are
-            // hidden, so base-typed access reaches the stored values, not these throws.
+            // the other properties below are hidden, so base-typed access reaches the stored
+            // values, not these throws.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

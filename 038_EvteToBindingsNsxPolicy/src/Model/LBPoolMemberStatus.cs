@@ -330,10 +330,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       private readonly string _jsonString;
 
       /// <summary>
-      /// Status is virtual and therefore overridden to throw. The other properties are hidden with
-      /// new, so they throw only when accessed through the wrapper type.
+      /// The other properties are hidden with new, so they throw only when accessed through the
+      /// wrapper type.
       /// </summary>
-      public override StatusEnum? Status
+      public new StatusEnum? Status
       {
          get
          {

@@ -271,12 +271,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Status is virtual and is overridden rather than hidden, so it throws even when the
-        /// wrapper is read through an LBPoolStatus reference, including by ToString, GetHashCode
-        /// and the base Equals.
-        /// </summary>
-        public override StatusEnum? Status { 
+        public new StatusEnum? Status { 
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -364,13 +364,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Overridden, not hidden, so even base-typed access to these throws, including from
         /// ToString and the base Equals and GetHashCode.
         /// </summary>
-        public override MatchStrategyEnum? MatchStrategy
+        public new MatchStrategyEnum? MatchStrategy
         {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
-        public override PhaseEnum? Phase
+        public new PhaseEnum? Phase
         {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         ///
         /// <inheritdoc/>
         ///
-        public override TypeEnum Type
+        public new TypeEnum Type
         {
             get
             {

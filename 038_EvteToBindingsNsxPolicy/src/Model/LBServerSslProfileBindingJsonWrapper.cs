@@ -18,11 +18,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
    private readonly string _jsonString;
 
    /// <summary>
-   /// ServerAuth overrides the virtual base property, so reading or writing it through a base
-   /// reference also throws; other members hide the base ones and throw only when reached through
-   /// this type.
+   /// other members hide the base ones and throw only when reached through this type.
    /// </summary>
-   public override LBServerSslProfileBinding.ServerAuthEnum? ServerAuth {
+   public new LBServerSslProfileBinding.ServerAuthEnum? ServerAuth {
     get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
    
     set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

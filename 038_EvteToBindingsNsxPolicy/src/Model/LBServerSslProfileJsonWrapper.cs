@@ -11,11 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public class LBServerSslProfileJsonWrapper : LBServerSslProfile, IJsonWrapper, IEquatable<LBServerSslProfile> {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// The override throws on both get and set, so base-class code that reads CipherGroupLabel
-        /// through the virtual property fails on this wrapper.
-        /// </summary>
-        public override LBServerSslProfile.CipherGroupLabelEnum? CipherGroupLabel {
+        public new LBServerSslProfile.CipherGroupLabelEnum? CipherGroupLabel {
               get {
                 throw new NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -20,9 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets Severity        
         /// </summary>
-        public override LBServiceCountPerSeverity.SeverityEnum? Severity {
-            // Overrides the base property, so reading Severity through a base-typed reference also
-            // throws.
+        public new LBServiceCountPerSeverity.SeverityEnum? Severity {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    }
         

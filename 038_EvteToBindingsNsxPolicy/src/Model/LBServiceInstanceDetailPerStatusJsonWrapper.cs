@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets Status.
         /// </summary>
-        public override System.Nullable<LBServiceInstanceDetailPerStatus.StatusEnum> Status
+        public new System.Nullable<LBServiceInstanceDetailPerStatus.StatusEnum> Status
         {
             get
             {

@@ -584,11 +584,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public class LBServiceStatusJsonWrapper : LBServiceStatus, IJsonWrapper, IEquatable<LBServiceStatus>
     {
         /// <summary>
-        /// ServiceStatus is virtual, so this override throws even when the object is reached
-        /// through an LBServiceStatus reference. The other members below are only hidden with new.
-        /// Through a base-typed reference they resolve to the base properties and do not throw.
+        /// The other members below are only hidden with new. Through a base-typed reference they
+        /// resolve to the base properties and do not throw.
         /// </summary>
-        public override LBServiceStatus.ServiceStatusEnum? ServiceStatus
+        public new LBServiceStatus.ServiceStatusEnum? ServiceStatus
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}

@@ -613,7 +613,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Gets or Sets PoolMemberSeverity
         /// </summary>
         /// <exception cref="System.NotSupportedException"></exception>
-        public override PoolMemberSeverityEnum? PoolMemberSeverity { 
+        public new PoolMemberSeverityEnum? PoolMemberSeverity { 
             get
             {
                 // Every typed accessor on the wrapper throws. Callers must read the data through
@@ -630,7 +630,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Gets or Sets VirtualServerSeverity
         /// </summary>
         /// <exception cref="System.NotSupportedException"></exception>
-        public override VirtualServerSeverityEnum? VirtualServerSeverity { 
+        public new VirtualServerSeverityEnum? VirtualServerSeverity { 
             get
             {
                 throw new System.NotSupportedException(@"This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -645,7 +645,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Gets or Sets PoolSeverity
         /// </summary>
         /// <exception cref="System.NotSupportedException"></exception>
-        public override PoolSeverityEnum? PoolSeverity { 
+        public new PoolSeverityEnum? PoolSeverity { 
             get
             {
                 throw new System.NotSupportedException(@"This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Source NAT translation type.
         /// </summary> 
         /// <exception cref="NotSupportedException">throws a NotSupportedException</exception>
-        public override TypeEnum Type { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new TypeEnum Type { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
         #endregion overrided properties
 
 

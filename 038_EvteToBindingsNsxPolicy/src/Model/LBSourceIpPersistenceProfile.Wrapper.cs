@@ -44,7 +44,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// ip persistence entry will be purged per above purge value.
         /// </summary> 
         /// <exception cref="NotSupportedException">throws a NotSupportedException</exception>
-        public override PurgeEnum? Purge { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new PurgeEnum? Purge { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
         /// <summary>
         /// When HA mode of load balancer service is set to ACTIVE_STANDBY then
         /// setting this true will sync source ip persistence state from active

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// SSL mode.
         /// </summary>
         /// <value>SSL mode.</value>
-        public override SslModeEnum SslMode
+        public new SslModeEnum SslMode
         {
             get
             {

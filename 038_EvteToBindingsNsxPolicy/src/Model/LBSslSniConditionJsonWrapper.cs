@@ -25,10 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
   
-        /// <summary>
-        /// Overriding keeps the throw in place even through an LBSslSniCondition reference.
-        /// </summary>
-        public override MatchTypeEnum? MatchType {
+        public new MatchTypeEnum? MatchType {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -22,11 +22,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         /// <summary>
-        /// Only MatchType overrides the base property; the other three are new members that hide
-        /// the base ones, so through an LBVariableCondition reference they read the base fields
-        /// instead of throwing.
+        /// the other three are new members that hide the base ones, so through an
+        /// LBVariableCondition reference they read the base fields instead of throwing.
         /// </summary>
-        public override Nullable<MatchTypeEnum> MatchType {
+        public new Nullable<MatchTypeEnum> MatchType {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

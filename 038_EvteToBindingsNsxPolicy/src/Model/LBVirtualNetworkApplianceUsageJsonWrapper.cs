@@ -28,10 +28,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             /// <summary>
             /// Gets Or Sets FormFactor
             /// </summary>
-            public override LBVirtualNetworkApplianceUsage.FormFactorEnum? FormFactor
+            public new LBVirtualNetworkApplianceUsage.FormFactorEnum? FormFactor
             {
-                // This is an override, so the exception is raised even when the object is reached
-                // through an LBVirtualNetworkApplianceUsage reference.
                 get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
                 set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             }
@@ -39,10 +37,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             /// <summary>
             /// Gets Or Sets Severity
             /// </summary>
-            public override LBVirtualNetworkApplianceUsage.SeverityEnum? Severity
+            public new LBVirtualNetworkApplianceUsage.SeverityEnum? Severity
             {
-                // This is an override, so the exception is raised even when the object is reached
-                // through an LBVirtualNetworkApplianceUsage reference.
                 get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
                 set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             }

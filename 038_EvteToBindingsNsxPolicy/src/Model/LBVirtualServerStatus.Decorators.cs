@@ -299,10 +299,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Virtual server status
         /// </summary>
         /// <value>Virtual server status</value>
-        public override LBVirtualServerStatus.StatusEnum? Status
+        public new LBVirtualServerStatus.StatusEnum? Status
         {
-            // Unlike the other members this is an override, so every access throws, including
-            // through a base reference and from the inherited Equals, GetHashCode and ToString.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Because this is a real override, it throws even when reached through a
         /// LabelValueConfiguration reference, unlike the new members below.
         /// </summary>
-        public override SubTypeEnum? SubType
+        public new SubTypeEnum? SubType
         {
             get
             {

@@ -26,12 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public LagJsonWrapper (string jsonString) {
             _jsonString = jsonString;
         }        
-        /// <summary>
-        /// Mode, TimeoutType and LoadBalanceAlgorithm are virtual in the base, so these overrides
-        /// throw even through a Lag reference, including from base Equals, GetHashCode and
-        /// ToString.
-        /// </summary>
-        public override ModeEnum Mode {
+        public new ModeEnum Mode {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -39,7 +34,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
-        public override TimeoutTypeEnum? TimeoutType {
+        public new TimeoutTypeEnum? TimeoutType {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -50,7 +45,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <summary>
         /// Gets or Sets LoadBalanceAlgorithm
         /// </summary>
-        public override LoadBalanceAlgorithmEnum LoadBalanceAlgorithm {
+        public new LoadBalanceAlgorithmEnum LoadBalanceAlgorithm {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

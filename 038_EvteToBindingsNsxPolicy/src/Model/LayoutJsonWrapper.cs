@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Every typed property throws so that a caller cannot read values the wrapper never
         /// parsed.
         /// </summary>
-        public override Layout.TypeEnum? Type
+        public new Layout.TypeEnum? Type
         {
             get
             {

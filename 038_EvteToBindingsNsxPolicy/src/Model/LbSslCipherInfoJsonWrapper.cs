@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// A standard cipher used for protecting SSL sessions.
         /// </summary>
         /// <value>A standard cipher used for protecting SSL sessions.</value>
-        public override CipherEnum Cipher
+        public new CipherEnum Cipher
         {
             get
             {

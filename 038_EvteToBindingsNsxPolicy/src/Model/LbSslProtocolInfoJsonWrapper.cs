@@ -25,11 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
   
-        /// <summary>
-        /// Overrides the virtual property so any read or write throws instead of returning the
-        /// unused base value.
-        /// </summary>
-        public override ProtocolEnum Protocol {
+        public new ProtocolEnum Protocol {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

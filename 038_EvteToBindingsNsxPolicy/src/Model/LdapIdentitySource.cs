@@ -418,11 +418,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <value>Resource type discriminator to distinguish between Policy and Manager. It is automatically set by Policy
         /// and ignored by Manager. Manager will always treat it as Manager data. Backend may support in the future.</value>
-        public override ResourceTypeEnum ResourceType
+        public new ResourceTypeEnum ResourceType
         {
-            // This is an override, not a hiding declaration, so reads and writes throw even
-            // through a base-class reference. That includes the base ToString, Equals and
-            // GetHashCode whenever they run on a wrapper.
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

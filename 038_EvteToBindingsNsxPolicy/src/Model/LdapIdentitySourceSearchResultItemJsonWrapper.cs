@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Every property getter and setter throws, so any code that reads fields off this object
         /// fails fast instead of seeing empty values.
         /// </summary>
-        public override LdapIdentitySourceSearchResultItem.TypeEnum? Type { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new LdapIdentitySourceSearchResultItem.TypeEnum? Type { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         #endregion
 
         public LdapIdentitySourceSearchResultItemJsonWrapper(string jsonString)

@@ -17,11 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         #region superclass does not support
-        /// <summary>
-        /// Overrides the virtual property, so reading or writing ErrorType through any reference
-        /// throws, including during serialization of this object.
-        /// </summary>
-        public override LdapProbeError.ErrorTypeEnum? ErrorType { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new LdapProbeError.ErrorTypeEnum? ErrorType { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         #endregion
 
         public LdapProbeErrorJsonWrapper(string jsonString)

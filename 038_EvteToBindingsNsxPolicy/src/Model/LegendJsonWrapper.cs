@@ -27,25 +27,25 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Any read or write of Type throws, so code handling a general Legend must not touch typed
         /// members when the instance is this wrapper.
         /// </summary>
-        public override Legend.TypeEnum? Type
+        public new Legend.TypeEnum? Type
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
-        public override Legend.AlignmentEnum? Alignment
+        public new Legend.AlignmentEnum? Alignment
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
-        public override Legend.DisplayModeEnum? DisplayMode
+        public new Legend.DisplayModeEnum? DisplayMode
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
-        public override Legend.PositionEnum? Position
+        public new Legend.PositionEnum? Position
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -33,9 +33,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// The status of the live trace request
         /// </summary>
         /// <value>The status of the live trace request</value>
-        public override RequestStatusEnum? RequestStatus { 
-            // Every property override throws on get and set, so any code reading fields, such as
-            // the base ToString, fails on a wrapper.
+        public new RequestStatusEnum? RequestStatus { 
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -45,7 +43,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Reason of invalidation
         /// </summary>
         /// <value>Reason of invalidation</value>
-        public override InvalidationReasonEnum? InvalidationReason { 
+        public new InvalidationReasonEnum? InvalidationReason { 
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -55,7 +53,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// The operation state
         /// </summary>
         /// <value>The operation state</value>
-        public override OperationStateEnum? OperationState { 
+        public new OperationStateEnum? OperationState { 
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

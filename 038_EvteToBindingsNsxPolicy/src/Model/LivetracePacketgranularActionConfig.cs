@@ -382,10 +382,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Not supported; the object only wraps a JSON string
         /// </summary>
-        public override LiveTracePacketGranularActionConfig.TraceTypeEnum TraceType
+        public new LiveTracePacketGranularActionConfig.TraceTypeEnum TraceType
         {
-            // TraceType is overridden to throw, so any code in the base class that reads the
-            // property virtually, such as ToString, throws on a wrapper.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -16,9 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 		/// Status of the logical port
 		/// </summary>
 		/// <value>Status of the logical port</value>
-		public override StatusEnum Status {
-			// Status is virtual, so this override throws even through a base-class reference,
-			// including when the base ToJson or ToString would read it.
+		public new StatusEnum Status {
 			get {
 				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}

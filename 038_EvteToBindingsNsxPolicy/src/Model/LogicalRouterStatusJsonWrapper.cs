@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   public partial class LogicalRouterStatusJsonWrapper : LogicalRouterStatus, IJsonWrapper, IEquatable<LogicalRouterStatus> {
     private readonly string _jsonString;
 
-    public override LocaleOperationModeEnum? LocaleOperationMode {
+    public new LocaleOperationModeEnum? LocaleOperationMode {
       get {
         throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
       }

@@ -21,10 +21,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Every typed property of the base is overridden to throw. A caller that reads fields from
-        /// a wrapper fails at once instead of getting default values that the JSON never held.
+        /// A caller that reads fields from a wrapper fails at once instead of getting default
+        /// values that the JSON never held.
         /// </summary>
-        public override LogicalRouterStatusPerNode.HighAvailabilityStatusEnum HighAvailabilityStatus
+        public new LogicalRouterStatusPerNode.HighAvailabilityStatusEnum HighAvailabilityStatus
         { 
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

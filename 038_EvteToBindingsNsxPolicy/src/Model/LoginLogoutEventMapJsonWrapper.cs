@@ -22,12 +22,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Source of Login/Logout event
         /// </summary>
-        public override EvteTo.Bindings.Nsx.Policy.Model.LoginLogoutEventMap.EventSourceEnum EventSource { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new EvteTo.Bindings.Nsx.Policy.Model.LoginLogoutEventMap.EventSourceEnum EventSource { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
 
         /// <summary>
         /// Type of Login/Logout event
         /// </summary>
-        public override EvteTo.Bindings.Nsx.Policy.Model.LoginLogoutEventMap.EventTypeEnum EventType { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new EvteTo.Bindings.Nsx.Policy.Model.LoginLogoutEventMap.EventTypeEnum EventType { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
 
 
         public LoginLogoutEventMapJsonWrapper(string jsonString)

@@ -27,11 +27,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         readonly string _jsonString;
 
-        /// <summary>
-        /// This property is virtual, so overriding it makes even base-class code that reads it,
-        /// such as ToString and the base Equals, throw.
-        /// </summary>
-        public override MacDiscoveryProfile.MacLimitPolicyEnum? MacLimitPolicy{
+        public new MacDiscoveryProfile.MacLimitPolicyEnum? MacLimitPolicy{
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

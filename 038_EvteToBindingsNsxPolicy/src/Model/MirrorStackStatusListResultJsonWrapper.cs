@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Every typed property throws, so callers must read the content through ToJson or GetJson
         /// instead.
         /// </summary>
-        public override OverallStatusEnum OverallStatus {
+        public new OverallStatusEnum OverallStatus {
         get {
                     throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

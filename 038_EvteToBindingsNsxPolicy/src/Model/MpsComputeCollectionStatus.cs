@@ -346,11 +346,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// Current status of the compute collection deployment
         /// </summary>
         /// <value>Current status of the compute collection deployment</value>
-        public override MpsComputeCollectionStatus.ComputeCollectionDeploymentStatusEnum? ComputeCollectionDeploymentStatus
+        public new MpsComputeCollectionStatus.ComputeCollectionDeploymentStatusEnum? ComputeCollectionDeploymentStatus
         {
-            // This property is virtual in the base, so here it is a true override: even code that
-            // holds the object as MpsComputeCollectionStatus, including serialization and base
-            // Equals, reaches this throw.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

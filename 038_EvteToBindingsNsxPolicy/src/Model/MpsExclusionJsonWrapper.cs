@@ -18,14 +18,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 #pragma warning disable 414
 		private readonly string _jsonString;
 #pragma warning restore 414
-		public override MpsExclusion.ExclusionTypeEnum ExclusionType {
-			// Because this overrides a virtual property, serializing or calling ToString or the
-			// base Equals through any reference throws here.
+		public new MpsExclusion.ExclusionTypeEnum ExclusionType {
 			get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 			set {throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
 		}
 
-		public override MpsExclusion.OsTypeEnum OsType {
+		public new MpsExclusion.OsTypeEnum OsType {
 			get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 			set {throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
 		}

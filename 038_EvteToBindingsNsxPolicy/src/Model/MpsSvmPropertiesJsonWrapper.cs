@@ -27,10 +27,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
    }
 
     /// <summary>
-    /// Only this property overrides the base; the other three hide it with new members, so callers
-    /// holding a base-typed reference reach the base getters.
+    /// the other three hide it with new members, so callers holding a base-typed reference reach
+    /// the base getters.
     /// </summary>
-    public override IpAllocationTypeEnum IpAllocationType {
+    public new IpAllocationTypeEnum IpAllocationType {
       get {
         throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
       }

@@ -418,7 +418,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Instance property to access TnDeploymentStatus
         /// </summary>
-        public override TnDeploymentStatusEnum? TnDeploymentStatus
+        public new TnDeploymentStatusEnum? TnDeploymentStatus
         {
             get
             {

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// route preference field corresponding to RFC 4191
         /// </summary>
         /// <value>route preference field corresponding to RFC 4191</value>
-        public override NDRAAdvertisedRoute.RoutePreferenceEnum? RoutePreference
+        public new NDRAAdvertisedRoute.RoutePreferenceEnum? RoutePreference
         {
             get
             {

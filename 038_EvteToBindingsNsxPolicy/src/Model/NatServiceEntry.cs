@@ -352,11 +352,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Protocol is virtual, so this override also intercepts reads made through a
-        /// NatServiceEntry reference, including those in the base Equals and GetHashCode.
-        /// </summary>
-        public override Nullable<ProtocolEnum> Protocol
+        public new Nullable<ProtocolEnum> Protocol
         {
             get => 
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -377,11 +377,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
         
         private readonly string _jsonString;
         
-        /// <summary>
-        /// This override throws, so any code reading or writing the type through the base class
-        /// fails on a wrapper.
-        /// </summary>
-        public override InterfaceTypeEnum InterfaceType {
+        public new InterfaceTypeEnum InterfaceType {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

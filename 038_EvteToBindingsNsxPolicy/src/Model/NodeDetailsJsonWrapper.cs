@@ -21,17 +21,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// This text is returned exactly as it was given to the constructor, never re-serialized.
         /// </summary>
         private readonly string _jsonString;
-        /// <summary>
-        /// The two enum properties are overridden, so they throw even when reached through a
-        /// NodeDetails reference.
-        /// </summary>
-        public override MaintenanceModeEnum? MaintenanceMode 
+        public new MaintenanceModeEnum? MaintenanceMode 
         {
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set
                 => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
-        public override NodeTypeEnum? NodeType 
+        public new NodeTypeEnum? NodeType 
         {
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set

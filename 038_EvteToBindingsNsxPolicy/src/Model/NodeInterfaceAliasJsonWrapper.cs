@@ -35,10 +35,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         /// <summary>
         /// This property overrides the base rather than hiding it, so it throws even when reached
-        /// through a NodeInterfaceAlias reference. That includes the base Equals, GetHashCode and
-        /// ToString, and serializing through the base ToJson.
+        /// through a NodeInterfaceAlias reference.
         /// </summary>
-        public override EvteTo.Bindings.Nsx.Policy.Model.NodeInterfaceAlias.IpConfigurationEnum? IpConfiguration
+        public new EvteTo.Bindings.Nsx.Policy.Model.NodeInterfaceAlias.IpConfigurationEnum? IpConfiguration
         {
             get
             {

@@ -20,36 +20,32 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         #region JsonWrapper Specific Properties
 
-        /// <summary>
-        /// Each override below throws on both get and set, so any caller that reads a typed field
-        /// off a wrapper fails at run time instead of getting a default.
-        /// </summary>
-        public override NodeInterfaceProperties.AdminStatusEnum? AdminStatus    
+        public new NodeInterfaceProperties.AdminStatusEnum? AdminStatus    
         { 
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
         }
-        public override NodeInterfaceProperties.SourceEnum? Source    
+        public new NodeInterfaceProperties.SourceEnum? Source    
         { 
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
         }
-        public override NodeInterfaceProperties.ConnectedSwitchTypeEnum? ConnectedSwitchType    
+        public new NodeInterfaceProperties.ConnectedSwitchTypeEnum? ConnectedSwitchType    
         { 
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
         }
-        public override NodeInterfaceProperties.LinkStatusEnum? LinkStatus    
+        public new NodeInterfaceProperties.LinkStatusEnum? LinkStatus    
         { 
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
         }
-        public override NodeInterfaceProperties.InterfaceTypeEnum? InterfaceType    
+        public new NodeInterfaceProperties.InterfaceTypeEnum? InterfaceType    
         { 
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
         }
-        public override NodeInterfaceProperties.StateEnum? State    
+        public new NodeInterfaceProperties.StateEnum? State    
         { 
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	

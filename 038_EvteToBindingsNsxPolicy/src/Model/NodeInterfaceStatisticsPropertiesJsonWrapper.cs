@@ -20,10 +20,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets Source
         /// </summary>
-        public override NodeInterfaceStatisticsProperties.SourceEnum? Source
+        public new NodeInterfaceStatisticsProperties.SourceEnum? Source
         {
-            // Overrides the base Source, so code that holds this object as
-            // NodeInterfaceStatisticsProperties also gets the exception on read.
             get
             {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

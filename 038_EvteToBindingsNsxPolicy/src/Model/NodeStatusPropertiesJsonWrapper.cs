@@ -18,10 +18,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Overrides the base property so that reading or writing it throws instead of touching a
-        /// field; the wrapped text is never parsed into members.
+        /// the wrapped text is never parsed into members.
         /// </summary>
-        public override NodeStatusProperties.SourceEnum? Source
+        public new NodeStatusProperties.SourceEnum? Source
         {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

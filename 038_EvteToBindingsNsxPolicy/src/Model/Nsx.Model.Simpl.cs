@@ -367,12 +367,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
     {
         private readonly string _jsonString;
         /// <summary>
-        /// This overrides the virtual base property, so the throwing accessors also apply when the
-        /// object is used as IdfwTransportNodeCondition. That includes the base Equals, GetHashCode
-        /// and ToString, and serializing this object with JsonConvert. Use ToJson or GetJson
-        /// instead.
+        /// Use ToJson or GetJson instead.
         /// </summary>
-        public override IdfwTransportNodeCondition.StatusEnum Status {
+        public new IdfwTransportNodeCondition.StatusEnum Status {
                get {
                                               throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
                                                }

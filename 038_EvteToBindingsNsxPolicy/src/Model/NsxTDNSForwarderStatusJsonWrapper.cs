@@ -27,10 +27,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Not used in wrapper class. Property from base class is overridden as NotSupported
+        /// Not used in wrapper class.
         /// </summary>
         /// <value>Enforcement point state</value>
-        public override StatusEnum? Status {
+        public new StatusEnum? Status {
             get {
                 // Every typed accessor throws, so callers must read this object through ToJson or
                 // GetJson and never through its properties.

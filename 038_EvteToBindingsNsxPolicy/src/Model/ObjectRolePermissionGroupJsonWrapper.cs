@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Operation
         /// </summary>
-        public override ObjectRolePermissionGroup.OperationEnum? Operation 
+        public new ObjectRolePermissionGroup.OperationEnum? Operation 
         {
             // Any code that reads or writes Operation on this wrapper gets NotSupportedException,
             // so callers must check for IJsonWrapper before touching typed members.

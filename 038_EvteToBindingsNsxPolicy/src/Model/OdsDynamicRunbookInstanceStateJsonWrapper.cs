@@ -25,10 +25,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         #pragma warning disable CS0114, CS0108
         /// <summary>
         /// This property is virtual in the base, so it is overridden here, unlike the hidden
-        /// members. Because of that, base code such as Equals and GetHashCode that reads
-        /// ManagementState throws when it runs on a wrapper.
+        /// members.
         /// </summary>
-        public override ManagementStateEnum? ManagementState {
+        public new ManagementStateEnum? ManagementState {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

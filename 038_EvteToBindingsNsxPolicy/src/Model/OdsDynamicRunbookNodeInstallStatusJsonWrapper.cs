@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <summary>
         /// Defines Status
         /// </summary>
-        public override OdsDynamicRunbookNodeInstallStatus.StatusEnum? Status {
+        public new OdsDynamicRunbookNodeInstallStatus.StatusEnum? Status {
             get {
                 // The wrapper carries only raw JSON, so any access to a typed member fails rather
                 // than returning a misleading default.

@@ -14,11 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// InvalidReason is an override, so it throws even when the wrapper is used through an
-        /// OdsRunbookInvocationReport reference.
-        /// </summary>
-        public override InvalidReasonEnum? InvalidReason {
+        public new InvalidReasonEnum? InvalidReason {
             get => throw new NotSupportedException(
                 "This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException(

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets OperationState
         /// </summary>
-        public override OperationStateEnum? OperationState
+        public new OperationStateEnum? OperationState
         {
             // Typed properties throw on both read and write; callers must go through ToJson or
             // GetJson.
@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets RequestStatus
         /// </summary>
-        public override RequestStatusEnum? RequestStatus
+        public new RequestStatusEnum? RequestStatus
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

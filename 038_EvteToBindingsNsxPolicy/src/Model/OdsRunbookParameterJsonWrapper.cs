@@ -87,10 +87,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets ParameterType
         /// </summary>
-        public override ParameterTypeEnum ParameterType
+        public new ParameterTypeEnum ParameterType
         {
-            // ParameterType is an override, so it throws even through a base reference, including
-            // when the base Equals reads it.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

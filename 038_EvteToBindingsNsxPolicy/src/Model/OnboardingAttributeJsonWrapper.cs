@@ -12,11 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// </summary>
     public class OnboardingAttributeJsonWrapper : OnboardingAttribute, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<OnboardingAttribute>
     {
-        /// <summary>
-        /// Overrides the virtual property, so even code typed as OnboardingAttribute throws,
-        /// including base Equals, GetHashCode and ToString.
-        /// </summary>
-        public override ValueTypeEnum? ValueType
+        public new ValueTypeEnum? ValueType
         {
             get
             {

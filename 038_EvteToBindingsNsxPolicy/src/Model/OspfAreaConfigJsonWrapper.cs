@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Defines the OSPF area type. 
         /// </summary>
         /// <value>Defines the OSPF area type. </value>
-        public override OspfAreaConfig.AreaTypeEnum? AreaType
+        public new OspfAreaConfig.AreaTypeEnum? AreaType
         {
             // Every typed accessor throws, so code that reads or writes this object as an
             // OspfAreaConfig fails fast instead of seeing empty values.

@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets Mode
         /// </summary>
-        public override Nullable<ModeEnum> Mode
+        public new Nullable<ModeEnum> Mode
         {
             // Every accessor throws, including the setter, so code that reads or sets these fields
             // on a wrapper fails at run time.

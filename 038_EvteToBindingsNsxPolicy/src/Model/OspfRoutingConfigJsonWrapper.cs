@@ -47,13 +47,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// OSPF graceful restart mode. 
         /// </summary>
         /// <value>OSPF graceful restart mode. </value>
-        public override Nullable<GracefulRestartModeEnum> GracefulRestartMode
+        public new Nullable<GracefulRestartModeEnum> GracefulRestartMode
         {
             get
             {
-                // This property uses override, not new, so it throws even through an
-                // OspfRoutingConfig reference. Any base code that reads GracefulRestartMode on a
-                // wrapper, such as Equals, GetHashCode or ToString, throws too.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -9,11 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overrides the virtual property so that base members reading Action throw instead of
-        /// seeing an empty value.
-        /// </summary>
-        public override ActionEnum? Action { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new ActionEnum? Action { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         public OverriddenSignatureJsonWrapper(string jsonString)
         {

@@ -406,7 +406,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Traffic type of the frame with destination MAC address.
         /// </summary>
         /// <value>Traffic type of the frame with destination MAC address.</value>
-        public override TransportTypeEnum? TransportType
+        public new TransportTypeEnum? TransportType
         {
             get
             {
@@ -422,7 +422,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Specifies the type of packet data
         /// </summary>
         /// <value>Specifies the type of packet data</value>
-        public override ResourceTypeEnum ResourceType
+        public new ResourceTypeEnum ResourceType
         {
             get
             {

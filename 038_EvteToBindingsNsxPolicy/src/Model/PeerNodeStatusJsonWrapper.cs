@@ -12,12 +12,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        public override StatusEnum Status
+        public new StatusEnum Status
         {
             get
             {
-                // Status is virtual, so this override also throws when base-class code such as
-                // Equals, GetHashCode or ToString reads Status on a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

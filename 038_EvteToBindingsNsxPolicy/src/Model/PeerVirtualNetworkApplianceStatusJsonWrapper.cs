@@ -12,11 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Throws even through a base reference, because Status is virtual. Base Equals,
-        /// GetHashCode or ToString on a wrapper therefore throws.
-        /// </summary>
-        public override StatusEnum Status
+        public new StatusEnum Status
         {
             get
             {

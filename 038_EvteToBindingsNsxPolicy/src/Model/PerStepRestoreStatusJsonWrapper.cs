@@ -25,11 +25,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets Value
         /// </summary>
-        public override PerStepRestoreStatus.ValueEnum? Value
+        public new PerStepRestoreStatus.ValueEnum? Value
         {
-            // Value is virtual, so this override throws even when it is reached through a
-            // PerStepRestoreStatus reference, including from the base Equals, GetHashCode and
-            // ToString.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

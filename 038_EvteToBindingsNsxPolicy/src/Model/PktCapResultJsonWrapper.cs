@@ -22,10 +22,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Node type. Not used anymore.
         /// </summary>
         /// <value>Node type. Not used anymore.</value>
-        public override System.Nullable<PktCapResult.TransportNodeTypeEnum> TransportNodeType
+        public new System.Nullable<PktCapResult.TransportNodeTypeEnum> TransportNodeType
         {
-            // This member is an override, so every access, including one through a PktCapResult
-            // reference, throws.
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

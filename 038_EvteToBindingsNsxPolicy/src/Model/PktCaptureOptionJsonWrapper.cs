@@ -22,10 +22,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// The Type of filter.  Filter types VNI and IP_PROTO is supported with 3.1 and above Transport Nodes
         /// </summary>
         /// <value>The Type of filter.  Filter types VNI and IP_PROTO is supported with 3.1 and above Transport Nodes</value>
-        public override System.Nullable<PktCaptureOption.NameEnum> Name
+        public new System.Nullable<PktCaptureOption.NameEnum> Name
         {
-            // This member is an override, so reading or writing Name throws even through a
-            // PktCaptureOption reference. That includes base members that read Name virtually.
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Overridden rather than hidden because the base property is virtual, so reads through a
         /// PktCaptureRequest reference throw too; that also includes the base Equals and ToString.
         /// </summary>
-        public override PktCaptureRequest.CapsourceEnum Capsource
+        public new PktCaptureRequest.CapsourceEnum Capsource
         {
             get
             {
@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
         }
 
-        public override PktCaptureRequest.DirectionEnum? Direction
+        public new PktCaptureRequest.DirectionEnum? Direction
         {
             get
             {
@@ -52,7 +52,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
         }
 
-        public override PktCaptureRequest.CapmodeEnum? Capmode
+        public new PktCaptureRequest.CapmodeEnum? Capmode
         {
             get
             {
@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
         }
 
-        public override PktCaptureRequest.FiltertypeEnum? Filtertype
+        public new PktCaptureRequest.FiltertypeEnum? Filtertype
         {
             get
             {
@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
         }
 
-        public override PktCaptureRequest.CappointEnum Cappoint
+        public new PktCaptureRequest.CappointEnum Cappoint
         {
             get
             {

@@ -24,10 +24,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// PacketCapture session status
         /// </summary>
-        public override PktCaptureSession.SessionstatusEnum Sessionstatus
+        public new PktCaptureSession.SessionstatusEnum Sessionstatus
         {
-            // The override makes any read or write of Sessionstatus throw, including calls made
-            // through a PktCaptureSession reference.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

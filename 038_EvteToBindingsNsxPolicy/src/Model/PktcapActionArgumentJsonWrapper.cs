@@ -13,10 +13,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Only PktcapType is virtual in the base, so only this accessor throws through a base
-        /// reference; the others are hidden with new.
+        /// the others are hidden with new.
         /// </summary>
-        public override PktcapActionArgument.PktcapTypeEnum? PktcapType
+        public new PktcapActionArgument.PktcapTypeEnum? PktcapType
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -14,11 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class PlatformDeploymentConfigJsonWrapper : PlatformDeploymentConfig, IJsonWrapper, IEquatable<PlatformDeploymentConfig>
     {
         private readonly string _jsonString;
-        /// <summary>
-        /// Overrides the virtual property, so the throw applies even through a base-typed
-        /// reference, including the base Equals, GetHashCode and ToString if they are called.
-        /// </summary>
-        public override FormFactorEnum? FormFactor
+        public new FormFactorEnum? FormFactor
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

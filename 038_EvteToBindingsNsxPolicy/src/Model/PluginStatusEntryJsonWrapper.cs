@@ -25,11 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             _jsonString = jsonString;
         }
-        /// <summary>
-        /// Status is virtual in the base, so this override also throws when the object is used
-        /// through a PluginStatusEntry reference.
-        /// </summary>
-        public override Nullable<StatusEnum> Status
+        public new Nullable<StatusEnum> Status
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

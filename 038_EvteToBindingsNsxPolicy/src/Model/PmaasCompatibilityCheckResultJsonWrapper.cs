@@ -24,12 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             _jsonString = jsonString;
         }
-        /// <summary>
-        /// Overridden, so the accessors throw even when the object is reached through a
-        /// PmaasCompatibilityCheckResult reference. The base GetHashCode, ToString and Equals, if
-        /// they are reached on this type, would throw as well.
-        /// </summary>
-        public override Nullable<PmaasCompatibilityCheckResult.PmaasCompatibleEnum> PmaasCompatible
+        public new Nullable<PmaasCompatibilityCheckResult.PmaasCompatibleEnum> PmaasCompatible
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

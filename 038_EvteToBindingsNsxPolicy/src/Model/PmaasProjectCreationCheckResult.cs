@@ -388,7 +388,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Project onboarding check status
         /// </summary>
         /// <value>Project onboarding check status</value>
-        public override ProjectStatusEnum? ProjectStatus
+        public new ProjectStatusEnum? ProjectStatus
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

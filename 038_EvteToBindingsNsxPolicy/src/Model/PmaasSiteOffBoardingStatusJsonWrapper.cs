@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Sets status
         /// </summary>
-        public override StatusEnum? Status {
+        public new StatusEnum? Status {
             get {
                 // Any access throws, including from serializers or debuggers that read properties,
                 // so this object should never be passed to JsonConvert.
@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Sets state
         /// </summary>
-        public override StateEnum? State {
+        public new StateEnum? State {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

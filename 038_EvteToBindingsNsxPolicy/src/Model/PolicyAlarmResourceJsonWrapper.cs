@@ -32,12 +32,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Gets or Sets Severity
         /// </summary>
         [DataMember(Name="severity", EmitDefaultValue=true)]
-        public override System.Nullable<SeverityEnum> Severity
+        public new System.Nullable<SeverityEnum> Severity
         {
             get
             {
-                // Severity is virtual in the base, so this override also throws when the object is
-                // used through a PolicyAlarmResource reference.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -27,10 +27,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         ///  * SYNC - Logical Router is in sync
         ///  * UNKNOWN - HA status of the Logical Router is unknown
         ///  </summary>
-        public override Nullable<HighAvailabilityStatusEnum> HighAvailabilityStatus
+        public new Nullable<HighAvailabilityStatusEnum> HighAvailabilityStatus
         {
-            // Overrides the virtual base property, so base-class code such as ToString and the
-            // base GetHashCode also throws on a wrapper.
             get 
             {
                  throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

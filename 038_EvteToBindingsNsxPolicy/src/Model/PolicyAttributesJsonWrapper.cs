@@ -15,11 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overridden members throw on both get and set, so code that reaches the wrapper through a
-        /// PolicyAttributes reference fails loudly instead of reading empty values.
-        /// </summary>
-        public override PolicyAttributes.DatatypeEnum Datatype {
+        public new PolicyAttributes.DatatypeEnum Datatype {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -28,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override PolicyAttributes.AttributeSourceEnum? AttributeSource {
+        public new PolicyAttributes.AttributeSourceEnum? AttributeSource {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -37,7 +33,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override PolicyAttributes.KeyEnum Key {
+        public new PolicyAttributes.KeyEnum Key {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

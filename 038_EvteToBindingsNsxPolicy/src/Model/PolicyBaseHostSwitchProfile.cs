@@ -304,7 +304,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Every property access throws, so the wrapper can only be used through ToJson, GetJson,
         /// Equals and GetHashCode.
         /// </summary>
-        public override PolicyBaseHostSwitchProfile.ResourceTypeEnum ResourceType
+        public new PolicyBaseHostSwitchProfile.ResourceTypeEnum ResourceType
         {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -17,7 +17,7 @@ private readonly string _jsonString;
 /// <summary>
 /// Gets or Sets Type
 /// </summary>
-public override TypeEnum? Type
+public new TypeEnum? Type
 {
  // Every typed property throws, so callers must read the wrapper through ToJson or GetJson rather
  // than through its fields.
@@ -28,10 +28,8 @@ public override TypeEnum? Type
 /// <summary>
 /// connection_state
 /// </summary>
-public override ConnectionStateEnum? ConnectionState
+public new ConnectionStateEnum? ConnectionState
 {
- // Overrides the virtual base property, so even code holding a PolicyBgpNeighborStatus reference
- // gets the exception here.
  get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
  set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 }

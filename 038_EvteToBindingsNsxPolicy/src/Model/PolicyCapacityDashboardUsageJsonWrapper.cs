@@ -17,7 +17,7 @@ private readonly string _jsonString;
 /// Type of the usage.
 /// </summary>
 /// <value>Type of the usage.</value>
-public override UsageTypeEnum UsageType
+public new UsageTypeEnum UsageType
 {
  // This is the only overridden member; the rest are hidden with new and throw only when accessed
  // through the wrapper type.

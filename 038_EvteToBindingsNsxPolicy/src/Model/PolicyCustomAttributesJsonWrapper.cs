@@ -24,18 +24,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Attribute Key that identifies the custom attribute.
         /// </summary>
         /// <value>Attribute Key that identifies the custom attribute.</value>
-        public override PolicyCustomAttributes.KeyEnum Key
+        public new PolicyCustomAttributes.KeyEnum Key
         {
             get
             { 
-                // Key, Datatype and AttributeSource are virtual, so these overrides throw even
-                // when the object is accessed through a PolicyCustomAttributes reference.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             { 
-                // Deserializing JSON into this type through the base contract would call this
-                // setter and throw.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
@@ -44,7 +40,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Data type of the attribute values
         /// </summary>
         /// <value>Data type of the attribute values</value>
-        public override PolicyCustomAttributes.DatatypeEnum Datatype
+        public new PolicyCustomAttributes.DatatypeEnum Datatype
         {
             get
             { 
@@ -59,7 +55,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets AttributeSource
         /// </summary>
-        public override PolicyCustomAttributes.AttributeSourceEnum? AttributeSource
+        public new PolicyCustomAttributes.AttributeSourceEnum? AttributeSource
         {
             get
             { 

@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Type of the structure which contains the attributes of the inherited object
         /// </summary>
-        public override ResourceTypeEnum ResourceType { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } } 
+        public new ResourceTypeEnum ResourceType { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } } 
 
 
         public PolicyDnsAnswerPerEnforcementPointJsonWrapper(string jsonString)

@@ -17,11 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-		/// <summary>
-		/// This overrides the virtual property, so access through a PolicyDnsForwarder reference
-		/// also throws.
-		/// </summary>
-		public override LogLevelEnum? LogLevel 
+		public new LogLevelEnum? LogLevel 
 		{
 			get
 			{

@@ -331,7 +331,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// to other Edge clusters on remote sites. When overall status is set to DEGRADED, it is 
         /// possible that some Edge nodes have established session to remote sites.
         /// </summary>
-        public override PolicyEdgeClusterInterSiteStatus.OverallStatusEnum? OverallStatus
+        public new PolicyEdgeClusterInterSiteStatus.OverallStatusEnum? OverallStatus
         {
             // Every typed property throws, so code must go through ToJson or GetJson to read this
             // object.

@@ -25,23 +25,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// These overrides throw in both accessors so that code expecting a typed PolicyEdgeCluster
-        /// fails loudly instead of silently reading unset values from the wrapper.
-        /// </summary>
-        public override PolicyEdgeCluster.DeploymentTypeEnum? DeploymentType
+        public new PolicyEdgeCluster.DeploymentTypeEnum? DeploymentType
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
-        public override PolicyEdgeCluster.CoreAllocationProfileEnum? CoreAllocationProfile
+        public new PolicyEdgeCluster.CoreAllocationProfileEnum? CoreAllocationProfile
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
-        public override PolicyEdgeCluster.MemberNodeTypeEnum? MemberNodeType
+        public new PolicyEdgeCluster.MemberNodeTypeEnum? MemberNodeType
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

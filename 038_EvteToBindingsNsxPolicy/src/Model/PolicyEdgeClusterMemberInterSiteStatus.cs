@@ -367,7 +367,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// An override rather than new, so this throws even when Status is read through a base
     /// reference, including from the base Equals.
     /// </summary>
-    public override StatusEnum? Status
+    public new StatusEnum? Status
     {
       get
       {

@@ -261,11 +261,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 		private readonly string _jsonString;
 		
 		/// <summary>
-		/// Status is virtual, so this override throws even through a base-class reference. The
-		/// other properties are hidden with new, so base-typed code reaches the unset base
+		/// The other properties are hidden with new, so base-typed code reaches the unset base
 		/// properties instead.
 		/// </summary>
-		public override PolicyEdgeClusterMemberRemoteTunnelConnectivityStatus.StatusEnum? Status {
+		public new PolicyEdgeClusterMemberRemoteTunnelConnectivityStatus.StatusEnum? Status {
 			get {
 				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}

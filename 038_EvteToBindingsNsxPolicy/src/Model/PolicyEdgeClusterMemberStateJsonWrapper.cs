@@ -20,11 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overridden so reads and writes through a base-class reference throw too, instead of
-        /// returning the base's unset value.
-        /// </summary>
-        public override CoreAllocationProfileEnum? CoreAllocationProfile
+        public new CoreAllocationProfileEnum? CoreAllocationProfile
         {
             get => throw new System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -32,7 +28,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
-        public override StateEnum? State
+        public new StateEnum? State
         {
             get => throw new System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -19,11 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overrides of virtual base members, so even calls through a base-class reference throw
-        /// instead of returning unset state.
-        /// </summary>
-        public override VtepStateEnum? VtepState
+        public new VtepStateEnum? VtepState
         {
             get => throw new System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -31,7 +27,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
-        public override StorageStateEnum? StorageState
+        public new StorageStateEnum? StorageState
         {
             get => throw new System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -39,11 +35,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
-        /// <summary>
-        /// Overriding Status also bypasses the base flag, so a base ToJson or ToString on this
-        /// instance would throw.
-        /// </summary>
-        public override StatusEnum Status
+        public new StatusEnum Status
         {
             get => throw new System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");

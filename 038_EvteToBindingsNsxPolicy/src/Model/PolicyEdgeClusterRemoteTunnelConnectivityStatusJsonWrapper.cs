@@ -66,10 +66,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model {
         /// <summary>
         /// StronglyTypedProperty Gets or Sets OverallStatus
         /// </summary>
-        public override OverallStatusEnum? OverallStatus {
-            // Unlike the other three, this is an override, so it throws even when called through a
-            // base reference. That includes the base Equals, GetHashCode and ToString, and
-            // serialization of the wrapper.
+        public new OverallStatusEnum? OverallStatus {
             get {
               throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -17,8 +17,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Every property of the wrapper throws on access, so callers must read the wrapped JSON
         /// through ToJson or GetJson.
         /// </summary>
-        public override StateEnum? State { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
-        public override ConsolidatedStatusEnum? ConsolidatedStatus { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new StateEnum? State { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new ConsolidatedStatusEnum? ConsolidatedStatus { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
         /// <summary>
         /// The JSON text is kept as given, without parsing or checking it.
         /// </summary>

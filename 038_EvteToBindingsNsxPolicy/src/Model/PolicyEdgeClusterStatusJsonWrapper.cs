@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 #pragma warning disable 593
 
-        public override PolicyEdgeClusterStatus.EdgeClusterStatusEnum EdgeClusterStatus
+        public new PolicyEdgeClusterStatus.EdgeClusterStatusEnum EdgeClusterStatus
         {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 

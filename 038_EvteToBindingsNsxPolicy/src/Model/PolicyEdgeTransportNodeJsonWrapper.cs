@@ -19,11 +19,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     private readonly string _jsonString;
 
     /// <summary>
-    /// These three properties are virtual in the base class and are overridden here, so any access
-    /// through a PolicyEdgeTransportNode reference throws as well. This includes the base Equals,
-    /// GetHashCode and ToString.
+    /// This includes the base Equals, GetHashCode and ToString.
     /// </summary>
-    public override PolicyEdgeTransportNode.DeploymentTypeEnum? DeploymentType {
+    public new PolicyEdgeTransportNode.DeploymentTypeEnum? DeploymentType {
       get {
         throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
       }
@@ -32,7 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       }
     }
 
-    public override PolicyEdgeTransportNode.NodeTypeEnum? NodeType {
+    public new PolicyEdgeTransportNode.NodeTypeEnum? NodeType {
       get {
         throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
       }
@@ -41,7 +39,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       }
     }
 
-    public override PolicyEdgeTransportNode.FormFactorEnum? FormFactor {
+    public new PolicyEdgeTransportNode.FormFactorEnum? FormFactor {
       get {
         throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
       }

@@ -429,12 +429,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public class PolicyEdgeTransportNodeStateJsonWrapper : PolicyEdgeTransportNodeState, IJsonWrapper, IEquatable<PolicyEdgeTransportNodeState>
         {
             private readonly string _jsonString;
-            /// <summary>
-            /// Unlike the other properties, this one overrides instead of hiding, so it throws even
-            /// through a base-typed reference, including in base ToString, GetHashCode or Equals
-            /// calls.
-            /// </summary>
-            public override MaintenanceModeStateEnum? MaintenanceModeState
+            public new MaintenanceModeStateEnum? MaintenanceModeState
             {
                 get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 

@@ -19,7 +19,7 @@ public class PolicyEdgeTransportNodeSwitchProfileTypePathEntryJsonWrapper : Poli
         /// Overrides the base Key so any typed read or write fails loudly instead of returning an
         /// empty value that hides the wrapped JSON.
         /// </summary>
-        public override Nullable<PolicyEdgeTransportNodeSwitchProfileTypePathEntry.KeyEnum> Key {
+        public new Nullable<PolicyEdgeTransportNodeSwitchProfileTypePathEntry.KeyEnum> Key {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

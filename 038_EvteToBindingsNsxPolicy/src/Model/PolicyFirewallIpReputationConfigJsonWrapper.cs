@@ -22,11 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Since DownloadStatus is virtual, this override also throws when the object is accessed
-        /// through a base-class reference.
-        /// </summary>
-        public override PolicyFirewallIpReputationConfig.DownloadStatusEnum? DownloadStatus
+        public new PolicyFirewallIpReputationConfig.DownloadStatusEnum? DownloadStatus
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  }

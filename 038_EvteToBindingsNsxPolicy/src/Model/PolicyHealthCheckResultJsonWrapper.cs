@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// An override, not new, so even reads through a base reference throw, including Equals and
         /// GetHashCode inherited paths and Newtonsoft reflection over it.
         /// </summary>
-        public override VlanMtuStatusEnum? VlanMtuStatus 
+        public new VlanMtuStatusEnum? VlanMtuStatus 
         { 
             get 
             { 

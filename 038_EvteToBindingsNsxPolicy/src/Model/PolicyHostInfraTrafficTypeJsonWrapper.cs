@@ -38,9 +38,7 @@ using System.Diagnostics.CodeAnalysis;
         /// Type of the infrastructure traffic type, e.g VMOTION, it could be the standard traffic type or Enhanced Datapath traffic type, see [TA name] [TA name] for the standard traffic types list and [TA name] for the list of supported Enhanced Datapath traffic types
         /// </summary>
         /// <value>Type of the infrastructure traffic type, e.g VMOTION, it could be the standard traffic type or Enhanced Datapath traffic type, see [TA name] [TA name] for the standard traffic types list and [TA name] for the list of supported Enhanced Datapath traffic types</value>
-        public override PolicyHostInfraTrafficType.TrafficNameEnum? TrafficName {
-            // Because TrafficName is virtual and overridden here, reads through a base reference
-            // also throw, including the base Equals, GetHashCode and ToString.
+        public new PolicyHostInfraTrafficType.TrafficNameEnum? TrafficName {
             get{
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

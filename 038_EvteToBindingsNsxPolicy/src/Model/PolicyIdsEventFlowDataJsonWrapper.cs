@@ -21,16 +21,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// TrafficType and ActionType are overridden, so they throw even when reached through a
-        /// base-class reference.
-        /// </summary>
-        public override System.Nullable<TrafficTypeEnum> TrafficType {
+        public new System.Nullable<TrafficTypeEnum> TrafficType {
           get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
           set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
-        public override System.Nullable<ActionTypeEnum> ActionType {
+        public new System.Nullable<ActionTypeEnum> ActionType {
           get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
           set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

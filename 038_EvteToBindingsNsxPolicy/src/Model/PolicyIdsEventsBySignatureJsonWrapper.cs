@@ -22,10 +22,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// ToJson and GetJson.
         /// </summary>
         private readonly string _jsonString;
-        public override TrafficTypeEnum? TrafficType
+        public new TrafficTypeEnum? TrafficType
         {
-            // Because the base property is virtual, this throw also fires when TrafficType is read
-            // through a base-class reference, including from the base Equals or ToString.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -262,9 +262,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <summary>
         /// Gets or Sets Operation
         /// </summary>
-        public override OperationEnum? Operation {
-            // Operation is overridden, so it throws even when the object is used through a
-            // PolicyInsertParameters reference.
+        public new OperationEnum? Operation {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

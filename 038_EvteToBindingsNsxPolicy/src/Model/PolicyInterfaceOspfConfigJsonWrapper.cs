@@ -20,9 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <summary>
         /// This object is only used to wrap Json string. None of the properties are used in anyway
         /// </summary>
-        public override NetworkTypeEnum? NetworkType {
-            // NetworkType is virtual, so this override throws even when reached through a base
-            // reference, and so does ToString.
+        public new NetworkTypeEnum? NetworkType {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -323,11 +323,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// IP assignment type of the logical interface
         /// </summary>
         /// <value>IP assignment type of the logical interface</value>
-        public override PolicyIpAssignmentSpec.IpAssignmentTypeEnum IpAssignmentType
+        public new PolicyIpAssignmentSpec.IpAssignmentTypeEnum IpAssignmentType
         {
-            // This is an override, so the getter throws even when reached through a
-            // PolicyIpAssignmentSpec reference, including from inherited members that read the
-            // property, such as ToString.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set {throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }

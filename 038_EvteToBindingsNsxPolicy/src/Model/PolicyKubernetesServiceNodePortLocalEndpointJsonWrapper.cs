@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 _jsonString = jsonString;
             }
 
-            public override ProtocolEnum? Protocol {
+            public new ProtocolEnum? Protocol {
                 get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
                 set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             }

@@ -22,12 +22,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets OperationStatus
         /// </summary>
-        public override OperationStatusEnum? OperationStatus
+        public new OperationStatusEnum? OperationStatus
         {
             get
             {
-                // Every typed property throws, so code that reads fields through the base type
-                // fails on a wrapper; use GetJson or ToJson instead.
+                // use GetJson or ToJson instead.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 

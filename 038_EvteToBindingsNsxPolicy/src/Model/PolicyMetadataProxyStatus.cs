@@ -285,11 +285,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class PolicyMetadataProxyStatusJsonWrapper : PolicyMetadataProxyStatus, IJsonWrapper, IEquatable<PolicyMetadataProxyStatus>
     {
         private readonly string _jsonString;
-        /// <summary>
-        /// ProxyStatus is virtual, so this override throws even when the wrapper is reached through
-        /// a PolicyMetadataProxyStatus reference.
-        /// </summary>
-        public override PolicyMetadataProxyStatus.ProxyStatusEnum ProxyStatus {
+        public new PolicyMetadataProxyStatus.ProxyStatusEnum ProxyStatus {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

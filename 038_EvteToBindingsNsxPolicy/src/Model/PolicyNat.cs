@@ -301,10 +301,8 @@ public class PolicyNatJsonWrapper : PolicyNat, EvteTo.Binding.OpenApi.Model.IJso
     /// on unmatched traffic.) 
     /// NAT64 - NAT64 (Rule created by user indicating the NAT64 translation.) 
     /// </summary>
-    public override  NatTypeEnum? NatType 
+    public new  NatTypeEnum? NatType 
     { 
-        // NatType is virtual here, so this override also applies through a PolicyNat reference.
-        // Any base member that reads NatType on a wrapper will throw.
         get {
           throw new System.NotSupportedException("This object is only used to wrap " +
             "Json string. Non of the properties are used in anyway");

@@ -24,11 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             this._jsonString = jsonString;
         }
 
-        /// <summary>
-        /// The three enum properties are virtual in the base class and are overridden. They throw
-        /// even when reached through a PolicyNatRule reference, including during serialization.
-        /// </summary>
-        public override FirewallMatchEnum? FirewallMatch
+        public new FirewallMatchEnum? FirewallMatch
         {
             get
             {
@@ -41,7 +37,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
         }
 
-        public override ActionEnum Action
+        public new ActionEnum Action
         {
             get
             {
@@ -54,7 +50,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
         }
 
-        public override PolicyBasedVpnModeEnum? PolicyBasedVpnMode
+        public new PolicyBasedVpnModeEnum? PolicyBasedVpnMode
         {
             get
             {

@@ -739,12 +739,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
         /// <summary>
-        /// State is the one virtual property, so this override also takes over base-class code that
-        /// reads State, such as Equals, GetHashCode and ToString. Those calls throw
-        /// NotSupportedException on a wrapper unless the wrapper overrides them itself. JSON output
-        /// of a wrapper must go through ToJson, which never touches the properties.
+        /// JSON output of a wrapper must go through ToJson, which never touches the properties.
         /// </summary>
-        public override PolicyRealizedResource.StateEnum State { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new PolicyRealizedResource.StateEnum State { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         /// <summary>
         /// The string is stored as given and is not parsed or checked.

@@ -36,27 +36,24 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// &lt;span class&#x3D;\&quot;property-\&quot;&gt;Required&lt;/span&gt; &lt;span class&#x3D;\&quot;property-\&quot;&gt;Read Only&lt;/span&gt; Route advertisement prefix-operator. 
         /// </summary>
         /// <value>&lt;span class&#x3D;\&quot;property-\&quot;&gt;Required&lt;/span&gt; &lt;span class&#x3D;\&quot;property-\&quot;&gt;Read Only&lt;/span&gt; Route advertisement prefix-operator.</value>
-        public override PolicyRouteAdvertisementRule.PrefixOperatorEnum? PrefixOperator
+        public new PolicyRouteAdvertisementRule.PrefixOperatorEnum? PrefixOperator
         {
             /* We could differentiate on whether it is request vs response here. But the use case of having
                the json wrapper to set property in request object will never arise. Same case with Equals,
                GetHashCode and ToString. Not bothering here.. */
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            // Overrides the virtual property, so code that holds this object typed as the base
-            // class also throws here.
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         /// <summary>
         /// &lt;span class&#x3D;\&quot;property-\&quot;&gt;Required&lt;/span&gt; &lt;span class&#x3D;\&quot;property-\&quot;&gt;Read Only&lt;/span&gt; Route advertisement rule action. 
         /// </summary>
         /// <value>&lt;span class&#x3D;\&quot;property-\&quot;&gt;Required&lt;/span&gt; &lt;span class&#x3D;\&quot;property-\&quot;&gt;Read Only&lt;/span&gt; Route advertisement rule action.</value>
-        public override PolicyRouteAdvertisementRule.ActionEnum Action
+        public new PolicyRouteAdvertisementRule.ActionEnum Action
         {
             /* We could differentiate on whether it is request vs response here. But the use case of having
                the json wrapper to set property in request object will never arise. Same case with Equals,
                GetHashCode and ToString. Not bothering here.. */
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            // Overridden, so base-typed access throws too, and that includes base ToString.
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 

@@ -13,13 +13,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overrides the base property so that reading or writing it throws rather than returning a
-        /// value that the wrapped JSON never filled in.
-        /// </summary>
-        public override global::System.Nullable<global::EvteTo.Bindings.Nsx.Policy.Model.PolicyServiceChain.PathSelectionPolicyEnum> PathSelectionPolicy { get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new global::System.Nullable<global::EvteTo.Bindings.Nsx.Policy.Model.PolicyServiceChain.PathSelectionPolicyEnum> PathSelectionPolicy { get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
         
-        public override global::System.Nullable<global::EvteTo.Bindings.Nsx.Policy.Model.PolicyServiceChain.FailurePolicyEnum> FailurePolicy { get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new global::System.Nullable<global::EvteTo.Bindings.Nsx.Policy.Model.PolicyServiceChain.FailurePolicyEnum> FailurePolicy { get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
         
 
         public PolicyServiceChainJsonWrapper(string jsonString)

@@ -15,11 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overrides the base property so that reading or writing the policy through the wrapper
-        /// throws instead of returning a value that was never parsed.
-        /// </summary>
-        public override FailurePolicyEnum? FailurePolicy
+        public new FailurePolicyEnum? FailurePolicy
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

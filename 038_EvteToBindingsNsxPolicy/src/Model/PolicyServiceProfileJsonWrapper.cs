@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// Overridden rather than hidden, so this getter and setter throw even when the object is
         /// reached through a PolicyServiceProfile reference.
         /// </summary>
-        public override RedirectionActionEnum? RedirectionAction {
+        public new RedirectionActionEnum? RedirectionAction {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

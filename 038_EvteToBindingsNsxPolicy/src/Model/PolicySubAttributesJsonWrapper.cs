@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Unique identifier of this attribute
         /// </summary>
         /// <value>Unique identifier of this attribute</value>
-        public override KeyEnum Key
+        public new KeyEnum Key
         {
             get => throw new NotSupportedException(
                 "This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Data type of values
         /// </summary>
         /// <value>Data type of values</value>
-        public override DatatypeEnum Datatype
+        public new DatatypeEnum Datatype
         {
             get => throw new NotSupportedException(
                 "This object is only used to wrap Json string. Non of the properties are used in anyway");

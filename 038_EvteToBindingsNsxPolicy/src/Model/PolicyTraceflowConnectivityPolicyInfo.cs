@@ -276,11 +276,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// This is a true override, so reading or writing ConnectivityScope throws even through a
-        /// base-typed reference, including from base Equals and ToString.
-        /// </summary>
-        public override ConnectivityScopeEnum? ConnectivityScope
+        public new ConnectivityScopeEnum? ConnectivityScope
         {
             get
             {

@@ -26,15 +26,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// This override makes any read or write throw. A wrapper can therefore never be treated as
-        /// a populated entity through a PolicyTransportZone reference.
+        /// A wrapper can therefore never be treated as a populated entity through a
+        /// PolicyTransportZone reference.
         /// </summary>
-        public override PolicyTransportZone.TzTypeEnum? TzType
+        public new PolicyTransportZone.TzTypeEnum? TzType
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
-        public override PolicyTransportZone.TransportZoneTypeEnum? TransportZoneType
+        public new PolicyTransportZone.TransportZoneTypeEnum? TransportZoneType
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -23,11 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// This override makes any read or write throw, whether through a wrapper or a
-        /// PolicyTransportZoneProfile reference.
-        /// </summary>
-        public override PolicyTransportZoneProfile.TzProfileTypeEnum TzProfileType
+        public new PolicyTransportZoneProfile.TzProfileTypeEnum TzProfileType
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -20,11 +20,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets OverlayEncap
         /// </summary>
-        public override PolicyUplinkHostSwitchProfile.OverlayEncapEnum? OverlayEncap
+        public new PolicyUplinkHostSwitchProfile.OverlayEncapEnum? OverlayEncap
         {
-            // OverlayEncap is virtual, so it is overridden here, and even code typed as the base
-            // class throws. The other members are only hidden with new, so through a base
-            // reference they still reach the unused base fields.
+            // The other members are only hidden with new, so through a base reference they still
+            // reach the unused base fields.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

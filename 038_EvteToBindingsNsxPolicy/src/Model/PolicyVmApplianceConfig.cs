@@ -480,11 +480,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// This attribute should not be set by consumers under normal conditions unless consumer wants a \&quot;non-standard\&quot; core allocation scheme.
         /// </summary>
-        public override System.Nullable<PolicyVmApplianceConfig.CoreAllocationProfileEnum> CoreAllocationProfile
+        public new System.Nullable<PolicyVmApplianceConfig.CoreAllocationProfileEnum> CoreAllocationProfile
         {
-            // Overrides the virtual property, so the throw happens even when accessed through a
-            // base-class reference. The members below are hidden with new and do not behave this
-            // way.
+            // The members below are hidden with new and do not behave this way.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

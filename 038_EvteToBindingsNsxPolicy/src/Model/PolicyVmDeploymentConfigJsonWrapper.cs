@@ -37,15 +37,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Defines PlacementType
         /// </summary>
-        public override PlacementTypeEnum PlacementType 
+        public new PlacementTypeEnum PlacementType 
         { 
-            // Reading PlacementType throws. The base ToString reads it, so calling ToString on a
-            // wrapper throws too.
+            // Reading PlacementType throws.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
-            // Assignment also throws, so the base presence flag stays false.
             set
             { 
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

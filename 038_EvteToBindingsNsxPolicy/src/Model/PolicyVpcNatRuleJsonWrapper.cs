@@ -21,11 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public class PolicyVpcNatRuleJsonWrapper : PolicyVpcNatRule, IJsonWrapper, IEquatable<PolicyVpcNatRule> {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overrides the base property so that reading or writing it fails instead of returning an
-        /// empty value that does not reflect the wrapped JSON.
-        /// </summary>
-        public override PolicyVpcNatRule.FirewallMatchEnum? FirewallMatch { 
+        public new PolicyVpcNatRule.FirewallMatchEnum? FirewallMatch { 
             get {
                 throw new NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -36,7 +32,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override PolicyVpcNatRule.ActionEnum Action { 
+        public new PolicyVpcNatRule.ActionEnum Action { 
             get {
                 throw new NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// <summary>
 		/// Gets or sets the admin state
 		/// </summary>
-		public override AdminStateEnum? AdminState { 
+		public new AdminStateEnum? AdminState { 
 			 // Always throws: the wrapper holds only raw JSON text, so reading or writing a typed
 			 // field is refused rather than returning a value out of step with that text.
 			 get {

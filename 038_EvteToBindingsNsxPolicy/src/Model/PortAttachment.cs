@@ -558,9 +558,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
     }
     /// <summary>
-    /// Holds a raw JSON string in place of typed values. Every property override throws
-    /// NotSupportedException, so code that reads fields (the base Equals, GetHashCode or ToString)
-    /// throws on this type. The shown overrides avoid those reads.
+    /// Holds a raw JSON string in place of typed values. The shown overrides avoid those reads.
     /// </summary>
     public class PortAttachmentJsonWrapper: PortAttachment, IJsonWrapper, IEquatable<PortAttachment>
     {
@@ -569,7 +567,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Modes allowed: PARENT, CHILD, INDEPENDENT and STATIC.
         /// </summary>
         /// <value>Modes allowed: PARENT, CHILD, INDEPENDENT and STATIC.</value>
-        public override TypeEnum? Type
+        public new TypeEnum? Type
         {
             get 
             {
@@ -585,7 +583,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// If same as context property specifier (project-id:vpc-id), use value PARENT else CHILD. Optional. For context type DEPLOYMENT, PARENT value is only supported.
         /// </summary>
         /// <value>If same as context property specifier (project-id:vpc-id), use value PARENT else CHILD. Optional. For context type DEPLOYMENT, PARENT value is only supported.</value>
-        public override ContextTypeEnum? ContextType
+        public new ContextTypeEnum? ContextType
         {
             get 
             {
@@ -601,7 +599,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Modes allowed: ENABLE, DISABLE.
         /// </summary>
         /// <value>Modes allowed: ENABLE, DISABLE.</value>
-        public override HyperbusModeEnum? HyperbusMode
+        public new HyperbusModeEnum? HyperbusMode
         {
             get 
             {
@@ -617,7 +615,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Modes available DHCP, SLAAC, DHCPV6. Default mode is NONE for static.
         /// </summary>
         /// <value>Modes available DHCP, SLAAC, DHCPV6. Default mode is NONE for static.</value>
-        public override AllocateAddressesEnum? AllocateAddresses
+        public new AllocateAddressesEnum? AllocateAddresses
         {
             get 
             {

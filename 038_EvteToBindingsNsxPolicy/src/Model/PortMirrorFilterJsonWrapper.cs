@@ -15,12 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
 
         private readonly String _jsonString;
-        /// <summary>
-        /// Protocol is virtual in the base, so this override throws even through a PortMirrorFilter
-        /// reference. The base Equals, GetHashCode and ToString read Protocol, so any path that
-        /// calls them on this object throws.
-        /// </summary>
-        public override System.Nullable<ProtocolEnum> Protocol {
+        public new System.Nullable<ProtocolEnum> Protocol {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -25,11 +25,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Every member of the wrapper throws NotSupportedException. Only the raw JSON string
         /// carries data.
         /// </summary>
-        public override DirectionEnum? Direction
+        public new DirectionEnum? Direction
         {
             get {
-                // The base ToString and Equals read Direction. On a wrapper they would throw if
-                // reached through the base methods, but this class overrides Equals.
+                // The base ToString and Equals read Direction.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {

@@ -27,12 +27,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// This keyword is to choose the tunnel type for the traffic sent to the destination VM
         /// </summary>
-        public override PortMirroringProfile.EncapsulationTypeEnum? EncapsulationType
+        public new PortMirroringProfile.EncapsulationTypeEnum? EncapsulationType
         {
             get
             {
-                // Every typed property throws on both get and set, so callers must read the
-                // payload through GetJson or ToJson rather than through the base-class properties.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             
@@ -46,7 +44,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// This keyword is to choose which kind of traffic can be marked to the destination OR not as desired e.g. exclude hardware drop packets. Can only be configured when IP TCP Stack is selected.
         /// </summary>
-        public override PortMirroringProfile.FilterActionEnum? FilterAction
+        public new PortMirroringProfile.FilterActionEnum? FilterAction
         {
             get
             {
@@ -63,7 +61,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// This keyword is to choose which TCP/IP stack for the destination VM in the encapsulation header to be used. Read Only Kernel Stack , This is only supported for GRE Tunnel Type and Read Write Mode Kernel Stack This is only supported for GRE tunnel in read/write mode
         /// </summary>
-        public override PortMirroringProfile.TcpIpStackEnum? TcpIpStack
+        public new PortMirroringProfile.TcpIpStackEnum? TcpIpStack
         {
             get
             {
@@ -80,7 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// This keyword is to choose the traffic type of packets that to be marked related to the VM specified in sourceIds. Default to BIDIRECTIONAL if not specified.
         /// </summary>
-        public override PortMirroringProfile.DirectionEnum? Direction
+        public new PortMirroringProfile.DirectionEnum? Direction
         {
             get
             {
@@ -97,7 +95,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// These profiles are used to mirror the copy of the production traffic to destination virtual machine / logical port.
         /// </summary>
-        public override PortMirroringProfile.ProfileTypeEnum? ProfileType
+        public new PortMirroringProfile.ProfileTypeEnum? ProfileType
         {
             get
             {

@@ -33,10 +33,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This property should not be used - it is only for deserialization
     /// </summary>
-    public override Nullable<ActionEnum> Action
+    public new Nullable<ActionEnum> Action
     {
-      // Action is virtual in the base class, so this override also throws when base-class code,
-      // such as PrefixEntry.Equals or ToString, reads it on a wrapper.
       get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
       set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Any read or write of NetworkStack throws, so callers must use ToJson or GetJson instead.
         /// </summary>
-        public override ProjectState.NetworkStackEnum? NetworkStack { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new ProjectState.NetworkStackEnum? NetworkStack { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
 
 

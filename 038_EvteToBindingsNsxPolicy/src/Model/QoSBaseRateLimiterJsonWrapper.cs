@@ -40,9 +40,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <remarks>
         /// This member is not implemented in this class and is not used.
         /// </remarks>
-        public override QoSBaseRateLimiter.ResourceTypeEnum ResourceType { 
-            // This overrides the virtual base property, so serializing the wrapper through the
-            // base type would throw on this getter; use ToJson instead.
+        public new QoSBaseRateLimiter.ResourceTypeEnum ResourceType { 
+            // use ToJson instead.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
         }

@@ -40,8 +40,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <remarks>
         /// This member is not implemented in this class and is not used.
         /// </remarks>
-        public override QoSDscp.ModeEnum? Mode { 
-            // This overrides the base Mode, so base serialization of the wrapper would throw here;
+        public new QoSDscp.ModeEnum? Mode { 
             // ToJson avoids that by returning the stored text.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 

@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Subtype of Quota to be seralized.
         /// </summary>
-        public override EvteTo.Bindings.Nsx.Policy.Model.Quota.ResourceTypeEnum ResourceType
+        public new EvteTo.Bindings.Nsx.Policy.Model.Quota.ResourceTypeEnum ResourceType
         {
             get
             {

@@ -16,10 +16,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
         /// <summary>
-        /// Overrides the base property so any read or write throws; only the stored JSON text is
-        /// meaningful.
+        /// only the stored JSON text is meaningful.
         /// </summary>
-        public override RouterPreferenceEnum? RouterPreference { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new RouterPreferenceEnum? RouterPreference { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         public RAConfigJsonWrapper(string jsonString)
         {

@@ -188,11 +188,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   public class RealizedFirewallJsonWrapper : RealizedFirewall, IJsonWrapper, IEquatable<RealizedFirewall> {
     readonly string _jsonString;
 
-    /// <summary>
-    /// Overrides the virtual property so that every access, including through a RealizedFirewall
-    /// reference and from base Equals, GetHashCode or ToString, throws.
-    /// </summary>
-    public override ResourceTypeEnum ResourceType {
+    public new ResourceTypeEnum ResourceType {
       get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
       set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }

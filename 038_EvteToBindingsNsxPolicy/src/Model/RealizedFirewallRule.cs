@@ -403,11 +403,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class RealizedFirewallRuleJsonWrapper : RealizedFirewallRule, IJsonWrapper, IEquatable<RealizedFirewallRule>
     {
         private readonly string _jsonString;
-        /// <summary>
-        /// Direction and Action are virtual, so they are overridden here and throw even when
-        /// reached through a RealizedFirewallRule reference.
-        /// </summary>
-        public override RealizedFirewallRule.DirectionEnum? Direction
+        public new RealizedFirewallRule.DirectionEnum? Direction
         {
             get
             {
@@ -421,7 +417,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
 
-        public override RealizedFirewallRule.ActionEnum? Action
+        public new RealizedFirewallRule.ActionEnum? Action
         {
             get
             {

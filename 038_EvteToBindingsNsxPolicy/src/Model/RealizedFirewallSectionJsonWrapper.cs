@@ -24,12 +24,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <value>Type of the Firewall Section</value>
 
-        public override SectionTypeEnum? SectionType 
+        public new SectionTypeEnum? SectionType 
         { 
             get
             {
-                // The getter and setter both throw, so any code that reads SectionType through a
-                // reference typed as the base class fails for a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set 

@@ -22,10 +22,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <value>Throws always</value>
         /// <exception cref="NotSupportedException">This cannot be used</exception>
-        public override RealizedGroup.ResourceTypeEnum ResourceType
+        public new RealizedGroup.ResourceTypeEnum ResourceType
         {
-            // The override throws on both get and set, so base members that read ResourceType,
-            // such as ToString, throw on a wrapper.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

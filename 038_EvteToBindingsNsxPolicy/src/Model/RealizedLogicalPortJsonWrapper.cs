@@ -10,8 +10,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
     /// <summary>
-    /// Carries raw JSON for a RealizedLogicalPort. Status overrides the virtual base property, so
-    /// even base-typed access throws. LogicalPortId only hides the base one.
+    /// Carries raw JSON for a RealizedLogicalPort. LogicalPortId only hides the base one.
     /// </summary>
     public class RealizedLogicalPortJsonWrapper : RealizedLogicalPort, IJsonWrapper, IEquatable<RealizedLogicalPort>
     {
@@ -29,7 +28,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Overall operational state of the port which is aggregated from the following fields link status, AAS status, initial sync status with the runtime state, latest configuration realization status.
         /// </summary>
-        public override RealizedLogicalPort.StatusEnum? Status { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new RealizedLogicalPort.StatusEnum? Status { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
 
         #endregion
         /// <summary>

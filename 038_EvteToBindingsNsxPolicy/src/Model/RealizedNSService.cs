@@ -192,11 +192,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class RealizedNSServiceJsonWrapper : RealizedNSService, IJsonWrapper, IEquatable<RealizedNSService>
     {
         private readonly string _jsonString;
-        public override System.Nullable<ServiceTypeEnum> ServiceType 
+        public new System.Nullable<ServiceTypeEnum> ServiceType 
         {
             get {
-                // Reading through this override throws, so any base member that reads ServiceType,
-                // including Equals and GetHashCode, fails on a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 		/// <summary>
 		/// Gets or Sets ResourceType
 		/// </summary>
-		public override RealizedService.ResourceTypeEnum ResourceType {
+		public new RealizedService.ResourceTypeEnum ResourceType {
 			get {
 				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}

@@ -28,11 +28,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Not supported on the wrapper. Throws exception if invoked.
         /// </summary>
-        public override RealizedVirtualMachine.PowerStateEnum? PowerState
+        public new RealizedVirtualMachine.PowerStateEnum? PowerState
         {
-            // PowerState is virtual, so this override throws even when the object is accessed as
-            // RealizedVirtualMachine. Base Equals and GetHashCode, which read PowerState, would
-            // throw for this type.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 

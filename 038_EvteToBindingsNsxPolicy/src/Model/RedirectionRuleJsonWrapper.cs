@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <value>
         /// To represent redirection rule actions:   REDIRECT - Redirect traffic to security appliances  DO_NOT_REDIRECT - Do not redirect traffic to security appliances
         /// </value>
-        public override ActionEnum? Action {
+        public new ActionEnum? Action {
             // Any read of Action throws, because the wrapper holds only raw JSON and no parsed
             // fields.
             get {

@@ -358,7 +358,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Repo Sync Status.
         /// </summary>
-        public override StatusEnum Status
+        public new StatusEnum Status
         {
             get
             {
@@ -368,8 +368,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             set
             {
-                // This setter overrides the base one, so any write to Status on a wrapper throws,
-                // whatever the reference type used.
                 throw new NotSupportedException(@"This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }

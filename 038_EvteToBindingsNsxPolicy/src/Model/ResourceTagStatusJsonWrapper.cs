@@ -14,11 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 			_jsonString = jsonString;
 		}
 
-		/// <summary>
-		/// TagStatus is virtual, so this override also throws when the property is reached through
-		/// a ResourceTagStatus reference.
-		/// </summary>
-		public override ResourceTagStatus.TagStatusEnum TagStatus {
+		public new ResourceTagStatus.TagStatusEnum TagStatus {
 			get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 		}

@@ -19,9 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Type of the user that should be either remote or local. This field is required for edge cases where a local and remote user have the same name. In this situation, the remote user is returned in the result, and the type field can be used to distinguish between both users. This field can also be used to only match a local or remote user.
     /// </summary>
-    public override RoleBinding.TypeEnum? Type {
-      // Overrides that throw keep base members such as Equals in RoleBinding, and any other code
-      // reading these virtual properties, from seeing a normal value.
+    public new RoleBinding.TypeEnum? Type {
       get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
       set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }
@@ -29,7 +27,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Gets or Sets IdentitySourceType
     /// </summary>
-    public override RoleBinding.IdentitySourceTypeEnum? IdentitySourceType {
+    public new RoleBinding.IdentitySourceTypeEnum? IdentitySourceType {
       get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
       set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }
@@ -37,7 +35,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Gets or Sets Stale
     /// </summary>
-    public override RoleBinding.StaleEnum? Stale {
+    public new RoleBinding.StaleEnum? Stale {
       get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
       set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }

@@ -407,13 +407,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// wrapper, which is why those methods are overridden.
         /// </summary>
         public
-		override System.Nullable<PrefixOperatorEnum> PrefixOperator 
+		new System.Nullable<PrefixOperatorEnum> PrefixOperator 
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         public
-		override ActionEnum Action 
+		new ActionEnum Action 
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

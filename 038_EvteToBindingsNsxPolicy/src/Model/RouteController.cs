@@ -260,7 +260,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <summary>
         /// Gets or sets the property HaMode.
         /// </summary>
-        public override HaModeEnum? HaMode
+        public new HaModeEnum? HaMode
         {
             get {
                 // The wrapper has no typed fields. Reading or writing the mode always throws.

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <exclude/>
-        public override RouteControllerInterface.UrpfModeEnum? UrpfMode
+        public new RouteControllerInterface.UrpfModeEnum? UrpfMode
         {
             get
             {

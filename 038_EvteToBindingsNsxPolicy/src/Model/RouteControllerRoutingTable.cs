@@ -387,18 +387,13 @@ NOTFOUND = 3
         }
     }
     /// <summary>
-    /// Holds raw JSON text in place of parsed fields. Overridden members throw, and ToJson returns
-    /// the text exactly as given.
+    /// Holds raw JSON text in place of parsed fields.
     /// </summary>
     public class RouteControllerRoutingTableJsonWrapper : RouteControllerRoutingTable, IJsonWrapper, IEquatable<RouteControllerRoutingTable> {
 
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overrides the virtual Status, so code reading through a base-class reference also gets
-        /// the exception.
-        /// </summary>
-        public override StatusEnum? Status {
+        public new StatusEnum? Status {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

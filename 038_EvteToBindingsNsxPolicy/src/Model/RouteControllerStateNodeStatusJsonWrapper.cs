@@ -21,11 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// This is an override, so it throws even through a base reference, including in the base
-        /// class's Equals, GetHashCode and ToString.
-        /// </summary>
-        public override NodeTypeEnum? NodeType
+        public new NodeTypeEnum? NodeType
         {
             get
             {
@@ -38,10 +34,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
 
-        /// <summary>
-        /// Same as NodeType: an override, so every access throws, even through a base reference.
-        /// </summary>
-        public override HighAvailabilityStatusEnum? HighAvailabilityStatus
+        public new HighAvailabilityStatusEnum? HighAvailabilityStatus
         {
             get
             {

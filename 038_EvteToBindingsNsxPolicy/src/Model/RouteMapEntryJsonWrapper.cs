@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Overridden rather than hidden, so reading or writing Action through a RouteMapEntry
         /// reference also throws.
         /// </summary>
-        public override RouteMapEntry.ActionEnum Action
+        public new RouteMapEntry.ActionEnum Action
         {
             get
             {

@@ -501,7 +501,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        public override RuleTemplate.ActionEnum Action
+        public new RuleTemplate.ActionEnum Action
         {
             // Every typed property on the wrapper throws, so the wrapper works only through
             // ToJson, GetJson, Equals and GetHashCode.

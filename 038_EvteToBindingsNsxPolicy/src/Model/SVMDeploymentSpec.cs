@@ -427,12 +427,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString = null;
 
-        /// <summary>
-        /// Overrides of the virtual enum properties make any base-typed access throw as well.
-        /// </summary>
-        public override SVMDeploymentSpec.ServiceFormFactorEnum? ServiceFormFactor { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new SVMDeploymentSpec.ServiceFormFactorEnum? ServiceFormFactor { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
-        public override SVMDeploymentSpec.HostTypeEnum HostType { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new SVMDeploymentSpec.HostTypeEnum HostType { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         public SVMDeploymentSpecJsonWrapper(string jsonString)
         {

@@ -373,11 +373,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Get or sets the Size.
         /// </summary>
-        public override EvteTo.Bindings.Nsx.Policy.Model.ScrxClusterConfig.SizeEnum? Size
+        public new EvteTo.Bindings.Nsx.Policy.Model.ScrxClusterConfig.SizeEnum? Size
         {
-            // Size is virtual, so this is a true override. Unlike the hidden 'new' properties, it
-            // also throws when reached through a ScrxClusterConfig reference, including from the
-            // base Equals, GetHashCode and ToString.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

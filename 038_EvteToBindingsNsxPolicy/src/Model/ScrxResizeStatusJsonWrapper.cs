@@ -19,11 +19,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// The overall status on all the hosts
         /// </summary>  
-        public override ScrxResizeStatus.OverallStatusEnum? OverallStatus 
+        public new ScrxResizeStatus.OverallStatusEnum? OverallStatus 
         {
-            // OverallStatus is virtual, so this override throws even through a ScrxResizeStatus
-            // reference. ShouldSerializeOverallStatus returns false, so serialization does not
-            // read it.
+            // ShouldSerializeOverallStatus returns false, so serialization does not read it.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -18,11 +18,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// The size for the NSX Container Hosts.
         /// </summary>  
-        public override ScrxSizeInfo.SizeEnum? Size 
+        public new ScrxSizeInfo.SizeEnum? Size 
         {
-            // Size is virtual and overridden, so it throws even when accessed through a
-            // ScrxSizeInfo reference. ShouldSerializeSize returns false, so serialization never
-            // reads it.
+            // ShouldSerializeSize returns false, so serialization never reads it.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -22,12 +22,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             _jsonString = jsonString;
         }
 
-        /// <summary>
-        /// Reading or writing either property throws, including through a SearchReconcileStatus
-        /// reference, because both are overridden.
-        /// </summary>
-        public override SearchReconcileStatus.ActionEnum Action { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
-        public override SearchReconcileStatus.StatusEnum Status { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new SearchReconcileStatus.ActionEnum Action { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new SearchReconcileStatus.StatusEnum Status { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
 
         public override string ToJson()
         {

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// Property feature. This always throws <see cref="NotSupportedException"/>.
         /// Type: Gets or Sets Feature
         /// </summary>
-        public override FeatureEnum Feature { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new FeatureEnum Feature { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         /// <summary>
         /// Creates a new instance of SecurityFeatureJsonWrapper class.

@@ -29,10 +29,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         /// Defines Source
         /// </summary>
         /// <value>Defines Source</value>
-        public override SourceEnum? Source
+        public new SourceEnum? Source
         {
-            // Source overrides the virtual base property, so even base-class code that reads or
-            // writes it through this object will throw.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Every accessor throws, so any caller that reads or sets this property on a wrapper fails
         /// at runtime; only the wrapped JSON text carries data.
         /// </summary>
-        public override SecurityPolicyContainerCluster.ContainerClusterTypeEnum? ContainerClusterType
+        public new SecurityPolicyContainerCluster.ContainerClusterTypeEnum? ContainerClusterType
         {
             get
             {

@@ -26,13 +26,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Every typed property throws, so this object must be passed only to code that reads it
         /// through ToJson or GetJson.
         /// </summary>
-        public override ConnectivityStrategyEnum? ConnectivityStrategy
+        public new ConnectivityStrategyEnum? ConnectivityStrategy
         {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
-        public override ConnectivityPreferenceEnum? ConnectivityPreference
+        public new ConnectivityPreferenceEnum? ConnectivityPreference
         {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

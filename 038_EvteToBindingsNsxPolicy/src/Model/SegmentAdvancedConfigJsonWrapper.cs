@@ -23,9 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <value>Unicast Reverse Path Forwarding mode for the segment Possible values are 'STRICT', 'LOOSE' and 'NONE'.</value>
         /// <exception cref="System.NotSupportedException">Thrown wherever property or method is accessed except &lt;see cref=\"ToString()/&gt;.</exception>
-        public override UrpfModeEnum? UrpfMode {
-            // Overrides the base property so that reading or writing it fails loudly instead of
-            // returning a value that ignores the wrapped JSON.
+        public new UrpfModeEnum? UrpfMode {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
@@ -34,7 +32,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// Gets or Sets OriginType
         /// </summary>
         /// <exception cref="System.NotSupportedException">Thrown wherever property or method is accessed except &lt;see cref=\"ToString()/&gt;.</exception>
-        public override OriginTypeEnum? OriginType {
+        public new OriginTypeEnum? OriginType {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

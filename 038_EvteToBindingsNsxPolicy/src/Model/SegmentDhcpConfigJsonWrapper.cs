@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Resource type of the dhcp config Subtype (required)
         /// </summary>
         /// <value>Resource type of the dhcp config Subtype (required)</value>
-        public override ResourceTypeEnum ResourceType 
+        public new ResourceTypeEnum ResourceType 
         { 
             // ResourceType is virtual, so unlike the hidden properties this override also throws
             // when the object is used as SegmentDhcpConfig. The base class's Equals, GetHashCode

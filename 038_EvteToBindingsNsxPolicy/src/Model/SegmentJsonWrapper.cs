@@ -30,11 +30,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
            private readonly string _jsonString;
 
             /// <summary>
-            /// Every overridden or added property throws NotSupportedException on both get and set,
-            /// so any code that reads a field off a Segment must not be handed this wrapper. Only
-            /// ToJson, GetJson, Equals, GetHashCode and Validate are usable.
+            /// Only ToJson, GetJson, Equals, GetHashCode and Validate are usable.
             /// </summary>
-            public override System.Nullable<Segment.ReplicationModeEnum> ReplicationMode
+            public new System.Nullable<Segment.ReplicationModeEnum> ReplicationMode
             {
                 get {
 	                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -44,7 +42,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
             }
 
-            public override System.Nullable<Segment.AdminStateEnum> AdminState
+            public new System.Nullable<Segment.AdminStateEnum> AdminState
             {
                 get {
 	                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -54,7 +52,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
             }
 
-            public override System.Nullable<Segment.TypeEnum> Type
+            public new System.Nullable<Segment.TypeEnum> Type
             {
                 get {
 	                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

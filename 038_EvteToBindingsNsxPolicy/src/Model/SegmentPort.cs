@@ -539,16 +539,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// The raw JSON text is kept as given and returned unchanged by ToJson and GetJson.
         /// </summary>
         private readonly string _jsonString;
-        /// <summary>
-        /// Overrides of the virtual properties throw on any access; base-class code that reads
-        /// AdminState through this type fails.
-        /// </summary>
-        public override AdminStateEnum? AdminState {
+        public new AdminStateEnum? AdminState {
             get {throw new System.NotSupportedException(@"This object is only used to wrap Json string. Non of the properties are used in anyway");} 
             set { throw new System.NotSupportedException(@"This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }
     
-        public override InitStateEnum? InitState {
+        public new InitStateEnum? InitState {
             get {throw new System.NotSupportedException(@"This object is only used to wrap Json string. Non of the properties are used in anyway");} 
             set { throw new System.NotSupportedException(@"This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }

@@ -15,11 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overrides the base property, so reading or writing State throws even through a
-        /// SegmentPortAttachmentState reference.
-        /// </summary>
-        public override SegmentPortAttachmentState.StateEnum? State
+        public new SegmentPortAttachmentState.StateEnum? State
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

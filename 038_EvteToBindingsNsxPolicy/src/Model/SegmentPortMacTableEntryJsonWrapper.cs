@@ -14,11 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   public class SegmentPortMacTableEntryJsonWrapper : SegmentPortMacTableEntry, IJsonWrapper, IEquatable<SegmentPortMacTableEntry> {
     private readonly string _jsonString;
 
-    /// <summary>
-    /// Overrides the virtual base property, so reads or writes through either type throw rather
-    /// than return an unset value.
-    /// </summary>
-    public override MacTypeEnum MacType {
+    public new MacTypeEnum MacType {
       get {
         throw new NotSupportedException(
           "This object is only used to wrap Json string. Non of the properties are used in anyway"

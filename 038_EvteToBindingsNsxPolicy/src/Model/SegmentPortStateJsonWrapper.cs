@@ -15,10 +15,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     private readonly string _jsonString;
 
     /// <summary>
-    /// This is the only property here that overrides the base. The others below hide base members,
-    /// so they throw only when reached through the wrapper type.
+    /// The others below hide base members, so they throw only when reached through the wrapper
+    /// type.
     /// </summary>
-    public override RealTimeEthConfigStateEnum? RealTimeEthConfigState {
+    public new RealTimeEthConfigStateEnum? RealTimeEthConfigState {
       get {
         throw new NotSupportedException(
           "This object is only used to wrap Json string. Non of the properties are used in anyway"

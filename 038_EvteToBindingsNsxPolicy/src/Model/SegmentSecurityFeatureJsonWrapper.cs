@@ -11,11 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
     
-        /// <summary>
-        /// Overrides rather than hides, so Feature throws even through a base-typed reference,
-        /// including from base Equals, GetHashCode and ToString.
-        /// </summary>
-        public override FeatureEnum Feature
+        public new FeatureEnum Feature
         {
             get
             {

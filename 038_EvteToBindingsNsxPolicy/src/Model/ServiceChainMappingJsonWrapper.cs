@@ -16,11 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Direction is virtual, so this override throws even when it is reached through a
-        /// ServiceChainMapping reference.
-        /// </summary>
-        public override ServiceChainMapping.DirectionEnum? Direction
+        public new ServiceChainMapping.DirectionEnum? Direction
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -15,11 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// </summary>
     public class ServiceDefinitionJsonWrapper : ServiceDefinition, IJsonWrapper, IEquatable<ServiceDefinition>
     {
-        /// <summary>
-        /// This is a true override of the virtual property, so code that holds a ServiceDefinition
-        /// reference also throws when it reaches OnFailurePolicy on a wrapper.
-        /// </summary>
-        public override System.Nullable<OnFailurePolicyEnum> OnFailurePolicy
+        public new System.Nullable<OnFailurePolicyEnum> OnFailurePolicy
         {
             get
             {

@@ -24,9 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// EtherTypeServiceEntry,.
         /// NestedServiceServiceEntry.
         /// </Summary>
-        public override ResourceTypeEnum ResourceType {
-            // This overrides the virtual property, so any read or write, including from base
-            // Equals, GetHashCode, ToString or serialization, throws.
+        public new ResourceTypeEnum ResourceType {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -14,11 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Action is virtual in the base, so this override makes every read or write throw, even
-        /// through a ServicePathHop reference.
-        /// </summary>
-        public override ActionEnum? Action { 
+        public new ActionEnum? Action { 
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
         }

@@ -322,8 +322,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     }
     
     /// <summary>
-    /// Holds raw JSON for a monitor config whose resource type need not be known; the properties
-    /// that are overridden throw instead of returning data.
+    /// Holds raw JSON for a monitor config whose resource type need not be known.
     /// </summary>
     public class ShaMonitorConfigJsonWrapper : ShaMonitorConfig, IJsonWrapper, IEquatable<ShaMonitorConfig>{
         /// <summary>
@@ -342,10 +341,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <para/> Readonly property. The resourcetype 
         ///
         /// </value>
-        public override ResourceTypeEnum ResourceType 
+        public new ResourceTypeEnum ResourceType 
         { 
-            // Because ResourceType is virtual, the base-class Equals, GetHashCode and ToString
-            // also reach this throw when they run against a wrapper.
             get
             { 
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -375,8 +372,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         ///
         /// </value>
         public new bool Enable { 
-            // Enable is hidden with new, not overridden: through a ShaMonitorConfig reference the
-            // base getter returns false, and only a wrapper-typed reference throws.
             get
             { 
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -21,10 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Overall status 
         /// </summary>
         /// <value>Overall status </value>
-        public override OverallStatusEnum? OverallStatus {
-            // This is a true override, so reading or writing OverallStatus throws even through a
-            // base reference. That includes the base Equals, GetHashCode, ToString and
-            // serialization.
+        public new OverallStatusEnum? OverallStatus {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

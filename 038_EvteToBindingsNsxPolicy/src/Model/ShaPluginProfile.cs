@@ -330,7 +330,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         private readonly string _jsonString;
 
         /// <summary>Defines ResourceType</summary>
-        public override ResourceTypeEnum ResourceType { 
+        public new ResourceTypeEnum ResourceType { 
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

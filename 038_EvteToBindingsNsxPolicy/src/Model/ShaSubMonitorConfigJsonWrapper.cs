@@ -14,11 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         
-        /// <summary>
-        /// This one overrides the virtual base property, so it throws even when reached through a
-        /// ShaSubMonitorConfig reference, including during base serialization.
-        /// </summary>
-        public override ResourceTypeEnum ResourceType { 
+        public new ResourceTypeEnum ResourceType { 
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -17,9 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets Status
         /// </summary>
-        public override StatusEnum? Status { 
-            // Status overrides the virtual base member, so it throws through any reference type,
-            // including when the base class serializes it.
+        public new StatusEnum? Status { 
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -255,9 +255,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets Destination
         /// </summary>
-        public override DestinationEnum? Destination { 
-            // This overrides the virtual property, so any read, including by the base class's
-            // Equals, GetHashCode or ToString, throws on a wrapper.
+        public new DestinationEnum? Destination { 
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
         }

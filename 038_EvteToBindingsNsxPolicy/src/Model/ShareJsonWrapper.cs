@@ -13,11 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     public class ShareJsonWrapper: Share, IJsonWrapper, IEquatable<Share> {
         private readonly string _jsonString;
-        /// <summary>
-        /// SharingStrategy is virtual, so this override throws even when the object is used as a
-        /// Share, for example during base serialization or hashing.
-        /// </summary>
-        public override SharingStrategyEnum? SharingStrategy {
+        public new SharingStrategyEnum? SharingStrategy {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

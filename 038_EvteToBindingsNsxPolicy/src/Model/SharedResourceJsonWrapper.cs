@@ -27,10 +27,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
         /// <summary>
-        /// This property overrides the virtual base property. Any read or write, including one made
-        /// by a serializer, throws.
+        /// Any read or write, including one made by a serializer, throws.
         /// </summary>
-        public override System.Nullable<WithPermissionEnum> WithPermission
+        public new System.Nullable<WithPermissionEnum> WithPermission
         {
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -466,7 +466,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// indicate whether the site is LM or RR
         /// </summary>
         /// <value>indicate whether the site is LM or RR</value>
-        public override global::System.Nullable<SiteTypeEnum> SiteType     {
+        public new global::System.Nullable<SiteTypeEnum> SiteType     {
             get
             {
                 // Every property accessor on the wrapper throws, so callers must use ToJson or

@@ -292,11 +292,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public class SiteOffBoardingStateJsonWrapper : SiteOffBoardingState, IJsonWrapper, IEquatable<SiteOffBoardingState> {
         private readonly string _jsonString;
         /// <summary>
-        /// This overrides the virtual base property, so reading or writing Status throws even
-        /// through a SiteOffBoardingState reference; base members that read Status, such as Equals
-        /// and GetHashCode, must not run on a wrapper.
+        /// base members that read Status, such as Equals and GetHashCode, must not run on a
+        /// wrapper.
         /// </summary>
-        public override StatusEnum? Status {
+        public new StatusEnum? Status {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -20,12 +20,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Describes the operator that should be used to test the field pointed by field_pointer.
         /// </summary>
         /// <value>Describes the operator that should be used to test the field pointed by field_pointer.</value>
-        public override OperatorEnum Operator
+        public new OperatorEnum Operator
         {
             get
             {
-                // Operator is virtual, so this throws even when reached through a base-typed
-                // reference.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

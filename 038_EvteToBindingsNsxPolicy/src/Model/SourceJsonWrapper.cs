@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// This attribute specifies the type of SourceData (information about a resource being affected by an operation).  The format of different source data types should be described in the documentation of the classes corresponding to them with resource_type as &#39;API_REQUEST_BODY&#39; or &#39;RESOURCE_OPERATION&#39;. The resource_type attribute is mandatory for any SourceData instance.
         /// </summary>
         /// <value>This attribute specifies the type of SourceData (information about a resource being affected by an operation).  The format of different source data types should be described in the documentation of the classes corresponding to them with resource_type as &#39;API_REQUEST_BODY&#39; or &#39;RESOURCE_OPERATION&#39;. The resource_type attribute is mandatory for any SourceData instance.</value>
-        public override ResourceTypeEnum ResourceType
+        public new ResourceTypeEnum ResourceType
         {
             get
             {

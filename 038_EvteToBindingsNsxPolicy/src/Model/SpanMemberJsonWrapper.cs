@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Every typed accessor throws, because the wrapper carries raw JSON only. Code that reads
         /// or writes typed properties on a SpanMember must not receive one of these.
         /// </summary>
-        public override SpanMember.MemberTypeEnum MemberType
+        public new SpanMember.MemberTypeEnum MemberType
         {
             get
             {

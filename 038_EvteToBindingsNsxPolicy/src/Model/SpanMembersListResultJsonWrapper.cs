@@ -18,11 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// This override throws, so any base-class code that reads NetworkStack, including ToString
-        /// or hashing, also throws on a wrapper.
-        /// </summary>
-        public override SpanMembersListResult.NetworkStackEnum? NetworkStack
+        public new SpanMembersListResult.NetworkStackEnum? NetworkStack
         {
             get
             {

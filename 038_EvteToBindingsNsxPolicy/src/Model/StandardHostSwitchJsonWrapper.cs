@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Every property getter and setter in this class throws NotSupportedException, so the
         /// payload can only be read back as text, never field by field.
         /// </summary>
-        public override StandardHostSwitch.EcmpModeEnum? EcmpMode
+        public new StandardHostSwitch.EcmpModeEnum? EcmpMode
         {
             get
             {
@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
         }
         
-        public override StandardHostSwitch.HostSwitchTypeEnum? HostSwitchType
+        public new StandardHostSwitch.HostSwitchTypeEnum? HostSwitchType
         {
             get
             {
@@ -50,7 +50,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
         }
         
-        public override StandardHostSwitch.HostSwitchModeEnum? HostSwitchMode
+        public new StandardHostSwitch.HostSwitchModeEnum? HostSwitchMode
         {
             get
             {

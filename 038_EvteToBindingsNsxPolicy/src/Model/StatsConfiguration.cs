@@ -355,7 +355,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class StatsConfigurationJsonWrapper : StatsConfiguration, IJsonWrapper, IEquatable<StatsConfiguration>
     {
         private readonly string _jsonString;
-        public override System.Nullable<SubTypeEnum> SubType {
+        public new System.Nullable<SubTypeEnum> SubType {
             get {
                 // Every access to SubType through this type throws, whether reading or writing.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -20,10 +20,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Gets or Sets Status
         /// </summary>
         /// throws  <see cref="NotSupportedException"/>.
-        public override StatusCount.StatusEnum? Status
+        public new StatusCount.StatusEnum? Status
         {
-           // Status overrides the virtual base member, so even code that holds this object as a
-           // StatusCount hits this exception.
            get
            {
               throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -16,12 +16,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Gets or Sets Status
         /// </summary>
         /// throws  <see cref="NotSupportedException"/>.
-        public override StatusEnum.StatusEnum_? Status
+        public new StatusEnum.StatusEnum_? Status
         {
            get
            {
-              // Status overrides the virtual base member, so even access through a StatusEnum
-              // reference throws.
               throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
            }
 

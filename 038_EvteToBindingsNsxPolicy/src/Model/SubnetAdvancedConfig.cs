@@ -326,9 +326,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// ConnectivityState is overridden here, but the other properties are hidden with new.
         /// Base-class code that reads StaticIpAllocation and the lists therefore still reaches the
-        /// empty base fields. Only ConnectivityState throws through a base reference.
+        /// empty base fields.
         /// </summary>
-        public override Nullable<ConnectivityStateEnum> ConnectivityState {
+        public new Nullable<ConnectivityStateEnum> ConnectivityState {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

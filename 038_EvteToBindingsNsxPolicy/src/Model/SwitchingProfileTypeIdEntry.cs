@@ -278,7 +278,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString = null;
 
-        public override SwitchingProfileTypeIdEntry.KeyEnum? Key { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new SwitchingProfileTypeIdEntry.KeyEnum? Key { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         public SwitchingProfileTypeIdEntryJsonWrapper(string jsonString)
         {

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// System will throw NotSupportedException
         /// </summary>
-        public override SyslogConfiguration.ProtocolEnum? Protocol
+        public new SyslogConfiguration.ProtocolEnum? Protocol
         {
             get
             {
@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// System will throw NotSupportedException
         /// </summary>
-        public override SyslogConfiguration.LogLevelEnum? LogLevel
+        public new SyslogConfiguration.LogLevelEnum? LogLevel
         {
             get
             {

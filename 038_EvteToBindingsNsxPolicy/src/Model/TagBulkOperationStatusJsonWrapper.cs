@@ -17,11 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             this._jsonString = jsonString;
         }
 
-        /// <summary>
-        /// Status is virtual, so this override also throws when accessed through a base-class
-        /// reference, including from base Equals, GetHashCode and ToString.
-        /// </summary>
-        public override StatusEnum Status
+        public new StatusEnum Status
         {
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets Status
         /// </summary>
-        public override TaskProperties.StatusEnum? Status { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new TaskProperties.StatusEnum? Status { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         /// <summary>
         /// The Json string representation of the Task.
         /// </summary>

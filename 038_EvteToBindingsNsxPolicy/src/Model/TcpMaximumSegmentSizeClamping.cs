@@ -252,11 +252,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// Direction is virtual, so this override throws even through a base-class reference,
-        /// including when the object is serialized. MaxSegmentSize is hidden with new and throws
-        /// only through the wrapper type.
+        /// MaxSegmentSize is hidden with new and throws only through the wrapper type.
         /// </summary>
-        public override DirectionEnum? Direction {
+        public new DirectionEnum? Direction {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -20,7 +20,7 @@ private readonly string _jsonString;
 /// Policy for uplink failover.
 /// </summary>
 /// <value>Policy for uplink failover.</value>
-public override TeamingPolicy.PolicyEnum Policy
+public new TeamingPolicy.PolicyEnum Policy
 {
 get{
     throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <inheritdoc />
-        public override ThirdPartyIPAMInfo.IpamProviderEnum IpamProvider
+        public new ThirdPartyIPAMInfo.IpamProviderEnum IpamProvider
         {
             get
             {

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <inheritdoc />
-        public override ThirdPartySyncStatusForDns.StatusEnum? Status
+        public new ThirdPartySyncStatusForDns.StatusEnum? Status
         {
             get
             {

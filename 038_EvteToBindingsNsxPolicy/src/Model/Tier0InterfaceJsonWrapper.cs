@@ -21,22 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        public override System.Nullable<Tier0Interface.UrpfModeEnum>   UrpfMode
-        {
-            get
-            {
-                // Overrides of virtual members, so reads or writes throw even through a
-                // Tier0Interface reference, including from the base Equals, GetHashCode and
-                // ToString.
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            }
-            set
-            {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            }
-        }
-
-        public override System.Nullable<Tier0Interface.TypeEnum>   Type
+        public new System.Nullable<Tier0Interface.UrpfModeEnum>   UrpfMode
         {
             get
             {
@@ -48,7 +33,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
         }
 
-        public override System.Nullable<Tier0Interface.AdminStateEnum>   AdminState
+        public new System.Nullable<Tier0Interface.TypeEnum>   Type
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public new System.Nullable<Tier0Interface.AdminStateEnum>   AdminState
         {
             get
             {

@@ -27,10 +27,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// This property is NOT used in any way. This object is used only to wrap the Json-string.
         /// </summary>
-        public override Tier0SecurityFeature.FeatureEnum Feature
+        public new Tier0SecurityFeature.FeatureEnum Feature
         {
-            // Overrides the virtual property, so every path, including serializing through the
-            // base type and base equality or hashing, throws on this wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -23,12 +23,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// IP_HASH: Use the IP hash load balancing method to select one of multiple next hops. NONE: Do not use any load balancing method to select one of multiple next hops if this disabled the IP hash load balancing method will be used to select one of the next hop SRC_DST_IP_HASH: Use src, dst ip  hash load balancing method to select one of multiple next hops
         /// </summary>
         /// <value>IP_HASH: Use the IP hash load balancing method to select one of multiple next hops. NONE: Do not use any load balancing method to select one of multiple next hops if this disabled the IP hash load balancing method will be used to select one of the next hop SRC_DST_IP_HASH: Use src, dst ip  hash load balancing method to select one of multiple next hops</value>
-        public override RedirectionPolicyEnum? RedirectionPolicy
+        public new RedirectionPolicyEnum? RedirectionPolicy
         {
             get
             {
-                // Because this override is virtual, it throws for every caller, including
-                // base-class members such as ToString and Equals that read RedirectionPolicy.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -54,9 +52,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <value>Used to enable or disable stateful services</value>
         public new Boolean? Enabled
         {
-            // This hides Enabled with "new" instead of overriding it. The throw happens only
-            // through a reference typed as the wrapper, while a base-typed reference reaches the
-            // base property.
+            // This hides Enabled with "new" instead of overriding it.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -23,14 +23,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets RoutingStatus
         /// </summary>
-        public override RoutingStatusEnum? RoutingStatus
+        public new RoutingStatusEnum? RoutingStatus
         {
             // Reading RoutingStatus always throws, so a caller that expects the parsed status must
             // read the JSON instead.
             get => 
                 throw new NotSupportedException("This object is only used to wrap Json string. " +
                                                 "Non of the properties are used in anyway");
-            // Assignment throws too, which keeps the wrapped JSON the only source of state.
             set =>
                 throw new NotSupportedException("This object is only used to wrap Json string. " +
                                                 "Non of the properties are used in anyway");
@@ -38,10 +37,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets HighAvailabilityStatus
         /// </summary>
-        public override HighAvailabilityStatusEnum? HighAvailabilityStatus
+        public new HighAvailabilityStatusEnum? HighAvailabilityStatus
         {
-            // HighAvailabilityStatus overrides the base member, so it throws even when the object
-            // is used through a Tier0Status reference.
             get => 
                 throw new NotSupportedException("This object is only used to wrap Json string. " +
                                                 "Non of the properties are used in anyway");

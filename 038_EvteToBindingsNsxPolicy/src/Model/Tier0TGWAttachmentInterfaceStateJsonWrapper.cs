@@ -23,10 +23,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets UrpfMode
         /// </summary>
-        public override UrpfModeEnum? UrpfMode
+        public new UrpfModeEnum? UrpfMode
         {
-            // UrpfMode is virtual in the base, so this override throws even when the object is
-            // typed as Tier0TGWAttachmentInterfaceState.
             get => 
                 throw new NotSupportedException("This object is only used to wrap Json string. " +
                                                 "Non of the properties are used in anyway");

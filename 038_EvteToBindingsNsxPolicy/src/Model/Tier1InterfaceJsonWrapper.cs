@@ -24,11 +24,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Gets or Sets UrpfMode
         /// </summary>
         /// <value>URPF mode of the interface.</value>
-        public override Tier1Interface.UrpfModeEnum? UrpfMode
+        public new Tier1Interface.UrpfModeEnum? UrpfMode
         {
-            // These two are real overrides, so they throw even when reached through a
-            // Tier1Interface reference; Equals, GetHashCode and ToString in the base read them and
-            // would throw.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -36,7 +33,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Gets or Sets AdminState
         /// </summary>
         /// <value>Administrative state of the interface.</value>
-        public override Tier1Interface.AdminStateEnum? AdminState
+        public new Tier1Interface.AdminStateEnum? AdminState
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

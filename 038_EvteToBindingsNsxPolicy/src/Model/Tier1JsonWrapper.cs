@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or sets Type
         /// </summary>
-        public override Tier1.TypeEnum? Type {
+        public new Tier1.TypeEnum? Type {
             // Every accessor throws on both get and set, so code that reads or writes a model
             // property on a wrapper fails at runtime; the wrapped JSON is reached only through
             // ToJson or GetJson.
@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or sets HaMode
         /// </summary>
-        public override Tier1.HaModeEnum? HaMode {
+        public new Tier1.HaModeEnum? HaMode {
             // HaMode is overridden here so a read through a Tier1 reference still lands on the
             // throwing accessor.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -40,14 +40,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or sets FailoverMode
         /// </summary>
-        public override Tier1.FailoverModeEnum? FailoverMode {
+        public new Tier1.FailoverModeEnum? FailoverMode {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         /// <summary>
         /// Gets or sets PoolAllocation
         /// </summary>
-        public override Tier1.PoolAllocationEnum? PoolAllocation {
+        public new Tier1.PoolAllocationEnum? PoolAllocation {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

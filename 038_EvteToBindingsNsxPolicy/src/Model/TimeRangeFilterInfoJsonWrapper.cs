@@ -27,11 +27,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overrides the virtual property so any typed access fails loudly rather than returning an
-        /// empty value.
-        /// </summary>
-        public override ValueTypeEnum? ValueType
+        public new ValueTypeEnum? ValueType
         {
             get
             {

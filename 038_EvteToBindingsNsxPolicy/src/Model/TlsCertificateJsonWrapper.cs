@@ -28,10 +28,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Only virtual base properties are overridden; these throw on any access through either
-        /// type.
+        /// these throw on any access through either type.
         /// </summary>
-        public override TlsCertificateTypeEnum? TlsCertificateType
+        public new TlsCertificateTypeEnum? TlsCertificateType
         {
             get
             {
@@ -43,7 +42,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
         }
 
-        public override PurposeEnum? Purpose
+        public new PurposeEnum? Purpose
         {
             get
             {
@@ -55,7 +54,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
         }
 
-        public override CategoryEnum? Category
+        public new CategoryEnum? Category
         {
             get
             {

@@ -23,11 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             this._jsonString = jsonString;
         }
 
-        /// <summary>
-        /// CrlType is virtual, so this override throws even through a TlsCrl reference, including
-        /// when base equality or hashing reads it.
-        /// </summary>
-        public override CrlTypeEnum? CrlType { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new CrlTypeEnum? CrlType { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         /// <summary>
         /// The other properties are hidden with new, not overridden, so the throw only happens

@@ -21,11 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// This overrides the base property, so even base-typed access throws. Base Equals,
-        /// GetHashCode and ToString would hit this throw, which is why this class replaces them.
-        /// </summary>
-        public override AlgorithmEnum? Algorithm
+        public new AlgorithmEnum? Algorithm
         {
             get
             {

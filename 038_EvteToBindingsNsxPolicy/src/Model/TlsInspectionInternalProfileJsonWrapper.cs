@@ -29,31 +29,31 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Every typed property throws on get and set, so code that reads fields must use the
         /// concrete model, not this wrapper.
         /// </summary>
-        public override TlsInspectionInternalProfile.DecryptionFailActionEnum? DecryptionFailAction { 
+        public new TlsInspectionInternalProfile.DecryptionFailActionEnum? DecryptionFailAction { 
            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
-        public override TlsInspectionInternalProfile.ServerMinTlsVersionEnum? ServerMinTlsVersion { 
+        public new TlsInspectionInternalProfile.ServerMinTlsVersionEnum? ServerMinTlsVersion { 
            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
-        public override TlsInspectionInternalProfile.ClientMinTlsVersionEnum? ClientMinTlsVersion { 
+        public new TlsInspectionInternalProfile.ClientMinTlsVersionEnum? ClientMinTlsVersion { 
            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
-        public override TlsInspectionInternalProfile.ClientMaxTlsVersionEnum? ClientMaxTlsVersion { 
+        public new TlsInspectionInternalProfile.ClientMaxTlsVersionEnum? ClientMaxTlsVersion { 
            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
-        public override TlsInspectionInternalProfile.ServerMaxTlsVersionEnum? ServerMaxTlsVersion { 
+        public new TlsInspectionInternalProfile.ServerMaxTlsVersionEnum? ServerMaxTlsVersion { 
            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
-        public override TlsInspectionInternalProfile.CryptoEnforcementEnum? CryptoEnforcement { 
+        public new TlsInspectionInternalProfile.CryptoEnforcementEnum? CryptoEnforcement { 
            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
-        public override TlsInspectionInternalProfile.TlsConfigSettingEnum? TlsConfigSetting { 
+        public new TlsInspectionInternalProfile.TlsConfigSettingEnum? TlsConfigSetting { 
            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -30,10 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// 
         /// <br>Allowed Values are: SUCCESS,CONNECTION_TIMEOUT,NO_ROUTE_TO_HOST,CONNECTION_REFUSED</br>
         ///</summary>
-        public override TlsListenerCertificate.ResultEnum? Result { 
-           // Because Result is virtual in the base, this override takes effect through base-typed
-           // references as well, so base Equals, GetHashCode and ToString on this object would
-           // throw.
+        public new TlsListenerCertificate.ResultEnum? Result { 
            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

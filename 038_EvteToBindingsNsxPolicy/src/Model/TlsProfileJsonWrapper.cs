@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// through a TlsProfile reference, including inside the base Equals, GetHashCode, ToString
         /// and serialization.
         /// </summary>
-        public override ResourceTypeEnum ResourceType { 
+        public new ResourceTypeEnum ResourceType { 
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

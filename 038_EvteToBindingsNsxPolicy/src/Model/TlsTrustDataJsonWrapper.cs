@@ -20,11 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Purpose is virtual, so the override also throws for callers that reach it through a
-        /// TlsTrustData reference.
-        /// </summary>
-        public override TlsTrustData.PurposeEnum? Purpose { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new TlsTrustData.PurposeEnum? Purpose { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
         public TlsTrustDataJsonWrapper(string jsonString)
         {
             this._jsonString = jsonString;

@@ -20,10 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// This is overridden, so even base-typed access to HyperbusStatus throws.
-        /// </summary>
-        public override TnHyperbusStatus.HyperbusStatusEnum HyperbusStatus { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new TnHyperbusStatus.HyperbusStatusEnum HyperbusStatus { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
         public TnHyperbusStatusJsonWrapper(string jsonString)
         {
             this._jsonString = jsonString;

@@ -437,12 +437,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /**
         * Sets @DedicatedStackStatus enum value
         */
-        public override TnNodeStackSpanStatus.DedicatedStackStatusEnum DedicatedStackStatus
+        public new TnNodeStackSpanStatus.DedicatedStackStatusEnum DedicatedStackStatus
         {
             get
             {
-                // Every property on the wrapper throws, so only the raw string may be used. Code
-                // that reads a property, including the base ToString, will throw.
+                // Every property on the wrapper throws, so only the raw string may be used.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             
@@ -455,7 +454,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /**
         * Sets @VmknicStatus enum value
         */
-        public override TnNodeStackSpanStatus.VmknicStatusEnum VmknicStatus
+        public new TnNodeStackSpanStatus.VmknicStatusEnum VmknicStatus
         {
             get
             {

@@ -304,7 +304,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// The wrapper holds only raw text, so any attempt to read or write a typed property fails
         /// loudly and never returns stale or default data.
         /// </summary>
-        public override TraceActionArgument.TraceTypeEnum? TraceType {
+        public new TraceActionArgument.TraceTypeEnum? TraceType {
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

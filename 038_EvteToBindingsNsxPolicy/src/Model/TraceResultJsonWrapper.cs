@@ -34,11 +34,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 private readonly string _jsonString;
 
-/// <summary>
-/// Overridden because the base property is virtual, so even access through a TraceResult reference
-/// throws.
-/// </summary>
-public override Nullable<TraceResult.DirectionEnum> Direction {
+public new Nullable<TraceResult.DirectionEnum> Direction {
   get {
     throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
   }

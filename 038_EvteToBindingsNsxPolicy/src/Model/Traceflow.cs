@@ -505,11 +505,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Result of the trace
         /// </summary>
         /// <value>Result of the trace</value>
-      	public override Traceflow.RequestStatusEnum? RequestStatus
+      	public new Traceflow.RequestStatusEnum? RequestStatus
         {
-            // These are overrides, so any code reading RequestStatus through a Traceflow reference
-            // also throws. That includes the base ToString and the serializer when given a
-            // wrapper.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -525,10 +522,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// State of the operation
         /// </summary>
         /// <value>State of the operation</value>
-      	public override Traceflow.OperationStateEnum? OperationState
+      	public new Traceflow.OperationStateEnum? OperationState
         {
-            // Overrides the virtual base member, so OperationState throws even when reached
-            // through a Traceflow reference.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -567,8 +562,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <value>Indicates the id of the lport on which the trace was performed.</value>
       	public new string LportId
         {
-            // Hides the base member: it throws only when accessed as TraceflowJsonWrapper, not as
-            // Traceflow.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -642,7 +635,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <value>Max timeout in seconds for the trace to finish</value>
       	public new long? Timeout
         {
-            // Hides the base Timeout: it throws only when accessed as TraceflowJsonWrapper.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -660,7 +652,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <value>Unique identification number</value>
       	public new string Id
         {
-            // Hides the base Id: it throws only when accessed as TraceflowJsonWrapper.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

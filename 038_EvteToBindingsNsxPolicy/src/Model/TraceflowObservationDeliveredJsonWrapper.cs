@@ -36,12 +36,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }
 
-        /// <summary>
-        /// Reason is virtual and overridden, so it throws even when accessed through a
-        /// TraceflowObservationDelivered reference, including from base Equals, GetHashCode and
-        /// ToString.
-        /// </summary>
-        public override System.Nullable<TraceflowObservationDelivered.ReasonEnum> Reason
+        public new System.Nullable<TraceflowObservationDelivered.ReasonEnum> Reason
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
@@ -59,10 +54,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }
 
-        /// <summary>
-        /// Overridden like Reason, so base members that read ResolutionType throw on a wrapper.
-        /// </summary>
-        public override System.Nullable<TraceflowObservationDelivered.ResolutionTypeEnum> ResolutionType
+        public new System.Nullable<TraceflowObservationDelivered.ResolutionTypeEnum> ResolutionType
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}

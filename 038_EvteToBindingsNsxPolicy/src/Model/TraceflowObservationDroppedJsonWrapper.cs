@@ -26,11 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// These overrides replace inherited virtual members, so a read or write through a
-        /// TraceflowObservationDropped reference throws instead of returning an empty value.
-        /// </summary>
-        public override TraceflowObservationDropped.IpsecFailReasonEnum? IpsecFailReason
+        public new TraceflowObservationDropped.IpsecFailReasonEnum? IpsecFailReason
         {
             get
             {
@@ -42,7 +38,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
         }
 
-        public override TraceflowObservationDropped.ArpFailReasonEnum? ArpFailReason
+        public new TraceflowObservationDropped.ArpFailReasonEnum? ArpFailReason
         {
             get
             {
@@ -54,7 +50,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
         }
 
-        public override TraceflowObservationDropped.ReasonEnum? Reason
+        public new TraceflowObservationDropped.ReasonEnum? Reason
         {
             get
             {

@@ -16,31 +16,22 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public class TraceflowObservationForwardedLogicalJsonWrapper : TraceflowObservationForwardedLogical, IJsonWrapper, IEquatable<TraceflowObservationForwardedLogical>
         {
-             /// <summary>
-             /// Overrides the base enum property so that reading or writing it fails loudly instead
-             /// of returning a value the wrapped JSON never set.
-             /// </summary>
-             public override TraceflowObservationForwardedLogical.ResendTypeEnum? ResendType
+             public new TraceflowObservationForwardedLogical.ResendTypeEnum? ResendType
+             {
+                 get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                 set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+             }
+
+             public new TraceflowObservationForwardedLogical.LrForwardTypeEnum? LrForwardType
              {
                  get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
                  set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
              }
 
              /// <summary>
-             /// Same as ResendType: the base property is overridden to throw, so no caller can
-             /// mistake an empty field for data from the JSON.
+             /// the text of the reply is kept only in _jsonString.
              /// </summary>
-             public override TraceflowObservationForwardedLogical.LrForwardTypeEnum? LrForwardType
-             {
-                 get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-                 set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-             }
-
-             /// <summary>
-             /// Overridden to throw like the other enum properties; the text of the reply is kept
-             /// only in _jsonString.
-             /// </summary>
-             public override TraceflowObservationForwardedLogical.DstComponentTypeEnum? DstComponentType
+             public new TraceflowObservationForwardedLogical.DstComponentTypeEnum? DstComponentType
              {
                  get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
                  set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Resource type of Transport Node. Additional resource types could be added in the future &lt;br/&gt;• HOST_NODE &lt;br/&gt;• EDGE_NODE &lt;br/&gt;• PUBLIC_CLOUD_GATEWAY_NODE &lt;br/&gt;
         /// </summary>
         /// <value>Resource type of Transport Node. Additional resource types could be added in the future &lt;br/&gt;• HOST_NODE &lt;br/&gt;• EDGE_NODE &lt;br/&gt;• PUBLIC_CLOUD_GATEWAY_NODE &lt;br/&gt;</value>
-        public override TraceflowObservation.ComponentTypeEnum? ComponentType
+        public new TraceflowObservation.ComponentTypeEnum? ComponentType
         {
             // Every typed accessor on this wrapper throws in both directions. Anything that reads
             // typed fields, such as a serializer walking properties, fails with
@@ -44,10 +44,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Used for categorizing the forwarding behavior within the component. The forwarding behavior can be ROUTING , SWITCHING or GATEWAY_MANAGED. ROUTING components are that  provide L3 switching capability to packets. This type includes T1 Router, T0 Router and DR (Distributed Router). SWITCHING components are those that provide L2 switching capability to packets. This type includes T0 Service Router, T1 Service Router and LS Service (Logical Switching Service). GATEWAY_MANAGED components are those that cannot be categorized as ROUTING or SWITCHING based on their presence in the packet path. This type includes PSA (Pre Service Appliance), PDP (Partner Data Path), TUNNEL/CLOUD etc.
         /// </summary>
         /// <value>Used for categorizing the forwarding behavior within the component. The forwarding behavior can be ROUTING , SWITCHING or GATEWAY_MANAGED. ROUTING components are that  provide L3 switching capability to packets. This type includes T1 Router, T0 Router and DR (Distributed Router). SWITCHING components are those that provide L2 switching capability to packets. This type includes T0 Service Router, T1 Service Router and LS Service (Logical Switching Service). GATEWAY_MANAGED components are those that cannot be categorized as ROUTING or SWITCHING based on their presence in the packet path. This type includes PSA (Pre Service Appliance), PDP (Partner Data Path), TUNNEL/CLOUD etc.</value>
-        public override TraceflowObservation.ComponentSubTypeEnum? ComponentSubType
+        public new TraceflowObservation.ComponentSubTypeEnum? ComponentSubType
         {
-            // Same rule as ComponentType: this override throws on get and on set, so the value is
-            // reachable only inside the wrapped JSON text.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");   }
         }
@@ -56,9 +54,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// For transport nodes only*, specifies the type of transport node - CLOUD NODES &lt;br/&gt;• PUBLIC_CLOUD_GATEWAY_NODE &lt;br/&gt;• CLOUD_GLOBAL_GATEWAY_NODE &lt;br/&gt; SINGLE NODES &lt;br/&gt;• HOST_NODE &lt;br/&gt;• EDGE_NODE &lt;br/&gt;&lt;body&gt;&lt;p&gt;*Only the following will be available in future releases &lt;br/&gt;• ENHANCED_DATAPATH_HOST_NODE &lt;br/&gt;(Enhanced Datapath) &lt;br/&gt;• STANDARD_HOST_NODE &lt;br/&gt;(Standard Datapath) &lt;br/&gt;• ENHANCED_DATAPATH_EDGE_NODE &lt;br/&gt;(Enhanced Datapath) &lt;br/&gt;• STANDARD_EDGE_NODE &lt;br/&gt;•(Standard Datapath) &lt;br/&gt;</body>
         /// </summary>
         /// <value>For transport nodes only*, specifies the type of transport node - CLOUD NODES &lt;br/&gt;• PUBLIC_CLOUD_GATEWAY_NODE &lt;br/&gt;• CLOUD_GLOBAL_GATEWAY_NODE &lt;br/&gt; SINGLE NODES &lt;br/&gt;• HOST_NODE &lt;br/&gt;• EDGE_NODE &lt;br/&gt;&lt;body&gt;&lt;p&gt;*Only the following will be available in future releases &lt;br/&gt;• ENHANCED_DATAPATH_HOST_NODE &lt;br/&gt;(Enhanced Datapath) &lt;br/&gt;• STANDARD_HOST_NODE &lt;br/&gt;(Standard Datapath) &lt;br/&gt;• ENHANCED_DATAPATH_EDGE_NODE &lt;br/&gt;(Enhanced Datapath) &lt;br/&gt;• STANDARD_EDGE_NODE &lt;br/&gt;•(Standard Datapath) &lt;br/&gt;</value>
-        public override TraceflowObservation.TransportNodeTypeEnum? TransportNodeType
+        public new TraceflowObservation.TransportNodeTypeEnum? TransportNodeType
         {
-            // Same rule as ComponentType: this override throws on get and on set.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");   }
         }
@@ -67,11 +64,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Component type of Observation. &lt;br/&gt;Observation could occur in a Transport Node (NODE). &lt;br/&gt;Observation could also occur in a &lt;b&gt;Component&lt;/b&gt;. A Component could represent a Router (T0 Router, T1 Router, SR, DNAT, SNAT, DR, etc.), or Overlay Service (Ethernet Service, IDPS, Edge Firewall, Malware, etc).
         /// </summary>
         /// <value>Component type of Observation. &lt;br/&gt;Observation could occur in a Transport Node (NODE). &lt;br/&gt;Observation could also occur in a &lt;b&gt;Component&lt;/b&gt;. A Component could represent a Router (T0 Router, T1 Router, SR, DNAT, SNAT, DR, etc.), or Overlay Service (Ethernet Service, IDPS, Edge Firewall, Malware, etc).</value>
-        public override TraceflowObservation.ResourceTypeEnum ResourceType
+        public new TraceflowObservation.ResourceTypeEnum ResourceType
         {
-            // ResourceType is non-nullable on the base, but the override never produces a value of
-            // any kind. Code that switches on the resource type before checking for a wrapper will
-            // throw here.
+            // Code that switches on the resource type before checking for a wrapper will throw
+            // here.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");   }
         }

@@ -258,7 +258,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// These methods returns the value held by the custom Json Serializer/Deserializer and hence accessing these properties will throw an exception.
     /// </summary>
-    public override TraceflowObservationProtected.OriginalTypeEnum OriginalType { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } } 
+    public new TraceflowObservationProtected.OriginalTypeEnum OriginalType { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } } 
 
     /// <summary>
     /// Returns a json string version of the object wrapped by the custom wrapper

@@ -25,11 +25,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overrides the virtual property, so the throw applies even when the object is used
-        /// through a base-class reference.
-        /// </summary>
-        public override TraceflowObservationReceivedLogical.SrcComponentTypeEnum? SrcComponentType
+        public new TraceflowObservationReceivedLogical.SrcComponentTypeEnum? SrcComponentType
         {
             get
             {

@@ -28,10 +28,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Message Type of Attribute
         /// </summary>
-        public override TraceflowObservationRelayedLogical.MessageTypeEnum? MessageType
+        public new TraceflowObservationRelayedLogical.MessageTypeEnum? MessageType
         {
-            // The override throws on any access, so the base Equals, GetHashCode and ToString must
-            // never run against a wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

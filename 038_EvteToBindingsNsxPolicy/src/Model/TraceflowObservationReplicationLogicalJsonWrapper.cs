@@ -28,10 +28,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Replication Type of Attribute
         /// </summary>
-        public override TraceflowObservationReplicationLogical.ReplicationTypeEnum? ReplicationType
+        public new TraceflowObservationReplicationLogical.ReplicationTypeEnum? ReplicationType
         {
-            // This is the only member that actually overrides the base, so reads through a
-            // base-typed reference throw as well.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Source network type. If not specified, default is VLAN
         /// </summary>
-        public override SourceNetworkTypeEnum? SourceNetworkType
+        public new SourceNetworkTypeEnum? SourceNetworkType
         {
             get
             {

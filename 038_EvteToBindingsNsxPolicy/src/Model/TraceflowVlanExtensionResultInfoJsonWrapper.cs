@@ -42,7 +42,7 @@ private readonly string _jsonString;
 /// Every property access throws, so serializers and callers have to use ToJson or GetJson rather
 /// than reading the model properties.
 /// </summary>
-public override Nullable<TraceflowVlanExtensionResultInfo.DecisionEnum> Decision {
+public new Nullable<TraceflowVlanExtensionResultInfo.DecisionEnum> Decision {
   get {
     throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
   }

@@ -23,10 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <summary>
         /// Gets or Sets UrpfMode
         /// </summary>
-        public override UrpfModeEnum? UrpfMode {
-            // UrpfMode overrides the virtual base property, so reads and writes through a base
-            // reference also throw here, including the base Equals, GetHashCode and ToString when
-            // run on this wrapper.
+        public new UrpfModeEnum? UrpfMode {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

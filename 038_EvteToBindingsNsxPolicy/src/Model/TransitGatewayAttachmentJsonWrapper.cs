@@ -22,10 +22,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <summary>
         /// Gets or Sets UrpfMode
         /// </summary>
-        public override UrpfModeEnum? UrpfMode {
-            // UrpfMode overrides the base property, so any read or write through a
-            // TransitGatewayAttachment reference also throws here; callers must use ToJson or
-            // GetJson instead.
+        public new UrpfModeEnum? UrpfMode {
+            // callers must use ToJson or GetJson instead.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -4,9 +4,6 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    /// <summary>
-    /// Same pattern as the base: holds raw JSON text, and every typed property throws.
-    /// </summary>
     public class TransitGatewayJsonWrapper : TransitGateway, Binding.OpenApi.Model.IJsonWrapper, IEquatable<TransitGateway>
     {
         private readonly string _jsonString;
@@ -19,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Get or Sets ExternalIpSignalingMode
         /// </summary>
-        public override ExternalIpSignalingModeEnum? ExternalIpSignalingMode
+        public new ExternalIpSignalingModeEnum? ExternalIpSignalingMode
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -225,11 +225,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// Every access to the property throws. Anything that reads it on a wrapper fails,
-        /// including the base ToString, Equals, GetHashCode and default serialization, so use
-        /// ToJson or GetJson instead.
+        /// Every access to the property throws.
         /// </summary>
-        public override Nullable<global::EvteTo.Bindings.Nsx.Policy.Model.TransitGatewayRouteAdvertisementRule.RouteAdvertisementTypeEnum> RouteAdvertisementType
+        public new Nullable<global::EvteTo.Bindings.Nsx.Policy.Model.TransitGatewayRouteAdvertisementRule.RouteAdvertisementTypeEnum> RouteAdvertisementType
         {
             get{ 
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 

@@ -211,10 +211,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// Reading or writing Feature on a wrapper throws. Any base member that uses it fails for a
-        /// wrapper.
+        /// Reading or writing Feature on a wrapper throws.
         /// </summary>
-        public override TransitGatewaySecurityFeature.FeatureEnum Feature
+        public new TransitGatewaySecurityFeature.FeatureEnum Feature
         {
             get{ 
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 

@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// Features throws on a wrapper. Base Equals, GetHashCode, ToString and default
         /// serialization all touch it.
         /// </summary>
-        public override List<TransitGatewaySecurityFeature> Features
+        public new List<TransitGatewaySecurityFeature> Features
         {
             get{ 
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 

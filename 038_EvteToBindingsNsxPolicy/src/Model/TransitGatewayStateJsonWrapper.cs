@@ -27,11 +27,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             _jsonString = jsonString;
         }
 
-        /// <summary>
-        /// This overrides a virtual property, so it also throws when reached through a
-        /// TransitGatewayState reference. That includes the inherited ToString.
-        /// </summary>
-        public override TransitGatewayState.NetworkStackEnum? NetworkStack { 
+        public new TransitGatewayState.NetworkStackEnum? NetworkStack { 
             get { 
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             } set {

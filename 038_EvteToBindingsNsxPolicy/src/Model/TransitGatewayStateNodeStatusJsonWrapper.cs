@@ -27,11 +27,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             _jsonString = jsonString;
         }
 
-        /// <summary>
-        /// This is a virtual override, so it throws through a base reference too, including from
-        /// the inherited ToString.
-        /// </summary>
-        public override TransitGatewayStateNodeStatus.HighAvailabilityStatusEnum? HighAvailabilityStatus { 
+        public new TransitGatewayStateNodeStatus.HighAvailabilityStatusEnum? HighAvailabilityStatus { 
             get { 
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             } set {

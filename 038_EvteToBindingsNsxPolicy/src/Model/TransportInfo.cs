@@ -396,10 +396,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// The IP protocol type of the packet for this forwarding entry(TCP, UDP, ICMPv4, ICMPv6, ESP).
         /// </summary>
         /// <value>The IP protocol type of the packet for this forwarding entry(TCP, UDP, ICMPv4, ICMPv6, ESP).</value>
-        public override ProtocolEnum? Protocol
+        public new ProtocolEnum? Protocol
         {
-            // This one overrides the virtual Protocol, so even base-typed access throws. The other
-            // properties below use new and are only hidden.
+            // The other properties below use new and are only hidden.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

@@ -12,9 +12,8 @@ using Newtonsoft.Json.Linq;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
     /// <summary>
-    /// Wrapper that holds raw JSON in place of a parsed state. Only State is a real override, so it
-    /// throws through a base reference as well. The other members only hide the base ones and throw
-    /// only when accessed through the wrapper type.
+    /// Wrapper that holds raw JSON in place of a parsed state. The other members only hide the base
+    /// ones and throw only when accessed through the wrapper type.
     /// </summary>
     public class TransportNodeCollectionStateJsonWrapper: TransportNodeCollectionState, IJsonWrapper, IEquatable<TransportNodeCollectionState>
     {
@@ -23,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets State
         /// </summary>
-        public override StateEnum? State
+        public new StateEnum? State
         {
             // Base ShouldSerializeState always returns false, so serializing this wrapper with
             // JsonConvert should not call this getter. The hidden members are a different case and

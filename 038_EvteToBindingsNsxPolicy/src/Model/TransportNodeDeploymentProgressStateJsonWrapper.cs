@@ -25,11 +25,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Step of Edge VM creation or deployment. This is a deprecated property and no longer recommended to use.
         /// </summary>
         /// <value>Step of Edge VM creation or deployment. This is a deprecated property and no longer recommended to use.</value>
-        public override CurrentStepEnum? CurrentStep
+        public new CurrentStepEnum? CurrentStep
         {
-            // CurrentStep is virtual, so this override throws even when reached through a base
-            // reference. That includes the base Equals, GetHashCode and ToString, which read
-            // CurrentStep.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets ResultStatus
         /// </summary>
-        public override ResultStatusEnum? ResultStatus
+        public new ResultStatusEnum? ResultStatus
         {
             // Every property on the wrapper throws, so code that reads fields must check for
             // IJsonWrapper first and use GetJson instead.

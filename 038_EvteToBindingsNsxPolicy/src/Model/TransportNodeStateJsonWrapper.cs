@@ -23,13 +23,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Core allocation profile.    * L4FORWARDING : Core allocation profile is used for L4 forwarding.    * SECURITY : Core allocation profile is used for L7 deep packet inspection(IDS/IPS). It requires reboot and host should be in maintenance mode before configuration.
         /// </summary>
         /// <value>Core allocation profile.    * L4FORWARDING : Core allocation profile is used for L4 forwarding.    * SECURITY : Core allocation profile is used for L7 deep packet inspection(IDS/IPS). It requires reboot and host should be in maintenance mode before configuration.</value>
-        public override System.Nullable<CoreAllocationProfileEnum> CoreAllocationProfile { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new System.Nullable<CoreAllocationProfileEnum> CoreAllocationProfile { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
 
         /// <summary>
         ///  Maintenance mode state of TransportNode. Node will be in maintenance mode till any user configuration is done after host reboot. 
         /// </summary>
         /// <value> Maintenance mode state of TransportNode. Node will be in maintenance mode till any user configuration is done after host reboot. </value>
-        public override System.Nullable<MaintenanceModeStateEnum> MaintenanceModeState { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new System.Nullable<MaintenanceModeStateEnum> MaintenanceModeState { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
         /// <summary>
         ///  Link to TransportNode&#39;s host switch states. The network switch states could be in error state due to different reasons including invalid switch configuration, uplink issues, etc.
         /// </summary>

@@ -24,11 +24,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Transport node type
         /// </summary>
         /// <value>Transport node type</value>
-        public override global::System.Nullable<NodeTypeEnum> NodeType
+        public new global::System.Nullable<NodeTypeEnum> NodeType
         {
-            // The base class's overridable status properties are overridden to throw, so code that
-            // treats the wrapper as a plain TransportNodeStatus fails loudly instead of seeing
-            // empty values.
             get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -37,7 +34,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Management connection status
         /// </summary>
         /// <value>Management connection status</value>
-        public override global::System.Nullable<MgmtConnectionStatusEnum> MgmtConnectionStatus
+        public new global::System.Nullable<MgmtConnectionStatusEnum> MgmtConnectionStatus
         {
             get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -47,7 +44,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Status
         /// </summary>
         /// <value>Status</value>
-        public override global::System.Nullable<StatusEnum> Status
+        public new global::System.Nullable<StatusEnum> Status
         {
             get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -57,7 +54,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Transport node high availability status
         /// </summary>
         /// <value>Transport node high availability status</value>
-        public override global::System.Nullable<HighAvailabilityStatusEnum> HighAvailabilityStatus
+        public new global::System.Nullable<HighAvailabilityStatusEnum> HighAvailabilityStatus
         {
             get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -67,7 +64,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Vtep state
         /// </summary>
         /// <value>Vtep state</value>
-        public override global::System.Nullable<VtepStateEnum> VtepState
+        public new global::System.Nullable<VtepStateEnum> VtepState
         {
             get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -77,7 +74,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Storage state
         /// </summary>
         /// <value>Storage state</value>
-        public override global::System.Nullable<StorageStateEnum> StorageState
+        public new global::System.Nullable<StorageStateEnum> StorageState
         {
             get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

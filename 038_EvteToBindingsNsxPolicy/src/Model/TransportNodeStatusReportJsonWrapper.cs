@@ -20,36 +20,32 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overrides of the virtual status properties throw on every get and set, so no typed value
-        /// can be read from or stored in the wrapper.
-        /// </summary>
-        public override TransportNodeStatusReport.ControlConnectionStatusEnum? ControlConnectionStatus
+        public new TransportNodeStatusReport.ControlConnectionStatusEnum? ControlConnectionStatus
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
-        public override TransportNodeStatusReport.ThreatStatusEnum? ThreatStatus
+        public new TransportNodeStatusReport.ThreatStatusEnum? ThreatStatus
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
-        public override TransportNodeStatusReport.MgmtConnectionStatusEnum? MgmtConnectionStatus
+        public new TransportNodeStatusReport.MgmtConnectionStatusEnum? MgmtConnectionStatus
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
-        public override TransportNodeStatusReport.AgentStatusEnum? AgentStatus
+        public new TransportNodeStatusReport.AgentStatusEnum? AgentStatus
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
-        public override TransportNodeStatusReport.TunnelStatusEnum? TunnelStatus
+        public new TransportNodeStatusReport.TunnelStatusEnum? TunnelStatus
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
-        public override TransportNodeStatusReport.PnicStatusEnum? PnicStatus
+        public new TransportNodeStatusReport.PnicStatusEnum? PnicStatus
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

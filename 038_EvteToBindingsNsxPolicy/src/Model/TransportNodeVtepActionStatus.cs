@@ -367,11 +367,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Possible values for the status
         /// </summary>
         /// <value>Possible values for the status</value>
-        public override StatusEnum Status
+        public new StatusEnum Status
         {
-            // Status is virtual, so this override throws even through a base-type reference; the
-            // base Equals, GetHashCode and ToString read Status and so would throw if called on
-            // this type.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

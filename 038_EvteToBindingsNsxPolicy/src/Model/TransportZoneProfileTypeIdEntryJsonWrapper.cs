@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// The resource_type refers to the type of transport zone profile, for example, BfdHealthMonitoringProfile.
     /// </summary>
     /// <value>The resource_type refers to the type of transport zone profile, for example, BfdHealthMonitoringProfile.</value>
-    public override ResourceTypeEnum? ResourceType { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+    public new ResourceTypeEnum? ResourceType { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
 
     /// <summary>
     /// Node transport zone profile ID.

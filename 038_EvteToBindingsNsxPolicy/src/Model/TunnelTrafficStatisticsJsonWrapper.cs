@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// The following properties are not used. TunnelTrafficStatisticsJsonWrapper is used in return type/parameters. Instead of custom serializers, which requires updates
     /// every time inner object gets updated, this wrapper is used. Serializer uses underlying Json string.
     /// </summary>
-    public override ResourceTypeEnum ResourceType {
+    public new ResourceTypeEnum ResourceType {
       get {
         throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
       }

@@ -29,16 +29,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Overrides, not hides, so even calls made through an UAAgentCommonResource reference
         /// throw, including the base Equals, GetHashCode and ToString that read AdminAction.
         /// </summary>
-        public override AdminActionEnum AdminAction {
+        public new AdminActionEnum AdminAction {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
-        /// <summary>
-        /// Overridden like AdminAction, so any inherited code that reads LogLevel on this wrapper
-        /// throws NotSupportedException.
-        /// </summary>
-        public override LogLevelEnum? LogLevel {
+        public new LogLevelEnum? LogLevel {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -23,9 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets Operator
         /// </summary>
-        public override OperatorEnum Operator {
-            // Operator is virtual, so this override throws even through a UnaryOperation
-            // reference, and the base Equals, GetHashCode and ToString all read it.
+        public new OperatorEnum Operator {
             get
             {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

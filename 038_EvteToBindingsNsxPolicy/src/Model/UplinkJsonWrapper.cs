@@ -27,12 +27,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or sets the object as UplinkTypeEnum.
         /// </summary>
-        public override UplinkTypeEnum UplinkType
+        public new UplinkTypeEnum UplinkType
         {
             get
             {
-                // Any code that reads typed fields, such as the base Equals, GetHashCode or
-                // ToString, fails on a wrapper.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
@@ -45,7 +43,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or sets the object as UplinkInfoEnum.
         /// </summary>
-        public override UplinkInfoEnum? UplinkInfo
+        public new UplinkInfoEnum? UplinkInfo
         {
             get
             {

@@ -21,10 +21,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     #region Public Members
 
     /// <summary>
-    /// Only this property overrides the base; it throws on both get and set so no one reads typed
-    /// data from a wrapper.
+    /// it throws on both get and set so no one reads typed data from a wrapper.
     /// </summary>
-    public override VCFolderStatus.OverallStatusEnum? OverallStatus
+    public new VCFolderStatus.OverallStatusEnum? OverallStatus
     {
       get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
       set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

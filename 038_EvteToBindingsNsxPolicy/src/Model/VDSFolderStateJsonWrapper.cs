@@ -31,11 +31,7 @@ public class VDSFolderStateJsonWrapper : VDSFolderState, EvteTo.Binding.OpenApi.
     }
     #endregion
 
-    /// <summary>
-    /// State overrides the base property, so it throws even when reached through a VDSFolderState
-    /// reference.
-    /// </summary>
-    public override VDSFolderState.StateEnum? State { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+    public new VDSFolderState.StateEnum? State { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     /// <summary>
     /// The properties from here on are declared without override. They throw only when reached
     /// through the wrapper type; through a VDSFolderState reference the base members are used.

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Type of replication.
         /// </summary>
-        public override VMTagReplicationPolicy.ReplicationTypeEnum? ReplicationType
+        public new VMTagReplicationPolicy.ReplicationTypeEnum? ReplicationType
         {
             get
             {
@@ -42,7 +42,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Criteria to match VMs. MATCH_NSX_ATTACHMENT_ID: VM NSX attachment ID. MATCH_BIOS_UUID_NAME: VM UUID and Name - This setting is a combination of Bios UUID and VM Name.
         /// </summary>
-        public override VMTagReplicationPolicy.VmMatchCriteriaEnum? VmMatchCriteria
+        public new VMTagReplicationPolicy.VmMatchCriteriaEnum? VmMatchCriteria
         {
             get
             {

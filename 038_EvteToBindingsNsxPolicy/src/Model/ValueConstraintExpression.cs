@@ -335,13 +335,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Specifies match criteria to the specified values. INCLUDES implies that resources matching the specified criteria will be evaluated. EXCLUDES implies that only resources NOT matching the specified criteria will be evaluated. EQUALS implies that only resources exactly EQUAL to the specified criteria will be evaluated 
         /// </summary>
         /// <value>Specifies match criteria to the specified values. INCLUDES implies that resources matching the specified criteria will be evaluated. EXCLUDES implies that only resources NOT matching the specified criteria will be evaluated. EQUALS implies that only resources exactly EQUAL to the specified criteria will be evaluated</value>
-        public override ValueConstraintExpression.OperatorEnum Operator
+        public new ValueConstraintExpression.OperatorEnum Operator
         {
             get
             {
-                // Operator is overridden rather than hidden, so reading it through a
-                // ValueConstraintExpression reference also throws. Base members that read
-                // Operator, such as ToString, throw on a wrapper as well.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

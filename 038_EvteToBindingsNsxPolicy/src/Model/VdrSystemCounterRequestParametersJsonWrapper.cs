@@ -20,11 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class VdrSystemCounterRequestParametersJsonWrapper : VdrSystemCounterRequestParameters, IJsonWrapper, IEquatable<VdrSystemCounterRequestParameters>
     {
         readonly private string _jsonString;
-        /// <summary>
-        /// Overridden so that any use of Source fails loudly instead of returning a default that
-        /// means nothing.
-        /// </summary>
-        public override SourceEnum Source
+        public new SourceEnum Source
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <summary>
         /// Gets or Sets Type
         /// </summary>
-        public override TypeEnum? Type {
+        public new TypeEnum? Type {
             get {
                 throw new NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");

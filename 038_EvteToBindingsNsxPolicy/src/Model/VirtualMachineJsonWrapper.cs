@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Type of Virtual Machine
         /// </summary>
-        public override TypeEnum? Type
+        public new TypeEnum? Type
         {
             // Every typed accessor throws, so this object is only useful through ToJson or
             // GetJson.
@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Power State of the Virtual Machine
         /// </summary>
-        public override PowerStateEnum PowerState
+        public new PowerStateEnum PowerState
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}

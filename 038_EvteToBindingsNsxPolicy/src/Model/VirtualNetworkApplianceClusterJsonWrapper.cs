@@ -24,12 +24,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         
-        /// <summary>
-        /// Because this overrides a virtual property, any access throws NotSupportedException, even
-        /// through a VirtualNetworkApplianceCluster reference. That includes the base Equals,
-        /// GetHashCode and ToString.
-        /// </summary>
-        public override System.Nullable<VirtualNetworkApplianceCluster.ApplianceFormFactorEnum> ApplianceFormFactor
+        public new System.Nullable<VirtualNetworkApplianceCluster.ApplianceFormFactorEnum> ApplianceFormFactor
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public new System.Nullable<VirtualNetworkApplianceCluster.ServiceTypeEnum> ServiceType
         {
             get
             {
@@ -43,27 +51,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// An override, so reading or writing the service type throws no matter which static type
-        /// is used to reach it.
-        /// </summary>
-        public override System.Nullable<VirtualNetworkApplianceCluster.ServiceTypeEnum> ServiceType
-        {
-            get
-            {
-                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            }
-            
-            set
-            {
-                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            }
-        }
-
-        /// <summary>
-        /// An override, so even the base serializer path throws if it reads this property.
         /// Serialization must go through ToJson instead.
         /// </summary>
-        public override System.Nullable<VirtualNetworkApplianceCluster.ApplianceTypeEnum> ApplianceType
+        public new System.Nullable<VirtualNetworkApplianceCluster.ApplianceTypeEnum> ApplianceType
         {
             get
             {

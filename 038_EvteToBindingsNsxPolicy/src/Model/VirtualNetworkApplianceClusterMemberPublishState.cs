@@ -275,11 +275,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// State is virtual, so this override also throws when the wrapper is accessed through a
-        /// base-class reference.
-        /// </summary>
-        public override StateEnum? State
+        public new StateEnum? State
         {
             get
             {

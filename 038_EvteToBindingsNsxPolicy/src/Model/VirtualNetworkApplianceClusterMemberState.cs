@@ -256,11 +256,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// CoreAllocationProfile is virtual, so the throwing override applies even through a
-        /// base-class reference.
-        /// </summary>
-        public override CoreAllocationProfileEnum? CoreAllocationProfile
+        public new CoreAllocationProfileEnum? CoreAllocationProfile
         {
             get
             {

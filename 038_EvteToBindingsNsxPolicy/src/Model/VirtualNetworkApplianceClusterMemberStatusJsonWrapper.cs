@@ -17,11 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overrides throw even when reached through a base-class reference, including from base
-        /// Equals or serialization.
-        /// </summary>
-        public override VtepStateEnum? VtepState {
+        public new VtepStateEnum? VtepState {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -30,7 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override StorageStateEnum? StorageState {
+        public new StorageStateEnum? StorageState {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -39,7 +35,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
         }
 
-        public override StatusEnum Status {
+        public new StatusEnum Status {
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

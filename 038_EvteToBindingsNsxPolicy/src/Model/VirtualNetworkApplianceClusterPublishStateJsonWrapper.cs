@@ -20,9 +20,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Overriding the State property to return always throw excetion on get and sets. State should not be accessed directly.
+        /// State should not be accessed directly.
         /// </summary>
-        public override VirtualNetworkApplianceClusterPublishState.StateEnum? State
+        public new VirtualNetworkApplianceClusterPublishState.StateEnum? State
         {
              // Every read or write throws NotSupportedException. The wrapper's content is
              // reachable only as the stored JSON string, never through typed properties.

@@ -20,9 +20,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Overriding the ConsolidatedStatus property to return always throw excetion on get and sets. ConsolidatedStatus should not be accessed directly.
+        /// ConsolidatedStatus should not be accessed directly.
         /// </summary>
-        public override VirtualNetworkApplianceClusterState.ConsolidatedStatusEnum? ConsolidatedStatus
+        public new VirtualNetworkApplianceClusterState.ConsolidatedStatusEnum? ConsolidatedStatus
         {
              // Any read or write throws. The wrapped content is reachable only as the stored JSON
              // string.

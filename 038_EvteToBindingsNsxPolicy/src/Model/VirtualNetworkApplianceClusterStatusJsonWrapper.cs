@@ -19,12 +19,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// This object is only used to wrap Json string. Non of the properties are used in anyway
         /// </summary>
-        public override VirtualNetworkApplianceClusterStatus.StatusEnum Status
+        public new VirtualNetworkApplianceClusterStatus.StatusEnum Status
         {
             get
             {
-                // Status is overridden rather than hidden, so reading it through a base-class
-                // reference also throws.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -21,11 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overrides the base State so that any typed access fails loudly instead of returning a
-        /// default that does not reflect the wrapped JSON.
-        /// </summary>
-        public override Nullable<VirtualNetworkApplianceConfigurationStateElement.StateEnum> State { 
+        public new Nullable<VirtualNetworkApplianceConfigurationStateElement.StateEnum> State { 
             get {   
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             } 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// This object is only used to wrap Json string. Non of the properties are used in anyway
         /// </summary>
-        public override VirtualNetworkApplianceConfigurationState.ConsolidatedStatusEnum? ConsolidatedStatus
+        public new VirtualNetworkApplianceConfigurationState.ConsolidatedStatusEnum? ConsolidatedStatus
         {
             get
             {

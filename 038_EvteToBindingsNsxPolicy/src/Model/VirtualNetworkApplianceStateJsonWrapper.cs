@@ -12,11 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Override: any access through the base type, ToString and GetHashCode included, throws on
-        /// this wrapper.
-        /// </summary>
-        public override MaintenanceModeStateEnum? MaintenanceModeState {
+        public new MaintenanceModeStateEnum? MaintenanceModeState {
             get
             {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

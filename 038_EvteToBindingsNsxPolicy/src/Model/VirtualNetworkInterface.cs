@@ -510,10 +510,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             _jsonString = jsonString;
         }
 
-        /// <summary>
-        /// Overrides the virtual property, so even base-typed access throws.
-        /// </summary>
-        public override OwnerVmTypeEnum? OwnerVmType
+        public new OwnerVmTypeEnum? OwnerVmType
         {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}

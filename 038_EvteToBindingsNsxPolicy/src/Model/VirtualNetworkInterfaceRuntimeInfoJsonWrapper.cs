@@ -19,11 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Overrides the virtual property, so reading or writing Uptv2Active on this wrapper throws
-        /// even through a base-typed reference.
-        /// </summary>
-        public override Uptv2ActiveEnum? Uptv2Active
+        public new Uptv2ActiveEnum? Uptv2Active
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// List of Tier-0/Other Transit Gateway/VPC Underlay External IDs in the specified zones, in which VLAN ranges are 
         /// configured. If &#39;zone_external_ids&#39; is not specified in the request, VLAN ranges are not returned.
         /// </summary>
-        public override List<string> ZoneExternalIds 
+        public new List<string> ZoneExternalIds 
         {
             get
             {
@@ -51,7 +51,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Represents the transport zone from which the available VLANs are specified. If this parameter is set, &#39;zone_external_ids’ in the request body will be ignored. By setting &#39;span_path’, the availability_vlan API will return the availability VLAN information for transport zones for those Tier-0s connected to the specified transport zone. For example, if span_path is sent as &#39;/infra/sites/default/enforcement-points/default/transport-zones/TZ1&#39;, then the availability API would return the available VLAN ranges for each Tier-0 edge cluster attached to TZ1. If this optional parameter is not included, then the attachment references for all transport zones would be included in the query. 
         /// </summary>
-        public override string SpanPath 
+        public new string SpanPath 
         {
             get
             {

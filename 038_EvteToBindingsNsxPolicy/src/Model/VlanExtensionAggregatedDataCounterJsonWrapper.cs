@@ -32,13 +32,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// VlanExtensionDataCounter
         /// </summary>
-        public override VlanExtensionDataCounter VpcToVlanPackets 
+        public new VlanExtensionDataCounter VpcToVlanPackets 
         {
             get
             {
-                // Every typed accessor throws, so serializing this object through the base class's
-                // ToJson path, which reads these properties, would fail. ToJson is overridden for
-                // this reason.
+                // ToJson is overridden for this reason.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -50,22 +48,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// VlanExtensionDataCounter
         /// </summary>
-        public override VlanExtensionDataCounter VlanToVpcBytes 
-        {
-            get
-            {
-                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            }
-            set
-            {
-                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            }
-        }
-
-        /// <summary>
-        /// VlanExtensionDataCounter
-        /// </summary>
-        public override VlanExtensionDataCounter VlanToVpcPackets 
+        public new VlanExtensionDataCounter VlanToVpcBytes 
         {
             get
             {
@@ -80,7 +63,22 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// VlanExtensionDataCounter
         /// </summary>
-        public override VlanExtensionDataCounter VpcToVlanBytes 
+        public new VlanExtensionDataCounter VlanToVpcPackets 
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// VlanExtensionDataCounter
+        /// </summary>
+        public new VlanExtensionDataCounter VpcToVlanBytes 
         {
             get
             {

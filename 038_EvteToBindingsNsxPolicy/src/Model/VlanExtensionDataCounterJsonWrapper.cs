@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Multicast and broadcast
         /// </summary>
-        public override long? MulticastBroadcast 
+        public new long? MulticastBroadcast 
         {
             get
             {
@@ -48,7 +48,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Aggregate of bytes successfully transmitted in total
         /// </summary>
         /// <value>Aggregate of bytes successfully transmitted in total</value>
-        public override long Total 
+        public new long Total 
         {
             get
             {
@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Dropped
         /// </summary>
-        public override long? Dropped 
+        public new long? Dropped 
         {
             get
             {
@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Unknown unicast
         /// </summary>
-        public override long? UnknownUnicast 
+        public new long? UnknownUnicast 
         {
             get
             {

@@ -17,10 +17,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		private readonly string _jsonString;
 
 		/// <summary>
-		/// This overrides the virtual property, so both reading and assigning it throw even through
-		/// a VmApplianceState reference. The wrapper must be used only through ToJson or GetJson.
+		/// The wrapper must be used only through ToJson or GetJson.
 		/// </summary>
-		public override CoreAllocationProfileEnum? CoreAllocationProfile
+		public new CoreAllocationProfileEnum? CoreAllocationProfile
 		{
 			get {
 				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

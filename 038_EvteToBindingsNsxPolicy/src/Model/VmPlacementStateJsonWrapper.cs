@@ -19,11 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// This one is an override, so the throw applies even when the object is accessed through a
-        /// VmPlacementState reference.
-        /// </summary>
-        public override FormFactorEnum? FormFactor
+        public new FormFactorEnum? FormFactor
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

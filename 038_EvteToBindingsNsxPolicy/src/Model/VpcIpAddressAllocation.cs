@@ -419,15 +419,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         private readonly string _jsonString;
 
         #pragma warning disable 0109
-        /// <summary>
-        /// The enum properties are overridden, so even calls made through a VpcIpAddressAllocation
-        /// reference throw here.
-        /// </summary>
-        public override VpcIpAddressAllocation.IpAddressBlockVisibilityEnum? IpAddressBlockVisibility{get{ throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new VpcIpAddressAllocation.IpAddressBlockVisibilityEnum? IpAddressBlockVisibility{get{ throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
         #pragma warning restore 0109
 
         #pragma warning disable 0109
-        public override VpcIpAddressAllocation.IpAddressTypeEnum? IpAddressType{get{ throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new VpcIpAddressAllocation.IpAddressTypeEnum? IpAddressType{get{ throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
         #pragma warning restore 0109
 
         public VpcIpAddressAllocationJsonWrapper(string jsonString)

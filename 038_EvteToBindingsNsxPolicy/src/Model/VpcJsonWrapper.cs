@@ -22,11 +22,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// IP address type in the VPC.
         /// </summary>
         /// <value>IP address type in the VPC.</value>
-        public override IpAddressTypeEnum IpAddressType
+        public new IpAddressTypeEnum IpAddressType
         {
-            // IpAddressType is virtual in Vpc, so this override throws even when the wrapper is
-            // used through a Vpc reference. That includes the base Equals, GetHashCode and
-            // ToString, which read it.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -18,11 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         #pragma warning disable CS0108
-        /// <summary>
-        /// Only NetworkStack is virtual in the base, so this is the one member whose access through
-        /// a VpcState reference also throws.
-        /// </summary>
-        public override NetworkStackEnum? NetworkStack
+        public new NetworkStackEnum? NetworkStack
         { 
             get 
             { 

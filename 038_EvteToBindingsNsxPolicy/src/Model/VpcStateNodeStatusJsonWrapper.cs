@@ -18,11 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         #pragma warning disable CS0108
-        /// <summary>
-        /// HighAvailabilityStatus is the base member overridden here, so access through a
-        /// VpcStateNodeStatus reference throws too.
-        /// </summary>
-        public override HighAvailabilityStatusEnum? HighAvailabilityStatus
+        public new HighAvailabilityStatusEnum? HighAvailabilityStatus
         { 
             get 
             { 

@@ -12,11 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// </summary>
     public class VpcStatusReasonJsonWrapper : VpcStatusReason, IJsonWrapper, IEquatable<VpcStatusReason>
     {
-        /// <summary>
-        /// Because Results is virtual, even base-typed access throws here. Base Equals and
-        /// GetHashCode read Results, which is why this class overrides both.
-        /// </summary>
-        public override ResultsEnum? Results
+        public new ResultsEnum? Results
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -23,10 +23,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Subnet access type
         /// </summary>
-        public override VpcSubnet.AccessModeEnum? AccessMode 
+        public new VpcSubnet.AccessModeEnum? AccessMode 
         {
-            // AccessMode is virtual, so this override also throws when the property is reached
-            // through a VpcSubnet reference, including during serialization.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

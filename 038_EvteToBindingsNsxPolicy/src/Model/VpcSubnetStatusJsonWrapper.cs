@@ -17,9 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// The IP address type of the vpc subnet provided via indicated VLAN Gateway 
     /// </summary>
     /// <value>The IP address type of the vpc subnet provided via indicated VLAN Gateway </value>
-    public override IpAddressTypeEnum? IpAddressType {
-      // This property is virtual, so it is overridden and throws even when accessed through a
-      // VpcSubnetStatus reference.
+    public new IpAddressTypeEnum? IpAddressType {
       get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
       set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }

@@ -23,8 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <value>status of this state source</value>
     /// <example>UNKNOWN</example>
-    public override StatusEnum? Status {
-      // Status is virtual in the base, so overriding it makes even base-typed access throw.
+    public new StatusEnum? Status {
       get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
       set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }

@@ -19,11 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// This overrides the virtual property, so code that goes through the base type also hits
-        /// the throwing accessor.
-        /// </summary>
-        public override StatusEnum Status {
+        public new StatusEnum Status {
             get {
             throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");            }
             set {

@@ -290,11 +290,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
         /// <summary>
-        /// This property is virtual in the base, so it is overridden and throws even when reached
-        /// through a VrfRouteTargets reference, which includes base Equals, GetHashCode, ToString
-        /// and serialization; the two lists below are only hidden.
+        /// the two lists below are only hidden.
         /// </summary>
-        public override AddressFamilyEnum? AddressFamily
+        public new AddressFamilyEnum? AddressFamily
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -24,10 +24,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets DiskProvisioning.  Not used.
         /// </summary>
-        public override VsphereClusterNodeVMDeploymentConfig.DiskProvisioningEnum? DiskProvisioning
+        public new VsphereClusterNodeVMDeploymentConfig.DiskProvisioningEnum? DiskProvisioning
         {
-            // Overrides the base property so that any typed read throws; callers must use ToJson
-            // or GetJson to reach the content.
+            // callers must use ToJson or GetJson to reach the content.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -17,10 +17,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Overrides the base discriminator so that nothing can read or set a type on the wrapper;
         /// any code that inspects ResourceType on a wrapper fails with NotSupportedException.
         /// </summary>
-        public override WidgetConfiguration.ResourceTypeEnum ResourceType
+        public new WidgetConfiguration.ResourceTypeEnum ResourceType
         {
             get
             {

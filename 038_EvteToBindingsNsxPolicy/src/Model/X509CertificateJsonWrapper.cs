@@ -24,12 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         private readonly string _jsonString;
 
-        /// <summary>
-        /// This is the only member that overrides the base class. Reading or writing it through
-        /// either the wrapper or a base reference throws, so callers must go through ToJson or
-        /// GetJson.
-        /// </summary>
-        public override X509Certificate.EcdsaEcFieldEnum? EcdsaEcField
+        public new X509Certificate.EcdsaEcFieldEnum? EcdsaEcField
         {
             // Throws on every read so no caller can take a field value from a wrapper that holds
             // only text.

@@ -308,7 +308,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Controls the way to control application northsouth or eastwesat connectivity
         /// </summary>
         /// Defines ApplicationConnectivityStrategy
-        public override ApplicationConnectivityStrategyEnum _ApplicationConnectivityStrategy
+        public new ApplicationConnectivityStrategyEnum _ApplicationConnectivityStrategy
         {
             // Unlike the new-hiding properties below, this is an override, so it throws even when
             // reached through a base-class reference, including from the base Equals, GetHashCode

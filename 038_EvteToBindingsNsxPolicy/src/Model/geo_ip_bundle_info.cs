@@ -372,10 +372,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Bundle download status. * &#x60;complete&#x60; - bundle download completed successfully. * &#x60;failed&#x60; - bundle download failed.
         /// </summary>
         /// <value>Bundle download status. * &#x60;complete&#x60; - bundle download completed successfully. * &#x60;failed&#x60; - bundle download failed.</value>
-        public override DownloadStatusEnum? DownloadStatus
+        public new DownloadStatusEnum? DownloadStatus
         {
-            // The override means calls through a GeoIpBundleInfo reference also throw, since
-            // DownloadStatus is virtual.
             get
                 { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 

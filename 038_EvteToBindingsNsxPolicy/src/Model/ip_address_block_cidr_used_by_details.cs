@@ -495,11 +495,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			_jsonString = jsonString;
 		}
 		
-		/// <summary>
-		/// UsedFor is virtual in the base class, so this override also makes base-class code such
-		/// as ToString and Equals throw when they read it through this instance.
-		/// </summary>
-		public override System.Nullable<UsedForEnum> UsedFor 
+		public new System.Nullable<UsedForEnum> UsedFor 
      	{ 
         	get  
         	{ 

@@ -384,12 +384,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public class LBServiceJsonWrapper : LBService, IJsonWrapper, IEquatable<LBService> {
         private readonly string _jsonString;
 
-        public override ErrorLogLevelEnum? ErrorLogLevel {
+        public new ErrorLogLevelEnum? ErrorLogLevel {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
-        public override SizeEnum? Size {
+        public new SizeEnum? Size {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -227,11 +227,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
 
     private readonly string _jsonString;
 
-    /// <summary>
-    /// MemberType is virtual, so this override throws on every access, including through an
-    /// ExternalIDExpression reference and during serialization with the inherited ToJson.
-    /// </summary>
-    public override MemberTypeEnum MemberType { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+    public new MemberTypeEnum MemberType { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     /// <summary>
     /// "new" hides the base property only. Access through the base type reaches the unset base
     /// list.

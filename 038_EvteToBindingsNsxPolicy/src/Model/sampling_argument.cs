@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       /// <summary>
       /// Every typed access throws, so code that handles this wrapper must use ToJson or GetJson.
       /// </summary>
-      public override SamplingTypeEnum SamplingType { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} }
+      public new SamplingTypeEnum SamplingType { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} }
 
       public SamplingArgumentJsonWrapper(string jsonString)
       {

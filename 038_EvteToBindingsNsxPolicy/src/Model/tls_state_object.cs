@@ -322,7 +322,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// This property is overridden and made NOT-SETTABLE, so the property is not used anywhere in processing.
         /// </summary>
         /// <param>InspectionAction</param>
-        public override System.Nullable<InspectionActionEnum> InspectionAction {
+        public new System.Nullable<InspectionActionEnum> InspectionAction {
             get {
                 throw new System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway"

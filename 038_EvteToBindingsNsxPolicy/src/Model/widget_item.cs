@@ -515,11 +515,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
     {
         private readonly string _jsonString;
 
-        /// <summary>
-        /// Alignment is virtual, so this override throws even when the object is reached through a
-        /// WidgetItem reference.
-        /// </summary>
-        public override AlignmentEnum? Alignment { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new AlignmentEnum? Alignment { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
 
         public WidgetItemJsonWrapper(string jsonString)
         {
