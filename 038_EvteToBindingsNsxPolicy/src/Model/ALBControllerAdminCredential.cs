@@ -108,14 +108,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return hashCode;
         }
 
-        /// <summary>
-        /// The password is included in plain text in the output.
-        /// </summary>
         public override string ToString()
         {
             var sb = new StringBuilder();
             sb.Append("ClusteringId: " + ClusteringId + ", ");
-            sb.Append("Password: " + Password);
+            sb.Append("Password: " + (Password == null ? null : "********"));
             return sb.ToString();
         }
 

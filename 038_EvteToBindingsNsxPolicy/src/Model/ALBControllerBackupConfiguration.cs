@@ -363,7 +363,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             StringBuilder sb = new StringBuilder();
             sb.Append("Username: " + this.Username + ", ");
-            sb.Append("Password: " + this.Password + ", ");
+            sb.Append("Password: " + (this.Password == null ? null : "********") + ", ");
             sb.Append("SshFingerprint: " + this.SshFingerprint + ", ");
             sb.Append("BackupLocation: " + this.BackupLocation + ", ");
             sb.Append("ServerAddress: " + this.ServerAddress + ", ");
@@ -371,7 +371,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // If ServerPort is null, ToString on the empty Nullable gives an empty string, so
             // nothing throws.
             sb.Append("ServerPort: " + this.ServerPort.ToString() + ", ");
-            sb.Append("BackupPassphrase: " + this.BackupPassphrase);
+            sb.Append("BackupPassphrase: " + (this.BackupPassphrase == null ? null : "********"));
             return sb.ToString();
         }
 

@@ -447,14 +447,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            // The output includes the admin password and certificate in plain text. The lists
-            // print their type name, not their elements.
+            // The lists print their type name, not their elements.
             StringBuilder sb = new StringBuilder();
             sb.Append("InfraAdminUsername: ").Append(InfraAdminUsername).Append(", ");
             sb.Append("DefaultCert: ").Append(DefaultCert).Append(", ");
             sb.Append("ClusterIp: ").Append(ClusterIp).Append(", ");
             sb.Append("OwnedBy: ").Append(OwnedBy.ToString()).Append(", ");
-            sb.Append("InfraAdminPassword: ").Append(InfraAdminPassword).Append(", ");
+            sb.Append("InfraAdminPassword: ").Append(InfraAdminPassword == null ? null : "********").Append(", ");
             // The null-conditional operator turns a null list into an empty append instead of
             // throwing.
             sb.Append("DnsServers: ").Append(DnsServers?.ToString()).Append(", ");

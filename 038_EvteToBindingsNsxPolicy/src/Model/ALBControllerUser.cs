@@ -357,8 +357,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             StringBuilder sb = new StringBuilder();
             sb.Append("Username: ").Append(Username).Append(", ");
-            // The password goes into the text in clear, so anything that logs ToString records it.
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("PasswordExpires: ").Append(PasswordExpires).Append(", ");
             sb.Append("IsServiceUser: ").Append(IsServiceUser).Append(", ");
             sb.Append("ClusteringId: ").Append(ClusteringId).Append(", ");

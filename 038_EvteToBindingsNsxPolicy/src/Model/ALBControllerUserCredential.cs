@@ -315,7 +315,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             sb.Append("Name: " + Name + ", ");
             sb.Append("Username: " + Username + ", ");
             sb.Append("UserCredentialType: " + UserCredentialType + ", ");
-            sb.Append("Password: " + Password + ", ");
+            sb.Append("Password: " + (Password == null ? null : "********") + ", ");
             // This is the last field, so it gets no trailing separator.
             sb.Append("ClusteringId: " + ClusteringId);
             return sb.ToString();

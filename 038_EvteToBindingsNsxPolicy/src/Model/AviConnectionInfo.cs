@@ -541,11 +541,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            // Password and Certificate appear in clear text in this output.
             var sb = new StringBuilder();
             sb.Append("Cloud: ").Append(Cloud).Append(", ");
             sb.Append("Status: ").Append(Status.ToString()).Append(", ");
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("IsDefaultCert: ").Append(IsDefaultCert.ToString()).Append(", ");
             sb.Append("Version: ").Append(Version).Append(", ");
             sb.Append("ExpiresAt: ").Append(ExpiresAt).Append(", ");

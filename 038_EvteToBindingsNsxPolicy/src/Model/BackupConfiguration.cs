@@ -311,8 +311,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             var sb = new System.Text.StringBuilder();
             sb.Append("AfterInventoryUpdateInterval: ").Append(this.AfterInventoryUpdateInterval).Append(", ");
             sb.Append("BackupSchedule: ").Append(this.BackupSchedule).Append(", ");
-            // The passphrase value is printed in clear in the string form.
-            sb.Append("Passphrase: ").Append(this.Passphrase).Append(", ");
+            sb.Append("Passphrase: ").Append(this.Passphrase == null ? null : "********").Append(", ");
             sb.Append("BackupEnabled: ").Append(this.BackupEnabled).Append(", ");
             sb.Append("InventorySummaryInterval: ").Append(this.InventorySummaryInterval).Append(", ");
             // Only the defined members are listed, and AdditionalProperties is not included.

@@ -744,7 +744,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         sb.Append("RemoteAs: ").Append(this.RemoteAs).Append(", ");
                         sb.Append("AddressFamilies: ").Append(this.AddressFamilies).Append(", ");
                         sb.Append("FilterInIpprefixlistId: ").Append(this.FilterInIpprefixlistId).Append(", ");
-                        sb.Append("Password: ").Append(this.Password).Append(", ");
+                        sb.Append("Password: ").Append(this.Password == null ? null : "********").Append(", ");
                         sb.Append("FilterOutIpprefixlistId: ").Append(this.FilterOutIpprefixlistId).Append(", ");
                         sb.Append("FilterOutRoutemapId: ").Append(this.FilterOutRoutemapId).Append(", ");
                         sb.Append("GracefulRestartMode: ").Append(this.GracefulRestartMode).Append(", ");

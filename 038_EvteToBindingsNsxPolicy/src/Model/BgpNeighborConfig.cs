@@ -706,8 +706,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             sb.Append("RemoteAsNum: ").Append(RemoteAsNum).Append(", ");
             sb.Append("HoldDownTime: ").Append(HoldDownTime).Append(", ");
             sb.Append("RouteFiltering: ").Append(RouteFiltering).Append(", ");
-            // The password is included in plain text in this output.
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("OutRouteFilters: ").Append(OutRouteFilters).Append(", ");
             sb.Append("MaximumHopLimit: ").Append(MaximumHopLimit).Append(", ");
             sb.Append("InRouteFilters: ").Append(InRouteFilters).Append(", ");

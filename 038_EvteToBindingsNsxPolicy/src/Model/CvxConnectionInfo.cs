@@ -188,9 +188,7 @@ public class CvxConnectionInfo : EnforcementPointConnectionInfo, IValidatableObj
         public override string ToString()
         {
             StringBuilder sb = new StringBuilder();
-            // The password is written out in plain text here, so this string carries the
-            // credential wherever it is logged.
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("Thumbprint: ").Append(Thumbprint).Append(", ");
             sb.Append("Username: ").Append(Username);
             return sb.ToString();

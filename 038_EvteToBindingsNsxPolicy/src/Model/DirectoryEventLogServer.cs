@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         /// <summary>
-        /// Holds the secret in memory as a plain string. ToString prints it as it stands.
+        /// Holds the secret in memory as a plain string. ToString masks it.
         /// </summary>
         private string _Password;
         private bool _flagPassword;
@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         public override string ToString() {
             var sb = new StringBuilder();
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("Username: ").Append(Username).Append(", ");
             sb.Append("Status: ").Append(Status).Append(", ");
             sb.Append("Host: ").Append(Host).Append(", ");

@@ -465,7 +465,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Every field, Path included, is printed whether or not it was set. Nulls append
                 // as empty text, giving "Path: , ".
                 sb.Append("Path: ").Append(Path).Append(", ");
-                sb.Append("Password: ").Append(Password).Append(", ");
+                sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
                 sb.Append("Host: ").Append(Host).Append(", ");
                 sb.Append("CertificatePath: ").Append(CertificatePath).Append(", ");
                 sb.Append("Protocol: ").Append(Protocol).Append(", ");

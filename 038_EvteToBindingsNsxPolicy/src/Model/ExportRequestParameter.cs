@@ -214,9 +214,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             var sb = new StringBuilder();
             sb.Append("DraftPath: " + DraftPath + ", ");
-            // The passphrase appears in plain text in this output, so whatever consumes ToString
-            // receives it as well.
-            sb.Append("Passphrase: " + Passphrase);
+            sb.Append("Passphrase: " + (Passphrase == null ? null : "********"));
             return sb.ToString();
         }
 

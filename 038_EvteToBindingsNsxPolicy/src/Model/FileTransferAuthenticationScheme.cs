@@ -234,9 +234,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override string ToString()
         {
             var sb = new StringBuilder();
-            // The password is written in plain text, so this string carries the credential
-            // wherever it is logged.
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("SchemeName: ").Append(SchemeName).Append(", ");
             sb.Append("Username: ").Append(Username).Append(", ");
             sb.Append("IdentityFile: ").Append(IdentityFile);

@@ -335,7 +335,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             sb.Append("Thumbprint: " + Thumbprint + ", ");
             sb.Append("PubUrl: " + PubUrl + ", ");
             sb.Append("GmUsername: " + GmUsername + ", ");
-            sb.Append("GmPassword: " + GmPassword + ", ");
+            sb.Append("GmPassword: " + (GmPassword == null ? null : "********") + ", ");
             sb.Append("GmIp: " + GmIp);
             return sb.ToString();
         }

@@ -286,8 +286,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             StringBuilder sb = new StringBuilder();
 
-            // The password is written in plain text; unknown fields and set flags are left out.
-            sb.Append("Password: ").Append(Password).Append(", ");
+            // unknown fields and set flags are left out.
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("Thumbprint: ").Append(Thumbprint).Append(", ");
             sb.Append("Username: ").Append(Username);
 

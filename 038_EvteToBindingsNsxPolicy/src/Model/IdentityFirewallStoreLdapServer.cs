@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         [DataMember(Name="password", EmitDefaultValue=true)]
         public virtual string Password
         {
-            // The password is held as a plain string and is also written by ToString and ToJson.
+            // The password is held as a plain string and is also written by ToJson; ToString masks it.
             get { return _Password; }
             set
             {
@@ -599,9 +599,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             var sb = new StringBuilder();
             sb.Append("Protocol: ").Append(Protocol).Append(", ");
-            // The password appears here in clear text, so this string carries the credential
-            // wherever it is logged.
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("Host: ").Append(Host).Append(", ");
             sb.Append("CertificatePath: ").Append(CertificatePath).Append(", ");
             sb.Append("Thumbprint: ").Append(Thumbprint).Append(", ");

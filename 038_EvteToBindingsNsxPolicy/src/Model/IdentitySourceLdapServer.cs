@@ -326,8 +326,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // List<string>.ToString prints the type name, not the certificates.
             sb.Append("Certificates: " + Certificates?.ToString() + ", ");
             sb.Append("Enabled: " + Enabled + ", ");
-            // The password is written in plain text into this string.
-            sb.Append("Password: " + Password + ", ");
+            sb.Append("Password: " + (Password == null ? null : "********") + ", ");
             sb.Append("Url: " + Url + ", ");
             sb.Append("BindIdentity: " + BindIdentity + ", ");
             sb.Append("UseStarttls: " + UseStarttls);

@@ -355,8 +355,7 @@ public class IpamThirdPartyProvider : PolicyConfigResource, IExtensionData, IEqu
         sb.Append("ServerCertificate: ").Append(ServerCertificate).Append(", ");
         sb.Append("Port: ").Append(Port).Append(", ");
         sb.Append("HostName: ").Append(HostName).Append(", ");
-        // The password is written in plain text here, so this string should be kept out of logs.
-        sb.Append("Password: ").Append(Password).Append(", ");
+        sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
         sb.Append("Username: ").Append(Username).Append(", ");
         sb.Append("ResourceType: ").Append(ResourceType);
         return sb.ToString();

@@ -431,12 +431,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       /// <returns>String presentation of the object</returns>
       public override string ToString()
       {
-          // Lists print through List.ToString, which gives the type name, not the items. Secret is
-          // printed as stored.
+          // Lists print through List.ToString, which gives the type name, not the items.
           var sb = new StringBuilder();
           sb.Append("PreferredEdgePaths: " + PreferredEdgePaths?.ToString() + ", ");
           sb.Append("EnableStandbyRelocation: " + EnableStandbyRelocation + ", ");
-          sb.Append("Secret: " + Secret + ", ");
+          sb.Append("Secret: " + (Secret == null ? null : "********") + ", ");
           sb.Append("ServerAddress: " + ServerAddress + ", ");
           sb.Append("CryptoProtocols: " + CryptoProtocols?.ToString() + ", ");
           sb.Append("ServerCertificates: " + ServerCertificates?.ToString() + ", ");

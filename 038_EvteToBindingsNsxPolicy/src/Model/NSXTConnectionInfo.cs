@@ -265,9 +265,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>A string, containing the values of the fields of the object</returns>
         public override string ToString() {
             var sb = new StringBuilder();
-            // The password is printed in plain text, and the lists print as their type name rather
-            // than their items.
-            sb.Append("Password: ").Append(Password).Append(", ");
+            // The lists print as their type name rather than their items.
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("Thumbprint: ").Append(Thumbprint).Append(", ");
             sb.Append("Username: ").Append(Username).Append(", ");
             sb.Append("TransportZoneIds: ").Append(TransportZoneIds).Append(", ");

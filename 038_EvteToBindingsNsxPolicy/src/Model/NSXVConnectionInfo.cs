@@ -236,8 +236,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override string ToString()
         {
             var sb = new StringBuilder();
-            // The password is written as plain text in this output.
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("Thumbprint: ").Append(Thumbprint).Append(", ");
             sb.Append("Username: ").Append(Username);
             return sb.ToString();

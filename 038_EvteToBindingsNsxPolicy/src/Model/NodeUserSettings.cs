@@ -286,11 +286,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override string ToString() {
             var sb = new StringBuilder();
             sb.Append("CliUsername: ").Append(CliUsername).Append(", ");
-            // The password values go into this text exactly as they are set.
-            sb.Append("RootPassword: ").Append(RootPassword).Append(", ");
+            sb.Append("RootPassword: ").Append(RootPassword == null ? null : "********").Append(", ");
             sb.Append("AuditUsername: ").Append(AuditUsername).Append(", ");
-            sb.Append("AuditPassword: ").Append(AuditPassword).Append(", ");
-            sb.Append("CliPassword: ").Append(CliPassword);
+            sb.Append("AuditPassword: ").Append(AuditPassword == null ? null : "********").Append(", ");
+            sb.Append("CliPassword: ").Append(CliPassword == null ? null : "********");
             return sb.ToString();
         }
 

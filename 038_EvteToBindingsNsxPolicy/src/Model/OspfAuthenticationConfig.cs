@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// The secret key is held as plain text, and ToString writes it out as it is.
+        /// The secret key is held as plain text; ToString masks it.
         /// </summary>
         private string _SecretKey;
         private bool _flagSecretKey;
@@ -262,7 +262,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             var sb = new StringBuilder();
             sb.Append("KeyId: ").Append(this.KeyId).Append(", ");
             sb.Append("Mode: ").Append(this.Mode).Append(", ");
-            sb.Append("SecretKey: ").Append(this.SecretKey);
+            sb.Append("SecretKey: ").Append(this.SecretKey == null ? null : "********");
             return sb.ToString();
         }
 

@@ -235,12 +235,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override string ToString()
         {
             var sb = new StringBuilder();
-            // Passwords are written in plain text here, so the output carries credentials wherever
-            // it is logged.
-            sb.Append("RootPassword: ").Append(RootPassword).Append(", ");
+            sb.Append("RootPassword: ").Append(RootPassword == null ? null : "********").Append(", ");
             sb.Append("AuditUsername: ").Append(AuditUsername).Append(", ");
-            sb.Append("CliPassword: ").Append(CliPassword).Append(", ");
-            sb.Append("AuditPassword: ").Append(AuditPassword).Append(", ");
+            sb.Append("CliPassword: ").Append(CliPassword == null ? null : "********").Append(", ");
+            sb.Append("AuditPassword: ").Append(AuditPassword == null ? null : "********").Append(", ");
             sb.Append("CliUsername: ").Append(CliUsername);
             return sb.ToString();
         }

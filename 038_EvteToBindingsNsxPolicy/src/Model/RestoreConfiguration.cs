@@ -160,7 +160,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 		public override string ToString() {
 			var sb = new StringBuilder();
 			sb.Append("RemoteFileServer: ").Append(this.RemoteFileServer).Append(", ");
-			sb.Append("Passphrase: ").Append(Passphrase);
+			sb.Append("Passphrase: ").Append(Passphrase == null ? null : "********");
 			return sb.ToString();
 		}
 

@@ -445,7 +445,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             sb.Append("HoldDownTime: ").Append(HoldDownTime).Append(", ");
             sb.Append("RouteFiltering: ").Append(RouteFiltering).Append(", ");
             sb.Append("GatewayIps: ").Append(GatewayIps).Append(", ");
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("MaximumHopLimit: ").Append(MaximumHopLimit).Append(", ");
             sb.Append("GracefulRestartMode: ").Append(GracefulRestartMode).Append(", ");
             sb.Append("NeighborAddress: ").Append(NeighborAddress).Append(", ");

@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             var sb = new StringBuilder();
             sb.Append("JUsername: ").Append(JUsername).Append(", ");
-            sb.Append("JPassword: ").Append(JPassword);
+            sb.Append("JPassword: ").Append(JPassword == null ? null : "********");
             return sb.ToString();
         }
 

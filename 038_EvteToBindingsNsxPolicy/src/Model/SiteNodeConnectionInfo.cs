@@ -275,9 +275,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         public override string ToString() {
             var sb = new StringBuilder();
-            // The password is written out as plain text in this string, so the result should be
-            // handled with the same care as the credential.
-            sb.Append("Password: " + Password + ", ");
+            sb.Append("Password: " + (Password == null ? null : "********") + ", ");
             sb.Append("Thumbprint: " + Thumbprint + ", ");
             sb.Append("Username: " + Username + ", ");
             sb.Append("SiteUuid: " + SiteUuid + ", ");

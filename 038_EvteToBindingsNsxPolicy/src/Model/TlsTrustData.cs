@@ -287,10 +287,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override string ToString()
         {
             var sb = new StringBuilder();
-            sb.Append("Passphrase: " + Passphrase + ", ");
+            sb.Append("Passphrase: " + (Passphrase == null ? null : "********") + ", ");
             sb.Append("PemEncoded: " + PemEncoded + ", ");
-            // The output includes Passphrase and PrivateKey as plain text.
-            sb.Append("PrivateKey: " + PrivateKey + ", ");
+            sb.Append("PrivateKey: " + (PrivateKey == null ? null : "********") + ", ");
             sb.Append("KeyAlgo: " + KeyAlgo + ", ");
             sb.Append("Purpose: " + Purpose);
             return sb.ToString();

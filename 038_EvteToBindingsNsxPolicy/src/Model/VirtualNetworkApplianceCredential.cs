@@ -276,12 +276,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            // Prints the three passwords in plain text.
             var sb = new StringBuilder();
-            sb.Append("RootPassword: ").Append(RootPassword).Append(", ");
+            sb.Append("RootPassword: ").Append(RootPassword == null ? null : "********").Append(", ");
             sb.Append("AuditUsername: ").Append(AuditUsername).Append(", ");
-            sb.Append("CliPassword: ").Append(CliPassword).Append(", ");
-            sb.Append("AuditPassword: ").Append(AuditPassword).Append(", ");
+            sb.Append("CliPassword: ").Append(CliPassword == null ? null : "********").Append(", ");
+            sb.Append("AuditPassword: ").Append(AuditPassword == null ? null : "********").Append(", ");
             sb.Append("CliUsername: ").Append(CliUsername);
             return sb.ToString();
         }

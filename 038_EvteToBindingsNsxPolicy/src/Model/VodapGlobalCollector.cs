@@ -319,9 +319,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override string ToString()
         {
             var sb = new StringBuilder();
-            // Every field is written out as is, including the secret and both certificates. A null
-            // value appends nothing.
-            sb.Append("ClientSecret: ").Append(ClientSecret).Append(", ");
+            // A null value appends nothing.
+            sb.Append("ClientSecret: ").Append(ClientSecret == null ? null : "********").Append(", ");
             sb.Append("VidbFqdn: ").Append(VidbFqdn).Append(", ");
             sb.Append("ClientId: ").Append(ClientId).Append(", ");
             sb.Append("RootCertificate: ").Append(RootCertificate).Append(", ");

@@ -230,7 +230,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override string ToString()
         {
             StringBuilder sb = new StringBuilder();
-             sb.Append("Password: " + Password + ", ");
+             sb.Append("Password: " + (Password == null ? null : "********") + ", ");
              sb.Append("Username: " + Username + ", ");
              sb.Append("RootCertificate: " + RootCertificate);
             return sb.ToString();
