@@ -386,10 +386,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // The only requirement is the "SHA256:" prefix. Anything may follow it, including
                 // nothing.
                 Regex regexSshFingerprint = new Regex(@"^SHA256:.*$", RegexOptions.CultureInvariant);
-                // This is checked only when the fingerprint was assigned. Passing null to
-                // Regex.Match throws ArgumentNullException, so an explicit null fingerprint fails
-                // here instead of yielding a result.
-                if (this._flagSshFingerprint && false == regexSshFingerprint.Match(this.SshFingerprint).Success)
+                // This is checked only when the fingerprint was assigned.
+                if (this._flagSshFingerprint && this.SshFingerprint != null && false == regexSshFingerprint.Match(this.SshFingerprint).Success)
                 {
                     yield return new ValidationResult("Invalid value for SshFingerprint, must match a pattern of " + regexSshFingerprint, new [] { "SshFingerprint" });
                 }

@@ -664,9 +664,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Hostname (string) pattern
             Regex RegexHostname = new Regex(@"^(?=.{1,255}$)[0-9A-Za-z](?:(?:[0-9A-Za-z]|-){0,61}[0-9A-Za-z])?(?:\.[0-9A-Za-z](?:(?:[0-9A-Za-z]|-){0,61}[0-9A-Za-z])?)*?$", RegexOptions.CultureInvariant);
             // Validation runs only when Hostname was assigned through its setter, so an instance
-            // that never set it passes this check even though the field is marked required. An
-            // explicit null assignment still sets the flag and reaches Match with a null value.
-            if (_flagHostname && !RegexHostname.Match(this.Hostname).Success)
+            // that never set it passes this check even though the field is marked required.
+            if (_flagHostname && this.Hostname != null && !RegexHostname.Match(this.Hostname).Success)
             {
                 yield return new ValidationResult("Invalid value for Hostname, must match a pattern of " + RegexHostname, new[] { "Hostname" });
             }

@@ -561,7 +561,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             
             // RedirectHost (string) pattern
-            if(this._flagRedirectHost)
+            if(this._flagRedirectHost && this.RedirectHost != null)
             {
                 // Checked only once RedirectHost has been assigned. The pattern limits the whole
                 // name to 1-255 characters and each dot-separated label to 1-63 letters, digits or

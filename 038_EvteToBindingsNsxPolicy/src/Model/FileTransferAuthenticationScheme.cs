@@ -250,9 +250,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Username (string) pattern
             Regex regexUsername = new Regex(@"^([a-zA-Z][a-zA-Z0-9-.]*[a-zA-Z]\\){0,1}\w[\w.-]+$", RegexOptions.CultureInvariant);
-            // Checked only after Username has been assigned. An explicitly assigned null reaches
-            // Regex.Match, which throws ArgumentNullException.
-            if (_flagUsername && !regexUsername.Match(this.Username).Success)
+            // Checked only after Username has been assigned.
+            if (_flagUsername && this.Username != null && !regexUsername.Match(this.Username).Success)
             {
                 // The message includes the pattern text, because Regex.ToString returns the
                 // pattern.

@@ -243,9 +243,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // SshFingerprint (string) pattern
             Regex regexSshFingerprint = new Regex(@"^SHA256:.*$", RegexOptions.CultureInvariant);
-            // An explicitly assigned null fingerprint sets the flag and makes Regex.Match throw
-            // ArgumentNullException.
-            if (_flagSshFingerprint && !regexSshFingerprint.Match(this.SshFingerprint).Success)
+            if (_flagSshFingerprint && this.SshFingerprint != null && !regexSshFingerprint.Match(this.SshFingerprint).Success)
             {
                 yield return new ValidationResult("Invalid value for SshFingerprint, must match a pattern of " + regexSshFingerprint, new [] { "SshFingerprint" });
             }

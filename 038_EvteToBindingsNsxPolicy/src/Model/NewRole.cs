@@ -256,10 +256,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             Regex regexNewRoleId = new Regex(@"^[_a-z0-9-]+$", RegexOptions.CultureInvariant);
             // Runs only when the id was assigned, so an unset id passes this check. The pattern
             // allows only lowercase letters, digits, "_" and "-", with at least one character. For
-            // example, "net_ops-2" matches and "NetOps" does not. An id that was set to null
-            // reaches Regex.Match with null, which throws ArgumentNullException when the sequence
-            // is enumerated.
-            if (this._flagNewRoleId && !regexNewRoleId.Match(this.NewRoleId).Success)
+            // example, "net_ops-2" matches and "NetOps" does not.
+            if (this._flagNewRoleId && this.NewRoleId != null && !regexNewRoleId.Match(this.NewRoleId).Success)
             {
                 // The message includes the pattern text through the Regex's ToString.
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for NewRoleId, must match a pattern of " + regexNewRoleId, new[] { "NewRoleId" });

@@ -341,21 +341,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public virtual System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             var netmaskRegex = new System.Text.RegularExpressions.Regex("^[\\d]{1,3}\\.[\\d]{1,3}\\.[\\d]{1,3}\\.[\\d]{1,3}$", RegexOptions.CultureInvariant);
-            // A field that was set to null reaches Regex.Match with null, and that call throws
-            // ArgumentNullException.
-            if (_flagNetmask && !netmaskRegex.Match(this.Netmask).Success)
+            if (_flagNetmask && this.Netmask != null && !netmaskRegex.Match(this.Netmask).Success)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Netmask, must match a pattern of " + netmaskRegex, new[] { "Netmask" });
             }
 
             var ipAddressRegex = new System.Text.RegularExpressions.Regex("^[\\d]{1,3}\\.[\\d]{1,3}\\.[\\d]{1,3}\\.[\\d]{1,3}$", RegexOptions.CultureInvariant);
-            if (_flagIpAddress && !ipAddressRegex.Match(this.IpAddress).Success)
+            if (_flagIpAddress && this.IpAddress != null && !ipAddressRegex.Match(this.IpAddress).Success)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for IpAddress, must match a pattern of " + ipAddressRegex, new[] { "IpAddress" });
             }
 
             var broadcastAddressRegex = new System.Text.RegularExpressions.Regex("^[\\d]{1,3}\\.[\\d]{1,3}\\.[\\d]{1,3}\\.[\\d]{1,3}$", RegexOptions.CultureInvariant);
-            if (_flagBroadcastAddress && !broadcastAddressRegex.Match(this.BroadcastAddress).Success)
+            if (_flagBroadcastAddress && this.BroadcastAddress != null && !broadcastAddressRegex.Match(this.BroadcastAddress).Success)
             {
                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for BroadcastAddress, must match a pattern of " + broadcastAddressRegex, new[] { "BroadcastAddress" });
             }

@@ -300,17 +300,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public virtual IEnumerable<IValidationResult> Validate() {
             // CliUsername (string) pattern
             Regex regexCliUsername = new Regex(@"^[\x00-\x7F]+$", RegexOptions.CultureInvariant);
-            // The flag check comes first, so properties never set are not validated. A flagged
-            // null is passed to Regex.Match, which throws ArgumentNullException. An empty string
-            // fails, because the pattern needs at least one character in the range \x00-\x7F.
-            if (_flagCliUsername && !regexCliUsername.Match(this.CliUsername).Success) {
+            // The flag check comes first, so properties never set are not validated. An empty
+            // string fails, because the pattern needs at least one character in the range
+            // \x00-\x7F.
+            if (_flagCliUsername && this.CliUsername != null && !regexCliUsername.Match(this.CliUsername).Success) {
                 yield return new ValidationResult("Invalid value for CliUsername, must match a pattern of " + regexCliUsername, new [] { "CliUsername" });
             }
 
             // AuditUsername (string) pattern
             Regex regexAuditUsername = new Regex(@"^[\x00-\x7F]+$", RegexOptions.CultureInvariant);
             // Same rule as CliUsername. The password properties are not checked at all.
-            if(_flagAuditUsername && !regexAuditUsername.Match(this.AuditUsername).Success) {
+            if(_flagAuditUsername && this.AuditUsername != null && !regexAuditUsername.Match(this.AuditUsername).Success) {
                 yield return new ValidationResult("Invalid value for AuditUsername, must match a pattern of " + regexAuditUsername, new [] { "AuditUsername" });
             }
                    yield break;

@@ -505,9 +505,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // must start and end with a letter or digit and may hold hyphens inside, up to 63
             // characters in all. "edge-01.lab" passes, while "-edge", "edge-" and "a..b" fail.
             var regexHostname = new Regex("^(?=.{1,255}$)[0-9A-Za-z](?:(?:[0-9A-Za-z]|-){0,61}[0-9A-Za-z])?(?:\\.[0-9A-Za-z](?:(?:[0-9A-Za-z]|-){0,61}[0-9A-Za-z])?)*?$", RegexOptions.CultureInvariant);
-            // The check runs only once Hostname has been assigned. If it was assigned null,
-            // Regex.Match throws ArgumentNullException instead of returning a ValidationResult.
-            if (_flagHostname && !regexHostname.Match(this.Hostname).Success)
+            // The check runs only once Hostname has been assigned.
+            if (_flagHostname && this.Hostname != null && !regexHostname.Match(this.Hostname).Success)
             {
                 yield return new ValidationResult("Invalid value for Hostname, must match a pattern of " + regexHostname, new [] { "Hostname" });
             }

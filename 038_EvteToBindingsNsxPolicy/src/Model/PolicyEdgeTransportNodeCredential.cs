@@ -254,7 +254,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Only assigned values are checked, so unset fields pass. A value of 7-bit ASCII
             // characters passes; an empty string fails because the pattern needs at least one
             // character.
-            if (this._flagAuditUsername && !regexAuditUsername.Match(this.AuditUsername).Success)
+            if (this._flagAuditUsername && this.AuditUsername != null && !regexAuditUsername.Match(this.AuditUsername).Success)
             {
                 yield return new ValidationResult("Invalid value for AuditUsername, must match a pattern of " + regexAuditUsername, new[] { "AuditUsername" });
             }
@@ -262,7 +262,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             Regex regexCliUsername = new Regex(@"^[\x00-\x7F]+$", RegexOptions.CultureInvariant);
             // Same ASCII rule as the audit username, applied only once CliUsername has been
             // assigned.
-            if (this._flagCliUsername && !regexCliUsername.Match(this.CliUsername).Success)
+            if (this._flagCliUsername && this.CliUsername != null && !regexCliUsername.Match(this.CliUsername).Success)
             {
                 yield return new ValidationResult("Invalid value for CliUsername, must match a pattern of " + regexCliUsername, new[] { "CliUsername" });
             }

@@ -285,10 +285,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // DirectoryPath (string) pattern
             Regex regexDirectoryPath = new Regex(@"^\/[\w\-.\+~\/]+$", RegexOptions.CultureInvariant);
-            // Skipped when unset; a set but null path makes Regex.Match throw. The path must be
-            // absolute and nonempty after the slash, for example "/var/backups" matches and
-            // "backups" does not.
-            if (_flagDirectoryPath && !regexDirectoryPath.Match(this.DirectoryPath).Success)
+            // Skipped when unset; The path must be absolute and nonempty after the slash, for
+            // example "/var/backups" matches and "backups" does not.
+            if (_flagDirectoryPath && this.DirectoryPath != null && !regexDirectoryPath.Match(this.DirectoryPath).Success)
             {
                 // The message embeds the pattern text through Regex.ToString.
                 yield return new ValidationResult("Invalid value for DirectoryPath, must match a pattern of " + regexDirectoryPath, new [] { "DirectoryPath" });

@@ -191,10 +191,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         // Accepts only lowercase ASCII letters, digits, "_" and "-", with at least one character.
         // For example, "network_admin" passes, while "Admin" and "" fail.
         Regex regex_Role = new Regex(@"^[_a-z0-9-]+$", RegexOptions.CultureInvariant);
-        // The pattern is checked only once the role has been set. If it was set to null,
-        // Regex.Match throws ArgumentNullException while the results are being enumerated, instead
-        // of yielding a validation result.
-        if (_flag_Role && false == regex_Role.Match(this._Role).Success)
+        // The pattern is checked only once the role has been set.
+        if (_flag_Role && this._Role != null && false == regex_Role.Match(this._Role).Success)
         {
             // The message includes the pattern, because Regex.ToString returns the pattern text.
             yield return new ValidationResult("Invalid value for _Role, must match a pattern of " + regex_Role, new[] { "_Role" });

@@ -284,9 +284,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // HostName (string) pattern
             Regex regexHostname = new Regex(@"^(?=.{1,255}$)[0-9A-Za-z](?:(?:[0-9A-Za-z]|-){0,61}[0-9A-Za-z])?(?:\.[0-9A-Za-z](?:(?:[0-9A-Za-z]|-){0,61}[0-9A-Za-z])?)*?$", RegexOptions.CultureInvariant);
             // The pattern is checked only after Hostname has been assigned; a value that was never
-            // set produces no error here. Assigning null explicitly sets the flag and passes null
-            // to Match.
-            if(this._flagHostname && !regexHostname.Match(this.Hostname).Success) {
+            // set produces no error here.
+            if(this._flagHostname && this.Hostname != null && !regexHostname.Match(this.Hostname).Success) {
                 yield return new ValidationResult("Invalid value for Hostname, must match a pattern of " + regexHostname, new [] { "Hostname" });
             }
 

@@ -262,7 +262,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // The pattern requires at least one character and no whitespace anywhere.
             Regex regexUsername = new Regex("^\\S+$", RegexOptions.CultureInvariant);
             // An empty username fails here because the pattern needs one or more characters.
-            if (this._flagUsername && !regexUsername.Match(this.Username).Success) {
+            if (this._flagUsername && this.Username != null && !regexUsername.Match(this.Username).Success) {
                  yield return new ValidationResult("Invalid value for Username, must match a pattern of " + regexUsername, new [] { "Username" });
             }
 

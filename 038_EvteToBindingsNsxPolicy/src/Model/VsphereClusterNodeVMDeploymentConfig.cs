@@ -822,7 +822,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // The pattern is checked only once Hostname has been assigned, so an instance that
             // never set it yields no hostname result here. Any assignment counts, including one
             // made by the deserializer.
-            if (false != _flagHostname && !regexHostname.Match(this.Hostname).Success)
+            if (false != _flagHostname && this.Hostname != null && !regexHostname.Match(this.Hostname).Success)
             {
                 // The message embeds the pattern text because Regex.ToString returns the pattern
                 // it was built from.

@@ -323,9 +323,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // SegmentList (string) pattern
             Regex regexSegmentList = new Regex(@"^\[([0-9]+(,[0-9]+){0,9})?\]$", RegexOptions.CultureInvariant);
-            // Regex.Match throws on null, so an explicitly set null SegmentList raises an
-            // exception here rather than yielding a result.
-            if (_flagSegmentList && false == regexSegmentList.Match(SegmentList).Success)
+            if (_flagSegmentList && this.SegmentList != null && false == regexSegmentList.Match(SegmentList).Success)
             {
                 yield return new ValidationResult("Invalid value for SegmentList, must match a pattern of " + regexSegmentList, new[] { "SegmentList" });
             }
