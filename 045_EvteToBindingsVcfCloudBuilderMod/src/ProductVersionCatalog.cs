@@ -131,7 +131,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.Patches == input.Patches ||
                     this.Patches != null &&
                     input.Patches != null &&
-                    Patches.SequenceEqual(input.Patches)
+                    Patches.Count == input.Patches.Count &&
+                    Patches.All(p => input.Patches.TryGetValue(p.Key, out var other) &&
+                        (p.Value == other || (p.Value != null && other != null && p.Value.SequenceEqual(other))))
                 )  && 
                 (
                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
