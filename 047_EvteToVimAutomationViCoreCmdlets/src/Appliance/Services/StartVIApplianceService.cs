@@ -25,7 +25,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Appliance.Services
    /// Starts appliance services. The impact is Low, so by default there is no prompt, but -Confirm
    /// and -WhatIf still work through ShouldProcess.
    /// </summary>
-   [Cmdlet(VerbsLifecycle.Start, "VIApplianceService", ConfirmImpact = ConfirmImpact.Low)]
+   [Cmdlet(VerbsLifecycle.Start, "VIApplianceService", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Low)]
    [OutputType(typeof(ViApplianceServiceInfo))]
    public class StartVIApplianceService : BaseCmdlet
    {
