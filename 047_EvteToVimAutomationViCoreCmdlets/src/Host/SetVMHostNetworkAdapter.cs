@@ -530,7 +530,7 @@ public class SetVMHostNetworkAdapter : BaseCmdlet
          {
             throw new ParameterBindingException(ResourceHelper.ResourceService.GetString("Core_SetVMHostNetworkAdapter_TryValidateParameterList_IncompatibleParameters"));
          }
-         else if (!AutoNegotiate.IsPresent && ((!string.IsNullOrEmpty(Duplex) && 0 == BitRatePerSecMb) || (string.IsNullOrEmpty(Duplex) && 0 != BitRatePerSecMb)))
+         else if (!AutoNegotiate.IsPresent && (string.IsNullOrEmpty(Duplex) || 0 == BitRatePerSecMb))
          {
             throw new ParameterBindingException(ResourceHelper.ResourceService.GetString("Core_SetVMHostNetworkAdapter_TryValidateParameterList_InsufficientParameters"));
          }
@@ -659,7 +659,7 @@ public class SetVMHostNetworkAdapter : BaseCmdlet
          else
          {
             // Duplex and BitRatePerSecMb are both set here, because the ProcessRecord check throws
-            // when only one of them is given without AutoNegotiate.
+            // unless both of them are given without AutoNegotiate.
             duplex = (Duplex.ToLowerInvariant() == "full");
             bitRate = BitRatePerSecMb;
          }
