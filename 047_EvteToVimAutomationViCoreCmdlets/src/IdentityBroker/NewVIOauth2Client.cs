@@ -77,6 +77,10 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.IdentityBroker
 
         protected override List<Task> DoWork(VIAutomation client, List<VIObjectCoreInterop> moList)
         {
+            if (!ShouldProcess(ClientId))
+            {
+                return new List<Task>();
+            }
             // The order of these arguments follows the service signature, where
             // SecretTimeToLiveInMinutes comes last and not beside the other lifetimes, so check it
             // before you move anything.
