@@ -410,6 +410,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
                 nameof(BaseImage),
                 nameof(VendorAddOn),
                 nameof(Component),
+                nameof(RemovedComponent),
                 nameof(FirmwareAddon),
                 nameof(DepotOverride));
         }
