@@ -93,13 +93,22 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         /// <value>vCenter Server root password</value>
         [DataMember(Name = "vcenterSsoPassword", IsRequired = true, EmitDefaultValue = true)]
-        public virtual string VcenterSsoPassword { get; private set; }
+        public virtual string VcenterSsoPassword {
+            get {
+                return _VcenterSsoPassword;
+            }
+            set {
+                _VcenterSsoPassword = value;
+                _flagVcenterSsoPassword = true;
+            }
+        }
+        private string _VcenterSsoPassword;
+        private bool _flagVcenterSsoPassword;
         /// <summary>
-        /// Always false, so the SSO password is never written to JSON, even when set; ToJson output
-        /// cannot carry it.
+        /// The SSO password is written to JSON only after its setter has run.
         /// </summary>
         public bool ShouldSerializeVcenterSsoPassword() {
-            return false;
+            return _flagVcenterSsoPassword;
         }
 
         /// <summary>
@@ -108,7 +117,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         [DataMember(Name = "vcenterRootSshPassword", EmitDefaultValue = true)]
         public virtual string VcenterRootSshPassword { get; private set; }
         /// <summary>
-        /// Always false, so the root SSH password is never written to JSON either.
+        /// Always false, so the root SSH password is never written to JSON.
         /// </summary>
         public bool ShouldSerializeVcenterRootSshPassword() {
             return false;
@@ -164,7 +173,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <returns>Json string presentation of the object</returns>
         public virtual string ToJson() {
             // Serializes through the ShouldSerialize methods, so only assigned members appear and
-            // the two password properties never do.
+            // the root SSH password never does.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
         /// <summary>
