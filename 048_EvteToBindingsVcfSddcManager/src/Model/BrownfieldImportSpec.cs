@@ -31,6 +31,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         private bool _flagVcenterSslThumbprint;
         private string _VcenterSsoUsername;
         private bool _flagVcenterSsoUsername;
+        private string _VcenterSsoPassword;
+        private bool _flagVcenterSsoPassword;
+        private string _VcenterRootSshPassword;
+        private bool _flagVcenterRootSshPassword;
         private List<SddcHostSpec> _HostSpecs;
         private bool _flagHostSpecs;
         private bool? _SkipEsxThumbprintValidation;
@@ -173,7 +177,19 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         /// <value>Password for vCenter user account</value>
         [DataMember(Name = "vcenterSsoPassword", IsRequired = true, EmitDefaultValue = true)]
-        public virtual string VcenterSsoPassword { get; private set; }
+        public virtual string VcenterSsoPassword
+        {
+            get
+            {
+                return _VcenterSsoPassword;
+            }
+
+            set
+            {
+                _VcenterSsoPassword = value;
+                _flagVcenterSsoPassword = true;
+            }
+        }
 
         /// <summary>
         /// This method is used by the deserializer to decide whether ever to serialized this property
@@ -181,9 +197,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// https://www.newtonsoft.com/json/help/html/ConditionalProperties.htm
         public bool ShouldSerializeVcenterSsoPassword()
         {
-            // Always false, so this secret is never written by ToJson or JsonConvert, even when it
-            // holds a value.
-            return false;
+            // Written only once assigned, like the other flagged properties.
+            return _flagVcenterSsoPassword;
         }
 
         /// <summary>
@@ -191,7 +206,19 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         /// <value>Root ssh password for vCenter</value>
         [DataMember(Name = "vcenterRootSshPassword", IsRequired = true, EmitDefaultValue = true)]
-        public virtual string VcenterRootSshPassword { get; private set; }
+        public virtual string VcenterRootSshPassword
+        {
+            get
+            {
+                return _VcenterRootSshPassword;
+            }
+
+            set
+            {
+                _VcenterRootSshPassword = value;
+                _flagVcenterRootSshPassword = true;
+            }
+        }
 
         /// <summary>
         /// This method is used by the deserializer to decide whether ever to serialized this property
@@ -199,9 +226,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// https://www.newtonsoft.com/json/help/html/ConditionalProperties.htm
         public bool ShouldSerializeVcenterRootSshPassword()
         {
-            // Always false, so the root password never reaches serialized output, whatever its
-            // value.
-            return false;
+            // Written only once assigned, like the other flagged properties.
+            return _flagVcenterRootSshPassword;
         }
 
         /// <summary>
@@ -351,8 +377,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         public bool ShouldSerializeLocalAdminPassword()
         {
-            // Always false, so this password, like the other secrets, never leaves the object
-            // through serialization.
+            // Always false, so this password never leaves the object through serialization.
             return false;
         }
 
@@ -427,8 +452,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <seealso cref="Object.ToString"/>
         public virtual string ToJson()
         {
-            // Output contains only flagged properties and never the password properties, so it
-            // cannot be fed back to restore the secrets.
+            // Output contains only flagged properties and, apart from the two required vCenter
+            // passwords, never the password properties, so it cannot be fed back to restore the
+            // other secrets.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
 
