@@ -120,17 +120,21 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <value>Password used in the EvteTo bringup of NSX-T which was used as realization of edge cluster to create this SDDC. Will be used to connect to NSX-T Manager of the edge cluster. </value>
         [DataMember(Name="localAdminPassword", EmitDefaultValue = true)]
         public virtual string LocalAdminPassword { 
-            get;
-            // The setter is private, so from outside this class the value can only come in through
-            // deserialization.
-            private set;
+            get { 
+                return _LocalAdminPassword;
+            }
+            set {
+                _LocalAdminPassword = value;
+                _flagLocalAdminPassword = true;
+            }
         }
+        private string _LocalAdminPassword;
+        private bool _flagLocalAdminPassword;
         /// <summary>
-        /// Always returns false, so ToJson never writes this value, even after it has been read
-        /// from JSON.
+        /// Returns true once the value has been assigned, so ToJson writes it only then.
         /// </summary>
         public bool ShouldSerializeLocalAdminPassword() {
-            return false;
+            return _flagLocalAdminPassword;
         }
         /// <summary>
         /// If set to true, edge cluster will be available to import, otherwise SDDC sync will be finished without edge cluster import. 
@@ -284,7 +288,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
             StringBuilder sb = new StringBuilder();
-            // Every property except AdditionalProperties is listed, including LocalAdminPassword.
+            // Every property except AdditionalProperties is listed; LocalAdminPassword is masked.
             sb.Append("DomainName: ").Append(DomainName).Append(", ");
             sb.Append("SkipEsxThumbprintValidation: ").Append(SkipEsxThumbprintValidation).Append(", ");
             sb.Append("HostSpecs: ").Append(HostSpecs).Append(", ");
