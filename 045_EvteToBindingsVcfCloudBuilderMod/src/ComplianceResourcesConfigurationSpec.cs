@@ -183,7 +183,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
 			unchecked // Overflow is fine, just wrap
 			{
 				// With both members null and no extra fields the result stays 41; each non-null
-				// member gives hash = hash * 59 + member hash.
+				// member, and each Resources item, gives hash = hash * 59 + its hash.
 				int hashCode = 41;
 				if (this.ConfigurationId != null)
 				{

@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 
             // Strings are compared ordinally, and two nulls count as equal. Nodes are equal when
             // both are null, the same list, or equal element by element in order.
-            // AdditionalProperties must be both null or the same ExpandoObject.
+            // Extension data must be both null or deeply equal.
             return 
                 (
                     this.Id == input.Id ||

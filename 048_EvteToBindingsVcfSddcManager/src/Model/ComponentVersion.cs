@@ -39,8 +39,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         return _ComponentType; }
       set {
         _ComponentType = value;
-        // Marks the value as set even for null, which later makes Validate pass null to
-        // Regex.Match.
+        // Marks the value as set even for null; Validate skips the pattern check for null.
         _flagComponentType = true;
       }
     }

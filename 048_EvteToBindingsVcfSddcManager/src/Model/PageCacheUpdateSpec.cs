@@ -173,8 +173,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Seed 41 and multiplier 59; with only Elements set the result is 41 * 59 + the list
-            // hash, wrapping on overflow.
+            // Seed 41 and multiplier 59; each Elements item hash is folded in order, wrapping on
+            // overflow.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
