@@ -118,7 +118,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Components == input.Components ||
                     this.Components != null &&
                     input.Components != null &&
-                    this.Components.SequenceEqual(input.Components)
+                    this.Components.Count == input.Components.Count &&
+                    this.Components.All(kv => input.Components.TryGetValue(kv.Key, out var other) &&
+                        (kv.Value == other || kv.Value != null && other != null && kv.Value.SequenceEqual(other)))
                 ) && 
                 (
                     this.Partition == input.Partition ||

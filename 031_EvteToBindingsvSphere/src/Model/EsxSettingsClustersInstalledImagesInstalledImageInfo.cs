@@ -214,7 +214,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.OrphanedVibs == input.OrphanedVibs ||
                     this.OrphanedVibs != null &&
                     input.OrphanedVibs != null &&
-                    this.OrphanedVibs.SequenceEqual(input.OrphanedVibs)
+                    this.OrphanedVibs.Count == input.OrphanedVibs.Count &&
+                    this.OrphanedVibs.All(kv => input.OrphanedVibs.TryGetValue(kv.Key, out var other) &&
+                        (kv.Value == other || kv.Value != null && other != null && kv.Value.SequenceEqual(other)))
                 )
                 &&
                 (

@@ -143,7 +143,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.HostImpact == input.HostImpact ||
                     this.HostImpact != null &&
                     input.HostImpact != null &&
-                    this.HostImpact.SequenceEqual(input.HostImpact)
+                    this.HostImpact.Count == input.HostImpact.Count &&
+                    this.HostImpact.All(kv => input.HostImpact.TryGetValue(kv.Key, out var other) &&
+                        (kv.Value == other || kv.Value != null && other != null && kv.Value.SequenceEqual(other)))
                 ) && 
                 (
                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)

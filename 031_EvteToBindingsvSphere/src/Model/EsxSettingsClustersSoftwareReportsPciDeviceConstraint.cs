@@ -118,7 +118,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 this.SupportedFeatures == input.SupportedFeatures ||
                 this.SupportedFeatures != null &&
                 input.SupportedFeatures != null &&
-                this.SupportedFeatures.SequenceEqual(input.SupportedFeatures)
+                this.SupportedFeatures.Count == input.SupportedFeatures.Count &&
+                this.SupportedFeatures.All(kv => input.SupportedFeatures.TryGetValue(kv.Key, out var other) &&
+                    (kv.Value == other || kv.Value != null && other != null && kv.Value.SequenceEqual(other)))
                 ) && 
                 (
                 this.DriverName == input.DriverName ||

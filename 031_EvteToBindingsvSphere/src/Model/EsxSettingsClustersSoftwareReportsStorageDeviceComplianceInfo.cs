@@ -284,7 +284,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                                                             if (this.ValidatedFeaturesInUse == input.ValidatedFeaturesInUse ||
                                                                 (this.ValidatedFeaturesInUse != null &&
                                                                  input.ValidatedFeaturesInUse != null &&
-                                                                 this.ValidatedFeaturesInUse.SequenceEqual(input.ValidatedFeaturesInUse)
+                                                                 this.ValidatedFeaturesInUse.Count == input.ValidatedFeaturesInUse.Count &&
+                                                                 this.ValidatedFeaturesInUse.All(kv => input.ValidatedFeaturesInUse.TryGetValue(kv.Key, out var other) &&
+                                                                     (kv.Value == other || kv.Value != null && other != null && kv.Value.SequenceEqual(other)))
                                                                 )
                                                             ) {
                                                                 // Host info is keyed by string and compared as an

@@ -120,7 +120,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (this.SupportedFeatures == input.SupportedFeatures ||
                 (this.SupportedFeatures != null &&
                  input.SupportedFeatures != null &&
-                 this.SupportedFeatures.SequenceEqual(input.SupportedFeatures)
+                 this.SupportedFeatures.Count == input.SupportedFeatures.Count &&
+                 this.SupportedFeatures.All(kv => input.SupportedFeatures.TryGetValue(kv.Key, out var other) &&
+                     (kv.Value == other || kv.Value != null && other != null && kv.Value.SequenceEqual(other)))
                 )
             ) {
                 // Each string test passes when both sides are the same reference, both null

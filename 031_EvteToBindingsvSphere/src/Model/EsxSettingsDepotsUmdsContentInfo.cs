@@ -97,7 +97,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.MetadataBundles == input.MetadataBundles ||
                     this.MetadataBundles != null &&
                     input.MetadataBundles != null &&
-                    this.MetadataBundles.SequenceEqual(input.MetadataBundles)
+                    this.MetadataBundles.Count == input.MetadataBundles.Count &&
+                    this.MetadataBundles.All(kv => input.MetadataBundles.TryGetValue(kv.Key, out var other) &&
+                        (kv.Value == other || kv.Value != null && other != null && kv.Value.SequenceEqual(other)))
                 ) && 
                 (
                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)

@@ -186,7 +186,10 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) &&
                 (
                     SubtaskSummaries == input.SubtaskSummaries ||
-                    SubtaskSummaries != null && input.SubtaskSummaries != null && SubtaskSummaries.SequenceEqual(input.SubtaskSummaries)
+                    SubtaskSummaries != null && input.SubtaskSummaries != null &&
+                    SubtaskSummaries.Count == input.SubtaskSummaries.Count &&
+                    SubtaskSummaries.All(kv => input.SubtaskSummaries.TryGetValue(kv.Key, out var other) &&
+                        (kv.Value == other || kv.Value != null && other != null && kv.Value.SequenceEqual(other)))
                 ) &&
                 (
                     Target == input.Target ||

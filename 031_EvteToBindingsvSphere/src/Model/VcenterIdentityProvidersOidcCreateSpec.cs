@@ -118,7 +118,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.ClaimMap == input.ClaimMap ||
                     (this.ClaimMap != null &&
                     input.ClaimMap != null &&
-                    this.ClaimMap.SequenceEqual(input.ClaimMap))
+                    this.ClaimMap.Count == input.ClaimMap.Count &&
+                    this.ClaimMap.All(kv => input.ClaimMap.TryGetValue(kv.Key, out var other) &&
+                        (kv.Value == other || kv.Value != null && other != null && kv.Value.SequenceEqual(other))))
                 ) && 
                 (
                     this.ClientSecret == input.ClientSecret ||

@@ -229,7 +229,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.ClaimMap == input.ClaimMap ||
                     this.ClaimMap != null &&
                     input.ClaimMap != null &&
-                    this.ClaimMap.SequenceEqual(input.ClaimMap)
+                    this.ClaimMap.Count == input.ClaimMap.Count &&
+                    this.ClaimMap.All(kv => input.ClaimMap.TryGetValue(kv.Key, out var other) &&
+                        (kv.Value == other || kv.Value != null && other != null && kv.Value.SequenceEqual(other)))
                 ) &&
                 (
                     this.DiscoveryEndpoint == input.DiscoveryEndpoint ||
@@ -245,7 +247,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.AuthQueryParams == input.AuthQueryParams ||
                     this.AuthQueryParams != null &&
                     input.AuthQueryParams != null &&
-                    this.AuthQueryParams.SequenceEqual(input.AuthQueryParams)
+                    this.AuthQueryParams.Count == input.AuthQueryParams.Count &&
+                    this.AuthQueryParams.All(kv => input.AuthQueryParams.TryGetValue(kv.Key, out var other) &&
+                        (kv.Value == other || kv.Value != null && other != null && kv.Value.SequenceEqual(other)))
                 ) &&
                 (
                     this.LogoutEndpoint == input.LogoutEndpoint ||

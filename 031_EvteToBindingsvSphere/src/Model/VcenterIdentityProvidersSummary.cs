@@ -154,7 +154,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AuthQueryParams == input.AuthQueryParams ||
                     this.AuthQueryParams != null  && input.AuthQueryParams != null  && 
-                    this.AuthQueryParams.SequenceEqual(input.AuthQueryParams)
+                    this.AuthQueryParams.Count == input.AuthQueryParams.Count &&
+                    this.AuthQueryParams.All(kv => input.AuthQueryParams.TryGetValue(kv.Key, out var other) &&
+                        (kv.Value == other || kv.Value != null && other != null && kv.Value.SequenceEqual(other)))
                 ) && 
                 (
                     this.Provider == input.Provider ||
