@@ -171,7 +171,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 this.SddcHotPatchInfo == input.SddcHotPatchInfo ||
                 this.SddcHotPatchInfo != null &&
                     input.SddcHotPatchInfo != null &&
-                this.SddcHotPatchInfo.SequenceEqual(input.SddcHotPatchInfo)
+                this.SddcHotPatchInfo.Count == input.SddcHotPatchInfo.Count &&
+                this.SddcHotPatchInfo.All(kv => input.SddcHotPatchInfo.TryGetValue(kv.Key, out var other) &&
+                    (kv.Value == other || kv.Value != null && other != null && kv.Value.SequenceEqual(other)))
             ) && (JToken.DeepEquals(_jsonExtensionData, input._jsonExtensionData));
         }
 

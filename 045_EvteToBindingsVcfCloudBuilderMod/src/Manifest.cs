@@ -287,13 +287,17 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     this.AsyncPatches == input.AsyncPatches ||
                     this.AsyncPatches != null &&
                     input.AsyncPatches != null &&
-                    this.AsyncPatches.SequenceEqual(input.AsyncPatches)
+                    this.AsyncPatches.Count == input.AsyncPatches.Count &&
+                    this.AsyncPatches.All(kv => input.AsyncPatches.TryGetValue(kv.Key, out var other) &&
+                        (kv.Value == other || kv.Value != null && other != null && kv.Value.SequenceEqual(other)))
                 ) && 
                 (
                     this.VvsMappings == input.VvsMappings ||
                     this.VvsMappings != null &&
                     input.VvsMappings != null &&
-                    this.VvsMappings.SequenceEqual(input.VvsMappings)
+                    this.VvsMappings.Count == input.VvsMappings.Count &&
+                    this.VvsMappings.All(kv => input.VvsMappings.TryGetValue(kv.Key, out var other) &&
+                        (kv.Value == other || kv.Value != null && other != null && kv.Value.SequenceEqual(other)))
                 ) && 
                 (
                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
