@@ -137,7 +137,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.Patches == input.Patches ||
                     this.Patches != null &&
                     input.Patches != null &&
-                    this.Patches.SequenceEqual(input.Patches)
+                    this.Patches.Count == input.Patches.Count &&
+                    this.Patches.All(kv => input.Patches.TryGetValue(kv.Key, out var other) &&
+                        (kv.Value == other || kv.Value != null && other != null && kv.Value.SequenceEqual(other)))
                 ) && 
                 (
                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)

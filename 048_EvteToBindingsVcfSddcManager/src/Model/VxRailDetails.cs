@@ -385,12 +385,16 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 (
                     this.ContextWithKeyValuePair == input.ContextWithKeyValuePair ||
                     (this.ContextWithKeyValuePair != null && input.ContextWithKeyValuePair != null &&
-                    this.ContextWithKeyValuePair.SequenceEqual(input.ContextWithKeyValuePair))
+                    this.ContextWithKeyValuePair.Count == input.ContextWithKeyValuePair.Count &&
+                    this.ContextWithKeyValuePair.All(kv => input.ContextWithKeyValuePair.TryGetValue(kv.Key, out var other) &&
+                        (kv.Value == other || kv.Value != null && other != null && kv.Value.SequenceEqual(other))))
                 ) &&
                 (
                     this.ArrayContextWithKeyValuePair == input.ArrayContextWithKeyValuePair ||
                     (this.ArrayContextWithKeyValuePair != null && input.ArrayContextWithKeyValuePair != null &&
-                    this.ArrayContextWithKeyValuePair.SequenceEqual(input.ArrayContextWithKeyValuePair))
+                    this.ArrayContextWithKeyValuePair.Count == input.ArrayContextWithKeyValuePair.Count &&
+                    this.ArrayContextWithKeyValuePair.All(kv => input.ArrayContextWithKeyValuePair.TryGetValue(kv.Key, out var other) &&
+                        (kv.Value == other || kv.Value != null && other != null && kv.Value.SequenceEqual(other))))
                 )
                 &&
                 (
