@@ -137,7 +137,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     this.Patches == input.Patches ||
                     this.Patches != null &&
                     input.Patches != null &&
-                    this.Patches.SequenceEqual(input.Patches)
+                    this.Patches.Count == input.Patches.Count &&
+                    this.Patches.All(kv => input.Patches.TryGetValue(kv.Key, out var other) &&
+                        (kv.Value == other || kv.Value != null && other != null && kv.Value.SequenceEqual(other)))
                 ) && 
                 (
                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
@@ -155,9 +157,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 int hashCode = 41;
                 if (this.ReleaseVersion != null)
                     hashCode = hashCode * 59 + this.ReleaseVersion.GetHashCode();
-                // Uses the Dictionary's reference hash, not its contents.
+                // Each entry is folded in, matching the entry-wise comparison in Equals.
                 if (this.Patches != null)
-                    hashCode = hashCode * 59 + this.Patches.GetHashCode();
+                    foreach (var item in this.Patches)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;

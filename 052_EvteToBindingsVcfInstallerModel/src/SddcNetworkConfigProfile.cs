@@ -183,7 +183,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     this.DvsNameToPortgroupSpecs == input.DvsNameToPortgroupSpecs ||
                     this.DvsNameToPortgroupSpecs != null &&
                     input.DvsNameToPortgroupSpecs != null &&
-                    this.DvsNameToPortgroupSpecs.SequenceEqual(input.DvsNameToPortgroupSpecs)
+                    this.DvsNameToPortgroupSpecs.Count == input.DvsNameToPortgroupSpecs.Count &&
+                    this.DvsNameToPortgroupSpecs.All(kv => input.DvsNameToPortgroupSpecs.TryGetValue(kv.Key, out var other) &&
+                        (kv.Value == other || kv.Value != null && other != null && kv.Value.SequenceEqual(other)))
 
                 ) && 
                 (
@@ -224,7 +226,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 }
                 if (this.DvsNameToPortgroupSpecs != null)
                 {
-                    hashCode = (hashCode * 59) + this.DvsNameToPortgroupSpecs.GetHashCode();
+                    foreach (var item in this.DvsNameToPortgroupSpecs)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.AdditionalProperties != null)
                 {
