@@ -18,6 +18,7 @@ namespace EvteTo.Tests
         {
             using var host = TestStandIn.Start();
             var result = PowerShellHost.Run(Connect(host) +
+                "Get-VIApplianceService -Name lookupsvc | Start-VIApplianceService -WhatIf | Out-Null\n" +
                 "$before = (Get-VIApplianceService -Name 'lookup*').State\n" +
                 "Get-VIApplianceService -Name lookupsvc | Start-VIApplianceService | Out-Null\n" +
                 "$before\n(Get-VIApplianceService -Id lookupsvc).State\n" +

@@ -16,6 +16,7 @@ namespace EvteTo.Tests
         {
             using var host = TestStandIn.Start();
             var result = PowerShellHost.Run(Connect(host) +
+                "New-VIOAuth2Client -ClientId app2 -Scope openid -GrantTypes CLIENT_CREDENTIALS -Secret s -WhatIf\n" +
                 "$new = New-VIOAuth2Client -ClientId app1 -Name 'App One' -Scope openid -GrantTypes CLIENT_CREDENTIALS -Secret first -Confirm:$false\n" +
                 "$new.Secret\n(Get-VIOAuth2Client -Name 'App One').Id\n" +
                 "Get-VIOAuth2Client -Id app1 | Set-VIOAuth2Client -Name 'App 1' -AccessTokenTimeToLiveMinutes 30 -Confirm:$false | Out-Null\n" +

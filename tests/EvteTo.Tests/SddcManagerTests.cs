@@ -130,6 +130,18 @@ namespace EvteTo.Tests
         }
 
         [Fact]
+        public void ABrownfieldSyncSpecCarriesTheEdgeClusterPasswordSetOnIt()
+        {
+            var result = Run(@"
+                $spec = Initialize-VcfBrownfieldSyncSpec -DomainName wld-1 -EnableEdgeClusterSync $true
+                $spec.LocalAdminPassword = 'edge-secret'
+                ($spec.ToJson() | ConvertFrom-Json).localAdminPassword");
+
+            AssertNoErrors(result);
+            Assert.Equal(new object[] { "edge-secret" }, result.Values);
+        }
+
+        [Fact]
         public void OperationsAreFoundSetAndInvokedByName()
         {
             var result = Run(@"
