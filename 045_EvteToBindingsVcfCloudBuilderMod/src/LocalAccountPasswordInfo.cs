@@ -59,17 +59,20 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         /// <value>The new password. To provide a  strong value, specify the <b>Generate</b> query parameter. If no password is specified, specify the <b>Schedule</b> query parameter.</value>
         [DataMember(Name = "newPassword", IsRequired=true, EmitDefaultValue=true)]
-        public virtual string NewPassword { get; private set; }
+        public virtual string NewPassword {
+            get { return _NewPassword; }
+            set { _NewPassword = value; _flagNewPassword = true; }
+        }
+        private string _NewPassword;
+        private bool _flagNewPassword;
 
         /// <summary>
-        /// Returns false as NewPassword should not be serialized given that it's read-only.
+        /// Returns true once NewPassword has been assigned, so it is serialized only then.
         /// </summary>
-        /// <returns>false (boolean)</returns>
+        /// <returns>Whether it was assigned (boolean)</returns>
         public bool ShouldSerializeNewPassword()
         {
-            // NewPassword is marked required, yet it is never emitted, because this always returns
-            // false. It is only read from incoming JSON.
-            return false;
+            return _flagNewPassword;
         }
 
         /// <summary>
