@@ -84,16 +84,20 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         /// <value>The password for the HCX Manager administrator account.</value>
         [DataMember(Name = "adminPassword", IsRequired = true, EmitDefaultValue = true)]
-        public virtual string AdminPassword { get; private set; }
+        public virtual string AdminPassword {
+            get { return _AdminPassword; }
+            set { _AdminPassword = value; _flagAdminPassword = true; }
+        }
+        private string _AdminPassword;
+        private bool _flagAdminPassword;
         
         
         /// <summary>
-        /// Returns false as AdminPassword should not be serialized given that it's read-only.
+        /// Returns true once AdminPassword has been assigned, so it is serialized only then.
         /// </summary>
-        /// <returns>false (boolean)</returns>
+        /// <returns>Whether it was assigned (boolean)</returns>
         public bool ShouldSerializeAdminPassword() {
-            // Always false, so AdminPassword is never written by ToJson.
-            return false;
+            return _flagAdminPassword;
         }
     
         /// <summary>

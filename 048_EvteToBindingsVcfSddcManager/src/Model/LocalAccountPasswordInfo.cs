@@ -40,15 +40,19 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// IsRequired makes deserialization expect a "newPassword" member in the input.
         /// </summary>
         [DataMember(Name = "newPassword", IsRequired = true, EmitDefaultValue = true)]
-        public virtual string NewPassword { get; private set; }
+        public virtual string NewPassword {
+            get { return _NewPassword; }
+            set { _NewPassword = value; _flagNewPassword = true; }
+        }
+        private string _NewPassword;
+        private bool _flagNewPassword;
 
         /// <summary>
-        /// Always returns false as well, so the new password never appears in serialized output
-        /// despite IsRequired.
+        /// Returns true once the new password has been assigned, so it is serialized only then.
         /// </summary>
         public bool ShouldSerializeNewPassword()
         {
-            return false;
+            return _flagNewPassword;
         }
         [JsonExtensionData]
         private JObject _jsonExtensionData;

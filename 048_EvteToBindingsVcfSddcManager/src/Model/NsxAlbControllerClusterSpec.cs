@@ -100,13 +100,18 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// </summary>
     /// <value>Default admin password for NSX ALB controller cluster.</value>
     [DataMember(Name = "adminPassword", IsRequired = true, EmitDefaultValue = true)]
-    public virtual string AdminPassword { get; private set; }
+    public virtual string AdminPassword {
+        get { return _AdminPassword; }
+        set { _AdminPassword = value; _flagAdminPassword = true; }
+    }
+    private string _AdminPassword;
+    private bool _flagAdminPassword;
 
     /// <summary>
-    /// Returns false as AdminPassword should not be serialized given that it's read-only.
+    /// Returns true once AdminPassword has been assigned, so it is serialized only then.
     /// </summary>
-    /// <returns>false (boolean)</returns>
-    public bool ShouldSerializeAdminPassword() { return false; }
+    /// <returns>Whether it was assigned (boolean)</returns>
+    public bool ShouldSerializeAdminPassword() { return _flagAdminPassword; }
     /// <summary>
     /// Gets or Sets Nodes
     /// </summary>
