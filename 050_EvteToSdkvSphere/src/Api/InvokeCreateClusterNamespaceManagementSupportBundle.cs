@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet class for the VcenterNamespaceManagementSupportBundleApi. Corresponding to API operation 
     /// VcenterNamespaceManagementSupportBundleCreate.
     /// </summary>
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CreateClusterNamespaceManagementSupportBundle", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupportBundleLocation))]
     public class InvokeCreateClusterNamespaceManagementSupportBundle : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupportBundleApi>
     {
