@@ -13,6 +13,7 @@ using EvteTo;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
 
+[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CreateDiscoveryInteropReportAsync", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 [OutputType(new Type[] { typeof(string) })]
 public class InvokeCreateDiscoveryInteropReportAsync : BaseOpenApiVSphereInvokeCmdlet<VcenterLcmDiscoveryInteropReportApi> {
 
