@@ -20,6 +20,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <summary>
     /// Returns the list of configured identity providers.
     /// </summary>
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListIdentityProviders", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     [OutputType(typeof(List<VcenterIdentityProvidersSummary>))]
     public class InvokeListIdentityProviders : BaseOpenApiVSphereInvokeCmdlet<VcenterIdentityProvidersApi>
     {
@@ -62,6 +63,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <summary>
     /// Replaces whole configuration associated with a provider.
     /// </summary>
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "UpdateProviderIdentity", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeUpdateProviderIdentity : BaseOpenApiVSphereInvokeCmdlet<VcenterIdentityProvidersApi>
     {
