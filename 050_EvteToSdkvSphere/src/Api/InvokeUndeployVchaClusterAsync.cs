@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <summary>
     /// Output is a string, not a cluster object; the operation runs as a server task.
     /// </summary>
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "UndeployVchaClusterAsync", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     [OutputType(typeof(string))]
     public class InvokeUndeployVchaClusterAsync : BaseOpenApiVSphereInvokeCmdlet<VcenterVchaClusterApi>
     {
