@@ -6,12 +6,12 @@ namespace EvteTo.Sdk.vSphere.Model
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>
-    /// The cmdlet noun names a download session, while the output type and alias name an
+    /// The cmdlet noun, the output type and the alias all name an
     /// update-session fail request.
     /// </summary>
     [CmdletAttribute(
         VerbsData.Initialize,
-        "LibraryItemDownloadSessionFailRequestBody",
+        "LibraryItemUpdateSessionFailRequestBody",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(EvteTo.Bindings.vSphere.Model.ContentLibraryItemUpdateSessionFailRequest))]
     [AliasAttribute("Initialize-ContentLibraryItemUpdateSessionFailRequest")]
