@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.vSphere.Model
         /// <para type="description">Optional when connecting to the source appliance over HTTPS.</para>
         /// <para type="description">You can leave this attribute blank when the source machine is a vCenter High Availability witness node.</para>
         /// </summary>
-        [Parameter(Mandatory = true)]
+        [Parameter(Mandatory = false)]
         public string Password
         {
             get { return _Password; }
@@ -92,7 +92,7 @@ namespace EvteTo.Sdk.vSphere.Model
         /// <para type="description">Optional when connecting to the source appliance over HTTPS.</para>
         /// <para type="description">You can leave this attribute blank when the source machine is a vCenter High Availability witness node.</para>
         /// </summary>
-        [Parameter(Mandatory = true)]
+        [Parameter(Mandatory = false)]
         public string Username
         {
             get { return _Username; }
