@@ -13,7 +13,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Alarm
 {
    /// <summary>
    /// Base class for alarm actions. Each constructor fills a different subset of fields: the legacy
-   /// one leaves the alarm definition, the connection id and the version at their defaults.
+   /// one leaves the alarm definition and the version at their defaults.
    /// </summary>
    public abstract class AlarmActionImpl : VersionedObjectImpl, AlarmActionInterop
    {
@@ -66,6 +66,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Alarm
                InventoryItemStatus.Red, false)
             };
          _uid = uid;
+         _connectionId = connectionId;
       }
 
       protected AlarmActionImpl(
