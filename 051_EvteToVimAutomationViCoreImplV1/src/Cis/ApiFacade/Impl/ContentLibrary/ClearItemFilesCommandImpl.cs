@@ -98,7 +98,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Impl.ContentLibrary
         /// </summary>
         private void RemoveFile(vClContents.FileTypes.Info file)
         {
-            FileSessionService.Remove(Session.SessionId, file.GetName());
+            try
+            {
+                FileSessionService.Remove(Session.SessionId, file.GetName());
+            }
+            catch (Exception e)
+            {
+                _errors.Add(e);
+            }
 
         }
    }
