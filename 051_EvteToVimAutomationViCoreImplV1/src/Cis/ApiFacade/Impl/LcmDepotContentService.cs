@@ -263,7 +263,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Impl
         {
             IEnumerable<evteto.esx.settings.hosts.DepotOverridesTypes.Depot> depots =
                 GetCachedCisBindingService<evteto.esx.settings.hosts.DepotOverrides>().Get(hostId).GetDepots();
-            return depots.Select(x => x.GetLocation());
+            return depots?.Select(x => x.GetLocation());
         }
 
         /// <summary>
