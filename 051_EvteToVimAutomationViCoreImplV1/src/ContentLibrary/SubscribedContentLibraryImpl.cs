@@ -27,7 +27,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.ContentLibrary
                                           bool authenticationEnabled,
                                           bool automaticSync, 
                                           bool onDemand)
-            : base(id, name, "LocalContentLibrary", description, createDate, updateDate, syncDate, version, 
+            : base(id, name, "SubscribedContentLibrary", description, createDate, updateDate, syncDate, version, 
                datastore, client)
       {
          AuthenticationEnabled = authenticationEnabled;
