@@ -346,9 +346,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement
       {
          if (datacenterId == null)
          {
-            // With no datacenter given, the datastore's parent reference is used as the datacenter
-            // id.
-            datacenterId = InteropHelper.ConvertToStringId(datastore.Parent);
+            // With no datacenter given, the datacenter is looked up from the datastore's id.
+            var datacenter = client.DatastoreService.GetDatacenter(InteropHelper.ConvertToStringId(datastore.MoRef));
+            datacenterId = datacenter != null ? ((VIObject)datacenter).Id : null;
          }
 
          var name = MoServiceImpl.DecodeViName(datastore.Summary.Name);
