@@ -817,13 +817,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
                   coresPerSocket = (int?)val;
                   break;
                case "config.hardware.autoCoresPerSocket":
-                  autoCoresPerSocket = (bool)val;
+                  autoCoresPerSocket = (bool?)val;
                   break;
                case "config.numaInfo.coresPerNumaNode":
                   coresPerNumaNode = (int?)val;
                   break;
                case "config.numaInfo.autoCoresPerNumaNode":
-                  autoCoresPerNumaNode = (bool)val;
+                  autoCoresPerNumaNode = (bool?)val;
                   break;
                case "config.hardware.memoryMB":
                   memory = (int)val;
