@@ -60,6 +60,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.PermissionManagement
          return _hashCode;
       }
 
+      public override bool Equals(object obj)
+      {
+         return obj is PrivilegeCheckImpl && Equals((PrivilegeCheckImpl)obj);
+      }
+
       public bool Equals(PrivilegeCheckImpl other)
       {
         return this._entityId == other._entityId &&
