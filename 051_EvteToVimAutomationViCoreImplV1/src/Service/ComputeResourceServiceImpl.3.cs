@@ -42,7 +42,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          IEnumerable<ComponentInterop> components, PackageInterop package,
          string[] depotOverrides, bool depotOverridesSpecified)
       {
-         // This overload marks every image-related field as specified, so null values here clear
+         // This overload marks the base image, add-on, component and firmware fields as specified, so null values here clear
          // those settings instead of leaving them unchanged. RemovedComponents and
          // SoftwareSpecification are never set.
          return SetCluster(new SetClusterParameters
@@ -72,7 +72,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             VendorAddOnSpecified = true,
             ComponentsSpecified = true,
             FirmwareAddOnSpecified = true,
-            DepotOverridesSpecified = true
+            DepotOverridesSpecified = depotOverridesSpecified
          });
       }
 
@@ -506,7 +506,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // Image changes go through the LCM service. Removed components need API 8.0.3, and that
          // check runs here in the task rather than up front. Cluster LCM is switched on afterwards
          // when collective host management is off, so the desired state is stored first.
-         if (baseImage != null || addOn != null || componentsSpecified || removedComponentsSpecified || firmwareAddonSpecified)
+         if (baseImage != null || addOn != null || baseImageSpecified || addOnSpecified || componentsSpecified || removedComponentsSpecified || firmwareAddonSpecified)
          {
             if (removedComponentsSpecified)
             {
