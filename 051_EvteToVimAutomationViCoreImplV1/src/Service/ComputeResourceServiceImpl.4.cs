@@ -55,10 +55,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                                                                                        "cpuSharesLevel",
                                                                                                        ResourceHelper.ResourceService);
             }
-            if (memSharesLevel != null && memSharesLevel != SharesLevel.custom && numMemShares != null)
+            if (cpuSharesLevel == SharesLevel.custom && numCpuShares == null)
             {
                 throw ExceptionHelper.NewInvalidArgument("Client20_VmHostServiceImpl_UpdateResourceConfigSpec_CustomSharesLevelRequiresNumCpuShares",
-                                                                                                       "memSharesLevel",
+                                                                                                       "cpuSharesLevel",
                                                                                                        ResourceHelper.ResourceService);
             }
             // Only the shares level is checked here, never the count: with memSharesLevel = custom
@@ -70,8 +70,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                                                                                        "memSharesLevel",
                                                                                                        ResourceHelper.ResourceService);
             }
-            // This rule exists for memory only. A custom cpuSharesLevel with no numCpuShares
-            // passes validation, and the existing CPU share count is kept.
+            // This is the memory counterpart of the custom-level rule for CPU above.
             if (memSharesLevel == SharesLevel.custom && numMemShares == null)
             {
                 throw ExceptionHelper.NewInvalidArgument("Client20_VmHostServiceImpl_UpdateResourceConfigSpec_CustomSharesLevelRequiresNumMemShares",
@@ -188,13 +187,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 throw EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper.CreateClientSideException("Client20_VmHostServiceImpl_UpdateResourceConfigSpec40_NumCpuSharesRequiresCustomSharesLevel",
                                                                 ErrorCategory.InvalidArgument, null, null, typeof(ViError), ResourceHelper.ResourceService);
             }
-            if (memSharesLevel != null && memSharesLevel != SharesLevel.custom && numMemShares != null)
+            if (cpuSharesLevel == SharesLevel.custom && numCpuShares == null)
             {
                 throw EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper.CreateClientSideException("Client20_VmHostServiceImpl_UpdateResourceConfigSpec40_CustomSharesLevelRequiresNumCpuShares",
                                                                 ErrorCategory.InvalidArgument, null, null, typeof(ViError), ResourceHelper.ResourceService);
             }
-            // As in the method above, this check repeats the one before it on memory, and a custom
-            // level with no memory count is caught by the next check.
+            // As in the method above, this check rejects a memory count with a named level, and a
+            // custom level with no memory count is caught by the next check.
             if (memSharesLevel != null && memSharesLevel != SharesLevel.custom && numMemShares != null)
             {
                 throw EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper.CreateClientSideException("Client20_VmHostServiceImpl_UpdateResourceConfigSpec40_NumMemSharesRequiresCustomSharesLevel",
