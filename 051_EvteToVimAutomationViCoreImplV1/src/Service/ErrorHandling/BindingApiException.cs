@@ -52,7 +52,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.ErrorHandling
         {
             // With errorId null or unknown to the resource file, the lookup yields no message and
             // the API message alone is used.
-            string message = VimAutomation.ViCore.Impl.Resources.Strings.ResourceManager.GetString(errorId);
+            string message = errorId == null ? null : VimAutomation.ViCore.Impl.Resources.Strings.ResourceManager.GetString(errorId);
             // The resource text is used only when arguments are supplied; a known errorId with no
             // arguments still falls back to the bare API message.
             if (!string.IsNullOrEmpty(message) && (messageArguments?.Length ?? 0) > 0)
