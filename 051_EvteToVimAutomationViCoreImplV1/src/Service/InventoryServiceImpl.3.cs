@@ -395,7 +395,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 // then puts the read position just before that page, so ReadPreviousEvents walks
                 // back to older events without returning the newest page again.
                 ehc.UpdateViewData(new[] { "latestPage" });
-                EvteTo.Vim.Event[] events = ehc.LatestPage;
+                EvteTo.Vim.Event[] events = ehc.LatestPage ?? new EvteTo.Vim.Event[0];
                 ehc.ResetCollector();
 
                 do
