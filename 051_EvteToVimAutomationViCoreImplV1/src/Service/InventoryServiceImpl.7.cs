@@ -473,8 +473,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          var type2props = new Dictionary<string, string[]>();
          // Each entry lists the types whose traversal specs are followed from the parent of the
-         // key type. For example, from a VirtualMachine the walk continues as a ResourcePool or
-         // HostSystem.
+         // key type. For example, from a VirtualMachine the walk continues as a ResourcePool,
+         // HostSystem or Folder.
          type2props["ResourcePool"] = new[] { "ResourcePool", "ComputeResource" };
 
          if (_client.ConnectivityService.IsApiVersionSupported(4, 0))
@@ -486,7 +486,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          type2props["Datacenter"]      = new[] { "Folder" };
          type2props["HostSystem"]      = new[] { "ComputeResource" };
          type2props["Folder"]          = new[] { "Datacenter", "Folder" };
-         type2props["VirtualMachine"]  = new[] { "ResourcePool", "HostSystem" };
+         type2props["VirtualMachine"]  = new[] { "ResourcePool", "HostSystem", "Folder" };
 
          ObjectSpec objectSpec = CreateHierarchicalObjectSpec(obj.MoRef, typesToTraverse, "parent", type2props);
 
