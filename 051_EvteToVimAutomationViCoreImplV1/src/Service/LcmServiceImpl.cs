@@ -211,11 +211,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       }
 
       /// <summary>
-      /// Each id is checked against add-ons first, then base images, components and packages, and
-      /// the first hit wins. The Try* helpers compare only name and version, not the type prefix.
-      /// So an id that could match in more than one list resolves in that order. Ids that match
-      /// nothing are skipped silently rather than raising an error. The depot lists are fetched
-      /// again for every id.
+      /// Each id is looked up only in the list its type prefix names (add-ons, base images,
+      /// components or packages), since the Try* helpers compare only name and version. Ids that
+      /// match nothing are skipped silently rather than raising an error. The depot list is
+      /// fetched again for every id.
       /// </summary>
       public IEnumerable<LcmImageInterop> GetImages(string[] id)
       {
@@ -224,22 +223,23 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             LcmImageInterop lcmImageInterop = null;
             try
             {
-               if (TryGetAddOnById(LcmDepotContentService.ListAddOns(), strId,
+               var idType = _idRegex.Match(strId).Groups[TYPE].Value;
+               if (idType == VENDOR_ADD_ON && TryGetAddOnById(LcmDepotContentService.ListAddOns(), strId,
                         out AddOnInterop addOnInterop))
                {
                   lcmImageInterop = addOnInterop;
                }
-               else if (TryGetBaseImageById(LcmDepotContentService.ListBaseImages(), strId,
+               else if (idType == BASE_IMAGE && TryGetBaseImageById(LcmDepotContentService.ListBaseImages(), strId,
                      out BaseImageInterop baseImageInterop))
                {
                   lcmImageInterop = baseImageInterop;
                }
-               else if (TryGetComponentById(LcmDepotContentService.ListComponents(), strId,
+               else if (idType == COMPONENT && TryGetComponentById(LcmDepotContentService.ListComponents(), strId,
                            out ComponentInterop componentInterop))
                {
                   lcmImageInterop = componentInterop;
                }
-               else if (TryGetPackagesById(LcmDepotContentService.ListPackages(),
+               else if (idType == PACKAGE && TryGetPackagesById(LcmDepotContentService.ListPackages(),
                            strId,
                            out PackageInterop firmwareInterop))
                {
