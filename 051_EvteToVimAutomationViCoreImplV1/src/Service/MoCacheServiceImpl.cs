@@ -57,7 +57,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
         public VIObjectInterop GetFromCache(ManagedObjectReference moRef)
         {
             VIObjectInterop result;
-            _moCache.TryGetValue(moRef, out result);
+            lock (_moCache)
+            {
+                _moCache.TryGetValue(moRef, out result);
+            }
 
             return result;
         }
