@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.IO;
+using System.Globalization;
 using System.Net.Http;
 using System.Net.Security;
 using System.Text.RegularExpressions;
@@ -590,14 +591,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          foreach (var it in input)
          {
             var it2 = new List<long>();
-            // Only runs of digits are kept, so minus signs are dropped and a value such as -1 is
-            // read as 1.
-            foreach (Match match in Regex.Matches(it.Value, @"\d+", RegexOptions.Compiled))
+            // Each comma-separated field is one value, in the same order as the sample info; signs
+            // are kept, and an empty field is read as -1 so values stay aligned with timestamps.
+            foreach (var field in it.Value.Split(','))
             {
-               if (match.Groups[0].Success)
-               {
-                  it2.Add(long.Parse(match.Groups[0].Value));
-               }
+               long value;
+               it2.Add(long.TryParse(field.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out value) ? value : -1);
             }
 
             var newPerfMetricIntSeries = new PerfMetricIntSeries();
