@@ -43,12 +43,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       public static VIAutomation DoLogin(string serverAddress, int? port, string protocol, string apiToken,
          bool incrementConnectionRefCount, IServerCertificateValidationHandler certificateValidator, out bool wasReused)
       {
-         // When no port is given, the protocol's default port is used for the connection. The API
-         // URI below keeps the https default instead.
-         int portNum = port is int p ? p : ClientManagerImpl.GetDefaultProtocolPort(protocol);
          var vcfOAuthSecurityContext = CreateVcfOAuth2SecurityContextFromApiToken(
             GetApiUri(serverAddress, port, protocol), serverAddress, apiToken, certificateValidator);
-         return DoLogin(serverAddress, portNum, protocol, vcfOAuthSecurityContext, incrementConnectionRefCount, certificateValidator, out wasReused);
+         return DoLogin(serverAddress, port, protocol, vcfOAuthSecurityContext, incrementConnectionRefCount, certificateValidator, out wasReused);
       }
 
       public static VIAutomation DoLogin(string serverAddress, int? port, string protocol, VcfOAuthSecurityContext vcfOAuthSecurityContext,
