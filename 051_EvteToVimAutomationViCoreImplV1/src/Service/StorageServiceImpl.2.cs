@@ -214,12 +214,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                if (isExtensionDataPresent)
                {
                   objectList.Add(property);
+               }
+               else
+               {
+                  var interopCreated = this.CreateDatastoreFromContent(property, datacenterList, null);
+                  uniqueDatastoreList.Add(interopCreated.Id, interopCreated);
+                  yield return interopCreated;
                   continue;
                }
-
-               var interopCreated = this.CreateDatastoreFromContent(property, datacenterList, null);
-               uniqueDatastoreList.Add(interopCreated.Id, interopCreated);
-               yield return interopCreated;
 
                // Check the objectList-count for chunk-size, fetch extension data and yield the interop.
                if (objectList.Count <= this._client.QueryService.ObjectOutputChunkSize)
