@@ -260,17 +260,23 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             && !CommonUtil.IsEmpty(idFilter)))
          {
             var relatedObjectList = new List<VIObjectInterop>();
-            // vmFilter and templateFilter are only enumerated when containerFilter is non-null.
+            // Each filter is enumerated only when it is non-null.
             if (containerFilter != null)
             {
                foreach (var container in containerFilter)
                {
                   relatedObjectList.Add((VIObjectInterop)container);
                }
+            }
+            if (vmFilter != null)
+            {
                foreach (var virtualMachine in vmFilter)
                {
                   relatedObjectList.Add((VIObjectInterop)virtualMachine);
                }
+            }
+            if (templateFilter != null)
+            {
                foreach (var template in templateFilter)
                {
                   relatedObjectList.Add((VIObjectInterop)template);
