@@ -127,7 +127,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 throw ExceptionHelper.CreateClientSideException("Client20_SystemManagementServiceImpl_GetVmHostSnmpSystemRef_OperationNotSupported", ErrorCategory.NotSupported,
                     null, null, typeof(VimException), ResourceHelper.ResourceService, _client.ConnectionId);
             }
-            hostSnmpSystem = new HostSnmpSystem(vimClient, hostSystem.ConfigManager.SnmpSystem);
+            hostSnmpSystem = hostSystem.ConfigManager.SnmpSystem != null ? new HostSnmpSystem(vimClient, hostSystem.ConfigManager.SnmpSystem) : null;
 
             return hostSnmpSystem;
         }
@@ -228,6 +228,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             _client.ConnectivityService.TryValidateApiVersionSupported(2, 5);
 
             var hostSnmpSystem = GetVMHostSnmpSystem(hostSnmp.VmHostId, false);
+            if (hostSnmpSystem == null)
+            {
+                return null;
+            }
 
             try
             {
