@@ -287,7 +287,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          // A single server is passed as a one-element array. The result holds at most the first
          // server read back.
-         NamedIPEndPoint[] syslogServers = SetVmHostSysLogServerEx(host, new[] { sysLogServer });
+         NamedIPEndPoint[] syslogServers = SetVmHostSysLogServerEx(host, sysLogServer == null ? null : new[] { sysLogServer });
          if (syslogServers != null)
          {
             resultSysLogServer = syslogServers[0];
