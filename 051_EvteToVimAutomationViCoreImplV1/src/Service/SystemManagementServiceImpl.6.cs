@@ -60,10 +60,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
             if (result.RequireInput != null && result.RequireInput.Length > 0)
             {
-                // Input is only gathered when the first run succeeded or the caller supplied
-                // variables. Otherwise requireInput stays empty, there is no second run, and an
-                // empty applyVarList is returned.
-                if (result.Status == EvteTo.Vim.ProfileExecuteResultStatus.success.ToString() || resp.Count > 0)
+                // Input is gathered whenever the first run did not fail or the caller supplied
+                // variables. With no supplied values requireInput stays empty, there is no second
+                // run, and every required parameter is reported in applyVarList.
+                if (result.Status != EvteTo.Vim.ProfileExecuteResultStatus.error.ToString() || resp.Count > 0)
                 {
                     foreach (EvteTo.Vim.ProfileDeferredPolicyOptionParameter policyOption in result.RequireInput)
                     {
