@@ -79,7 +79,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// <param name="userNames"></param>
       private List<ApplyProfile> GetUserProfiles(HostApplyProfile hostApplyProfile, IList<string> userNames)
       {
-         ApplyProfile[] userApplyProfiles = GetAllUsers(hostApplyProfile);
+         ApplyProfile[] userApplyProfiles = GetAllUsers(hostApplyProfile) ?? new ApplyProfile[0];
          // An empty name list returns every user profile.
          if (!userNames.IsEmpty())
          {
