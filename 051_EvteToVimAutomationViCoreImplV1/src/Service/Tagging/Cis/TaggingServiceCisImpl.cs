@@ -578,7 +578,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging.Cis
             var derivedVDiskEntityFilter = CommonUtil.HasValue(entityFilter);
 
             // Fetch all the vDisk tag assignments matching the Entity Filter
-            var vdiskAssignments = this.GetVDiskTagAssignments(entityFilter).ToList();
+            var vdiskAssignments = this.GetVDiskTagAssignments(entityFilter)
+               .Where(a => (CommonUtil.IsEmpty(tagCategoryFilter) || tagCategoryFilter.Any(c => c.Id == a.Tag.Category.Id))
+                           && (CommonUtil.IsEmpty(tagFilter) || tagFilter.Any(t => t.Id == a.Tag.Id)))
+               .ToList();
 
             if(derivedVDiskEntityFilter)
             {
