@@ -1799,10 +1799,13 @@ for $entity in $docs[fn:contains(./xhive:metadata(., 'tags'),$tag)]/{2}
                   idForUid = _client.MoService.MoRefToUid(moref, "DistributedPortgroup");
                }
 
-               // When a uid repeats, the later entity falls to the lazy path in the else branch
-               // instead of being batched. It is not dropped.
-               if (idForUid != null && !entitiesToRetrieveInfo.ContainsKey(idForUid))
-                  entitiesToRetrieveInfo.Add(idForUid, entity);
+               // When a uid repeats, the later entity is skipped, because the batched one already
+               // carries the same tag list.
+               if (idForUid != null)
+               {
+                  if (!entitiesToRetrieveInfo.ContainsKey(idForUid))
+                     entitiesToRetrieveInfo.Add(idForUid, entity);
+               }
                else
                {
                   VIObjectCoreInterop vmObject = CreateSmartLazyEntity(entity);
