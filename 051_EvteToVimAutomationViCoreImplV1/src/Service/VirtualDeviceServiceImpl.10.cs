@@ -485,7 +485,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                {
                   // some non-port related dvPortgroup filters(example VM,datastore etc) are 
                   // specified, so same dvPortgroups could come up for a vm
-                  if (!isDevicePresentInFilter(content, dnFilterList, ((Vim.VirtualDevice)device), containerName) && isUidFilteringRequiredForPortGroup)
+                  if (!isDevicePresentInFilter(content, dnFilterList, ((Vim.VirtualDevice)device), containerName) && !isUidFilteringRequiredForPortGroup)
                   {
                      continue;
                   }
@@ -551,7 +551,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          if (deviceType == typeof(CDDriveInterop))
          {
-            virtualDeviceList = Sdk.Util10.CommonUtil.UpcastList<CDDriveInterop, VirtualDeviceInterop>(GetVirtualCDDrive(parentUidList, dnFilterList, null, null));
+            virtualDeviceList = Sdk.Util10.CommonUtil.UpcastList<CDDriveInterop, VirtualDeviceInterop>(GetVirtualCDDrive(parentUidList, dnFilterList, null, idFilterList));
          }
          else if (deviceType == typeof(FloppyDriveInterop))
          {
