@@ -533,7 +533,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          string datastoreFileName;
          if (filePath.LastIndexOfAny(pathSeparators) >= 0)
          {
-            datastoreFileName = filePath.Substring(1);
+            datastoreFileName = filePath.Substring(filePath.LastIndexOfAny(pathSeparators) + 1);
          }
          else
          {
