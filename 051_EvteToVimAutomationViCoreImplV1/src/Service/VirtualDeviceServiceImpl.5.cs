@@ -522,11 +522,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             new Sdk.Util10.Task.CmdletTaskInfoImpl(CmdletTaskNameListViCore.COPY_VIRTUALHARDDISK, isRequestedAsync));
          var copyTask = _client.TaskService.GetTaskById(taskId, taskInfoProvider);
 
-         // The server task's result is read as the copied disk's id. The continuation turns that
-         // id into a disk object on the destination datastore.
+         // The validated destination path is used as the copied disk's id. The continuation turns
+         // that id into a disk object on the destination datastore.
          return ClientSideTaskImpl.Run(null, copyTask, null, (task, taskResult) =>
          {
-            var copiedHardDiskId = (string)taskResult;
+            var copiedHardDiskId = destinationPath;
             return CreateHardDiskFromFile(destinationDatastoreTypes.Id, copiedHardDiskId);
          });
       }
