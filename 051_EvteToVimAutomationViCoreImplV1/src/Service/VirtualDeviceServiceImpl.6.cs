@@ -346,7 +346,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   "Client20_VirtualDeviceServiceImpl_MoveVirtualHardDiskFile_ViError", ex);
          }
 
-         var datastoreFromPath = GetDatastoreFromDatastorePath(destinationFile, datacenterId);
+         var datastoreFromPath = GetDatastoreFromDatastorePath(destinationFile, destinationDcId);
 
          return CreateHardDiskFromFile(datastoreFromPath.Id, destinationFile);
       }
