@@ -424,9 +424,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                           DiskId = virtualDisks[i].Key,
                                           DiskBackingInfo = virtualDisks[i].Backing,
                                        };
-            ((VirtualDiskFlatVer2BackingInfo)diskLocatorSpecs[i].DiskBackingInfo).EagerlyScrub = isEagerZeroed;
-            ((VirtualDiskFlatVer2BackingInfo)diskLocatorSpecs[i].DiskBackingInfo).ThinProvisioned = isThin;
-            ((VirtualDiskFlatVer2BackingInfo)diskLocatorSpecs[i].DiskBackingInfo).Split = isSplit;
+            if (diskLocatorSpecs[i].DiskBackingInfo is VirtualDiskFlatVer2BackingInfo flatBackingInfo)
+            {
+               flatBackingInfo.EagerlyScrub = isEagerZeroed;
+               flatBackingInfo.ThinProvisioned = isThin;
+               flatBackingInfo.Split = isSplit;
+            }
          }
 
          return diskLocatorSpecs;
