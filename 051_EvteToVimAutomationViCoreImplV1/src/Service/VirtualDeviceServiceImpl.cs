@@ -309,6 +309,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   //controllers i.e EHCI are inside usbcontroller
                   var virtualUsbControllers = GetVmDevicesOfType<VirtualUSBController>(vm);
                   var usbDevice = (VirtualDeviceImpl)device;
+                  var usbControllerRemoved = false;
 
                   foreach (var usbController in virtualUsbControllers)
                   {
@@ -324,12 +325,16 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                         usbControllerSpec.Operation = VirtualDeviceConfigSpecOperation.remove;
                         usbControllerSpec.Device = usbController;
                         specs.Add(usbControllerSpec);
+                        usbControllerRemoved = true;
                         break;
                      }
                   }
-                  // USB devices skip the generic remove spec below, so the only change queued for
-                  // them is the controller removal above.
-                  continue;
+                  // When their controller is removed, USB devices skip the generic remove spec
+                  // below, so the only change queued for them is the controller removal above.
+                  if (usbControllerRemoved)
+                  {
+                     continue;
+                  }
                }
 
                var deviceConfigSpec = new VirtualDeviceConfigSpec();
