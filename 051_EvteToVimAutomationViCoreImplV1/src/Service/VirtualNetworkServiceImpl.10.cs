@@ -164,6 +164,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             {
                 foreach (HostVirtualSwitch vswitch in hostSystemProperties.Config.Network.Vswitch)
                 {
+                    if (vswitch.Portgroup == null)
+                        continue;
                     bool breakMainLoop = false;
                     foreach (string portGroupName in vswitch.Portgroup)
                     {
