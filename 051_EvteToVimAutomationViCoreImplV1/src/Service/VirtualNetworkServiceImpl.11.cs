@@ -205,9 +205,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
                 foreach (var portgroup in hostPortgroups)
                 {
-                    // Matching is by suffix of the port group key, so one adapter can yield more
-                    // than one port group if several keys end with the same name.
-                    if (!portgroup.Key.EndsWith(backing.DeviceName)) continue;
+                    // Matching is by the exact port group name, so an adapter yields only the
+                    // port group of the network it is on.
+                    if (portgroup.Spec.Name != backing.DeviceName) continue;
 
                     var portgroupinterop = HostPortGroupToVirtualPortGroup(portgroup, vm.VMHostId, networkSystemId);
                     yield return portgroupinterop;
