@@ -893,7 +893,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                virtualSwitches = GetVirtualSwitch(
                                                 datacenter,
                                                 _client.ConnectivityService.ViNetClient.ServiceInstanceReference,
-                                                ViClient.RetrievePropertiesStreamAction);
+                                                ViClient.RetrievePropertiesStreamAction).ToList();
             }
             catch (Exception e)
             {
