@@ -602,7 +602,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       public HostNicInterop[] GetVMHostNetworkAdapter(VirtualSwitchBaseInterop virtualSwitch, IList<VirtualPortGroupBaseInterop> portGroup, bool retrievePhysical,
           bool retrieveConsole, bool retrieveVmKernel, string[] name, string[] id)
       {
-         return GetVMHostNetworkAdapter(virtualSwitch, null, null, retrievePhysical, retrieveConsole, retrieveVmKernel, name, id);
+         return GetVMHostNetworkAdapter(virtualSwitch, portGroup, null, retrievePhysical, retrieveConsole, retrieveVmKernel, name, id);
       }
 
       public HostNicInterop[] GetVMHostNetworkAdapter(
