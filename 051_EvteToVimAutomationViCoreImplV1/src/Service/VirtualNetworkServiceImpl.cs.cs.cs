@@ -317,8 +317,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       private void UpdateIpRouteConfig(string vmHostId, ManagedObjectReference networkSystemRef, string vmKernelGateway,
          string vmKernelGatewayDevice, string vmKernelV6Gateway, string vmKernelV6GatewayDevice)
       {
-         // Runs only when an IPv4 or IPv6 gateway address is given.
-         if (vmKernelGateway != null || vmKernelV6Gateway != null)
+         // Runs when an IPv4 or IPv6 gateway address or device is given.
+         if (vmKernelGateway != null || vmKernelGatewayDevice != null || vmKernelV6Gateway != null || vmKernelV6GatewayDevice != null)
          {
             var vim = _client.ConnectivityService.ViNetClient;
             var hostSys = new HostSystem(vim, vmHostId.ConvertToMoRef());
