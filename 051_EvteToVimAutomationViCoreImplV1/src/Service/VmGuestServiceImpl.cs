@@ -305,17 +305,18 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     {
                         try
                         {
-                            // A small probe body is sent to the same URL. If the probe fails, the
-                            // retry budget is spent; if it succeeds, the budget is kept and the
-                            // loop tries the full upload again.
+                            // A small probe body is sent to the same URL. Whether the probe
+                            // succeeds or fails, the retry budget is spent, and the loop tries
+                            // the full upload again while budget remains.
                             var httpClientBeingSsl = new StringContent("xyz");
 
                             httpClient.PutAsync(urlString, httpClientBeingSsl).GetAwaiter().GetResult()
                                 .EnsureSuccessStatusCode();
+                            numberOfRetries--;
                         }
                         catch (HttpRequestException)
                         {
-                            // Only an HttpRequestException from the probe uses up a retry. Any
+                            // An HttpRequestException from the probe also uses up a retry. Any
                             // other exception from the probe leaves this method directly.
                             numberOfRetries--;
                         }
