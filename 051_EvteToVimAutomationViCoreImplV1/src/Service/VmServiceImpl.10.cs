@@ -566,7 +566,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
             }
             string taskId = Sdk.Types.V1.DistinguishedName.AppendRdn(_client.ConnectionId, "Task", InteropHelper.ConvertToStringId(taskMoRef));
             var cmdletTaskInfo = new Sdk.Util10.Task.CmdletTaskInfoProvider(
-               task => new Sdk.Util10.Task.CmdletTaskInfoImpl(VimTask.CmdletTaskNameListViCore.NEW_TEMPLATE, false));
+               task => new Sdk.Util10.Task.CmdletTaskInfoImpl(VimTask.CmdletTaskNameListViCore.NEW_TEMPLATE, runAsync));
             result = _client.TaskService.GetTaskById(taskId, cmdletTaskInfo);
          } catch (Sdk.Types.V1.ErrorHandling.VimException.VimException ex) {
             throw _client.ErrorService.ConvertRawServerException("Client20_VMServiceImpl_CloneTemplate_ViError", ex.ErrorCategory, ex);
