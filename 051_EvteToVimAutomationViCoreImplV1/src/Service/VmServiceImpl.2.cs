@@ -121,18 +121,20 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
                 }
             }
             if (storagePolicy != null) {
-                GetEncryptionHelper().ValidateStoragePolicy(storagePolicy, targetVmHost.Name);
+                GetEncryptionHelper().ValidateStoragePolicy(storagePolicy, targetVmHost?.Name);
             }
 
-            // Encryption needs API 6.5 on two levels: on the connection, and on the target host's
-            // own version.
+            // Encryption needs API 6.5 on two levels: on the connection, and, when a host is given,
+            // on the target host's own version.
             if (EncryptionServiceHelper.IsEncryptionPolicy(storagePolicy) || keyProvider != null) {
                 // The minimum API version is 6.5
                 _client.ConnectivityService.TryValidateApiVersionSupported(6, 5);
 
-                ConnectivityServiceImpl.TryValidateApiVersionSupported(6, 5, null, targetVmHost.Version);
+                if (targetVmHost != null) {
+                    ConnectivityServiceImpl.TryValidateApiVersionSupported(6, 5, null, targetVmHost.Version);
+                }
 
-                CryptoKeyHelper.ValidateKeyProvider(keyProvider, targetVmHost.GetClient());
+                CryptoKeyHelper.ValidateKeyProvider(keyProvider, targetVmHost != null ? targetVmHost.GetClient() : resourceContainer.GetClient());
             }
 
             var targetComputeResource = _vmComputeResourceHelper.ResolveToComputeResource(resourceContainer);
@@ -142,8 +144,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
             // we have the correct permissions.
             if (CryptoKeyHelper.IsStandardKeyProvider(keyProvider)) {
                 // Only a standard key provider triggers this check. It runs against the resolved
-                // resource pool and the target host.
-                GetEncryptionHelper().ValidateEncryptionNewVmRolePermission(targetResoucePoolid, targetVmHost.Id);
+                // resource pool and the target host, when there is one.
+                GetEncryptionHelper().ValidateEncryptionNewVmRolePermission(targetResoucePoolid, targetVmHost?.Id);
             }
             // Storage DRS options are checked against the datastore before any spec is built.
             ValidateStorageDrsParameters(options, datastore);
