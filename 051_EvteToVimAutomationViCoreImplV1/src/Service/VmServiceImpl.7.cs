@@ -548,7 +548,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                                                networks,
                                                                portgroups,
                                                                configTarget,
-                                                               host.Id,
+                                                               host?.Id,
                                                                _client.ConnectionId,
                                                                _client.ConnectivityService.IsEsxSession());
             nics.AddRange(VirtualEthernetCard.CreateEditingNicSpecList(networkBuilder.Build(), VmRelocationHelper.ExtractVirtualNetworkCards(virtualMachineProperty), isEnhancedVmx));
