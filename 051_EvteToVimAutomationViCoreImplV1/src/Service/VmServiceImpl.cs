@@ -260,11 +260,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          try
          {
             // The question is read again from the server so an answer is only sent while it is
-            // still pending on that machine. Its own text and id are reused as the filter
-            // patterns.
+            // still pending on that machine. Its own text and id, escaped, are reused as literal
+            // filter patterns.
             VMQuestion[] matchedQuestions =
-               GetVMQuestion(vm, ((VMQuestion)question).Text,
-                             ((VMQuestion)question).QuestionId);
+               GetVMQuestion(vm, WildcardPattern.Escape(((VMQuestion)question).Text),
+                             WildcardPattern.Escape(((VMQuestion)question).QuestionId));
             if (matchedQuestions.Length < 1)
             {
                // This is raised inside the try, so the catch below also passes it through
