@@ -33,6 +33,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
       private Configuration _configuration;
 
+      private readonly object _configurationLock = new object();
+
 
       internal VpcServiceImpl(VimClient client)
       {
@@ -269,6 +271,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// </summary>
       private Configuration GetConfiguration(VimClient client, bool partialPatch)
       {
+         lock (_configurationLock)
+         {
          if (_configuration == null)
          {
             _configuration = new Configuration();
@@ -292,6 +296,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             _configuration.DefaultHeaders["nsx-enable-partial-patch"] = "false";
          }
          return _configuration;
+         }
       }
 
       /// <summary>
