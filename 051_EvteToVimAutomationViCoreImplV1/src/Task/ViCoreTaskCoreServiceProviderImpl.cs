@@ -94,7 +94,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Task
 
          // On each ManagedObjectNotFound, the one task the server named is dropped and creation is
          // retried. The loop ends on success or when no tasks remain. A not-found fault whose
-         // object is not in the list removes nothing, so the same call is simply retried.
+         // object is not in the list resets the poll state and is rethrown.
          do
          {
             try
@@ -114,6 +114,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Task
                {
                   currentTaskList.Remove(objToRemove);
                   expiredTaskIdList.Add(objToRemove.Uid);
+               }
+               else
+               {
+                  s_connectionIdToPollStateMap = null;
+                  throw;
                }
             }
             catch (VimException)
