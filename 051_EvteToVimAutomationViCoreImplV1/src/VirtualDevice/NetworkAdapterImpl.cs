@@ -139,14 +139,17 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice
                    .GetVpcName(projectId, vpcId));
 
             subnetId = match.Groups["subnet"].Value;
-            // This cast assumes a subnet id appears only with a distributed port backing; any
-            // other backing throws here, and a null port throws on the next line.
-            var devicePortId = ((VirtualEthernetCardDistributedVirtualPortBackingInfo)nic.Backing).Port;
-            var portId = "default:" + devicePortId.PortKey;
-            _lazyExternalIp = new Lazy<string>(() => 
-                ((Interop.V1.Service.VpcService)Interop.V1.ViCoreServiceFactory.ViCoreService.GetClientService(client,
-                   typeof(Interop.V1.Service.VpcService)))
-                   .GetExternalIp4VpcSubnetPort(projectId, vpcId, subnetId, portId));
+            // The external address is looked up only for a distributed port backing with a port;
+            // otherwise it reads as an empty string.
+            var devicePortId = (nic.Backing as VirtualEthernetCardDistributedVirtualPortBackingInfo)?.Port;
+            if (devicePortId != null)
+            {
+               var portId = "default:" + devicePortId.PortKey;
+               _lazyExternalIp = new Lazy<string>(() => 
+                   ((Interop.V1.Service.VpcService)Interop.V1.ViCoreServiceFactory.ViCoreService.GetClientService(client,
+                      typeof(Interop.V1.Service.VpcService)))
+                      .GetExternalIp4VpcSubnetPort(projectId, vpcId, subnetId, portId));
+            }
          }
       }
 
