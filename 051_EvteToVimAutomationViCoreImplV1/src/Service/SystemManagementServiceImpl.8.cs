@@ -86,7 +86,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// </summary>
       private ApplyProfile[] GetApplyProfileByPath(ApplyProfile applyProfile, string path)
       {
-         foreach (var profile in applyProfile.Property)
+         foreach (var profile in applyProfile.Property ?? new ProfileApplyProfileProperty[0])
          {
             if (profile.PropertyName.Equals(path))
             {
