@@ -88,7 +88,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // SubnetId.
          if (!string.IsNullOrEmpty(vimConfig.SubnetId) && vimConfig.SubnetId == targetSubnetBackingSubnetId)
          {
-            var backingInfo = (VirtualEthernetCardDistributedVirtualPortBackingInfo)vimConfig.Backing;
+            var backingInfo = vimConfig.Backing as VirtualEthernetCardDistributedVirtualPortBackingInfo;
             var portKey = "";
 
             // With no distributed port backing, portKey stays empty and the empty key is passed to
