@@ -31,11 +31,12 @@ namespace EvteTo.Tests
         {
             var result = RunConnected(
                 Host + ".NetworkInfo | Set-VMHostNetwork -DnsAddress 10.0.0.53,10.0.0.54 -DomainName lab.local -VMKernelGateway 10.0.0.254 -Confirm:$false | Out-Null\n" +
-                "$network = " + Host + ".NetworkInfo\n($network.DnsAddress -join ',')\n$network.DomainName\n$network.VMKernelGateway\n$network.HostName");
+                Host + ".NetworkInfo | Set-VMHostNetwork -VMKernelV6GatewayDevice vmk0 -Confirm:$false | Out-Null\n" +
+                "$network = " + Host + ".NetworkInfo\n($network.DnsAddress -join ',')\n$network.DomainName\n$network.VMKernelGateway\n$network.HostName\n$network.VMKernelV6GatewayDevice");
 
             Assert.Empty(result.Errors);
             Assert.Null(result.Terminating);
-            Assert.Equal(new[] { "10.0.0.53,10.0.0.54", "lab.local", "10.0.0.254", "esx-01" }, result.Values.Select(v => v.ToString()));
+            Assert.Equal(new[] { "10.0.0.53,10.0.0.54", "lab.local", "10.0.0.254", "esx-01", "vmk0" }, result.Values.Select(v => v.ToString()));
         }
 
         [Fact]

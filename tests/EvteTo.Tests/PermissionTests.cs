@@ -54,11 +54,12 @@ namespace EvteTo.Tests
             var result = RunConnected(host,
                 "$checks = Get-VIPrivilegeReport -ScriptBlock { New-VIRole -Name Reporters -Confirm:$false | Out-Null }\n" +
                 "$checks | Where-Object Privilege -eq Authorization.ModifyRoles | ForEach-Object { $_.Principal; $_.EntityId }\n" +
-                "(Get-VIRole -Name Reporters).Name");
+                "(Get-VIRole -Name Reporters).Name\n" +
+                "(Get-VIPrivilegeReport -ScriptBlock { Get-VIRole | Out-Null })[0] -eq (Get-VIPrivilegeReport -ScriptBlock { Get-VIRole | Out-Null })[0]");
 
             Assert.Empty(result.Errors);
             Assert.Null(result.Terminating);
-            Assert.Equal(new[] { host.Configuration["StandIn:User"], "vim.AuthorizationManager-AuthorizationManager", "Reporters" },
+            Assert.Equal(new[] { host.Configuration["StandIn:User"], "vim.AuthorizationManager-AuthorizationManager", "Reporters", "True" },
                 result.Values.Select(v => v.ToString()));
         }
 
