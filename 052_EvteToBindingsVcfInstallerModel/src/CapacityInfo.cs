@@ -365,10 +365,8 @@ namespace  EvteTo.Bindings.Vcf.Installer.Model {
                 }
                 if (this.Context != null)
                 {
-                    // The dictionary adds its reference hash, not its contents. Two instances that
-                    // Equals treats as equal, holding separate but matching dictionaries, will
-                    // usually hash differently.
-                    hashCode = (hashCode * 59) + this.Context.GetHashCode();
+                    foreach (var item in this.Context)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.AdditionalProperties != null)
                 {

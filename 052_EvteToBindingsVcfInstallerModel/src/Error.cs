@@ -400,13 +400,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     hashCode = hashCode * 59 + this.ErrorCode.GetHashCode();
                 if (this.ErrorType != null)
                     hashCode = hashCode * 59 + this.ErrorType.GetHashCode();
-                // The dictionary hash is a reference hash. Instances that Equals calls equal can
-                // still hash differently, so do not rely on them as dictionary or set keys.
                 if (this.Arguments != null)
                     foreach (var item in this.Arguments)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Context != null)
-                    hashCode = hashCode * 59 + this.Context.GetHashCode();
+                    foreach (var item in this.Context)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Notifications != null)
                     foreach (var item in this.Notifications)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());

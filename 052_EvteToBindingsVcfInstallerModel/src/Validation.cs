@@ -231,14 +231,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 }
                 if (this.ValidationChecks != null)
                 {
-                    // The dictionary hashes by reference, so instances that are Equal by content
-                    // may hash differently.
                     foreach (var item in this.ValidationChecks)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this._AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this._AdditionalProperties.GetHashCode();    
+                    foreach (var item in this._AdditionalProperties)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.AdditionalProperties != null)
                 {
