@@ -253,11 +253,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             var sb = new StringBuilder();
             
-            // The output includes the password, API key and ID token exactly as they are held.
             sb.Append("Username: ").Append(Username).Append(", ");
             sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
-            sb.Append("ApiKey: ").Append(ApiKey).Append(", ");
-            sb.Append("IdToken: ").Append(IdToken);
+            sb.Append("ApiKey: ").Append(ApiKey == null ? null : "********").Append(", ");
+            sb.Append("IdToken: ").Append(IdToken == null ? null : "********");
             return sb.ToString();
         }
 
