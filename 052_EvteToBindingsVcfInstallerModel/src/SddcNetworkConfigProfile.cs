@@ -150,9 +150,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 return false;
             }
-            // Strings compare by value, lists item by item in order, and the dictionary as a
-            // sequence of pairs, so equal dictionaries enumerated in a different order compare
-            // unequal. A null list equals only another null list.
+            // Strings compare by value, lists item by item in order, and the dictionary by key,
+            // each key's list item by item, so insertion order does not matter. A null list
+            // equals only another null list.
             return 
                 (
                     this.Id == input.Id ||
@@ -219,8 +219,6 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 }
                 if (this.DvsSpecs != null)
                 {
-                    // The dictionary hash is reference based, so two profiles equal by content
-                    // usually hash differently.
                     foreach (var item in this.DvsSpecs)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }

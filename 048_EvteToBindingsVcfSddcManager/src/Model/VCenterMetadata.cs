@@ -319,8 +319,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null)
                 return false;
             // The other side is compared through its ToJson, so a plain VCenterMetadata is
-            // compared by its indented serialization, and case is ignored for keys and values
-            // alike.
+            // compared by its indented serialization, letter case included.
             return string.Compare(this._jsonString,input.ToJson(),StringComparison.Ordinal) == 0;
         }
 

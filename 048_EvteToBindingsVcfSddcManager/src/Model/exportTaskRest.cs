@@ -328,7 +328,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 		}
 
 		/// <summary>
-		/// The remaining members hide rather than override, so access through the base type still
+		/// These members, like Status above, hide rather than override, so access through the base type still
 		/// reads the unset base fields.
 		/// </summary>
 		public new double? Progress
