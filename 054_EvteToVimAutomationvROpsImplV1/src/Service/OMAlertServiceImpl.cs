@@ -409,7 +409,7 @@ namespace EvteTo.VimAutomation.vROps.Impl.V1.Service
                AlertDefinition apiAlert = (AlertDefinition)alertDefinition.ExtensionData;
                // Only the first state's recommendation map is used. Its keys are recommendation
                // ids, and each is fetched on its own.
-               if (apiAlert.States != null && apiAlert.States.Length > 0 && apiAlert.States[0] != null && apiAlert.States[0].RecommendationPriorityMap != null)
+               if (!Sdk.Util10.CommonUtil.IsEmpty(apiAlert.States) && apiAlert.States[0] != null && apiAlert.States[0].RecommendationPriorityMap != null)
                {
                   AlertDefinitionStateEntry[] recDefList = apiAlert.States[0].RecommendationPriorityMap;
                   for (int index = 0; index < recDefList.Length; index++)
