@@ -340,16 +340,15 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     {
         readonly string _jsonString;
         /// <summary>
-        /// Method is virtual, so this override also applies when the wrapper is used through a
-        /// RequestConfig reference. Any base member that reads Method will throw on a wrapper.
+        /// Gets or Sets Method
         /// </summary>
-        public override MethodEnum Method { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new MethodEnum Method { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
         public RequestConfigJsonWrapper(string jsonString) : base()
         {
             _jsonString = jsonString;
         }
         /// <summary>
-        /// Endpoint, Headers and Payload use "new" rather than override. They throw only when
+        /// Endpoint, Headers and Payload use "new" as well. They throw only when
         /// accessed through the wrapper type; through a RequestConfig reference the base members
         /// are used and read their unset backing fields.
         /// </summary>
