@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager
         public global::System.Management.Automation.SwitchParameter ThrowOnError { get; set; }
 
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(typeof(EvteTo.Sdk.Vcf.SddcManager.Types.VcfSddcManagerServer))]
-        [global::System.Management.Automation.ParameterAttribute(Mandatory = true, Position = 0, ValueFromPipeline = true)]
+        [global::System.Management.Automation.ParameterAttribute(ValueFromPipeline = true)]
         public EvteTo.Sdk.Vcf.SddcManager.Types.VcfSddcManagerServer[] Server { get; set; }
 
         /// <summary>
@@ -213,8 +213,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager
                             taskNames.Append(task.Name);
                             // Percent of subtasks that succeeded, truncated by integer division;
                             // for example, 3 of 8 gives 37. A running task with no subtasks
-                            // divides by zero.
-                            taskPercent.Add(task.SubTasks.Count(t => t.Status == "SUCCESSFUL")*100/task.SubTasks.Count());
+                            // counts as 0.
+                            var subTaskCount = task.SubTasks.Count();
+                            taskPercent.Add(subTaskCount == 0 ? 0 : task.SubTasks.Count(t => t.Status == "SUCCESSFUL")*100/subTaskCount);
                             var progressTask = task.SubTasks.FirstOrDefault(s => s.Status == "RUNNING" || s.Status == "IN_PROGRESS");
                             if (progressTask != null) {
                                 if (taskProgress.Length > 0) {
