@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager
         public global::System.Management.Automation.SwitchParameter ThrowOnError { get; set; }
 
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(typeof(EvteTo.Sdk.Vcf.SddcManager.Types.VcfSddcManagerServer))]
-        [global::System.Management.Automation.ParameterAttribute(Mandatory = true, Position = 0, ValueFromPipeline = true)]
+        [global::System.Management.Automation.ParameterAttribute(ValueFromPipeline = true)]
         public EvteTo.Sdk.Vcf.SddcManager.Types.VcfSddcManagerServer[] Server { get; set; }
 
         /// <summary>
@@ -104,9 +104,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager
 
                 if (UpdateValidation != null) {
                     var scriptOutputCollection = InvokeCommand.InvokeScript(UpdateValidation.ToString(), UpdateValidationArguments);
-                    // Only the first object the script returns is used, and First throws if it
-                    // returns nothing.
-                    var scriptOutputPsObject = scriptOutputCollection?.First();
+                    // Only the first object the script returns is used; if it returns nothing
+                    // the loop stops with a warning.
+                    var scriptOutputPsObject = scriptOutputCollection?.FirstOrDefault();
                     if (scriptOutputPsObject == null) {
                         WriteWarning($@"Omitting Revalidation because update script did not return a {typeof(Validation).FullName} object.");
                         break;
