@@ -17,8 +17,8 @@ namespace EvteTo.Sdk.OpenApi.Cmdlets.Attributes.Json
     internal class PsObjectConverter : JsonConverter
     {
         /// <summary>
-        /// Writes every PSObject property as a JSON member. Primitive values are written raw using
-        /// ToString(), and other values go through the serializer.
+        /// Writes every PSObject property as a JSON member. Primitive values are written directly
+        /// as JSON values, and other values go through the serializer.
         /// </summary>
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
         {
@@ -29,11 +29,11 @@ namespace EvteTo.Sdk.OpenApi.Cmdlets.Attributes.Json
                 writer.WritePropertyName(property.Name);
                 if(property.Value == null)
                 {
-                    writer.WriteRaw(null);
+                    writer.WriteNull();
                 }
                 else if(property.Value.GetType().IsPrimitive)
                 {
-                    writer.WriteRaw(property.Value.ToString());
+                    writer.WriteValue(property.Value);
                 }
                 else
                 {
