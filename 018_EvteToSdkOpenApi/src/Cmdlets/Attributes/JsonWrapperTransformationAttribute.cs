@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.OpenApi.Cmdlets.Attributes
 
         /// <summary>
         /// A null input returns null. Strings become wrappers built from the JSON text, PSObjects
-        /// are serialized to JSON first, and other values pass through. A collection input returns
+        /// and dictionaries are serialized to JSON first, and other values pass through. A collection input returns
         /// an array, and a single value returns one item.
         /// </summary>
         public override object Transform(EngineIntrinsics engineIntrinsics, object inputData)
@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.OpenApi.Cmdlets.Attributes
                 {
                     inputList.Add(s);
                 }
-                else if (inputData is IEnumerable list)
+                else if (inputData is IEnumerable list && !(inputData is IDictionary))
                 {
                     foreach (var item in list)
                     {
@@ -78,11 +78,11 @@ namespace EvteTo.Sdk.OpenApi.Cmdlets.Attributes
                         {
                             resultList.Add(Activator.CreateInstance(_targetJsonWrapperType, jsonString));
                         }
-                        else if (unwrapped is PSObject || unwrapped is PSCustomObject)
+                        else if (unwrapped is PSObject || unwrapped is PSCustomObject || unwrapped is IDictionary)
                         {
                             // To properly take care of PSObjects we run them through a custom converter
                             var serializedJson = JsonConvert.SerializeObject(
-                                item, 
+                                unwrapped is IDictionary ? unwrapped : item, 
                                 new JsonSerializerSettings() { Converters = new List<JsonConverter>() { new PsObjectConverter() } });
                             resultList.Add(Activator.CreateInstance(_targetJsonWrapperType, serializedJson));
                         }
@@ -99,7 +99,7 @@ namespace EvteTo.Sdk.OpenApi.Cmdlets.Attributes
 
                 // Since inputList always has at least one element for non-null input,
                 // resultList[0] is present for a non-collection input.
-                result = inputData is ICollection ? resultList.ToArray() : resultList[0];
+                result = inputData is ICollection && !(inputData is IDictionary) ? resultList.ToArray() : resultList[0];
             }
 
             return result;
