@@ -81,7 +81,9 @@ namespace EvteTo.Sdk.OpenApi.Cmdlets
 					// Completes one path segment at a time: with filter "/in" and path
 					// "/infra/tier-1s", the result is "/infra"; a regex filter or the last segment
 					// returns the full path.
-					int nextSlashIndex = o.Path.IndexOf('/', pathFilter.Length);
+					int nextSlashIndex = StringUtils.IsRegex(pathFilter) || pathFilter.Length > o.Path.Length ?
+						-1 :
+						o.Path.IndexOf('/', pathFilter.Length);
 					return StringUtils.IsRegex(pathFilter) || nextSlashIndex < 0 ?
 						o.Path :
 						o.Path.Substring(0, nextSlashIndex);
