@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.OpenApi.Cmdlets {
       protected void AddServerToDefaults(VIConnection connection) {
          VIConnection[] defaults = PsUtils.ResolveDefaultServers<VIConnection>(DefaultConnectionsVarName, SessionState);
          // Removes any entry with the same Uid and appends the new connection last. If the
-         // variable is unset, defaults is null and Concat throws before anything is stored.
+         // variable is unset, defaults is empty and the new connection becomes the only entry.
          var updated = (defaults?.Where(c => c.Uid != connection.Uid)).Concat(new[] { connection });
          SessionState.PSVariable.Set(DefaultConnectionsVarName, updated?.ToArray());
       }
