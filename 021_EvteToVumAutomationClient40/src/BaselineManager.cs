@@ -205,7 +205,7 @@ using VimAutomation.ViCore.Interop.V1;
 			assignedEntityForBaselineRequest.QueryAssignedEntityForBaseline =
 				new IntegrityApi.QueryAssignedEntityForBaselineRequestType()
 				{
-					_this = VumServiceContent.updateManager,
+					_this = VumServiceContent.baselineManager,
 					baseline = baselineArray
 				};
 			IntegrityApi.BaselineManagerAssignedEntityGroup[] assignedEntityForBaselineResponse =
