@@ -156,8 +156,8 @@ namespace EvteTo.VumAutomation.Client40
             });
          }
 
-         // Source settings are touched only when one of these two flags carries a value. The
-         // actual values of the flags are not read further down.
+         // Source settings are touched only when one of these two flags carries a value. Only
+         // DirectlyConnectToInternet's value is read further down.
          if(updateData.UseSharedRepository.HasValue || updateData.DirectlyConnectToInternet.HasValue)
          {
             UpdatePatchDownloadSourcesSettings(updateData);
@@ -187,9 +187,9 @@ namespace EvteTo.VumAutomation.Client40
          }
 
 
-         // Runs whenever DirectlyConnectToInternet has a value, true or false, and stops here, so
-         // a shared repository address given in the same call is ignored.
-         if(updateData.DirectlyConnectToInternet.HasValue && internetUrl != null)
+         // Runs only when DirectlyConnectToInternet is false, and stops here, so a shared
+         // repository address given in the same call is ignored.
+         if(updateData.DirectlyConnectToInternet.HasValue && !updateData.DirectlyConnectToInternet.Value && internetUrl != null)
          {
             // Default is the only public url.
             WebService.SetURLEnabledByName(new SetURLEnabledByNameRequest()
