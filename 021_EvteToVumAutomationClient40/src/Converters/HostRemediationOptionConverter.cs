@@ -157,8 +157,11 @@ namespace EvteTo.VumAutomation.Client40.Converters
          if (hostRemediationScheduleOption.disconnectRemovableDevicesSpecified)
             hostRemediationOption.HostDisableMediaDevices = hostRemediationScheduleOption.disconnectRemovableDevices;
 
-         if (hostRemediationScheduleOption.disconnectRemovableDevicesSpecified)
-            hostRemediationOption.HostDisableMediaDevices = hostRemediationScheduleOption.disconnectRemovableDevices;
+         if (hostRemediationScheduleOption.concurrentRemediationInClusterSpecified)
+            hostRemediationOption.ClusterEnableParallelRemediation = hostRemediationScheduleOption.concurrentRemediationInCluster;
+
+         if (hostRemediationScheduleOption.allowStatelessRemediationSpecified)
+            hostRemediationOption.HostEnablePXEbootHostPatching = hostRemediationScheduleOption.allowStatelessRemediation;
 
          if (hostRemediationScheduleOption.disableDpmSpecified)
             hostRemediationOption.ClusterDisableDPM = hostRemediationScheduleOption.disableDpm;
