@@ -178,7 +178,7 @@ namespace EvteTo.VumAutomation.Client40.FileUpload
             _currentTask = UploaderTask.WriteFileStream;
             // Returns null when the upload failed or no response was parsed, which skips the
             // import check.
-            string jobId = DoUpload(_fileName);
+            string jobId = _aborted ? null : DoUpload(_fileName);
             if (!_aborted && !string.IsNullOrEmpty(jobId))
             {
                _currentTask = UploaderTask.CheckImportStatus;
@@ -226,17 +226,17 @@ namespace EvteTo.VumAutomation.Client40.FileUpload
          // flight.
          if (_aborted)
          {
-            OnLoginException(null);
+            OnLoginException(_uploaderException);
             return;
          }
 
          if ((response == null) || (response.CodeType != StatusCodeType.Success))
          {
             // A null response means the request itself failed; its exception was already recorded
-            // by DoLogin and is overwritten with null here.
+            // by DoLogin and is kept here.
             _status = (response == null) ? StatusCodeType.FailureUnknownError : response.CodeType;
             _responseStatus = _status;
-            OnLoginException(null);
+            OnLoginException(response == null ? _uploaderException : null);
          }
       }
 
@@ -406,7 +406,7 @@ namespace EvteTo.VumAutomation.Client40.FileUpload
             requestStream.Write(uploadPostData, 0, uploadPostData.Length);
 
             // Create a new file stream object using the file name given
-            int maxRead = Math.Min(FILE_CHUNK_SIZE, (int)fileLength);
+            int maxRead = (int)Math.Min((long)FILE_CHUNK_SIZE, fileLength);
             byte[] fileStreamBuffer = new byte[maxRead];
 
             fileStream = new IO.FileStream(fileName, IO.FileMode.Open, IO.FileAccess.Read);
@@ -663,12 +663,13 @@ namespace EvteTo.VumAutomation.Client40.FileUpload
       }
 
       /// <summary>
-      /// Does not clear the exception, status or success flag, so values from a previous run stay
-      /// visible.
+      /// Clears the exception but not the status or success flag, so those values from a previous
+      /// run stay visible.
       /// </summary>
       public void Reset()
       {
          _aborted = false;
+         _uploaderException = null;
          _uploadedUpgradeId = string.Empty;
          _percentCompleted = 0;
       }
