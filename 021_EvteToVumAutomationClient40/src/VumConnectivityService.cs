@@ -284,7 +284,10 @@ namespace EvteTo.VumAutomation.Client40
          }
          finally
          {
-            ((IDisposable)_vumWebService).Dispose();
+            if (_vumWebService != null)
+            {
+               ((IDisposable)_vumWebService).Dispose();
+            }
             _vumWebService = null;
          }
       }
