@@ -146,7 +146,8 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
                   {
                      // Prefix match means a project path also matches alarms on its private clouds
                      // and subnets, and a private cloud path matches its subnets.
-                     if (src.StartsWith(prefix, StringComparison.OrdinalIgnoreCase))
+                     if (src.Equals(prefix, StringComparison.OrdinalIgnoreCase) ||
+                        src.StartsWith(prefix + "/", StringComparison.OrdinalIgnoreCase))
                      {
                         result.Add(ToAlarmInterop(res));
                         break;
