@@ -205,8 +205,17 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
                     VlanId = vlan,
                     GatewayAddresses = gatewayCidr.ToList()
                 };
-                // The name is passed as the connection id to a create-or-replace call. An existing
-                // connection with that id is therefore replaced instead of being refused.
+                // The name is passed as the connection id to a create-or-replace call, so an
+                // existing connection with that id is refused here before the call is made.
+                var existing = ListDistributedVlanConnections();
+                if (existing?.Results != null && existing.Results.Any(c => c.Id == name))
+                {
+                    throw new BindingApiException(
+                        "Vpc.Impl.ExternalConnectionService.NewDistributedExternalConnection.InvalidOperation",
+                        VimException.ErrorCategory.InvalidOperation,
+                        $"ExternalConnection {name} already exists",
+                        VimException.VimExceptionSeverity.Error);
+                }
                 PutDistributedExternalConnection(name, connection);
                 var con = GetDistributedVlanConnection(name);
                 return ToExternalConnectionInterop(con);
