@@ -356,13 +356,15 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
                     {
                         addedVpcPaths.Add(string.Format(VPC_POLICY_PATH, m.ProjectId, m.VpcId));
                     }
-                    // New paths go only into the first path expression that has a non-null Paths
-                    // list. If there is no such expression, the add is dropped from the request
-                    // but still appears in the returned members.
-                    var pathExpression = GetPathExpressionFromVpcGroup(policyGroup);
+                    // New paths go into the first path expression that has a non-null Paths list,
+                    // or else into the first path expression at all. If there is no path
+                    // expression, the add is dropped from the request but still appears in the
+                    // returned members.
+                    var pathExpression = GetPathExpressionFromVpcGroup(policyGroup)
+                        ?? policyGroup.Expression.OfType<Models.PathExpression>().FirstOrDefault();
                     if (pathExpression != null)
                     {
-                        pathExpression.Paths = pathExpression.Paths.Union(addedVpcPaths).ToList();
+                        pathExpression.Paths = (pathExpression.Paths ?? new List<string>()).Union(addedVpcPaths).ToList();
                     }
                 }
             }
