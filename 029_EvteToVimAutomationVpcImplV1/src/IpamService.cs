@@ -206,8 +206,8 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
         public IpBlockInterop NewIpBlock(string name, string[] cidr, string[] ipRange, string[] reservedIp, IpBlockVisibility visibility = IpBlockVisibility.Private, 
             bool SubnetExclusive = false, string description = null)
         {            
-            // The name is used as the block id. Any failure to read, not only "not found", counts
-            // as absent, so an unrelated read error lets creation go ahead and overwrite.
+            // The name is used as the block id. Only "not found" counts as absent; any other read
+            // error is thrown, so creation does not go ahead.
             var existingIpBlock = GetPolicyIpBlockById(name);
             if (existingIpBlock != null)
             {
@@ -269,8 +269,12 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
                 var ipBlock = policyApi.ReadIpAddressBlock(ipBlockId);
                 return ipBlock;
             }
-            catch (Exception){
+            catch (ApiException apiException) when (apiException.ErrorCode == 404){
                 return null;
+            }
+            catch (ApiException apiException)
+            {
+                throw apiException.ToApiException("Vpc.Impl.IpamService.GetPolicyIpBlock.Error", new string[] { ipBlockId });
             }
         }
 
