@@ -261,8 +261,8 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
             string description = null)
         {
 
-            // IsExistingSpan treats any failure to read the span, not only a missing span, as
-            // "does not exist", so an unreachable server lets creation go on.
+            // IsExistingSpan reports a span as absent only when the server answers not found;
+            // any other failure to read the span is thrown.
             if (IsExistingSpan(name))
             {
                 // Throw error if the span already exist.
@@ -611,11 +611,16 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
         {
             try
             {
-                // Any exception, including network and permission errors, is reported as false.
-                return GetSpan(spanId) != null;
+                // Only a not found answer is reported as false; other errors are thrown.
+                return CreateApiProxy(client).ReadNetworkSpan(spanId) != null;
             }
-            catch (Exception)
-            { return false; }
+            catch (EvteTo.Binding.OpenApi.Client.ApiException e)
+            {
+                if (e.ErrorCode == 404)
+                    return false;
+                string[] message = { spanId };
+                throw e.ToApiException("Vpc.Impl.SpanService.GetSpan.Error", message);
+            }
         }
 
         /// <summary>
