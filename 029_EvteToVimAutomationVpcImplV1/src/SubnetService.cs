@@ -606,8 +606,8 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
             Subnet = subnet,
             ExtensionData = new object[] {subnetStatistics}
          };
-         // The counters are read only when the gateway interface block is present. Otherwise every
-         // counter keeps its default, even if the packet and byte blocks have data.
+         // The gateway interface counters are read only when that block is present. Each other
+         // block is read on its own when present, and a missing block keeps its defaults.
          if (subnetStatistics.GatewayInterface != null)
          {
             if (subnetStatistics.GatewayInterface.Rx != null)
@@ -624,6 +624,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
                result.GatewayInterfaceTxDroppedPackets = subnetStatistics.GatewayInterface.Tx.DroppedPackets.GetValueOrDefault();
                result.GatewayInterfaceTxBlockedPackets = subnetStatistics.GatewayInterface.Tx.BlockedPackets.GetValueOrDefault();
             }
+         }
             if (subnetStatistics.RxPackets != null)
             {
                result.RxPacketsMulticastBroadcast = subnetStatistics.RxPackets.MulticastBroadcast.GetValueOrDefault();
@@ -660,7 +661,6 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
                result.DistributedDhcpServerPacketsInforms = subnetStatistics.DistributedDhcpServerPackets.Informs;
                result.DistributedDhcpServerPacketsErrors = subnetStatistics.DistributedDhcpServerPackets.Errors;
             }
-         }
 
          return result;
       }
@@ -773,11 +773,11 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
          }
       }
       
-      void PatchDefaultDhcpStaticBinding(string vpcId, string subnetId, string bindingId, DhcpStaticBindingConfig binding, bool partialPatch = true)
+      void PatchDefaultDhcpStaticBinding(string vpcId, string subnetId, string bindingId, DhcpStaticBindingConfig binding, bool partialPatch = true, string projectId = DEFAULT_PROJECT)
       {
          try
          {
-            CreateApiProxy(client, partialPatch).PatchVpcSubnetDhcpStaticBinding(DEFAULT_ORG, DEFAULT_PROJECT, vpcId, subnetId, bindingId, binding);
+            CreateApiProxy(client, partialPatch).PatchVpcSubnetDhcpStaticBinding(DEFAULT_ORG, projectId, vpcId, subnetId, bindingId, binding);
          }
          catch (ApiException e)
          {
@@ -791,7 +791,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
       
       void PatchDhcpStaticBinding(EvteTo.VimAutomation.ViCore.Types.V1.Vpc.Subnet subnet, string name, DhcpStaticBindingConfig policyBinding)
       {
-         PatchDefaultDhcpStaticBinding(subnet.VpcId, subnet.SubnetId, name, policyBinding);
+         PatchDefaultDhcpStaticBinding(subnet.VpcId, subnet.SubnetId, name, policyBinding, true, subnet.ProjectId);
       }
 
       void PatchDhcpStaticBinding(DhcpStaticBinding binding, DhcpStaticBindingConfig policyBinding, bool partialPatch = true)
