@@ -365,6 +365,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
                 // On any failure while adding or removing, the gateway's attachments are put back
                 // to match the snapshot taken before the change.
                 RestoreTransitGatewayAttachments(DEFAULT_ORG, tgw.GatewayId, oldAttachments);
+                throw;
             }
 
             // The patch body holds only the arguments that were passed. Fields left null are
@@ -401,6 +402,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
                 {
                     RestoreTransitGatewayAttachments(DEFAULT_ORG, tgw.GatewayId, oldAttachments);
                 }
+                throw;
             }
 
             // The gateway is read back after the patch so the returned object shows the server
