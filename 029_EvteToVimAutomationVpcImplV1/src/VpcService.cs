@@ -94,7 +94,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
       public VpcInterop NewVpc(string name, string[] privateIp = null, ConnectivityProfile connectivityProfile = null, ConnectivityPolicy connectivityPolicy = null, string description = null)
       {
          // The name passed in is also the VPC id, so a lookup by id in the default project detects
-         // a duplicate before anything is created. Any lookup error counts as "not found".
+         // a duplicate before anything is created. Only a "not found" reply counts as absent.
          if (IsPolicyVpc(DEFAULT_PROJECT, name))
          {
             throw new BindingApiException("Vpc.Impl.VpcService.NewVpc.InvalidOperation", VimException.ErrorCategory.InvalidOperation, string.Format("Duplicate Virtual Private Cloud name {0}", name));
@@ -487,8 +487,8 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
 
 
       /// <summary>
-      /// Any error, not only "not found", yields false. A transient failure during the duplicate
-      /// check therefore lets NewVpc go ahead.
+      /// Only a "not found" reply yields false. Any other lookup error is passed on, so the
+      /// duplicate check in NewVpc does not go ahead on an unknown result.
       /// </summary>
       private bool IsPolicyVpc(string projectId, string vpcId)
       {
@@ -497,7 +497,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
          {
             result = CreateApiProxy(client).GetVpc(DEFAULT_ORG, projectId, vpcId) != null;
          }
-         catch (Exception)
+         catch (Binding.OpenApi.Client.ApiException ex) when (ex.ErrorCode == 404)
          {
             result = false;
          }
