@@ -56,6 +56,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// Returns the wrapped JSON string
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Returns true if objects are equal
         /// </summary>
         /// <param name="input"></param>
