@@ -153,6 +153,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is ApplianceNetworkingChangeSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each field is equal when both sides are the same reference (including both null) or
             // when the left value's Equals accepts the right one. A null on the left and a value
             // on the right makes the whole result false.

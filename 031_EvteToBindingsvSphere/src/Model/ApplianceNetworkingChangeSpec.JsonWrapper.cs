@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override string Hostname {
             get {
                 // This also throws on get, so anything that reads the properties fails for a
-                // wrapper, including the base ToString, base Equals and reflection-based
+                // wrapper, including the base ToString and reflection-based
                 // serializers.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
