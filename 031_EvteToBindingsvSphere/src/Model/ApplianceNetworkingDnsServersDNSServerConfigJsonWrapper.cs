@@ -119,6 +119,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>Original Json String.</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// This method is no longer supported.
         /// </summary>
         public override IEnumerable<IValidationResult> Validate()
