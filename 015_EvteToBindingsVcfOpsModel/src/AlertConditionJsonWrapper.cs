@@ -56,7 +56,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// Gets or Sets Severity.
         /// Throws NotSupportedException. For accessing this property use JSON string. To return json use ToJson(); function
         /// </summary>
-        public override SeverityEnum Severity { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new SeverityEnum Severity { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         /// <summary>
         /// Gets or Sets WaitCycles.

@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// Gets or Sets AlertLevel.
         /// Throws NotSupportedException. For accessing this property use JSON string. To return json use ToJson(); function
         /// </summary>
-        public override AlertLevelEnum? AlertLevel { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new AlertLevelEnum? AlertLevel { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         /// <summary>
         /// Gets or Sets CancelTimeUTC.
@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// Gets or Sets ControlState.
         /// Throws NotSupportedException. For accessing this property use JSON string. To return json use ToJson(); function
         /// </summary>
-        public override ControlStateEnum? ControlState { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new ControlStateEnum? ControlState { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         /// <summary>
         /// Gets or Sets Extension.
@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// Gets or Sets Status.
         /// Throws NotSupportedException. For accessing this property use JSON string. To return json use ToJson(); function
         /// </summary>
-        public override StatusEnum? Status { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new StatusEnum? Status { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         /// <summary>
         /// Gets or Sets SubType.

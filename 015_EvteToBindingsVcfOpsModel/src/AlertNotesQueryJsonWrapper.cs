@@ -18,12 +18,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Unlike the other members, CompositeOperator is virtual in the base class and is
-        /// overridden here, so it throws even when reached through an AlertNotesQuery reference.
-        /// The base Equals, GetHashCode and ToString read this property, so calling them on a
-        /// wrapper throws.
+        /// Gets or Sets CompositeOperator
         /// </summary>
-        public override Nullable<CompositeOperatorEnum> CompositeOperator { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new Nullable<CompositeOperatorEnum> CompositeOperator { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
 
 
         public AlertNotesQueryJsonWrapper (string jsonString) {

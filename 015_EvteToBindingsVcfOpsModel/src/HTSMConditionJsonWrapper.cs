@@ -15,8 +15,8 @@ using System.Collections.Generic;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
-    /// Stands in for a condition that is held only as raw JSON text. The overridden and hidden
-    /// properties all throw, so the text is the only usable state.
+    /// Stands in for a condition that is held only as raw JSON text. The hidden properties all
+    /// throw, so the text is the only usable state.
     /// </summary>
     public class HTSMConditionJsonWrapper : HTSMCondition, IJsonWrapper, IEquatable<HTSMCondition> {
   
@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     /// <summary>
     /// Gets or Sets Operator
     /// </summary>
-    public override OperatorEnum Operator { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+    public new OperatorEnum Operator { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
 
     /// <summary>
     /// The string is stored as given and is not parsed or checked.

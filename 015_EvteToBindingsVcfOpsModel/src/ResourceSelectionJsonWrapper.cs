@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         private readonly string _jsonString;
         /// <summary> Not supported: this object only wraps a json string. </summary>
-        public override ResourceSelection.TypeEnum Type { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new ResourceSelection.TypeEnum Type { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         public ResourceSelectionJsonWrapper(string jsonString)
         {

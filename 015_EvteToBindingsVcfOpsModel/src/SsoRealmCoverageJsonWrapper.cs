@@ -15,10 +15,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     {
         private readonly string _jsonString;
         /// <summary>
-        /// Overrides the virtual base property, so reading or writing it through an
-        /// SsoRealmCoverage reference also throws rather than returning a default.
+        /// Gets or Sets SsoEntityType
         /// </summary>
-        public override SsoEntityTypeEnum SsoEntityType { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new SsoEntityTypeEnum SsoEntityType { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
 
         /// <summary>
         /// The string is stored as given.

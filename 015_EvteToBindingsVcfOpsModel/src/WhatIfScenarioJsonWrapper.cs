@@ -18,14 +18,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The overriding members throw on both get and set. Any base-class code that reads them
-        /// through a WhatIfScenario reference, such as ToString, throws NotSupportedException for
-        /// this type.
+        /// These members throw on both get and set, only when accessed through a
+        /// WhatIfScenarioJsonWrapper reference.
         /// </summary>
-        public override WhatIfScenarioActionType ActionType { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-        public override WhatIfScenarioContentType ContentType { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-        public override WhatIfScenarioState? State { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-        public override WhatIfScenarioStatus WhatIfScenarioStatus { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new WhatIfScenarioActionType ActionType { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new WhatIfScenarioContentType ContentType { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new WhatIfScenarioState? State { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new WhatIfScenarioStatus WhatIfScenarioStatus { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         /// <summary>
         /// The text is stored exactly as given. It is not parsed or checked here, so malformed or
