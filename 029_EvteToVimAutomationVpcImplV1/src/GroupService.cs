@@ -221,8 +221,8 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
         }
 
         /// <summary>
-        /// Any failure of the read, including a not-found response, counts as "does not exist". A
-        /// network or authorization error therefore does not stop the create either.
+        /// Only a not-found response counts as "does not exist"; any other read error is thrown,
+        /// so it stops the create.
         /// </summary>
         private bool IsExistingGroup(string groupId)
         {
@@ -231,7 +231,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
                 // A null read result is treated the same as a missing group.
                 return GetGroup(groupId) != null ? true : false;
             }
-            catch (Exception)
+            catch (Exception e) when ((e.InnerException as EvteTo.Binding.OpenApi.Client.ApiException)?.ErrorCode == 404)
             {
                 return false;
             }

@@ -152,8 +152,8 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
          string[] reservedIpRange = null, DhcpGenericOption[] dhcpGenericOption = null, DhcpClasslessStaticRoute[] dhcpClasslessStaticRoute = null, string description = null)
       {
          // The subnet name doubles as its id in the default project, and an existing id is
-         // reported as a duplicate rather than patched over. Any failure to read the subnet counts
-         // as not found.
+         // reported as a duplicate rather than patched over. Only a not-found read counts as
+         // absent.
          if (GetDefaultPolicySubnet(vpc.VpcId, name) != null)
          {
             throw new BindingApiException(
@@ -229,7 +229,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
                $"Can not set subnet {subnet.Subnet} in non-default project {subnet.Project}");
          }
 
-         // The subnet is looked up by id, and any read error is treated as not found.
+         // The subnet is looked up by id; only a not-found read gives null.
          var orgSubnet = GetDefaultPolicySubnet(subnet.VpcId, subnet.SubnetId);
          if (orgSubnet == null)
          {
@@ -336,8 +336,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
       }
 
       /// <summary>
-      /// Swallows every exception and returns null, so callers cannot tell a missing subnet from a
-      /// failed request.
+      /// Returns null when the server answers not found; any other failure is thrown.
       /// </summary>
       VpcSubnet GetDefaultPolicySubnet(string vpcId, string subnetId)
       {
@@ -345,7 +344,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
          {
             return CreateApiProxy(client, true).GetVpcSubnet(DEFAULT_ORG, DEFAULT_PROJECT, vpcId, subnetId);
          }
-         catch (Exception)
+         catch (ApiException e) when (e.ErrorCode == 404)
          {
             return null;
          }
@@ -816,7 +815,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
       }
       
       /// <summary>
-      /// Every failure, not only not-found, turns into null here, and callers treat null as absent.
+      /// Only a not-found failure turns into null here, and callers treat null as absent.
       /// </summary>
       DhcpStaticBindingConfig GetPolicyDhcpStaticBinding(string projectId, string vpcId, string subnetId, string bindingId)
       {
@@ -824,7 +823,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
          {
             return  GetPolicyVpcSubnetDhcpStaticBinding(projectId, vpcId, subnetId, bindingId);
          }
-         catch (Exception)
+         catch (Exception e) when ((e.InnerException as ApiException)?.ErrorCode == 404)
          {
             return null;
          }
@@ -836,8 +835,8 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
       public DhcpStaticBindingInterop NewVpcDhcpStaticBinding(EvteTo.VimAutomation.ViCore.Types.V1.Vpc.Subnet subnet, string name, string ipAddress, string macAddress, string gateway = null, long leaseTime = 86400,
                                                        string hostName = null, DhcpGenericOption[] dhcpGenericOption = null, DhcpClasslessStaticRoute[] dhcpClasslessStaticRoute = null, string description = null)
       {
-         // An existing binding with this id is treated as a duplicate, and any read error counts
-         // as absent.
+         // An existing binding with this id is treated as a duplicate; only a not-found read
+         // counts as absent.
          if (GetPolicyDhcpStaticBinding(subnet.ProjectId, subnet.VpcId, subnet.SubnetId, name) != null)
          {
             throw new BindingApiException(
@@ -871,8 +870,8 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
                $"Can not set DHCP static binding {binding.Binding} in non-default project {binding.Project}");
          }
 
-         // Only IPv4 bindings can be changed. Any other binding type, or a failed read, gives the
-         // not-found error.
+         // Only IPv4 bindings can be changed. Any other binding type, or a not-found read, gives
+         // the not-found error.
          var orgBinding = GetPolicyDhcpStaticBinding(binding.ProjectId, binding.VpcId, binding.SubnetId, binding.BindingId) as DhcpV4StaticBindingConfig;
          if (orgBinding == null)
          {

@@ -174,8 +174,8 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
         public TransitGatewayInterop NewTransitGateway(string name, IEnumerable<ExternalConnection> externalConnections = null, string[] transitSubnet = null, Span span = null, string description = null)
         {
             // Gateway names are unique within the default project because the name is also used as
-            // the gateway id. Any read failure counts as "not existing", and creation then goes
-            // ahead.
+            // the gateway id. Only a not-found read counts as "not existing"; other read errors
+            // stop the create.
             if (IsExistingTransitGateway(name))
             {
                 throw new BindingApiException("Vpc.Impl.TgwService.NewTransitGateway.InvalidOperation", VimException.ErrorCategory.InvalidOperation,
@@ -267,7 +267,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
         }
 
         /// <summary>
-        /// Any exception from the read, not only a not-found error, is treated as "does not exist".
+        /// Only a not-found error from the read is treated as "does not exist"; others are thrown.
         /// </summary>
         private bool IsExistingTransitGateway(string transitGatewayId)
         {
@@ -275,7 +275,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
             {
                 return GetTransitGateway(transitGatewayId) != null;
             }
-            catch (Exception)
+            catch (Exception e) when ((e.InnerException as EvteTo.Binding.OpenApi.Client.ApiException)?.ErrorCode == 404)
             {
                 return false;
             }
