@@ -364,8 +364,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// </summary>
         public new LogCollectionTypeEnum? LogCollectionType
         {
-            // Overrides the virtual property. Any access throws, so the wrapper cannot be used as
-            // a normal model.
+            // Hidden with new, so it throws only through the wrapper type; through a
+            // VcenterIntegration reference the base property is read.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -206,8 +206,8 @@ public class VidbGroups : IExtensionData, IEquatable<VidbGroups>, IValidatableOb
             /// </summary>
             /// <returns>Hash code</returns>
             public override int GetHashCode() {
-                // Example: with only Links set, the hash is 41 * 59 + Links.GetHashCode(). Null
-                // members are skipped.
+                // Example: with only Links set, each link in turn folds in as hash * 59 + its hash,
+                // starting from 41. Null members are skipped.
                 unchecked // Overflow is fine, just wrap
                   {
                   int hashCode = 41;

@@ -219,8 +219,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 hashCode = hashCode * 59 + this.Cost.GetHashCode();
                 hashCode = hashCode * 59 + this.DataCenterId.GetHashCode();
                 hashCode = hashCode * 59 + this.ScenarioFit.GetHashCode();
-                // This term is skipped when there are no extra fields, which keeps the hash in
-                // step with Equals for instances read without unknown members.
+                // This term is skipped when there are no extra fields; present ones hash by
+                // content, as Equals compares them.
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;

@@ -119,8 +119,8 @@ namespace EvteTo.Bindings.Srm.Model
         {
             if (input == null)
                 return false;
-            // Null-tolerant comparison of the five strings, then of the extension data; identical
-            // JSON read twice gives two expando objects compared with ExpandoObject.Equals.
+            // Null-tolerant comparison of the five strings, then of the extension data by its JSON
+            // content.
             return 
                 (
                     this.Id == input.Id ||

@@ -123,8 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // 41 seed, times 59 per non-null member, wrapping; Servers adds its reference
-                // hash, not its contents.
+                // 41 seed, times 59 per non-null member, wrapping; Servers adds the hash of
+                // each entry in order.
                 int hashCode = 41;
                 if (this.Hostname != null)
                     hashCode = hashCode * 59 + this.Hostname.GetHashCode();
