@@ -269,6 +269,13 @@ namespace EvteTo.Bindings.vSphere.Model {
       }
 
       /// <summary>
+      /// To string (raw JSON)
+      /// </summary>
+      public override string ToString() {
+          return _jsonString;
+      }
+
+      /// <summary>
       /// Returns true if objects are equal
       /// </summary>
       /// <param name="input">Object to be compared</param>

@@ -86,6 +86,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(ApplianceLoggingLiagentLogCollectionInfo input) {
             if (input == null)
                 return false;
+            if (input is ApplianceLoggingLiagentLogCollectionInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // A list matches when both references are the same, including both null, or when the
             // items match in order through their own Equals.
@@ -207,6 +209,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Json string</returns>
         public String GetJson() {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// Gets the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString() {
             return this._jsonString;
         }
 
