@@ -160,10 +160,12 @@ namespace EvteTo.Tests
                 $found = Get-VpcAlarm -Vpc $vpc
                 '{{0}} {{1}} {{2}} {{3}}' -f $found.EventType, $found.Severity, $found.AlarmState, $found.LastReportedTime
                 @(Get-VpcAlarm -Vpc $other).Count
-                Remove-Vpc -Vpc $vpc, $other -Confirm:$false");
+                $prefix = New-Vpc -Name {vpcName.Substring(0, vpcName.Length - 2)}
+                @(Get-VpcAlarm -Vpc $prefix).Count
+                Remove-Vpc -Vpc $vpc, $other, $prefix -Confirm:$false");
 
             Succeeded(result);
-            Assert.Equal(new object[] { "IP block usage high High Open 1970-01-01 00:00:00", 0 }, result.Values);
+            Assert.Equal(new object[] { "IP block usage high High Open 1970-01-01 00:00:00", 0, 0 }, result.Values);
         }
 
         [Fact]
@@ -298,6 +300,21 @@ namespace EvteTo.Tests
             var error = Assert.Single(result.Errors);
             Assert.StartsWith("Vpc.Impl.VpcService.NewVpc.InvalidOperation", error.FullyQualifiedErrorId);
             Assert.Contains("Duplicate", error.Exception.Message);
+        }
+
+        [Fact]
+        public void SecondExternalConnectionOfOneNameIsRefusedAndTheFirstKept()
+        {
+            using var host = TestStandIn.Start(new Dictionary<string, string> { ["StandIn:Kinds:Vim:Inventory:ApiVersion"] = "9.0.0.0" });
+            var result = PowerShellHost.Run(VpcFixture.Connect(host) + @"
+                $null = New-VpcExternalConnection -Name ext-a -Vlan 10 -GatewayCidr 192.168.10.1/24
+                $null = New-VpcExternalConnection -Name ext-b -Vlan 20 -GatewayCidr 192.168.20.1/24
+                New-VpcExternalConnection -Name ext-a -Vlan 30 -GatewayCidr 192.168.30.1/24
+                Get-VpcExternalConnection | Sort-Object Name | ForEach-Object { '{0} {1}' -f $_.Name, $_.Vlan }");
+
+            var error = Assert.Single(result.Errors);
+            Assert.Contains("already exists", error.Exception.Message);
+            Assert.Equal(new object[] { "ext-a 10", "ext-b 20" }, result.Values);
         }
 
         [Fact]
