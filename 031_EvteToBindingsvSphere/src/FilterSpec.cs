@@ -366,8 +366,7 @@ namespace EvteTo.Bindings.vSphere
             public override System.Collections.Generic.List<string> Version {
                 // Every declared property throws in both directions. Any base member that reads
                 // properties, such as the field Equals, GetHashCode or ToString, fails on a
-                // wrapper unless it is overridden. ToString is not overridden, so calling it on a
-                // wrapper throws.
+                // wrapper unless it is overridden.
                 get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
                 set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             }
@@ -408,6 +407,15 @@ namespace EvteTo.Bindings.vSphere
             /// string.
             /// </return>
             public string GetJson()
+            {
+                return this._jsonString;
+            }
+
+            /// <summary>
+            /// String form of the object
+            /// </summary>
+            /// <returns>The wrapped Json string</returns>
+            public override string ToString()
             {
                 return this._jsonString;
             }

@@ -392,7 +392,7 @@ namespace EvteTo.Bindings.vSphere
             public override System.Nullable<System.DateTime> LastAttestedTime {
                 // All four properties throw on get and set. Base methods that touch them, such as
                 // field Equals, GetHashCode and ToString, cannot be used on a wrapper unless they
-                // are overridden here. ToString is not overridden, so it throws.
+                // are overridden here.
                 get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
                 set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             }
@@ -440,6 +440,15 @@ namespace EvteTo.Bindings.vSphere
             /// string.
             /// </return>
             public string GetJson()
+            {
+                return this._jsonString;
+            }
+
+            /// <summary>
+            /// String form of the object
+            /// </summary>
+            /// <returns>The wrapped Json string</returns>
+            public override string ToString()
             {
                 return this._jsonString;
             }

@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     }
     /// <summary>
     /// Wraps an unparsed JSON string so it can travel as this settings type. Only ToJson, GetJson,
-    /// equality and hashing are usable on it.
+    /// equality, hashing and ToString are usable on it.
     /// </summary>
     public class ApplianceHealthCheckSettingsSettingSpecJsonWrapper : ApplianceHealthCheckSettingsSettingSpec, IJsonWrapper, System.IEquatable<ApplianceHealthCheckSettingsSettingSpec> {
 
@@ -202,6 +202,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson() {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return this._jsonString;
         }
 

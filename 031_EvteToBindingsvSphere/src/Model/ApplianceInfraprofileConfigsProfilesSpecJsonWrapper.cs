@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every typed property throws, so code that reads or writes fields on a wrapper
-                // fails at run time; only ToJson, GetJson, Equals, GetHashCode and Validate are
+                // fails at run time; only ToJson, GetJson, Equals, GetHashCode, Validate and ToString are
                 // usable.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -89,6 +89,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns the JSON string.
         /// </summary>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Both accessors throw, so any code that walks the typed members fails on this type. That
-        /// includes the base Equals, GetHashCode, ToString and serialization through properties.
+        /// includes the base Equals, GetHashCode and serialization through properties.
         /// </summary>
         public override List<ApplianceInfraprofileNotification> Info
         {
@@ -71,6 +71,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Same value as ToJson. This member satisfies IJsonWrapper.
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every typed member throws on both get and set. Any inherited logic that reads members
-        /// fails for this type. That includes ToString, base hashing and equality, and
+        /// fails for this type. That includes base hashing and equality, and
         /// property-based serialization.
         /// </summary>
         public override string Parent
@@ -173,6 +173,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Same value as ToJson. This member satisfies IJsonWrapper.
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override bool Enabled {
             get{
-                // Any code that reads a typed property, including base ToString and serializing
+                // Any code that reads a typed property, including serializing
                 // through the base, fails on this wrapper.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -173,6 +173,15 @@ namespace EvteTo.Bindings.vSphere.Model
         public string GetJson()
         {
             // Same text as ToJson; both return null when the wrapper was built with null.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
             return _jsonString;
         }
 

@@ -30,8 +30,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 	public override System.Nullable<long> MinDays
 	{
 		get {
-			// Any reader of the typed properties fails at once, and this includes the base Equals,
-			// GetHashCode and ToString, all of which read them.
+			// Any reader of the typed properties fails at once, and this includes the base Equals
+			// and GetHashCode, both of which read them.
 			throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 		}
 		set {
@@ -205,6 +205,14 @@ namespace EvteTo.Bindings.vSphere.Model {
       }
 
       public string GetJson() {
+        return this._jsonString;
+      }
+
+      /// <summary>
+      /// String form of the object
+      /// </summary>
+      /// <returns>The wrapped Json string</returns>
+      public override string ToString() {
         return this._jsonString;
       }
 

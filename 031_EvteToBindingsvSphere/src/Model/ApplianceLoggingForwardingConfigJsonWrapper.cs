@@ -81,6 +81,15 @@ namespace EvteTo.Bindings.vSphere.Model
 		}
 
 		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString()
+		{
+			return _jsonString;
+		}
+
+		/// <summary>
 		/// To check whether the objects are Equal
 		/// </summary>
 		/// <param name="input">object to compare</param>

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
 { 
     /// <summary>
     /// Wraps raw JSON in place of a typed config. Every property the base class declares throws, so
-    /// only ToJson and GetJson work.
+    /// only ToJson, GetJson and ToString work.
     /// </summary>
     public class ApplianceLoggingLiagentLogCollectionConfigJsonWrapper : ApplianceLoggingLiagentLogCollectionConfig, IJsonWrapper, IEquatable<ApplianceLoggingLiagentLogCollectionConfig>
     {
@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // The getter throws as well, so anything that reads base properties fails on this
-                // type; that includes the base class's Equals, GetHashCode and ToString, which are
+                // type; that includes the base class's Equals and GetHashCode, which are
                 // called when another instance is compared against a wrapper.
                 throw new NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -195,6 +195,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <summary>
         /// The wrapper carries raw JSON. Every typed property below throws on get and set, so only
-        /// ToJson, GetJson, Equals and GetHashCode can be used.
+        /// ToJson, GetJson, Equals, GetHashCode and ToString can be used.
         /// </summary>
         public ApplianceLoggingLiagentLogCollectionResponseSpecJsonWrapper(String jsonString) {
             this._jsonString = jsonString;
@@ -330,6 +330,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Json string</returns>
         public String GetJson() {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString() {
             return this._jsonString;
         }
 

@@ -56,6 +56,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Returns true if Json is equal to input Json, false otherwise.
         /// </summary>
         /// <param name="input">Object to be compared against.</param>

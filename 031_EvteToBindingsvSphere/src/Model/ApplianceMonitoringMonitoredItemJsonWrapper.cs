@@ -71,6 +71,12 @@ namespace EvteTo.Bindings.vSphere.Model {
         public string GetJson() => _jsonString;
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() => _jsonString;
+
+        /// <summary>
         /// Any object that is not an ApplianceMonitoringMonitoredItem becomes null here and so
         /// compares unequal.
         /// </summary>

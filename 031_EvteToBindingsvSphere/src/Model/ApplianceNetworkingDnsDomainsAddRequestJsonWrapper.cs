@@ -9,8 +9,8 @@ using JsonSubTypes;
 
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
-    /// Holds a raw JSON body in place of a typed Domain. Only ToJson, GetJson, Equals and
-    /// GetHashCode work.
+    /// Holds a raw JSON body in place of a typed Domain. Only ToJson, GetJson, Equals, GetHashCode and
+    /// ToString work.
     /// </summary>
     public class ApplianceNetworkingDnsDomainsAddRequestJsonWrapper : ApplianceNetworkingDnsDomainsAddRequest, IJsonWrapper, IEquatable<ApplianceNetworkingDnsDomainsAddRequest> {
 
@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         
                 
         /// <summary>
-        /// Both accessors throw, so code that reads Domain, such as the base ToString or Equals,
+        /// Both accessors throw, so code that reads Domain, such as the base Equals,
         /// fails for a wrapper.
         /// </summary>
         public override string Domain {
@@ -43,6 +43,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Reading or writing Result throws; the base-class Equals, GetHashCode and ToString also
+        /// Reading or writing Result throws; the base-class Equals and GetHashCode also
         /// throw if they run against this type through the base.
         /// </summary>
         public override string Result
@@ -67,6 +67,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>The status of a test</value>
         public override string Status
         {
-            // Any read or write throws, so base Equals, GetHashCode and ToString cannot be used on
+            // Any read or write throws, so base Equals and GetHashCode cannot be used on
             // this type.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -56,6 +56,15 @@ namespace EvteTo.Bindings.vSphere.Model
         // Somehow DataContract doesn't hold property when deserializing.
         // Either use NewtonSoft, which works or store to supporting field.
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -54,6 +54,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Returns true if ApplianceNetworkingDnsServersTestRequestJsonWrapper instances are equal
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingDnsServersTestRequestJsonWrapper to be compared</param>

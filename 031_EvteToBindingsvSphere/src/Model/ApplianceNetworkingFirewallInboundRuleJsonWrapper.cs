@@ -77,6 +77,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Returns true if ApplianceNetworkingFirewallInboundRuleJsonWrapper instances are equal
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingFirewallInboundRuleJsonWrapper to be compared</param>

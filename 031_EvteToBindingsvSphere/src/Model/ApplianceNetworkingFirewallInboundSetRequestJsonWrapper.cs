@@ -25,8 +25,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// </summary>
 		public override System.Collections.Generic.List<ApplianceNetworkingFirewallInboundRule> Rules {
 			get {
-				// Reading a property throws, so inherited members that touch Rules, such as
-				// ToString, also throw on a wrapper.
+				// Reading a property throws, so inherited members that touch Rules
+				// also throw on a wrapper.
 				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set {
@@ -46,6 +46,14 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// </summary>
 		/// <returns>Raw Json string</returns>
 		public string GetJson() {
+			return _jsonString;
+		}
+
+		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString() {
 			return _jsonString;
 		}
 

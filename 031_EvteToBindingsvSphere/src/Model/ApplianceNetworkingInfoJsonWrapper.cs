@@ -6,7 +6,7 @@ using Newtonsoft.Json.Linq;
 
 namespace EvteTo.Bindings.vSphere.Model {
 	/// <summary>
-	/// Holds a response as raw JSON. Only ToJson, GetJson, Equals and GetHashCode work; both typed
+	/// Holds a response as raw JSON. Only ToJson, GetJson, Equals, GetHashCode and ToString work; both typed
 	/// properties throw.
 	/// </summary>
 	public class ApplianceNetworkingInfoJsonWrapper : EvteTo.Bindings.vSphere.Model.ApplianceNetworkingInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.vSphere.Model.ApplianceNetworkingInfo> {
@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// </summary>
 		public override ApplianceNetworkingDnsInfo Dns {
 			get {
-				// Any code that reads Dns through the base type, including the inherited ToString,
+				// Any code that reads Dns through the base type
 				// throws for a wrapper.
 				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
@@ -61,6 +61,14 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// </summary>
 		/// <returns>Raw Json string</returns>
 		public string GetJson() {
+			return _jsonString;
+		}
+
+		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString() {
 			return _jsonString;
 		}
 

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string DefaultGateway
         {
-            // All four typed fields throw on access, so base Equals, GetHashCode and ToString
+            // All four typed fields throw on access, so base Equals and GetHashCode
             // cannot be used with a wrapper object.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -76,6 +76,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON serialized string wrapped by this class</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

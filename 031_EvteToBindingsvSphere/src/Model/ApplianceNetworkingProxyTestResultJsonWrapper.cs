@@ -44,7 +44,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			get
 			{
 				// Every accessor throws, so any base-class code reading Status or Message on a
-				// wrapper fails; only ToJson, Equals and GetHashCode avoid the properties.
+				// wrapper fails; only ToJson, Equals, GetHashCode and ToString avoid the properties.
 				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set
@@ -84,6 +84,14 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <returns>String in JSON format</returns>
 		public string GetJson()
+		{
+			return this._jsonString;
+		}
+		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString()
 		{
 			return this._jsonString;
 		}

@@ -40,7 +40,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			get
 			{
 				// Reading or writing Ipv6Enabled throws, including from base-class members like
-				// the typed Equals, GetHashCode and ToString, which therefore cannot be used on
+				// the typed Equals and GetHashCode, which therefore cannot be used on
 				// the wrapper.
 				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
@@ -67,6 +67,14 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <returns>String in JSON format</returns>
 		public string GetJson()
+		{
+			return this._jsonString;
+		}
+		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString()
 		{
 			return this._jsonString;
 		}

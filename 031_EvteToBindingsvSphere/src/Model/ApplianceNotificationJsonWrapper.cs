@@ -40,7 +40,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			get
 			{
 				// All four properties throw on get and set, so inherited members that touch them
-				// (ToString, typed Equals, hashing) cannot run on a wrapper.
+				// (typed Equals, hashing) cannot run on a wrapper.
 				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set
@@ -108,6 +108,14 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <returns>String in JSON format</returns>
 		public string GetJson()
+		{
+			return this._jsonString;
+		}
+		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString()
 		{
 			return this._jsonString;
 		}

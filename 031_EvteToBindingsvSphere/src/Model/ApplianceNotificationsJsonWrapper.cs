@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         
         #region Properties
         /// <summary>
-        /// Base-class members that read this property, such as ToString, throw
+        /// Base-class members that read this property throw
         /// NotSupportedException on a wrapper.
         /// </summary>
         override public List<ApplianceNotification> Info
@@ -80,6 +80,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
     /// <summary>
     /// Wraps raw JSON for this result type. Every typed property throws on get and set, so only
-    /// ToJson, GetJson and equality are usable.
+    /// ToJson, GetJson, equality and ToString are usable.
     /// </summary>
     public class ApplianceNtpTestRunStatusJsonWrapper :
         ApplianceNtpTestRunStatus, IJsonWrapper, IEquatable<ApplianceNtpTestRunStatus>
@@ -192,6 +192,12 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string ToJson() => _jsonString;
 
         public string GetJson() => _jsonString;
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() => _jsonString;
 
         public override bool Equals(object input) => this.Equals(input as ApplianceNtpTestRunStatus);
 

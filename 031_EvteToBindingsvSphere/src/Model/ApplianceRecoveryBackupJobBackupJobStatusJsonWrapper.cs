@@ -11,7 +11,7 @@ using System.Dynamic;
 namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
-    /// Stands in for a job status whose JSON is already known. Only ToJson and GetJson are usable;
+    /// Stands in for a job status whose JSON is already known. Only ToJson, GetJson and ToString are usable;
     /// every property accessor throws.
     /// </summary>
     public class ApplianceRecoveryBackupJobBackupJobStatusJsonWrapper : ApplianceRecoveryBackupJobBackupJobStatus, IJsonWrapper
@@ -78,6 +78,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>A Json string</returns>
         public System.String GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override System.String ToString()
         {
             return _jsonString;
         }

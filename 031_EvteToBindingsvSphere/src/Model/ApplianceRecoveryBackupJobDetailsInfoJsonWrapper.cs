@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every typed property throws on both get and set. Code that reads fields,
-                // including the base class Equals, GetHashCode and ToString, fails on a wrapper.
+                // including the base class Equals and GetHashCode, fails on a wrapper.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
@@ -361,6 +361,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

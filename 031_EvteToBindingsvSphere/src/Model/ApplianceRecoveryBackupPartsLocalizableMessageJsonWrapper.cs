@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <value>Do not use this property. This property is not used. Refer to constructor for construction</value>
         public override List<string> Args {
-            // Reading or writing Args throws. The base Equals, GetHashCode and ToString all read
+            // Reading or writing Args throws. The base Equals and GetHashCode both read
             // it, so calling them through the base type on a wrapper throws.
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -75,6 +75,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Gets the json string from the wrapper object
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             sb.Append("Optional: ").Append(Optional).Append(", ");
             sb.Append("Id: ").Append(Id).Append(", ");
             // Name and Description call LocalizableMessage.ToString, which prints the list type
-            // name for Args instead of its values. A JsonWrapper message throws here.
+            // name for Args instead of its values.
             sb.Append("Name: ").Append(Name).Append(", ");
             sb.Append("Description: ").Append(Description).Append(", ");
             sb.Append("SelectedByDefault: ").Append(SelectedByDefault);

@@ -109,6 +109,15 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
         public override bool Equals(object input)
         {
             // Inputs that are not an archive summary become null here and therefore compare

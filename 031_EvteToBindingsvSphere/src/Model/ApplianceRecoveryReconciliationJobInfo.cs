@@ -354,7 +354,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Reading or writing any property throws NotSupportedException. Code that walks the
-        /// properties, such as the base ToString or a serializer, fails on this type.
+        /// properties, such as a serializer, fails on this type.
         /// </summary>
         public override string Service { 
             get { 
@@ -465,6 +465,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override List<ApplianceRecoveryRestoreJobLocalizableMessage> Messages
         {
             // Every property throws on both get and set, so callers must use ToJson or GetJson.
-            // Base-class members that read properties, such as ToString, also throw on this type.
+            // Base-class members that read properties also throw on this type.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }
@@ -70,6 +70,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every property accessor throws, so code that reads fields, including the base
-                // Equals, GetHashCode and ToString, must not run on a wrapper.
+                // Equals and GetHashCode, must not run on a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -84,6 +84,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

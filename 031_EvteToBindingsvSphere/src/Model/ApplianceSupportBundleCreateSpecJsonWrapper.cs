@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override Dictionary<string, List<string>> Components
         {
-            // All typed members throw, so anything reading fields, such as the base ToString,
+            // All typed members throw, so anything reading fields
             // fails on this wrapper; use ToJson or GetJson.
             get 
             {
@@ -110,6 +110,15 @@ namespace EvteTo.Bindings.vSphere.Model
         public string GetJson()
         {
             // Same value as ToJson, for callers using IJsonWrapper.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
             return _jsonString;
         }
         

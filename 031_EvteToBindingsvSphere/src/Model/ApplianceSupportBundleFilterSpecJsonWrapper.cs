@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Any code that reads the wrapper as an ordinary filter spec, for example the base
-                // ToString or Equals, fails here.
+                // Equals, fails here.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
@@ -77,6 +77,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string representation</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

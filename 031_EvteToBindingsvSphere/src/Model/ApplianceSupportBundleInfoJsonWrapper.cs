@@ -42,7 +42,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Base-class members that read properties, such as ToString or the property-based
+                // Base-class members that read properties, such as the property-based
                 // Equals, throw when called on this wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -204,6 +204,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string representation</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

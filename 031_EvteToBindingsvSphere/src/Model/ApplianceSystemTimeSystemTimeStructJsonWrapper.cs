@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string Timezone
         {
-            // Every accessor throws, so base members that read fields, such as ToString, fail on a
+            // Every accessor throws, so base members that read fields fail on a
             // wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -87,6 +87,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -62,6 +62,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Returns true if ApplianceSystemTimeTimezoneSetRequestJsonWrapper instances are equal with any JSON string casing
         /// </summary>
         /// <param name="input">Json string to compare to</param>

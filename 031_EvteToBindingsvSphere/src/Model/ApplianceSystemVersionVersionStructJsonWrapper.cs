@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Stands in for a version struct whose content exists only as raw JSON text. Every typed
-    /// property throws. Only ToJson, GetJson, Equals and GetHashCode give results.
+    /// property throws. Only ToJson, GetJson, Equals, GetHashCode and ToString give results.
     /// </summary>
     public class ApplianceSystemVersionVersionStructJsonWrapper : ApplianceSystemVersionVersionStruct, IJsonWrapper, System.IEquatable<ApplianceSystemVersionVersionStruct>
     {
@@ -37,8 +37,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </remarks>
         public override System.String Version
         {
-           // Every typed property throws on read and on write. Inherited members that read them,
-           // such as ToString, throw as well on this type.
+           // Every typed property throws on read and on write. Inherited members that read them
+           // throw as well on this type.
            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -144,6 +144,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>JsonString</returns>
         public System.String GetJson() {
             // Returns the same text as ToJson.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override System.String ToString() {
             return _jsonString;
         }
 

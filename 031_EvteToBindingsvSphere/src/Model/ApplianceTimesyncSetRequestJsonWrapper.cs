@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Mode throws on both get and set, so the base ToString, Equals and GetHashCode must not
-        /// be reached through this wrapper; they are overridden below apart from ToString.
+        /// be reached through this wrapper; they are overridden below.
         /// </summary>
         public override string Mode
         {
@@ -44,6 +44,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public String GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString()
         {
             return _jsonString;
         }

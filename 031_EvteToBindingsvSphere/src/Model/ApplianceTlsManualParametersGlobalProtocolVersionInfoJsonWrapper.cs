@@ -38,8 +38,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
         /// <value>throws NotSupportedException</value>
         public override List<string> Ciphers {
-            // Any use of the typed property, including by a serializer or by the base Equals,
-            // GetHashCode or ToString, throws.
+            // Any use of the typed property, including by a serializer or by the base Equals
+            // or GetHashCode, throws.
             get {
 				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 				
@@ -81,6 +81,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>wrapped json string</returns>
         public string GetJson(){
             return this.ToJson();
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString(){
+            return this._jsonString;
         }
 
 		/// <summary>

@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
         /// <value>throws NotSupportedException</value>
         public override bool FipsEnforced {
-            // The serializer, the base Equals, GetHashCode and ToString all read this flag, so
+            // The serializer, the base Equals and GetHashCode all read this flag, so
             // each of them throws on a wrapper.
             get {
 				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -96,6 +96,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>wrapped json string</returns>
         public string GetJson(){
             return this.ToJson();
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString(){
+            return this._jsonString;
         }
 
 		/// <summary>

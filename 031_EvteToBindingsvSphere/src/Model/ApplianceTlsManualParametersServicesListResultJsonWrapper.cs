@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override List<ApplianceTlsManualParametersServicesListItem> Services
         {
             // Reads and writes of Services both throw, so inherited members that touch Services
-            // fail on this type. ToString and the base hash code are examples.
+            // fail on this type. The base hash code is an example.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -57,6 +57,14 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         /// <inheritdoc  cref="IJsonWrapper" />
         public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

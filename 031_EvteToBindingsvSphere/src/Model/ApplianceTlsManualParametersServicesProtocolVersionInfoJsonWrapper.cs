@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class ApplianceTlsManualParametersServicesProtocolVersionInfoJsonWrapper : ApplianceTlsManualParametersServicesProtocolVersionInfo, IJsonWrapper, IEquatable<ApplianceTlsManualParametersServicesProtocolVersionInfo>
     {
         /// <summary>
-        /// The raw JSON this wrapper stands for. Only ToJson, GetJson, Equals and GetHashCode use
+        /// The raw JSON this wrapper stands for. Only ToJson, GetJson, Equals, GetHashCode and ToString use
         /// it.
         /// </summary>
         private readonly string _jsonString;
@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc  cref="ApplianceTlsManualParametersServicesProtocolVersionInfo" />
         public override List<string> Ciphers
         {
-            // Ciphers and Version throw on both get and set. Base members such as ToString and the
+            // Ciphers and Version throw on both get and set. Base members such as the
             // base Equals would fail here.
             get
             {
@@ -73,6 +73,14 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         /// <inheritdoc  cref="IJsonWrapper" />
         public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

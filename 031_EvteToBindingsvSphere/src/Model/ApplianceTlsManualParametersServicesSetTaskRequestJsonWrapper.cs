@@ -20,8 +20,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         public override ApplianceTlsManualParametersServicesSetSpec Spec
         {
-            // Spec throws on both get and set, so the inherited ToString, and any code reading
-            // Spec, throws for this type.
+            // Spec throws on both get and set, so any code reading
+            // Spec throws for this type.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
@@ -30,6 +30,14 @@ namespace EvteTo.Bindings.vSphere.Model
             return this._jsonString;
         }
         public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

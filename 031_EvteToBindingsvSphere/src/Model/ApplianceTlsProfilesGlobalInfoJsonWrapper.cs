@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         // </summary>
         public override string Profile
         {
-            // Any access to Profile throws, including the inherited ToString, which reads it.
+            // Any access to Profile throws.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
@@ -31,6 +31,14 @@ namespace EvteTo.Bindings.vSphere.Model
             return this._jsonString;
         }
         public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

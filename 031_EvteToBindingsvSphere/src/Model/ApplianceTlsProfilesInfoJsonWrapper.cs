@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Curves, ProtocolVersions and FipsEnforced all throw on get and set; base Equals,
         /// GetHashCode and ToString read them, which is why this class overrides Equals,
-        /// GetHashCode and ToJson.
+        /// GetHashCode, ToJson and ToString.
         /// </summary>
         public override List<string> Curves
         {
@@ -61,6 +61,14 @@ namespace EvteTo.Bindings.vSphere.Model {
 		}
 
 		public string GetJson() {
+			return _jsonString;
+		}
+
+		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString() {
 			return _jsonString;
 		}
 

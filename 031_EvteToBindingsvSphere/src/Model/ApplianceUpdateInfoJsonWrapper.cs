@@ -41,8 +41,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public override String State { // generated.property_declaration
             get
             {
-                // The wrapper only carries raw JSON. Any code that reads a typed member from it,
-                // including the base ToString, throws instead.
+                // The wrapper only carries raw JSON. Any code that reads a typed member from it
+                // throws instead.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -124,6 +124,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

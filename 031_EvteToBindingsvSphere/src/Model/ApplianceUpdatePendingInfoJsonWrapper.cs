@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Stands in for an ApplianceUpdatePendingInfo by holding a raw JSON string. Every typed
-    /// property throws, so callers may only use ToJson, GetJson, equality and hashing on it.
+    /// property throws, so callers may only use ToJson, GetJson, equality, hashing and ToString on it.
     /// </summary>
     public class ApplianceUpdatePendingInfoJsonWrapper : ApplianceUpdatePendingInfo, IJsonWrapper, IEquatable<ApplianceUpdatePendingInfo>
     {
@@ -237,6 +237,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -11,8 +11,8 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
-    /// Wraps a raw JSON time entry. Minute, Hour and Day all throw, so only ToJson, GetJson, Equals
-    /// and GetHashCode can be used.
+    /// Wraps a raw JSON time entry. Minute, Hour and Day all throw, so only ToJson, GetJson, Equals, GetHashCode
+    /// and ToString can be used.
     /// </summary>
     public class ApplianceUpdatePolicyTimeJsonWrapper : ApplianceUpdatePolicyTime, IJsonWrapper, IEquatable<ApplianceUpdatePolicyTime>
     {
@@ -50,6 +50,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

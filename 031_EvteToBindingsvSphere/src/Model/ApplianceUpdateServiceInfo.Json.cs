@@ -36,6 +36,12 @@ namespace EvteTo.Bindings.vSphere.Model
         public string GetJson() => _jsonString;
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() => _jsonString;
+
+        /// <summary>
         /// Delegates to the typed overload, so a non-ApplianceUpdateServiceInfo argument gives
         /// false.
         /// </summary>

@@ -19,8 +19,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override string Version
         {
-            // Every typed property throws on get and set, so base-class members that read them,
-            // such as ToString, cannot be used on a wrapper.
+            // Every typed property throws on get and set, so base-class members that read them
+            // cannot be used on a wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -98,6 +98,12 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string ToJson() => _jsonString;
 
         public string GetJson() => _jsonString;
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() => _jsonString;
 
         /// <summary>
         /// Routes through the typed overload; non-ApplianceUpdateStagedInfo arguments give false.

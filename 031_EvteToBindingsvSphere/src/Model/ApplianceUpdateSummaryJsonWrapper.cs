@@ -41,7 +41,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every typed property throws on read and write, so the wrapper can only be used
-                // through ToJson, GetJson, Equals and GetHashCode. Code that copies or inspects
+                // through ToJson, GetJson, Equals, GetHashCode and ToString. Code that copies or inspects
                 // fields of an ApplianceUpdateSummary will fail on this subtype.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the " +
                     "properties are used in anyway");
@@ -229,6 +229,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

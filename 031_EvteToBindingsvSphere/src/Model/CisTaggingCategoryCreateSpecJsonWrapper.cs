@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// Throws not supported exception
       /// </summary>
       public override System.Collections.Generic.List<System.String> AssociableTypes {
-         // This also blocks base Equals, GetHashCode and ToString, which read this property and
+         // This also blocks base Equals and GetHashCode, which read this property and
          // would throw.
          get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
          set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -73,6 +73,13 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// </summary>
       /// <returns>JSON string</returns>
       public string GetJson() {
+         return _jsonString;
+      }
+      /// <summary>
+      /// String form of the object
+      /// </summary>
+      /// <returns>The wrapped Json string</returns>
+      public override string ToString() {
          return _jsonString;
       }
       /// <summary>

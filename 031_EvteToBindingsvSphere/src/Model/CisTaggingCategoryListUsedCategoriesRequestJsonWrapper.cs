@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// Throws not supported exception
       /// </summary>
       public override System.String UsedByEntity {
-         // Both accessors throw, so base members that read UsedByEntity, such as ToString, also
+         // Both accessors throw, so base members that read UsedByEntity also
          // throw on a wrapper.
          get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
          set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -43,6 +43,13 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// </summary>
       /// <returns>JSON string</returns>
       public string GetJson() {
+         return _jsonString;
+      }
+      /// <summary>
+      /// String form of the object
+      /// </summary>
+      /// <returns>The wrapped Json string</returns>
+      public override string ToString() {
          return _jsonString;
       }
       /// <summary>

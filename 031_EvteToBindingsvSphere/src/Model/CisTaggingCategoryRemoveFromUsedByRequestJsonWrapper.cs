@@ -26,8 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string UsedByEntity
         {
-            // Reading or writing UsedByEntity throws, which also makes the base ToString throw for
-            // a wrapper.
+            // Reading or writing UsedByEntity throws.
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
@@ -40,6 +39,15 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <inheritdoc/>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

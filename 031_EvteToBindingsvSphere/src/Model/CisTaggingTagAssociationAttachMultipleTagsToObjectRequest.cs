@@ -209,8 +209,8 @@ namespace EvteTo.Bindings.vSphere.Model
         #region properties
         public override VapiStdDynamicID ObjectId
         {
-            // Any read or write throws, including reads from the base Equals, GetHashCode and
-            // ToString.
+            // Any read or write throws, including reads from the base Equals and
+            // GetHashCode.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -231,6 +231,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

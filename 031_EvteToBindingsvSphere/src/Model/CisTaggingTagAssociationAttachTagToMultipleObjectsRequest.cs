@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       public override List<VapiStdDynamicID> ObjectIds {
          // The typed view is unavailable, so any code that reads or writes ids on this type
-         // throws. That includes the base Equals, GetHashCode and ToString if called through the
+         // throws. That includes the base Equals and GetHashCode if called through the
          // base.
          get {
             throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -232,6 +232,15 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <returns>string</returns>
       public string GetJson()
+      {
+         return _jsonString;
+      }
+
+      /// <summary>
+      /// String form of the object
+      /// </summary>
+      /// <returns>The wrapped Json string</returns>
+      public override string ToString()
       {
          return _jsonString;
       }

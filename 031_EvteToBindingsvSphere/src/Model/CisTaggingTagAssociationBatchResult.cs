@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       public override bool Success {
          // Both the getter and the setter throw. Code that reads Success through the base type,
-         // including the base Equals, GetHashCode and ToString, fails on a wrapper.
+         // including the base Equals and GetHashCode, fails on a wrapper.
          get {
             throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
          }
@@ -252,6 +252,15 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <returns>string</returns>
       public string GetJson()
+      {
+         return _jsonString;
+      }
+
+      /// <summary>
+      /// String form of the object
+      /// </summary>
+      /// <returns>The wrapped Json string</returns>
+      public override string ToString()
       {
          return _jsonString;
       }

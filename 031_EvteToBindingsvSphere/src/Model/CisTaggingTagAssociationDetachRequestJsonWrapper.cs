@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Every access throws, so the base Equals, GetHashCode and ToString, which read ObjectId,
+        /// Every access throws, so the base Equals and GetHashCode, which read ObjectId,
         /// cannot be used on this type.
         /// </summary>
         public override VapiStdDynamicID ObjectId
@@ -51,6 +51,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object.</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -65,6 +65,14 @@ namespace EvteTo.Bindings.vSphere.Model {
       }
 
       /// <summary>
+      /// String form of the object
+      /// </summary>
+      /// <returns>The wrapped Json string</returns>
+      public override string ToString() {
+         return _jsonString;
+      }
+
+      /// <summary>
       /// Determines whether the specified Object is equal to the current Object.
       /// </summary>
       /// <param name="input">Object to be compared.</param>

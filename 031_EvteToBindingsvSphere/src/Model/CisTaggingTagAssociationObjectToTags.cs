@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get 
             {
                 // Every member access on the wrapper throws. Callers can use only ToJson, GetJson,
-                // Equals and GetHashCode.
+                // Equals, GetHashCode and ToString.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set 
@@ -285,6 +285,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>json</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -239,8 +239,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get 
             {
-                // Every member access on the wrapper throws. Only ToJson, GetJson, Equals and
-                // GetHashCode are usable.
+                // Every member access on the wrapper throws. Only ToJson, GetJson, Equals, GetHashCode and
+                // ToString are usable.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set 
@@ -281,6 +281,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>json</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

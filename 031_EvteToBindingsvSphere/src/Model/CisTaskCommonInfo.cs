@@ -362,8 +362,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Each data property override throws on both get and set. Any code that reads fields,
-        /// including the base ToString, fails on a wrapper.
+        /// Each data property override throws on both get and set. Any code that reads fields
+        /// fails on a wrapper.
         /// </summary>
         public override string Service { 
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -429,6 +429,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Any read or write throws, so code that accepts the base type must not touch properties
-        /// on a wrapper. This includes the base Equals, GetHashCode and ToString, which read them.
+        /// on a wrapper. This includes the base Equals and GetHashCode, which read them.
         /// </summary>
         public override string ConversionType 
         {
@@ -220,6 +220,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -221,8 +221,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Every property accessor on this wrapper throws, so the base Equals, GetHashCode and
-        /// ToString also throw when they are run against a wrapper.
+        /// Every property accessor on this wrapper throws, so the base Equals and GetHashCode
+        /// also throw when they are run against a wrapper.
         /// </summary>
         public override string Type 
         {
@@ -278,6 +278,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

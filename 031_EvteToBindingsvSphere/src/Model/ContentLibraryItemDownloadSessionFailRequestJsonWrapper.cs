@@ -28,8 +28,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Both accessors throw, so any code that reads the base property, such as base Equals or
-        /// ToString, fails on a wrapper.
+        /// Both accessors throw, so any code that reads the base property, such as base Equals,
+        /// fails on a wrapper.
         /// </summary>
         public override string ClientErrorMessage
         {
@@ -44,6 +44,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

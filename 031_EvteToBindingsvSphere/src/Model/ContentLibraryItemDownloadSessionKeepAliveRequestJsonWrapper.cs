@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Both accessors throw, so the base Equals, GetHashCode and ToString, which read Progress,
+        /// Both accessors throw, so the base Equals and GetHashCode, which read Progress,
         /// fail on a wrapper.
         /// </summary>
         public override long? Progress
@@ -43,6 +43,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -75,6 +75,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Returns true if ContentLibraryItemDownloadsessionFilePrepareRequest instances are equal.
         /// Since this object wraps Json string, this method does string
         /// comparission.

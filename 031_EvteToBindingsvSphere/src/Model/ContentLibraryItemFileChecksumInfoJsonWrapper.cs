@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string Algorithm
         {
-            // Any caller that reads fields, including ToString in the base class, throws on a
+            // Any caller that reads fields throws on a
             // wrapper; use ToJson or GetJson instead.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -53,6 +53,12 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Get the wrapped Json string
         /// </summary>
         public string GetJson() => _jsonString;
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() => _jsonString;
 
         /// <summary>
         /// Gets a value indicating whether the specified <see cref="object"/> is equal to this instance.

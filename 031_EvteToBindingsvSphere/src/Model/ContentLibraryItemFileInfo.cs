@@ -238,8 +238,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             StringBuilder sb = new StringBuilder();
             sb.Append("Version: ").Append(Version).Append(", ");
-            // Appends ChecksumInfo.ToString(); on a checksum wrapper this throws because its
-            // properties throw.
+            // Appends ChecksumInfo.ToString().
             sb.Append("ChecksumInfo: ").Append(ChecksumInfo).Append(", ");
             sb.Append("FileDownloadEndpoint: ").Append(FileDownloadEndpoint).Append(", ");
             sb.Append("Size: ").Append(Size).Append(", ");

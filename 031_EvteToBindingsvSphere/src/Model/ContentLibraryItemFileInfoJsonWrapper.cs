@@ -28,8 +28,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string Version
         {
-            // Every model property getter and setter throws, so base-class ToString and the
-            // field-by-field Equals fail on a wrapper.
+            // Every model property getter and setter throws, so the base-class
+            // field-by-field Equals fails on a wrapper.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
@@ -91,6 +91,12 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Get the wrapped Json string
         /// </summary>
         public string GetJson() => _jsonString;
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() => _jsonString;
 
         /// <summary>
         /// Gets a value indicating whether the specified <see cref="object"/> is equal to this instance.

@@ -5,8 +5,8 @@ namespace EvteTo.Bindings.vSphere.Model {
   using EvteTo.Binding.OpenApi.Model.Validation;
 
   /// <summary>
-  /// Holds a warning as raw JSON text; typed members throw and only ToJson, GetJson, Equals and
-  /// GetHashCode are usable.
+  /// Holds a warning as raw JSON text; typed members throw and only ToJson, GetJson, Equals, GetHashCode and
+  /// ToString are usable.
   /// </summary>
   public class ContentLibraryItemUpdatesessionPreviewWarningInfoJsonWrapper:ContentLibraryItemUpdatesessionPreviewWarningInfo , IJsonWrapper, IEquatable<ContentLibraryItemUpdatesessionPreviewWarningInfo> {
     private readonly string _jsonString;
@@ -42,6 +42,14 @@ namespace EvteTo.Bindings.vSphere.Model {
 
     
     public string GetJson() {
+      return _jsonString;
+    }
+
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString() {
       return _jsonString;
     }
     

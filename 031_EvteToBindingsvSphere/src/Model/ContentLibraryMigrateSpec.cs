@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override System.Collections.Generic.List<ContentLibraryStorageBacking> StorageBackings
         {
             // Throwing here means code that expects a typed spec fails fast instead of getting
-            // empty data. Base members that read StorageBackings, such as ToString and the base
+            // empty data. Base members that read StorageBackings, such as the base
             // Equals, throw on this type.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -144,6 +144,14 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
         public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -42,7 +42,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override bool? OptimizeRemotePublishing
         {
             // Throws, so base-class code that reads this property, including the inherited typed
-            // Equals path of another object and ToString, fails on a wrapper.
+            // Equals path of another object, fails on a wrapper.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -59,6 +59,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Every property throws, so only ToJson, GetJson, Equals and GetHashCode work on
+                // Every property throws, so only ToJson, GetJson, Equals, GetHashCode and ToString work on
                 // this object.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }                
@@ -139,6 +139,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json String contained within the wrapper object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -273,7 +273,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Wraps raw JSON for callers that expect the typed model. Every data property throws
-        /// instead of exposing the text, so only ToJson, GetJson, Equals and GetHashCode can be
+        /// instead of exposing the text, so only ToJson, GetJson, Equals, GetHashCode and ToString can be
         /// used.
         /// </summary>
         public ContentLibrarySubscriptionsInfoJsonWrapper(string jsonString)
@@ -289,8 +289,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Reading this property throws, and so does the base Equals, ToString or
-                // GetHashCode logic, because they all read the declared properties.
+                // Reading this property throws, and so does the base Equals or
+                // GetHashCode logic, because they both read the declared properties.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
@@ -378,6 +378,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Lets raw JSON stand in wherever a placement model is expected, for example as
-        /// SubscribedLibraryPlacement. Only ToJson, GetJson, Equals and GetHashCode work on it.
+        /// SubscribedLibraryPlacement. Only ToJson, GetJson, Equals, GetHashCode and ToString work on it.
         /// </summary>
         public ContentLibrarySubscriptionsPlacementInfoJsonWrapper(string jsonString)
         {
@@ -287,7 +287,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every data property throws on get and set. Any code path that reads members,
-                // such as the owner's ToString or the base Equals and GetHashCode, fails on a
+                // such as the base Equals and GetHashCode, fails on a
                 // wrapper.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -379,6 +379,15 @@ namespace EvteTo.Bindings.vSphere.Model
         public string GetJson()
         {
             // Returns the same text as ToJson.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
             return _jsonString;
         }
 

@@ -254,7 +254,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
     /// <summary>
     /// Carries a raw JSON string in place of typed values. Every typed property throws, so any code
-    /// that reads them, including the base ToString, fails on this type.
+    /// that reads them fails on this type.
     /// </summary>
     public class ContentLibrarySubscriptionsSummaryJsonWrapper : ContentLibrarySubscriptionsSummary, IJsonWrapper, IEquatable<ContentLibrarySubscriptionsSummary>  {
         private readonly string _jsonString;
@@ -315,6 +315,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

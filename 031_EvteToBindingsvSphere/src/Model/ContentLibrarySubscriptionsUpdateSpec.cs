@@ -210,8 +210,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     }
 
     /// <summary>
-    /// Stands in for a typed UpdateSpec using raw JSON text, and both typed properties throw. The
-    /// base ToString reads them and would throw as well.
+    /// Stands in for a typed UpdateSpec using raw JSON text, and both typed properties throw.
     /// </summary>
     public class ContentLibrarySubscriptionsUpdateSpecJsonWrapper : ContentLibrarySubscriptionsUpdateSpec, IJsonWrapper, IEquatable<ContentLibrarySubscriptionsUpdateSpec>  {
         private readonly string _jsonString;
@@ -247,6 +246,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Gets or Sets ResourceUrn. Methods are not supported.
         /// </summary>
         public override string ResourceUrn {
-            // Any code that reads typed members, including the base ToString and base equality,
+            // Any code that reads typed members, including base equality,
             // fails on this wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -45,6 +45,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

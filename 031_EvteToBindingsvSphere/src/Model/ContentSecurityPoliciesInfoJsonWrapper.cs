@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override Dictionary<string, string> ItemTypeRules {
             get {
                 // All three properties throw on get and set, so any base member that reads them
-                // (ToString, the field-by-field Equals) throws on a wrapper.
+                // (the field-by-field Equals) throws on a wrapper.
                 throw new NotSupportedException($"This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {
@@ -84,6 +84,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Gets the json string.
         /// </summary>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

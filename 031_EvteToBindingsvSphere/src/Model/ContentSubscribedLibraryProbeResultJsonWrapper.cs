@@ -118,6 +118,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Equality compares JSON text, not fields, so two documents with the same data but
         /// different formatting compare unequal.
         /// </summary>

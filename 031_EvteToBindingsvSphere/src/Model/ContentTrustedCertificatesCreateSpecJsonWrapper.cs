@@ -43,7 +43,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string CertText
         {
             // Any base-class code that reads CertText, such as ToString or GetHashCode, throws on
-            // a wrapper. GetHashCode is overridden here for that reason.
+            // a wrapper. GetHashCode and ToString are overridden here for that reason.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -64,6 +64,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

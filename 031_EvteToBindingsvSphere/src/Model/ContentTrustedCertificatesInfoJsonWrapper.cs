@@ -69,6 +69,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Comparing against a typed ContentTrustedCertificatesInfo checks this text against that
         /// object's indented JSON, so differences in formatting make them unequal.
         /// </summary>

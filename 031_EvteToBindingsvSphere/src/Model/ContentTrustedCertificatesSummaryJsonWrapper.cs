@@ -37,8 +37,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // This also throws whenever base-class Equals, GetHashCode or ToString reads the
-                // property, because those all call it.
+                // This also throws whenever base-class Equals or GetHashCode reads the
+                // property, because both call it.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -76,6 +76,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

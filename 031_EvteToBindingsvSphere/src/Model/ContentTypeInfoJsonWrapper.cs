@@ -37,8 +37,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Any code that reads Version throws, and that includes the base class's Equals,
-                // GetHashCode and ToString.
+                // Any code that reads Version throws, and that includes the base class's Equals
+                // and GetHashCode.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -138,6 +138,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -95,6 +95,14 @@ namespace EvteTo.Bindings.vSphere.Model
          return this._jsonString;
       }
       /// <summary>
+      /// String form of the object
+      /// </summary>
+      /// <returns>The wrapped Json string</returns>
+      public override string ToString()
+      {
+         return this._jsonString;
+      }
+      /// <summary>
       /// Routes to the base-typed overload, so a plain ContentTypeOvfCpu can equal a wrapper.
       /// </summary>
       public override bool Equals(object input)

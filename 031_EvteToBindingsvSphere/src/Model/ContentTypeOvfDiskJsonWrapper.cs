@@ -76,6 +76,14 @@ namespace EvteTo.Bindings.vSphere.Model
          return this._jsonString;
       }
       /// <summary>
+      /// String form of the object
+      /// </summary>
+      /// <returns>The wrapped Json string</returns>
+      public override string ToString()
+      {
+         return this._jsonString;
+      }
+      /// <summary>
       /// Routes to the base-typed overload, so a plain ContentTypeOvfDisk can be compared with a
       /// wrapper.
       /// </summary>

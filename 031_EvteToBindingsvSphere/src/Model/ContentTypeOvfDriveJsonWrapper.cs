@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // The base ToString and Equals read this property, so calling them on a wrapper
+                // The base Equals reads this property, so calling it on a wrapper
                 // also throws.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -86,6 +86,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns json string
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -49,7 +49,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Connected throws like the other properties, so the base ToString, GetHashCode
+                // Connected throws like the other properties, so the base GetHashCode
                 // and typed Equals cannot be used on a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -86,6 +86,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns json string
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

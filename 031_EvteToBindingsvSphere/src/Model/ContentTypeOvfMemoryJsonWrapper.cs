@@ -32,8 +32,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         ///VM configured limit. Units: Megabytes. Valid minimum limit: 0. This can be -1
         ///which represent a valid limit. If not set, the limit defaults to -1.</summary>
         public override long? Limit {
-            // Every typed property throws, so any code that reads fields, including the inherited
-            // ToString, throws on a wrapper.
+            // Every typed property throws, so any code that reads fields
+            // throws on a wrapper.
             get { 
                 
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
@@ -90,6 +90,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         ///<summary>Serializes current object to JSON</summary>
         ///<returns>JSON string representational of current object</returns>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

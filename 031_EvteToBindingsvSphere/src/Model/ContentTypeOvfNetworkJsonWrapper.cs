@@ -28,8 +28,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         ///<summary>Gets and sets the property Name
         ///This label is displayed in templates.</summary>
         public override string Name {
-            // Every typed property throws, so any code that reads fields, including the inherited
-            // ToString, throws on a wrapper.
+            // Every typed property throws, so any code that reads fields
+            // throws on a wrapper.
             get { 
                 
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
@@ -60,6 +60,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         ///<summary>Serializes current object to JSON</summary>
         ///<returns>JSON string representational of current object</returns>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // All typed properties, including the value types VmCount and IsVappTemplate,
-                // throw on access, so the base ToString and the base Equals cannot be used with
+                // throw on access, so the base Equals cannot be used with
                 // this wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -196,6 +196,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Raw Json string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string Name { 
             get {
-                // Any code that reads the typed properties, including the base ToString and base
+                // Any code that reads the typed properties, including base
                 // Equals, fails on this type.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -78,6 +78,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

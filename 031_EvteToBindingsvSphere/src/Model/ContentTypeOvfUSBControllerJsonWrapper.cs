@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>USB controller type   * &#x60;USB&#x60; Universal Serial Bus (USB) 2.0 interface  * &#x60;XHCI&#x60; eXtensible Host Controller Interface (xHCI) controller support,   USB 3.1 compatible. (Note: Only supported on hardware version 11 or later.)</value>
         public override string Type { 
             get {
-                // Any reader of typed members, such as the inherited ToString or base Equals,
+                // Any reader of typed members, such as base Equals,
                 // throws on this type.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -91,6 +91,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

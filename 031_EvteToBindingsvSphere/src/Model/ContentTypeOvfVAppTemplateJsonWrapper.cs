@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string VappName
         {
             // Every overridden property throws on both get and set. Only ToJson, GetJson, Equals,
-            // GetHashCode and Validate can be used on this object.
+            // GetHashCode, Validate and ToString can be used on this object.
             get
             {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -95,6 +95,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Json <see cref="string"/></returns>
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override bool? Enable3d
         {
             // Every declared property throws on get and set. Inherited members that read them,
-            // such as ToString, throw as well, which is why ToJson, Equals and GetHashCode are
+            // such as ToString, throw as well, which is why ToJson, Equals, GetHashCode and ToString are
             // replaced below.
             get
             {
@@ -145,6 +145,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Json <see cref="string"/></returns>
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

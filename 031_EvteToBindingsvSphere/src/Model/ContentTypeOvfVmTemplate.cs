@@ -360,8 +360,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
     /// <summary>
     /// Stands in for a template whose JSON is already in hand. Every typed property throws
-    /// NotSupportedException, so only ToJson, GetJson, Equals, GetHashCode and Validate may be
-    /// called on it. The inherited ToString reads the properties and therefore throws too.
+    /// NotSupportedException, so only ToJson, GetJson, Equals, GetHashCode, ToString and Validate may be
+    /// called on it.
     /// </summary>
     public class ContentTypeOvfVmTemplateJsonWrapper : ContentTypeOvfVmTemplate, IJsonWrapper, IEquatable<ContentTypeOvfVmTemplate>
     {
@@ -460,6 +460,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

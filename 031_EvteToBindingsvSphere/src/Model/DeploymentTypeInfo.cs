@@ -223,8 +223,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Both accessors always throw. Inherited members that read DeploymentType, such as
-                // ToString, fail on this wrapper.
+                // Both accessors always throw. Inherited members that read DeploymentType
+                // fail on this wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -246,6 +246,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns the JSON string.
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -32,8 +32,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Both typed properties throw, so the base ToString, which reads SoftwareInfo,
-                // throws on this type as well.
+                // Both typed properties throw.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -72,6 +71,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

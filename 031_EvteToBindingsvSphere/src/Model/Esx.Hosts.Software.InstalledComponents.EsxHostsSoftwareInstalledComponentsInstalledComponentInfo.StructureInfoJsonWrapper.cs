@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Both get and set throw. The base ToString and the base serializer would hit
-                // this, which is why ToJson is overridden.
+                // this, which is why ToJson and ToString are overridden.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -105,6 +105,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

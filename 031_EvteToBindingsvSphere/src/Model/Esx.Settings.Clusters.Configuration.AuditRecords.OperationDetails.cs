@@ -205,7 +205,7 @@ namespace EvteTo.Bindings.vSphere.Model
     }
     /// <summary>
     /// Holds a raw JSON string instead of typed fields; every typed property throws, so only
-    /// ToJson, GetJson, Equals and GetHashCode are usable.
+    /// ToJson, GetJson, Equals, GetHashCode and ToString are usable.
     /// </summary>
     public class EsxSettingsClustersConfigurationAuditRecordsOperationDetailsJsonWrapper : EsxSettingsClustersConfigurationAuditRecordsOperationDetails, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationAuditRecordsOperationDetails>
     {
@@ -254,6 +254,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override Dictionary<string, EsxSettingsClustersConfigurationAvailableValuesPathSpec> PathSpecs
         {
             // Both accessors throw. The base Equals, GetHashCode and ToString read PathSpecs,
-            // which is why this class overrides Equals and GetHashCode.
+            // which is why this class overrides Equals, GetHashCode and ToString.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -223,6 +223,15 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

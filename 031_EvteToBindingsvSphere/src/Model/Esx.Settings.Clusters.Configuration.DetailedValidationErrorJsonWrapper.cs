@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every overridden property throws on get and set, so base-class members that read
-        /// properties, such as ToString, throw on a wrapper.
+        /// properties throw on a wrapper.
         /// </summary>
         public override string PropertyName {
             get
@@ -222,6 +222,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -213,6 +213,15 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
         ///<summary>
         /// Required override method for .Net
         /// Checks if EsxSettingsClustersSoftwareReportsCheckResultJsonWrapper has the same Json string representation as input object.

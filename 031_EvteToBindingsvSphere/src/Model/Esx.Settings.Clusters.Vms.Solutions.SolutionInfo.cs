@@ -465,7 +465,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every property override throws on get and set. Any inherited member that reads
-        /// properties, such as the base ToString, throws on a wrapper instance.
+        /// properties throws on a wrapper instance.
         /// </summary>
         public override string DisplayName { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
 
@@ -527,6 +527,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -361,7 +361,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override EsxSettingsDefaultsClustersPoliciesApplyEffectiveParallelRemediationAction ParallelRemediationAction
         {
             // Every typed property throws here, so code that reads model fields, including the
-            // base ToString and the base Equals on another object, cannot be used with a wrapper.
+            // base Equals on another object, cannot be used with a wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -473,6 +473,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Contained JSON string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Every typed property throws, so base Equals, GetHashCode and ToString also throw if
+        /// Every typed property throws, so base Equals and GetHashCode also throw if
         /// reached through this instance.
         /// </summary>
         public override string Action
@@ -81,6 +81,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json string representation of the current object state</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -63,6 +63,14 @@ namespace EvteTo.Bindings.vSphere.Model
         public string GetJson() {
             return _jsonString;
         }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return _jsonString;
+        }
         
         /// <inheritdoc/>
         public override bool Equals(object input) {

@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         /// <summary>
         /// Every property of the wrapper throws on both get and set. Base members that read
-        /// properties, such as ToString and the base GetHashCode, cannot be used on a wrapper, and
+        /// properties, such as the base GetHashCode, cannot be used on a wrapper, and
         /// the serializer must not be pointed at it.
         /// </summary>
         public override bool Enabled
@@ -272,6 +272,14 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsDepotsOnlineSummary);
         }
         public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }
@@ -441,8 +449,8 @@ namespace EvteTo.Bindings.vSphere.Model
             _jsonString = jsonString;
         }
         /// <summary>
-        /// Reading or assigning the flag on the wrapper always throws. Only ToJson, GetJson, Equals
-        /// and GetHashCode are usable.
+        /// Reading or assigning the flag on the wrapper always throws. Only ToJson, GetJson, Equals, GetHashCode
+        /// and ToString are usable.
         /// </summary>
         public override bool? Enabled
         {
@@ -466,6 +474,14 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsDepotsOnlineUpdateSpec);
         }
         public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

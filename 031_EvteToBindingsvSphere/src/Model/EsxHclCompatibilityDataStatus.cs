@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
     /// <summary>
     /// Holds the raw JSON for a status. Both typed properties throw, so only ToJson, GetJson,
-    /// Equals, GetHashCode and Validate may be called. The inherited ToString throws as well.
+    /// Equals, GetHashCode, ToString and Validate may be called.
     /// </summary>
     public class EsxHclCompatibilityDataStatusJsonWrapper : EsxHclCompatibilityDataStatus, IJsonWrapper, IEquatable<EsxHclCompatibilityDataStatus>
     {
@@ -203,6 +203,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -31,8 +31,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Both the getter and setter throw. The base class's Equals, GetHashCode and
-                // ToString read these properties, so none of them may run on this wrapper.
+                // Both the getter and setter throw. The base class's Equals and GetHashCode
+                // read these properties, so none of them may run on this wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -63,6 +63,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

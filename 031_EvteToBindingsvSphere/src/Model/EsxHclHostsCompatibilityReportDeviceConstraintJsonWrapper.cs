@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // All three typed properties throw on get and set. Base-class members that read
-                // them, such as the base Equals, hash and ToString, cannot be used on this
+                // them, such as the base Equals and hash, cannot be used on this
                 // wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -75,6 +75,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
     /// <summary>
     /// Holds raw JSON instead of parsed fields; typed property access throws, and only ToJson,
-    /// GetJson, Equals and GetHashCode are usable.
+    /// GetJson, Equals, GetHashCode and ToString are usable.
     /// </summary>
     public class EsxHclHostsCompatibilityReportResultJsonWrapper : EsxHclHostsCompatibilityReportResult, IJsonWrapper, IEquatable<EsxHclHostsCompatibilityReportResult> {
         readonly string _jsonString;
@@ -48,6 +48,11 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public System.String GetJson() { return _jsonString; }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override System.String ToString() { return _jsonString; }
         public override bool Equals(object input) {
             return this.Equals(input as EsxHclHostsCompatibilityReportResult);
         }

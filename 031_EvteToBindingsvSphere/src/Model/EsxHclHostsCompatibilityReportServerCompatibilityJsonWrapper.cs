@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <summary>
         /// Throwing here also makes the base ToString and Equals unusable on a wrapper, which is
-        /// why Equals and GetHashCode are overridden.
+        /// why Equals, GetHashCode and ToString are overridden.
         /// </summary>
         public override List<System.String> SupportedReleases {
             get {
@@ -68,6 +68,11 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public System.String GetJson() { return _jsonString; }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override System.String ToString() { return _jsonString; }
         public override bool Equals(object input) {
             return this.Equals(input as EsxHclHostsCompatibilityReportServerCompatibility);
         }

@@ -47,6 +47,14 @@ using EvteTo.Binding.OpenApi.Model.Validation;
             return this._jsonString;
         }
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return this._jsonString;
+        }
+
         public override bool Equals(object input) {
             return this.Equals(input as EsxHclNotifications);
         }
@@ -80,7 +88,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         public override System.Collections.Generic.List<EsxHclNotification> Info {
             get {
                 // Every typed property throws on both get and set. Code that reads the base
-                // members, such as the base ToString or GetHashCode, fails on a wrapper.
+                // members, such as the base GetHashCode, fails on a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {

@@ -47,6 +47,14 @@ using EvteTo.Binding.OpenApi.Model.Validation;
             return this._jsonString;
         }
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return this._jsonString;
+        }
+
         public override bool Equals(object input) {
             return this.Equals(input as EsxHclPCIDevice);
         }
@@ -80,8 +88,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         /// </value>
         public override string Vid {
             get {
-                // All typed members throw on both get and set. Inherited code that reads them,
-                // such as the base ToString, fails on this wrapper.
+                // All typed members throw on both get and set. Inherited code that reads them
+                // fails on this wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {

@@ -27,8 +27,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Every typed accessor throws. Any inherited member that reads properties, such as the
-        /// base ToString, also throws on a wrapper.
+        /// Every typed accessor throws. Any inherited member that reads properties
+        /// also throws on a wrapper.
         /// </summary>
         public override Dictionary<string, EsxHostsComponentInfo> RemovedComponents
         {
@@ -87,6 +87,15 @@ namespace EvteTo.Bindings.vSphere.Model
         public string GetJson()
         {
             // Returns the same text as ToJson, for callers that use IJsonWrapper.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
             return _jsonString;
         }
 

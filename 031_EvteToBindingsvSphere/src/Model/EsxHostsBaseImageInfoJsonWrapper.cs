@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override System.DateTime ReleaseDate
         {
             // Every typed getter and setter throws, so base members that read these, such as
-            // ToString or the base GetHashCode, also fail on a wrapper.
+            // the base GetHashCode, also fail on a wrapper.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -99,6 +99,14 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
         public  string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>Version identifier that uniquely identifies this base image version. In case the corresponding base image is defined in a depot, the version should be consistent with the version in vSphere Lifecycle Manager metadata. </value>
         public override string Version
         {
-            // Both accessors throw, so the inherited ToString and the base equality logic cannot
+            // Both accessors throw, so the base equality logic cannot
             // be used on a wrapper.
             get
             {
@@ -48,6 +48,14 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
         public  string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

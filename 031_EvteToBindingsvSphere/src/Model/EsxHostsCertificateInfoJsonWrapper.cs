@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         
         /// <summary>
-        /// Any code that reads the typed properties, including the base ToString, throws when given
+        /// Any code that reads the typed properties throws when given
         /// a wrapper.
         /// </summary>
         public override string SslCertificate
@@ -54,6 +54,15 @@ namespace EvteTo.Bindings.vSphere.Model
 
         ///<inheritdoc/>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

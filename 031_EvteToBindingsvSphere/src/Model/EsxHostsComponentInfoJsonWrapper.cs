@@ -25,8 +25,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         
         /// <summary>
-        /// Both get and set throw, so serializing this object through the base members, or calling
-        /// ToString, fails. Use ToJson or GetJson instead.
+        /// Both get and set throw, so serializing this object through the base members
+        /// fails. Use ToJson or GetJson instead.
         /// </summary>
         public override string Version
         {
@@ -65,6 +65,15 @@ namespace EvteTo.Bindings.vSphere.Model
 
         ///<inheritdoc/>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

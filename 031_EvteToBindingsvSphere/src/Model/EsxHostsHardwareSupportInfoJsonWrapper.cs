@@ -24,8 +24,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         
         /// <summary>
-        /// Any access throws, including the Packages read made by the base Equals, GetHashCode and
-        /// ToString.
+        /// Any access throws, including the Packages read made by the base Equals and
+        /// GetHashCode.
         /// </summary>
         public override Dictionary<string, EsxHostsHardwareSupportPackageInfo> Packages
         {
@@ -46,6 +46,15 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <inheritdoc/>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

@@ -186,8 +186,8 @@ namespace EvteTo.Bindings.vSphere.Model
     }
 
     /// <summary>
-    /// Holds raw JSON text in place of typed fields. Only ToJson, GetJson, Equals, GetHashCode and
-    /// Validate are usable; reading or writing any field throws.
+    /// Holds raw JSON text in place of typed fields. Only ToJson, GetJson, Equals, GetHashCode, Validate and
+    /// ToString are usable; reading or writing any field throws.
     /// </summary>
     public class EsxHostsHardwareSupportPackageInfoJsonWrapper : EsxHostsHardwareSupportPackageInfo, IJsonWrapper, IEquatable<EsxHostsHardwareSupportPackageInfo>
     {
@@ -224,6 +224,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override List<string> OemStrings
         {
             // The typed members always throw here. Any code that reads them, including the
-            // inherited ToString and the base Equals, fails on a wrapper.
+            // base Equals, fails on a wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -80,6 +80,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public String GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString()
         {
             return this._jsonString;
         }

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Stands in for an EsxHostsImageSelectionSpec whose content is only a JSON string; every typed
-    /// property throws, so callers may use only ToJson, GetJson, equality and hashing.
+    /// property throws, so callers may use only ToJson, GetJson, equality, hashing and ToString.
     /// </summary>
     public class EsxHostsImageSelectionSpecJsonWrapper : EsxHostsImageSelectionSpec, IJsonWrapper, IEquatable<EsxHostsImageSelectionSpec>
     {
@@ -52,6 +52,15 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <inheritdoc/> 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Stands in for an EsxHostsNotification whose content is only a JSON string; every typed
-    /// property throws, so callers may use only ToJson, GetJson, equality and hashing.
+    /// property throws, so callers may use only ToJson, GetJson, equality, hashing and ToString.
     /// </summary>
     public class EsxHostsNotificationJsonWrapper : EsxHostsNotification, IJsonWrapper, IEquatable<EsxHostsNotification>
     {
@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc/> 
         public override DateTime Time { 
             // Time throws like the other members, so code that reads Time from any
-            // EsxHostsNotification, including ToString and the base Equals, fails on this
+            // EsxHostsNotification, including the base Equals, fails on this
             // subclass.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -57,6 +57,15 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <inheritdoc/> 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

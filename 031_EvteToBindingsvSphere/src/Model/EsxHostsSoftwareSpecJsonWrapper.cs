@@ -11,8 +11,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
-    /// Carries a prebuilt JSON document in place of typed data; only ToJson, GetJson, equality and
-    /// hashing work, and every typed property throws.
+    /// Carries a prebuilt JSON document in place of typed data; only ToJson, GetJson, equality, hashing and
+    /// ToString work, and every typed property throws.
     /// </summary>
     public class EsxHostsSoftwareSpecJsonWrapper : EsxHostsSoftwareSpec, IJsonWrapper, IEquatable<EsxHostsSoftwareSpec>
     {
@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every override throws in both directions, so any code that reads members, including the
-        /// base Equals, GetHashCode and ToString, fails on a wrapper.
+        /// base Equals and GetHashCode, fails on a wrapper.
         /// </summary>
         public override List<string> RemovedComponents {
             get
@@ -117,6 +117,15 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

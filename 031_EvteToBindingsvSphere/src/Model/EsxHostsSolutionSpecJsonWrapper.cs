@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Stands in for an EsxHostsSolutionSpec whose JSON text is already known. Base-class logic
-    /// that touches properties, such as ToString or the base Equals, will throw on an instance of
+    /// that touches properties, such as the base Equals, will throw on an instance of
     /// this wrapper.
     /// </summary>
     public class EsxHostsSolutionSpecJsonWrapper : EsxHostsSolutionSpec, IJsonWrapper, IEquatable<EsxHostsSolutionSpec>
@@ -54,6 +54,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

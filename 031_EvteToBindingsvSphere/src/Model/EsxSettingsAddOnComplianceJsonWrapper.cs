@@ -7,8 +7,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
-    /// Carries a compliance report as raw JSON text. Members that read properties will throw,
-    /// including ToString inherited from the base class.
+    /// Carries a compliance report as raw JSON text. Members that read properties will throw.
     /// </summary>
     public class EsxSettingsAddOnComplianceJsonWrapper : EsxSettingsAddOnCompliance, IJsonWrapper, IEquatable<EsxSettingsAddOnCompliance>
     {
@@ -89,6 +88,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

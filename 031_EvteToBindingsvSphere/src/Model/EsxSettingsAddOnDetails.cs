@@ -218,7 +218,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
     /// <summary>
     /// Holds a JSON text in place of a populated model. Every declared property throws, so only
-    /// ToJson, GetJson, Equals and GetHashCode are usable. The base Equals and GetHashCode read
+    /// ToJson, GetJson, Equals, GetHashCode and ToString are usable. The base Equals and GetHashCode read
     /// those properties, which is why both are overridden here.
     /// </summary>
     public class EsxSettingsAddOnDetailsJsonWrapper : EsxSettingsAddOnDetails, IJsonWrapper, IEquatable<EsxSettingsAddOnDetails>
@@ -294,6 +294,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

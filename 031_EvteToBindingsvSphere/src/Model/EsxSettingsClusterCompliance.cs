@@ -343,7 +343,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
     /// <summary>
     /// Carries raw JSON text in place of typed fields; every typed property throws, so only ToJson,
-    /// GetJson, Equals, GetHashCode and Validate can be used on it.
+    /// GetJson, Equals, GetHashCode, Validate and ToString can be used on it.
     /// </summary>
     public class EsxSettingsClusterComplianceJsonWrapper : EsxSettingsClusterCompliance, IJsonWrapper, IEquatable<EsxSettingsClusterCompliance>
     {
@@ -406,6 +406,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Gets the json string.
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

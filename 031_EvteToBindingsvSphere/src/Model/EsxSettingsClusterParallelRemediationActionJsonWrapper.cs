@@ -35,8 +35,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>Enable or disable parallel remediation.</value>
         public override bool Enabled 
         { 
-            // Every read throws, including reads made by the base class Equals, GetHashCode and
-            // ToString, and by Newtonsoft.Json when serializing the object.
+            // Every read throws, including reads made by the base class Equals and
+            // GetHashCode, and by Newtonsoft.Json when serializing the object.
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             // Writes throw as well, so this wrapper cannot be filled in field by field.
             set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -69,6 +69,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns></returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

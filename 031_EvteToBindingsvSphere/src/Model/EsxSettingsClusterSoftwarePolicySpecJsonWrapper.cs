@@ -33,8 +33,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>In a vSAN cluster, use this action to enable and remediate Live Patch updates.</value>
         public override EsxSettingsClusterLivePatchAction LivePatchAction 
         { 
-            // Every read throws, including reads made by the base Equals, GetHashCode and
-            // ToString, and by Newtonsoft.Json when this object sits inside a ResetInfo that is
+            // Every read throws, including reads made by the base Equals and
+            // GetHashCode, and by Newtonsoft.Json when this object sits inside a ResetInfo that is
             // being serialized.
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             // Writes throw as well, so a wrapper cannot be edited in place.
@@ -92,6 +92,15 @@ namespace EvteTo.Bindings.vSphere.Model
         public string GetJson()
         {
             // Same text as ToJson, exposed through IJsonWrapper.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
             return _jsonString;
         }
 

@@ -57,6 +57,15 @@ namespace EvteTo.Bindings.vSphere.Model
       {
         return _jsonString;
       }
+
+      /// <summary>
+      /// String form of the object
+      /// </summary>
+      /// <returns>The wrapped Json string</returns>
+      public override string ToString()
+      {
+        return _jsonString;
+      }
   
       /// <remarks> This object is only used to wrap Json string. Non of the properties are used in any way </remarks>
       public override Boolean Equals(System.Object input)

@@ -212,6 +212,14 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return _jsonString;
         }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
         public override bool Equals(object input)
         {
             // Anything that is not a precheck result, including null, becomes null after the cast

@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string Spec
         {
-            // Every access throws, so any base-class code that reads Spec, such as ToString or the
+            // Every access throws, so any base-class code that reads Spec, such as the
             // base GetHashCode, fails on a wrapper.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 			set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -226,6 +226,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Gets Json string
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string RequiredValue
         {
             // All three property accessors throw on a wrapper, so base-class members that read
-            // them, such as ToString, also throw.
+            // them also throw.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 			set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -271,6 +271,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Gets Json string
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -62,6 +62,12 @@ namespace EvteTo.Bindings.vSphere.Model
         public string GetJson() => _jsonString;
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() => _jsonString;
+
+        /// <summary>
         /// Returns true if inputs are equal
         /// </summary>
         public override bool Equals(object input) => Equals(input as EsxSettingsClustersConfigurationDraftsApplySpec);

@@ -265,7 +265,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Throws on both get and set, so the base Equals, GetHashCode and ToString must not run on
-        /// a wrapper. The wrapper overrides Equals and GetHashCode for this reason.
+        /// a wrapper. The wrapper overrides Equals, GetHashCode and ToString for this reason.
         /// </summary>
         public override string Path
         {
@@ -311,6 +311,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -98,6 +98,15 @@ namespace EvteTo.Bindings.vSphere.Model
 		}
 
 		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString()
+		{
+			return _jsonString;
+		}
+
+		/// <summary>
 		/// Check equality with another object.
 		/// </summary>
 		/// <param name="input">the instance to compare for equality</param>

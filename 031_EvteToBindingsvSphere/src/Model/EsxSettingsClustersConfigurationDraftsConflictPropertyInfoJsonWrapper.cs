@@ -56,6 +56,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Returns true if ConflictPropertyInfos instances are equal
         /// </summary>
         /// <param name="input">Instance of ConflictPropertyInfo to be compared</param>

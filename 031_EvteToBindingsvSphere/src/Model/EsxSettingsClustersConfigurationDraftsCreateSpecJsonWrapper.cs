@@ -70,6 +70,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Returns true if CreateSpecs instances are equal
         /// </summary>
         /// <param name="input">Instance of CreateSpec to be compared</param>

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Any code that reads fields, such as the base ToString, throws NotSupportedException on
+        /// Any code that reads fields throws NotSupportedException on
         /// this type.
         /// </summary>
         public override EsxSettingsClustersConfigurationDraftsValidationDetails Errors { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
@@ -41,6 +41,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -47,7 +47,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // The base ToString, GetHashCode and the base Equals overload read these
-                // properties. On a wrapper those calls would throw, which is why the hash and
+                // properties. On a wrapper those calls would throw, which is why ToString and the hash and
                 // equality members are overridden below.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -108,6 +108,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json string. This method returns read-only stringified JSON representation of EsxSettingsClustersConfigurationDriftReviewJsonWrapper</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -36,8 +36,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             get
             {
-                // The wrapper has no typed view. Reading Config throws, and so do the base Equals,
-                // GetHashCode and ToString, because they read Config.
+                // The wrapper has no typed view. Reading Config throws, and so do the base Equals
+                // and GetHashCode, because they read Config.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -62,6 +62,15 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>The wrapped JSON string.</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             get
             {
                 // The wrapper has no typed view, so Status always throws. Because of that, the
-                // base Equals, GetHashCode and ToString throw too.
+                // base Equals and GetHashCode throw too.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -78,6 +78,15 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>The wrapped JSON string.</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

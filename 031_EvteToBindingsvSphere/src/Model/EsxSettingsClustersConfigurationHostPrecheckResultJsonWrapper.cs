@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }public override EsxSettingsStatusInfo PrecheckResult {
             get {
                 // Every typed property throws on get and set, so this wrapper can only be used
-                // through ToJson or GetJson and never as a normal precheck result.
+                // through ToJson, GetJson or ToString and never as a normal precheck result.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
@@ -63,6 +63,14 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

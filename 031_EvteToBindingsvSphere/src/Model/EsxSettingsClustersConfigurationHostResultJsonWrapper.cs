@@ -18,8 +18,8 @@ namespace EvteTo.Bindings.vSphere.Model
             _jsonString = jsonString;
         }public override EsxSettingsClustersConfigurationHostStatus HostStatus {
             get {
-                // All typed members throw on both get and set, so the base class's ToString and
-                // property-based use fail on this wrapper.
+                // All typed members throw on both get and set, so the base class's
+                // property-based use fails on this wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
@@ -55,6 +55,14 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -267,7 +267,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <value>Cluster configuration specification. The value of type is an arbitrary text block that must be limited to 131072 bytes (2^17). The exact format of the data and the contents of the text are opaque to the API. Any external requirements on the type or format of the data are outside the scope of this API. A configuration can be replaced with a configuration obtained from another target system as long as the configuration&#39;s version is compatible with the target system.</value>
       public override string Config
       {
-         // Every typed member throws, so code such as the base ToString or the base hashing must
+         // Every typed member throws, so code such as the base hashing must
          // not be used on a wrapper. Callers read the content through ToJson or GetJson.
          get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
          set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -308,6 +308,14 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <returns></returns>
       public string GetJson()
+      {
+         return _jsonString;
+      }
+      /// <summary>
+      /// String form of the object
+      /// </summary>
+      /// <returns>The wrapped Json string</returns>
+      public override string ToString()
       {
          return _jsonString;
       }

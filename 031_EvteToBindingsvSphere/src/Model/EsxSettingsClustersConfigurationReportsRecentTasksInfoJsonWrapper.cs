@@ -53,7 +53,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         override public Dictionary<string, EsxSettingsClustersConfigurationReportsRecentTasksDraftTasks> DraftTasks
         {
-            // Reading DraftTasks also throws, which matters for base-class code such as ToString.
+            // Reading DraftTasks also throws, which matters for base-class code.
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
@@ -66,6 +66,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public System.String GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override System.String ToString()
         {
             return _jsonString;
         }

@@ -97,6 +97,14 @@ namespace EvteTo.Bindings.vSphere.Model{
 		}
 
 		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString() {
+		    return _jsonString;
+		}
+
+		/// <summary>
 		/// Returns true if both the Objects contain same Json string.
 		/// </summary>
 		/// <param name="input">The EsxSettingsClustersConfigurationSchemaResultResult to be compared with this object</param>

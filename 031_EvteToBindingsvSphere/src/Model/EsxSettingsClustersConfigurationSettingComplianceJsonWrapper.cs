@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.vSphere.Model{
         public override string Current {
             
 			// Every overridden property throws, so base-class code that reads fields from this
-			// object fails, including base Equals, GetHashCode and ToString if called on it.
+			// object fails, including base Equals and GetHashCode if called on it.
 			get {
 				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
@@ -166,6 +166,14 @@ namespace EvteTo.Bindings.vSphere.Model{
 		/// </summary>
 		/// <returns>Json representation of the Model</returns>
 		public string GetJson() {
+		    return _jsonString;
+		}
+
+		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString() {
 		    return _jsonString;
 		}
 

@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
         }
         /// <summary>
-        /// Throws on read too, so the base ToString and GetHashCode cannot be used on this type.
+        /// Throws on read too, so the base GetHashCode cannot be used on this type.
         /// </summary>
         public override EsxSettingsNotifications Notifications 
         { 
@@ -190,6 +190,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override EsxSettingsClustersPoliciesApplyParallelRemediationAction ParallelRemediationAction
         {
             // Every typed property throws in both directions. Any code that reads fields,
-            // including the base ToString and a serializer that walks the properties, fails on a
+            // including a serializer that walks the properties, fails on a
             // wrapper. It must instead go through ToJson or GetJson.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -159,6 +159,15 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // This is the same text as ToJson. It is exposed through IJsonWrapper so a converter
             // can emit the raw JSON instead of serializing the throwing properties.
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
             return this._jsonString;
         }
 

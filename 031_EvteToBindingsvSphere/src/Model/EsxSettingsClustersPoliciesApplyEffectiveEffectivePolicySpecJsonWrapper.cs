@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
-    /// Carries raw JSON text in place of typed fields. Only ToJson, GetJson, equality and hashing
+    /// Carries raw JSON text in place of typed fields. Only ToJson, GetJson, equality, hashing and ToString
     /// are usable; every property accessor throws.
     /// </summary>
     public class EsxSettingsClustersPoliciesApplyEffectiveEffectivePolicySpecJsonWrapper : EsxSettingsClustersPoliciesApplyEffectiveEffectivePolicySpec, IJsonWrapper, IEquatable<EsxSettingsClustersPoliciesApplyEffectiveEffectivePolicySpec>
@@ -178,6 +178,14 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public String GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString() {
             return _jsonString;
         }
 

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>Indicates whether to start remediation on multiple hosts in parallel or not.</value>
         public override bool Enabled
         {
-            // Every property accessor throws. Base members that read properties, such as ToString,
+            // Every property accessor throws. Base members that read properties
             // throw on this type.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  }
@@ -65,6 +65,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Model
   public override System.Nullable<System.Boolean> AutoRemediateOnHostAdd {
             get
             {
-                // Typed access always throws; only ToJson, GetJson, equality and hashing work on
+                // Typed access always throws; only ToJson, GetJson, equality, hashing and ToString work on
                 // this wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -74,6 +74,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Reading or writing the map always throws, so the base Equals, GetHashCode, ToString and
+        /// Reading or writing the map always throws, so the base Equals, GetHashCode and
         /// serialization cannot be used on a wrapper.
         /// </summary>
         public override Dictionary<string, EsxSettingsImageInfo> AlternativeImages
@@ -235,6 +235,15 @@ namespace EvteTo.Bindings.vSphere.Model
             return this._jsonString;
         }
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

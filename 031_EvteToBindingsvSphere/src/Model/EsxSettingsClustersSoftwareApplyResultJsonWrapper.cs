@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
     /// <summary>
     /// Stands in for an apply result made from an already serialised JSON string. Its typed
-    /// properties are unusable, and only ToJson, GetJson and the equality members work.
+    /// properties are unusable, and only ToJson, GetJson, ToString and the equality members work.
     /// </summary>
     public class EsxSettingsClustersSoftwareApplyResultJsonWrapper : EsxSettingsClustersSoftwareApplyResult, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareApplyResult>
     {
@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Both accessors throw. Code that reads any result field from this object, including the
-        /// serialiser or the base class's ToString, fails with NotSupportedException.
+        /// serialiser, fails with NotSupportedException.
         /// </summary>
         public override List<string> SkippedHosts
 	    {
@@ -137,6 +137,15 @@ namespace EvteTo.Bindings.vSphere.Model
 	    }
 
 	    public string GetJson()
+	    {
+	        return _jsonString;
+	    }
+
+	    /// <summary>
+	    /// String form of the object
+	    /// </summary>
+	    /// <returns>The wrapped Json string</returns>
+	    public override string ToString()
 	    {
 	        return _jsonString;
 	    }

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <summary>
         /// Every typed property throws on both get and set, so code that reads fields, including
-        /// the base ToString and GetHashCode paths, must not be used on a wrapper.
+        /// the base GetHashCode paths, must not be used on a wrapper.
         /// </summary>
         public override VapiStdLocalizableMessage Resolution {
           get
@@ -53,6 +53,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

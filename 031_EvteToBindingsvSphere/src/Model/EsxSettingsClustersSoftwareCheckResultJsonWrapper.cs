@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <summary>
         /// All six typed properties throw, including the DateTime ones. Base members that read
-        /// fields, such as ToString or the base hash, fail on a wrapper.
+        /// fields, such as the base hash, fail on a wrapper.
         /// </summary>
         public override System.DateTime StartTime {
           get
@@ -96,6 +96,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

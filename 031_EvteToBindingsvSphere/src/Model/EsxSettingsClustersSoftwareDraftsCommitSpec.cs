@@ -247,6 +247,12 @@ namespace EvteTo.Bindings.vSphere.Model
         public string GetJson() => _jsonString;
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() => _jsonString;
+
+        /// <summary>
         /// Method to compare the object to another object
         /// <param name="input">object to compare to</param>
         /// <returns>Returns true if the data is equal</returns>

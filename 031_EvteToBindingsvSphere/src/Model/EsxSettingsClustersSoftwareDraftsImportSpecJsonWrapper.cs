@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Throws on both get and set. Code that reads typed members, such as ToString or the base
+        /// Throws on both get and set. Code that reads typed members, such as the base
         /// Equals, fails on this type.
         /// </summary>
         public override string FileId {
@@ -88,6 +88,14 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

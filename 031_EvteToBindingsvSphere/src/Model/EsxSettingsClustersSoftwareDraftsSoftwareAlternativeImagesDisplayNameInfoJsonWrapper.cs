@@ -41,7 +41,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             get 
             {
                 // Reading the typed property is not supported on a wrapper. Any code that reads
-                // DisplayName through the base type, such as the base ToString, fails here.
+                // DisplayName through the base type fails here.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set 
@@ -67,6 +67,15 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>JSON string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -41,7 +41,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             get 
             {
                 // A wrapper has no typed data. Reading DisplayName, directly or through base
-                // members such as ToString, throws.
+                // members, throws.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set 
@@ -66,6 +66,15 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>JSON string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

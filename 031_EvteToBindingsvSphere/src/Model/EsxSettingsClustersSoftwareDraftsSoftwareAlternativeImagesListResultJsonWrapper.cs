@@ -40,8 +40,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             get 
             {
-                // A wrapper holds only text. Reading the map, directly or through base members
-                // such as ToString, throws.
+                // A wrapper holds only text. Reading the map, directly or through base members,
+                // throws.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set 
@@ -65,6 +65,15 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>JSON string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Any code that reads or writes the typed members fails here, including the base class's
-        /// Equals, GetHashCode and ToString when called on a wrapper.
+        /// Equals and GetHashCode when called on a wrapper.
         /// </summary>
         public override System.Collections.Generic.List<string> ComponentsToDelete
         {
@@ -84,6 +84,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON representation of EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsUpdateSpec object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Model
         #region Properties
 
         /// <summary>
-        /// The typed members always throw, so the base Equals, GetHashCode and ToString cannot be
+        /// The typed members always throw, so the base Equals and GetHashCode cannot be
         /// used on a wrapper.
         /// </summary>
         public override System.Collections.Generic.List<string> ComponentsToDelete
@@ -79,6 +79,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON representation of EsxSettingsClustersSoftwareDraftsSoftwareComponentsUpdateSpec object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -42,6 +42,12 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc />
         public string GetJson() => _jsonString;
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() => _jsonString;
+
         ///<inheritdoc />
         public override bool Equals(object input)
         {

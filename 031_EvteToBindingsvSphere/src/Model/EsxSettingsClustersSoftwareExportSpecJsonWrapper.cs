@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
     /// <summary>
     /// Holds raw JSON text in place of typed values. Every typed property throws, so callers can
-    /// only use ToJson or GetJson.
+    /// only use ToJson, GetJson or ToString.
     /// </summary>
     public class EsxSettingsClustersSoftwareExportSpecJsonWrapper : Model.EsxSettingsClustersSoftwareExportSpec, IJsonWrapper, IEquatable<Model.EsxSettingsClustersSoftwareExportSpec>
     {
@@ -47,8 +47,8 @@ namespace EvteTo.Bindings.vSphere.Model
         { 
             get
             {
-                  // Throws on both get and set, so any code path that reads fields, such as the
-                  // base ToString, fails on a wrapper.
+                  // Throws on both get and set, so any code path that reads fields
+                  // fails on a wrapper.
                   throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -131,6 +131,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns value="string">Json string</returns>
         public string GetJson() 
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -43,8 +43,8 @@ namespace EvteTo.Bindings.vSphere.Model
         { 
             get
             {
-                  // Any access throws, including indirect access through the base ToString or the
-                  // base equality.
+                  // Any access throws, including indirect access through the base
+                  // equality.
                   throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -63,6 +63,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns value="string">Json string</returns>
         public string GetJson() 
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -83,6 +83,15 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString()
+        {
+            return _jsonString;
+        }
+
         /// <returns>true if objects are equal</returns>
         public override bool Equals(object input)
         {

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Throws on get and set, so the inherited Equals, GetHashCode and ToString would throw if
-        /// called on a wrapper; this class overrides Equals and GetHashCode but not ToString.
+        /// called on a wrapper; this class overrides Equals, GetHashCode and ToString.
         /// </summary>
         public override string BaseImageVersion
         {
@@ -47,6 +47,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public String GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString()
         {
             return _jsonString;
         }

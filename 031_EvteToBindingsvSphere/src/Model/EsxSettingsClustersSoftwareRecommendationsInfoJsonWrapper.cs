@@ -27,8 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Accessing the list or setting it throws, including through the inherited ToString, which
-        /// reads every property.
+        /// Accessing the list or setting it throws.
         /// </summary>
         public override List<EsxSettingsClustersSoftwareRecommendationsExplanationDetails> BaseImageExplanationDetails
         {
@@ -104,6 +103,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public String GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString()
         {
             return _jsonString;
         }

@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.vSphere.Model
     {
         /// <summary>
         /// Holds the raw JSON unparsed; every typed property of this wrapper throws, so only
-        /// ToJson, GetJson, Equals and GetHashCode are usable.
+        /// ToJson, GetJson, Equals, GetHashCode and ToString are usable.
         /// </summary>
         private readonly string _jsonString;
 
@@ -226,6 +226,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns></returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -41,7 +41,7 @@ namespace EvteTo.Bindings.vSphere.Model
         	get
             {
                 // Every property accessor throws, so code that reads the typed fields, including
-                // base-class equality, hashing or ToString, fails on a wrapper.
+                // base-class equality or hashing, fails on a wrapper.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         		
@@ -92,6 +92,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -41,7 +41,7 @@ namespace EvteTo.Bindings.vSphere.Model
         	get
             {
                 // ScanTime throws in both directions like every other field, so base-class
-                // GetHashCode or ToString would fail on this type.
+                // GetHashCode would fail on this type.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         		
@@ -138,6 +138,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
 /// <summary>
 /// Stands in for a Key whose JSON text is already known, so the text is sent without being
-/// re-serialized. Every property throws, so only ToJson, GetJson, Equals, GetHashCode and Validate
+/// re-serialized. Every property throws, so only ToJson, GetJson, Equals, GetHashCode, Validate and ToString
 /// are usable.
 /// </summary>
 public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesKeyJsonWrapper : EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesKey, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesKey>
@@ -43,6 +43,15 @@ public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOve
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model {
   
   /// <summary>
   /// Carries a prebuilt JSON string in place of typed fields; every typed property throws, so only
-  /// ToJson, GetJson, Equals and GetHashCode are usable.
+  /// ToJson, GetJson, Equals, GetHashCode and ToString are usable.
   /// </summary>
   public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpecJsonWrapper : EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec>
   {
@@ -187,6 +187,14 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Convert the instance into JSON string.
     /// </summary>
     public string GetJson() {
+        return _jsonString;
+      }
+
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString() {
         return _jsonString;
       }
     

@@ -40,8 +40,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>The overriding key.</value>
         public override EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusKey Key
         {
-            // Both the getter and the setter throw. Any code that reads Key through the base type,
-            // including the base ToString, fails on a wrapper.
+            // Both the getter and the setter throw. Any code that reads Key through the base type
+            // fails on a wrapper.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -70,6 +70,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -17,8 +17,8 @@ namespace EvteTo.Bindings.vSphere.Model
     public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesProductSelectionSpecJsonWrapper : EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesProductSelectionSpec, IJsonWrapper, System.IEquatable<EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesProductSelectionSpec>
     {
         /// <summary>
-        /// The JSON text is held as given and never parsed. Only ToJson, GetJson, Equals and
-        /// GetHashCode use it.
+        /// The JSON text is held as given and never parsed. Only ToJson, GetJson, Equals, GetHashCode and
+        /// ToString use it.
         /// </summary>
         private readonly string _jsonString;
 
@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
         #region Key
         /// <summary>
         /// Both accessors throw, so the Equals, GetHashCode and ToString inherited from the base
-        /// model would throw if they were reached. This class overrides Equals and GetHashCode to
+        /// model would throw if they were reached. This class overrides Equals, GetHashCode and ToString to
         /// avoid that.
         /// </summary>
         public override EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesKey Key
@@ -70,6 +70,14 @@ namespace EvteTo.Bindings.vSphere.Model
 
         #region IJsonWrapper implementation
         public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

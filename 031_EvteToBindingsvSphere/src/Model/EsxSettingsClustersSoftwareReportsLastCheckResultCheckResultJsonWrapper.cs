@@ -35,8 +35,8 @@ namespace  EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override DateTime StartTime
         {
-            // Every property accessor throws, so code that reads or writes fields (the base
-            // ToString, a serializer walking properties) fails on a wrapper; use ToJson or GetJson
+            // Every property accessor throws, so code that reads or writes fields (a
+            // serializer walking properties) fails on a wrapper; use ToJson or GetJson
             // instead.
             get
             {
@@ -146,6 +146,15 @@ namespace  EvteTo.Bindings.vSphere.Model
         }
 
         public String GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString()
         {
             return _jsonString;
         }

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Every property on this wrapper throws, so only ToJson, GetJson, Equals and GetHashCode
+        /// Every property on this wrapper throws, so only ToJson, GetJson, Equals, GetHashCode and ToString
         /// are usable; code that reads or writes the fields, including reflection-based
         /// serialization, fails here.
         /// </summary>
@@ -68,6 +68,13 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>JSON string</returns>
         public string GetJson() {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
         /// <summary>

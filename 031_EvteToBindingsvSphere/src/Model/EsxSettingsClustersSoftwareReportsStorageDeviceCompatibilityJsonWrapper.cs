@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every overridden property throws on both get and set, so any code that reads fields of
-        /// the base type, including the base ToString, fails on this wrapper.
+        /// the base type fails on this wrapper.
         /// </summary>
         public override string Model
         {
@@ -188,6 +188,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

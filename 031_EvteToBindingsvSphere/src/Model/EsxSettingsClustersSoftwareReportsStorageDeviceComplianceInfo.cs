@@ -460,7 +460,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         public override string DriverName {
             // Both the getter and the setter throw. Any code that reads fields generically, such
-            // as the base ToString or a serializer walking properties, fails on a wrapper.
+            // as a serializer walking properties, fails on a wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -583,6 +583,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
         public string GetJson() {
             // Gives the same text as ToJson through the IJsonWrapper contract.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Stands in for a compliance report by holding its raw JSON text; all typed properties throw,
-    /// so only ToJson, GetJson, equality and hashing are usable.
+    /// so only ToJson, GetJson, equality, hashing and ToString are usable.
     /// </summary>
     public class EsxSettingsClustersSoftwareReportsStorageDeviceComplianceJsonWrapper : EsxSettingsClustersSoftwareReportsStorageDeviceCompliance, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareReportsStorageDeviceCompliance>
     {
@@ -28,8 +28,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Each overridden property throws on get and set, so the base Equals, GetHashCode and
-        /// ToString cannot be used on this object.
+        /// Each overridden property throws on get and set, so the base Equals and GetHashCode
+        /// cannot be used on this object.
         /// </summary>
         public override List<EsxSettingsClustersSoftwareReportsStorageDeviceComplianceInfo> CompatibleDevices
         {
@@ -105,6 +105,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

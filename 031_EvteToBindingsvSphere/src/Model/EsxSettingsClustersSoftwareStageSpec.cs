@@ -220,7 +220,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Commit { 
             get
             {
-                // Every typed property throws on access, so only ToJson and GetJson can be used on
+                // Every typed property throws on access, so only ToJson, GetJson and ToString can be used on
                 // a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -248,6 +248,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public String GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString()
         {
             return _jsonString;
         }

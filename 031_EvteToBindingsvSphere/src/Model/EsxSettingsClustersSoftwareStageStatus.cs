@@ -274,8 +274,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Every typed member throws, so anything that reads properties, including the base
-                // ToString, fails on this wrapper.
+                // Every typed member throws, so anything that reads properties
+                // fails on this wrapper.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -359,6 +359,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

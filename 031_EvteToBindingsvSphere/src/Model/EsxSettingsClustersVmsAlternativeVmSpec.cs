@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Typed access is unsupported; only ToJson and GetJson are usable on this wrapper.
+                // Typed access is unsupported; only ToJson, GetJson and ToString are usable on this wrapper.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -259,6 +259,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         //     was added in vSphere API 7.0.2.1.
         public override string DisplayName {
             // Both accessors throw, so any code that walks the properties of this instance fails
-            // on the first one it touches. That includes base-type equality, ToString, or
+            // on the first one it touches. That includes base-type equality or
             // reflection-based serialization of the object itself.
             get {  throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
                 set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -184,6 +184,13 @@ namespace EvteTo.Bindings.vSphere.Model {
             return _jsonString;
         }
         public string GetJson() {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
         /// <summary>

@@ -25,8 +25,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         // Summary:
         //     Installation status of cluster solutions.
         public override EsxSettingsClustersVmsSolutionsClusterSolutionsApplyStatus ClusterSolutionsStatus {
-            // Any property access, read or write, fails. That includes base-class Equals,
-            // GetHashCode and ToString, which read these properties.
+            // Any property access, read or write, fails. That includes base-class Equals
+            // and GetHashCode, which read these properties.
             get {  throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
                 set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -55,6 +55,13 @@ namespace EvteTo.Bindings.vSphere.Model {
             return _jsonString;
         }
         public string GetJson() {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
         public override bool Equals(object input) {

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         //     Names of cluster solutions to be installed. If nothing is specified, all configured
         //     cluster solutions will be applied.
         public override EsxSettingsClustersVmsSolutionsClusterSolutionsApplyFilterSpec ClusterSolutions {
-            // Both accessors throw, so base-class Equals, GetHashCode and ToString cannot be used
+            // Both accessors throw, so base-class Equals and GetHashCode cannot be used
             // on this instance.
             get {  throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
                 set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -48,6 +48,13 @@ namespace EvteTo.Bindings.vSphere.Model {
             return _jsonString;
         }
         public string GetJson() {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
         public override bool Equals(object input) {

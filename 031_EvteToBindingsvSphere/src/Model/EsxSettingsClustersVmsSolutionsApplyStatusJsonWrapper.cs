@@ -17,8 +17,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Every property accessor throws, so anything that reads a property, such as the base
-        /// ToString or a serializer, fails on this type.
+        /// Every property accessor throws, so anything that reads a property, such as
+        /// a serializer, fails on this type.
         /// </summary>
         public override System.Nullable<DateTime> EndTime {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -46,6 +46,15 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -77,6 +77,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Returns true if the wrapped JSON string sring is equal to JSON string of the input EsxSettingsClustersVmsSolutionsClusterSolutionCompliance
         /// </summary>
         /// <param name="input">Object to be compared with wrapped JSON string</param>

@@ -24,8 +24,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         ///<inheritdoc/>
         public override object Devices {
-            // Every property accessor throws, so anything reading the base members, including
-            // base.ToString, fails on a wrapper.
+            // Every property accessor throws, so anything reading the base members
+            // fails on a wrapper.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }
@@ -69,6 +69,14 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         ///<inheritdoc/>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         ///<inheritdoc/>
         public override List<string> Solutions {
-            // Both list accessors throw; only ToJson and GetJson are usable on a wrapper.
+            // Both list accessors throw; only ToJson, GetJson and ToString are usable on a wrapper.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }
@@ -42,6 +42,14 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         ///<inheritdoc/>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
     /// <summary>
     /// Holds raw JSON text in place of typed values. Every typed property throws, so only ToJson,
-    /// GetJson, equality and hashing work on an instance.
+    /// GetJson, equality, hashing and ToString work on an instance.
     /// </summary>
     public class EsxSettingsClustersVmsSolutionsClusterSolutionsComplianceJsonWrapper : EsxSettingsClustersVmsSolutionsClusterSolutionsCompliance, IJsonWrapper, IEquatable<EsxSettingsClustersVmsSolutionsClusterSolutionsCompliance>
     {
@@ -247,6 +247,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -92,6 +92,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Returns true if EsxSettingsClustersVmsSolutionsDeploymentCompliance instances are equal
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsSolutionsDeploymentCompliance to be compared</param>

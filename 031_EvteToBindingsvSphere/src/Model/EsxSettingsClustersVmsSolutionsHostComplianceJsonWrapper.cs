@@ -38,8 +38,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Both accessors throw, so anything that reads properties, including the base Equals, hash
-        /// and ToString, must not run on a wrapper.
+        /// Both accessors throw, so anything that reads properties, including the base Equals
+        /// and hash, must not run on a wrapper.
         /// </summary>
         public override string Status
         {
@@ -77,6 +77,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

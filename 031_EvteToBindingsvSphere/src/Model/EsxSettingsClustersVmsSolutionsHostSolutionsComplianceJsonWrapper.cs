@@ -42,8 +42,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			get
 			{
-				// Every property accessor throws, so code that reads fields, including the base
-				// ToString, fails on a wrapper.
+				// Every property accessor throws, so code that reads fields
+				// fails on a wrapper.
 				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set
@@ -82,6 +82,15 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// Returns JSON string
 		/// </summary>
 		public string GetJson()
+		{
+			return _jsonString;
+		}
+
+		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString()
 		{
 			return _jsonString;
 		}

@@ -68,6 +68,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
         /// Returns true if input equals to the current object
         /// </summary>
         /// <param name="input">Object to be compared</param>

@@ -34,8 +34,8 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every typed property throws on read and write. Code that must work for both the
-                // full model and this wrapper can use only ToJson, Equals, GetHashCode and
-                // Validate.
+                // full model and this wrapper can use only ToJson, Equals, GetHashCode, Validate and
+                // ToString.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -142,6 +142,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns></returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

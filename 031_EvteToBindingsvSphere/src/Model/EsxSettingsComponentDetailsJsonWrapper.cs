@@ -32,8 +32,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // All three typed properties throw, so base-class logic that reads them, such as
-                // ToString, fails on a wrapper.
+                // All three typed properties throw, so base-class logic that reads them
+                // fails on a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -84,6 +84,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns></returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

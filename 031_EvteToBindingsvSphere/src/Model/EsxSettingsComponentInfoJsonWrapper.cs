@@ -73,6 +73,14 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+        /// <summary>
         /// Returns true if input equals to the object mapping to jsonstring. Uses case insensitive comparison.
         /// </summary>
         /// param name=&quot;input&quot; an object of type &lt;see cref=&quot;object&quot;/&gt; to compare with.

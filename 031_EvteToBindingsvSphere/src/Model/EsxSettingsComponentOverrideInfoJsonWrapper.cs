@@ -41,7 +41,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every typed property throws on get and set, so code that reads fields must not
-                // receive a wrapper. This includes the inherited ToString, which reads them.
+                // receive a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -113,6 +113,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

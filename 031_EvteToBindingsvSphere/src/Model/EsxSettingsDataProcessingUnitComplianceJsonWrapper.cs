@@ -44,8 +44,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Every property accessor throws, so the base ToString and any caller that reads
-                // fields fail on a wrapper. The same applies to each override below.
+                // Every property accessor throws, so any caller that reads
+                // fields fails on a wrapper. The same applies to each override below.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -257,6 +257,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns the same text as ToJson, through the IJsonWrapper contract.
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

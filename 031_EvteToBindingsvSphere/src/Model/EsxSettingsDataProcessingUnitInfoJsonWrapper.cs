@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Every property access throws, so base members that read Alias, such as ToString,
+                // Every property access throws, so base members that read Alias
                 // also throw on this type.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -63,6 +63,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Actual content of this object.</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // All properties throw on both get and set, so any base member that reads them
-                // fails on this type. This includes ToString and a plain instance's Equals when
+                // fails on this type. This includes a plain instance's Equals when
                 // this wrapper is passed in.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -155,6 +155,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Actual content of this object.</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>Instructions for parallel remediation.</value>
         public override EsxSettingsDefaultsClustersPoliciesApplyParallelRemediationAction ParallelRemediationAction {
             // Every data property throws on both get and set, so base-class code that reads these
-            // properties, such as ToString, fails on a wrapper.
+            // properties fails on a wrapper.
             get
             {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -218,6 +218,15 @@ namespace EvteTo.Bindings.vSphere.Model
         public string GetJson()
         {
             // Same text as ToJson, reachable through the wrapper interface.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
             return _jsonString;
         }
 

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <value>If true, then cluster remediation will run with concurrency. Concurrency can only be used if this testing, DRS is enabled, HA strict admission control is disabled, HA can tolerate 1 host failure, and no failover hosts configured.</value>
         public override bool Enabled {
-            // Every property access throws, so the inherited ToString and any serializer that
+            // Every property access throws, so any serializer that
             // reads the properties will fail on a wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -61,6 +61,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns raw JSON string
         /// </summary>
         public String GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString()
         {
             return _jsonString;
         }

@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Action to take when setting failures occur See ActionEnum for valid values.
         /// </summary>
         public override string Action {
-            // Every property access throws, so the inherited ToString and any serializer that
+            // Every property access throws, so any serializer that
             // reads the properties will fail on a wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -69,6 +69,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns raw JSON string
         /// </summary>
         public String GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString()
         {
             return _jsonString;
         }

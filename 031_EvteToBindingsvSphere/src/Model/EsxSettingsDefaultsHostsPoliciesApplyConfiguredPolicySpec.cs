@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
     /// <summary>
     /// This holds a raw JSON string in place of typed fields. Every typed property throws, so
-    /// ToString and the base Equals cannot be used on it. Callers that need the fields must parse
+    /// the base Equals cannot be used on it. Callers that need the fields must parse
     /// the JSON instead.
     /// </summary>
     public class EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpecJsonWrapper : EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec, IJsonWrapper, IEquatable<EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec>
@@ -299,6 +299,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

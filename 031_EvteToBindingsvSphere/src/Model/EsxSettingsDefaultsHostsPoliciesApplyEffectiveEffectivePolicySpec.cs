@@ -272,7 +272,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every typed member of the wrapper throws on both get and set. Any code that
-                // reads the properties, such as base Equals, GetHashCode, ToString or normal
+                // reads the properties, such as base Equals, GetHashCode or normal
                 // serialization, fails with this wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -342,6 +342,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

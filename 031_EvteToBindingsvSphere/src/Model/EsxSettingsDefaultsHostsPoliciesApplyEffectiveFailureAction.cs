@@ -242,7 +242,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every typed member of the wrapper throws on get and set, so only ToJson,
-                // GetJson, Equals and GetHashCode can be used.
+                // GetJson, Equals, GetHashCode and ToString can be used.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -298,6 +298,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

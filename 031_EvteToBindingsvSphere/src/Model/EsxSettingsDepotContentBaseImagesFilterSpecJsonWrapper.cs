@@ -60,6 +60,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Returns true if EsxSettingsDepotContentBaseImagesFilterSpec instances are equal
         /// This object uses string-compare only. Non of the properties are inspected.
         /// </summary>

@@ -173,6 +173,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Returns true if EsxSettingsDepotContentBaseImagesSummary instances are equal
         /// This object uses string-compare only. Non of the properties are inspected.
         /// </summary>

@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override string DisplayName {
             get {
                 // Every typed property throws on read and write. Any code that reads fields,
-                // including the base Equals, GetHashCode or ToString, fails on this object.
+                // including the base Equals or GetHashCode, fails on this object.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {
@@ -89,6 +89,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson() {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return this._jsonString;
         }
 

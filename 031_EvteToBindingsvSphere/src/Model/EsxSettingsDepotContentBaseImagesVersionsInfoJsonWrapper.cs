@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override string Version {
             get {
                 // Each override throws on get and on set. Base members that read fields cannot be
-                // used on a wrapper: the base Equals, GetHashCode and ToString all read fields.
+                // used on a wrapper: the base Equals and GetHashCode both read fields.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {
@@ -170,6 +170,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson() {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return this._jsonString;
         }
 

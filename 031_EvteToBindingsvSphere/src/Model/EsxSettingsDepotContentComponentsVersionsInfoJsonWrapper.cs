@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Overridden so that nothing can read or write typed data on a wrapper; any code that uses
-        /// the properties, including the base Equals and ToString, throws NotSupportedException.
+        /// the properties, including the base Equals, throws NotSupportedException.
         /// </summary>
         public override string Category
         {
@@ -163,6 +163,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Throws on both get and set, so the base Equals, GetHashCode and ToString, which read
-        /// Versions, must not be called on a wrapper; only Equals and GetHashCode are overridden
+        /// Versions, must not be called on a wrapper; only Equals, GetHashCode and ToString are overridden
         /// here.
         /// </summary>
         public override List<EsxSettingsDepotsAddonVersion> Versions
@@ -80,6 +80,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

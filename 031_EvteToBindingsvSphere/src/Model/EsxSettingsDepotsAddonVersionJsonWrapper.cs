@@ -32,6 +32,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Routes through the wrapper's own Equals, which compares JSON text rather than fields.
         /// </summary>
         public override bool Equals(object input) {

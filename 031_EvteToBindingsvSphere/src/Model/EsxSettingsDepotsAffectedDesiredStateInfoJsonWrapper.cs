@@ -33,8 +33,8 @@ namespace EvteTo.Bindings.vSphere.Model {
       override public Dictionary<string, EsxSettingsDepotsAddonSummary> AffectedAddon { 
          get {
             // Every typed property throws on both get and set. Code that treats the wrapper as the
-            // base type (ToString, the base Equals) fails on first access. Only ToJson, GetJson,
-            // Equals, GetHashCode and Validate are usable.
+            // base type (the base Equals) fails on first access. Only ToJson, GetJson,
+            // Equals, GetHashCode, ToString and Validate are usable.
             throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
          }
          set {
@@ -212,6 +212,14 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// </summary>
       /// <returns>JSON string</returns>
       public string GetJson() {
+         return _jsonString;
+      }
+
+      /// <summary>
+      /// String form of the object
+      /// </summary>
+      /// <returns>The wrapped Json string</returns>
+      public override string ToString() {
          return _jsonString;
       }
 

@@ -46,7 +46,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get 
             {
             // All three typed members throw on read and write, so code that walks the base type's
-            // properties, such as the base ToString or Equals, fails on this wrapper.
+            // properties, such as the base Equals, fails on this wrapper.
             throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             } 
             set
@@ -100,6 +100,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json string of the object</returns>
         public string GetJson() 
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Carries raw JSON text in place of typed fields. Every property getter and setter throws, so
-    /// callers may only use ToJson, GetJson, Equals and GetHashCode.
+    /// callers may only use ToJson, GetJson, Equals, GetHashCode and ToString.
     /// </summary>
     public class EsxSettingsDepotsOfflineInfoJsonWrapper : EsxSettingsDepotsOfflineInfo, IJsonWrapper, IEquatable<EsxSettingsDepotsOfflineInfo>
     {
@@ -36,8 +36,8 @@ namespace EvteTo.Bindings.vSphere.Model
        /// <inheritdoc/>
         public override string FileId
         {
-            // Throwing here also means the base class members that read properties, such as
-            // ToString, fail on a wrapper instance.
+            // Throwing here also means the base class members that read properties
+            // fail on a wrapper instance.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
@@ -94,6 +94,15 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <inheritdoc/>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

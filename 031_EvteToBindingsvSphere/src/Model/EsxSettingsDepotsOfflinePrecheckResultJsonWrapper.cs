@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Carries raw JSON text in place of typed lists. Both list properties throw, so only ToJson,
-    /// GetJson, Equals and GetHashCode are usable.
+    /// GetJson, Equals, GetHashCode and ToString are usable.
     /// </summary>
     public class EsxSettingsDepotsOfflinePrecheckResultJsonWrapper : EsxSettingsDepotsOfflinePrecheckResult, IJsonWrapper, IEquatable<EsxSettingsDepotsOfflinePrecheckResult>
     {
@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Model
        /// <inheritdoc/>
         public override List<EsxSettingsDepotsAffectedDesiredStateInfo> AffectedDesiredStates
         {
-            // Throwing here also means the base ToString and the base Equals fail when they reach
+            // Throwing here also means the base Equals fails when it reaches
             // a wrapper instance.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -55,6 +55,15 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <inheritdoc/>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

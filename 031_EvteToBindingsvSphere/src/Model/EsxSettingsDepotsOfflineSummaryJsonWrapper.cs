@@ -42,7 +42,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string FileId
         { 
             // Every typed property throws on get and on set. Any base class code that reads a
-            // field, such as ToString, fails on a wrapper.
+            // field fails on a wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -134,6 +134,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// JSON representation of this typed object model.
         /// </value>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override Dictionary<string, List<EsxSettingsDepotsMetadataInfo>> MetadataBundles
         { 
             // Reading or writing MetadataBundles always throws. Base members that use it, such as
-            // Equals, GetHashCode and ToString, must not run on a wrapper.
+            // Equals and GetHashCode, must not run on a wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -63,6 +63,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// JSON representation of this typed object model.
         /// </value>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

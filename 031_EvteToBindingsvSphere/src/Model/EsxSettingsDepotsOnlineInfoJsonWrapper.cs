@@ -29,8 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Every property override throws, so the base ToString, which reads the properties, also
-        /// throws on a wrapper.
+        /// Every property override throws.
         /// </summary>
         public override bool Enabled {
             get { throw new NotSupportedException(
@@ -80,6 +79,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

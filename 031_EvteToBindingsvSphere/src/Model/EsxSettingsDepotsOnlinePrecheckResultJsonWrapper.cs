@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Both list overrides throw, so base Equals, GetHashCode and ToString cannot be used on a
+        /// Both list overrides throw, so base Equals and GetHashCode cannot be used on a
         /// wrapper.
         /// </summary>
         public override List<EsxSettingsDepotsAffectedDesiredStateInfo> AffectedDesiredStates {
@@ -52,6 +52,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

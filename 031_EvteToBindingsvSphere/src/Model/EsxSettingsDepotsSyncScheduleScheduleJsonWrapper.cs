@@ -24,8 +24,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             this._jsonString = jsonString;
         }
         /// <summary>
-        /// All typed properties throw on both get and set. Any code that reads fields, including
-        /// the base ToString, fails on a wrapper.
+        /// All typed properties throw on both get and set. Any code that reads fields
+        /// fails on a wrapper.
         /// </summary>
         public override long? DayOfMonth {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -71,6 +71,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String json</returns>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             this._jsonString = jsonString;
         }
         /// <summary>
-        /// Typed access is unsupported. Reading any property, including through the base ToString,
+        /// Typed access is unsupported. Reading any property
         /// throws.
         /// </summary>
         public override List<string> EmailAddresses {
@@ -53,6 +53,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String json</returns>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

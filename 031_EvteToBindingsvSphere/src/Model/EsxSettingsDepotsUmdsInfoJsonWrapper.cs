@@ -124,6 +124,14 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+        /// <summary>
         /// Any object that is not an EsxSettingsDepotsUmdsInfo becomes null through the cast and so
         /// compares unequal.
         /// </summary>

@@ -51,8 +51,8 @@ namespace EvteTo.Bindings.vSphere.Model
         { 
             get
             {
-                // All typed accessors throw, so base-class members that read them, such as
-                // ToString, also throw for this wrapper.
+                // All typed accessors throw, so base-class members that read them
+                // also throw for this wrapper.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -105,6 +105,14 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Reading or writing SoftwareTags always throws, so the inherited Equals and ToString of
+        /// Reading or writing SoftwareTags always throws, so the inherited Equals of
         /// the base type cannot be used on a wrapper.
         /// </summary>
         public override List<string> SoftwareTags {
@@ -59,6 +59,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String containing the JSON representation of the object</returns>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

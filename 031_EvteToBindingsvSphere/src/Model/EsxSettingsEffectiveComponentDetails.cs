@@ -323,7 +323,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override string Vendor {
             get {
                 // Reading or writing any typed member throws NotSupportedException, so code that
-                // walks the properties, including the base Equals, GetHashCode and ToString, fails
+                // walks the properties, including the base Equals and GetHashCode, fails
                 // on a wrapper.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -443,6 +443,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>JSON string.</returns>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
         

@@ -35,8 +35,8 @@ namespace EvteTo.Bindings.vSphere.Model
              }
 
         /// <summary>
-        /// The same applies to the release list. Base-class ToString and GetHashCode would throw
-        /// here if they were ever reached.
+        /// The same applies to the release list. Base-class GetHashCode would throw
+        /// here if it were ever reached.
         /// </summary>
         public override List<String> SupportedReleases 
             { 
@@ -84,6 +84,15 @@ namespace EvteTo.Bindings.vSphere.Model
        }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

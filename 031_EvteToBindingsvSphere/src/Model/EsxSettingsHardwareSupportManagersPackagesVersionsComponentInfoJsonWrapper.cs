@@ -34,8 +34,7 @@ namespace EvteTo.Bindings.vSphere.Model
              }
 
         /// <summary>
-        /// The same rule covers DisplayVersion. Base-class ToString would throw if called on a
-        /// wrapper.
+        /// The same rule covers DisplayVersion.
         /// </summary>
         public override String DisplayVersion 
             { 
@@ -82,6 +81,15 @@ namespace EvteTo.Bindings.vSphere.Model
        }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
     public override string Version {
       // Any code that reads or writes a typed property on a wrapper fails, including base-class
-      // Equals, GetHashCode and ToString.
+      // Equals and GetHashCode.
       get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
       set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }
@@ -58,6 +58,14 @@ namespace EvteTo.Bindings.vSphere.Model
     }
 
     public string GetJson() {
+      return _jsonString;
+    }
+
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString() {
       return _jsonString;
     }
 

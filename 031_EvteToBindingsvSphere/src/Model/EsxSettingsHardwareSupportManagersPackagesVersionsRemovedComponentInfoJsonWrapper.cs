@@ -5,7 +5,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Wraps raw JSON text in place of a parsed removed-component model, so the text can be passed
-    /// on unchanged. Every model property throws; only ToJson, GetJson, equality and hashing are
+    /// on unchanged. Every model property throws; only ToJson, GetJson, equality, hashing and ToString are
     /// usable.
     /// </summary>
     public class EsxSettingsHardwareSupportManagersPackagesVersionsRemovedComponentInfoJsonWrapper : EsxSettingsHardwareSupportManagersPackagesVersionsRemovedComponentInfo, IJsonWrapper, System.IEquatable<EsxSettingsHardwareSupportManagersPackagesVersionsRemovedComponentInfo>
@@ -55,6 +55,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

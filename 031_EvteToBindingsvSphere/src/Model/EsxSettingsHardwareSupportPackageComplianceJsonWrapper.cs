@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wraps raw JSON text in place of a parsed compliance model. Reading or writing any model
     /// property throws NotSupportedException, so code that walks properties, such as the base
-    /// Equals or ToString, fails on a wrapper.
+    /// Equals, fails on a wrapper.
     /// </summary>
     public class EsxSettingsHardwareSupportPackageComplianceJsonWrapper : EsxSettingsHardwareSupportPackageCompliance, IJsonWrapper, IEquatable<EsxSettingsHardwareSupportPackageCompliance>
     {
@@ -112,6 +112,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

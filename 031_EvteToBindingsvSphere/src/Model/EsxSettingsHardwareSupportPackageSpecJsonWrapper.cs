@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Version
         {
             // Both accessors throw on purpose so no code reads or writes typed fields that were
-            // never filled. Base members that use them, such as ToString and the base Equals, also
+            // never filled. Base members that use them, such as the base Equals, also
             // throw on this type.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -56,6 +56,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Gives the same string as ToJson, for callers that use the IJsonWrapper interface.
         /// </summary>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

@@ -48,7 +48,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override Dictionary<string, EsxSettingsHardwareSupportPackageSpec> Packages
         {
             // Both accessors always throw so that the typed map is never used in place of the
-            // wrapped text. Base members that read Packages, such as ToString and the base Equals,
+            // wrapped text. Base members that read Packages, such as the base Equals,
             // also throw on this type.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -66,6 +66,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns the same string as ToJson, for the IJsonWrapper interface.
         /// </summary>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

@@ -82,6 +82,14 @@ namespace EvteTo.Bindings.vSphere.Model
 			return _jsonString;
 		}
 		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString()
+		{
+			return _jsonString;
+		}
+		/// <summary>
 		/// Any object that is not an EsxSettingsHostHardwareSpec becomes null through the cast and
 		/// so compares unequal.
 		/// </summary>

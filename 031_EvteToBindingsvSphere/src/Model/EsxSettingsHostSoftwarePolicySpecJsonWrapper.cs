@@ -47,6 +47,14 @@ namespace EvteTo.Bindings.vSphere.Model
 			return _jsonString;
 		}
 		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString()
+		{
+			return _jsonString;
+		}
+		/// <summary>
 		/// Arguments of other types become null and compare unequal.
 		/// </summary>
 		public override bool Equals(object input)

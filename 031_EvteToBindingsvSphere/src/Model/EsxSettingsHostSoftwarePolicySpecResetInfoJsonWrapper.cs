@@ -5,7 +5,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Wraps a raw JSON string so it can be passed where a reset-info model is expected; only
-    /// ToJson, GetJson, equality and hashing work, and the typed properties always throw.
+    /// ToJson, GetJson, equality, hashing and ToString work, and the typed properties always throw.
     /// </summary>
     public class EsxSettingsHostSoftwarePolicySpecResetInfoJsonWrapper : EsxSettingsHostSoftwarePolicySpecResetInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsHostSoftwarePolicySpecResetInfo>
     {
@@ -48,6 +48,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -43,6 +43,13 @@ namespace EvteTo.Bindings.vSphere.Model {
         public string GetJson() {
             return _jsonString;
         }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return _jsonString;
+        }
         /// <returns>true if objects appear to be equal, false otherwise</returns>
         public override bool Equals(object input) {
             // Comparing against a plain EsxSettingsHostsEnablementSoftwareCheckResult uses that

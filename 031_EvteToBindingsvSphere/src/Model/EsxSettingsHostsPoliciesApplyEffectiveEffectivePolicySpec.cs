@@ -260,7 +260,7 @@ namespace EvteTo.Bindings.vSphere.Model
             /// <value>Quick booting skips the normal hardware and memory initialization, usually performed at system startup. The BIOS and other virtual hardware is not reset, so guest operating systems are not restarted . You must enable or disable Quick Booting based on whether or not your hardware supports it.</value>
             public override bool EnableQuickBoot
             {
-                // Any code that reads a property, including base-class ToString, throws on this
+                // Any code that reads a property throws on this
                 // wrapper.
                 get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
                 set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -307,6 +307,15 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             
             public string GetJson()
+            {
+                return this._jsonString;
+            }
+
+            /// <summary>
+            /// String form of the object
+            /// </summary>
+            /// <returns>The wrapped Json string</returns>
+            public override string ToString()
             {
                 return this._jsonString;
             }

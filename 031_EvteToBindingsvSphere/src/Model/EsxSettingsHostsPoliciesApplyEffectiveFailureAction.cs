@@ -215,8 +215,8 @@ namespace EvteTo.Bindings.vSphere.Model
     }
 
     /// <summary>
-    /// Holds the raw JSON text; typed accessors throw, and only ToJson, GetJson, equality and
-    /// hashing are usable.
+    /// Holds the raw JSON text; typed accessors throw, and only ToJson, GetJson, equality, hashing and
+    /// ToString are usable.
     /// </summary>
     public class
         EsxSettingsHostsPoliciesApplyEffectiveFailureActionJsonWrapper : EsxSettingsHostsPoliciesApplyEffectiveFailureAction, IJsonWrapper, IEquatable<EsxSettingsHostsPoliciesApplyEffectiveFailureAction>
@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.vSphere.Model
             /// <value>Handling failures</value>
             public override string Action
             {
-                // Reading any property, for example through base ToString, throws on this wrapper.
+                // Reading any property throws on this wrapper.
                 get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
                 set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             }
@@ -271,6 +271,15 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             
             public string GetJson()
+            {
+                return this._jsonString;
+            }
+
+            /// <summary>
+            /// String form of the object
+            /// </summary>
+            /// <returns>The wrapped Json string</returns>
+            public override string ToString()
             {
                 return this._jsonString;
             }

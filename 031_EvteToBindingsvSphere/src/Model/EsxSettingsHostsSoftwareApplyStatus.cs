@@ -248,7 +248,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Both accessors throw, so base members that read properties, such as ToString and the
+        /// Both accessors throw, so base members that read properties, such as the
         /// base GetHashCode, cannot be used on a wrapper.
         /// </summary>
         public override EsxSettingsNotifications Notifications {
@@ -305,6 +305,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

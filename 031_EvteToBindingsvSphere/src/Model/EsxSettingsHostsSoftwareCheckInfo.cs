@@ -230,7 +230,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Getter and setter both throw, so base ToString and any code that reads fields cannot run
+        /// Getter and setter both throw, so any code that reads fields cannot run
         /// on a wrapper.
         /// </summary>
         public override string Originator {
@@ -274,6 +274,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

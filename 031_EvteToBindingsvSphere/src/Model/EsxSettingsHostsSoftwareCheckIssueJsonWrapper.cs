@@ -59,6 +59,15 @@ namespace EvteTo.Bindings.vSphere.Model
             return this._jsonString;
         }
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return this._jsonString;
+        }
+
         public override bool Equals(object input)
         {
             // Any other issue, wrapped or not, is compared by its JSON text; other types cast to

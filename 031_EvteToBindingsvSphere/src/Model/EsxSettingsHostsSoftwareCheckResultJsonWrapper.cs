@@ -117,6 +117,15 @@ namespace EvteTo.Bindings.vSphere.Model
             return this._jsonString;
         }
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return this._jsonString;
+        }
+
         public override bool Equals(object input)
         {
             // Accepts plain results as well; they are serialized with indented formatting before

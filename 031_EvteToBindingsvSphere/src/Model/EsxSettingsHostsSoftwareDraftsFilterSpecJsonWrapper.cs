@@ -66,6 +66,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return this._jsonString;
+        }
+
+        /// <summary>
         /// A non-matching type becomes null through the cast, and the typed overload then returns
         /// false.
         /// </summary>

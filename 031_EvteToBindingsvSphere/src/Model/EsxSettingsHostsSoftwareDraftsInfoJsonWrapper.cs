@@ -46,7 +46,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         public override EsxSettingsHostsSoftwareDraftsMetadata Metadata {
             // Throwing here also makes the base ToString and hash fail, which is why ToJson,
-            // Equals and GetHashCode are overridden below.
+            // Equals, GetHashCode and ToString are overridden below.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }
@@ -72,6 +72,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns> Json representation of the object </returns>
         public string GetJson() {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return this._jsonString;
         }
 

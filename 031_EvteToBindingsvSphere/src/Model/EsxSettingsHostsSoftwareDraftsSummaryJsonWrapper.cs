@@ -35,6 +35,14 @@ namespace EvteTo.Bindings.vSphere.Model
       return _jsonString;
     }
     /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString()
+    {
+      return _jsonString;
+    }
+    /// <summary>
     /// Semantically compares the Json string with the input object.
     /// Does not consider property order.
     /// </summary>

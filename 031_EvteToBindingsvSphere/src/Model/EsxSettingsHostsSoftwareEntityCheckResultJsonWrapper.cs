@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
     }
     /// <summary>
     /// Type, Host, CheckStatuses and Status all throw on get and set, so the base Equals,
-    /// GetHashCode and ToString must not reach them; ToString is not overridden here and will
-    /// throw.
+    /// GetHashCode and ToString must not reach them;
     /// </summary>
     public override string Type { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     public override string Host { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -35,6 +34,14 @@ namespace EvteTo.Bindings.vSphere.Model
     }
     /// <returns>Json string representation</returns>
     public string GetJson()
+    {
+      return _jsonString;
+    }
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString()
     {
       return _jsonString;
     }

@@ -227,7 +227,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
     /// <summary>
     /// Holds raw JSON text in place of typed values. Every flag property below throws, so anything
-    /// inherited that reads them (such as ToString) throws on a wrapper. ToJson, Equals and
+    /// inherited that reads them throws on a wrapper. ToJson, Equals and
     /// GetHashCode are overridden so that they never touch those properties.
     /// </summary>
     public class EsxSettingsHostsSoftwareExportSpecJsonWrapper : EsxSettingsHostsSoftwareExportSpec, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareExportSpec>
@@ -266,6 +266,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -181,8 +181,8 @@ namespace EvteTo.Bindings.vSphere.Model
     #region Json Wrapper
 
     /// <summary>
-    /// Wraps raw JSON text. DisplayName throws on get and set, so inherited members that read it,
-    /// such as ToString, throw on a wrapper.
+    /// Wraps raw JSON text. DisplayName throws on get and set, so inherited members that read it
+    /// throw on a wrapper.
     /// </summary>
     public class EsxSettingsHostsSoftwareInfoJsonWrapper : EsxSettingsHostsSoftwareInfo, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareInfo>
     {
@@ -205,6 +205,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

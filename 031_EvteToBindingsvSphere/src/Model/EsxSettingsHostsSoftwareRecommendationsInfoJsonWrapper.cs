@@ -36,8 +36,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <value>Provide a description for the recommendation. This info will be provided iff there is recommendation available. </value>
     public override List<EsxSettingsHostsSoftwareRecommendationsExplanationDetails> BaseImageExplanationDetails {
       get {
-        // Every property throws on both read and write, so the inherited Equals, GetHashCode and
-        // ToString, which read them, must not run on this type.
+        // Every property throws on both read and write, so the inherited Equals and
+        // GetHashCode, which read them, must not run on this type.
         throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
       }
       set {
@@ -99,6 +99,15 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <returns>The Json string provided at the construction</returns>
     public string GetJson()
+    {
+      return _jsonString;
+    }
+
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString()
     {
       return _jsonString;
     }

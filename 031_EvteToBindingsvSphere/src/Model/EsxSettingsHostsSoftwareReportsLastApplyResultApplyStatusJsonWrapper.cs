@@ -10,8 +10,8 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Holds a raw JSON text in place of a parsed ApplyStatus, so the text is passed on exactly as
-    /// given; every typed property throws NotSupportedException, so only ToJson, GetJson, Equals
-    /// and GetHashCode are usable.
+    /// given; every typed property throws NotSupportedException, so only ToJson, GetJson, Equals, GetHashCode
+    /// and ToString are usable.
     /// </summary>
     public class EsxSettingsHostsSoftwareReportsLastApplyResultApplyStatusJsonWrapper : EsxSettingsHostsSoftwareReportsLastApplyResultApplyStatus, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareReportsLastApplyResultApplyStatus>
     {
@@ -72,6 +72,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

@@ -36,8 +36,8 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <value>The time when the software update check started on the host. If no check has been performed, this property is unset.</value>
     public override DateTime StartTime {
-        // Reading any property of a wrapper throws, so code that inspects the base members,
-        // including the base ToString, fails on a wrapper.
+        // Reading any property of a wrapper throws, so code that inspects the base members
+        // fails on a wrapper.
         get {
             //Json Wrapper object is just a wrapper for the Json string, non of the properties are used
             throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -133,6 +133,14 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <returns>JSON String</returns>
       public string GetJson() {
         // Same value as ToJson, exposed for the IJsonWrapper contract.
+        return this._jsonString;
+      }
+
+      /// <summary>
+      /// String form of the object
+      /// </summary>
+      /// <returns>The wrapped Json string</returns>
+      public override string ToString() {
         return this._jsonString;
       }
 

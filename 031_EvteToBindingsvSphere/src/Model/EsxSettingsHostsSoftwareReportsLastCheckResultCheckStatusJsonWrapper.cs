@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <value>Information about the warning or error status.</value>
     public override List<EsxSettingsHostsSoftwareReportsLastCheckResultCheckIssue> CheckIssues {
-        // Reading throws, so the base ToString and base-style equality fail on a wrapper.
+        // Reading throws, so base-style equality fails on a wrapper.
         get {
             //Json Wrapper object is just a wrapper for the Json string, non of the properties are used
             throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -88,6 +88,14 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <returns>JSON String</returns>
       public string GetJson() {
         // Same value as ToJson.
+        return this._jsonString;
+      }
+
+      /// <summary>
+      /// String form of the object
+      /// </summary>
+      /// <returns>The wrapped Json string</returns>
+      public override string ToString() {
         return this._jsonString;
       }
 

@@ -23,8 +23,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Every overridden property throws on get and set, so the base Equals, GetHashCode and
-        /// ToString, which read these properties, are not usable through this wrapper.
+        /// Every overridden property throws on get and set, so the base Equals and
+        /// GetHashCode, which read these properties, are not usable through this wrapper.
         /// </summary>
         public override EsxSettingsNotifications Notifications
         {
@@ -100,6 +100,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

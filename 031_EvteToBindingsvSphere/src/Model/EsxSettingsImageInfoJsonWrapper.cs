@@ -53,6 +53,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Returns true if the Json string of this object equals, the Json of the other
         /// EsxSettingsImageInfo object.
         /// </summary>

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         override public EsxSettingsHostHardwareInfo HostHardwareSpec {
             get {
                 // All typed properties throw on both get and set, so base members that read them
-                // (the base Equals(EsxSettingsImageSelectionInfo) overload, ToString) throw when
+                // (the base Equals(EsxSettingsImageSelectionInfo) overload) throw when
                 // called on this type.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -75,6 +75,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Returns the Json string.
         /// </summary>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

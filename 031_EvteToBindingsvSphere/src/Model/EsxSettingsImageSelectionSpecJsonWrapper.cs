@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         override public EsxSettingsHostHardwareSpec HostHardwareSpec {
             get {
                 // Every typed property throws on get and set, so inherited members that read them
-                // (the base typed Equals overload, ToString) throw on this type.
+                // (the base typed Equals overload) throw on this type.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {
@@ -73,6 +73,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Returns the Json string.
         /// </summary>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -248,8 +248,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Property access always throws, so any code that reads members, such as the base
-                // ToString, fails on a wrapper.
+                // Property access always throws, so any code that reads members
+                // fails on a wrapper.
                 throw new System.NotSupportedException
                     ("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -297,6 +297,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Json string presenting the current object.
         /// </returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

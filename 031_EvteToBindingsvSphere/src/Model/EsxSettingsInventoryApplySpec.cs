@@ -265,7 +265,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Throws even on read, so the inherited GetHashCode and ToString cannot be used on
+                // Throws even on read, so the inherited GetHashCode cannot be used on
                 // a wrapper.
                 throw new System.NotSupportedException
                     ("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -296,6 +296,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Json string presenting the current object.
         /// </returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Both accessors throw, so anything that reads Entities, including the base ToString and
+        /// Both accessors throw, so anything that reads Entities, including the base
         /// Equals, cannot be used on a wrapper.
         /// </summary>
         public override EsxSettingsInventoryEntitySpec Entities {
@@ -49,6 +49,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Datacenter ID to image extraction result.
         /// </summary>
         public override Dictionary<string, EsxSettingsInventoryImageExtractionResult> DatacenterResults {
-            // Every map accessor throws, so base members that touch the maps, such as ToString,
+            // Every map accessor throws, so base members that touch the maps
             // cannot be used on a wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -74,6 +74,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Holds raw JSON in place of a parsed apply result. Every property throws, so only ToJson,
-    /// GetJson, Equals and GetHashCode work.
+    /// GetJson, Equals, GetHashCode and ToString work.
     /// </summary>
     public class EsxSettingsInventoryReportsSummaryClustersApplyResultJsonWrapper : EsxSettingsInventoryReportsSummaryClustersApplyResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsInventoryReportsSummaryClustersApplyResult>
     {
@@ -51,6 +51,15 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString; 
         }
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override EsxSettingsNotifications Notifications
         {
             // Every typed property throws on get and on set. Base-class code that reads
-            // properties, such as base.ToString or serializing this object with JsonConvert, fails
+            // properties, such as serializing this object with JsonConvert, fails
             // for the wrapper; callers must use ToJson or GetJson.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -79,6 +79,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns the _jsonString
         /// </summary>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string Type
         {
-            // Type always throws, so base members that read it, such as ToString or serialization
+            // Type always throws, so base members that read it, such as serialization
             // of this object, fail for the wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -53,6 +53,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns the _jsonString
         /// </summary>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

@@ -202,8 +202,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string ToString()
         {
             var sb = new StringBuilder();
-            // A wrapper child throws here, because its ToString reads the throwing typed
-            // properties.
+            // A wrapper child appends its raw JSON here.
             sb.Append("ComplianceSummary: " + this.ComplianceSummary?.ToString() + ", ");
             sb.Append("PrecheckSummary: " + this.PrecheckSummary?.ToString() + ", ");
             sb.Append("SoftwareSpecInfo: " + this.SoftwareSpecInfo?.ToString() + ", ");

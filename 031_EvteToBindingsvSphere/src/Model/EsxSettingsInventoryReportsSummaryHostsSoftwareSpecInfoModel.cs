@@ -226,8 +226,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Id
         {
             // Every typed property access throws, so callers must test for IJsonWrapper and use
-            // GetJson instead. The base ToString reads these properties, so calling ToString on a
-            // wrapper also throws.
+            // GetJson instead.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -255,6 +254,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// GetJson
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

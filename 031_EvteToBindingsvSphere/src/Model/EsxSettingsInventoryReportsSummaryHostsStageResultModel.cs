@@ -248,8 +248,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>Time of the last staging attempt. If there was no staging for the image, the value of the property will be empty.</value>
         public override Nullable<DateTime> LastStageTime
         {
-            // Every typed accessor throws. Serialization, or the base ToString, fails if either
-            // one reaches these accessors.
+            // Every typed accessor throws. Serialization fails if it
+            // reaches these accessors.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -296,6 +296,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// GetJson
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -260,8 +260,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Every property throws on both read and write. Only ToJson, GetJson, Equals, GetHashCode
-        /// and Validate work on a wrapper, which is why those are overridden.
+        /// Every property throws on both read and write. Only ToJson, GetJson, Equals, GetHashCode, Validate
+        /// and ToString work on a wrapper, which is why those are overridden.
         /// </summary>
         public override string Cluster {
             get{ throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -306,6 +306,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

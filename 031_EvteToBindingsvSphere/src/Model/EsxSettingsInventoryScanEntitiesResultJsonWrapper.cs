@@ -78,6 +78,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Used to test for the equality with another object of Type Object
         /// </summary>
         /// <param name="input">object to be tested for equality</param>

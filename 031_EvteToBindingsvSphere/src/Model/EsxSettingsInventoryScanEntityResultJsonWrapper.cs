@@ -2,8 +2,8 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Stands in for an EsxSettingsInventoryScanEntityResult when only the raw JSON text is
-    /// available; every typed property throws, so callers may use only ToJson, GetJson, equality
-    /// and hashing.
+    /// available; every typed property throws, so callers may use only ToJson, GetJson, equality, hashing
+    /// and ToString.
     /// </summary>
     public class EsxSettingsInventoryScanEntityResultJsonWrapper : EsxSettingsInventoryScanEntityResult,
         EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<EsxSettingsInventoryScanEntityResult>
@@ -35,6 +35,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

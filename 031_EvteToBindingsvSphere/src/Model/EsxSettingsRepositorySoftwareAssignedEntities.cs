@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model
     }
     /// <summary>
     /// Holds raw JSON text in place of typed fields; every property throws, so only ToJson,
-    /// GetJson, Equals and GetHashCode are usable.
+    /// GetJson, Equals, GetHashCode and ToString are usable.
     /// </summary>
     public class EsxSettingsRepositorySoftwareAssignedEntitiesJsonWrapper: EsxSettingsRepositorySoftwareAssignedEntities, IJsonWrapper, System.IEquatable<EsxSettingsRepositorySoftwareAssignedEntities>
     {
@@ -206,6 +206,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -213,8 +213,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
 
         /// <summary>
-        /// The typed properties always throw on this type, so base members that read them, such as
-        /// ToString, throw as well.
+        /// The typed properties always throw on this type, so base members that read them
+        /// throw as well.
         /// </summary>
         public override String Id
         {
@@ -248,6 +248,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+           return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
            return this._jsonString;
         }

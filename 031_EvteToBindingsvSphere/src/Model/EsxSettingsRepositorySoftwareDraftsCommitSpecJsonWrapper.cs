@@ -31,8 +31,8 @@
           /// </summary>
       public override EsxSettingsOrchestratorSpec Orchestrator {
           get {
-             // The typed fields are deliberately unusable here. Any code that reads them,
-             // including the base ToString, throws.
+             // The typed fields are deliberately unusable here. Any code that reads them
+             // throws.
              throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
           }
           set {
@@ -61,6 +61,14 @@
        }
 
        public string GetJson() {
+           return _jsonString;
+       }
+
+       /// <summary>
+       /// String form of the object
+       /// </summary>
+       /// <returns>The wrapped Json string</returns>
+       public override string ToString() {
            return _jsonString;
        }
 

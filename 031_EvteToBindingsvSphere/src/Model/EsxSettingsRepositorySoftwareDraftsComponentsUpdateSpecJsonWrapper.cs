@@ -30,8 +30,8 @@
           /// </summary>
       public override List<string> ComponentsToDelete {
           get {
-             // All typed access throws, including through the base Equals, GetHashCode and
-             // ToString.
+             // All typed access throws, including through the base Equals and
+             // GetHashCode.
              throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
           }
           set {
@@ -60,6 +60,14 @@
        }
 
        public string GetJson() {
+           return _jsonString;
+       }
+
+       /// <summary>
+       /// String form of the object
+       /// </summary>
+       /// <returns>The wrapped Json string</returns>
+       public override string ToString() {
            return _jsonString;
        }
 

@@ -251,8 +251,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         public override string FileId
         {
-            // Throwing on get as well as set keeps the base class's Equals, GetHashCode and
-            // ToString from ever running against this wrapper.
+            // Throwing on get as well as set keeps the base class's Equals and GetHashCode
+            // from ever running against this wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");; }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");; }
         }
@@ -293,6 +293,15 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -228,8 +228,8 @@ namespace EvteTo.Bindings.vSphere.Model
     }
 
     /// <summary>
-    /// Holds raw JSON text in place of parsed fields. Only ToJson, GetJson, Equals, GetHashCode and
-    /// Validate are usable; every property accessor throws.
+    /// Holds raw JSON text in place of parsed fields. Only ToJson, GetJson, Equals, GetHashCode, Validate and
+    /// ToString are usable; every property accessor throws.
     /// </summary>
     public class EsxSettingsRepositorySoftwareDraftsInfoJsonWrapper : EsxSettingsRepositorySoftwareDraftsInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsRepositorySoftwareDraftsInfo>
     {
@@ -282,6 +282,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

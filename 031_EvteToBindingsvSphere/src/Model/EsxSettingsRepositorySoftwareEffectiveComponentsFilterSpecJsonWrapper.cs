@@ -49,6 +49,13 @@ namespace EvteTo.Bindings.vSphere.Model
       return _jsonString;
     }
     /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString() {
+      return _jsonString;
+    }
+    /// <summary>
     /// Any object that is not a filter spec becomes null here and compares unequal.
     /// </summary>
     public override bool Equals(object input) {

@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
     /// <summary>
     /// Carries a prebuilt JSON body as is. Every typed property throws, so only ToJson, GetJson,
-    /// Equals and GetHashCode are usable.
+    /// Equals, GetHashCode and ToString are usable.
     /// </summary>
     public class EsxSettingsRepositorySoftwareExportSpecJsonWrapper : EsxSettingsRepositorySoftwareExportSpec, IJsonWrapper, IEquatable<EsxSettingsRepositorySoftwareExportSpec>
     {
@@ -277,6 +277,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

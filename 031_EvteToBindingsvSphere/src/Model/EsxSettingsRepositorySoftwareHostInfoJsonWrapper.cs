@@ -50,6 +50,15 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
         public override bool Equals(object input)
         {
            // Accepts any HostInfo, so a plain instance compares through its serialized JSON

@@ -25,8 +25,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// All overridden properties throw on read and write, so base-class Equals, GetHashCode and
-        /// ToString cannot be used with this instance.
+        /// All overridden properties throw on read and write, so base-class Equals and GetHashCode
+        /// cannot be used with this instance.
         /// </summary>
         public override DateTime ModifiedTime
         {
@@ -98,6 +98,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -324,7 +324,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This type stands in for a record with raw JSON. All typed properties throw, including the
     /// DateTime and bool ones, so no field can be read even as a default. Only ToJson, GetJson,
-    /// Equals and GetHashCode are usable.
+    /// Equals, GetHashCode and ToString are usable.
     /// </summary>
     public class EsxSettingsRepositorySoftwareRecordJsonWrapper : EsxSettingsRepositorySoftwareRecord, IJsonWrapper, IEquatable<EsxSettingsRepositorySoftwareRecord>
     {
@@ -339,7 +339,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override DateTime ModifiedTime
         {
-            // Base-class code that reads properties, such as the base ToString, throws on this
+            // Base-class code that reads properties throws on this
             // type.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -437,6 +437,12 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override string ToJson() { return _jsonString; }
         public string GetJson() { return _jsonString; }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() { return _jsonString; }
 
         /// <summary>
         /// Returns true if objects are equal

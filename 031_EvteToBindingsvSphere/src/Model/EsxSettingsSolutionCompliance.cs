@@ -232,8 +232,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
     }
     /// <summary>
-    /// Carries a raw JSON string in place of typed values. Every typed property throws, so the base
-    /// ToString also throws when called on a wrapper.
+    /// Carries a raw JSON string in place of typed values. Every typed property throws.
     /// </summary>
     public class EsxSettingsSolutionComplianceJsonWrapper : EsxSettingsSolutionCompliance, IJsonWrapper, IEquatable<EsxSettingsSolutionCompliance> {
         private readonly string _jsonString;
@@ -251,7 +250,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <value>Notifications about whether any action by the user a required for remediation or precheck status.</value>
         public override EsxSettingsNotifications Notifications {
             get {
-                // Reads and writes both throw, so only ToJson, GetJson, Equals and GetHashCode are
+                // Reads and writes both throw, so only ToJson, GetJson, Equals, GetHashCode and ToString are
                 // usable on a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -325,6 +324,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -200,8 +200,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
     }
     /// <summary>
-    /// Holds raw JSON text. The typed members throw on any access, so only ToJson, GetJson, Equals
-    /// and GetHashCode are usable.
+    /// Holds raw JSON text. The typed members throw on any access, so only ToJson, GetJson, Equals, GetHashCode
+    /// and ToString are usable.
     /// </summary>
     public class EsxSettingsSolutionComponentDetailsJsonWrapper : EsxSettingsSolutionComponentDetails, IJsonWrapper, IEquatable<EsxSettingsSolutionComponentDetails> {
         private readonly string _jsonString;
@@ -217,8 +217,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <value>Display name of the component.</value>
         public override string DisplayName {
             get {
-                // Getter and setter both throw, so the inherited ToString also throws for a
-                // wrapper.
+                // Getter and setter both throw.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
@@ -275,6 +274,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -35,8 +35,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <value>Non of the properties are used. This object is only used to wrap Json string</value>
         public override EsxSettingsSolutionDetails Details { 
             get {
-                // Details, Components and Version all throw, so only ToJson, GetJson, Equals and
-                // GetHashCode can be used on this object.
+                // Details, Components and Version all throw, so only ToJson, GetJson, Equals, GetHashCode and
+                // ToString can be used on this object.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {
@@ -85,6 +85,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <remarks>JSON string of the wrapped object</remarks>
         /// <return>JSON string of the wrapped object</returns>
         public string GetJson() {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return this._jsonString;
         }
 

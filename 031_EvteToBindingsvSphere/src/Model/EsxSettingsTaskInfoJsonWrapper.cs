@@ -46,8 +46,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public override Dictionary<string, EsxSettingsTaskInfo> Subtasks
         {
             // Every property accessor throws, both get and set, so any code that walks the
-            // properties fails on a wrapper. That includes the base Equals, GetHashCode and
-            // ToString, and also JSON serialization of the object. Only ToJson and GetJson are
+            // properties fails on a wrapper. That includes the base Equals and
+            // GetHashCode, and also JSON serialization of the object. Only ToJson, GetJson and ToString are
             // usable.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -201,6 +201,15 @@ namespace EvteTo.Bindings.vSphere.Model
         public string GetJson()
         {
             // This returns the same value as ToJson and is the accessor defined by IJsonWrapper.
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
             return this._jsonString;
         }
 

@@ -89,6 +89,11 @@ namespace EvteTo.Bindings.vSphere.Model
         public override String ToJson() { return _jsonString; }
         public String GetJson() { return _jsonString; }
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString() { return _jsonString; }
+        /// <summary>
         /// Any object that is not a CisTaskInfo, including null, casts to null and compares
         /// unequal.
         /// </summary>

@@ -43,6 +43,11 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override String ToJson() { return _jsonString; }
         public String GetJson() { return _jsonString; }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString() { return _jsonString; }
         public override Boolean Equals(Object input) { return Equals(input as CisTaskProgress); }
         public Boolean Equals(CisTaskProgress input) {
             if (input == null) return false;

@@ -57,6 +57,11 @@ namespace EvteTo.Bindings.vSphere.Model
         public override String ToJson() { return _jsonString; }
         public String GetJson() { return _jsonString; }
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString() { return _jsonString; }
+        /// <summary>
         /// A non-CisTasksFilterSpec argument, or null, becomes null here and compares unequal.
         /// </summary>
         public override Boolean Equals(Object input) { return Equals(input as CisTasksFilterSpec); }

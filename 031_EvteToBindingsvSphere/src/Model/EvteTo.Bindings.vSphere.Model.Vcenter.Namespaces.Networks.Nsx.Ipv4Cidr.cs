@@ -183,8 +183,7 @@ namespace EvteTo.Bindings.vSphere.Model
              _jsonString = jsonString;
          }
          /// <summary>
-         /// Any access throws, including reads made by the serializer or by the base ToString,
-         /// which reads this property.
+         /// Any access throws, including reads made by the serializer.
          /// </summary>
          public override System.Int64 Prefix {
              get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -207,6 +206,13 @@ namespace EvteTo.Bindings.vSphere.Model
              return _jsonString;
          }
          public System.String GetJson() {
+             return _jsonString;
+         }
+         /// <summary>
+         /// String form of the object
+         /// </summary>
+         /// <returns>The wrapped Json string</returns>
+         public override System.String ToString() {
              return _jsonString;
          }
         /// <summary>

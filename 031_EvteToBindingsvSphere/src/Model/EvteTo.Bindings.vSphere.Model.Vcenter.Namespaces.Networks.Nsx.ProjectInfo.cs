@@ -201,8 +201,7 @@ namespace EvteTo.Bindings.vSphere.Model
              _jsonString = jsonString;
          }
          /// <summary>
-         /// Any access throws, including reads made by the serializer or by the base ToString,
-         /// which reads all three properties.
+         /// Any access throws, including reads made by the serializer.
          /// </summary>
          public override System.String Project {
              get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -230,6 +229,13 @@ namespace EvteTo.Bindings.vSphere.Model
              return _jsonString;
          }
          public System.String GetJson() {
+             return _jsonString;
+         }
+         /// <summary>
+         /// String form of the object
+         /// </summary>
+         /// <returns>The wrapped Json string</returns>
+         public override System.String ToString() {
              return _jsonString;
          }
         /// <summary>

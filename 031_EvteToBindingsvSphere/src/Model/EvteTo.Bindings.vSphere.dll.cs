@@ -240,8 +240,8 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every property of the wrapper throws, so callers must use ToJson or GetJson
-                // instead. This includes base members that read properties, such as Equals and
-                // ToString inherited from the plain spec, and serializing the wrapper as an
+                // instead. This includes base members that read properties, such as Equals
+                // inherited from the plain spec, and serializing the wrapper as an
                 // object.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -292,6 +292,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Gets JSON string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }
@@ -588,8 +597,8 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every property of the wrapper throws, so callers must use ToJson or GetJson
-                // instead. Members inherited from the base class that read properties, such as
-                // ToString, throw as well.
+                // instead. Members inherited from the base class that read properties
+                // throw as well.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -660,6 +669,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Gets JSON string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

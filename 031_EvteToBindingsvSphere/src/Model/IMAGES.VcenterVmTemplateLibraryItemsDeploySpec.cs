@@ -354,8 +354,8 @@ namespace  EvteTo.Bindings.vSphere.Model
         // Dummy overrides for the sake of code generation only. None of these is actually being used.
         public override List<VcenterVmTemplateLibraryItemsTagSpec> Tags
         {
-            // Every typed property throws on both get and set. Any code path that reads fields,
-            // including the base ToString, fails for this wrapper.
+            // Every typed property throws on both get and set. Any code path that reads fields
+            // fails for this wrapper.
             get 
             {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -484,6 +484,15 @@ namespace  EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

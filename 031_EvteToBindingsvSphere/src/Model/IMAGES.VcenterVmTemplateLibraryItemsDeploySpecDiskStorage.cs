@@ -217,8 +217,7 @@ namespace  EvteTo.Bindings.vSphere.Model
         // Dummy overrides for the sake of code generation only. None of these is actually being used.
         public override VcenterVmTemplateLibraryItemsDeploySpecDiskStoragePolicy StoragePolicy
         {
-            // Reading or writing StoragePolicy or Datastore here always throws, and so does the
-            // inherited ToString, which reads both.
+            // Reading or writing StoragePolicy or Datastore here always throws.
             get 
             {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -248,6 +247,15 @@ namespace  EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -277,7 +277,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every typed property throws in both directions. Any inherited member that reads
-                // them, such as the base ToString, throws too. [JsonIgnore] keeps the serializer
+                // them throws too. [JsonIgnore] keeps the serializer
                 // from touching them.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -352,6 +352,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>json string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -235,7 +235,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every property on the wrapper throws on both get and set, so only ToJson, GetJson,
-        /// Equals and GetHashCode can be used.
+        /// Equals, GetHashCode and ToString can be used.
         /// </summary>
         public override string SubnetMask 
         {
@@ -288,6 +288,14 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -226,8 +226,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Reading Type throws, so any base class code that touches Type, such as the base
-                // ToString, also throws on this wrapper.
+                // Reading Type throws, so any base class code that touches Type
+                // also throws on this wrapper.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -251,6 +251,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string representation of the object.</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -300,7 +300,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Throwing here also makes the inherited ToString throw, since that method reads
+                // Throwing here is why ToString is overridden, since the inherited one reads
                 // every one of these properties.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -404,6 +404,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string representation of the object.</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
 		/// <summary>
 		/// Every data property throws, so code that reads or writes fields on this object fails.
-		/// Only ToJson, GetJson, Equals, GetHashCode and Validate are usable.
+		/// Only ToJson, GetJson, Equals, GetHashCode, Validate and ToString are usable.
 		/// </summary>
 		public override string Name { 
 			get {
@@ -46,6 +46,14 @@ namespace EvteTo.Bindings.vSphere.Model
 		}
 
 		public string GetJson(){
+			return _jsonString;
+		}
+
+		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString(){
 			return _jsonString;
 		}
 
@@ -328,6 +336,14 @@ namespace EvteTo.Bindings.vSphere.Model
 		}
 
 		public string GetJson(){
+			return _jsonString;
+		}
+
+		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString(){
 			return _jsonString;
 		}
 

@@ -69,6 +69,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
         /// Casting to the base type lets a wrapper be compared against a plain spec as well as
         /// another wrapper.
         /// </summary>

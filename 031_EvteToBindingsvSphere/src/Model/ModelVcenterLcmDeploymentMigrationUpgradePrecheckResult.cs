@@ -254,7 +254,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Any code that reads or writes typed properties fails on this type, including the base
-        /// Equals, GetHashCode and ToString.
+        /// Equals and GetHashCode.
         /// </summary>
         public override VcenterLcmNotifications Notifications
         {
@@ -317,6 +317,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

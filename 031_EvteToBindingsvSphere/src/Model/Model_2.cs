@@ -67,6 +67,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
         /// Accepts any GuestMatchSpec, so a wrapper can equal a typed instance that has the same
         /// JSON text.
         /// </summary>

@@ -616,6 +616,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Returns true if the objects are equal.
         /// </summary>
         /// <returns>Boolean flag indicating if the passed object is equal to this one.</returns>

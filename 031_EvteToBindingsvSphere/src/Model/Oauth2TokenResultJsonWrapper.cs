@@ -5,8 +5,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.vSphere.Model {
 /// <summary>
-/// Carries raw JSON text in place of parsed fields. Only ToJson, GetJson, Equals, GetHashCode and
-/// Validate work. Any code that reads or writes the typed properties gets NotSupportedException.
+/// Carries raw JSON text in place of parsed fields. Only ToJson, GetJson, Equals, GetHashCode, Validate and
+/// ToString work. Any code that reads or writes the typed properties gets NotSupportedException.
 /// </summary>
 public class Oauth2TokenResultJsonWrapper : Oauth2TokenResult, IJsonWrapper, IEquatable<Oauth2TokenResult> {
     // Holds the json string
@@ -138,6 +138,14 @@ public class Oauth2TokenResultJsonWrapper : Oauth2TokenResult, IJsonWrapper, IEq
     /// </summary>
     /// <returns>JSON string presentation of the object</returns>
     public string GetJson() {
+        return this._jsonString;
+    }
+
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString() {
         return this._jsonString;
     }
 

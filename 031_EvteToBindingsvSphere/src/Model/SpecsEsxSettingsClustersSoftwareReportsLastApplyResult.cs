@@ -319,7 +319,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Every typed accessor throws, so only ToJson, GetJson, Equals and GetHashCode may be
+        /// Every typed accessor throws, so only ToJson, GetJson, Equals, GetHashCode and ToString may be
         /// called on a wrapper; code that reads properties must first check for IJsonWrapper.
         /// </summary>
         public override List<string> SkippedHosts
@@ -376,6 +376,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -92,6 +92,14 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return _jsonString;
         }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
         public override bool Equals(object input)
         {
             return Equals(input as CisTaggingTagCreateSpec);
@@ -289,6 +297,14 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return _jsonString;
         }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
         public override bool Equals(object input)
         {
             return Equals(input as CisTaggingTagListTagsForCategoryRequest);
@@ -470,6 +486,14 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
         public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

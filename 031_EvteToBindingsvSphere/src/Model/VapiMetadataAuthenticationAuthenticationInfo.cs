@@ -253,7 +253,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get 
 			{ 
 				// Every typed property throws on get and set, so callers must read the JSON text
-				// rather than the fields; base methods such as ToString that touch these
+				// rather than the fields; base methods that touch these
 				// properties will throw as well.
 				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
 			}
@@ -315,6 +315,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object.</returns>
 		public string GetJson()
+		{
+            return this._jsonString;
+		}
+
+		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString()
 		{
             return this._jsonString;
 		}

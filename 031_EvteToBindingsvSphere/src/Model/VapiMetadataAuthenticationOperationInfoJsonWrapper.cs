@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Both accessors throw. Any code that touches Schemes on a wrapper fails,
-                // including the base Equals, GetHashCode and ToString and reflection-based JSON
+                // including the base Equals and GetHashCode and reflection-based JSON
                 // serialization.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -61,6 +61,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns></returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Both accessors throw. Base Equals, GetHashCode and ToString, and
+                // Both accessors throw. Base Equals and GetHashCode, and
                 // reflection-based serialization, all fail if they reach Schemes on a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -84,6 +84,15 @@ namespace EvteTo.Bindings.vSphere.Model
         public string GetJson()
         {
             // Same value as ToJson. This is the IJsonWrapper access path.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
             return _jsonString;
         }
 

@@ -423,6 +423,14 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return _jsonString;
         }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
         #endregion Serialization Methods
 
         #region Equals, ToString, and Hashing

@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every read of this property throws, so code that reads model fields cannot be
-                // given a wrapper. That includes the base Equals, GetHashCode and ToString.
+                // given a wrapper. That includes the base Equals and GetHashCode.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -83,6 +83,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object.</returns>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every read of this property throws. Code that walks the fields, such as the base
-                // Equals or ToString, cannot be used on a wrapper.
+                // Equals, cannot be used on a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -80,6 +80,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object.</returns>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

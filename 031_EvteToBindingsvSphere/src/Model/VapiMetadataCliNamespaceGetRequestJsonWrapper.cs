@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Every read of this property throws, so the base Equals, GetHashCode and ToString
+                // Every read of this property throws, so the base Equals and GetHashCode
                 // cannot be used on a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -60,6 +60,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object.</returns>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -60,6 +60,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// The cast yields null for any other type, so those objects compare unequal.
         /// </summary>
         public override bool Equals(object input)

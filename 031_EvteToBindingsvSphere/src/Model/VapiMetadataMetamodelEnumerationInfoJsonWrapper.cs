@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         ///<inheritdoc/>
         public override string Documentation
         {
-            // Any code path that reads a property, including the base ToString, throws on this
+            // Any code path that reads a property throws on this
             // type.
             get =>throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set =>throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -60,6 +60,15 @@ namespace EvteTo.Bindings.vSphere.Model
 
         ///<inheritdoc/>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         ///<inheritdoc/>
         public override string Value
         {
-            // Any code that reads a property, including the base ToString, throws on this type.
+            // Any code that reads a property throws on this type.
             get =>throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set =>throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
@@ -51,6 +51,15 @@ namespace EvteTo.Bindings.vSphere.Model
 
         ///<inheritdoc/>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
     /// <summary>
     /// Wraps raw JSON text as a VapiMetadataMetamodelErrorInfo so it can be passed where that type
-    /// is expected without being parsed; only ToJson, GetJson, Equals and GetHashCode are usable.
+    /// is expected without being parsed; only ToJson, GetJson, Equals, GetHashCode and ToString are usable.
     /// </summary>
     public class VapiMetadataMetamodelErrorInfoJsonWrapper : VapiMetadataMetamodelErrorInfo, IJsonWrapper, IEquatable<VapiMetadataMetamodelErrorInfo> {
         private readonly string _jsonString;
@@ -43,6 +43,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>The Json string.</returns>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
     /// <summary>
     /// Wraps raw JSON text as a VapiMetadataMetamodelFieldInfo so it travels as that type without
-    /// being parsed; only ToJson, GetJson, Equals and GetHashCode are usable.
+    /// being parsed; only ToJson, GetJson, Equals, GetHashCode and ToString are usable.
     /// </summary>
     public class VapiMetadataMetamodelFieldInfoJsonWrapper : VapiMetadataMetamodelFieldInfo, IJsonWrapper, IEquatable<VapiMetadataMetamodelFieldInfo> {
         private readonly string _jsonString;
@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <summary>
         /// Every property accessor throws NotSupportedException, so base-class Equals, GetHashCode
-        /// and ToString would fail on this type; this class overrides the first two.
+        /// and ToString would fail on this type; this class overrides all three.
         /// </summary>
         public override VapiMetadataMetamodelType Type {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -57,6 +57,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>The Json string.</returns>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -21,8 +21,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Every typed property throws, so any code that reads fields, including the base ToString
-        /// and GetHashCode, fails on a wrapper.
+        /// Every typed property throws, so any code that reads fields, including the base
+        /// GetHashCode, fails on a wrapper.
         /// </summary>
         public override List<VapiMetadataMetamodelErrorInfo> Errors { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set=> throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
@@ -46,6 +46,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

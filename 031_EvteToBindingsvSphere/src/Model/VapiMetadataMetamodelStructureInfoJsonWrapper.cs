@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Wraps a JSON string so it can stand in for a structure info object without parsing it. Only
-    /// ToJson, GetJson, Equals, GetHashCode and Validate work; every overridden property throws on
+    /// ToJson, GetJson, Equals, GetHashCode, Validate and ToString work; every overridden property throws on
     /// get and set.
     /// </summary>
     public class VapiMetadataMetamodelStructureInfoJsonWrapper : VapiMetadataMetamodelStructureInfo, IJsonWrapper, IEquatable<VapiMetadataMetamodelStructureInfo>
@@ -125,6 +125,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -24,8 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Base members such as Equals, GetHashCode and ToString read these properties, but this
-        /// class overrides those so they do not throw here. ToString is not overridden and will
-        /// throw.
+        /// class overrides those so they do not throw here.
         /// </summary>
         public override string Category
         {
@@ -89,6 +88,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -197,7 +197,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
 /// <summary>
 /// Holds raw JSON text without parsing it; every model property throws, so only ToJson, GetJson,
-/// Equals and GetHashCode are usable.
+/// Equals, GetHashCode and ToString are usable.
 /// </summary>
 public class VapiMetadataPrivilegeComponentDataJsonWrapper : VapiMetadataPrivilegeComponentData, IJsonWrapper, IEquatable<VapiMetadataPrivilegeComponentData>
 {
@@ -226,6 +226,15 @@ public class VapiMetadataPrivilegeComponentDataJsonWrapper : VapiMetadataPrivile
     }
 
     public string GetJson()
+    {
+        return _jsonString;
+    }
+
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString()
     {
         return _jsonString;
     }

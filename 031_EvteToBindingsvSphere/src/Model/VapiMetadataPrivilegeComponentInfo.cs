@@ -201,6 +201,15 @@ public class VapiMetadataPrivilegeComponentInfoJsonWrapper : VapiMetadataPrivile
     }
 
     /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString()
+    {
+        return _jsonString;
+    }
+
+    /// <summary>
     /// Gets the boolean value indicating whether this instance is equal to the other instance.
     /// </summary>
     /// <returns>Boolean value indicating if the objects are equal.</returns>

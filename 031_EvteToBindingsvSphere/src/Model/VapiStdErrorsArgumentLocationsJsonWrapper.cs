@@ -36,8 +36,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public override List<string> Secondary { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         /// <summary>
-        /// Throws like Secondary. Anything that reads Primary on a wrapper, including the base
-        /// ToString, will throw.
+        /// Throws like Secondary. Anything that reads Primary on a wrapper
+        /// will throw.
         /// </summary>
         public override string Primary { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }        /// <summary>
         /// Get the JSON string presentation of the object
@@ -54,6 +54,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson() 
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Stands in for a VapiStdLocalizationParam by carrying only a raw JSON string; every data
-    /// property throws, so only ToJson, GetJson, equality and hashing are usable.
+    /// property throws, so only ToJson, GetJson, equality, hashing and ToString are usable.
     /// </summary>
     public class VapiStdLocalizationParamJsonWrapper : VapiStdLocalizationParam, IJsonWrapper, System.IEquatable<VapiStdLocalizationParam>
     {
@@ -116,6 +116,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every typed property throws on both get and set. Any code path that reads fields,
-        /// including the base ToString and Equals, fails on a wrapper.
+        /// including the base Equals, fails on a wrapper.
         /// </summary>
         public override string Type
         {
@@ -73,6 +73,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -245,7 +245,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override long? InactiveSourceTimeout {
             // Every typed property on the wrapper throws on get and on set. Base-class members
-            // that read properties, such as ToString, will therefore throw too.
+            // that read properties will therefore throw too.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -295,6 +295,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns><see cref="string"/> of the wrapped object (same as <see cref="ToJson"/>).</returns>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

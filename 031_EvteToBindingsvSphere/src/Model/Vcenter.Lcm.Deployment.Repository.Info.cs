@@ -60,6 +60,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Any object that is not a VcenterLcmDeploymentRepositoryInfo becomes null through the
         /// cast and so compares unequal.
         /// </summary>

@@ -253,8 +253,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Every typed member throws in both directions. Code that reads them gets this exception,
-        /// and that includes the inherited ToString. Use ToJson or GetJson instead.
+        /// Every typed member throws in both directions. Code that reads them gets this exception.
+        /// Use ToJson or GetJson instead.
         /// </summary>
         public override string Unittype
         {
@@ -292,6 +292,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -228,7 +228,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Reading or writing any typed member throws. This reaches the inherited ToString too, so
+        /// Reading or writing any typed member throws, so
         /// call ToJson or GetJson.
         /// </summary>
         public override string Unittype
@@ -260,6 +260,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Option
         {
             // Any read or write of a field on the wrapper throws. Code that walks the properties,
-            // such as the base ToString or base equality, cannot be used on it.
+            // such as base equality, cannot be used on it.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -270,6 +270,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -294,7 +294,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override List<string> SupportedIpProtocol
         {
             // Every field accessor on the wrapper throws on both read and write. Base members that
-            // touch the fields, such as ToString or base equality, fail on it.
+            // touch the fields, such as base equality, fail on it.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -363,6 +363,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         /// <summary>
         /// Every property throws on get and set so that nothing on the wrapper is mistaken for
-        /// parsed data; base members that read properties, such as ToString and the base Equals,
+        /// parsed data; base members that read properties, such as the base Equals,
         /// throw too.
         /// </summary>
         public override bool? Replicating
@@ -100,6 +100,14 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
          public string GetJson()
+        {
+            return _jsonString;
+        }
+         /// <summary>
+         /// String form of the object
+         /// </summary>
+         /// <returns>The wrapped Json string</returns>
+         public override string ToString()
         {
             return _jsonString;
         }

@@ -23,8 +23,8 @@ namespace EvteTo.Bindings.vSphere.Model
             _jsonString = jsonString;
         }
         /// <summary>
-        /// All four properties throw on read and write, so anything that inspects fields, including
-        /// base ToString, fails on a wrapper.
+        /// All four properties throw on read and write, so anything that inspects fields
+        /// fails on a wrapper.
         /// </summary>
         public override string TrustAuthorityCluster
         {
@@ -75,6 +75,14 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
          public string GetJson()
+        {
+            return _jsonString;
+        }
+         /// <summary>
+         /// String form of the object
+         /// </summary>
+         /// <returns>The wrapped Json string</returns>
+         public override string ToString()
         {
             return _jsonString;
         }

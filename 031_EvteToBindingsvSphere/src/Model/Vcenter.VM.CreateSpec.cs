@@ -418,8 +418,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// This wrapper carries a JSON string exactly as given and stands in wherever a
     /// VcenterVMCreateSpec is expected. Every typed property throws, so only ToJson, GetJson,
-    /// Equals, GetHashCode and Validate are usable. The inherited ToString reads the properties and
-    /// therefore throws too.
+    /// Equals, GetHashCode, ToString and Validate are usable.
     /// </summary>
     public class VcenterVMCreateSpecJsonWrapper: VcenterVMCreateSpec, IJsonWrapper, IEquatable<VcenterVMCreateSpec> {
 
@@ -538,6 +537,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Reading or writing any model property throws, so code that walks the properties,
-                // including serializers and the base ToString, fails on this wrapper.
+                // including serializers, fails on this wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
@@ -98,6 +98,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns></returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -6,7 +6,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
     /// <summary>
     /// Carries raw JSON text in place of a parsed list item; every typed property throws, and only
-    /// ToJson, GetJson, Equals and GetHashCode are usable.
+    /// ToJson, GetJson, Equals, GetHashCode and ToString are usable.
     /// </summary>
     public class VcenterAuthorizationPermissionsListItemJsonWrapper : VcenterAuthorizationPermissionsListItem, IJsonWrapper, System.IEquatable<VcenterAuthorizationPermissionsListItem>
     {
@@ -32,6 +32,14 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
         public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

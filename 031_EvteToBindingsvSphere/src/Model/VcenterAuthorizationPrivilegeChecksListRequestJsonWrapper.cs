@@ -9,8 +9,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
-    /// This type carries prebuilt JSON in place of typed fields. Only ToJson, GetJson, Equals and
-    /// GetHashCode work on it.
+    /// This type carries prebuilt JSON in place of typed fields. Only ToJson, GetJson, Equals, GetHashCode and
+    /// ToString work on it.
     /// </summary>
     public class VcenterAuthorizationPrivilegeChecksListRequestJsonWrapper : VcenterAuthorizationPrivilegeChecksListRequest, IJsonWrapper, IEquatable<VcenterAuthorizationPrivilegeChecksListRequest>
     {
@@ -49,6 +49,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+           return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
            return _jsonString;
         }

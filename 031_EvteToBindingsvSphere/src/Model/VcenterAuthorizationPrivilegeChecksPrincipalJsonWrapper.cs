@@ -22,8 +22,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Code that reads Name through the base type, including the base class's typed Equals and
-        /// ToString, throws here.
+        /// Code that reads Name through the base type, including the base class's typed Equals,
+        /// throws here.
         /// </summary>
         public override string Name
         {
@@ -65,6 +65,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+           return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
            return _jsonString;
         }

@@ -220,7 +220,7 @@ JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         public override string Privilege
         {
             // Every typed accessor throws, so any code that reads fields, including the base
-            // Equals, GetHashCode, ToString and serialization through ToJson of the base, must not
+            // Equals, GetHashCode and serialization through ToJson of the base, must not
             // run on a wrapper.
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -247,6 +247,15 @@ JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         /// </summary>
         /// <returns>JSON string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

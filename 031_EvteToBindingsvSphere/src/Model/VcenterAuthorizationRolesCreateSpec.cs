@@ -230,8 +230,8 @@ JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         /// </summary>
         public override List<string> Privileges
         {
-            // Every typed property throws on get and set, so only ToJson, GetJson, Equals and
-            // GetHashCode are usable on a wrapper.
+            // Every typed property throws on get and set, so only ToJson, GetJson, Equals, GetHashCode and
+            // ToString are usable on a wrapper.
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
@@ -269,6 +269,15 @@ JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         /// </summary>
         /// <returns>JSON string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -192,8 +192,8 @@ namespace EvteTo.Bindings.vSphere.Model
     }
 
     /// <summary>
-    /// Wrapper holding a paging spec as raw JSON. PageSize and Marker throw, so only ToJson and
-    /// GetJson are usable.
+    /// Wrapper holding a paging spec as raw JSON. PageSize and Marker throw, so only ToJson, GetJson and
+    /// ToString are usable.
     /// </summary>
     public class VcenterAuthorizationRolesIterationSpecJsonWrapper : VcenterAuthorizationRolesIterationSpec, IJsonWrapper, IEquatable<VcenterAuthorizationRolesIterationSpec>
     {
@@ -243,6 +243,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -233,7 +233,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string Vtcontainer
         {
-            // Both accessors throw, so any base member that reads fields, such as ToString, throws
+            // Both accessors throw, so any base member that reads fields throws
             // on a wrapper.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -262,6 +262,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -232,7 +232,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override List<string> Vtcontainers
         {
-            // Both accessors throw, so base members that read the lists, such as ToString, throw
+            // Both accessors throw, so base members that read the lists throw
             // on a wrapper.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -261,6 +261,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

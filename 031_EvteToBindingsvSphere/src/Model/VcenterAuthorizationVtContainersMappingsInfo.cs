@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string Vtcontainer
         {
-            // Both accessors throw, so ToString and other base members that read fields throw on a
+            // Both accessors throw, so base members that read fields throw on a
             // wrapper.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -251,6 +251,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -36,8 +36,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Every typed property throws on both get and set, so code such as the base
-                // ToString or base Equals that reads properties fails on a wrapper.
+                // Every typed property throws on both get and set, so code such as
+                // base Equals that reads properties fails on a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -182,6 +182,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

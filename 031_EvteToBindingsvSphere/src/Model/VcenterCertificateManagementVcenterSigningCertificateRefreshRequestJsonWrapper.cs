@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override bool? Force
         {
-            // Force always throws on this wrapper, so base-class equality or ToString that reads
+            // Force always throws on this wrapper, so base-class equality that reads
             // it would throw too.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -43,6 +43,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

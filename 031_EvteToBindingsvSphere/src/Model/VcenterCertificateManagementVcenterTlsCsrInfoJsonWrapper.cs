@@ -55,6 +55,14 @@ namespace EvteTo.Bindings.vSphere.Model {
             }
 
             /// <summary>
+            /// String form of the object
+            /// </summary>
+            /// <returns>The wrapped Json string</returns>
+            public override string ToString() {
+                return _jsonString;
+            }
+
+            /// <summary>
             /// Returns true if VcenterCertificateManagementVcenterTlsCsrInfoJsonWrapper instances are equal
             /// 
             /// Only compares the Json string

@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             public override string StateOrProvince {
                 get {
                     // Every property override throws, including the inherited members used by the
-                    // base Equals, GetHashCode and ToString. Call sites must branch on
+                    // base Equals and GetHashCode. Call sites must branch on
                     // IJsonWrapper before reading any field.
                     throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
                 }
@@ -147,6 +147,14 @@ namespace EvteTo.Bindings.vSphere.Model {
 
             /// <summary>Returns the json string</summary>
             public string GetJson() {
+                return _jsonString;
+            }
+
+            /// <summary>
+            /// String form of the object
+            /// </summary>
+            /// <returns>The wrapped Json string</returns>
+            public override string ToString() {
                 return _jsonString;
             }
 

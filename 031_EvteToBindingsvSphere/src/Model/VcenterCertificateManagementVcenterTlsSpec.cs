@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		}
 
 		/// <summary>
-		/// All properties throw, so only ToJson and GetJson are usable on a wrapper.
+		/// All properties throw, so only ToJson, GetJson and ToString are usable on a wrapper.
 		/// </summary>
 		public override string Cert {
 			get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -222,6 +222,14 @@ namespace EvteTo.Bindings.vSphere.Model {
 		}
 
 		public String GetJson() {
+			return _jsonString;
+		}
+
+		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override String ToString() {
 			return _jsonString;
 		}
 

@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override string Chain
         {
-            // Every typed property throws, so base members that read properties, such as ToString,
+            // Every typed property throws, so base members that read properties
             // throw when called on a wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -60,6 +60,14 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+          return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
           return _jsonString;
         }

@@ -38,8 +38,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override VcenterCertificateManagementX509CertChain CertChain
         {
-            // Typed access always throws, so inherited members that read CertChain, such as
-            // ToString, throw on a wrapper.
+            // Typed access always throws, so inherited members that read CertChain
+            // throw on a wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -52,6 +52,14 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+          return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
           return _jsonString;
         }

@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override string Chain
         {
-            // Any typed read or write throws, including the base ToString's read of Chain.
+            // Any typed read or write throws.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -49,6 +49,14 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+          return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
           return _jsonString;
         }

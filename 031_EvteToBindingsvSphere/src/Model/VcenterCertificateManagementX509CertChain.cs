@@ -183,7 +183,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         public override List<String> CertChain {
             get {
-                // Any access throws, so the base Equals, GetHashCode and ToString cannot be used
+                // Any access throws, so the base Equals and GetHashCode cannot be used
                 // on a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -206,6 +206,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>JSON string</returns>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Reading or writing either typed property on the wrapper throws, so base
-                // equality, hashing and ToString fail on a wrapper.
+                // equality and hashing fail on a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -78,6 +78,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

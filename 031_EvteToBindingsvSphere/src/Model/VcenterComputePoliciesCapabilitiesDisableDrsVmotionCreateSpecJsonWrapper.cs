@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Any code that reads model properties, including the base ToString, throws on a
+                // Any code that reads model properties throws on a
                 // wrapper.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -63,6 +63,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string representation of this instance using the JSON string provided at the time of wrapper construction</returns>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

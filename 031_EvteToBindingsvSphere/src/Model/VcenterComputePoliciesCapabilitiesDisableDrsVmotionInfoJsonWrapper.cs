@@ -36,8 +36,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Reading any model property on a wrapper throws, so ToString inherited from the
-                // model also fails.
+                // Reading any model property on a wrapper throws.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -61,6 +60,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string representation of this instance using the JSON string provided at the time of wrapper construction</returns>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

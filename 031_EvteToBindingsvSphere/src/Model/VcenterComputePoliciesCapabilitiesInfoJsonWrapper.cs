@@ -25,8 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Reading or writing a typed property throws NotSupportedException. This also makes the
-        /// base ToString throw, because it reads these properties.
+        /// Reading or writing a typed property throws NotSupportedException.
         /// </summary>
         public override string CreateSpecType
         {
@@ -82,6 +81,14 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Both accessors throw. This includes calls made by the base ToString and by the base
+        /// Both accessors throw. This includes calls made by the base
         /// member-wise Equals.
         /// </summary>
         public override string Capability
@@ -69,6 +69,14 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

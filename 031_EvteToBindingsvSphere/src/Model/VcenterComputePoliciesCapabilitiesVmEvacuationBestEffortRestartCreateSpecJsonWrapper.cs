@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Any read or write throws. This includes the read made by the base ToString.
+        /// Any read or write throws.
         /// </summary>
         public override string VmTag
         {
@@ -44,6 +44,14 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -46,6 +46,15 @@ namespace EvteTo.Bindings.vSphere.Model
          return _jsonString;
       }
 
+      /// <summary>
+      /// String form of the object
+      /// </summary>
+      /// <returns>The wrapped Json string</returns>
+      public override System.String ToString()
+      {
+         return _jsonString;
+      }
+
         /// Returns true if VcenterComputePoliciesCapabilitiesVmEvacuationVmotionInfo instances are equal
         public override bool Equals(object input)
         {

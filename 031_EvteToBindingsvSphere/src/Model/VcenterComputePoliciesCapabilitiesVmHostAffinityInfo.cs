@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override string VmTag
         {
-            // Every typed property throws, so code that reads fields, such as the base ToString,
+            // Every typed property throws, so code that reads fields
             // fails on a wrapper.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -281,6 +281,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -83,6 +83,14 @@ namespace EvteTo.Bindings.vSphere.Model {
             return _jsonString;
         }
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString() {
+            return _jsonString;
+        }
+
         public override bool Equals(Object input) {
             // Anything that is not a VcenterComputePoliciesInfo becomes null here and so compares
             // unequal.

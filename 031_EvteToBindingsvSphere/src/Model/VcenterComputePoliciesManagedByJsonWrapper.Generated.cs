@@ -47,6 +47,14 @@ namespace EvteTo.Bindings.vSphere.Model {
             return _jsonString;
         }
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString() {
+            return _jsonString;
+        }
+
         public override bool Equals(Object input) {
             // Anything that is not a VcenterComputePoliciesManagedBy compares unequal.
             return Equals(input as VcenterComputePoliciesManagedBy);

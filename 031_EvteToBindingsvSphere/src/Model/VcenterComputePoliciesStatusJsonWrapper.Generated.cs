@@ -46,6 +46,14 @@ namespace EvteTo.Bindings.vSphere.Model {
             return _jsonString;
         }
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString() {
+            return _jsonString;
+        }
+
         public override bool Equals(Object input) {
             // Anything that is not a VcenterComputePoliciesStatus compares unequal.
             return Equals(input as VcenterComputePoliciesStatus);

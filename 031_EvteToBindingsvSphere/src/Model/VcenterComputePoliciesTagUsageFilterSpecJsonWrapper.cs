@@ -30,8 +30,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// All five list properties throw on both get and set, so the base Equals, GetHashCode and
-        /// ToString cannot be used through this type.
+        /// All five list properties throw on both get and set, so the base Equals and GetHashCode
+        /// cannot be used through this type.
         /// </summary>
         public override List<string> PolicyNames
         {
@@ -104,6 +104,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Both properties throw on get and set; only ToJson and GetJson are usable.
+        /// Both properties throw on get and set; only ToJson, GetJson and ToString are usable.
         /// </summary>
         public override VcenterComputePoliciesManagedBy ManagedBy { get => throw new NotSupportedException(
             "This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -45,6 +45,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public String GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString()
         {
             return _jsonString;
         }

@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Throws on get and set, so the base GetHashCode and ToString cannot be used for this
+        /// Throws on get and set, so the base GetHashCode cannot be used for this
         /// type.
         /// </summary>
         public override long? Timeout {
@@ -65,6 +65,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -52,6 +52,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Returns if the compoare object is equal to the current instance of the model by comparing to input.
         /// </summary>
         public override bool Equals(object input) {

@@ -31,8 +31,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override bool Success
         {
-            // Both accessors throw, so any code that reads the typed fields, such as the base
-            // ToString, fails on this type.
+            // Both accessors throw, so any code that reads the typed fields
+            // fails on this type.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -64,6 +64,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string Description
         {
-            // Throwing accessors make the inherited ToString and Equals fail on this type.
+            // Throwing accessors make the inherited Equals fail on this type.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -59,6 +59,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

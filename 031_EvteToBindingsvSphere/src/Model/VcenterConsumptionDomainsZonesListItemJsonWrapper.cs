@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Throws on get and set, which also stops the base Equals, GetHashCode and ToString from
+        /// Throws on get and set, which also stops the base Equals and GetHashCode from
         /// working on this type.
         /// </summary>
         public override VcenterConsumptionDomainsZonesInfo Info {
@@ -53,6 +53,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
         
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Throws on any access, so the base Equals, GetHashCode and ToString cannot run on this
+        /// Throws on any access, so the base Equals and GetHashCode cannot run on this
         /// type.
         /// </summary>
         public override List<VcenterConsumptionDomainsZonesListItem> Items {
@@ -40,6 +40,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
         
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

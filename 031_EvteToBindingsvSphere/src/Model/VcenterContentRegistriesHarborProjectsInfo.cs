@@ -296,8 +296,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Throws on both get and set, so code that reads typed fields, including the base
-        /// ToString, fails on this type.
+        /// Throws on both get and set, so code that reads typed fields
+        /// fails on this type.
         /// </summary>
         public override string AccessUrl
         {
@@ -402,6 +402,12 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson() => _jsonString;
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() => _jsonString;
 
         /// <summary>
         /// Returns true if VcenterContentRegistriesHarborProjectsInfo instances are equal

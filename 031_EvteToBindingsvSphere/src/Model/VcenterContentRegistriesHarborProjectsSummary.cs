@@ -220,7 +220,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Serializing or printing through the base class reads these properties and therefore
+        /// Serializing through the base class reads these properties and therefore
         /// throws.
         /// </summary>
         public override string Project
@@ -273,6 +273,12 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson() => _jsonString;
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() => _jsonString;
 
         /// <summary>
         /// Returns true if VcenterContentRegistriesHarborProjectsSummary instances are equal

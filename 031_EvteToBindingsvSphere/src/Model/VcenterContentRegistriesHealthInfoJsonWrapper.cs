@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <value>Status</value>
         /// <exception cref="System.NotSupportedException">Thrown when one attempts to get or modify this property.</exception>
         public override string Status {
-           // Every field accessor throws, so base-class code such as ToString or the base Equals
+           // Every field accessor throws, so base-class code such as the base Equals
            // fails on a wrapper instance.
            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -54,6 +54,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

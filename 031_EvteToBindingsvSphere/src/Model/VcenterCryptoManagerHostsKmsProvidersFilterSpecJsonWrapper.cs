@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         #region Properties
         /// <summary>
-        /// Throws on get and set, so base members that touch the property, such as ToString, also
+        /// Throws on get and set, so base members that touch the property also
         /// throw on a wrapper.
         /// </summary>
         public override List<string> Types
@@ -85,6 +85,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         #region Properties
         /// <summary>
-        /// Throws on both accessors. Base Equals, GetHashCode and ToString read this property, so
+        /// Throws on both accessors. Base Equals and GetHashCode read this property, so
         /// they fail if they run against a wrapper.
         /// </summary>
         public override string Type
@@ -97,6 +97,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Any read or write of KeyId on the wrapper throws NotSupportedException. This includes
-        /// the base class Equals, GetHashCode and ToString, and any serializer that reads
+        /// the base class Equals and GetHashCode, and any serializer that reads
         /// properties.
         /// </summary>
         public override string KeyId
@@ -224,6 +224,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Get the Json string
         /// </summary>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Type, Provider and Health all throw NotSupportedException on get and on set. Base class
-        /// members that read them, such as ToString, Equals and GetHashCode, cannot be used on the
+        /// members that read them, such as Equals and GetHashCode, cannot be used on the
         /// wrapper for that reason.
         /// </summary>
         public override string Type
@@ -274,6 +274,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Get the Json string
         /// </summary>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

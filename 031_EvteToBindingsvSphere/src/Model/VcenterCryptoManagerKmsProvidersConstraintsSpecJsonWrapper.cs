@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
     
         /// <summary>
         /// Any read or write throws, which also makes base-class members that read TpmRequired
-        /// (ToString, GetHashCode of the base) unusable on a wrapper.
+        /// (GetHashCode of the base) unusable on a wrapper.
         /// </summary>
         public override bool? TpmRequired
         {
@@ -45,6 +45,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+		{
+			return _jsonString;
+		}
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
 		{
 			return _jsonString;
 		}

@@ -120,8 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string ToString()
         {
             var sb = new StringBuilder();
-            // Nested specs appear through their own ToString; a wrapper in Constraints makes this
-            // throw.
+            // Nested specs appear through their own ToString.
             sb.Append("NativeSpec: " + NativeSpec + ", ");
             sb.Append("Provider: " + Provider + ", ");
             sb.Append("Constraints: " + Constraints);

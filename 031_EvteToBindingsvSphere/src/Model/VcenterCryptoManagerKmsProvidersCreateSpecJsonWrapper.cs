@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
     
         /// <summary>
-        /// Throws on get and set; base members that read NativeSpec, such as ToString, fail on a
+        /// Throws on get and set; base members that read NativeSpec fail on a
         /// wrapper.
         /// </summary>
         public override VcenterCryptoManagerKmsProvidersNativeProviderCreateSpec NativeSpec
@@ -72,6 +72,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+		{
+			return _jsonString;
+		}
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
 		{
 			return _jsonString;
 		}

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Every typed accessor throws, so the base class's Equals, GetHashCode and ToString must
+        /// Every typed accessor throws, so the base class's Equals and GetHashCode must
         /// not be reached through this type.
         /// </summary>
         public override string Type
@@ -120,6 +120,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

@@ -275,7 +275,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// The getter and setter both throw. Any code that reads the typed members, including the
-        /// base class Equals, GetHashCode and ToString, fails on a wrapper instance.
+        /// base class Equals and GetHashCode, fails on a wrapper instance.
         /// </summary>
         public override String Type {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -314,6 +314,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public String GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString()
         {
             return _jsonString;
         }

@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
     /// <summary>
     /// This subclass stands in for a Location by holding raw JSON text. Its typed members throw,
-    /// and only ToJson, GetJson, Equals, GetHashCode and Validate are usable.
+    /// and only ToJson, GetJson, Equals, GetHashCode, Validate and ToString are usable.
     /// </summary>
     public class VcenterCryptoManagerKmsProvidersLocationJsonWrapper : VcenterCryptoManagerKmsProvidersLocation, IJsonWrapper, IEquatable<VcenterCryptoManagerKmsProvidersLocation>
     {
@@ -217,7 +217,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Both accessors throw. The inherited Equals, GetHashCode and ToString of the base class
+        /// Both accessors throw. The inherited Equals and GetHashCode of the base class
         /// read these properties and so cannot run against a wrapper.
         /// </summary>
         public override String Url {
@@ -242,6 +242,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public String GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString()
         {
             return _jsonString;
         }

@@ -21,8 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Both accessors throw, which also breaks the base ToString, because that method reads
-        /// KeyId.
+        /// Both accessors throw.
         /// </summary>
         public override string KeyId
         {
@@ -46,6 +45,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -17,8 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     }
 
     /// <summary>
-    /// Every property access throws NotSupportedException. This includes the inherited ToString,
-    /// which reads Expiry and Token.
+    /// Every property access throws NotSupportedException.
     /// </summary>
     public override System.DateTime Expiry {
       get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -33,6 +32,12 @@ namespace EvteTo.Bindings.vSphere.Model {
     public override string ToJson() => _jsonString;
 
     public string GetJson() => _jsonString;
+
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString() => _jsonString;
 
     public override bool Equals(object input) => Equals(input as VcenterCryptoManagerKmsProvidersToken);
 

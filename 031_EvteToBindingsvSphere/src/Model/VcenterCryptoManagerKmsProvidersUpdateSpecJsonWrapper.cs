@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     }
 
     /// <summary>
-    /// Reading or setting NativeSpec throws, and so does the inherited ToString, which reads it.
+    /// Reading or setting NativeSpec throws.
     /// </summary>
     public override VcenterCryptoManagerKmsProvidersNativeProviderUpdateSpec NativeSpec {
       get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -26,6 +26,12 @@ namespace EvteTo.Bindings.vSphere.Model {
     public override string ToJson() => _jsonString;
 
     public string GetJson() => _jsonString;
+
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString() => _jsonString;
 
     public override bool Equals(object input) => Equals(input as VcenterCryptoManagerKmsProvidersUpdateSpec);
 

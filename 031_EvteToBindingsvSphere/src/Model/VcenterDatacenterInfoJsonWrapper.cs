@@ -34,8 +34,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// The typed properties are disabled. Base members that read them, such as the base
-        /// ToString, throw on a wrapper.
+        /// The typed properties are disabled. Base members that read them
+        /// throw on a wrapper.
         /// </summary>
         public override string HostFolder { 
             get
@@ -97,6 +97,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public String GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString()
         {
             return _jsonString;
         }

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Any access throws, so code that reads the base members, such as the base ToString, fails
+        /// Any access throws, so code that reads the base members fails
         /// on a wrapper.
         /// </summary>
         public override string Name {
@@ -58,6 +58,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json string.</returns>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -87,6 +87,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Returns true if Object is equal to this object.
         /// </summary>
         /// <param name="input">Object to check if it is equal to this object.</param>

@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// <summary>
 		/// Every typed property throws on get and set, so callers must use ToJson or GetJson. The
 		/// base Equals, GetHashCode and ToString would throw too, which is why this type overrides
-		/// the first two.
+		/// all three.
 		/// </summary>
 		public override long EstimatedExportTime {
 			get {
@@ -217,6 +217,13 @@ namespace EvteTo.Bindings.vSphere.Model {
 			return _jsonString;
 		}
 		public string GetJson() {
+			return _jsonString;
+		}
+		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString() {
 			return _jsonString;
 		}
 		/// <summary>

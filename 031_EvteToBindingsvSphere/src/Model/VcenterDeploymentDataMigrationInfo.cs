@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
 		/// <summary>
 		/// All five scope properties throw on get and set. Any code that reads a scope from a
-		/// wrapper, including the base Equals, GetHashCode and ToString, fails.
+		/// wrapper, including the base Equals and GetHashCode, fails.
 		/// </summary>
 		public override VcenterDeploymentDataMigrationEstimate AllWithDeferred {
 			get {
@@ -250,6 +250,13 @@ namespace EvteTo.Bindings.vSphere.Model {
 			return _jsonString;
 		}
 		public string GetJson() {
+			return _jsonString;
+		}
+		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString() {
 			return _jsonString;
 		}
 		public override bool Equals(object input) {

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Every typed property throws, so base-class code such as ToString or the field-by-field
+        /// Every typed property throws, so base-class code such as the field-by-field
         /// Equals fails on this type.
         /// </summary>
         public override double Used
@@ -59,6 +59,15 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -49,6 +49,15 @@ namespace EvteTo.Bindings.vSphere.Model {
             return _jsonString;
         }
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
         // Override methods from base because of the base's use of 'dynamic'.
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Stands in for a VcenterDeploymentImportHistoryCreateSpec when the caller already holds the
-    /// JSON text; only ToJson, GetJson, Equals and GetHashCode are usable.
+    /// JSON text; only ToJson, GetJson, Equals, GetHashCode and ToString are usable.
     /// </summary>
     public class VcenterDeploymentImportHistoryCreateSpecJsonWrapper : VcenterDeploymentImportHistoryCreateSpec, IJsonWrapper, IEquatable<VcenterDeploymentImportHistoryCreateSpec>
     {
@@ -58,6 +58,15 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

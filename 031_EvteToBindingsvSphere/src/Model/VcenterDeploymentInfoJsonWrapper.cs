@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Holds raw JSON in place of typed values; every typed property throws, so only ToJson,
-    /// GetJson, Equals and GetHashCode can be used on it.
+    /// GetJson, Equals, GetHashCode and ToString can be used on it.
     /// </summary>
     public class VcenterDeploymentInfoJsonWrapper : VcenterDeploymentInfo, IJsonWrapper, IEquatable<VcenterDeploymentInfo>
     {
@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Both accessors throw, so code that reads or assigns typed members, including the base
-        /// ToString and the base Equals when given a wrapper, fails on an instance of this class.
+        /// Equals when given a wrapper, fails on an instance of this class.
         /// </summary>
         public override Dictionary<string, VcenterDeploymentTask> Subtasks
         {
@@ -130,6 +130,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

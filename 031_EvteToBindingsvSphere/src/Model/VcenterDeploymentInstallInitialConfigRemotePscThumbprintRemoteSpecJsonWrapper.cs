@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Throws on both get and set, so the base ToString also fails on an instance of this
-        /// class.
+        /// Throws on both get and set.
         /// </summary>
         public override long? HttpsPort
         {
@@ -43,6 +42,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -49,6 +49,14 @@ namespace EvteTo.Bindings.vSphere.Model
         public string GetJson() {
             return _jsonString;
         }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return _jsonString;
+        }
     
         /// <summary>
         /// Equality is by JSON text, against any notifications model, whose own ToJson

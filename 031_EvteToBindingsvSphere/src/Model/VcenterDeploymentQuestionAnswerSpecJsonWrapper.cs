@@ -23,8 +23,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Getter and setter throw NotSupportedException, as does AnswerVal, so base Equals,
-        /// GetHashCode and ToString would throw if reached here.
+        /// Getter and setter throw NotSupportedException, as does AnswerVal, so base Equals and
+        /// GetHashCode would throw if reached here.
         /// </summary>
         public override string QuestionId {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -41,6 +41,14 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
     

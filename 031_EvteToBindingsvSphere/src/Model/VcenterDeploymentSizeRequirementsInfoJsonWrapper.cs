@@ -30,8 +30,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>Flag indicating whether the system should restart to apply new system changes.</value>
         public override bool RestartRequired
         {
-            // Every typed member throws, so callers may only use ToJson, GetJson, Equals and
-            // GetHashCode; ToString from the base class fails too.
+            // Every typed member throws, so callers may only use ToJson, GetJson, Equals, GetHashCode and
+            // ToString.
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -93,6 +93,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

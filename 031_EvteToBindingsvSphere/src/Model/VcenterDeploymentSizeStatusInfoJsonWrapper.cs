@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {   
     /// <summary>
     /// Holds a raw JSON text in place of parsed fields, so every overridden property throws and
-    /// only ToJson, GetJson, Equals and GetHashCode are usable.
+    /// only ToJson, GetJson, Equals, GetHashCode and ToString are usable.
     /// </summary>
     public class VcenterDeploymentSizeStatusInfoJsonWrapper : VcenterDeploymentSizeStatusInfo, IJsonWrapper, IEquatable<VcenterDeploymentSizeStatusInfo>
     {
@@ -100,6 +100,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {   
     /// <summary>
     /// Holds a raw JSON text for one subtask in place of parsed fields; only ToJson, GetJson,
-    /// Equals and GetHashCode can be used.
+    /// Equals, GetHashCode and ToString can be used.
     /// </summary>
     public class VcenterDeploymentSizeTaskJsonWrapper : VcenterDeploymentSizeTask, IJsonWrapper, IEquatable<VcenterDeploymentSizeTask>
     {
@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Every property override throws on both get and set. Base-class members that read
         /// properties, such as the field-by-field Equals, ToString or the inherited GetHashCode,
-        /// would throw if they reached a wrapper, which is why Equals and GetHashCode are
+        /// would throw if they reached a wrapper, which is why Equals, GetHashCode and ToString are
         /// overridden below.
         /// </summary>
         public override string Parent
@@ -203,6 +203,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

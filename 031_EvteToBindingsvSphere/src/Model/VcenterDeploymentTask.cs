@@ -459,8 +459,7 @@ namespace EvteTo.Bindings.vSphere.Model
     }
     /// <summary>
     /// This is the raw-JSON form of a task. Every typed property throws, so callers must use ToJson
-    /// or GetJson. The inherited ToString reads those properties and throws NotSupportedException
-    /// on this type.
+    /// or GetJson.
     /// </summary>
     public class VcenterDeploymentTaskJsonWrapper : VcenterDeploymentTask, IJsonWrapper, IEquatable<VcenterDeploymentTask>
     {
@@ -753,6 +752,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json String</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

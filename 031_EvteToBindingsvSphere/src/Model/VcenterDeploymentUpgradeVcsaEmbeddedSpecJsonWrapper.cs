@@ -38,7 +38,7 @@ public class VcenterDeploymentUpgradeVcsaEmbeddedSpecJsonWrapper : VcenterDeploy
         get
         {
             // CeipEnabled throws on both get and set, so the wrapper can only be used through
-            // ToJson, GetJson, Equals and GetHashCode.
+            // ToJson, GetJson, Equals, GetHashCode and ToString.
             throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         set
@@ -64,6 +64,15 @@ public class VcenterDeploymentUpgradeVcsaEmbeddedSpecJsonWrapper : VcenterDeploy
     /// </summary>
     /// <returns>JSON string presentation of the object</returns>
     public string GetJson()
+    {
+        return _jsonString;
+    }
+
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString()
     {
         return _jsonString;
     }

@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every access throws, so any code that reads Clusters on a wrapper, including the
-                // base Equals, GetHashCode and ToString, throws NotSupportedException.
+                // base Equals and GetHashCode, throws NotSupportedException.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -244,6 +244,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON String</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

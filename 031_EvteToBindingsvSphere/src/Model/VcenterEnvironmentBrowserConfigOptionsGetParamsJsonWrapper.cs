@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         public override string ConfigOption {
             get {
-                // Both accessors throw, so the base class's ToString and GetHashCode paths that
+                // Both accessors throw, so the base class's GetHashCode paths that
                 // read this property must not be used on the wrapper.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -40,6 +40,14 @@ namespace EvteTo.Bindings.vSphere.Model {
             return _jsonString;
         }
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <summary>
         /// Any read or write throws NotSupportedException, so code that walks the base properties
-        /// (including base ToString) fails on this type.
+        /// fails on this type.
         /// </summary>
         public override EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureX509CertChain TrustedCa { 
         	get { 
@@ -44,6 +44,15 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this._jsonString;
         }
         public System.String GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override System.String ToString()
         {
             return this._jsonString;
         }

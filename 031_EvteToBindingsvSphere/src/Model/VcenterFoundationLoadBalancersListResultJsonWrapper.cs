@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         #region Overrides of VcenterFoundationLoadBalancersListResult
 
         /// <summary>
-        /// Reading or writing either list throws, so base Equals, GetHashCode and ToString cannot
+        /// Reading or writing either list throws, so base Equals and GetHashCode cannot
         /// be used on this type.
         /// </summary>
         public override List<VcenterFoundationLoadBalancersInfo> Infos 
@@ -44,6 +44,14 @@ namespace EvteTo.Bindings.vSphere.Model
         #region Implementation of IJsonWrapper
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// syslog&lt;/li&gt;&lt;li&gt; pass the &lt;code&gt;-q&lt;/code&gt; flag to enable protocol logging&lt;/li&gt;&lt;/ul&gt;
         /// 
         public override string LogVerbosity {
-            // Reading throws, so base-class Equals, GetHashCode and ToString would throw on this
+            // Reading throws, so base-class Equals and GetHashCode would throw on this
             // type too.
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -57,6 +57,14 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

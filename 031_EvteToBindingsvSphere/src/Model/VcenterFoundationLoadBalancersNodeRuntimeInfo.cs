@@ -347,7 +347,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every data property on this class throws on get and set. Any base-class member that
-        /// reads properties, such as ToString, throws as well on a wrapper.
+        /// reads properties throws as well on a wrapper.
         /// </summary>
         public override VcenterFoundationLoadBalancersUtilizationInfo Utilization
         {
@@ -421,6 +421,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Both accessors throw. Base members that read NodeInfo, such as ToString, also throw on a
+        /// Both accessors throw. Base members that read NodeInfo also throw on a
         /// wrapper.
         /// </summary>
         public override VcenterFoundationLoadBalancersNodeInfo NodeInfo
@@ -214,6 +214,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Reads and writes both throw, so anything that reflects over the properties, such
-                // as JsonConvert or the base ToString, fails on this type.
+                // as JsonConvert, fails on this type.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -110,6 +110,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json string</returns>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override bool? ReserveCpu
         {
              // Every property accessor throws, so anything that reads fields throws on a wrapper.
-             // That includes the inherited ToString and reflection-based serialization; use ToJson
+             // That includes reflection-based serialization; use ToJson
              // or GetJson instead.
              get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
              set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -77,6 +77,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>The wrapped JSON string</returns>
         public string GetJson()
+        {
+             return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
              return _jsonString;
         }

@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string Memory
         {
-             // Both accessors throw, so the inherited ToString and any reflection over fields fail
+             // Both accessors throw, so any reflection over fields fails
              // on a wrapper; read the JSON through GetJson.
              get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
              set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -68,6 +68,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>The wrapped JSON string</returns>
         public string GetJson()
+        {
+             return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
              return _jsonString;
         }

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Both properties throw on get and set, so nothing that reads fields, such as the base
-        /// ToString or GetHashCode, can be used on this wrapper.
+        /// GetHashCode, can be used on this wrapper.
         /// </summary>
         public override VcenterGuestIPSettings Adapter
         {
@@ -64,6 +64,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -24,8 +24,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Both properties throw on get and set, so field-based members from the base, such as
-        /// ToString, cannot be used on this wrapper.
+        /// Both properties throw on get and set, so field-based members from the base
+        /// cannot be used on this wrapper.
         /// </summary>
         public override string Type
         {
@@ -64,6 +64,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         
         /// <summary>
-        /// Both accessors throw, so anything that reads Format, including ToString, fails on a
+        /// Both accessors throw, so anything that reads Format fails on a
         /// wrapper.
         /// </summary>
         public override string Format
@@ -217,6 +217,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json String</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         
         /// <summary>
-        /// Both accessors throw, so the inherited ToString fails on a wrapper.
+        /// Both accessors throw.
         /// </summary>
         public override string OSType
         {
@@ -215,6 +215,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json String</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every typed property on the wrapper throws, so callers must treat it as JSON
-                // text only. This includes the base ToString, which reads this property.
+                // text only.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -237,6 +237,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Jsonstring</returns>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

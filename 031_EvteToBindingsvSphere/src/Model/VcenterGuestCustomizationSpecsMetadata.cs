@@ -225,8 +225,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Name and Description both throw on the wrapper. The base ToString, which reads
-                // them, therefore throws too.
+                // Name and Description both throw on the wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -265,6 +264,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Jsonstring</returns>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

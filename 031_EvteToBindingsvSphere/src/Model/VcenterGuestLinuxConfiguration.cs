@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every overridden property throws on both get and set. Code that reads properties
-        /// generically, such as ToString or the base Equals, throws on this type.
+        /// generically, such as the base Equals, throws on this type.
         /// </summary>
         public override string Domain
         {
@@ -280,6 +280,15 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string ToJson() => _jsonString;
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

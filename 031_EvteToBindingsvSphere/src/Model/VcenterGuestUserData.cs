@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.vSphere.Model
     }
     /// <summary>
     /// Stands in for user data with a fixed JSON string. All typed members throw, so only ToJson,
-    /// GetJson, equality and hashing are usable.
+    /// GetJson, equality, hashing and ToString are usable.
     /// </summary>
     public class VcenterGuestUserDataJsonWrapper : VcenterGuestUserData, IJsonWrapper, IEquatable<VcenterGuestUserData>
     {
@@ -247,6 +247,15 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string ToJson() => _jsonString;
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -31,8 +31,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			get
 			{
-				// Throws on both get and set. Any code reading the lists, including the base
-				// ToString, fails on a wrapper.
+				// Throws on both get and set. Any code reading the lists
+				// fails on a wrapper.
 				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set
@@ -82,6 +82,15 @@ namespace EvteTo.Bindings.vSphere.Model
 		}
 
 		public String GetJson() 
+		{
+			return _jsonString;
+		}
+
+		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override String ToString()
 		{
 			return _jsonString;
 		}

@@ -21,8 +21,8 @@ public class VcenterHostHardwareDirectPathDevicesInfoJsonWrapper : VcenterHostHa
 
     /// <summary>
     /// Each override throws on get and set, so the base Equals, GetHashCode and ToString, which
-    /// read these properties, must not run for a wrapper; this class overrides Equals and
-    /// GetHashCode for that reason.
+    /// read these properties, must not run for a wrapper; this class overrides Equals, GetHashCode and
+    /// ToString for that reason.
     /// </summary>
     public override List<string> ConfigurableModes {
         get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -83,6 +83,14 @@ public class VcenterHostHardwareDirectPathDevicesInfoJsonWrapper : VcenterHostHa
     }
 
     public string GetJson() {
+        return _jsonString;
+    }
+
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString() {
         return _jsonString;
     }
 

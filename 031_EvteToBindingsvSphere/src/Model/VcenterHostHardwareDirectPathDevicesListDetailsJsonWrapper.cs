@@ -32,6 +32,14 @@ private readonly string _jsonString;
             return _jsonString;
         }
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return _jsonString;
+        }
+
         public override bool Equals(object input)  {
             return this.Equals(input as VcenterHostHardwareDirectPathDevicesListDetails);
         }

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override System.Nullable<long> ReservedUsedMemory
         {
             // Getters and setters all throw, so base class members that read fields, such as
-            // ToString or the base Equals, throw on a wrapper.
+            // the base Equals, throw on a wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -76,6 +76,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Get the JSON string
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -28,8 +28,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override System.Nullable<long> VmClassReservedTotal
         {
-            // Every property throws on get and set, so code that reads fields of the base model,
-            // such as its ToString, fails on a wrapper.
+            // Every property throws on get and set, so code that reads fields of the base model
+            // fails on a wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -93,6 +93,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Get the JSON string
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

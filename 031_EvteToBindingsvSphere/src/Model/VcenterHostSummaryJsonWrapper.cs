@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Host 
         { 
             // Every get and set of these members throws. That includes any inherited member that
-            // reads them, such as the base ToString.
+            // reads them.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -119,6 +119,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Gives the same text as ToJson, through the IJsonWrapper contract.
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

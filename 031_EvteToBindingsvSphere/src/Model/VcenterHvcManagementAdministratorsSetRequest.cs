@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Every access throws, so any base member that reads GroupNames, such as ToString,
+                // Every access throws, so any base member that reads GroupNames
                 // also throws on a wrapper.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -190,6 +190,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>A String representing wrapped JSON</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

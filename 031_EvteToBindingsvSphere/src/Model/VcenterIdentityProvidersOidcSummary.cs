@@ -269,7 +269,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Getters throw as well as setters. Base members that read properties, such as ToString,
+        /// Getters throw as well as setters. Base members that read properties
         /// therefore throw on a wrapper, and serializing a wrapper with JsonConvert fails.
         /// </summary>
         public override string TokenEndpoint {
@@ -311,6 +311,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>Returns the JSON string originally used to construct the object</summary>
         /// <returns>JSON string</returns>
         public string GetJson() {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return this._jsonString;
         }
 

@@ -24,8 +24,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Both accessors throw. Callers must use ToJson or GetJson, because the base ToString and
-        /// Equals read Type and would fail.
+        /// Both accessors throw. Callers must use ToJson or GetJson, because the base
+        /// Equals reads Type and would fail.
         /// </summary>
         public override string Type { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
@@ -35,6 +35,14 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
         public String GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString()
         {
             return _jsonString;
         }

@@ -205,8 +205,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Every typed property throws on both get and set, so any code that reads fields,
-        /// including the base ToString, fails on a wrapper.
+        /// Every typed property throws on both get and set, so any code that reads fields
+        /// fails on a wrapper.
         /// </summary>
         public override string LibraryItem
         {
@@ -241,6 +241,12 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string ToJson() => _jsonString;
 
         public string GetJson() => _jsonString;
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() => _jsonString;
 
         public override bool Equals(object input) => this.Equals(input as VcenterIsoImageMountRequest);
 

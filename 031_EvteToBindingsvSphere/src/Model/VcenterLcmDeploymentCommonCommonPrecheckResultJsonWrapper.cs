@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override VcenterLcmNotifications Notifications
         {
-            // Reading or setting any property throws, so only ToJson and GetJson are usable on
+            // Reading or setting any property throws, so only ToJson, GetJson and ToString are usable on
             // this type.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -106,6 +106,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string.</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -30,7 +30,7 @@ public class VcenterLcmDeploymentCommonEsxPlacementConfigJsonWrapper : VcenterLc
     public override string DatastoreName
     { 
         // All typed accessors throw, so this wrapper cannot be read, modified or passed to code
-        // that walks its members, such as the base ToString.
+        // that walks its members.
         get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
     }
@@ -69,6 +69,15 @@ public class VcenterLcmDeploymentCommonEsxPlacementConfigJsonWrapper : VcenterLc
     /// Returns the Json string representation.
     /// </summary>
     public string GetJson()
+    {
+        return _jsonString;
+    }
+
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString()
     {
         return _jsonString;
     }

@@ -85,8 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Base ToString and GetHashCode read these properties; ToString is not overridden
-                // here and will throw.
+                // Base ToString and GetHashCode read these properties.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -163,6 +162,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

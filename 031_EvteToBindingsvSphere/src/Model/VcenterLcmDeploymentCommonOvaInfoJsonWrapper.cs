@@ -36,8 +36,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Throws on both get and set; the inherited ToString also reads these members and
-                // therefore throws.
+                // Throws on both get and set.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -130,6 +129,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -10,7 +10,7 @@ using System.Dynamic;
 namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
-    /// Carries raw JSON text in place of typed fields. Only ToJson, GetJson, Equals and GetHashCode
+    /// Carries raw JSON text in place of typed fields. Only ToJson, GetJson, Equals, GetHashCode and ToString
     /// are usable.
     /// </summary>
     public class VcenterLcmDeploymentCommonResourceAllocationInfoJsonWrapper : VcenterLcmDeploymentCommonResourceAllocationInfo, IJsonWrapper, IEquatable<VcenterLcmDeploymentCommonResourceAllocationInfo>
@@ -38,6 +38,14 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -22,7 +22,7 @@ public class VcenterLcmDeploymentMigrationUpgradeCancellationPolicyJsonWrapper :
     }
 
     /// <summary>
-    /// Every typed accessor throws, so base members that read properties, such as ToString, also
+    /// Every typed accessor throws, so base members that read properties also
     /// throw on this type.
     /// </summary>
     public override bool? Automatic {
@@ -45,6 +45,14 @@ public class VcenterLcmDeploymentMigrationUpgradeCancellationPolicyJsonWrapper :
     }
 
     public string GetJson() {
+        return _jsonString;
+    }
+
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString() {
         return _jsonString;
     }
 

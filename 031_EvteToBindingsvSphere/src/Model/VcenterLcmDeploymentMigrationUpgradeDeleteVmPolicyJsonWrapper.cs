@@ -19,7 +19,7 @@ public class VcenterLcmDeploymentMigrationUpgradeDeleteVmPolicyJsonWrapper : Vce
     }
 
     /// <summary>
-    /// Throws even on read, so the base ToString and GetHashCode fail if called through this type.
+    /// Throws even on read, so the base GetHashCode fails if called through this type.
     /// </summary>
     public override bool SourceVc {
         get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -31,6 +31,14 @@ public class VcenterLcmDeploymentMigrationUpgradeDeleteVmPolicyJsonWrapper : Vce
     }
 
     public string GetJson() {
+        return _jsonString;
+    }
+
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString() {
         return _jsonString;
     }
 

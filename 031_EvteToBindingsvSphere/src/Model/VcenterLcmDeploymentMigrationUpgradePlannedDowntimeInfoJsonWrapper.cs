@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
 	/// <summary>
 	/// Wraps ready-made planned downtime JSON text. Reading or writing Expected throws, so only
-	/// ToJson and GetJson are usable.
+	/// ToJson, GetJson and ToString are usable.
 	/// </summary>
 	public class VcenterLcmDeploymentMigrationUpgradePlannedDowntimeInfoJsonWrapper : VcenterLcmDeploymentMigrationUpgradePlannedDowntimeInfo, IJsonWrapper, IEquatable<VcenterLcmDeploymentMigrationUpgradePlannedDowntimeInfo>
 	{
@@ -23,8 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	    }
 
 	    /// <summary>
-	    /// Expected has no backing value here. The base ToString reads it, so calling ToString on
-	    /// this wrapper throws.
+	    /// Expected has no backing value here.
 	    /// </summary>
 	    public override string Expected
 	    {
@@ -53,6 +52,15 @@ namespace EvteTo.Bindings.vSphere.Model
 	    /// </summary>
 	    /// <returns>Json string presentation of the object</returns>
 	    public string GetJson()
+	    {
+	        return _jsonString;
+	    }
+
+	    /// <summary>
+	    /// String form of the object
+	    /// </summary>
+	    /// <returns>The wrapped Json string</returns>
+	    public override string ToString()
 	    {
 	        return _jsonString;
 	    }

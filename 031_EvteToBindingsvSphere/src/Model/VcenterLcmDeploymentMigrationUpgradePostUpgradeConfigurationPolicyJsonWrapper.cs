@@ -10,8 +10,7 @@ using Newtonsoft.Json.Linq;
 namespace EvteTo.Bindings.vSphere.Model
 {
 	/// <summary>
-	/// Wraps post-upgrade policy JSON text unchanged. Both policy properties throw, so the base
-	/// ToString throws too on this wrapper.
+	/// Wraps post-upgrade policy JSON text unchanged. Both policy properties throw.
 	/// </summary>
 	public class VcenterLcmDeploymentMigrationUpgradePostUpgradeConfigurationPolicyJsonWrapper : VcenterLcmDeploymentMigrationUpgradePostUpgradeConfigurationPolicy, IJsonWrapper, IEquatable<VcenterLcmDeploymentMigrationUpgradePostUpgradeConfigurationPolicy>
 	{
@@ -65,6 +64,15 @@ namespace EvteTo.Bindings.vSphere.Model
 	    /// </summary>
 	    /// <returns>Json string presentation of the object</returns>
 	    public string GetJson()
+	    {
+	        return _jsonString;
+	    }
+
+	    /// <summary>
+	    /// String form of the object
+	    /// </summary>
+	    /// <returns>The wrapped Json string</returns>
+	    public override string ToString()
 	    {
 	        return _jsonString;
 	    }

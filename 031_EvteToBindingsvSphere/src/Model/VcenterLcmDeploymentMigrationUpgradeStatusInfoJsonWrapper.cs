@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every typed property in this wrapper throws on both get and set. Base members
-                // that read properties, such as ToString, therefore throw NotSupportedException
+                // that read properties therefore throw NotSupportedException
                 // when called on a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -276,6 +276,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Same text as ToJson. It serves callers that work through the wrapper interface.
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

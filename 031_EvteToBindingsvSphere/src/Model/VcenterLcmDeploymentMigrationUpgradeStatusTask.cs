@@ -310,7 +310,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             get
             {
                 // Every typed property on the wrapper throws on both get and set, so base members
-                // that read them, such as the base ToString, also throw for a wrapper instance.
+                // that read them also throw for a wrapper instance.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
@@ -454,6 +454,15 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Json string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -280,7 +280,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             get
             {
                 // All typed properties throw on get and set, so any inherited member that reads
-                // them, such as the base ToString, throws on a wrapper.
+                // them throws on a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
@@ -392,6 +392,15 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Json string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -79,6 +79,15 @@ using System = global::System;
             return _jsonString;
         }
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
         #region Equality
         /// <summary>
         /// Checks equality by comparing each attribute.

@@ -31,8 +31,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Version
         {
             // All three typed properties throw, so any base-class member that reads them (Equals,
-            // GetHashCode, ToString) fails for a wrapper; ToString is not overridden here and
-            // therefore throws.
+            // GetHashCode, ToString) fails for a wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -68,6 +67,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override List<string> Deployments
         {
-            // Any code that reads the typed property, including the base ToString and base
+            // Any code that reads the typed property, including base
             // GetHashCode, throws on a wrapper.
             get
             {
@@ -67,6 +67,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>The wrapped JSON string.</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

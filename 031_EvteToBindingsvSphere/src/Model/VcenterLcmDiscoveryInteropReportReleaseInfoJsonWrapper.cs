@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Throws on both read and write, so base members that touch Note, such as ToString and
+        /// Throws on both read and write, so base members that touch Note, such as
         /// GetHashCode, fail on a wrapper.
         /// </summary>
         public override string Note
@@ -75,6 +75,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>The wrapped JSON string.</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

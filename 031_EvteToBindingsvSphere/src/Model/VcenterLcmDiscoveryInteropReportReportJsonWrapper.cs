@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
 	/// <summary>
 	/// Stands in for a report whose JSON is held as raw text; every typed property throws, so only
-	/// ToJson, GetJson, Equals and GetHashCode are usable.
+	/// ToJson, GetJson, Equals, GetHashCode and ToString are usable.
 	/// </summary>
 	public class VcenterLcmDiscoveryInteropReportReportJsonWrapper : VcenterLcmDiscoveryInteropReportReport , IJsonWrapper, IEquatable<VcenterLcmDiscoveryInteropReportReport>
 	{
@@ -37,6 +37,12 @@ namespace EvteTo.Bindings.vSphere.Model
 		public override string ToJson() => _jsonString;
 
 		public string GetJson() => _jsonString;
+
+		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString() => _jsonString;
 
 		public override bool Equals(object input)
 		{

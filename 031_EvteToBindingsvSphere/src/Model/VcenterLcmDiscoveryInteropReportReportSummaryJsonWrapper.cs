@@ -26,6 +26,12 @@ namespace EvteTo.Bindings.vSphere.Model
 
 		public string GetJson() => _jsonString;
 
+		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString() => _jsonString;
+
 		public override bool Equals(object input)
 		{
 			return Equals(input as VcenterLcmDiscoveryInteropReportReportSummary);

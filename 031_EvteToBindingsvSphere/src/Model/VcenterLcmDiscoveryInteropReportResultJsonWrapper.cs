@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
 		/// <summary>
 		/// Typed members throw on both get and set, so this wrapper can only be used through
-		/// ToJson, GetJson, Equals and GetHashCode.
+		/// ToJson, GetJson, Equals, GetHashCode and ToString.
 		/// </summary>
 		public override string CsvReport
 		{
@@ -39,6 +39,12 @@ namespace EvteTo.Bindings.vSphere.Model
 
 		public override string ToJson() { return _jsonString; }
 		public string GetJson() { return _jsonString; }
+
+		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString() { return _jsonString; }
 
 		public override bool Equals(object input)
 		{

@@ -21,8 +21,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// Notification message.
 		/// </summary>
 		public override VapiStdLocalizableMessage Message {
-            // Every typed property throws, so code that reads fields generically, serializers and
-            // the base ToString included, cannot be used on a wrapper.
+            // Every typed property throws, so code that reads fields generically, serializers
+            // included, cannot be used on a wrapper.
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -81,6 +81,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson() 
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

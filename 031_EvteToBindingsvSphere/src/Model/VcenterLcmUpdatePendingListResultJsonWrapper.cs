@@ -33,8 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override List<VcenterLcmUpdatePendingSummary> Updates
         {
-            // Every property accessor throws. The inherited ToString reads these properties, so it
-            // also throws on a wrapper.
+            // Every property accessor throws.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
@@ -92,6 +91,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// @return A JSON string
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

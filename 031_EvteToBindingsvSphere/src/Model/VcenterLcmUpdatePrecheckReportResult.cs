@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every typed property throws, so the base Equals, GetHashCode and ToString must not be
-        /// reached on a wrapper; this class overrides the first two for that reason.
+        /// reached on a wrapper; this class overrides all three for that reason.
         /// </summary>
         public override string CsvReport
         {
@@ -251,6 +251,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns></returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

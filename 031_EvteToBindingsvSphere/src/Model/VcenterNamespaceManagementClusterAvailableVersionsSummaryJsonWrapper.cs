@@ -113,6 +113,14 @@ public class VcenterNamespaceManagementClusterAvailableVersionsSummaryJsonWrappe
         return _jsonString;
     }
 
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString() {
+        return _jsonString;
+    }
+
     #region Equals
 
     public override bool Equals(object input)

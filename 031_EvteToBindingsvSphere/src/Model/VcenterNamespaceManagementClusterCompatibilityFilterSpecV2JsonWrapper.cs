@@ -67,6 +67,14 @@ public class VcenterNamespaceManagementClusterCompatibilityFilterSpecV2JsonWrapp
         return _jsonString;
     }
 
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString() {
+        return _jsonString;
+    }
+
     #region Equals
 
     public override bool Equals(object input)

@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Every typed property throws, so any code that reads fields, including the base ToString,
+        /// Every typed property throws, so any code that reads fields
         /// fails on a wrapper.
         /// </summary>
         public override List<VapiStdLocalizableMessage> IncompatibilityReasons
@@ -87,6 +87,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>_jsonString Instance</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// All typed properties throw, so anything that reads them, including the base ToString,
+        /// All typed properties throw, so anything that reads them
         /// fails on this wrapper.
         /// </summary>
         public override List<VcenterNamespaceManagementClusterCompatibilityZoneSummary> ZoneSummaries
@@ -87,6 +87,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>_jsonString Instance</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -55,8 +55,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Throws on every read, including reads by code that only expects the base type,
-                // such as ToString on the base class.
+                // Throws on every read, including reads by code that only expects the base type.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -119,6 +118,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// wrapper object or ordinary object of VcenterNamespaceManagementClusterCompatibilityZoneSummary instance.
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

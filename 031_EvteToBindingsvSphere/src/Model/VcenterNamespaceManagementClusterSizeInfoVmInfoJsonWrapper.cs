@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override long CoresPerSocket
         {
             // Every field accessor throws here, so any base-class code that reads the fields, such
-            // as ToString or the base GetHashCode, fails on a wrapper. Only the JSON-text members
+            // as the base GetHashCode, fails on a wrapper. Only the JSON-text members
             // on this class are usable.
             get {
                     throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -97,6 +97,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Json string serialization for the wrapper.
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override DateTime? LastTransitionTime
         {
             // Every field accessor throws, so base-class members that read fields, such as
-            // ToString and the base GetHashCode, fail on a wrapper. Only the JSON-text members can
+            // the base GetHashCode, fail on a wrapper. Only the JSON-text members can
             // be used.
             get {
                     throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -135,6 +135,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Json string serialization for the wrapper.
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override List<string> SupervisorServices
         {
             // Every property throws on both get and set, so only ToJson, GetJson, Equals,
-            // GetHashCode and Validate can be used on a wrapper.
+            // GetHashCode, Validate and ToString can be used on a wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -221,6 +221,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 		
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

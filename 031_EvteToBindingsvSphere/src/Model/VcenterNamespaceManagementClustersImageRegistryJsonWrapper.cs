@@ -55,8 +55,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Hostname behaves the same way: reading throws, including from the base Equals,
-                // GetHashCode and ToString.
+                // Hostname behaves the same way: reading throws, including from the base Equals
+                // and GetHashCode.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. " +
                     "Non of the properties are used in anyway");
             }
@@ -82,6 +82,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json string for this model type.</returns>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Stands in for a cluster info model by carrying the raw JSON text. Every overridden property
-    /// throws NotSupportedException, so only ToJson, GetJson, Equals, GetHashCode and Validate are
+    /// throws NotSupportedException, so only ToJson, GetJson, Equals, GetHashCode, Validate and ToString are
     /// usable on an instance.
     /// </summary>
     public class VcenterNamespaceManagementClustersInfoJsonWrapper :VcenterNamespaceManagementClustersInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementClustersInfo>
@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Each property below overrides the base model and throws on both get and set. Code that
-        /// reads fields through the base type, such as a validator, a ToString or a serializer
+        /// reads fields through the base type, such as a validator or a serializer
         /// walking the properties, fails at the first access.
         /// </summary>
         public override List<string> WorkloadNtpServers { 
@@ -633,6 +633,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// the model type.
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -26,8 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Reading this property through the base type throws. This also breaks the inherited
-        /// ToString, which reads Gateway first.
+        /// Reading this property through the base type throws.
         /// </summary>
         public override string Gateway { 
             get
@@ -100,6 +99,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

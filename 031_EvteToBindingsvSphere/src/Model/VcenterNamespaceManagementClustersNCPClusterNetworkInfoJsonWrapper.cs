@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Holds raw JSON in place of typed values. Every property getter and setter throws, so this
-    /// object can only be used through ToJson, GetJson, Equals and GetHashCode.
+    /// object can only be used through ToJson, GetJson, Equals, GetHashCode and ToString.
     /// </summary>
     public class VcenterNamespaceManagementClustersNCPClusterNetworkInfoJsonWrapper : VcenterNamespaceManagementClustersNCPClusterNetworkInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementClustersNCPClusterNetworkInfo>
     {
@@ -32,8 +32,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Any code that reads or writes a typed member on this wrapper, including the base
-        /// ToString, gets NotSupportedException.
+        /// Any code that reads or writes a typed member on this wrapper
+        /// gets NotSupportedException.
         /// </summary>
         public override long? NamespaceSubnetPrefix
         {
@@ -166,6 +166,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string of this object</returns>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

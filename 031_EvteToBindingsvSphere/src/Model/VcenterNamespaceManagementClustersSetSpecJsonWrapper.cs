@@ -440,6 +440,12 @@ namespace EvteTo.Bindings.vSphere.Model
         public System.String GetJson() => _jsonString;
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override System.String ToString() => _jsonString;
+
+        /// <summary>
         /// A non-spec object, or null, falls through the as-cast to null and compares unequal.
         /// </summary>
         public override bool Equals(object input) => Equals(input as VcenterNamespaceManagementClustersSetSpec);

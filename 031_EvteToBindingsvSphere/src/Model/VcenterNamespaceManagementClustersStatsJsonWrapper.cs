@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         
         /// <summary>
         /// This and the other statistic overrides throw. Base members that read them, such as
-        /// ToString and the base typed Equals and GetHashCode, fail on a wrapper.
+        /// the base typed Equals and GetHashCode, fail on a wrapper.
         /// </summary>
         public override System.Int64 CpuCapacity
         {
@@ -117,6 +117,12 @@ namespace EvteTo.Bindings.vSphere.Model
         public override System.String ToJson() => _jsonString;
 
         public System.String GetJson() => _jsonString;
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override System.String ToString() => _jsonString;
 
         /// <summary>
         /// Hides the base overload, so equality is computed from the text.

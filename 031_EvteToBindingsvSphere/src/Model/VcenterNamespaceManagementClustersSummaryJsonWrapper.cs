@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <summary>
         /// Every typed property throws on both get and set. Any code that reads fields off a
-        /// summary, including the base ToString, fails on a wrapper.
+        /// summary fails on a wrapper.
         /// </summary>
         public override string Cluster {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -61,6 +61,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -93,6 +93,14 @@ namespace EvteTo.Bindings.vSphere.Model {
             // Return the json string
             return _jsonString;
         }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return _jsonString;
+        }
     
         /// <summary>
         /// Returns true if objects are equal

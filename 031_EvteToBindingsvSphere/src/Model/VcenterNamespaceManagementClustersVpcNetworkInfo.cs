@@ -137,8 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override string ToString()
         {
             var sb = new StringBuilder();
-            // Calls VpcConfig.ToString; with a JSON wrapper this reaches the throwing property
-            // getters.
+            // Calls VpcConfig.ToString.
             sb.Append("VpcConfig: ").Append(VpcConfig?.ToString());
             return sb.ToString();
         }

@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every typed property throws on both get and set, so callers must go through ToJson or
-        /// GetJson. This also means the base class Equals, GetHashCode and ToString throw if they
+        /// GetJson. This also means the base class Equals and GetHashCode throw if they
         /// reach these properties.
         /// </summary>
         public override string VpcConnectivityProfile
@@ -316,6 +316,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -226,7 +226,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Both typed properties throw on get and set, so the base Equals, GetHashCode and ToString
+        /// Both typed properties throw on get and set, so the base Equals and GetHashCode
         /// cannot be used on a wrapper.
         /// </summary>
         public override VcenterNamespaceManagementNetworksCreateSpec SupervisorPrimaryWorkloadNetwork
@@ -255,6 +255,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

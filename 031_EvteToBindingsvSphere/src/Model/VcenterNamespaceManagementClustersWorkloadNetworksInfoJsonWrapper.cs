@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Stands in for the typed model by carrying raw JSON text; every typed property throws, so
-    /// only ToJson, GetJson, equality and hashing work.
+    /// only ToJson, GetJson, equality, hashing and ToString work.
     /// </summary>
     public class VcenterNamespaceManagementClustersWorkloadNetworksInfoJsonWrapper : VcenterNamespaceManagementClustersWorkloadNetworksInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementClustersWorkloadNetworksInfo>
     {
@@ -37,6 +37,14 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson() {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return this._jsonString;
         }
 

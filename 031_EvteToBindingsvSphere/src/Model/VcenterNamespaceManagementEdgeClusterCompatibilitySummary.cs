@@ -355,6 +355,15 @@ namespace EvteTo.Bindings.vSphere.Model
             return this._jsonString;
         }
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return this._jsonString;
+        }
+
         #region Equals and GetHashCode
 
         /// <summary>

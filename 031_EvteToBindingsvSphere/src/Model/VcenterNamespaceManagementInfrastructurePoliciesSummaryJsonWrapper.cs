@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every field accessor throws, so code that walks these properties, such as a default
-        /// serializer or the base ToString, fails on a wrapper.
+        /// serializer, fails on a wrapper.
         /// </summary>
         public override string EnforcementMode
         {
@@ -108,6 +108,14 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson() {
+           return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
            return _jsonString;
         }
 

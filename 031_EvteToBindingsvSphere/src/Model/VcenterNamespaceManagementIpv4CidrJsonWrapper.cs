@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every typed accessor throws, so code must use GetJson or ToJson. That includes
-                // the base Equals, GetHashCode and ToString when they reach these properties.
+                // the base Equals and GetHashCode when they reach these properties.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -69,6 +69,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json String</returns>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
         

@@ -35,8 +35,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Each property override throws on both get and set, so any code that reads fields,
-        /// including ToString in a base class, fails on this wrapper.
+        /// Each property override throws on both get and set, so any code that reads fields
+        /// fails on this wrapper.
         /// </summary>
         public override List<VcenterNamespaceManagementLifecycleContentLibrariesMessage> Messages 
         {
@@ -62,6 +62,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

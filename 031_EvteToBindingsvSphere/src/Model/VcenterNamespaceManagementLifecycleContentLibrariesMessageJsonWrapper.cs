@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Reading Severity or Message on this wrapper always throws, including from the base
-        /// ToString and GetHashCode.
+        /// GetHashCode.
         /// </summary>
         public override string Severity 
         {
@@ -55,6 +55,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

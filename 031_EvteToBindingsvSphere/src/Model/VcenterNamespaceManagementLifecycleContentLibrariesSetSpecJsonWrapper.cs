@@ -60,6 +60,15 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return _jsonString;
         }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
         
         /// <summary>
         /// Any spec instance can compare equal to a wrapper, because the comparison goes through

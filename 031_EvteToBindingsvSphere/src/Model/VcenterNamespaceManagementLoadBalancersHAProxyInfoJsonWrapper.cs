@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every overridden property throws, so any code that reads fields from a wrapper fails;
-        /// only ToJson, GetJson, Equals and GetHashCode are usable.
+        /// only ToJson, GetJson, Equals, GetHashCode and ToString are usable.
         /// </summary>
         public override string CertificateAuthorityChain
         {
@@ -46,6 +46,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc />
         public override string Id 
         { 
-            // The base ToString reads these, so calling ToString on a wrapper throws.
+            // The base ToString reads these, so it is overridden.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
         }
@@ -47,6 +47,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
     /// <summary>
     /// Throws on both read and write. Base Equals, GetHashCode and ToString call these getters, so
-    /// this class overrides Equals and GetHashCode; ToString is not overridden and throws.
+    /// this class overrides Equals, GetHashCode and ToString.
     /// </summary>
     public override string Network
     {
@@ -77,6 +77,15 @@ namespace EvteTo.Bindings.vSphere.Model
     }
 
     public string GetJson() 
+    {
+      return _jsonString;
+    }
+
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString()
     {
       return _jsonString;
     }

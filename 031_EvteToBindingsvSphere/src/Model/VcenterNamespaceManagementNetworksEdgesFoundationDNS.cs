@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         public override List<string> SearchDomains
         { 
-            // Both lists throw on any access, so the base Equals, hash, ToString and serialization
+            // Both lists throw on any access, so the base Equals, hash and serialization
             // cannot run on a wrapper.
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -235,6 +235,15 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns></returns>
         public string GetJson() 
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
 
                 /// <summary>
-                /// Throws on read, so the base class's Equals, GetHashCode and ToString cannot be
+                /// Throws on read, so the base class's Equals and GetHashCode cannot be
                 /// used through an instance of this type.
                 /// </summary>
                 public override List<VcenterNamespaceManagementNetworksEdgesFoundationFoundationIPRange> IpRanges
@@ -230,6 +230,15 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
 
           public string GetJson()
+                {
+                        return _jsonString;
+                }
+
+          /// <summary>
+          /// String form of the object
+          /// </summary>
+          /// <returns>The wrapped Json string</returns>
+          public override string ToString()
                 {
                         return _jsonString;
                 }

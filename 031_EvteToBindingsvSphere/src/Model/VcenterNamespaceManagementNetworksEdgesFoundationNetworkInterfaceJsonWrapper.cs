@@ -59,8 +59,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Every access throws, so the inherited ToString and any code that reads Personas
-                // or Network fail on a wrapper.
+                // Every access throws, so any code that reads Personas
+                // or Network fails on a wrapper.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
             set
@@ -96,6 +96,15 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <inheritdoc />
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

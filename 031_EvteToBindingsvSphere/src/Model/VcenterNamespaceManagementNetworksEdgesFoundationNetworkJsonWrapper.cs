@@ -34,9 +34,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Every access throws, so the inherited ToString, and anything else that reads
-                // these properties, fails on a wrapper; only ToJson, GetJson, Equals and
-                // GetHashCode are usable.
+                // Every access throws, so anything that reads
+                // these properties fails on a wrapper; only ToJson, GetJson, Equals, GetHashCode and
+                // ToString are usable.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
             set
@@ -68,6 +68,15 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <inheritdoc />
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -23,8 +23,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// All mapped properties throw on both get and set, so the inherited field-wise logic and
-        /// ToString cannot run on a wrapper. Only the overrides below work.
+        /// All mapped properties throw on both get and set, so the inherited field-wise logic
+        /// cannot run on a wrapper. Only the overrides below work.
         /// </summary>
         public override List<VcenterNamespaceManagementNetworksIPRange> EgressIPRanges
         {
@@ -74,6 +74,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

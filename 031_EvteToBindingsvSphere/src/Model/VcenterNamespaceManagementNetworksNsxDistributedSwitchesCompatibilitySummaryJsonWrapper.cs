@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             get
             {
-                // Even a read throws, so the base class Equals, GetHashCode and ToString, which
+                // Even a read throws, so the base class Equals and GetHashCode, which
                 // read these properties, cannot run on this wrapper.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -98,6 +98,15 @@ namespace EvteTo.Bindings.vSphere.Model {
             return _jsonString;
         }
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     public override List<VapiStdLocalizableMessage> IncompatibilityReasons { 
       get {
-        // The base Equals, GetHashCode and ToString read these properties, so any code path that
+        // The base Equals and GetHashCode read these properties, so any code path that
         // reaches them on a wrapper throws.
         throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
       }
@@ -90,6 +90,14 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <returns>String presentation of the object</returns>
     public string GetJson() {
+      return this._jsonString;
+    }
+
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString() {
       return this._jsonString;
     }
 

@@ -34,8 +34,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override List<VcenterNamespaceManagementIpv4Cidr> NamespaceNetworkCidrs 
         { 
-            // Every typed property throws on get and on set, so the base Equals, GetHashCode and
-            // ToString throw on a wrapper; use ToJson or GetJson instead.
+            // Every typed property throws on get and on set, so the base Equals and GetHashCode
+            // throw on a wrapper; use ToJson or GetJson instead.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
         }
@@ -104,6 +104,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Returns JSON string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         
         /// <summary>
         /// The typed properties throw on both get and set, so callers must use ToJson or GetJson.
-        /// Base members that read these properties, such as ToString, throw on a wrapper too.
+        /// Base members that read these properties throw on a wrapper too.
         /// </summary>
         public override string EdgeClusterPath
         {
@@ -61,6 +61,15 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <value>Project structure and extension point  compatibility filter. </value>
         public override bool? Compatible
         {
-            // Any use of the typed property throws, which includes the base ToString and
+            // Any use of the typed property throws, which includes the base
             // GetHashCode paths that read Compatible.
             get
             {
@@ -51,6 +51,15 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -123,6 +123,14 @@ namespace EvteTo.Bindings.vSphere.Model
         public string GetJson() {
             return this._jsonString;
         }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return this._jsonString;
+        }
         
         /// <summary>
         /// Routes every comparison to the text-based typed overload below.

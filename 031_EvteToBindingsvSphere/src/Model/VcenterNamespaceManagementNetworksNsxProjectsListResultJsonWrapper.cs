@@ -41,6 +41,14 @@ namespace EvteTo.Bindings.vSphere.Model
         public string GetJson() {
             return this._jsonString;
         }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return this._jsonString;
+        }
         
         public override bool Equals(object input) {
             return this.Equals(input as VcenterNamespaceManagementNetworksNsxProjectsListResult);

@@ -98,6 +98,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Accepts any summary, wrapped or not, by comparing against whatever that instance's
         /// ToJson yields.
         /// </summary>

@@ -42,7 +42,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override string VpcConnectivityProfile
         {
             // Every property accessor throws. Any code path that reads fields, including the base
-            // ToString and the base GetHashCode, fails on this wrapper.
+            // GetHashCode, fails on this wrapper.
             get 
             {
                 throw new NotSupportedException(@"This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -137,6 +137,15 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>JSON String</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

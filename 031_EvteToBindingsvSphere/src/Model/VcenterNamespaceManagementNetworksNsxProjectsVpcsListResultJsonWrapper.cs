@@ -37,8 +37,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <value>Defines Vpcs</value>
         public override List<VcenterNamespaceManagementNetworksNsxProjectsVpcsInfo> Vpcs
         {
-            // Access to Vpcs always throws. Code that walks the list, the base ToString and the
-            // base GetHashCode all fail on this type.
+            // Access to Vpcs always throws. Code that walks the list and the
+            // base GetHashCode both fail on this type.
             get 
             {
                 throw new NotSupportedException(@"This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -64,6 +64,15 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>JSON String</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -24,8 +24,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Throws on both get and set, so any code that walks properties (a serializer or the base
-        /// ToString) fails on this wrapper.
+        /// Throws on both get and set, so any code that walks properties (a serializer)
+        /// fails on this wrapper.
         /// </summary>
         public override VcenterNamespaceManagementNetworksServiceNTP Ntp
         { 
@@ -65,6 +65,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns JSON string
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -215,7 +215,7 @@ public class VcenterNamespaceManagementNetworksVsphereDVPGNetworkCreateSpecJsonW
          _jsonString = jsonString;
       }
       /// <summary>
-      /// Every field accessor throws, so code that reads fields, including the base ToString, fails
+      /// Every field accessor throws, so code that reads fields fails
       /// on a wrapper. Use ToJson or GetJson instead.
       /// </summary>
       public override string Gateway { 
@@ -253,6 +253,14 @@ public class VcenterNamespaceManagementNetworksVsphereDVPGNetworkCreateSpecJsonW
       }
 
       public string GetJson() {
+         return _jsonString;
+      }
+
+      /// <summary>
+      /// String form of the object
+      /// </summary>
+      /// <returns>The wrapped Json string</returns>
+      public override string ToString() {
          return _jsonString;
       }
 
@@ -501,7 +509,7 @@ public class VcenterNamespaceManagementNetworksVsphereDVPGNetworkInfoJsonWrapper
          _jsonString = jsonString;
       }
       /// <summary>
-      /// Every field accessor throws, so code that reads fields, including the base ToString, fails
+      /// Every field accessor throws, so code that reads fields fails
       /// on a wrapper. Use ToJson or GetJson instead.
       /// </summary>
       public override string Gateway { 
@@ -539,6 +547,14 @@ public class VcenterNamespaceManagementNetworksVsphereDVPGNetworkInfoJsonWrapper
       }
 
       public string GetJson() {
+         return _jsonString;
+      }
+
+      /// <summary>
+      /// String form of the object
+      /// </summary>
+      /// <returns>The wrapped Json string</returns>
+      public override string ToString() {
          return _jsonString;
       }
 

@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override System.Collections.Generic.List<VcenterNamespaceManagementIPRange> AddressRanges
         {
             // Every typed property throws on both get and set, so inherited code that reads the
-            // properties fails for this type. This includes base ToString, which reads them.
+            // properties fails for this type.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -84,6 +84,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>WrapperJson</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

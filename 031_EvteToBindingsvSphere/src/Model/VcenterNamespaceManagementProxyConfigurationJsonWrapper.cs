@@ -35,8 +35,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override string ProxySettingsSource
         {
-            // Any code that reads or writes a typed property on a wrapper, the base ToString
-            // included, gets this exception.
+            // Any code that reads or writes a typed property on a wrapper
+            // gets this exception.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -76,6 +76,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public String GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString()
         {
             return this._jsonString;
         }

@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override VcenterNamespaceManagementSoftwareClustersUpgradeStatus UpgradeStatus
         {
-            // All property accessors throw, so the base class's Equals, ToString and hashing fail
+            // All property accessors throw, so the base class's Equals and hashing fail
             // if they reach a wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -88,6 +88,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public String GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString()
         {
             return this._jsonString;
         }

@@ -230,7 +230,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every overridden property throws on both get and set. Code that reads fields from a
-        /// wrapper, including the base ToString, therefore fails.
+        /// wrapper therefore fails.
         /// </summary>
         public override List<VcenterNamespaceManagementSoftwareClustersMessage> Messages
         {
@@ -288,6 +288,15 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -60,6 +60,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Casts to the base type so a wrapper can be compared with a parsed Message; anything else
         /// becomes null and compares unequal.
         /// </summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Carries raw Progress JSON in place of a parsed object. Total and Completed throw on access,
-    /// so any code that reads them, including the base ToString and GetHashCode paths, cannot be
+    /// so any code that reads them, including the base GetHashCode paths, cannot be
     /// used here.
     /// </summary>
     public class VcenterNamespaceManagementSoftwareSupervisorsUpgradesProgressJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsUpgradesProgress, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsUpgradesProgress>
@@ -67,6 +67,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Holds a Status as unparsed JSON. All four typed properties throw NotSupportedException, so
-    /// only ToJson, GetJson, Equals and GetHashCode are usable.
+    /// only ToJson, GetJson, Equals, GetHashCode and ToString are usable.
     /// </summary>
     public class VcenterNamespaceManagementSoftwareSupervisorsUpgradesStatusJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsUpgradesStatus, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsUpgradesStatus>
     {
@@ -79,6 +79,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

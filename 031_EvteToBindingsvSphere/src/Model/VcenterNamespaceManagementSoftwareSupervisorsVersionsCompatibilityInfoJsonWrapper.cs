@@ -29,8 +29,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Every property access throws, so any code that reads fields, including the base
-                // ToString, throws on a wrapper.
+                // Every property access throws, so any code that reads fields
+                // throws on a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -169,6 +169,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public String GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString()
         {
             return _jsonString;
         }

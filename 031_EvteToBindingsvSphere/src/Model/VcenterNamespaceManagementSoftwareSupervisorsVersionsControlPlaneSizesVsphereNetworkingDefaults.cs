@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
     /// <summary>
     /// Holds raw JSON text in place of parsed values. Member properties throw, so it must only be
-    /// used through ToJson, GetJson and the equality members.
+    /// used through ToJson, GetJson, ToString and the equality members.
     /// </summary>
     public class VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesVsphereNetworkingDefaultsJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesVsphereNetworkingDefaults, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesVsphereNetworkingDefaults>
     {
@@ -191,7 +191,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Any code path that reads members, including the base ToString, will throw on a
+                // Any code path that reads members will throw on a
                 // wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -215,6 +215,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns></returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

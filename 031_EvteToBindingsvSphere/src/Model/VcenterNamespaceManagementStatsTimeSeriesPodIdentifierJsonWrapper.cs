@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get {
                 // Every property accessor throws, so anything that reads or writes fields on this
-                // type, including the base ToString and JSON serialization, fails here.
+                // type, including JSON serialization, fails here.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {
@@ -71,6 +71,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get {
                 // All five overridden properties throw, so base members that read them, such as
-                // ToString, GetHashCode and the base Equals, throw on a wrapper.
+                // GetHashCode and the base Equals, throw on a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {
@@ -114,6 +114,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override List<long> Values
         {
             // Every data property throws on both get and set, so the base members cannot be read,
-            // and anything that reads them (a serializer, ToString or the base Equals) fails on
+            // and anything that reads them (a serializer, the base Equals) fails on
             // this type.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -73,6 +73,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json String</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -32,8 +32,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override List<string> Zones
         {
-            // Zones is blocked on both get and set, so the inherited ToString and any serializing
-            // of this wrapper throw.
+            // Zones is blocked on both get and set, so any serializing
+            // of this wrapper throws.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
@@ -52,6 +52,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json String</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

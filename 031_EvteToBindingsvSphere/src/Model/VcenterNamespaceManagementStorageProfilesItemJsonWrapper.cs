@@ -31,8 +31,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override List<string> Datastores
         {
-            // Datastores and Zone throw on both get and set, so the inherited ToString and
-            // serialization of this wrapper fail.
+            // Datastores and Zone throw on both get and set, so
+            // serialization of this wrapper fails.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
@@ -60,6 +60,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json String</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -295,8 +295,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override List<VcenterNamespaceManagementStorageProfilesItem> Items
         {
-            // Any code that reads or writes a property, including base Equals, GetHashCode,
-            // ToString or serialization, throws on a wrapper; only ToJson, GetJson, Equals and
+            // Any code that reads or writes a property, including base Equals, GetHashCode
+            // or serialization, throws on a wrapper; only ToJson, GetJson, Equals and
             // GetHashCode below work.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -368,6 +368,15 @@ namespace EvteTo.Bindings.vSphere.Model
         public String GetJson()
         {
             return ToJson();
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString()
+        {
+            return _jsonString;
         }
 
         /// <summary>

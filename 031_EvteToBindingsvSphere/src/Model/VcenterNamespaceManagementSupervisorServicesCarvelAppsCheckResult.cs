@@ -274,7 +274,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </value>
         public override string Version
         {
-            // Base members that read properties, such as ToString, Validate in subclasses or
+            // Base members that read properties, such as Validate in subclasses or
             // serialization, throw on a wrapper.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -333,6 +333,15 @@ namespace EvteTo.Bindings.vSphere.Model
         public String GetJson()
         {
             return ToJson();
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString()
+        {
+            return _jsonString;
         }
 
         /// <summary>

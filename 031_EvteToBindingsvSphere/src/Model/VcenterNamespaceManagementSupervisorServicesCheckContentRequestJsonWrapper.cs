@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// This is an instance of <see cref="VcenterNamespaceManagementSupervisorServicesContentCheckSpec"/>.
         /// </summary>
         public override VcenterNamespaceManagementSupervisorServicesContentCheckSpec Spec {
-            // Always throws, so base-class Equals, GetHashCode and ToString, which read Spec,
+            // Always throws, so base-class Equals and GetHashCode, which read Spec,
             // cannot run on this wrapper.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -45,6 +45,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Json string</returns>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

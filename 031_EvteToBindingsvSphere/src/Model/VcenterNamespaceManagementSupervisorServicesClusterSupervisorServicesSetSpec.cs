@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Carries raw JSON text for a set spec. Every typed property throws NotSupportedException, so
-    /// this can only be used through ToJson, GetJson, Equals and GetHashCode.
+    /// this can only be used through ToJson, GetJson, Equals, GetHashCode and ToString.
     /// </summary>
     public class VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSetSpecJsonWrapper : VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSetSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSetSpec> {
         private readonly string _jsonString;
@@ -260,6 +260,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Return Json string wrapped in this object
         /// </summary>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every typed property throws, so callers must use ToJson or GetJson, and anything
-                // that reads properties, such as ToString in a base class, fails on this wrapper.
+                // that reads properties fails on this wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set 
@@ -79,6 +79,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -26,8 +26,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Reading or writing Content always throws, including from the inherited ToString
-                // and GetHashCode paths.
+                // Reading or writing Content always throws, including from the inherited
+                // GetHashCode paths.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set 
@@ -42,6 +42,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
     /// <summary>
     /// Stands in for the model when the caller already holds the JSON text. Every typed property
-    /// throws, so only ToJson, GetJson, Equals and GetHashCode can be used.
+    /// throws, so only ToJson, GetJson, Equals, GetHashCode and ToString can be used.
     /// </summary>
     public class VcenterNamespaceManagementSupervisorServicesCustomCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorServicesCustomCreateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorServicesCustomCreateSpec> {
         #region Fields
@@ -260,7 +260,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         public override VcenterNamespaceManagementSupervisorServicesVersionsCustomCreateSpec VersionSpec {
             get {
-                // Base members such as ToString and the base Equals read these properties and
+                // Base members such as the base Equals read these properties and
                 // throw on a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -320,6 +320,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Json string used in constructor.</returns>
         public string GetJson() {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return this._jsonString;
         }
 

@@ -270,8 +270,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         public override string State {
             get {
-                // Anything that reads the base properties on a wrapper throws, including the
-                // inherited ToString.
+                // Anything that reads the base properties on a wrapper throws.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {
@@ -342,6 +341,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Json string used in constructor.</returns>
         public string GetJson() {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return this._jsonString;
         }
 

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Every typed member throws, so only ToJson, GetJson, Equals and GetHashCode are usable on
+        /// Every typed member throws, so only ToJson, GetJson, Equals, GetHashCode and ToString are usable on
         /// this wrapper.
         /// </summary>
         public override bool?  TrustedProvider {
@@ -55,6 +55,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -44,7 +44,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override System.Nullable<bool> AcceptEULA
         {
             // Every inherited member throws on get or set. Code that reads the base type's
-            // members, such as ToString, fails when given this wrapper.
+            // members fails when given this wrapper.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -134,6 +134,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -32,8 +32,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string Eula
         {
-            // All overridden members throw on both get and set. Only ToJson, GetJson, equality and
-            // hashing are usable.
+            // All overridden members throw on both get and set. Only ToJson, GetJson, equality, hashing and
+            // ToString are usable.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -128,6 +128,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string ToString()
         {
             StringBuilder sb = new StringBuilder();
-            // This relies on the nested ToString, which for a wrapper reads throwing members.
+            // This relies on the nested ToString.
             sb.Append("VersionSpec: ").Append(VersionSpec);
             return sb.ToString();
         }

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Because these accessors throw, base-class members that read them, such as the base
-        /// equality, hashing and ToString, must not run on this wrapper.
+        /// equality and hashing, must not run on this wrapper.
         /// </summary>
         public override List<VapiStdLocalizableMessage> Messages
                 { 
@@ -53,6 +53,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -348,7 +348,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string CsrType
         {
             // Every property throws on both get and set, so code that reads typed fields must not
-            // receive a wrapper. The inherited ToString reads them and throws for a wrapper.
+            // receive a wrapper.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
@@ -452,6 +452,15 @@ namespace EvteTo.Bindings.vSphere.Model
         public string GetJson()
         {
             // Gives the same value as ToJson, exposed through IJsonWrapper.
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
             return this._jsonString;
         }
 

@@ -34,8 +34,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>String descriptor identifying the type of condition group.</value>
         public override string Type
         {
-            // Every typed member throws NotSupportedException, so only ToJson, GetJson and Equals
-            // work on this object. The inherited ToString throws too.
+            // Every typed member throws NotSupportedException, so only ToJson, GetJson, Equals and ToString
+            // work on this object.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -107,6 +107,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -37,8 +37,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public override DateTime? LastTransitionTime
         {
             // Every typed member throws NotSupportedException, so a wrapper can only be used
-            // through ToJson and GetJson. Code that reads properties, including the base Equals
-            // and ToString, fails on a wrapper.
+            // through ToJson, GetJson and ToString. Code that reads properties, including the base Equals,
+            // fails on a wrapper.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -155,6 +155,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -87,6 +87,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
         /// Returns true if objects are equal as per the definition of the `Vcenter.NamespaceManagement.Supervisors.ContentLibrarySpec`.
         /// </summary>
         /// <param name="input">Object to be compared</param>

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Both list properties throw, so code that reads them, including the base ToString, fails
+        /// Both list properties throw, so code that reads them fails
         /// on a wrapper.
         /// </summary>
         public override List<string> SearchDomains
@@ -53,6 +53,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

@@ -37,8 +37,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // The wrapper has no parsed members. Any base-class code that reads Servers, such
-                // as the base ToString, throws on a wrapper.
+                // The wrapper has no parsed members. Any base-class code that reads Servers
+                // throws on a wrapper.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -62,6 +62,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns></returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

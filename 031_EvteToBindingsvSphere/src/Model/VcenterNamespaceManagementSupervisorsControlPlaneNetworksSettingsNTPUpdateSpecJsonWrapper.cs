@@ -36,8 +36,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Both list properties throw on a wrapper. Inherited members that touch them, such
-                // as ToString, fail as well.
+                // Both list properties throw on a wrapper. Inherited members that touch them
+                // fail as well.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -77,6 +77,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns></returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

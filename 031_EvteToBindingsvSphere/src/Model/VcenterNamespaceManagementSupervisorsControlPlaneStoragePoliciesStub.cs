@@ -146,6 +146,14 @@ public class VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpd
         return _jsonString;
     }
 
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override String ToString() {
+        return _jsonString;
+    }
+
     public override bool Equals(object input) {
         return Equals(input as VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpdateSpec);
     }

@@ -258,7 +258,7 @@ namespace  EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Each typed property throws on both get and set, so base-class code that reads members,
-        /// such as the base Equals or ToString, must not be called on this instance.
+        /// such as the base Equals, must not be called on this instance.
         /// </summary>
         public override List<string> SearchDomainsToAdd
         {
@@ -295,6 +295,15 @@ namespace  EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

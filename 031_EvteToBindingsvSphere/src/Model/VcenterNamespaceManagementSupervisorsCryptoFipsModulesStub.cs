@@ -228,6 +228,14 @@ public class VcenterNamespaceManagementSupervisorsCryptoFipsModulesInfoJsonWrapp
         return _jsonString;
     }
 
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override String ToString() {
+        return _jsonString;
+    }
+
     public override bool Equals(object input) {
         return Equals(input as VcenterNamespaceManagementSupervisorsCryptoFipsModulesInfo);
     }

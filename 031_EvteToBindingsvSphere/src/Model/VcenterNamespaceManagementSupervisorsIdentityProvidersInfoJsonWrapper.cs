@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                  // Every accessor throws, so base-class code such as ToString or the base Equals
+                  // Every accessor throws, so base-class code such as the base Equals
                   // fails if it runs against a wrapper.
                   throw new NotSupportedException("This object is only used to wrap Json string. " + "Non of the properties are used in anyway");
             }
@@ -195,6 +195,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Gets the Json string for the original object
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

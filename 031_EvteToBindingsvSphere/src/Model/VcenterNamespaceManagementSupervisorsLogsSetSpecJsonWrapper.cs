@@ -5,7 +5,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Carries raw JSON text where a set spec is expected. Every typed property throws, so only
-    /// ToJson, GetJson, Equals, GetHashCode and Validate can be used.
+    /// ToJson, GetJson, Equals, GetHashCode, Validate and ToString can be used.
     /// </summary>
     public class VcenterNamespaceManagementSupervisorsLogsSetSpecJsonWrapper : VcenterNamespaceManagementSupervisorsLogsSetSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsLogsSetSpec>
     {
@@ -26,8 +26,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // ToString is not overridden, and the inherited ToString reads this property, so
-                // calling ToString on a wrapper also throws.
+                // The inherited ToString reads this property, so
+                // ToString is overridden.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
@@ -44,6 +44,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -23,8 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
 
         /// <summary>
-        /// Both accessors throw. The inherited ToString reads these properties, so calling ToString
-        /// on a wrapper throws as well.
+        /// Both accessors throw.
         /// </summary>
         public override string ManagementService
         {
@@ -98,6 +97,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

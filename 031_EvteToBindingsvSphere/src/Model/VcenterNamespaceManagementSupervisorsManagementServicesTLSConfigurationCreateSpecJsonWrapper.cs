@@ -90,6 +90,14 @@
     public string GetJson() {
       return _jsonString;
     }
+
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString() {
+      return _jsonString;
+    }
 	
     /// <summary>
     /// This function dosen't really performs equals but does comparison of wrapped json strings.

@@ -12,7 +12,7 @@ using System.Collections.Generic;
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Carries a caller-supplied JSON text in place of a typed update request; every typed property
-    /// throws, so only ToJson, GetJson, Equals and GetHashCode are usable.
+    /// throws, so only ToJson, GetJson, Equals, GetHashCode and ToString are usable.
     /// </summary>
     public class VcenterNamespaceManagementSupervisorsManagementServicesUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsManagementServicesUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsManagementServicesUpdateSpec> {
         private readonly String _jsonString;
@@ -74,6 +74,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </returns>
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

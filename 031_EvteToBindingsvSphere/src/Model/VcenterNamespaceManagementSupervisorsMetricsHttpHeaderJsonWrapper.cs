@@ -12,7 +12,7 @@ using System.Collections.Generic;
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Carries a caller-supplied JSON text for a header; the typed Name and Value throw, so the
-    /// base Equals, GetHashCode and ToString must not run on an instance.
+    /// base Equals and GetHashCode must not run on an instance.
     /// </summary>
     public class VcenterNamespaceManagementSupervisorsMetricsHttpHeaderJsonWrapper : VcenterNamespaceManagementSupervisorsMetricsHttpHeader, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsMetricsHttpHeader> {
         private readonly String _jsonString;
@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// NOT SUPPORTED
         /// </summary>
         public override string Name {
-            // Throws on any access, including reads from the base class such as ToString.
+            // Throws on any access, including reads from the base class.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -56,6 +56,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </returns>
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -37,8 +37,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get 
             {
-                // Each typed accessor throws. Any code that reads fields, including the base
-                // ToString, fails on a wrapper.
+                // Each typed accessor throws. Any code that reads fields
+                // fails on a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -87,6 +87,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

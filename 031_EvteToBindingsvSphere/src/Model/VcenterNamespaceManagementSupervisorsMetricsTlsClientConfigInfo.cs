@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         
         /// <summary>
-        /// These accessors throw on both get and set, so the base Equals, GetHashCode and ToString
+        /// These accessors throw on both get and set, so the base Equals and GetHashCode
         /// cannot be used on a wrapper.
         /// </summary>
         public override string ClientCertificate {
@@ -202,6 +202,14 @@ namespace EvteTo.Bindings.vSphere.Model {
 		}
 
         public string GetJson() {
+			return _jsonString;
+		}
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
 			return _jsonString;
 		}
 

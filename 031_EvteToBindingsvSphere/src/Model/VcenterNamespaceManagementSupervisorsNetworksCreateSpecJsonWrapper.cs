@@ -80,6 +80,14 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return _jsonString;
         }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
         #region Equals and GetHashCode
         /// <summary>
         /// Returns true if objects are equal

@@ -199,6 +199,12 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override String ToJson() => _jsonString;
         public String GetJson() => _jsonString;
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString() => _jsonString;
+
         #region Overriding methods
 
         public override Boolean Equals(object input) {

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Holds raw JSON text in place of typed values. Every typed property throws, so only ToJson,
-    /// GetJson, Equals and GetHashCode are usable.
+    /// GetJson, Equals, GetHashCode and ToString are usable.
     /// </summary>
     public class VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerInfoJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerInfo>
     {
@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model
         
         /// <summary>
         /// The getter and setter both throw. Any code that reads typed members, including base
-        /// ToString and base serialization, fails on a wrapper.
+        /// serialization, fails on a wrapper.
         /// </summary>
         public override List<string> VipSubnets
         {
@@ -214,6 +214,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

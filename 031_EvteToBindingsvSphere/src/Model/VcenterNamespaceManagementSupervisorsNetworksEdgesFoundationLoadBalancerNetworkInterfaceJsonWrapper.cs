@@ -38,6 +38,14 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return _jsonString;
         }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
         // Classes overriding Equals(Object) should also override GetHashCode().
         public override bool Equals(Object input)
         {

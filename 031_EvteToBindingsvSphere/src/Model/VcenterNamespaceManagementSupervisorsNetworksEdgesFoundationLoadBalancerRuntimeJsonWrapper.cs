@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Stands in for a runtime whose content is only raw JSON text. The typed properties throw, so
-    /// only ToJson and GetJson are usable.
+    /// only ToJson, GetJson and ToString are usable.
     /// </summary>
     public class VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerRuntimeJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerRuntime, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerRuntime>
     {
@@ -37,6 +37,14 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -68,6 +68,14 @@ namespace EvteTo.Bindings.vSphere.Model {
             return _jsonString;
         }
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return _jsonString;
+        }
+
         public override bool Equals(object input) {
             // Any non-spec object casts to null, and the typed overload then returns false.
             return this.Equals(input as VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerUpdateSpec);

@@ -30,8 +30,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override long Count
         {
-          // Count and Address throw on any access, so base-class members that read them, such as
-          // ToString, throw on this wrapper.
+          // Count and Address throw on any access, so base-class members that read them
+          // throw on this wrapper.
           get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
           set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -51,6 +51,14 @@ namespace EvteTo.Bindings.vSphere.Model
            return _jsonString;
         }
         public string GetJson()
+        {
+          return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
           return _jsonString;
         }

@@ -32,8 +32,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerInfo Foundation
         {
-          // All typed members throw on get and set, so the inherited ToString, and any
-          // reflection-based walk of the properties, fails on this wrapper.
+          // All typed members throw on get and set, so any
+          // reflection-based walk of the properties fails on this wrapper.
           get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
           set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -88,6 +88,14 @@ namespace EvteTo.Bindings.vSphere.Model
            return _jsonString;
         }
         public string GetJson()
+        {
+          return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
           return _jsonString;
         }

@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
 		public override long Port
 		{
-			// Port and Host throw so that the base Equals, GetHashCode and ToString, which read
+			// Port and Host throw so that the base Equals and GetHashCode, which read
 			// them, cannot be used on a wrapper.
 			get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -256,6 +256,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json serialized string</returns>
         public string GetJson()
+        {
+			return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
 			return _jsonString;
         }

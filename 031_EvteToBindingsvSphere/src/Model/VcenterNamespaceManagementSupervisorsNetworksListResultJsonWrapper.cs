@@ -32,8 +32,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Hide the normal properties.
             public override System.Collections.Generic.List<VcenterNamespaceManagementSupervisorsNetworksSummary> Networks
             {
-                // Both accessors throw, so anything that reads the list, including the base
-                // ToString or a serializer, fails on this wrapper.
+                // Both accessors throw, so anything that reads the list, including
+                // a serializer, fails on this wrapper.
                 get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
                 set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             }
@@ -49,6 +49,15 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return _jsonString;
             }   
+
+            /// <summary>
+            /// String form of the object
+            /// </summary>
+            /// <returns>The wrapped Json string</returns>
+            public override string ToString()
+            {
+                return _jsonString;
+            }
 
             // Standard Equals method.
             public override bool Equals(object input)

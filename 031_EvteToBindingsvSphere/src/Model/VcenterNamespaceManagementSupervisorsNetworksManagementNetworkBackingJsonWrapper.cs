@@ -32,8 +32,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Hide the normal properties.
             public override string Network
             {
-                // Throws on get and set; the base ToString and member-wise Equals depend on these
-                // members and fail for this type.
+                // Throws on get and set; the base member-wise Equals depends on these
+                // members and fails for this type.
                 get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
                 set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             }
@@ -63,6 +63,15 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return _jsonString;
             }   
+
+            /// <summary>
+            /// String form of the object
+            /// </summary>
+            /// <returns>The wrapped Json string</returns>
+            public override string ToString()
+            {
+                return _jsonString;
+            }
 
             // Standard Equals method.
             public override bool Equals(object input)

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model
             public override VcenterNamespaceManagementNetworksServices Services
             {
                 // Every overridden member throws on get and set, so code written for the base
-                // type, such as ToString, base Equals or the hash, fails when given this wrapper.
+                // type, such as base Equals or the hash, fails when given this wrapper.
                 get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
                 set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             }
@@ -84,6 +84,15 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return _jsonString;
             }   
+
+            /// <summary>
+            /// String form of the object
+            /// </summary>
+            /// <returns>The wrapped Json string</returns>
+            public override string ToString()
+            {
+                return _jsonString;
+            }
 
             // Standard Equals method.
             public override bool Equals(object input)

@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every accessor throws, so nothing may read this property from a wrapper,
-                // including equality, hashing or ToString code inherited from the base.
+                // including equality or hashing code inherited from the base.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
@@ -63,6 +63,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 // Throws on any access, so inherited members that read fields (Equals,
                 // GetHashCode, ToString of the base) cannot be used on a wrapper unless
-                // overridden, as Equals and GetHashCode are below.
+                // overridden, as Equals, GetHashCode and ToString are below.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
@@ -146,6 +146,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

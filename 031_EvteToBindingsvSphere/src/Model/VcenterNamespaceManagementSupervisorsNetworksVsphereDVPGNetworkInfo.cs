@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
     /// <summary>
     /// Stands in for the model with a raw JSON string. Every typed property throws, so only ToJson,
-    /// GetJson, Equals and GetHashCode are usable.
+    /// GetJson, Equals, GetHashCode and ToString are usable.
     /// </summary>
     public class VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkInfoJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkInfo>
     {
@@ -307,6 +307,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -209,6 +209,14 @@ using System.Text;
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Returns true if objects are equal
         /// </summary>
         public override bool Equals(object input) {

@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Every property accessor throws, so only ToJson, GetJson, Equals and GetHashCode can be
+        /// Every property accessor throws, so only ToJson, GetJson, Equals, GetHashCode and ToString can be
         /// used on the wrapper. Code that reads Dvpg through the base type fails at run time.
         /// </summary>
         public override string Dvpg {
@@ -208,6 +208,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -145,6 +145,15 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
         /// <summary>Check if the Json strings are equal</summary>
         /// <param name="input">VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesInfo to be compared with current object</param>
         /// <returns>Whether the objects are equal or not</returns>

@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every typed member throws, so code that reads properties must not receive a wrapper;
-        /// only ToJson, GetJson, Equals and GetHashCode are usable.
+        /// only ToJson, GetJson, Equals, GetHashCode and ToString are usable.
         /// </summary>
         public override VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksResult Result { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
         public override VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksGetParams QueryParams { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
@@ -231,6 +231,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

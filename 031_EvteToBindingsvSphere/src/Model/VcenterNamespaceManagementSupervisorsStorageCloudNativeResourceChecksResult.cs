@@ -297,8 +297,8 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// All typed members throw NotSupportedException on read or write, so base-class Equals,
-        /// GetHashCode and ToString must never run against a wrapper.
+        /// All typed members throw NotSupportedException on read or write, so base-class Equals and
+        /// GetHashCode must never run against a wrapper.
         /// </summary>
         public override List<string> InaccessibleInstances { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
         public override List<string> ReducedAvailabilityInstances { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
@@ -329,6 +329,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -127,6 +127,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Anything that is not an Info, or is null, reaches the typed overload as null and
         /// compares unequal.
         /// </summary>

@@ -31,8 +31,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override System.Collections.Generic.List<VcenterNamespaceManagementSupervisorsSupervisorServicesSummary> SupervisorServices
         {
-            // Reading or writing the service list throws, so the base Equals, GetHashCode and
-            // ToString, which read it, must not be reached on a wrapper.
+            // Reading or writing the service list throws, so the base Equals and
+            // GetHashCode, which read it, must not be reached on a wrapper.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -47,6 +47,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -51,6 +51,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Equality compares the stored text with the other object's ToJson output, so a typed
         /// SetSpec serializing to the same text counts as equal.
         /// </summary>

@@ -310,8 +310,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Every typed member throws on both get and set, so code may use only ToJson or
-                // GetJson on a wrapper, never the properties.
+                // Every typed member throws on both get and set, so code may use only ToJson, GetJson or
+                // ToString on a wrapper, never the properties.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -388,6 +388,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

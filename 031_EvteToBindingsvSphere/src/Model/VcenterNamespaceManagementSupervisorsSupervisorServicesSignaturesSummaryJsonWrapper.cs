@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Throws on both get and set. Anything that reads fields, including the base
-                // ToString and the base ToJson, fails on this type.
+                // ToJson, fails on this type.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -107,6 +107,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -60,6 +60,15 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
         /// <param name="input">object to be compared</param>
         /// <returns>True if considered equal, otherwise false</returns>
         public override bool Equals(object input)

@@ -37,6 +37,14 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this._jsonString;
         }
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString(){
+            return this._jsonString;
+        }
+
         public override System.Boolean Equals(System.Object input) {
             return Equals(input as VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsImageRegistry);
         }

@@ -41,6 +41,14 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this._jsonString;
         }
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString(){
+            return this._jsonString;
+        }
+
         public override System.Boolean Equals(System.Object input) {
             // Accepts any Info instance, including the plain model, which is compared through its
             // indented ToJson output.

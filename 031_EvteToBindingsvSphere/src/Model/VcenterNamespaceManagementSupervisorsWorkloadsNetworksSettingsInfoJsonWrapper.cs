@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override bool? ClientIPPreservationEnabled
         {
             // The property throws so that no code reads a value the wrapper does not hold. Any
-            // base member that touches it, such as ToString, will also throw on a wrapper.
+            // base member that touches it will also throw on a wrapper.
             get
             {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -58,6 +58,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

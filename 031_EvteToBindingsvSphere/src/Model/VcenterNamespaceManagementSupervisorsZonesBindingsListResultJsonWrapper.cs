@@ -56,6 +56,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
         /// Checks for the equality of the current instance with given object
         /// </summary>
         /// <param name="input">Input to be checked for equality</param>

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Both accessors throw, so any code that reads or writes VmReservations on a wrapper
-        /// fails. This includes the base Equals, GetHashCode and ToString.
+        /// fails. This includes the base Equals and GetHashCode.
         /// </summary>
         public override List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassAllocationInfo> VmReservations 
         {
@@ -46,6 +46,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Here because needed by the interface. Serializer has special handling
         /// </summary>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

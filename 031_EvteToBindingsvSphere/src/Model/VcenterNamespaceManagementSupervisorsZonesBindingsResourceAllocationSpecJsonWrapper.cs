@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Both accessors throw NotSupportedException. Any inherited member that touches
-        /// VmReservations, such as ToString, fails on a wrapper.
+        /// VmReservations fails on a wrapper.
         /// </summary>
         public override List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassAllocationSpec> VmReservations 
         {
@@ -45,6 +45,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Here because needed by the interface. Serializer has special handling
         /// </summary>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

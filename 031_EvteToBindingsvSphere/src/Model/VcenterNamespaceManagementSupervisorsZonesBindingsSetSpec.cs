@@ -136,8 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             StringBuilder sb = new StringBuilder();
             sb.Append("ResourceAllocation: ");
-            // Append(object) calls the nested spec's ToString, which throws if that spec is a JSON
-            // wrapper.
+            // Append(object) calls the nested spec's ToString.
             sb.Append(ResourceAllocation);
             return sb.ToString();
         }

@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <value>Contains the information about virtual machine power on reserved CPU in megahertz. When not specified, it is assumed that there are no reservation for CPU. * This field is optional and it is only relevant when it is provided as part of the response of VirtualMachineClasses#get , VirtualMachineClasses#list APIs to the caller.</value>
         override public long? CpuReservation {
             // Every typed property throws on both get and set. The base Equals, GetHashCode and
-            // ToString overloads would fail on this type, which is why Equals and GetHashCode are
+            // ToString overloads would fail on this type, which is why Equals, GetHashCode and ToString are
             // overridden below.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             // The setter throws as well, so a deserializer cannot fill this instance through the
@@ -179,6 +179,13 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Same value as ToJson. It is exposed for the JSON wrapper interface.
         /// </summary>
         public string GetJson() {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
         /// <summary>

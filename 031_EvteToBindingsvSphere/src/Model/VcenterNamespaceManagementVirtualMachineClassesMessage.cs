@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
         
         /// <summary>
-        /// Details throws the same way, including from the base class's ToString, Equals and
+        /// Details throws the same way, including from the base class's Equals and
         /// GetHashCode paths.
         /// </summary>
         public override VapiStdLocalizableMessage Details { 
@@ -219,6 +219,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
         
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
         

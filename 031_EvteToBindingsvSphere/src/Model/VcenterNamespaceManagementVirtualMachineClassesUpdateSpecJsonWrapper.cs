@@ -261,6 +261,15 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;   // return the json string without any formatting
         }
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
 
         /// <summary>
         /// Returns true if objects are equal

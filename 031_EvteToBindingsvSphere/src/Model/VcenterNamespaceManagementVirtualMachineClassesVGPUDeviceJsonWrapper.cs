@@ -50,7 +50,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Throws on read even though the base ToString and GetHashCode use ProfileName, so
-                // calling ToString on a wrapper throws, since it is not overridden here.
+                // ToString is overridden here.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
@@ -76,6 +76,15 @@ namespace EvteTo.Bindings.vSphere.Model
         public string GetJson()
         {
             return _jsonString;   // return the json string without any formatting
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
         }
 
 

@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.vSphere.Model
     
     public override string SeGroupName
     {
-      // Reading or writing the name throws, so the base Equals, GetHashCode and ToString also
+      // Reading or writing the name throws, so the base Equals and GetHashCode also
       // throw when they run on a wrapper.
       get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
       set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
@@ -204,6 +204,15 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <returns>Json string instance</returns>
     public string GetJson()
+    {
+      return this._jsonString;
+    }
+
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString()
     {
       return this._jsonString;
     }

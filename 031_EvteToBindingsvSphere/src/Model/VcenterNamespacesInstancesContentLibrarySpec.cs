@@ -269,7 +269,7 @@ namespace EvteTo.Bindings.vSphere.Model
     }
     
     /// <summary>
-    /// Every typed property throws on read or write, so the base Equals, GetHashCode and ToString
+    /// Every typed property throws on read or write, so the base Equals and GetHashCode
     /// also throw when they run on a wrapper.
     /// </summary>
     public override string ContentLibrary
@@ -310,6 +310,15 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <returns>Json string instance</returns>
     public string GetJson()
+    {
+      return this._jsonString;
+    }
+
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString()
     {
       return this._jsonString;
     }

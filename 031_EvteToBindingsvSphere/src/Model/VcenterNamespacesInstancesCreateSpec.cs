@@ -397,8 +397,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// The getter and setter both throw, and so does every override below, which means the base
     /// members that read properties (Equals, GetHashCode, ToString) cannot be used on a wrapper.
-    /// That is why Equals and GetHashCode are overridden further down, and why ToString cannot be
-    /// called on a wrapper.
+    /// That is why Equals, GetHashCode and ToString are overridden further down.
     /// </summary>
     public override object ResourceSpec {
       get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -477,6 +476,14 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Returns the same text as ToJson.
     /// </summary>
     public string GetJson() {
+      return _jsonString;
+    }
+
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString() {
       return _jsonString;
     }
 

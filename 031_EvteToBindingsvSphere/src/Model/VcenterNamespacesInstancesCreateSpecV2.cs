@@ -475,7 +475,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // Every mapped property of the wrapper throws on both get and set, so callers must use
             // ToJson or GetJson. Anything that reads the properties also throws on this type,
-            // including the inherited ToString and any reflection-based serializer.
+            // including any reflection-based serializer.
             get
             {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -727,6 +727,15 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // Same value as ToJson. This is the accessor for callers that hold the wrapper through
             // its wrapper interface.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
             return _jsonString;
         }
         

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Every property accessor throws, so only ToJson and GetJson can be used to reach the
+        /// Every property accessor throws, so only ToJson, GetJson and ToString can be used to reach the
         /// content.
         /// </summary>
         public override VcenterNamespacesInstancesAviInfo Avi {
@@ -67,6 +67,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

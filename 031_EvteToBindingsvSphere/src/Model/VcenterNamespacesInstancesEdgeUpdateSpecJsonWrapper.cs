@@ -50,8 +50,16 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Every overridden property throws on get and on set, so code that reads typed members
-        /// must not be handed a wrapper. That includes base ToString.
+        /// must not be handed a wrapper.
         /// </summary>
         public override VcenterNamespacesInstancesAviUpdateSpec Avi {
             get {

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wraps a raw JSON string so it can stand wherever a VcenterNamespacesInstancesInfoV2 is
     /// expected, passing the text through without parsing it. Only ToJson, GetJson, equality,
-    /// hashing and Validate work; every model property throws.
+    /// hashing, Validate and ToString work; every model property throws.
     /// </summary>
     public class VcenterNamespacesInstancesInfoV2JsonWrapper : VcenterNamespacesInstancesInfoV2, IJsonWrapper, IEquatable<VcenterNamespacesInstancesInfoV2>
     {
@@ -54,6 +54,12 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string ToJson() => _jsonString;
         public string GetJson() => _jsonString;
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() => _jsonString;
 
         /// <summary>
         /// Returns true if objects are equal

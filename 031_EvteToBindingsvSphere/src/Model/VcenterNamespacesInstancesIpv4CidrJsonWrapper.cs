@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Raw JSON pass-through for VcenterNamespacesInstancesIpv4Cidr. Its properties throw, and only
-    /// ToJson, GetJson, equality, hashing and Validate are usable.
+    /// ToJson, GetJson, equality, hashing, Validate and ToString are usable.
     /// </summary>
     public class VcenterNamespacesInstancesIpv4CidrJsonWrapper: VcenterNamespacesInstancesIpv4Cidr , IJsonWrapper, IEquatable<VcenterNamespacesInstancesIpv4Cidr>
     {
@@ -21,14 +21,19 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Prefix and Address both throw on access, so the inherited ToString, which reads them,
-        /// throws as well.
+        /// Prefix and Address both throw on access.
         /// </summary>
         public override Int64 Prefix { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
         public override string Address { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
         
         public override string ToJson() => _jsonString;
         public string GetJson() => _jsonString;
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() => _jsonString;
 
         /// <summary>
         /// Returns true if objects are equal

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Raw JSON pass-through for VcenterNamespacesInstancesMessage. Reading or writing any property
-    /// throws, which also applies to the inherited ToString.
+    /// throws.
     /// </summary>
     public class VcenterNamespacesInstancesMessageJsonWrapper: VcenterNamespacesInstancesMessage , IJsonWrapper, IEquatable<VcenterNamespacesInstancesMessage>
     {
@@ -25,6 +25,12 @@ namespace EvteTo.Bindings.vSphere.Model
         
         public override string ToJson() => _jsonString;
         public string GetJson() => _jsonString;
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() => _jsonString;
 
         /// <summary>
         /// Returns true if objects are equal

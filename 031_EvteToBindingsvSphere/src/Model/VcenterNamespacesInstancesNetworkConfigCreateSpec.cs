@@ -339,6 +339,13 @@ namespace EvteTo.Bindings.vSphere.Model {
             return _jsonString;
         }
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return _jsonString;
+        }
+        /// <summary>
         /// Validates an instance of VcenterNamespacesInstancesNetworkConfigCreateSpec
         /// </summary>
         /// <returns>Validation result.</returns>

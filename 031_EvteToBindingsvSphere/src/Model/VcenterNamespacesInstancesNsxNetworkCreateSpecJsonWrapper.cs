@@ -38,7 +38,6 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // The wrapper keeps no typed values, so any read or write of this property throws.
-                // The base ToString reads these properties, so calling it on a wrapper throws too.
                 throw new NotSupportedException ("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -172,6 +171,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

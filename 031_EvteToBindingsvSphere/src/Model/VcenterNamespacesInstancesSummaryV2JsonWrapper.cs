@@ -67,6 +67,14 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this._jsonString;
         }
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return this._jsonString;
+        }
+
         /// <inheritdoc/>
         public override bool Equals(object input) {
             // Routes through the typed overload below, which compares JSON text rather than

@@ -24,7 +24,7 @@ public class VcenterNamespacesInstancesVpcConfigJsonWrapper : VcenterNamespacesI
         get
         {
             // Both accessors throw, so any code that reads PrivateCidrs through the base type
-            // fails with this wrapper, including the base ToString and GetHashCode.
+            // fails with this wrapper, including the base GetHashCode.
             throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
@@ -43,6 +43,14 @@ public class VcenterNamespacesInstancesVpcConfigJsonWrapper : VcenterNamespacesI
     }
 
     public string GetJson() {
+        return _jsonString;
+    }
+
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString() {
         return _jsonString;
     }
 

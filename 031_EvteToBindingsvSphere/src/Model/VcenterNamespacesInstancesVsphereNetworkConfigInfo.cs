@@ -238,6 +238,14 @@ namespace EvteTo.Bindings.vSphere.Model
 			return _jsonString;
 		}
 		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString()
+		{
+			return _jsonString;
+		}
+		/// <summary>
 		/// Returns true if input is equal to this object
 		/// </summary>
 		/// <param name="input">Object to be compared</param>

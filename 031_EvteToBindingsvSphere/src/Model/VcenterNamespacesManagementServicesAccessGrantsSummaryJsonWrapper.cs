@@ -16,8 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             this._jsonString = jsonString;
         }
         /// <summary>
-        /// Every property override below throws NotSupportedException on both get and set, so
-        /// base-class ToString on a wrapper throws too.
+        /// Every property override below throws NotSupportedException on both get and set.
         /// </summary>
         public override string ManagementService { 
             get { 
@@ -67,6 +66,13 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this._jsonString;
         }
         public string GetJson() {
+            return this._jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return this._jsonString;
         }
         public override bool Equals(object input) {

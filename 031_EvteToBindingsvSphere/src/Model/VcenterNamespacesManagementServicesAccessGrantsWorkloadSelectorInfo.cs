@@ -234,6 +234,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Returns true if object is equal to the current instance.
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorInfo to

@@ -265,8 +265,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
           
         /// <summary>
-        /// Every overridden property throws on get and on set. This includes the base Equals,
-        /// GetHashCode and ToString if they are reached through a base-type reference, so use
+        /// Every overridden property throws on get and on set. This includes the base Equals and
+        /// GetHashCode if they are reached through a base-type reference, so use
         /// ToJson or GetJson instead.
         /// </summary>
         public override string Type
@@ -314,6 +314,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>json string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

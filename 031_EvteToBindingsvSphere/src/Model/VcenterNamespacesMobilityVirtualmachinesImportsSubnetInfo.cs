@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
         
         /// <summary>
-        /// Every typed property throws, so only ToJson, GetJson, Equals and GetHashCode can be used
+        /// Every typed property throws, so only ToJson, GetJson, Equals, GetHashCode and ToString can be used
         /// on a wrapper.
         /// </summary>
         public override string Type {
@@ -183,6 +183,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

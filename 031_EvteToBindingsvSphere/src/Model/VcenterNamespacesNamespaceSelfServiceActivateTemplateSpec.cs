@@ -241,8 +241,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
         
         /// <summary>
-        /// All seven typed properties throw on get and set. Only ToJson, GetJson, Equals and
-        /// GetHashCode can be used on a wrapper.
+        /// All seven typed properties throw on get and set. Only ToJson, GetJson, Equals, GetHashCode and
+        /// ToString can be used on a wrapper.
         /// </summary>
         public override VcenterNamespacesInstancesVMServiceSpec VmServiceSpec {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -288,6 +288,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

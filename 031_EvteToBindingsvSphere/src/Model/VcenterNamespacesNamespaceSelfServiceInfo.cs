@@ -246,7 +246,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every typed property throws, so base-class members that read them, such as
-                // ToString and the base Equals, throw on a wrapper.
+                // the base Equals, throw on a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -315,6 +315,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>String</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

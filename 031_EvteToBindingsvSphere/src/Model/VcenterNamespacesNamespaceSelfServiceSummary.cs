@@ -220,8 +220,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Every typed property throws, so inherited members that read them, such as
-                // ToString, throw on this type.
+                // Every typed property throws, so inherited members that read them
+                // throw on this type.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -275,6 +275,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>String</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -5,7 +5,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Holds a JSON text and stands in for a parsed template info; every property override throws,
-    /// so only ToJson, GetJson, Equals and GetHashCode are usable.
+    /// so only ToJson, GetJson, Equals, GetHashCode and ToString are usable.
     /// </summary>
     public class VcenterNamespacesNamespaceTemplatesInfoJsonWrapper : VcenterNamespacesNamespaceTemplatesInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespacesNamespaceTemplatesInfo>
     {
@@ -143,6 +143,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -5,7 +5,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Holds a JSON text in place of a parsed template info V2; every property override throws, so
-    /// only ToJson, GetJson, Equals and GetHashCode are usable.
+    /// only ToJson, GetJson, Equals, GetHashCode and ToString are usable.
     /// </summary>
     public class VcenterNamespacesNamespaceTemplatesInfoV2JsonWrapper : VcenterNamespacesNamespaceTemplatesInfoV2, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespacesNamespaceTemplatesInfoV2>
     {
@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Any property access throws NotSupportedException, including reads by the base class's
-        /// Equals, GetHashCode or ToString if they were reached.
+        /// Equals or GetHashCode if they were reached.
         /// </summary>
         public override string Supervisor
         {
@@ -142,6 +142,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

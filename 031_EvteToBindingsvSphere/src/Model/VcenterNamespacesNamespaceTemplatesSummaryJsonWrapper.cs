@@ -42,7 +42,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Cluster
         {
             // Throws on read and write so no caller can mistake the unset base fields for data;
-            // the base Equals, GetHashCode and ToString would also throw through this.
+            // the base Equals and GetHashCode would also throw through this.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -78,6 +78,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+	    {
+	        return _jsonString;
+	    }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
 	    {
 	        return _jsonString;
 	    }

@@ -370,8 +370,8 @@ public class VcenterNamespacesNetworksNsxIPBlockInfoJsonWrapper : VcenterNamespa
     /// </summary>
     public override VcenterNamespacesNetworksNsxIpv4Cidr Cidr
     {
-        // Every typed property throws on both get and set. Base members that read properties, such
-        // as ToString, therefore throw on a wrapper.
+        // Every typed property throws on both get and set. Base members that read properties
+        // therefore throw on a wrapper.
         get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }
@@ -472,6 +472,15 @@ public class VcenterNamespacesNetworksNsxIPBlockInfoJsonWrapper : VcenterNamespa
     /// <returns>Pure JSON string</returns>
     /// </summary>
     public string GetJson()
+    {
+        return this._jsonString;
+    }
+
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString()
     {
         return this._jsonString;
     }

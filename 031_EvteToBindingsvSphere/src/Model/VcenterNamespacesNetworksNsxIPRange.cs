@@ -256,6 +256,15 @@ public class VcenterNamespacesNetworksNsxIPRangeJsonWrapper : VcenterNamespacesN
         return this._jsonString;
     }
 
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString()
+    {
+        return this._jsonString;
+    }
+
     public override bool Equals(object input)
     {
         // This binds to the wrapper's text-based overload below.

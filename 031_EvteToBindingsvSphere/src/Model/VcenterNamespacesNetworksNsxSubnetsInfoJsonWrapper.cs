@@ -59,6 +59,14 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return _jsonString;
+        }
+
         public override bool Equals(object input)
         {
             // An object that is not a subnet info becomes null through the cast, so Equals returns

@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
     /// <summary>
     /// Carries JSON text as-is in place of a populated object. Only ToJson, GetJson, equality,
-    /// hashing and Validate are usable.
+    /// hashing, Validate and ToString are usable.
     /// </summary>
     public class VcenterNamespacesNetworksNsxVpcInfoJsonWrapper: VcenterNamespacesNetworksNsxVpcInfo, IJsonWrapper, IEquatable<VcenterNamespacesNetworksNsxVpcInfo>
     {
@@ -336,6 +336,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

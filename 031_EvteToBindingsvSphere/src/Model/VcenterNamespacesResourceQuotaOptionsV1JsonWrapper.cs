@@ -38,8 +38,8 @@ namespace EvteTo.Bindings.vSphere.Model
     /// INTERNAL ONLY: Required but not provided in this instance
     /// </remarks>
     public override long? ReplicationControllerCount {
-      // Every typed getter throws, so code that reads fields through the base type, including base
-      // ToString, fails on a wrapper.
+      // Every typed getter throws, so code that reads fields through the base type
+      // fails on a wrapper.
       get {
         throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
       }
@@ -323,6 +323,14 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <returns>String represents Json</returns>
     public string GetJson() {
       // Same value as ToJson, offered through the IJsonWrapper contract.
+      return _jsonString;
+    }
+
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString() {
       return _jsonString;
     }
 

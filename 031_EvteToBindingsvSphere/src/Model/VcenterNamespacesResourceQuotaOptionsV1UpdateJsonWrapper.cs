@@ -383,6 +383,13 @@ namespace EvteTo.Bindings.vSphere.Model {
             return _jsonString;
         }
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return _jsonString;
+        }
+        /// <summary>
         /// Any instance of the base update type can compare equal to a wrapper, not only another
         /// wrapper, because the comparison is done on JSON text.
         /// </summary>

@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         
         /// <summary>
         /// Both accessors throw. Any code that reads Username on a filter spec fails when handed
-        /// this wrapper, including the base class's Equals, GetHashCode and ToString.
+        /// this wrapper, including the base class's Equals and GetHashCode.
         /// </summary>
         public override string Username {
             get {
@@ -50,6 +50,13 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Get the JSON string presentation of the object
         /// </summary>
         public string GetJson() {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
         public override bool Equals(object input) {

@@ -49,7 +49,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Namespace
         {
             // Every property of this wrapper throws, so code that reads a summary's fields must
-            // not be given a wrapper. Only ToJson, GetJson, Equals and GetHashCode work.
+            // not be given a wrapper. Only ToJson, GetJson, Equals, GetHashCode and ToString work.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -93,6 +93,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public string GetJson()
+        {
+             return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
              return _jsonString;
         }

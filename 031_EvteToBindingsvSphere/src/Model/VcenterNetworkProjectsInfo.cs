@@ -140,7 +140,7 @@ public class VcenterNetworkProjectsInfo : EvteTo.Binding.OpenApi.Model.IExtensio
     }
 }
 /// <summary>
-/// Holds raw JSON text in place of parsed members. Only ToJson, GetJson, Equals and GetHashCode
+/// Holds raw JSON text in place of parsed members. Only ToJson, GetJson, Equals, GetHashCode and ToString
 /// work on it.
 /// </summary>
 public class VcenterNetworkProjectsInfoJsonWrapper : VcenterNetworkProjectsInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNetworkProjectsInfo> { 
@@ -165,6 +165,14 @@ public class VcenterNetworkProjectsInfoJsonWrapper : VcenterNetworkProjectsInfo,
     }
     
     public string GetJson() {
+        return _jsonString;
+    }
+
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString() {
         return _jsonString;
     }
 

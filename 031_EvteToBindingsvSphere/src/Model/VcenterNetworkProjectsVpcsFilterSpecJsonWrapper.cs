@@ -61,6 +61,14 @@ namespace EvteTo.Bindings.vSphere.Model {
     }
 
     /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString() {
+      return _jsonString;
+    }
+
+    /// <summary>
     /// Returns true if the wrapped JSON equals the JSON of the given instance
     /// </summary>
     /// <param name="input">Instance to be compared</param>

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model
 { 
         /// <summary>
         /// Carries a JSON text unchanged in place of a typed list result, so only ToJson, GetJson,
-        /// Equals and GetHashCode are usable.
+        /// Equals, GetHashCode and ToString are usable.
         /// </summary>
         public class VcenterNetworkProjectsVpcsListResultJsonWrapper : VcenterNetworkProjectsVpcsListResult, IJsonWrapper, IEquatable<VcenterNetworkProjectsVpcsListResult>
         {
@@ -32,6 +32,15 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
 
                 public string GetJson()
+                {
+                        return _jsonString;
+                }
+
+                /// <summary>
+                /// String form of the object
+                /// </summary>
+                /// <returns>The wrapped Json string</returns>
+                public override string ToString()
                 {
                         return _jsonString;
                 }

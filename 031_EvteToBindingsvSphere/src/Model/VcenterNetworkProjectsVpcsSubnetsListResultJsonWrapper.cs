@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Gets or Sets Subnets
     /// </summary>
     public override List<VcenterNetworkProjectsVpcsSubnetsInfo> Subnets {
-      // Any code that reads Subnets, including the base Equals, GetHashCode and ToString, throws
+      // Any code that reads Subnets, including the base Equals and GetHashCode, throws
       // on this type.
       get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
       set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -44,6 +44,14 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <returns>JSON string of the object</returns>
     public string GetJson() {
+      return _jsonString;
+    }
+
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString() {
       return _jsonString;
     }
 

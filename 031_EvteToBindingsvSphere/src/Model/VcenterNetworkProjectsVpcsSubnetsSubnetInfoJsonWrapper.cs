@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Name of the resource.
     /// </summary>
     public override string Name {
-      // Base members that read Name, such as Equals, GetHashCode and ToString, throw when run on
+      // Base members that read Name, such as Equals and GetHashCode, throw when run on
       // this type.
       get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
       set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -58,6 +58,14 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <returns>JSON string of the object</returns>
     public string GetJson() {
+      return _jsonString;
+    }
+
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString() {
       return _jsonString;
     }
 

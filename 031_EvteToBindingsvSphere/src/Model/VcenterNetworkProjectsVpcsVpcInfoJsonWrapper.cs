@@ -101,6 +101,15 @@ using EvteTo.Binding.OpenApi.Model.Validation;
             return _jsonString;
         }
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
 
 
         /// <summary>

@@ -271,8 +271,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         {
             get
             {
-                // All three properties throw in both directions. Base ToString and base Equals
-                // read them, so both throw when they touch a wrapper.
+                // All three properties throw in both directions. Base Equals
+                // reads them, so it throws when it touches a wrapper.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -341,6 +341,15 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         /// </summary>
         /// <returns>Valid Json string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

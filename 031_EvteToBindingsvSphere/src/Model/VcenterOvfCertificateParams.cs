@@ -480,7 +480,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         {
             get
             {
-                // All seven properties throw in both directions. Base ToString, Equals and
+                // All seven properties throw in both directions. Base Equals and
                 // GetHashCode read them, so none of those can run on a wrapper.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -687,6 +687,15 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         /// </summary>
         /// <returns>Valid Json string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -90,6 +90,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
         /// The input is cast to the base type, so a plain model or another wrapper can be compared
         /// by its JSON text.
         /// </summary>

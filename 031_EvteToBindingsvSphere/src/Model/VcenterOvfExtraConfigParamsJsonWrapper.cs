@@ -124,6 +124,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Overriding Equals method.
         /// </summary>
         /// <param name="input">Instance of VcenterOvfExtraConfigParams</param>

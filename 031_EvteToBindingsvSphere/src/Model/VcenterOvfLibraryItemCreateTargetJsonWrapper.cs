@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>Library item which need to be updated if not present already identifier of the library item where the OVF needs to be uploaded <p> <span>The parameter must be an identifier for the resource type: com.evteto.content.library.Item</span>. When methods return this structure as a result, the resource identifier will be used to fill in this field. <p> <span>The parameter must be an identifier for the resource type: com.evteto.content.library.Item</span>. When operations expect this structure as a parameter, the resource identifier must be specified in this field. <p> <span>The parameter must identify an existing <code>com.evteto.content.library.Item</code> resource</span></value>
         public override string LibraryItemId
         {
-            // The base Equals, GetHashCode and ToString read this property. So any base-class path
+            // The base Equals and GetHashCode read this property. So any base-class path
             // that reaches it on a wrapper throws instead of returning a value.
             get
             {
@@ -83,6 +83,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

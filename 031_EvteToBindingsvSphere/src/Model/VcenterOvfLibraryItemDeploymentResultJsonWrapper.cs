@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override VcenterOvfLibraryItemResultInfo Error {get =>throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
 
         /// <summary>
-        /// Reading Succeeded throws, which includes the base ToString and the base GetHashCode.
+        /// Reading Succeeded throws, which includes the base GetHashCode.
         /// </summary>
         public override bool Succeeded {get =>throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
 
@@ -42,6 +42,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string FolderId {get =>throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
 
         /// <summary>
-        /// Because the identifiers throw, the inherited ToString and GetHashCode cannot run on this
+        /// Because the identifiers throw, the inherited GetHashCode cannot run on this
         /// type.
         /// </summary>
         public override string HostId {get =>throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
@@ -41,6 +41,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

@@ -9,8 +9,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
-    /// This type wraps raw request JSON. Target throws, so only ToJson, GetJson, Equals and
-    /// GetHashCode are usable.
+    /// This type wraps raw request JSON. Target throws, so only ToJson, GetJson, Equals, GetHashCode and
+    /// ToString are usable.
     /// </summary>
     public class VcenterOvfLibraryItemFilterRequestJsonWrapper : VcenterOvfLibraryItemFilterRequest, IJsonWrapper, IEquatable<VcenterOvfLibraryItemFilterRequest>
     {
@@ -33,6 +33,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

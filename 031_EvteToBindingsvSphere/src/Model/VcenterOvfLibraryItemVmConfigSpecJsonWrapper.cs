@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Xml
         {
             // Every property accessor throws, so anything that reads these members on a wrapper,
-            // including the base ToString and the base Equals, fails with NotSupportedException.
+            // including the base Equals, fails with NotSupportedException.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -63,6 +63,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object.</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -73,8 +73,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string Category
         {
-            // Every property accessor throws, so the base ToString and the base Equals fail on a
-            // wrapper; only ToJson, GetJson, Equals and GetHashCode here are usable.
+            // Every property accessor throws, so the base Equals fails on a
+            // wrapper; only ToJson, GetJson, Equals, GetHashCode and ToString here are usable.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -148,6 +148,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object.</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

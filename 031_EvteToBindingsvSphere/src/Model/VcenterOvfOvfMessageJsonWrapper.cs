@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Stands in for a VcenterOvfOvfMessage by carrying raw JSON text; every typed property throws,
-    /// so only ToJson, GetJson, Equals and GetHashCode are usable.
+    /// so only ToJson, GetJson, Equals, GetHashCode and ToString are usable.
     /// </summary>
     public class VcenterOvfOvfMessageJsonWrapper : VcenterOvfOvfMessage, IJsonWrapper, IEquatable<VcenterOvfOvfMessage>
     {
@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Because the base Equals, GetHashCode and ToString read these properties, calling them
+        /// Because the base Equals and GetHashCode read these properties, calling them
         /// with a wrapper as the argument throws NotSupportedException.
         /// </summary>
         public override string Category
@@ -73,6 +73,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>Gets the JSON representation of this instance.</summary>
         /// <returns>The JSON representation of the instance/</returns>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

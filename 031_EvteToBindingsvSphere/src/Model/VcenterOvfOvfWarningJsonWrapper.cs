@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Name throws too, so the base Equals, GetHashCode and ToString cannot be used on a
+        /// Name throws too, so the base Equals and GetHashCode cannot be used on a
         /// wrapper.
         /// </summary>
         override public string Name {
@@ -101,6 +101,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Returns the JSON string presentation of the object</returns>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

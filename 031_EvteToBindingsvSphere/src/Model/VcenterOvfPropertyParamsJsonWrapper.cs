@@ -12,8 +12,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
-    /// Carries raw JSON for the parameter group unchanged; typed members throw, so only ToJson and
-    /// GetJson are usable.
+    /// Carries raw JSON for the parameter group unchanged; typed members throw, so only ToJson, GetJson and
+    /// ToString are usable.
     /// </summary>
     public class VcenterOvfPropertyParamsJsonWrapper : VcenterOvfPropertyParams, IJsonWrapper, IEquatable<VcenterOvfPropertyParams> {
                 
@@ -59,6 +59,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

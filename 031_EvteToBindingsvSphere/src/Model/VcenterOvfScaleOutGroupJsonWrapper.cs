@@ -116,6 +116,14 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+        /// <summary>
         /// Returns true if input object is equal to this object
         /// </summary>
         /// <param name="input">Object to be compared</param>

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Stands in for a VcenterOvfTagParams whose content is already JSON text; only ToJson,
-    /// GetJson, Equals and GetHashCode work, and every typed property throws.
+    /// GetJson, Equals, GetHashCode and ToString work, and every typed property throws.
     /// </summary>
     public class VcenterOvfTagParamsJsonWrapper : VcenterOvfTagParams, IJsonWrapper, IEquatable<VcenterOvfTagParams>
     {
@@ -66,6 +66,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string Type
         {
-            // Typed properties throw on any access, so display or equality code from the base
+            // Typed properties throw on any access, so equality code from the base
             // class cannot be applied to a wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -73,6 +73,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Json Wrapper method. Returns the json string.
         /// </summary>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <example>vm</example>
         public override string ResultType 
         {
-            // Access always throws, so ToString, GetHashCode and Equals from the base class must
+            // Access always throws, so GetHashCode and Equals from the base class must
             // not be relied on to read these properties.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
@@ -62,6 +62,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -43,7 +43,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every overridden property throws on both get and set, so code that reads fields
-                // generically (reflection, default serializers, the base ToString) fails on this
+                // generically (reflection, default serializers) fails on this
                 // wrapper; use GetJson or ToJson instead.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -329,6 +329,15 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // Same value as ToJson; kept as the IJsonWrapper entry point so callers can detect
             // passthrough objects and send the text directly.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
             return _jsonString;
         }
 

@@ -39,8 +39,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Both properties throw on get and set, so the inherited Equals, GetHashCode and
-                // ToString that read them must not be reached for a wrapper.
+                // Both properties throw on get and set, so the inherited Equals and GetHashCode
+                // that read them must not be reached for a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -79,6 +79,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// that it wraps.
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -216,8 +216,8 @@ namespace EvteTo.Bindings.vSphere.Model {
       _jsonString = jsonString;
     }
     /// <summary>
-    /// Both accessors throw. Any code that reads the typed fields, including the base ToString and
-    /// the base field-by-field comparison, fails on this type.
+    /// Both accessors throw. Any code that reads the typed fields, including the base
+    /// field-by-field comparison, fails on this type.
     /// </summary>
     public override List<VcenterPhmHardwareSupportManagersHealthUpdateInfoConfig> HealthUpdateInfoDefaultConfigs {
       get {
@@ -268,6 +268,14 @@ namespace EvteTo.Bindings.vSphere.Model {
     }
 
     public string GetJson() {
+      return _jsonString;
+    }
+
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString() {
       return _jsonString;
     }
 

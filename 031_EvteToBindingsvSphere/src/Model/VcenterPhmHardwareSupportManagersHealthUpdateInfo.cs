@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
   /// <summary>
   /// This subclass stands in for a health update using raw JSON text. The typed properties all
-  /// throw, so only ToJson, GetJson, Equals and GetHashCode are usable.
+  /// throw, so only ToJson, GetJson, Equals, GetHashCode and ToString are usable.
   /// </summary>
   public class VcenterPhmHardwareSupportManagersHealthUpdateInfoJsonWrapper : VcenterPhmHardwareSupportManagersHealthUpdateInfo, IJsonWrapper, IEquatable<VcenterPhmHardwareSupportManagersHealthUpdateInfo> {
     private readonly string _jsonString;
@@ -234,8 +234,8 @@ namespace EvteTo.Bindings.vSphere.Model {
       _jsonString = jsonString;
     }
     /// <summary>
-    /// Reading or writing any typed field throws, so base-class members that touch these fields,
-    /// such as ToString, throw on a wrapper.
+    /// Reading or writing any typed field throws, so base-class members that touch these fields
+    /// throw on a wrapper.
     /// </summary>
     public override string Severity {
       get {
@@ -296,6 +296,14 @@ namespace EvteTo.Bindings.vSphere.Model {
     }
 
     public string GetJson() {
+      return _jsonString;
+    }
+
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString() {
       return _jsonString;
     }
 

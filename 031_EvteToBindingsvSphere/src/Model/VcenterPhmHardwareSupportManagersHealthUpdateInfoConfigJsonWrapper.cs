@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every read or write throws. Members inherited from the base class that read this
-        /// property, such as ToString, throw on a wrapper too.
+        /// property throw on a wrapper too.
         /// </summary>
         public override VcenterPhmHardwareSupportManagersHealthUpdateInfo HealthUpdateInfo
         {
@@ -81,6 +81,14 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public string GetJson() {
             return  _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return _jsonString;
         }
 
         /// <summary>

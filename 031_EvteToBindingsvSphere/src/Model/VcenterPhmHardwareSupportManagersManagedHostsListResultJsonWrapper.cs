@@ -34,6 +34,12 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string ToJson() => _jsonString;
 
         public string GetJson() => _jsonString;
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() => _jsonString;
         
         public override bool Equals(object input) => Equals(input as VcenterPhmHardwareSupportManagersManagedHostsListResult);
 

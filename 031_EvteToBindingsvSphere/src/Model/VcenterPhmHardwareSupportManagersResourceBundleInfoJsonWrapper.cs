@@ -37,6 +37,12 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public string GetJson() => _jsonString;
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() => _jsonString;
+
         override public bool Equals(object input) => Equals(input as VcenterPhmHardwareSupportManagersResourceBundleInfo);
 
         public bool Equals(VcenterPhmHardwareSupportManagersResourceBundleInfo input) {

@@ -81,6 +81,15 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
         // Equals for json-like objects does not care if the sub-object structure is same.
         // It compares only the string representation
         public override bool Equals(object input)

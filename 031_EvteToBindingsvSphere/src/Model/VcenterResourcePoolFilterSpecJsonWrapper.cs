@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Carries a prebuilt filter as raw JSON; the typed list properties all throw, and only ToJson,
-    /// GetJson and equality are usable.
+    /// GetJson, equality and ToString are usable.
     /// </summary>
     public class VcenterResourcePoolFilterSpecJsonWrapper : VcenterResourcePoolFilterSpec, IJsonWrapper, IEquatable<VcenterResourcePoolFilterSpec>
     {
@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Throwing here also covers the base class's own Equals, GetHashCode and ToString, which
+        /// Throwing here also covers the base class's own Equals and GetHashCode, which
         /// read these properties and would fail if called on the wrapper.
         /// </summary>
         public override List<string> Clusters { 
@@ -90,6 +90,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

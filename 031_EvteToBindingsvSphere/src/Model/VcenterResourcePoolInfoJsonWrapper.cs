@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Throwing accessors make the inherited member-wise Equals, GetHashCode and ToString
+        /// Throwing accessors make the inherited member-wise Equals and GetHashCode
         /// unusable on this type.
         /// </summary>
         public override VcenterResourcePoolResourceAllocationInfo MemoryAllocation { 
@@ -70,6 +70,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

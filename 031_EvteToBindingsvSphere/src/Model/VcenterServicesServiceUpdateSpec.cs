@@ -254,6 +254,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Checks equality of the underlying Json strings with case insensitive comparison.
         /// No built-in comparer is used for comparing Json strings.
         /// Underlying comparison is as follows: string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0

@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <value>Datastore identifier.</value>
         public override string Datastore {
-            // Throws on both get and set, so Equals and ToString from the base class cannot be
+            // Throws on both get and set, so Equals from the base class cannot be
             // used with this type.
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -227,6 +227,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

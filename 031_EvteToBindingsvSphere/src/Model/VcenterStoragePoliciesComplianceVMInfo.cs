@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <summary>
         /// Both accessors always throw, because the wrapped JSON string is the only data this
-        /// object holds. Any code that reads the base properties, including base ToString, fails on
+        /// object holds. Any code that reads the base properties fails on
         /// a wrapper.
         /// </summary>
         public override System.Collections.Generic.Dictionary<string, string> Disks {
@@ -248,6 +248,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>JSON string</returns>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -203,8 +203,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// The accessors of all three properties always throw, so base members that read them, such
-        /// as ToString, fail on a wrapper.
+        /// The accessors of all three properties always throw, so base members that read them
+        /// fail on a wrapper.
         /// </summary>
         public override string Name {
             get {
@@ -248,6 +248,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>JSON string</returns>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -262,7 +262,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every typed member throws, so code meant for the base class that reads
-                // properties, including the base Equals, GetHashCode and ToString, fails on this
+                // properties, including the base Equals and GetHashCode, fails on this
                 // wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -314,6 +314,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Holds a JSON string unchanged in place of a typed filter spec; every typed property throws,
-    /// so callers may use only ToJson, GetJson, equality and hashing.
+    /// so callers may use only ToJson, GetJson, equality, hashing and ToString.
     /// </summary>
     public class VcenterTaggingCategoriesFilterSpecJsonWrapper : VcenterTaggingCategoriesFilterSpec, IJsonWrapper, IEquatable<VcenterTaggingCategoriesFilterSpec>
     {
@@ -38,6 +38,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

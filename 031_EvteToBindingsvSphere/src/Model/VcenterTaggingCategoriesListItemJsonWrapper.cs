@@ -67,6 +67,15 @@ namespace EvteTo.Bindings.vSphere.Model
 		}
 
 		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString()
+		{
+			return _jsonString;
+		}
+
+		/// <summary>
 		/// Returns a value indicating whether this object is equal to a specified object
 		/// </summary>
 		/// <returns>

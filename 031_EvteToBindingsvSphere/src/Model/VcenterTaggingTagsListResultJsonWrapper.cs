@@ -77,6 +77,14 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this._jsonString;
         }
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return this._jsonString;
+        }
+
         public override bool Equals(object input) {
             // Accepts any VcenterTaggingTagsListResult, not only wrappers, so a wrapper can be
             // compared with a plain instance.

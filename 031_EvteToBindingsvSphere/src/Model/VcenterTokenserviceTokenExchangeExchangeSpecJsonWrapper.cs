@@ -41,7 +41,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Resource {
             get {
                 // Reading any property throws. Code that treats this object as a plain spec, such
-                // as the base Equals, GetHashCode or ToString, fails when it reaches a property.
+                // as the base Equals or GetHashCode, fails when it reaches a property.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {
@@ -152,6 +152,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns the same string as ToJson and fulfils IJsonWrapper.
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

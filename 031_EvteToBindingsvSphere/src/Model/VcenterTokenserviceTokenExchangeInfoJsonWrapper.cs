@@ -40,8 +40,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string IssuedTokenType {
             get {
                 // The base Equals, GetHashCode and ToString read these properties, so calling them
-                // on a wrapper would throw. This class overrides Equals and GetHashCode but not
-                // ToString.
+                // on a wrapper would throw. This class overrides all three.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {
@@ -115,6 +114,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Model
         // Note: This class is instantiated only at server side for serialization purpose.
         //       Properties defined in this class are never used.
         public override List<string> Types {
-            // Reading or writing Types throws, so the base ToString and Equals cannot be used on a
+            // Reading or writing Types throws, so the base Equals cannot be used on a
             // wrapper.
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -51,6 +51,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

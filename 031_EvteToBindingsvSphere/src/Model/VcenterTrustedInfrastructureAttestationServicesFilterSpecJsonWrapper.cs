@@ -27,8 +27,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override List<string> Services
         {
-            // Every typed property throws on get and set, so code that reads fields, including the
-            // base ToString, fails on a wrapper.
+            // Every typed property throws on get and set, so code that reads fields
+            // fails on a wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -62,6 +62,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// To fetch the json
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -27,8 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override string TrustAuthorityCluster
         {
-            // Every typed property throws on get and set, so the inherited ToString fails on a
-            // wrapper.
+            // Every typed property throws on get and set.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -61,6 +60,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// To fetch the json
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

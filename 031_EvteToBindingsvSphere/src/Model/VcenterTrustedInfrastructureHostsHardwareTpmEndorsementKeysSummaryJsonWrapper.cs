@@ -34,8 +34,8 @@ namespace  EvteTo.Bindings.vSphere.Model
         public override string Key
         {
             // Both accessors throw, so any code that reads or writes Key on the wrapper fails.
-            // This includes the base Equals, GetHashCode and ToString, which is why Equals and
-            // GetHashCode are overridden here.
+            // This includes the base Equals, GetHashCode and ToString, which is why Equals, GetHashCode and
+            // ToString are overridden here.
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
@@ -62,6 +62,15 @@ namespace  EvteTo.Bindings.vSphere.Model
         /// Gets the json representing the object.
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

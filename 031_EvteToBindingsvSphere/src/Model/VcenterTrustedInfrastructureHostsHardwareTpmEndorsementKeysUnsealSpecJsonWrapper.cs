@@ -33,8 +33,8 @@ namespace  EvteTo.Bindings.vSphere.Model
         public override byte[] PublicArea
         {
             // Every member accessor on the wrapper throws NotSupportedException, so the inherited
-            // Equals, GetHashCode and ToString cannot be used on it. That is why Equals and
-            // GetHashCode are overridden below.
+            // Equals, GetHashCode and ToString cannot be used on it. That is why Equals, GetHashCode and
+            // ToString are overridden below.
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
@@ -78,6 +78,15 @@ namespace  EvteTo.Bindings.vSphere.Model
         public string GetJson()
         {
             // Gives the same value as ToJson.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
             return _jsonString;
         }
 

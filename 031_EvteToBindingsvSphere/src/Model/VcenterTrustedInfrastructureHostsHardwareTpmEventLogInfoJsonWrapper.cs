@@ -103,6 +103,15 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString()
+        {
+            return _jsonString;
+        }
+
         public override bool Equals(object input)
         {
             // A non-model argument becomes null through the "as" cast and so compares unequal.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Stands in for a filter spec whose JSON is already built: the raw string is kept unchanged
-    /// and every typed property throws, so only ToJson or GetJson are usable.
+    /// and every typed property throws, so only ToJson, GetJson or ToString are usable.
     /// </summary>
     public class VcenterTrustedInfrastructureKmsServicesFilterSpecJsonWrapper : VcenterTrustedInfrastructureKmsServicesFilterSpec, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureKmsServicesFilterSpec>
     {
@@ -36,8 +36,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Any code that reads the filter lists, including the base class Equals,
-                // GetHashCode and ToString, throws on this type.
+                // Any code that reads the filter lists, including the base class Equals
+                // and GetHashCode, throws on this type.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -106,6 +106,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

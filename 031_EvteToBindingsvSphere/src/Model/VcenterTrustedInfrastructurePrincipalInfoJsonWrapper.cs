@@ -5,7 +5,7 @@ using System.Collections.Generic;
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Holds raw JSON text in place of typed fields; every typed property throws, so only ToJson,
-    /// GetJson, equality and hashing are usable.
+    /// GetJson, equality, hashing and ToString are usable.
     /// </summary>
     public class VcenterTrustedInfrastructurePrincipalInfoJsonWrapper : VcenterTrustedInfrastructurePrincipalInfo, IJsonWrapper, IEquatable<VcenterTrustedInfrastructurePrincipalInfo> {
         private readonly string _jsonString;
@@ -60,6 +60,13 @@ namespace EvteTo.Bindings.vSphere.Model {
             return _jsonString;
         }
         public string GetJson() {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
         public override bool Equals(object input) {

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Carries a raw JSON string in place of a parsed summary. Only ToJson, GetJson, Equals,
-    /// GetHashCode and Validate can be used.
+    /// GetHashCode, Validate and ToString can be used.
     /// </summary>
     public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesSummaryJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesSummary, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesSummary>
     {
@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every declared property throws on both read and write. Any code that reads a wrapper's
-        /// fields fails, including the inherited ToString.
+        /// fields fails.
         /// </summary>
         public override  string Version
         {
@@ -50,6 +50,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

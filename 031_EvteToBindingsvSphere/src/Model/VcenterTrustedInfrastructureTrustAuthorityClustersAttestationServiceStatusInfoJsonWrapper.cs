@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Reading or writing Health or Details throws, so the inherited ToString fails too.
+        /// Reading or writing Health or Details throws.
         /// </summary>
         public override  string Health
         {
@@ -42,6 +42,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -33,8 +33,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Reading any typed member fails. This includes the base Equals, GetHashCode and
-                // ToString, which read these properties.
+                // Reading any typed member fails. This includes the base Equals and
+                // GetHashCode, which read these properties.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -89,6 +89,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string representation of the object</returns>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // The base Equals, GetHashCode and ToString read these members, so they cannot be
+                // The base Equals and GetHashCode read these members, so they cannot be
                 // used on this type.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -87,6 +87,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string representation of the object</returns>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

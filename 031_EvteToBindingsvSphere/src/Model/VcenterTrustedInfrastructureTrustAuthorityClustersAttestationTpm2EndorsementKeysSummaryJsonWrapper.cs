@@ -10,7 +10,7 @@ using EvteTo.Binding.OpenApi.Model;
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Wraps raw JSON text in place of a parsed endorsement key summary. Only ToJson, GetJson,
-    /// Equals and GetHashCode work. Every property accessor throws, so callers must treat instances
+    /// Equals, GetHashCode and ToString work. Every property accessor throws, so callers must treat instances
     /// as opaque text.
     /// </summary>
     public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysSummaryJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysSummary, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysSummary> {
@@ -62,6 +62,15 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

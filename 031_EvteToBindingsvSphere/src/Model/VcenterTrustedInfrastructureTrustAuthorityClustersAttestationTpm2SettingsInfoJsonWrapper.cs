@@ -30,8 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <value>Enable validation of certificates on TPM events received from the ESXi hosts. If validation is enabled, for a host to participate in the trust domain the vCenter Server must know, everyone in the chain of trust that attests the hosts. That is, the manufacturer and any intermediary certificates. This also implies that if the certificate cache on the vCenter Server is lost, the hosts will stop being trusted until the cache is repopulated when vCenter Server re-establishes the chain of trust to the root CA.</value>
         public override bool RequireCertificateValidation { 
-            // Throws because the wrapper holds no parsed value. The base ToString reads every
-            // property, so calling ToString on a wrapper throws too.
+            // Throws because the wrapper holds no parsed value.
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -88,6 +87,15 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

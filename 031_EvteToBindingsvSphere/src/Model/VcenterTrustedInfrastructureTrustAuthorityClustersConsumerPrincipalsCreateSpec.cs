@@ -236,8 +236,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every property accessor throws, so anything reading the model's fields (including base
-        /// ToString and base Equals) fails on a wrapper; only ToJson, GetJson, Equals and
-        /// GetHashCode are usable.
+        /// Equals) fails on a wrapper; only ToJson, GetJson, Equals, GetHashCode and
+        /// ToString are usable.
         /// </summary>
         public override VcenterTrustedInfrastructureStsPrincipal Principal { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set =>throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         public override string IssuerAlias { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set =>throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -257,6 +257,14 @@ namespace EvteTo.Bindings.vSphere.Model
         #region Implements IJsonWrapper
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

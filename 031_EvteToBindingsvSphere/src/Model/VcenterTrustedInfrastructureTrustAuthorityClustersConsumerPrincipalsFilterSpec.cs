@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every property accessor throws, so anything reading the model's fields fails on a
-        /// wrapper; only ToJson, GetJson, Equals and GetHashCode are usable.
+        /// wrapper; only ToJson, GetJson, Equals, GetHashCode and ToString are usable.
         /// </summary>
         public override List<string> Id { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set =>throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         public override List<string> Issuer { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set =>throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -231,6 +231,14 @@ namespace EvteTo.Bindings.vSphere.Model
         #region Implements IJsonWrapper
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -246,8 +246,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>List of labels the trust state of trusted clusters should match</value>
         public override System.Collections.Generic.List<string> State
         {
-            // Any code path that reads or writes the typed properties, including the base Equals
-            // and ToString, throws on this wrapper.
+            // Any code path that reads or writes the typed properties, including the base Equals,
+            // throws on this wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -270,6 +270,15 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -238,8 +238,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>The state of the cluster according to the remote attestation status.</value>
         public override string State
         {
-            // Any code path that reads or writes the typed properties, including the base Equals
-            // and ToString, throws on this wrapper.
+            // Any code path that reads or writes the typed properties, including the base Equals,
+            // throws on this wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -259,6 +259,15 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Carries a JSON string verbatim in place of a typed CreateSpec. Only ToJson, GetJson,
-    /// equality and hashing work; every typed property throws.
+    /// equality, hashing and ToString work; every typed property throws.
     /// </summary>
     public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCreateSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCreateSpec, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCreateSpec>
     {
@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>Identifier of the provider that stores the encryption keys. </value>
         public override string Provider
         {
-            // Throwing means any code that reads typed members, including the base ToString, fails
+            // Throwing means any code that reads typed members fails
             // on a wrapper. Callers have to go through ToJson.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -84,6 +84,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -95,6 +95,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// A non-summary object becomes null through the cast and therefore compares unequal.
         /// </summary>
         public override bool Equals(object input)

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Status, KeyServer and MasterKeyId all throw on access, so the base ToString and
-        /// GetHashCode cannot be relied on; GetHashCode is overridden below.
+        /// GetHashCode cannot be relied on; GetHashCode and ToString are overridden below.
         /// </summary>
         public override VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersStatus Status 
         { 
@@ -73,6 +73,15 @@ namespace EvteTo.Bindings.vSphere.Model
         public string GetJson() 
         { 
             return _jsonString; 
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
         }
 
         /// <summary>

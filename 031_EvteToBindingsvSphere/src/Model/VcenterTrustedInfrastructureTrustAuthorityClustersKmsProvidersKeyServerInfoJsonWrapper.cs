@@ -40,8 +40,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Type
         {
             // Every field property throws on both get and set. Any code that reaches these members
-            // through a base-typed reference fails for a wrapper. This includes the base ToString,
-            // which is not overridden here and reads them.
+            // through a base-typed reference fails for a wrapper.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -102,6 +101,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

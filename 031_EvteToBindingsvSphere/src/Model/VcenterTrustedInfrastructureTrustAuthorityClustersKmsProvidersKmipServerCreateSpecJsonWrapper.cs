@@ -41,7 +41,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Username
         {
             // Reading any model property throws, so code that walks properties, such as the base
-            // Equals or ToString, fails on a wrapper.
+            // Equals, fails on a wrapper.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of" +
@@ -93,6 +93,15 @@ namespace EvteTo.Bindings.vSphere.Model
         public string GetJson()
         {
             // This returns the same text as ToJson.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
             return _jsonString;
         }
 

@@ -39,8 +39,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary> 
         public override string Username
         {
-            // The getter throws, so any code reading model properties, including the base Equals
-            // and ToString, fails on a wrapper.
+            // The getter throws, so any code reading model properties, including the base Equals,
+            // fails on a wrapper.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of" +
@@ -91,6 +91,15 @@ namespace EvteTo.Bindings.vSphere.Model
         public string GetJson()
         {
             // This returns the same text as ToJson.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
             return _jsonString;
         }
 

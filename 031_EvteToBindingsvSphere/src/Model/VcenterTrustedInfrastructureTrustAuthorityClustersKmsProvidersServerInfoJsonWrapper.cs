@@ -68,8 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		public override string Health
 		{
-			// Health and Name also throw, so base ToString, which reads every property, throws on
-			// this type.
+			// Health and Name also throw.
 			get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 			set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 		}
@@ -98,6 +97,15 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// Return the json string
 		/// </summary>
 		public string GetJson()
+		{
+			return _jsonString;
+		}
+
+		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString()
 		{
 			return _jsonString;
 		}

@@ -88,6 +88,13 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return _jsonString;
+        }
+        /// <summary>
         /// Evaluate if the objects are equal (Case insensitive)
         /// </summary>
         /// <param name="input">Object to be compared</param>

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
     }
 
     /// <summary>
-    /// Both properties throw on get and set, so only ToJson, GetJson, Equals and GetHashCode can be
+    /// Both properties throw on get and set, so only ToJson, GetJson, Equals, GetHashCode and ToString can be
     /// used on a wrapper.
     /// </summary>
     public override string Health
@@ -70,6 +70,13 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string representation of the object</returns>
         public string GetJson() {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
         /// <summary>

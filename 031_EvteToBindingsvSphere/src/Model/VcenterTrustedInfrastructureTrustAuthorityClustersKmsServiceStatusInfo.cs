@@ -218,7 +218,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override string Health {
             get {
                 // Reading or writing any property of the wrapper throws; only ToJson, GetJson,
-                // Equals and GetHashCode work.
+                // Equals, GetHashCode and ToString work.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {
@@ -252,6 +252,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>JSON string</returns>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -212,6 +212,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Equals method is implemented based on the JSON string only
         /// </summary>
         /// <param name="input">Object to be compared</param>

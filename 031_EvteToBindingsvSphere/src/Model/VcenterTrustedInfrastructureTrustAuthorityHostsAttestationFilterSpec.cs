@@ -269,7 +269,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override System.Collections.Generic.List<string> Groups
         {
             // Every typed accessor throws, so members of the base class that read properties
-            // cannot run on a wrapper. That includes base ToString and base Equals.
+            // cannot run on a wrapper. That includes base Equals.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -320,6 +320,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

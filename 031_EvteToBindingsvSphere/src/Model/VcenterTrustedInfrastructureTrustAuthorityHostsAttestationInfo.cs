@@ -280,8 +280,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string Cluster
         {
-            // The typed members throw on both get and set, so anything that reads fields,
-            // including base ToString, fails on a wrapper.
+            // The typed members throw on both get and set, so anything that reads fields
+            // fails on a wrapper.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -341,6 +341,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.vSphere.Model
     }
     /// <summary>
     /// Carries a raw JSON string in place of the typed members; every member override throws, so
-    /// only ToJson, GetJson, Equals and GetHashCode may be called on it.
+    /// only ToJson, GetJson, Equals, GetHashCode and ToString may be called on it.
     /// </summary>
     public class VcenterTrustedInfrastructureTrustAuthorityHostsAttestationSummaryJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityHostsAttestationSummary, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityHostsAttestationSummary>
     {
@@ -338,6 +338,15 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

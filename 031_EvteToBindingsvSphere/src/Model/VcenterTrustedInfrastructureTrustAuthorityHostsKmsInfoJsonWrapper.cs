@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		public override string Cluster
 		{
-			// All field accessors throw, so base members that read fields, such as ToString, also
+			// All field accessors throw, so base members that read fields also
 			// throw on a wrapper.
 			get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 			set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -88,6 +88,15 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <returns>JSON string presentation of the object</returns>
 		public string GetJson()
+		{
+			return _jsonString;
+		}
+
+		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString()
 		{
 			return _jsonString;
 		}

@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <value>Address of the KMS.</value>
 		public override VcenterTrustedInfrastructureNetworkAddress Address
 		{
-			// Every accessor throws, so inherited members that read fields, such as ToString,
+			// Every accessor throws, so inherited members that read fields
 			// throw on a wrapper too.
 			get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 			set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -102,6 +102,15 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <returns>JSON string presentation of the object</returns>
 		public string GetJson()
+		{
+			return _jsonString;
+		}
+
+		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString()
 		{
 			return _jsonString;
 		}

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override System.Collections.Generic.List<System.String> Health {
             get {
                 // The getter and setter both throw. Base-class members that read properties, such
-                // as Equals, ToString and the default serializer, therefore fail if they reach
+                // as Equals and the default serializer, therefore fail if they reach
                 // this object.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -69,6 +69,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Get JSON string
         /// </summary>
         public string GetJson() {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return this._jsonString;
         }
 

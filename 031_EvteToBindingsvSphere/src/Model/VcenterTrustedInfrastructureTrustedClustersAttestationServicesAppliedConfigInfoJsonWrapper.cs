@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override System.Collections.Generic.List<VcenterTrustedInfrastructureX509CertChain> TrustedcAs {
             get {
                 // The getter and setter both throw. Base members that read properties, such as
-                // ToString and the base Equals, fail on this object.
+                // the base Equals, fail on this object.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {
@@ -118,6 +118,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Get JSON string
         /// </summary>
         public string GetJson() {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return this._jsonString;
         }
 

@@ -268,7 +268,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Health
         {
             // Every typed accessor throws, so code that reads members such as Health, including
-            // the base Equals and ToString, fails on a wrapper.
+            // the base Equals, fails on a wrapper.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
@@ -308,6 +308,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -81,6 +81,14 @@ namespace EvteTo.Bindings.vSphere.Model {
 		}
 
 		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString() {
+			return this._jsonString;
+		}
+
+		/// <summary>
 		/// Returns true if input matches the wrapped json string.
 		/// </summary>
 		/// <param name="input">Object to compare.</param>

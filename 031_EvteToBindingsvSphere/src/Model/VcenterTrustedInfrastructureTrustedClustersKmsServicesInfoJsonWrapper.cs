@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         // override base class properties
         public override string TrustAuthorityCluster
         {
-            // Base-class code that reads these properties, including the base Equals, ToString and
+            // Base-class code that reads these properties, including the base Equals and
             // GetHashCode, throws when given this object.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -57,6 +57,15 @@ namespace EvteTo.Bindings.vSphere.Model
 
         // implement interface functions
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -228,7 +228,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // The wrapper has no typed data, so any read or write of this property throws.
-                // That includes inherited members that read it, such as ToString.
+                // That includes inherited members that read it.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -266,6 +266,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>string</returns>
         public String GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString()
         {
             return _jsonString;
         }

@@ -266,6 +266,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Returns true if VcenterUtilizationConnectionsListResult instances are equal
         /// </summary>
         /// <param name="input">Instance of VcenterUtilizationConnectionsListResult to be compared</param>

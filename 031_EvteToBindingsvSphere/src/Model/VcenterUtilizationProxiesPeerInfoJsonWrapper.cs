@@ -40,8 +40,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Any read or write of a typed member throws, so callers must use GetJson or
-                // ToJson on a wrapper. This includes the base ToString, which reads these
-                // properties.
+                // ToJson on a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -79,6 +78,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

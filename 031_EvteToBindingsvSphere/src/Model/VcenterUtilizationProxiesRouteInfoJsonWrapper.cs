@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Throws on every access, so serializing or printing a wrapper through the base
+                // Throws on every access, so serializing a wrapper through the base
                 // members fails. Use GetJson instead.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -78,6 +78,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

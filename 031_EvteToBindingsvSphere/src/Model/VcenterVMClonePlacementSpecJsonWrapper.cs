@@ -48,7 +48,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // All typed members throw on both get and set, so anything that reads properties,
-                // such as the base class ToJson or ToString, fails on a wrapper.
+                // such as the base class ToJson, fails on a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -165,6 +165,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <return>Json string</return>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -233,7 +233,7 @@ public override bool Equals(object input)
 
     /// <summary>
     /// Carries raw JSON in place of typed members. Every typed property throws, so only ToJson,
-    /// GetJson, Equals and GetHashCode work.
+    /// GetJson, Equals, GetHashCode and ToString work.
     /// </summary>
     public class VcenterVMComputePlacementSpecJsonWrapper : VcenterVMComputePlacementSpec, IJsonWrapper, IEquatable<VcenterVMComputePlacementSpec>
     {
@@ -301,6 +301,15 @@ public override bool Equals(object input)
         /// Returns the same text as ToJson, exposed through IJsonWrapper.
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

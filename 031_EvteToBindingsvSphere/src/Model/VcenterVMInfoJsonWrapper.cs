@@ -218,6 +218,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Overridden because the base Equals reads every property, which would throw here.
         /// </summary>
         public override bool Equals(object input) {

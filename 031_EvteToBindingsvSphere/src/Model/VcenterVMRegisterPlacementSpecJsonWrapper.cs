@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every overridden property throws on both get and set, so base-class code that reads the
-        /// typed fields, such as ToString, fails on this wrapper.
+        /// typed fields fails on this wrapper.
         /// </summary>
         public override string Folder
         {
@@ -92,6 +92,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

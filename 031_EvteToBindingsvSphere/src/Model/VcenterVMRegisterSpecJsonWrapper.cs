@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
 
         /// <summary>
-        /// All typed properties throw on get and set, so base ToString and the base field-by-field
+        /// All typed properties throw on get and set, so the base field-by-field
         /// Equals cannot run on this wrapper.
         /// </summary>
         public override string Path
@@ -105,6 +105,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

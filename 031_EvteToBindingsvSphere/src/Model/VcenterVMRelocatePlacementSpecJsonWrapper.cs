@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
 
         /// <summary>
-        /// Each override throws on get and set, so base code reading the fields, such as ToString,
+        /// Each override throws on get and set, so base code reading the fields
         /// fails on this type.
         /// </summary>
         public override string Folder
@@ -105,6 +105,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

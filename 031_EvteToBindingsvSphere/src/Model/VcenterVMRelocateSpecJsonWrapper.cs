@@ -32,8 +32,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <value>This object is only used to wrap Json string. Non of the properties are used in anyway</value>
         public override Dictionary<string, VcenterVMDiskRelocateSpec> Disks {
-            // Every access throws, so any code that reads the properties of a wrapper, including
-            // the base ToString, fails instead of seeing empty values.
+            // Every access throws, so any code that reads the properties of a wrapper
+            // fails instead of seeing empty values.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -64,6 +64,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>The wrapped json string which is serialized from."</returns>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
         

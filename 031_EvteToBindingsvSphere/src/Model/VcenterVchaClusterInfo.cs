@@ -446,7 +446,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every typed property throws on both get and set. Code that reads fields,
-                // including the base Equals, ToString and AdditionalProperties paths that touch
+                // including the base Equals and AdditionalProperties paths that touch
                 // them, must not receive a wrapper.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -583,6 +583,15 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <inheritdoc />
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

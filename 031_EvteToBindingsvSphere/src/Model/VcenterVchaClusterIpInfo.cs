@@ -248,7 +248,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	}
 
     /// <summary>
-    /// This wraps prebuilt JSON for an IpInfo. Only ToJson, GetJson, Equals and GetHashCode are
+    /// This wraps prebuilt JSON for an IpInfo. Only ToJson, GetJson, Equals, GetHashCode and ToString are
     /// usable.
     /// </summary>
     public class VcenterVchaClusterIpInfoJsonWrapper : VcenterVchaClusterIpInfo, IJsonWrapper, IEquatable<VcenterVchaClusterIpInfo>
@@ -326,6 +326,15 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <inheritdoc />
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Instance data for Warnings.
         /// </summary>
         public override List<VapiStdLocalizableMessage> Warnings { get {
-	// Any code that reads typed fields, including the base Equals, GetHashCode and ToString,
+	// Any code that reads typed fields, including the base Equals and GetHashCode,
 	// throws when it runs on a wrapper.
 	throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 	} set {
@@ -53,6 +53,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Converts class def to json string
         /// </summary>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -70,6 +70,12 @@ namespace EvteTo.Bindings.vSphere.Model {
         public string GetJson() => _jsonString;
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() => _jsonString;
+
+        /// <summary>
         /// Check equality of the wrapped JSON string against another string representation of the JSON LHS comparing to RHS.
         /// </summary>
         /// <param name="input">Other object to compare</param>

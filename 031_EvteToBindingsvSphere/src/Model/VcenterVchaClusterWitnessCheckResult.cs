@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Both lists throw on get and set; only ToJson, GetJson, Equals and GetHashCode work on a
+        /// Both lists throw on get and set; only ToJson, GetJson, Equals, GetHashCode and ToString work on a
         /// wrapper.
         /// </summary>
         public override List<VapiStdLocalizableMessage> Warnings
@@ -218,6 +218,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public  string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Stands in for a VcenterVchaClusterWitnessSpec whose JSON is already known, so the text can
     /// be passed on unchanged instead of being rebuilt from typed properties. Only ToJson, GetJson,
-    /// Equals, GetHashCode and Validate can be used; every property accessor throws.
+    /// Equals, GetHashCode, Validate and ToString can be used; every property accessor throws.
     /// </summary>
     public class VcenterVchaClusterWitnessSpecJsonWrapper: VcenterVchaClusterWitnessSpec, IJsonWrapper, IEquatable<VcenterVchaClusterWitnessSpec>
     {
@@ -84,6 +84,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns> Json String</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

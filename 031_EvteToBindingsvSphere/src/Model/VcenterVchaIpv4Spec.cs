@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
     /// <summary>
     /// Carries raw JSON text in place of typed fields. Any read or write of a field throws, so
-    /// callers may use only ToJson, GetJson, Equals and GetHashCode.
+    /// callers may use only ToJson, GetJson, Equals, GetHashCode and ToString.
     /// </summary>
     public class VcenterVchaIpv4SpecJsonWrapper : VcenterVchaIpv4Spec, IJsonWrapper, IEquatable<VcenterVchaIpv4Spec>
     {
@@ -257,6 +257,15 @@ namespace EvteTo.Bindings.vSphere.Model
         public string GetJson()
         {
             return ToJson();
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
         }
 
         public override bool Equals(object input)

@@ -36,8 +36,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override VcenterVchaDiskInfo Storage
         {
-            // Every overridden getter throws NotSupportedException. The inherited ToString reads
-            // these properties, so calling ToString on a wrapper throws as well.
+            // Every overridden getter throws NotSupportedException.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -302,6 +301,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns the same text as ToJson, for callers that work through the wrapper interface.
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every property throws on both get and set, so code that reads fields or reflects over
-        /// them fails; only ToJson, GetJson, Equals and GetHashCode are usable.
+        /// them fails; only ToJson, GetJson, Equals, GetHashCode and ToString are usable.
         /// </summary>
         public override string Host
         {
@@ -83,6 +83,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

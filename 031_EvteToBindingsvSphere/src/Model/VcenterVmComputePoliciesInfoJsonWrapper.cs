@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Status throws on both get and set, so the base Equals, GetHashCode and ToString cannot
+        /// Status throws on both get and set, so the base Equals and GetHashCode cannot
         /// run against this instance.
         /// </summary>
         public override string Status
@@ -39,6 +39,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

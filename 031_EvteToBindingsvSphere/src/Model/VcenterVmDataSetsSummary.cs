@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <value>the name of the data set (e.g. vapp_config)</value>
         public override string DataSet {
             // Every typed property throws in both directions, so this class can only be used
-            // through ToJson, GetJson, Equals and GetHashCode.
+            // through ToJson, GetJson, Equals, GetHashCode and ToString.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -242,6 +242,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

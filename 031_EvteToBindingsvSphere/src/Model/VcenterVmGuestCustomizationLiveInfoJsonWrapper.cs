@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every typed member throws on get and set, so callers must use ToJson or GetJson. Code
-        /// that reads members of the base type, such as its ToString, fails on this type.
+        /// that reads members of the base type fails on this type.
         /// </summary>
         public override DateTime? StartTime
         {
@@ -82,6 +82,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string</returns>
         public String GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString()
         {
             return _jsonString;
         }

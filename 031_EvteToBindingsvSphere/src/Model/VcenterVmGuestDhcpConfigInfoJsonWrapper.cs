@@ -51,6 +51,15 @@ namespace EvteTo.Bindings.vSphere.Model
          return this._jsonString;
       }
 
+      /// <summary>
+      /// String form of the object
+      /// </summary>
+      /// <returns>The wrapped Json string</returns>
+      public override String ToString()
+      {
+         return this._jsonString;
+      }
+
       public override bool Equals(object input)
       {
          // Non-DhcpConfigInfo objects and null give false.

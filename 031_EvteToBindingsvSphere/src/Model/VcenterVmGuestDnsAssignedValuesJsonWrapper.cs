@@ -48,6 +48,15 @@ namespace EvteTo.Bindings.vSphere.Model
          return this._jsonString;
       }
 
+      /// <summary>
+      /// String form of the object
+      /// </summary>
+      /// <returns>The wrapped Json string</returns>
+      public override String ToString()
+      {
+         return this._jsonString;
+      }
+
       public override bool Equals(object input)
       {
          // Objects of other types, and null, are never equal.

@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every property throws, so code that reads fields off a wrapper fails at once; only
-        /// ToJson, GetJson, Equals and GetHashCode are usable.
+        /// ToJson, GetJson, Equals, GetHashCode and ToString are usable.
         /// </summary>
         public override List<string> SearchDomains
         {
@@ -63,6 +63,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

@@ -185,8 +185,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// These overrides throw on any access, so members inherited from the base, such as
-        /// ToString, fail on a wrapper.
+        /// These overrides throw on any access, so members inherited from the base that read it
+        /// fail on a wrapper.
         /// </summary>
         public override string FilePath
         {
@@ -220,6 +220,15 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// Returns the JSON string that this was constructed with.
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

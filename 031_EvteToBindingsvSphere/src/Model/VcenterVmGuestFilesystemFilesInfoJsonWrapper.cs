@@ -31,8 +31,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{ 
 		   get
 			{ 
-              // Type, Attributes and Size all throw on read or write, so the base ToString and
-              // base serialization of a wrapper also throw; callers should use GetJson.
+              // Type, Attributes and Size all throw on read or write, so
+              // base serialization of a wrapper also throws; callers should use GetJson.
               throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
            set
@@ -88,6 +88,15 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <returns>string</returns>
 		public string GetJson()
+		{
+			return _jsonString;
+		}
+
+		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString()
 		{
 			return _jsonString;
 		}

@@ -28,8 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		{ 
 		   get
 			{ 
-              // Reading or writing Size or Index throws, so the inherited ToString fails on a
-              // wrapper.
+              // Reading or writing Size or Index throws.
               throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
            set
@@ -69,6 +68,15 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <returns>string</returns>
 		public string GetJson()
+		{
+			return _jsonString;
+		}
+
+		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString()
 		{
 			return _jsonString;
 		}

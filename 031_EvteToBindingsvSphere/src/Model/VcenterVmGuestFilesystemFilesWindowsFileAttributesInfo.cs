@@ -248,7 +248,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override System.DateTime Created
         {
             // Every typed accessor throws. Anything that reads properties, such as the base
-            // Equals, GetHashCode or ToString, fails on a wrapper.
+            // Equals or GetHashCode, fails on a wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -286,6 +286,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
     /// <summary>
     /// Carries a raw JSON string in place of typed values. The typed properties throw, so only
-    /// ToJson, GetJson, Equals and GetHashCode are usable.
+    /// ToJson, GetJson, Equals, GetHashCode and ToString are usable.
     /// </summary>
     public class VcenterVmGuestFilesystemTransfersPosixFileAttributesCreateSpecJsonWrapper : VcenterVmGuestFilesystemTransfersPosixFileAttributesCreateSpec, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemTransfersPosixFileAttributesCreateSpec>
     {
@@ -224,8 +224,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         public override long? GroupId
         {
-            // Because of this throw, base-class code that reads the property fails on a wrapper,
-            // including the base ToString.
+            // Because of this throw, base-class code that reads the property fails on a wrapper.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -268,6 +267,15 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

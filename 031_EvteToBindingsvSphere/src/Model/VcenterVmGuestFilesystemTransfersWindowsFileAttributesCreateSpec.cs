@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         public override bool? ReadOnly
         {
-            // Any inherited member that reads this property, such as ToString, throws on a
+            // Any inherited member that reads this property throws on a
             // wrapper.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -239,6 +239,15 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

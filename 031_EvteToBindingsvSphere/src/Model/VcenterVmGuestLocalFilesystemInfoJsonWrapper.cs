@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public VcenterVmGuestLocalFilesystemInfoJsonWrapper(string jsonString) => _jsonString = jsonString;
 
         /// <summary>
-        /// Overridden only to throw, so the base GetHashCode, ToString and Equals paths that read
+        /// Overridden only to throw, so the base GetHashCode and Equals paths that read
         /// typed fields cannot be used on this type.
         /// </summary>
         public override List<VcenterVmGuestLocalFilesystemVirtualDiskMapping> Mappings
@@ -85,6 +85,12 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string ToJson() => _jsonString;
 
         public string GetJson() => _jsonString;
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() => _jsonString;
 
 
         /// <summary>

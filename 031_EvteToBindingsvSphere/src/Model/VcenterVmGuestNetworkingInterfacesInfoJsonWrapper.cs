@@ -10,7 +10,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
-    /// Carries raw JSON for interface info. Every typed member throws, and only ToJson and GetJson
+    /// Carries raw JSON for interface info. Every typed member throws, and only ToJson, GetJson and ToString
     /// are usable.
     /// </summary>
     public class VcenterVmGuestNetworkingInterfacesInfoJsonWrapper :  VcenterVmGuestNetworkingInterfacesInfo, IJsonWrapper, IEquatable<VcenterVmGuestNetworkingInterfacesInfo>
@@ -74,6 +74,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

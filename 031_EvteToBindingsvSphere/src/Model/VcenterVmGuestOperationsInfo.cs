@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get 
             { 
                 // Every property of the wrapper throws, so code that reads fields must use the
-                // unwrapped type; only ToJson, GetJson, Equals and GetHashCode are usable.
+                // unwrapped type; only ToJson, GetJson, Equals, GetHashCode and ToString are usable.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             } 
             set 
@@ -251,6 +251,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns> JSON string. </returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -197,7 +197,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// The property is overridden so that no value can be read from or stored into the wrapper.
-        /// Base members that read it, such as ToString, throw as well.
+        /// Base members that read it throw as well.
         /// </summary>
         public override long Pid {
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -211,6 +211,14 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         /// <inheritdoc />
         public string GetJson() 
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -252,8 +252,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Each field below throws on both get and set. Base ToString reads them, so ToString on a
-        /// wrapper throws too.
+        /// Each field below throws on both get and set.
         /// </summary>
         public override long Pid {
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -287,6 +286,14 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         /// <inheritdoc />
         public string GetJson() 
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

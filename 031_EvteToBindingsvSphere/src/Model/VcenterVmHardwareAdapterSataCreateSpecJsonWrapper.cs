@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
         /// <summary>
         /// Every typed property throws on both get and set, so code that reads fields (base
-        /// ToString, base Equals) cannot be used on a wrapper.
+        /// Equals) cannot be used on a wrapper.
         /// </summary>
         public override string Type {
             get {
@@ -71,6 +71,15 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Json String</returns>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

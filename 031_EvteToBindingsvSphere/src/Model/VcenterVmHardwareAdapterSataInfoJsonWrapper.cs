@@ -23,8 +23,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             this._jsonString = jsonString;
         }
         /// <summary>
-        /// Every typed member throws on get and set. Base members that read properties, such as
-        /// ToString, therefore fail on a wrapper.
+        /// Every typed member throws on get and set. Base members that read properties
+        /// therefore fail on a wrapper.
         /// </summary>
         public override string Type {
             get {
@@ -82,6 +82,15 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Json String</returns>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

@@ -62,6 +62,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Checks equality between objects. This method is overridden to use the underlying Json string.
         /// </summary>
         /// <param name="input">The input model to compare with.</param>

@@ -35,8 +35,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Each override throws in both get and set, so code that reads the typed fields,
-                // such as the base class's ToString, fails on this wrapper.
+                // Each override throws in both get and set, so code that reads the typed fields
+                // fails on this wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -105,6 +105,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Gets the forcefully stored Json string.
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

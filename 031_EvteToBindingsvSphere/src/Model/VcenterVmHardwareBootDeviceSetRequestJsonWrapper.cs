@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Both accessors throw, so anything that reads Devices fails on a wrapper. This includes
-        /// the inherited ToString and a plain model's Equals that is given a wrapper.
+        /// a plain model's Equals that is given a wrapper.
         /// </summary>
         public override List<VcenterVmHardwareBootDeviceEntry> Devices {
             get {
@@ -46,6 +46,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>Retrieves the Serialized Json object</summary>
         /// <returns> Serialized Json object </returns>
         public string GetJson() {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return this._jsonString;
         }
 

@@ -27,8 +27,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Every one of the seven properties throws on get and set. The inherited ToString
-        /// therefore throws, and so does a plain model's Equals when the argument is a wrapper.
+        /// Every one of the seven properties throws on get and set. A
+        /// plain model's Equals therefore throws when the argument is a wrapper.
         /// Call Equals on the wrapper instead.
         /// </summary>
         public override bool? EfiLegacyBoot {
@@ -104,6 +104,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>Retrieves the Serialized Json object</summary>
         /// <returns> Serialized Json object </returns>
         public string GetJson() {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return this._jsonString;
         }
 

@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every property throws in both directions, so any code path that reads fields, including
-        /// ToString and the base Equals and GetHashCode, fails for a wrapper.
+        /// the base Equals and GetHashCode, fails for a wrapper.
         /// </summary>
         public override string Type
         {
@@ -291,6 +291,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

@@ -205,8 +205,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null nullable bool or nested spec appends nothing, leaving just the label.
             sb.Append("AllowGuestControl: ").Append(AllowGuestControl).Append(", ");
             sb.Append("Sata: ").Append(Sata).Append(", ");
-            // Nested specs print through their own ToString, so a backing wrapper here throws on
-            // its property getters.
+            // Nested specs print through their own ToString.
             sb.Append("Backing: ").Append(Backing).Append(", ");
             sb.Append("StartConnected: ").Append(StartConnected).Append(", ");
             sb.Append("Type: ").Append(Type).Append(", ");
@@ -261,7 +260,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// The getter and setter both throw, which makes the inherited ToString and field-based
+        /// The getter and setter both throw, which makes the inherited field-based
         /// Equals unusable on a wrapper.
         /// </summary>
         public override System.Nullable<bool> AllowGuestControl
@@ -346,6 +345,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

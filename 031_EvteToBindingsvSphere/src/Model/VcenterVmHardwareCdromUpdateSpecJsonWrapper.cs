@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
         #region Properties
         /// <summary>
         /// Every typed property throws NotSupportedException on get and set, so only ToJson,
-        /// GetJson, Equals and GetHashCode can be used.
+        /// GetJson, Equals, GetHashCode and ToString can be used.
         /// </summary>
         public override bool? StartConnected
         {
@@ -55,6 +55,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

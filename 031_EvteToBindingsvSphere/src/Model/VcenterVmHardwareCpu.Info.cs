@@ -258,7 +258,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         /// <summary>
         /// The wrapper has no typed state, so every member read or write throws. Code that reaches
-        /// the base ToString or the base serializer fails the same way.
+        /// the base serializer fails the same way.
         /// </summary>
         public override long CoresPerSocket
         {
@@ -323,6 +323,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

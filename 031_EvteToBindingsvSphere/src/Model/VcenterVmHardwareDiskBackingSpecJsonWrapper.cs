@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Both properties throw on get and set, so the base class's ToString and field-wise Equals
+        /// Both properties throw on get and set, so the base class's field-wise Equals
         /// cannot be used on a wrapper.
         /// </summary>
         public override string Type
@@ -62,6 +62,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public String GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString() {
             return _jsonString;
         }
 

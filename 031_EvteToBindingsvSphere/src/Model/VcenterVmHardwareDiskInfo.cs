@@ -281,7 +281,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
     /// <summary>
     /// Carries a JSON string as is, without parsing it. Every typed member throws on access, and
-    /// only ToJson, GetJson, Equals and GetHashCode are usable.
+    /// only ToJson, GetJson, Equals, GetHashCode and ToString are usable.
     /// </summary>
     public class VcenterVmHardwareDiskInfoJsonWrapper : VcenterVmHardwareDiskInfo, IJsonWrapper, IEquatable<VcenterVmHardwareDiskInfo>
     {
@@ -353,6 +353,15 @@ namespace EvteTo.Bindings.vSphere.Model
 	    }
 
 	    public string GetJson()
+	    {
+		    return _jsonString;
+	    }
+
+	    /// <summary>
+	    /// String form of the object
+	    /// </summary>
+	    /// <returns>The wrapped Json string</returns>
+	    public override string ToString()
 	    {
 		    return _jsonString;
 	    }

@@ -8,8 +8,8 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Stands in for a backing spec whose content is only a raw JSON string. Every property
-    /// accessor throws, so anything reading the fields fails, including the inherited ToString and
-    /// the base class Equals.
+    /// accessor throws, so anything reading the fields fails, including the
+    /// base class Equals.
     /// </summary>
     public class VcenterVmHardwareEthernetBackingSpecJsonWrapper : VcenterVmHardwareEthernetBackingSpec, IJsonWrapper, IEquatable<VcenterVmHardwareEthernetBackingSpec>
     {
@@ -76,6 +76,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>The json string.</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -288,8 +288,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            // Unset values print as empty text. Backing is rendered through its own ToString,
-            // which throws if Backing is a JsonWrapper. AdditionalProperties is not included.
+            // Unset values print as empty text. Backing is rendered through its own ToString.
+            // AdditionalProperties is not included.
             StringBuilder sb = new StringBuilder();
             sb.Append("AllowGuestControl: " + AllowGuestControl).Append(", ");
             sb.Append("UptV2CompatibilityEnabled: " + UptV2CompatibilityEnabled).Append(", ");

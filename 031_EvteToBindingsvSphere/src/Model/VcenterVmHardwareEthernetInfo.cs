@@ -384,7 +384,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>Specifies whether the guest can modify the run-time operational state of the virtual Ethernet adapter.</value>
         public override bool AllowGuestControl { 
             // Every typed member throws on read and on write, so anything that walks the
-            // properties, including the base ToString and base equality, fails on a wrapper.
+            // properties, including base equality, fails on a wrapper.
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -558,6 +558,13 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>String raw json string</returns>
         public string GetJson() {
+            return this._jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return this._jsonString;
         }
         /// <summary>

@@ -32,8 +32,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public override bool? AllowGuestControl
         {
             // Every declared property throws on both read and write, so any code that treats the
-            // wrapper as a normal instance fails here, including the base Equals, GetHashCode and
-            // ToString.
+            // wrapper as a normal instance fails here, including the base Equals and
+            // GetHashCode.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -166,6 +166,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>The JSON string</returns>
 		public string GetJson()
+		{
+			return _jsonString;
+		}
+
+		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString()
 		{
 			return _jsonString;
 		}

@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every member throws on both get and set; only ToJson, GetJson, Equals,
-                // GetHashCode and Validate are usable on this type.
+                // GetHashCode, Validate and ToString are usable on this type.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -101,6 +101,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>The JSON string</returns>
 		public string GetJson()
+		{
+			return _jsonString;
+		}
+
+		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString()
 		{
 			return _jsonString;
 		}

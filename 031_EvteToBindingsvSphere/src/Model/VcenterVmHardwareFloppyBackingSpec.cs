@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// This wraps a prebuilt JSON string and sends it in place of the typed fields. Every
-        /// property accessor throws, so only ToJson, GetJson, Equals and GetHashCode are usable.
+        /// property accessor throws, so only ToJson, GetJson, Equals, GetHashCode and ToString are usable.
         /// Serializing it through the base ToJson path would read the properties and fail.
         /// </summary>
         public class VcenterVmHardwareFloppyBackingSpecJsonWrapper: VcenterVmHardwareFloppyBackingSpec, IJsonWrapper, IEquatable<VcenterVmHardwareFloppyBackingSpec>
@@ -258,6 +258,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -67,6 +67,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override String ToString() {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Overriding Equals method of the base class. Here we are overriding
         /// parent class method rather than overloading because internal classes will
         /// call these equal methods and we need an ability to use these Json

@@ -67,6 +67,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Determines whether the specified object is the same type and has the same value as the </summary>
         /// <param name="input">The object to be compared with cureent object.</param>
         /// 

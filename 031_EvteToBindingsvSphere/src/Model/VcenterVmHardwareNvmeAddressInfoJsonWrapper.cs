@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary> Bus number. </summary>
         public override long Bus {
             // Every property accessor throws, so any code that reads fields, including base-class
-            // serialization or ToString, fails on a wrapper.
+            // serialization, fails on a wrapper.
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -60,6 +60,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>String in JSON format</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

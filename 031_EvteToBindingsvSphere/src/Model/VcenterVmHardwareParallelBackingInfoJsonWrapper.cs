@@ -27,8 +27,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary> Backing type used by this virtual device. </summary>
         public override string Type {
-            // Every property accessor throws, so any code that reads fields, such as the base
-            // ToString or base equality, fails on a wrapper.
+            // Every property accessor throws, so any code that reads fields, such as
+            // base equality, fails on a wrapper.
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -81,6 +81,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>String in JSON format</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

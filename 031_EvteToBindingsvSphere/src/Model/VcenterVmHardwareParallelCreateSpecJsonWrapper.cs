@@ -59,6 +59,14 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+        /// <summary>
         /// Routes all comparisons to the text comparison below. An input that is not a create spec
         /// gives false.
         /// </summary>

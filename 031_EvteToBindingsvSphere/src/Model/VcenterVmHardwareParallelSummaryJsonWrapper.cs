@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Port throws on both get and set, so only ToJson, GetJson, Equals and GetHashCode are
+        /// Port throws on both get and set, so only ToJson, GetJson, Equals, GetHashCode and ToString are
         /// usable on this wrapper.
         /// </summary>
         public override string Port {
@@ -43,6 +43,13 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
         public override bool Equals(object input) {

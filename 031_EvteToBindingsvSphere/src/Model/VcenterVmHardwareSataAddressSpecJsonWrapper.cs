@@ -26,8 +26,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Bus and Unit throw NotSupportedException on get and set. Anything that reads them,
-        /// including the inherited ToString, fails on a wrapper.
+        /// Bus and Unit throw NotSupportedException on get and set. Anything that reads them
+        /// fails on a wrapper.
         /// </summary>
         public override long Bus
         {
@@ -59,6 +59,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

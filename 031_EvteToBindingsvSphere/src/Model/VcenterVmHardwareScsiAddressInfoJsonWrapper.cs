@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Reading or writing Bus or Unit throws NotSupportedException. Inherited members that use
-        /// them, such as ToString, fail on this wrapper.
+        /// them fail on this wrapper.
         /// </summary>
         public override long Bus
         {
@@ -59,6 +59,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -26,8 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Bus and Unit throw NotSupportedException on get and set. The inherited ToString, which
-        /// reads them, therefore fails on a wrapper.
+        /// Bus and Unit throw NotSupportedException on get and set.
         /// </summary>
         public override long Bus
         {
@@ -59,6 +58,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -37,8 +37,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string NetworkLocation
         {
-            // Every property accessor throws NotSupportedException. The inherited base ToString
-            // reads these properties, so calling ToString on a wrapper throws.
+            // Every property accessor throws NotSupportedException.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
@@ -116,6 +115,13 @@ namespace EvteTo.Bindings.vSphere.Model
         ///  Return VcenterVmHardwareSerialBackingInfoJsonWrapper as Json string.
         /// </summary>
         public string GetJson() {
+            return this._jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return this._jsonString;
         }
         /// <summary>

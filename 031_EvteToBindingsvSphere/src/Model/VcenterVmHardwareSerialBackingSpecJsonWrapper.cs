@@ -52,7 +52,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every typed property throws in both directions, so any code that reads the base class's
-        /// fields (the base ToString, for one) fails on this wrapper.
+        /// fields fails on this wrapper.
         /// </summary>
         public override string NetworkLocation
         {
@@ -106,6 +106,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

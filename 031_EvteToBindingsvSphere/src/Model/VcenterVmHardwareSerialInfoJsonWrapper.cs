@@ -47,8 +47,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Even these non-nullable bools throw on read, so the base class's Equals, GetHashCode and
-        /// ToString cannot be used on a wrapper.
+        /// Even these non-nullable bools throw on read, so the base class's Equals and GetHashCode
+        /// cannot be used on a wrapper.
         /// </summary>
         public override bool AllowGuestControl
         {
@@ -96,6 +96,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

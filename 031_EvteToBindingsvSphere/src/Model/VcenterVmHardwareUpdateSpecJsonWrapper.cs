@@ -41,8 +41,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string UpgradePolicy
         {
-            // Every typed property throws, so any code path that reads fields, including the base
-            // class ToString, fails on a wrapper; only the raw JSON is usable.
+            // Every typed property throws, so any code path that reads fields
+            // fails on a wrapper; only the raw JSON is usable.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -83,6 +83,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json string representation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -45,7 +45,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Version
         {
             // Reading or writing Version on a wrapper always throws, so base-class members that
-            // touch it, such as ToString, fail too.
+            // touch it fail too.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -67,6 +67,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json string representation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

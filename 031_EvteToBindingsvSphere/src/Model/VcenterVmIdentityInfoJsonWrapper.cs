@@ -37,8 +37,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string BiosUuid
         {
-            // All typed properties throw on a wrapper, so base members that read them, including
-            // ToString, cannot be used.
+            // All typed properties throw on a wrapper, so base members that read them
+            // cannot be used.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -80,6 +80,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json string representation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 // Reading CheckOut throws. That includes the base class's Equals, GetHashCode and
                 // ToString if they are ever reached through a base-typed path, although this class
-                // overrides the equality members.
+                // overrides the equality members and ToString.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
@@ -57,6 +57,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public string GetJson() 
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Stands in for a check-out spec whose JSON text is already known; every typed property
-    /// throws, so callers may only use ToJson, GetJson, equality and hashing.
+    /// throws, so callers may only use ToJson, GetJson, equality, hashing and ToString.
     /// </summary>
     public class VcenterVmTemplateLibraryItemsCheckOutsCheckOutSpecJsonWrapper : VcenterVmTemplateLibraryItemsCheckOutsCheckOutSpec, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsCheckOutsCheckOutSpec>
     {
@@ -74,6 +74,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Folder
         {
             // Every property override throws, so any code that walks the base-type properties
-            // fails on a wrapper. That includes the base Equals, GetHashCode and ToString.
+            // fails on a wrapper. That includes the base Equals and GetHashCode.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -70,6 +70,14 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+           return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
            return _jsonString;
         }

@@ -194,8 +194,8 @@ namespace EvteTo.Bindings.vSphere.Model
             _jsonString = jsonString;
         }
         /// <summary>
-        /// Every property accessor throws, so base-class code that reads members, such as ToString
-        /// or the base Equals, cannot be used on a wrapper.
+        /// Every property accessor throws, so base-class code that reads members, such as
+        /// the base Equals, cannot be used on a wrapper.
         /// </summary>
         public override VcenterVmTemplateLibraryItemsCreateSpecDiskStoragePolicy StoragePolicy {
             get {
@@ -226,6 +226,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model
         // Get Set Properties
         public override Dictionary<string, VcenterVmTemplateLibraryItemsCreateSpecDiskStorage> DiskStorageOverrides
         {
-            // Every property override throws, so the base Equals, GetHashCode and ToString, and
+            // Every property override throws, so the base Equals and GetHashCode, and
             // any serializer that reads properties, fail on a wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -94,6 +94,14 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+           return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
            return _jsonString;
         }

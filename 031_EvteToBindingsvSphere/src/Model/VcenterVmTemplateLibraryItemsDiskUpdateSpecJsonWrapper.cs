@@ -65,6 +65,15 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return this._jsonString;
         }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return this._jsonString;
+        }
     
         /// <summary>
         /// Returns true if objects are equal

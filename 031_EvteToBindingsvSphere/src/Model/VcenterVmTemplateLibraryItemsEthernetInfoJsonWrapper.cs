@@ -38,8 +38,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string Network
         {
-                 // Throwing here also breaks the base ToString, which reads Network. The same
-                 // applies to the base Equals if this object is passed to it.
+                 // Throwing here also breaks
+                 // the base Equals if this object is passed to it.
                  get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
                  set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -80,6 +80,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <return>string</return>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

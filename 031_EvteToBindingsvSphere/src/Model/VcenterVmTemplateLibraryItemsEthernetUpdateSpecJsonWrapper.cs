@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string Network
         {
-                 // Any read, including one from the base ToString or Equals, throws
+                 // Any read, including one from the base Equals, throws
                  // NotSupportedException.
                  get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
                  set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -68,6 +68,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <return>string</return>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

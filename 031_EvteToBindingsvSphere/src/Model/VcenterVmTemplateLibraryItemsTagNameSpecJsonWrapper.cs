@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Every property throws, so anything that reads fields, such as the base ToString, fails
+        /// Every property throws, so anything that reads fields fails
         /// on this wrapper; only ToJson and GetJson give the content.
         /// </summary>
         public override string CategoryName
@@ -62,6 +62,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every property throws, so the base Equals, GetHashCode and ToString cannot be used on
-        /// this wrapper; it overrides Equals and GetHashCode to avoid them.
+        /// this wrapper; it overrides all three to avoid them.
         /// </summary>
         public override VcenterVmTemplateLibraryItemsTagNameSpec TagNameSpec
         {
@@ -62,6 +62,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -32,8 +32,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Both accessors throw, so base-class members that read VmTemplate, such as
-                // ToString, also throw on this wrapper.
+                // Both accessors throw, so base-class members that read VmTemplate
+                // also throw on this wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -75,6 +75,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json String</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

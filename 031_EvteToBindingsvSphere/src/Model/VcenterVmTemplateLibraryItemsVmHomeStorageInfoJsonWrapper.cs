@@ -33,8 +33,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Both accessors throw, so the base ToString and Equals fail on this wrapper
-                // wherever they read StoragePolicy.
+                // Both accessors throw, so the base Equals fails on this wrapper
+                // wherever it reads StoragePolicy.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -81,6 +81,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Json String</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

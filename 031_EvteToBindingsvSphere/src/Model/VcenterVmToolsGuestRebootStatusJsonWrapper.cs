@@ -56,7 +56,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override List<string> RequestingComponents
         {
             // Every typed property throws on both get and set. Anything that reads fields, such as
-            // the inherited ToString or the base field-by-field Equals, fails on a wrapper, so use
+            // the base field-by-field Equals, fails on a wrapper, so use
             // ToJson or GetJson instead.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
@@ -123,6 +123,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>The JSON string presentation of the object.</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -341,7 +341,6 @@ namespace EvteTo.Bindings.vSphere.Model
             sb.Append("VersionStatus: " + this.VersionStatus + ", ");
             sb.Append("AutoUpdateSupported: " + this.AutoUpdateSupported.ToString() + ", ");
             // The nested status prints its own fields inline. A null status leaves the slot empty.
-            // A wrapper there throws, because its ToString reads the properties.
             sb.Append("GuestRebootStatus: " + this.GuestRebootStatus?.ToString() + ", ");
             sb.Append("UpgradePolicy: " + this.UpgradePolicy + ", ");
             // A missing number prints as an empty string, not as 0.

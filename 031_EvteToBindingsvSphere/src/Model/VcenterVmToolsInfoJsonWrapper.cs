@@ -46,7 +46,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Version
         {
             // Every typed property throws on both get and set. Inherited members that read fields,
-            // such as ToString and the base field-by-field Equals, fail on a wrapper, so read the
+            // such as the base field-by-field Equals, fail on a wrapper, so read the
             // data through ToJson or GetJson.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
@@ -213,6 +213,15 @@ namespace EvteTo.Bindings.vSphere.Model
         public string GetJson()
         {
             // Returns the same string as ToJson.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
             return _jsonString;
         }
 

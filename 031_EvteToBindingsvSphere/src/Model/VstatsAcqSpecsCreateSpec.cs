@@ -191,7 +191,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
     /// <summary>
     /// Stands in for a CreateSpec using raw JSON text. All typed members throw, and only ToJson,
-    /// GetJson, Equals and GetHashCode work.
+    /// GetJson, Equals, GetHashCode and ToString work.
     /// </summary>
     public class VstatsAcqSpecsCreateSpecJsonWrapper : VstatsAcqSpecsCreateSpec, IJsonWrapper, IEquatable<VstatsAcqSpecsCreateSpec>
     {        
@@ -246,6 +246,15 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model
          public override string Cid
          {
             // Every overridden accessor throws. Any code path that reads fields from a
-            // VstatsCounterMetadataInfo, including the base ToString, fails for this wrapper.
+            // VstatsCounterMetadataInfo fails for this wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
          }
@@ -109,6 +109,14 @@ namespace EvteTo.Bindings.vSphere.Model
          /// Same text as ToJson, exposed through the IJsonWrapper interface.
          /// </summary>
          public string GetJson() {
+            return _jsonString;
+         }
+
+         /// <summary>
+         /// String form of the object
+         /// </summary>
+         /// <returns>The wrapped Json string</returns>
+         public override string ToString() {
             return _jsonString;
          }
 

@@ -36,8 +36,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Every field accessor throws, so any base member that reads fields, such as
-                // ToString, also throws on a wrapper.
+                // Every field accessor throws, so any base member that reads fields
+                // also throws on a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
@@ -82,6 +82,15 @@ namespace EvteTo.Bindings.vSphere.Model
         #region Additional methods
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -36,8 +36,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // All field accessors throw, so ToString and any serializer pass that reads the
-                // properties fail on a wrapper; use ToJson or GetJson instead.
+                // All field accessors throw, so any serializer pass that reads the
+                // properties fails on a wrapper; use ToJson or GetJson instead.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
@@ -100,6 +100,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Same value as ToJson, exposed through IJsonWrapper.
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
   /// <summary>
   /// Stands in for a data point whose JSON text is already built, so it can be passed where the
   /// model type is expected and written out unchanged. Every model property throws; callers may
-  /// only use ToJson, GetJson, equality and hashing.
+  /// only use ToJson, GetJson, equality, hashing and ToString.
   /// </summary>
   public class VstatsDataDataPointJsonWrapper : VstatsDataDataPoint, IJsonWrapper, IEquatable<VstatsDataDataPoint>
   {
@@ -130,6 +130,15 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <returns>The json converted to string.</returns>
     public string GetJson()
+    {
+      return _jsonString;
+    }
+
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString()
     {
       return _jsonString;
     }

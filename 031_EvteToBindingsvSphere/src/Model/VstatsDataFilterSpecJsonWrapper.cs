@@ -151,6 +151,15 @@ namespace EvteTo.Bindings.vSphere.Model
       return _jsonString;
     }
 
+    /// <summary>
+    /// String form of the object
+    /// </summary>
+    /// <returns>The wrapped Json string</returns>
+    public override string ToString()
+    {
+      return _jsonString;
+    }
+
     public override bool Equals(object input)
     {
       // If the argument is not a filter spec, the cast yields null and the result is false.

@@ -67,6 +67,13 @@ namespace EvteTo.Bindings.vSphere.Model {
             return _jsonString;
         }
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+            return _jsonString;
+        }
+        /// <summary>
         /// Any object that is not a VstatsRsrcId, including null, compares unequal.
         /// </summary>
         public override bool Equals(object input) {

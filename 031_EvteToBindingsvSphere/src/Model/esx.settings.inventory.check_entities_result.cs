@@ -229,8 +229,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override Dictionary<string, EsxSettingsInventoryCheckEntityResult> DatacenterResults 
         {
-            // Reading or writing any typed map throws, so the base Equals, GetHashCode and
-            // ToString cannot be used on a wrapper.
+            // Reading or writing any typed map throws, so the base Equals and GetHashCode
+            // cannot be used on a wrapper.
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
          }
@@ -263,6 +263,15 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <returns>Json encoded string</returns>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

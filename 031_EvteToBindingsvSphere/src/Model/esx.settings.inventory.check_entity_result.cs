@@ -213,6 +213,15 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
         /// <param name="input">Other object</param>
         /// <returns>True if other object is equal to this</returns>
         public override bool Equals(object input)

@@ -215,7 +215,7 @@ __extensionData = extensionData;
 }
 /// <summary>
 /// Holds an already-serialized JSON string in place of typed values. Every typed property throws on
-/// both get and set, so only ToJson, GetJson, Equals and GetHashCode are usable.
+/// both get and set, so only ToJson, GetJson, Equals, GetHashCode and ToString are usable.
 /// </summary>
 public class EsxSettingsDepotsOfflineCreateSpecJsonWrapper : EsxSettingsDepotsOfflineCreateSpec, IJsonWrapper, IEquatable<EsxSettingsDepotsOfflineCreateSpec> {
 	private readonly string _jsonString;
@@ -279,6 +279,13 @@ public class EsxSettingsDepotsOfflineCreateSpecJsonWrapper : EsxSettingsDepotsOf
 		return this._jsonString;
 	}
 	public string GetJson() {
+		return this._jsonString;
+	}
+	/// <summary>
+	/// String form of the object
+	/// </summary>
+	/// <returns>The wrapped Json string</returns>
+	public override string ToString() {
 		return this._jsonString;
 	}
     /// <summary>

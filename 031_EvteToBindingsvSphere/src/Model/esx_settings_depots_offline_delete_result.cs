@@ -161,6 +161,13 @@ public class EsxSettingsDepotsOfflineDeleteResultJsonWrapper : EsxSettingsDepots
 	public string GetJson() {
 		return this._jsonString;
 	}
+	/// <summary>
+	/// String form of the object
+	/// </summary>
+	/// <returns>The wrapped Json string</returns>
+	public override string ToString() {
+		return this._jsonString;
+	}
     /// <summary>
     /// Check equality with another object
     /// </summary>

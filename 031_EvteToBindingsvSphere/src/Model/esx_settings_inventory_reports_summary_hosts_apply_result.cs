@@ -303,6 +303,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+          return this._jsonString;
+        }
+
+        /// <summary>
         /// Check equality between this <see cref="EsxSettingsInventoryReportsSummaryHostsApplyResult" /> and the input.
         /// </summary>
         /// <param name="input">An <see cref="EsxSettingsInventoryReportsSummaryHostsApplyResult" /> instance to compare with.</param>

@@ -57,6 +57,14 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return _jsonString;
         }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
         /// 
         /// <summary>Returns true if objects are equal</summary>
         /// 
@@ -315,7 +323,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Both accessors throw, so the base ToString and GetHashCode would fail on a wrapper. That
-        /// is why GetHashCode is overridden below.
+        /// is why GetHashCode and ToString are overridden below.
         /// </summary>
         public override string Host
         {
@@ -362,6 +370,14 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
         public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }
@@ -612,8 +628,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Both accessors throw. The base ToString reads this property, so calling ToString on the
-        /// wrapper throws.
+        /// Both accessors throw.
         /// </summary>
         public override string Host
         {
@@ -660,6 +675,14 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
         public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

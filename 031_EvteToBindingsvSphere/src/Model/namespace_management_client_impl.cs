@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <summary>
         /// The string is stored as given, with no parsing or check. Every member that reads the
-        /// properties throws, so ToString from the base class also throws on a wrapper.
+        /// properties throws.
         /// </summary>
         public VcenterNamespaceManagementClustersMessageJsonWrapper(string
             jsonString) {
@@ -273,6 +273,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// JSON string wrapped in the wrapper.
         /// </returns>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 
@@ -583,7 +591,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <summary>
         /// The string is stored as given, with no parsing or check. Every member that reads the
-        /// properties throws, so ToString from the base class also throws on a wrapper.
+        /// properties throws.
         /// </summary>
         public VcenterNamespaceManagementClustersNCPClusterNetworkEnableSpecJsonWrapper(string
             jsonString) {
@@ -688,6 +696,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// JSON string wrapped in the wrapper.
         /// </returns>
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Holds raw JSON text in place of a parsed summary. Every typed property throws, so callers
-    /// may use only ToJson, GetJson, Equals and GetHashCode.
+    /// may use only ToJson, GetJson, Equals, GetHashCode and ToString.
     /// </summary>
     public class VcenterLcmUpdatePendingSummaryJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePendingSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePendingSummary>
     {
@@ -100,6 +100,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }
@@ -295,7 +304,7 @@ namespace EvteTo.Bindings.vSphere.Model
     }
     /// <summary>
     /// Holds raw JSON text in place of a parsed report. Every typed property throws, so callers may
-    /// use only ToJson, GetJson, Equals and GetHashCode.
+    /// use only ToJson, GetJson, Equals, GetHashCode and ToString.
     /// </summary>
     public class VcenterLcmUpdatePrecheckReportReportJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePrecheckReportReport, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePrecheckReportReport>
     {
@@ -337,6 +346,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }
@@ -497,7 +515,7 @@ namespace EvteTo.Bindings.vSphere.Model
     }
     /// <summary>
     /// Holds raw JSON text in place of a parsed summary. Every typed property throws, so callers
-    /// may use only ToJson, GetJson, Equals and GetHashCode.
+    /// may use only ToJson, GetJson, Equals, GetHashCode and ToString.
     /// </summary>
     public class VcenterLcmUpdatePrecheckReportReportSummaryJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePrecheckReportReportSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePrecheckReportReportSummary>
     {
@@ -529,6 +547,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

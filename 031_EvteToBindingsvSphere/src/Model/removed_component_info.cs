@@ -174,8 +174,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Both accessors throw, so inherited members that read Name or DisplayName, such as
-        /// ToString, fail on a wrapper.
+        /// Both accessors throw, so inherited members that read Name or DisplayName
+        /// fail on a wrapper.
         /// </summary>
         public override string Name {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. " +
@@ -207,6 +207,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -266,6 +266,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
         /// Determines if the current instance is same as the given instance.
         /// </summary>
         /// <param name="input">Object to compare.</param>

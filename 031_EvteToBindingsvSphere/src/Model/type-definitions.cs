@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <summary>
         /// Every property of the wrapper throws on both get and set, so code that reads fields must
-        /// not be handed a wrapper; only ToJson, GetJson, Equals and GetHashCode are meant for use.
+        /// not be handed a wrapper; only ToJson, GetJson, Equals, GetHashCode and ToString are meant for use.
         /// </summary>
         public override bool? ReturnAll {
             get {
@@ -160,6 +160,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 
@@ -334,6 +342,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

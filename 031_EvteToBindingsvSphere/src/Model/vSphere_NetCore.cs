@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
 	/// <summary>
 	/// Stands in for a VcenterGuestIpv4 by holding raw JSON text. Every typed property throws, so
-	/// callers may use only ToJson, GetJson, Equals, GetHashCode and Validate.
+	/// callers may use only ToJson, GetJson, Equals, GetHashCode, Validate and ToString.
 	/// </summary>
 	public class VcenterGuestIpv4JsonWrapper : VcenterGuestIpv4, IJsonWrapper, IEquatable<VcenterGuestIpv4> {
 
@@ -83,6 +83,14 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson() {
+			return _jsonString;
+		}
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
 			return _jsonString;
 		}
 
@@ -334,6 +342,14 @@ namespace EvteTo.Bindings.vSphere.Model
 			return _jsonString;
 		}
 
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
+			return _jsonString;
+		}
+
         public override bool Equals(object input) {
             return Equals(input as VcenterGuestIpv6);
         }
@@ -544,6 +560,14 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson() {
+			return _jsonString;
+		}
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
 			return _jsonString;
 		}
 

@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <summary>
         /// Every property throws on get and set, so the wrapper can only be used through ToJson,
-        /// GetJson, Equals and GetHashCode. Any code that reads fields will fail.
+        /// GetJson, Equals, GetHashCode and ToString. Any code that reads fields will fail.
         /// </summary>
         public override string VmTag {
             get {
@@ -244,6 +244,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson() {
+           return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
            return _jsonString;
         }
 

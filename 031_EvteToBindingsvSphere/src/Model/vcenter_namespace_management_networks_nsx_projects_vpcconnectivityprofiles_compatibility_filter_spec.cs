@@ -197,7 +197,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Cluster
         {
             // Both accessors throw, so any code path that reads or sets Cluster on a wrapper
-            // fails. This includes the base ToString.
+            // fails.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
@@ -216,6 +216,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Implement JsonWrapper interface
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

@@ -242,8 +242,8 @@ namespace EvteTo.Bindings.vSphere.Model
     }
 
     /// <summary>
-    /// Wraps a raw JSON summary string. Every typed member throws, so only ToJson, GetJson, Equals
-    /// and GetHashCode are usable.
+    /// Wraps a raw JSON summary string. Every typed member throws, so only ToJson, GetJson, Equals, GetHashCode
+    /// and ToString are usable.
     /// </summary>
     public class VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilitySummaryJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilitySummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilitySummary>
     {
@@ -265,7 +265,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Even the non-nullable bool throws here, so the base GetHashCode and ToString fail on a
+        /// Even the non-nullable bool throws here, so the base GetHashCode fails on a
         /// wrapper.
         /// </summary>
         public override bool Compatible
@@ -306,6 +306,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Implement JsonWrapper interface
         /// </summary>
         public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return _jsonString;
         }

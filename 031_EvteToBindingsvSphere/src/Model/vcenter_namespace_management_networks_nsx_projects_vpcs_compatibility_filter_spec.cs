@@ -183,6 +183,14 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
         /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+        /// <summary>
         /// Returns true if VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityFilterSpec instances are equal
         /// by comparing the Json strings
         /// </summary>

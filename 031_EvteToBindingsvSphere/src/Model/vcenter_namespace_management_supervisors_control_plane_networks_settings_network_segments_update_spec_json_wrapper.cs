@@ -4,7 +4,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     using System.Collections.Generic;
 
     /// <summary>
-    /// Carries update-spec JSON as text; typed properties all throw, so only ToJson and GetJson are
+    /// Carries update-spec JSON as text; typed properties all throw, so only ToJson, GetJson and ToString are
     /// usable.
     /// </summary>
     public class VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNetworkSegmentsUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNetworkSegmentsUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNetworkSegmentsUpdateSpec>
@@ -74,6 +74,15 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

@@ -382,7 +382,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every typed property throws on both get and set. Anything that reads members of
-                // the base type, such as ToString or the base Equals, fails with
+                // the base type, such as the base Equals, fails with
                 // NotSupportedException on a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
@@ -497,6 +497,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Same value as ToJson, exposed through IJsonWrapper.
         /// </summary>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }

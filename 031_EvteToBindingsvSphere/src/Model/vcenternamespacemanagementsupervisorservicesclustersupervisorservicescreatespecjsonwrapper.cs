@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		public override Dictionary<string, string> ServiceConfig
 		{
 			// Every typed property throws on read and write, so any code that walks the base
-			// members, including the base ToString, fails on a wrapper.
+			// members fails on a wrapper.
 			get
 			{
 				throw new System.NotSupportedException(
@@ -103,6 +103,14 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// Implementation of the method in <see cref="IJsonWrapper"/>
 		/// </summary>
 		public string GetJson() {
+			return _jsonString;
+		}
+
+		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString() {
 			return _jsonString;
 		}
 

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		public override string YamlServiceConfig
 		{
 			// All typed members throw in both directions, so this object can only be used through
-			// its JSON text; the inherited ToString and any member walk fail.
+			// its JSON text; any member walk fails.
 			get
 			{
 				throw new System.NotSupportedException(
@@ -192,6 +192,14 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// Implementation of the method in <see cref="IJsonWrapper"/>
 		/// </summary>
 		public string GetJson() {
+			return _jsonString;
+		}
+
+		/// <summary>
+		/// String form of the object
+		/// </summary>
+		/// <returns>The wrapped Json string</returns>
+		public override string ToString() {
 			return _jsonString;
 		}
 

@@ -307,7 +307,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <summary>
         /// Every typed property throws on both get and set, so nothing may read fields from a
-        /// wrapper, including the inherited ToString and code that serializes the object through
+        /// wrapper, including code that serializes the object through
         /// its properties.
         /// </summary>
         public override string Category {
@@ -421,6 +421,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -204,8 +204,8 @@ namespace EvteTo.Bindings.vSphere.Model
        public override string Version {
            get {
                // Every member throws here, so this wrapper never exposes fields. Anything that
-               // reads properties through the base type, including the base serialiser and
-               // ToString, will throw on a wrapper.
+               // reads properties through the base type, including the base serialiser,
+               // will throw on a wrapper.
                throw new System.NotSupportedException(@"This object is only used to wrap Json string. Non of the properties are used in anyway");
            }
            set {
@@ -229,6 +229,15 @@ namespace EvteTo.Bindings.vSphere.Model
        /// </summary>
        /// <returns>Wrapped JSON string</returns>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }
@@ -489,7 +498,7 @@ namespace EvteTo.Bindings.vSphere.Model
        public override EsxSettingsBaseImageDetails Details {
            get {
                // Every member throws here, so this wrapper never exposes fields. Serialising it
-               // through the base, or calling the inherited ToString, will throw.
+               // through the base will throw.
                throw new System.NotSupportedException(@"This object is only used to wrap Json string. Non of the properties are used in anyway");
            }
            set {
@@ -525,6 +534,15 @@ namespace EvteTo.Bindings.vSphere.Model
        /// </summary>
        /// <returns>Wrapped JSON string</returns>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }
@@ -791,7 +809,7 @@ namespace EvteTo.Bindings.vSphere.Model
        public override string Check {
            get {
                // Every member throws here, so this wrapper never exposes fields. Serialising it
-               // through the base, or calling the inherited ToString, will throw.
+               // through the base will throw.
                throw new System.NotSupportedException(@"This object is only used to wrap Json string. Non of the properties are used in anyway");
            }
            set {
@@ -840,6 +858,15 @@ namespace EvteTo.Bindings.vSphere.Model
        /// </summary>
        /// <returns>Wrapped JSON string</returns>
         public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// String form of the object
+        /// </summary>
+        /// <returns>The wrapped Json string</returns>
+        public override string ToString()
         {
             return this._jsonString;
         }
