@@ -201,8 +201,7 @@ namespace EvteTo.Bindings.vSphere
             public override bool Equals(System.Object input)
             {
                 // A wrapper subclass passes the cast, so comparing a plain instance to a wrapper
-                // uses field comparison here. The wrapper's property getters throw, so that
-                // comparison throws NotSupportedException.
+                // goes through the typed Equals, which defers to the wrapper.
                 return this.Equals(input as EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesFilterSpec);
             }
 
@@ -218,6 +217,8 @@ namespace EvteTo.Bindings.vSphere
             {
                 if (input == null)
                     return false;
+                if (input is VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesFilterSpecJsonWrapper)
+                    return input.Equals((object)this);
 
                 // Each list is equal when both references match (including both null) or when both
                 // hold the same items in the same order. Order therefore matters: ["a","b"] and

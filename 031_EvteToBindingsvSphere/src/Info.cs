@@ -225,8 +225,7 @@ namespace EvteTo.Bindings.vSphere
             /// </returns>
             public override bool Equals(System.Object input)
             {
-                // A wrapper subclass also passes this cast, and comparing against it then reads
-                // its throwing properties.
+                // A wrapper subclass also passes this cast, and comparing against it then defers to the wrapper's Equals.
                 return this.Equals(input as EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesInfo);
             }
 
@@ -242,6 +241,8 @@ namespace EvteTo.Bindings.vSphere
             {
                 if (input == null)
                     return false;
+                if (input is VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesInfoJsonWrapper)
+                    return input.Equals((object)this);
 
                 // LastAttestedTime: the == on Nullable<DateTime> already settles both-null and
                 // same-value, so the second branch only repeats it. DateTime equality compares

@@ -66,6 +66,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterTokenserviceInvalidRequestJsonWrapper)
+                return input.Equals((object)this);
 
             // Messages match when both are null, or when both lists hold equal items in the same
             // order.

@@ -99,6 +99,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterVmTemplateLibraryItemsCheckOutsSummaryJsonWrapper) {
+                return input.Equals((object)this);
+            }
 
             // Vm values match when both are null or the strings are equal by ordinal comparison.
             return

@@ -102,6 +102,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterVmTemplateLibraryItemsCpuInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
 
             // Both counts are non-null longs, so the Equals branch only repeats the == test.
             // Missing JSON values read as 0, so a missing count and an explicit 0 compare equal.

@@ -104,6 +104,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterVmTemplateLibraryItemsCpuUpdateSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
 
             // Two nulls compare equal, and null never equals a value. Here null and 0 stay
             // distinct, unlike in CpuInfo.

@@ -163,6 +163,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // Equals when the left side is non-null, so no clause throws on missing values.
             if (input == null)
                 return false;
+            if (input is ApplianceLocalAccountsUpdateConfigJsonWrapper)
+                return input.Equals((object)this);
     
             return 
                 (

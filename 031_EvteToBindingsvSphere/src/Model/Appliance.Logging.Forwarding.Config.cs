@@ -94,6 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(ApplianceLoggingForwardingConfig input) {
             if (input == null)
                 return false;
+            if (input is ApplianceLoggingForwardingConfigJsonWrapper)
+                return input.Equals((object)this);
     
             return 
                 (

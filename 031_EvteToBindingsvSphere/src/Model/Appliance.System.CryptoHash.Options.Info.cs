@@ -129,6 +129,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is ApplianceSystemCryptoHashOptionsInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // The algorithm lists are compared element by element and in order, so ["a","b"] and
             // ["b","a"] differ. Two null lists count as equal, but a null list and an empty list
             // do not.

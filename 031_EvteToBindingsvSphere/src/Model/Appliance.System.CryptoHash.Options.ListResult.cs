@@ -107,6 +107,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is ApplianceSystemCryptoHashOptionsListResultJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // The lists must have the same length and pairwise equal items in the same order. Each
             // item uses the mode class's own Equals.
             return

@@ -110,6 +110,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is ApplianceSystemSecurityGlobalFipsInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Enabled is a bool, so both comparisons in this group give the same answer.
             return
                 (

@@ -74,6 +74,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is ApplianceAccessDcuiSetRequestJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return
                 (Enabled == input.Enabled || Enabled.Equals(input.Enabled)) &&
                 (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))

@@ -84,6 +84,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is ApplianceAccessShellShellConfigJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return
                 (Enabled == input.Enabled || Enabled.Equals(input.Enabled)) &&
                 (Timeout == input.Timeout || Timeout.Equals(input.Timeout)) &&

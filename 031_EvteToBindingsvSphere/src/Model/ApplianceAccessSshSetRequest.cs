@@ -85,6 +85,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(ApplianceAccessSshSetRequest input) {
             if (input == null)
                 return false;
+            if (input is ApplianceAccessSshSetRequestJsonWrapper)
+                return input.Equals((object)this);
             // The bool test appears twice, but the second check adds nothing for a value type.
             return 
                 (

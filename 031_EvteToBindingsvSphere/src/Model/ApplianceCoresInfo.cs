@@ -95,6 +95,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(ApplianceCoresInfo input) {
             if (input == null)
                 return false;
+            if (input is ApplianceCoresInfoJsonWrapper)
+                return input.Equals((object)this);
             // Name may be null: two nulls are equal through ==, and a null on this side never
             // reaches Equals. CreationTime compares ticks only, so two values with the same ticks
             // but a different Kind are equal.

@@ -89,6 +89,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(ApplianceHealthCheckSettingsSettingSpec input) {
             if (input == null)
                 return false;
+            if (input is ApplianceHealthCheckSettingsSettingSpecJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     this.DbHealthCheckStateScheduledBackup == input.DbHealthCheckStateScheduledBackup ||

@@ -106,6 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(ApplianceHealthCheckSettingsUpdateSpec input) {
             if (input == null)
                 return false;
+            if (input is ApplianceHealthCheckSettingsUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // For Nullable<bool>, == already treats two nulls as equal and compares the values
             // otherwise, so the Equals call adds nothing new.

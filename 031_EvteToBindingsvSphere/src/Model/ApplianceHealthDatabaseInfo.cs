@@ -105,6 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(ApplianceHealthDatabaseInfo input) {
             if (input == null)
                 return false;
+            if (input is ApplianceHealthDatabaseInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Messages are compared item by item with SequenceEqual, so order matters and each
             // element's own Equals is used. A null list equals only another null list.

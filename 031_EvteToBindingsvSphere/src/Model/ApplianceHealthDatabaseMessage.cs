@@ -105,6 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(ApplianceHealthDatabaseMessage input) {
             if (input == null)
                 return false;
+            if (input is ApplianceHealthDatabaseMessageJsonWrapper)
+                return input.Equals((object)this);
 
             // Message equality depends on VapiStdLocalizableMessage's own Equals.
             return

@@ -109,6 +109,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (other == null)
                 return false;
+            if (other is ApplianceInfraprofileConfigsImportProfileSpecJsonWrapper)
+                return other.Equals((object)this);
 
             return 
                 (

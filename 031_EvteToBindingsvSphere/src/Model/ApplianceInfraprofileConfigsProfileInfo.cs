@@ -107,6 +107,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (other == null)
                 return false;
+            if (other is ApplianceInfraprofileConfigsProfileInfoJsonWrapper)
+                return other.Equals((object)this);
 
             return 
                 (

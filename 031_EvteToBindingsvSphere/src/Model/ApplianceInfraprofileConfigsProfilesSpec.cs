@@ -114,6 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (other == null)
                 return false;
+            if (other is ApplianceInfraprofileConfigsProfilesSpecJsonWrapper)
+                return other.Equals((object)this);
 
             // Profiles compare element by element in order, so the same names in a different order
             // are unequal; a null list equals only another null list.

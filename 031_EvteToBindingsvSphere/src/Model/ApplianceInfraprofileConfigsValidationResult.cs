@@ -94,6 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceInfraprofileConfigsValidationResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member is equal when both are null or the same reference, or when value
             // equality holds; a null on only one side makes the pair unequal.

@@ -107,6 +107,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceInfraprofileNotificationJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member is equal when both are null or the same reference, or when value
             // equality holds. Time is a nullable value, so Equals compares the underlying DateTime

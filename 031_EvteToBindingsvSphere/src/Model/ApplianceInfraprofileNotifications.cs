@@ -92,6 +92,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // "as"), is never equal.
             if (input == null)
                 return false;
+            if (input is ApplianceInfraprofileNotificationsJsonWrapper)
+                return input.Equals((object)this);
 
             // Each list matches when both are the same reference (including both null), or when
             // both are non-null with equal elements in the same order. Null and empty lists do not

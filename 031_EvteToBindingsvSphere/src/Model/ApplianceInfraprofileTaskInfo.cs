@@ -167,6 +167,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // is never equal.
             if (input == null)
                 return false;
+            if (input is ApplianceInfraprofileTaskInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member matches by reference or operator equality, or by Equals when this side
             // is non-null. Notifications uses its own element-wise list comparison.

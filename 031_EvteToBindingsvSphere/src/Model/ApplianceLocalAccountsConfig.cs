@@ -162,6 +162,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceLocalAccountsConfigJsonWrapper)
+                return input.Equals((object)this);
 
             return 
                 (

@@ -117,6 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // throwing.
             if (input == null)
                 return false;
+            if (input is ApplianceLocalAccountsInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each clause treats two nulls as equal; nullable values and strings compare by value,
             // and strings are case-sensitive.

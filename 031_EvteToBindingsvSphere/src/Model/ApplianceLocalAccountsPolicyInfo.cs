@@ -183,6 +183,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		// above.
 		if (input == null)
 				return false;
+		if (input is ApplianceLocalAccountsPolicyInfoJsonWrapper)
+				return input.Equals((object)this);
 		
 		// Two nullable fields match when both are null or both hold the same value.
 		return 

@@ -105,6 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is ApplianceLoggingForwardingConnectionStatusJsonWrapper)
+				return input.Equals((object)this);
 
 			// Strings and the message use value equality, with both null counting as equal.
 			return

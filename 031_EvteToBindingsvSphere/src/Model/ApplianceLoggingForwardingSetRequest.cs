@@ -86,6 +86,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is ApplianceLoggingForwardingSetRequestJsonWrapper)
+				return input.Equals((object)this);
 
 			// The lists are compared element by element in order, using each element's Equals.
 			// Both null counts as equal, but null against an empty list does not.

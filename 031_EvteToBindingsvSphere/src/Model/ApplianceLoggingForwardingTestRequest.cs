@@ -86,6 +86,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is ApplianceLoggingForwardingTestRequestJsonWrapper)
+				return input.Equals((object)this);
 
 			// Comparing two nullable values with == handles both being null, and also a null
 			// against a value.

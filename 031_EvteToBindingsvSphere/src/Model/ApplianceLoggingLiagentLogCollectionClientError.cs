@@ -104,6 +104,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceLoggingLiagentLogCollectionClientErrorJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Lists compare element by element using each element's own Equals. Two null lists are
             // equal; a null list and an empty list are not.
             return 

@@ -180,6 +180,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceLoggingLiagentLogCollectionConfigJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     Enabled == input.Enabled ||

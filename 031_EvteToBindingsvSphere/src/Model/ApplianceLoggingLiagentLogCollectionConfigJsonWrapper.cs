@@ -35,8 +35,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // The getter throws as well, so anything that reads base properties fails on this
-                // type; that includes the base class's Equals and GetHashCode, which are
-                // called when another instance is compared against a wrapper.
+                // type; that includes the base class's Equals and GetHashCode.
                 throw new NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -114,6 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(ApplianceLoggingLiagentLogCollectionResponseSpec input) {
             if (input == null)
                 return false;
+            if (input is ApplianceLoggingLiagentLogCollectionResponseSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Enabled is a non-nullable bool, so its null check is always true and the comparison
             // reduces to plain value equality. The string checks treat two nulls as equal, and

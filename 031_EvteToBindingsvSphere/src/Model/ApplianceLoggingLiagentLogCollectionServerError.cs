@@ -83,6 +83,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(ApplianceLoggingLiagentLogCollectionServerError input) {
             if (input == null)
                 return false;
+            if (input is ApplianceLoggingLiagentLogCollectionServerErrorJsonWrapper)
+                return input.Equals((object)this);
 
             // The items are compared in order.
             return 

@@ -106,6 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceLoggingLiagentLogCollectionSetResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists match when both are the same reference or both are null, or when their
             // elements are pairwise equal in order. A null list never equals an empty one.

@@ -102,6 +102,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceLoggingLiagentLogCollectionSetSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Configurations are compared element by element in order, using each element's
             // Equals. Order matters: the same configs in a different order compare unequal.

@@ -143,6 +143,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceMonitoringMonitoredItemJsonWrapper)
+                return input.Equals((object)this);
 
             // Each string is compared ordinally and case-sensitively, and null equals only null.
             return

@@ -112,6 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         public bool Equals(ApplianceMonitoringMonitoredItemData input) {
             if (input == null) return false;
+            if (input is ApplianceMonitoringMonitoredItemDataJsonWrapper) return input.Equals((object)this);
             return 
                 (
                     this.StartTime == input.StartTime ||

@@ -97,6 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         public bool Equals(ApplianceMonitoringMonitoredItemDataRequest input) {
             if (input == null) return false;
+            if (input is ApplianceMonitoringMonitoredItemDataRequestJsonWrapper) return input.Equals((object)this);
             return 
                 (
                     this.Function == input.Function ||

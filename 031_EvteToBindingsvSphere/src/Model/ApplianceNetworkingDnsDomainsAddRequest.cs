@@ -94,6 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is ApplianceNetworkingDnsDomainsAddRequestJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     this.Domain == input.Domain ||

@@ -93,6 +93,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is ApplianceNetworkingDnsDomainsSetRequestJsonWrapper)
+                return input.Equals((object)this);
             // Lists compare element by element in order, so ["a","b"] and ["b","a"] differ.
             // Duplicates count. A null list matches only another null list.
             return 

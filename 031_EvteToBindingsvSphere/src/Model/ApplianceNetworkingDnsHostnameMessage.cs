@@ -95,6 +95,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceNetworkingDnsHostnameMessageJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // The strings are compared ordinally and case-sensitively.
             return
                 (

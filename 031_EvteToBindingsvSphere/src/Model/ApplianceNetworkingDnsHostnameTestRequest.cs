@@ -84,6 +84,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceNetworkingDnsHostnameTestRequestJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return
                 (
                     Name == input.Name ||

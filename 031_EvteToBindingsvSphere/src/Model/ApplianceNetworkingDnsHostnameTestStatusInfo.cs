@@ -92,6 +92,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceNetworkingDnsHostnameTestStatusInfoJsonWrapper)
+                return input.Equals((object)this);
             // Strings compare by ordinal value; two null lists count as equal, but a null list
             // never equals an empty one.
             return 

@@ -91,6 +91,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceNetworkingDnsInfoJsonWrapper)
+                return input.Equals((object)this);
             // Servers must match in order: ["a","b"] differs from ["b","a"]. Null and an empty
             // list are not equal.
             return 

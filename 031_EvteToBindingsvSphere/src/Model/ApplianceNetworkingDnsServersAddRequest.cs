@@ -82,6 +82,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceNetworkingDnsServersAddRequestJsonWrapper)
+                return input.Equals((object)this);
             // Server is compared as an ordinal string, so spelling differences make unequal
             // requests even when the addresses are the same.
             return 

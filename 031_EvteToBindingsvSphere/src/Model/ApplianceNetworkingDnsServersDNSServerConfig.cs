@@ -96,6 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceNetworkingDnsServersDNSServerConfigJsonWrapper)
+                return input.Equals((object)this);
 
             // Servers must match element by element in order, so the same addresses in another
             // order are unequal.

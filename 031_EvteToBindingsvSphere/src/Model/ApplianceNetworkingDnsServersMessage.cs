@@ -96,6 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceNetworkingDnsServersMessageJsonWrapper)
+                return input.Equals((object)this);
 
             // String fields compare ordinally and case-sensitively, with two nulls counting as
             // equal.

@@ -90,6 +90,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceNetworkingDnsServersTestRequestJsonWrapper)
+                return input.Equals((object)this);
 
             // Servers must match element by element in order; a null list equals only another null
             // list.

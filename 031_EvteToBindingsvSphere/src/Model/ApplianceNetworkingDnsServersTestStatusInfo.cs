@@ -101,6 +101,8 @@ namespace EvteTo.Bindings.vSphere.Model {
       public bool Equals(ApplianceNetworkingDnsServersTestStatusInfo input) {
         if (input == null)
           return false;
+        if (input is ApplianceNetworkingDnsServersTestStatusInfoJsonWrapper)
+          return input.Equals((object)this);
 
         // Messages uses SequenceEqual, which calls each message's own Equals.
         return 

@@ -114,6 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model {
       public bool Equals(ApplianceNetworkingFirewallInboundRule input) {
         if (input == null)
           return false;
+        if (input is ApplianceNetworkingFirewallInboundRuleJsonWrapper)
+          return input.Equals((object)this);
 
         // Prefix is a value type, so the == test alone decides, and the Equals call after it adds
         // nothing.

@@ -86,6 +86,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 		public bool Equals(ApplianceNetworkingFirewallInboundSetRequest input) {
 			if (input == null)
 				return false;
+			if (input is ApplianceNetworkingFirewallInboundSetRequestJsonWrapper)
+				return input.Equals((object)this);
 			// Rules must match in the same order, even though the rule set is described as
 			// unordered.
 			return 

@@ -92,6 +92,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 		public bool Equals(ApplianceNetworkingInfo input) {
 			if (input == null)
 				return false;
+			if (input is ApplianceNetworkingInfoJsonWrapper)
+				return input.Equals((object)this);
 			// Dns uses its own Equals. Interfaces are compared as key-value pairs in enumeration
 			// order, with each entry value compared by
 			// ApplianceNetworkingInterfacesInterfaceInfo.Equals. Additional properties are

@@ -111,6 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 		public bool Equals(ApplianceNetworkingInterfacesInterfaceInfo input) {
 			if (input == null)
 				return false;
+			if (input is ApplianceNetworkingInterfacesInterfaceInfoJsonWrapper)
+				return input.Equals((object)this);
 			// Strings compare ordinally and case-sensitively, so the same MAC address in different
 			// letter case is unequal. Null equals only null. The nested Ipv4 and Ipv6 use their
 			// own Equals.

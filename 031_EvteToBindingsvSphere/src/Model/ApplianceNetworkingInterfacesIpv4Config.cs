@@ -118,6 +118,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceNetworkingInterfacesIpv4ConfigJsonWrapper)
+                return input.Equals((object)this);
 
             // A null field equals only a null field; a null Prefix on one side makes the result
             // false.

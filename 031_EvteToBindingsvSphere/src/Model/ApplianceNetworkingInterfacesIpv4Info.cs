@@ -117,6 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceNetworkingInterfacesIpv4InfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Configurable is a value type, so its first check alone decides the result and the
             // Equals fallback never changes it.

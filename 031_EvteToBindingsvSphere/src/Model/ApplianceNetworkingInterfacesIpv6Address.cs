@@ -104,9 +104,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public bool Equals(ApplianceNetworkingInterfacesIpv6Address input)
         {
-            // A null input is never equal; a wrapper passed in here is compared field by field and
-            // its getters throw NotSupportedException.
+            // A null input is never equal; a wrapper passed in here is compared through
+            // its own Equals.
             if (input == null) return false;
+            if (input is ApplianceNetworkingInterfacesIpv6AddressJsonWrapper) return input.Equals((object)this);
             // Address is compared ordinally with case, so two spellings of the same IPv6 address
             // are not equal.
             return 

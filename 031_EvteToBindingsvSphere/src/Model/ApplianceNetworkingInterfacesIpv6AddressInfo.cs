@@ -118,9 +118,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public bool Equals(ApplianceNetworkingInterfacesIpv6AddressInfo input)
         {
-            // A null input is never equal; a wrapper passed in here is compared field by field and
-            // its getters throw NotSupportedException.
+            // A null input is never equal; a wrapper passed in here is compared through
+            // its own Equals.
             if (input == null) return false;
+            if (input is ApplianceNetworkingInterfacesIpv6AddressInfoJsonWrapper) return input.Equals((object)this);
             // Origin and Status are plain strings, compared ordinally with case, so their values
             // must match exactly.
             return 

@@ -120,6 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // A null input is never equal.
             if (input == null) return false;
+            if (input is ApplianceNetworkingInterfacesIpv6ConfigJsonWrapper) return input.Equals((object)this);
             return 
                 (
                     this.DefaultGateway == input.DefaultGateway ||

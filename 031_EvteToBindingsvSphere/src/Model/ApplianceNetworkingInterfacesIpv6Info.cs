@@ -103,6 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceNetworkingInterfacesIpv6InfoJsonWrapper)
+                return input.Equals((object)this);
             // For reference types, a match is either the same reference or value equality. Both
             // null counts as equal, and only one null counts as unequal.
             return 

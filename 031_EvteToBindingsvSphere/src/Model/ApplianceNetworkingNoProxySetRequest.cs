@@ -78,6 +78,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceNetworkingNoProxySetRequestJsonWrapper)
+                return input.Equals((object)this);
             // Servers must match in order and element by element. An empty list and a null list
             // are unequal.
             return 

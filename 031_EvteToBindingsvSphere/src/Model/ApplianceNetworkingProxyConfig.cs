@@ -125,6 +125,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceNetworkingProxyConfigJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Nulls are compared first with ==, so two null strings count as equal and Equals is
             // never called on null.

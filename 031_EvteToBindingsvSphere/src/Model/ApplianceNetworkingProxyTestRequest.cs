@@ -107,6 +107,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceNetworkingProxyTestRequestJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Config is compared with its own Equals, so the nested proxy fields decide the
             // result.

@@ -104,6 +104,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceNetworkingProxyTestResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Status is a string compared by ordinal value. Message uses its own Equals.
             return

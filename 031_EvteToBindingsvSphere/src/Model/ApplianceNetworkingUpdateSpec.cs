@@ -98,6 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(ApplianceNetworkingUpdateSpec input)
         {
             if (input == null) return false;
+            if (input is ApplianceNetworkingUpdateSpecJsonWrapper) return input.Equals((object)this);
             return
                 (
                     this.Ipv6Enabled == input.Ipv6Enabled ||

@@ -116,6 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(ApplianceNotification input)
         {
             if (input == null) return false;
+            if (input is ApplianceNotificationJsonWrapper) return input.Equals((object)this);
             return
                 (
                     this.Message == input.Message ||

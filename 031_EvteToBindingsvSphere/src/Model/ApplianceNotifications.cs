@@ -135,6 +135,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceNotificationsJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Lists are compared element by element, and two null lists count as equal. A null
             // list never equals an empty one.
             return 

@@ -135,6 +135,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceNtpLocalizableMessageJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Args is compared element by element, and two null lists count as equal.
             return 
               (

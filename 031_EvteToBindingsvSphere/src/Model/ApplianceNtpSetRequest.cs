@@ -115,6 +115,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceNtpSetRequestJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Server order matters, since the lists are compared element by element. Two null
             // lists count as equal, and a null list never equals an empty one.
             return 

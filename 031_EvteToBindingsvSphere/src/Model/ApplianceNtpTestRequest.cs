@@ -70,6 +70,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceNtpTestRequestJsonWrapper)
+                return input.Equals((object)this);
 
             // Servers match when both are the same reference, or both are non-null with equal
             // items in the same order.

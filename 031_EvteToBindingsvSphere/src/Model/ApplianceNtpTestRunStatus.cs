@@ -78,6 +78,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceNtpTestRunStatusJsonWrapper)
+                return input.Equals((object)this);
 
             // Each field matches when both are null or equal by their own Equals.
             return 

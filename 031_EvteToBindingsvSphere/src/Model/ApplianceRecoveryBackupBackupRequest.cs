@@ -108,6 +108,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceRecoveryBackupBackupRequestJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings are compared ordinally and Parts in order. Two nulls count as equal, but a
             // null list never equals an empty one.

@@ -226,6 +226,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceRecoveryBackupJobBackupJobStatusJsonWrapper)
+                return input.Equals((object)this);
 
             // Value types are compared with Equals; strings and EndTime compare equal when both
             // are null. Messages are compared element by element in order, and two null lists are

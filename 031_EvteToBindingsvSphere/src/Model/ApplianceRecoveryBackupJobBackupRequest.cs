@@ -250,6 +250,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceRecoveryBackupJobBackupRequestJsonWrapper)
+                return input.Equals((object)this);
 
             // Compares each string by ordinal value, treating two nulls as equal. Parts is
             // compared element by element in order.

@@ -118,6 +118,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceRecoveryBackupJobDetailsBuildInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Each string field matches when both are null or ordinally equal.
             return

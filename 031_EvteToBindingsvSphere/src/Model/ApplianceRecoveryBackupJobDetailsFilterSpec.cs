@@ -121,6 +121,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceRecoveryBackupJobDetailsFilterSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Jobs match when both refer to the same list, including both null, or when both lists
             // hold the same strings in the same order.

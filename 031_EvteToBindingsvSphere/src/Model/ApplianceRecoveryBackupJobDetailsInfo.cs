@@ -205,6 +205,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceRecoveryBackupJobDetailsInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each pair matches when both sides are the same reference or both are null, or when a
             // non-null left side reports Equals. Messages is compared element by element, in
             // order.

@@ -97,6 +97,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceRecoveryBackupJobLocalizableMessageJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Args must match element by element and in order, so the same arguments in another
             // order are unequal. This matters because placeholders refer to arguments by position.
             return

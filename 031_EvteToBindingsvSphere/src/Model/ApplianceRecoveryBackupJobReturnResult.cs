@@ -82,6 +82,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceRecoveryBackupJobReturnResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Messages compare element by element, so their order matters and each element's own
             // Equals is used.

@@ -85,6 +85,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceRecoveryBackupLocalizableMessageJsonWrapper)
+                return input.Equals((object)this);
 
             // Args compare in order and are null-safe on both sides.
             return 

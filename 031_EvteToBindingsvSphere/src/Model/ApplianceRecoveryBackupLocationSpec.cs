@@ -121,6 +121,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is ApplianceRecoveryBackupLocationSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each string field matches when both sides are null or when the ordinal string Equals
             // holds, so matching is case-sensitive.
             return 

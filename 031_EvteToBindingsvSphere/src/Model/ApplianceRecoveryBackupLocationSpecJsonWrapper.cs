@@ -101,8 +101,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             }
             // Compares raw text, against input.ToJson(). A plain instance serializes with
             // indented formatting, so compact text describing the same data does not match.
-            // Symmetry with the base Equals is not kept: the base side reads the wrapper's
-            // properties and throws.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()

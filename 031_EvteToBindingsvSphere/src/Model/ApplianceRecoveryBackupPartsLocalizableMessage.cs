@@ -117,6 +117,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is ApplianceRecoveryBackupPartsLocalizableMessageJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Args is compared element by element in order with SequenceEqual. So ["a","b"] equals
             // another list holding ["a","b"] but not ["b","a"]. One side null and the other an
             // empty list counts as unequal. The strings use case-sensitive ordinal Equals.

@@ -106,9 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // Text is compared ordinally, with the other object's ToJson output. Whitespace and
-            // member order must match exactly, and a plain message's output is indented. Comparing
-            // in the reverse direction, plain message against wrapper, throws, because the base
-            // Equals reads the wrapper's throwing properties.
+            // member order must match exactly, and a plain message's output is indented.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()

@@ -133,10 +133,11 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is ApplianceRecoveryBackupPartsPartJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Standalone is a nullable bool, so null equals only null, and false is not treated as
-            // equal to null. Optional and SelectedByDefault are plain bools compared by value. If
-            // either side of a Name or Description pair is a JsonWrapper, this can throw instead
-            // of returning false.
+            // equal to null. Optional and SelectedByDefault are plain bools compared by value.
             return 
                 (
                     this.Standalone == input.Standalone ||

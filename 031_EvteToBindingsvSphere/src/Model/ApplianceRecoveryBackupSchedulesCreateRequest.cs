@@ -90,6 +90,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceRecoveryBackupSchedulesCreateRequestJsonWrapper)
+                return input.Equals((object)this);
 
             // Spec is compared with its own Equals, and the rules of that type decide the result.
             return 

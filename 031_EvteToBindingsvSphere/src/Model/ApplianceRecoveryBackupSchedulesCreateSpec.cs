@@ -152,6 +152,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // both null, or when the values are equal.
             if (input == null)
                 return false;
+            if (input is ApplianceRecoveryBackupSchedulesCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Parts is compared item by item and in order, so the same parts in a different order
             // are not equal.

@@ -133,6 +133,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceRecoveryBackupSchedulesInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Enable cannot be null here, so its value is compared directly. Parts must match item
             // by item and in the same order.

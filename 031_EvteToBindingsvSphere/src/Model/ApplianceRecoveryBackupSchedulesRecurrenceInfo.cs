@@ -128,6 +128,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceRecoveryBackupSchedulesRecurrenceInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Minute and Hour are value types, so the equality and Equals checks give the same
             // result. Days must match item by item in order, or both be null. A null list never

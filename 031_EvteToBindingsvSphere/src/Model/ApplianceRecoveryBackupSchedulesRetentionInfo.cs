@@ -104,6 +104,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceRecoveryBackupSchedulesRetentionInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // MaxCount is a long, so both checks agree. Any difference in value makes the objects
             // unequal.

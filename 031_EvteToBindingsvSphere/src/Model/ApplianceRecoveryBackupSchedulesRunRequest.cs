@@ -104,6 +104,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceRecoveryBackupSchedulesRunRequestJsonWrapper)
+                return input.Equals((object)this);
 
             // Two null comments are equal. A null never equals an empty string. The comparison is
             // ordinal and case-sensitive.

@@ -127,6 +127,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // fields still match null fields on the input.
             if (input == null)
                 return false;
+            if (input is ApplianceRecoveryBackupSchedulesUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
             // Each field matches when both are null or equal by value; Parts is compared element
             // by element in order.
             return 

@@ -98,6 +98,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(ApplianceRecoveryBackupSystemNameArchiveFilterSpec input) {
             if (input == null)
                 return false;
+            if (input is ApplianceRecoveryBackupSystemNameArchiveFilterSpecJsonWrapper)
+                return input.Equals((object)this);
             // Nullable long and DateTime values match when both are null or hold the same value.
             return 
                 (

@@ -139,6 +139,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument is never equal, even to an instance with every property unset.
             if (input == null)
                 return false;
+            if (input is ApplianceRecoveryBackupSystemNameArchiveInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings and the timestamp compare by value, with two nulls counting as equal. Parts
             // compares element by element in order, so the same parts in another order are

@@ -117,6 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Null never matches, even an instance whose properties are all unset.
             if (input == null)
                 return false;
+            if (input is ApplianceRecoveryBackupSystemNameArchiveListRequestJsonWrapper)
+                return input.Equals((object)this);
 
             // Both specs delegate to their own Equals; two null specs count as equal.
             return 

@@ -126,6 +126,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument is always unequal.
             if (input == null)
                 return false;
+            if (input is ApplianceRecoveryBackupSystemNameArchiveSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Field by field with two nulls equal; Archive is compared with ordinary
             // case-sensitive string equality.

@@ -88,6 +88,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceRecoveryInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // The second test repeats the first for a bool, so the result depends only on value
             // equality.

@@ -102,6 +102,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceRecoveryReconciliationJobCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each field is equal when both sides are null or when the values match. Strings use
             // ordinal, case-sensitive comparison.

@@ -157,8 +157,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override bool Equals(object input)
         {
             // The 'as' cast gives null for any other type, so the typed overload returns false. A
-            // JSON wrapper passed in is still compared field by field, and its throwing getters
-            // surface here.
+            // JSON wrapper passed in is compared through its own Equals.
             return this.Equals(input as ApplianceRecoveryReconciliationJobInfo);
         }
 
@@ -171,6 +170,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceRecoveryReconciliationJobInfoJsonWrapper)
+                return input.Equals((object)this);
             // Each clause is true when both sides are the same reference or both null, or when
             // this side is non-null and Equals agrees. Nullable members compare by value. All
             // clauses must hold.

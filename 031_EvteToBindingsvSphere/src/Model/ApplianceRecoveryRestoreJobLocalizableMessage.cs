@@ -109,6 +109,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceRecoveryRestoreJobLocalizableMessageJsonWrapper)
+                return input.Equals((object)this);
             // Args compare in order with string equality, so ["a","b"] does not equal ["b","a"]. A
             // null list equals only null.
             return 

@@ -108,6 +108,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 if (input == null)
                     return false;
+                if (input is ApplianceRecoveryRestoreJobRestoreJobStatusJsonWrapper)
+                    return input.Equals((object)this);
 
                 // Lists compare element by element, so two lists holding the same messages in the
                 // same order are equal even when they are distinct instances. Two null lists count

@@ -142,6 +142,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 if (input == null)
                     return false;
+                if (input is ApplianceRecoveryRestoreJobRestoreRequestJsonWrapper)
+                    return input.Equals((object)this);
 
                 // Strings compare ordinally and are case-sensitive. Parts compares element by
                 // element and in order, with two nulls counting as equal and null not equal to an

@@ -140,6 +140,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is ApplianceRecoveryRestoreRestoreRequestJsonWrapper)
+				return input.Equals((object)this);
 
 			// Strings compare by ordinal value with null equal only to null; Parts must hold the
 			// same items in the same order.

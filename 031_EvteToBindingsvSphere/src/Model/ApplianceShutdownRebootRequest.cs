@@ -118,6 +118,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceShutdownRebootRequestJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return
                 (
                     this.Reason == input.Reason ||

@@ -127,6 +127,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceShutdownShutdownConfigJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // ShutdownTime is nullable, so == is true when both are null or both hold the same
             // DateTime. DateTime equality compares ticks only, not Kind.
             return

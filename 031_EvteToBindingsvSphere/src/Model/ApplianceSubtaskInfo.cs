@@ -172,6 +172,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceSubtaskInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Each clause accepts reference equality first, so two null values count as equal,
             // then falls back to the value's own Equals.

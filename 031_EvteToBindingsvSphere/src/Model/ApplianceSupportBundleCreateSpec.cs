@@ -110,6 +110,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceSupportBundleCreateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Components compares key/value pairs in enumeration order, and each value list by
             // reference, so equal content in separate list instances does not match.

@@ -130,6 +130,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceSupportBundleFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each property is equal when both values are null, or when the left value is non-null
             // and Equals the right one. The reference check comes first so that two nulls never

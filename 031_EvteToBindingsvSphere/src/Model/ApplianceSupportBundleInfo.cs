@@ -252,6 +252,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceSupportBundleInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member pair counts as equal when both are null or when the left side's Equals
             // accepts the right. The == test comes first so two nulls never dereference.

@@ -110,6 +110,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceSupportBundleIterationSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Both sides being null counts as a match.
             return
                 (

@@ -107,6 +107,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceSupportBundleListResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Two null lists count as equal. Two nonnull lists must hold equal items in the same
             // order, using each item's own Equals. A null list on only one side is unequal.
             return

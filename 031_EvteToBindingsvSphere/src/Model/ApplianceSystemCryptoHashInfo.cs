@@ -156,6 +156,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceSystemCryptoHashInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // The algorithm list must match item by item in order, so the same algorithms in
             // another order compare unequal.
             return

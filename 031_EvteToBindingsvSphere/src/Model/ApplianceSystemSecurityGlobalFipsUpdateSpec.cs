@@ -99,6 +99,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceSystemSecurityGlobalFipsUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Nullable equality treats two nulls as equal. The extra Equals call only matters when
             // the values differ, and then it also returns false.

@@ -106,6 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceSystemStorageStorageChangeJsonWrapper)
+                return input.Equals((object)this);
 
             // The long fields are value types, so the null checks are always true and equality
             // reduces to ==.

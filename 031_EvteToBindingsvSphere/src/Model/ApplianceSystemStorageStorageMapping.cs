@@ -116,6 +116,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceSystemStorageStorageMappingJsonWrapper)
+                return input.Equals((object)this);
 
             // The string fields use ordinal, case-sensitive equality. Description relies on
             // VapiStdLocalizableMessage's own Equals.

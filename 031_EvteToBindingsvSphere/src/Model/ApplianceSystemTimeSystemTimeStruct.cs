@@ -116,6 +116,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceSystemTimeSystemTimeStructJsonWrapper)
+                return input.Equals((object)this);
 
             // Null-safe per field: two nulls match via ==, otherwise string Equals decides, which
             // is case-sensitive.

@@ -94,6 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceSystemTimeTimezoneSetRequestJsonWrapper)
+                return input.Equals((object)this);
 
             // Name match is null-safe and case-sensitive.
             return 

@@ -184,6 +184,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Each string pair matches when both are null or both hold the same ordinal text.
             if (input == null)
                 return false;
+            if (input is ApplianceSystemVersionVersionStructJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     this.Version == input.Version ||

@@ -252,6 +252,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // and null equals null.
             if (input == null)
                 return false;
+            if (input is ApplianceTaskInfoJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     this.Subtasks == input.Subtasks ||

@@ -74,6 +74,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceTlsManualParametersGlobalInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return
                 (
                     this.Spec == input.Spec ||

@@ -96,6 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null input is never equal, even when this instance has null members.
             if (input == null)
                 return false;
+            if (input is ApplianceTlsManualParametersGlobalProtocolVersionInfoJsonWrapper)
+                return input.Equals((object)this);
             // The cipher lists must match element by element in order, so the same ciphers in a
             // different order are not equal.
             return 

@@ -107,6 +107,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(ApplianceTlsManualParametersGlobalSetSpec input) {
             if (input == null)
                 return false;
+            if (input is ApplianceTlsManualParametersGlobalSetSpecJsonWrapper)
+                return input.Equals((object)this);
             // Both lists must match in order, and protocol versions are compared with their own
             // Equals, so ciphers listed in a different order make the specs unequal.
             return 

@@ -95,6 +95,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(ApplianceTlsManualParametersGlobalSetSpecEx input) {
             if (input == null)
                 return false;
+            if (input is ApplianceTlsManualParametersGlobalSetSpecExJsonWrapper)
+                return input.Equals((object)this);
             // This spec has the same lists as the plain set spec but no FIPS flag. Both lists must
             // match element by element in order.
             return 

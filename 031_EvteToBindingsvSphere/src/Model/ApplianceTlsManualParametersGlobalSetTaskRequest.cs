@@ -83,6 +83,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceTlsManualParametersGlobalSetTaskRequestJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return
                 (
                     this.Spec == input.Spec ||

@@ -96,6 +96,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceTlsManualParametersServicesInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each list counts as equal when both are the same reference, including both null. If
             // only one side is null, the pair differs.
             return

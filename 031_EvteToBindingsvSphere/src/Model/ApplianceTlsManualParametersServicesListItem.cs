@@ -88,6 +88,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceTlsManualParametersServicesListItemJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Info is compared through its own Equals, so two list items with equal curve and
             // protocol lists in the same order count as equal.
             return

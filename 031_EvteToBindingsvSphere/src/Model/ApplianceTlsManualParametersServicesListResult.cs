@@ -82,6 +82,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceTlsManualParametersServicesListResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Services match when both are the same reference, including both null, or when their
             // items are equal in order. Each item uses its own Equals, so a wrapper item compares

@@ -84,6 +84,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceTlsManualParametersServicesProtocolVersionInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Ciphers are compared in order, so the same ciphers in a different order are unequal.
             return 

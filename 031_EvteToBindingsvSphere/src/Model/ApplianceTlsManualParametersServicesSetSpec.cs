@@ -84,6 +84,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceTlsManualParametersServicesSetSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Both lists compare in order. Curve order is the stated preference order, so a
             // reordering counts as a different spec.

@@ -75,6 +75,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceTlsManualParametersServicesSetTaskRequestJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Spec is compared through its Equals, so a wrapper spec compares by JSON text.
             return
                 (

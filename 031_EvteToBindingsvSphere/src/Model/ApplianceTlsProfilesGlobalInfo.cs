@@ -75,6 +75,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceTlsProfilesGlobalInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Profile is compared ordinally and is case-sensitive, and two nulls count as equal.
             return
                 (

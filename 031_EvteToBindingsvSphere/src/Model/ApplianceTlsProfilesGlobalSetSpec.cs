@@ -74,6 +74,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceTlsProfilesGlobalSetSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Profile equality is ordinal and case-sensitive, and null equals null.
             return
                 (

@@ -106,6 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is ApplianceTlsProfilesInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists match when both are the same reference, or both are non-null and equal item by
             // item in order; one null and one empty list are unequal.

@@ -96,6 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is ApplianceTlsProfilesListItemJsonWrapper)
+                return input.Equals((object)this);
 
             // Profile uses string equality; Info defers to ApplianceTlsProfilesInfo.Equals, so its
             // list and extra-field rules apply here too.

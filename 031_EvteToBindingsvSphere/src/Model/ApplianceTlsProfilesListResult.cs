@@ -88,6 +88,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is ApplianceTlsProfilesListResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Profiles match by reference, or element by element in order through ListItem.Equals;
             // a null list never equals an empty one.

@@ -110,6 +110,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceTlsProfilesProtocolVersionInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Ciphers are compared element by element in order, so the same suites in another
             // order are not equal.
             return 

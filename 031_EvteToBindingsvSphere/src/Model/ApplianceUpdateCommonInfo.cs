@@ -152,6 +152,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceUpdateCommonInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // ReleaseDate, RebootRequired and Size are value types, so their null checks are
             // always true and only the == test decides. QuickPatch is nullable, and two nulls
             // compare equal.

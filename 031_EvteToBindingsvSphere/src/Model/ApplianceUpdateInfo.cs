@@ -132,6 +132,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument is never equal, even when this instance has all members null.
             if (input == null)
                 return false;
+            if (input is ApplianceUpdateInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member matches when both sides are the same or both are null, or when this
             // side's value equals the other's.

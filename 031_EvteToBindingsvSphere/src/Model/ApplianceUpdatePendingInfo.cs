@@ -211,6 +211,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Null is never equal, even when this instance has every member at its default.
             if (input == null)
                 return false;
+            if (input is ApplianceUpdatePendingInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists compare element by element in order. The same items in a different order are
             // unequal, and a null list is unequal to an empty list.

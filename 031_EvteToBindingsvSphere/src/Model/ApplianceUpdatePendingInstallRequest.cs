@@ -96,6 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceUpdatePendingInstallRequestJsonWrapper)
+                return input.Equals((object)this);
 
             // UserData is compared entry by entry in enumeration order, so equal contents inserted
             // in a different order may compare unequal. Two null dictionaries are equal.

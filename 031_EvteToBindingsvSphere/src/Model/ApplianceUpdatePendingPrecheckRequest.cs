@@ -86,6 +86,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceUpdatePendingPrecheckRequestJsonWrapper)
+                return input.Equals((object)this);
 
             // Component is compared by ordinal string equality.
             return 

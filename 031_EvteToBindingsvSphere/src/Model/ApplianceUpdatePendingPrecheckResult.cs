@@ -128,6 +128,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceUpdatePendingPrecheckResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // For reference properties, each clause passes if both are the same reference or both
             // null, otherwise it falls back to value Equals.
             return 

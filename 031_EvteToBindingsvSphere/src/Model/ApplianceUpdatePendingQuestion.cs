@@ -138,6 +138,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceUpdatePendingQuestionJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Strings compare ordinally and case-sensitively through string.Equals.
             return 
                 (

@@ -165,6 +165,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceUpdatePendingUpgradeableComponentJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Value-type fields such as ReleaseDate, RebootRequired and Size can never be null, so
             // their null checks always pass and equality comes down to the first == test.
             return 

@@ -103,6 +103,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
+            if (input is ApplianceUpdatePendingValidateRequestJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // SequenceEqual compares UserData pairs in enumeration order, so two dictionaries with
             // the same entries added in a different order can compare unequal. Two null
             // dictionaries are equal, but null and empty are not.

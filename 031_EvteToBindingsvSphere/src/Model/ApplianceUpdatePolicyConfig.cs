@@ -137,6 +137,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
+            if (input is ApplianceUpdatePolicyConfigJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // String fields are compared ordinally and case-sensitively. CheckSchedule is compared
             // element by element using ApplianceUpdatePolicyTime equality, in list order.
             return

@@ -132,6 +132,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceUpdatePolicyInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each reference-typed field counts as equal when both sides are null or when Equals
             // holds on the left value; a null on the left against a non-null on the right compares

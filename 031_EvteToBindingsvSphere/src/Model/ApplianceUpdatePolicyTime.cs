@@ -100,6 +100,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceUpdatePolicyTimeJsonWrapper)
+                return input.Equals((object)this);
 
             // Minute and Hour are longs and compare by value; Day is equal when both are null or
             // when ordinal string Equals holds.

@@ -95,6 +95,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceUpdateServiceInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Description equality depends on VapiStdLocalizableMessage.Equals. A null on the left
             // matches only a null on the right.

@@ -145,6 +145,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceUpdateStagedInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each term is true when both sides are equal by ==, or when this side is non-null and
             // Equals agrees.

@@ -133,6 +133,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ApplianceUpdateSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             return
                 (

@@ -133,6 +133,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterVmHardwareEthernetBackingInfo input) {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareEthernetBackingInfoJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     this.DistributedSwitchUuid == input.DistributedSwitchUuid ||

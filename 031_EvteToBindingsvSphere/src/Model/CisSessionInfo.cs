@@ -117,6 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is CisSessionInfoJsonWrapper)
+                return input.Equals((object)this);
             return
                 (
                     this.CreatedTime == input.CreatedTime ||

@@ -105,6 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is CisTaggingCategoryAddToUsedByRequestJsonWrapper)
+                return input.Equals((object)this);
             return
                 (
                     this.UsedByEntity == input.UsedByEntity ||

@@ -134,6 +134,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(CisTaggingCategoryCreateSpec input) {
             if (input == null)
                 return false;
+            if (input is CisTaggingCategoryCreateSpecJsonWrapper)
+                return input.Equals((object)this);
             // For each string, reference equality covers both-null and same-instance. Otherwise
             // Equals gives an ordinal value comparison.
             return 

@@ -87,6 +87,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(CisTaggingCategoryListUsedCategoriesRequest input) {
             if (input == null)
                 return false;
+            if (input is CisTaggingCategoryListUsedCategoriesRequestJsonWrapper)
+                return input.Equals((object)this);
             // Both-null strings count as equal. String.Equals compares ordinally.
             return 
                 (

@@ -124,6 +124,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(CisTaggingCategoryModel input) {
             if (input == null)
                 return false;
+            if (input is CisTaggingCategoryModelJsonWrapper)
+                return input.Equals((object)this);
             // Both lists use SequenceEqual, so element order and duplicates matter. ["a","a"]
             // differs from ["a"].
             return 

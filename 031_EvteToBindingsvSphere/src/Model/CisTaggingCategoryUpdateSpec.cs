@@ -84,6 +84,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is CisTaggingCategoryUpdateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Null equals null in every field. Lists are compared item by item, in order.
             return
                 (

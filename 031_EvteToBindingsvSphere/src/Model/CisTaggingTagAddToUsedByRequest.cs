@@ -95,6 +95,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is CisTaggingTagAddToUsedByRequestJsonWrapper)
+                return input.Equals((object)this);
 
             // Two null UsedByEntity values count as equal through the reference check. A null on
             // only one side gives false.

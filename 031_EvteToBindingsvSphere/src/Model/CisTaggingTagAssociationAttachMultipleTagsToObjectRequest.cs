@@ -100,6 +100,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is CisTaggingTagAssociationAttachMultipleTagsToObjectRequestJsonWrapper)
+                return input.Equals((object)this);
 
             // Two null ObjectId values are equal. Otherwise ObjectId.Equals decides.
             return

@@ -92,6 +92,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is CisTaggingTagAssociationAttachRequestJsonWrapper)
+                return input.Equals((object)this);
 
             // Two null ObjectId values are equal. When only this side is null, the result is
             // false.

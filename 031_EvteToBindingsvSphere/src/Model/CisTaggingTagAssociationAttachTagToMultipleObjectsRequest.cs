@@ -97,6 +97,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is CisTaggingTagAssociationAttachTagToMultipleObjectsRequestJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Object ids must match element by element and in order, or both be the same
             // reference, including both null. A null list never equals an empty one.
             return 

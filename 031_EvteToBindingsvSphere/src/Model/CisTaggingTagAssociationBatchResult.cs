@@ -100,6 +100,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is CisTaggingTagAssociationBatchResultJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // The second check on Success repeats the first and never changes the result for a
             // bool.
             return 

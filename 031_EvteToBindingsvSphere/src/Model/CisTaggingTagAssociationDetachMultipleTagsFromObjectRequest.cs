@@ -101,6 +101,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is CisTaggingTagAssociationDetachMultipleTagsFromObjectRequestJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // The object id is compared with its own Equals unless both sides hold the same
             // reference. If only this side is null, the result is false.
             return 

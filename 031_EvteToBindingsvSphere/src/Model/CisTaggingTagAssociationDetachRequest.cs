@@ -95,6 +95,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is CisTaggingTagAssociationDetachRequestJsonWrapper) {
+                return input.Equals((object)this);
+            }
 
             return 
                 (

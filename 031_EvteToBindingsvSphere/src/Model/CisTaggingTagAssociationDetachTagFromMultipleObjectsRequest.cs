@@ -97,6 +97,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is CisTaggingTagAssociationDetachTagFromMultipleObjectsRequestJsonWrapper) {
+                return input.Equals((object)this);
+            }
 
             // The lists match element by element in order, so the same IDs in a different order
             // are not equal.

@@ -99,6 +99,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is CisTaggingTagAssociationListAttachableTagsRequestJsonWrapper) {
+                return input.Equals((object)this);
+            }
 
             return 
                 (

@@ -95,6 +95,9 @@ namespace EvteTo.Bindings.vSphere.Model {
          if (input == null) {
             return false;
          }
+         if (input is CisTaggingTagAssociationListAttachedObjectsOnTagsRequestJsonWrapper) {
+            return input.Equals((object)this);
+         }
 
          return 
             (

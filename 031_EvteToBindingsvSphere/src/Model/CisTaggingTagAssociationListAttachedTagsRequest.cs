@@ -93,6 +93,9 @@ namespace EvteTo.Bindings.vSphere.Model {
          if (input == null) {
             return false;
          }
+         if (input is CisTaggingTagAssociationListAttachedTagsRequestJsonWrapper) {
+            return input.Equals((object)this);
+         }
 
          return 
             (

@@ -112,6 +112,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is CisTaggingTagAssociationObjectToTagsJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // ObjectId uses its own Equals. TagIds must match element by element in the same
             // order, so the same ids in a different order or with a repeated entry are not equal.
             // Two null lists are equal, but a null list and an empty list are not.

@@ -111,6 +111,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is CisTaggingTagAssociationTagToObjectsJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // TagId uses ordinal string equality. ObjectIds must match element by element in
             // order, using each VapiStdDynamicID's Equals. Two null lists are equal, but a null
             // list and an empty list are not.

@@ -126,6 +126,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is CisTaggingTagCreateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // All four strings use ordinal, case-sensitive equality, and two nulls count as equal.
             return 
                 (

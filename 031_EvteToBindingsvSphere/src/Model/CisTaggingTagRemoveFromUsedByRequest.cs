@@ -92,6 +92,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is CisTaggingTagRemoveFromUsedByRequestJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // The reference check covers the case where both values are null; otherwise string
             // Equals compares ordinally and with case taken into account.

@@ -97,6 +97,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is CisTaggingTagUpdateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Both Name and Description treat null equal to null; non-null values are compared
             // ordinally with case taken into account.

@@ -170,6 +170,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is CisTaskCommonInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each reference-typed field counts as equal when both sides hold the same instance,
             // including both null, or when the left side's Equals accepts the right. Nullable
             // times and the bool compare by value. Every field must match for the whole result to

@@ -177,6 +177,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is CisTaskInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Reference fields match when both sides hold the same instance, including both null,
             // or when the left side's Equals accepts the right. Progress, Error and Result
             // therefore rely on their own Equals. The times and Cancelable compare by value.

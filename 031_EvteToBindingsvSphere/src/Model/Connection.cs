@@ -102,6 +102,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxHostsSoftwareConnectionSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Two null values count as equal. HostCredential is compared through that type's own
             // value-based Equals, and the strings are compared ordinally with case counting.

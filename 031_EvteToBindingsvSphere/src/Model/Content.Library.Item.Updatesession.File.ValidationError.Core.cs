@@ -103,6 +103,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
+			if (input is ContentLibraryItemUpdatesessionFileValidationErrorJsonWrapper)
+			{
+				return input.Equals((object)this);
+			}
 
 			// Null and null compare equal; the Equals of a non-null Name or ErrorMessage handles a
 			// null argument.

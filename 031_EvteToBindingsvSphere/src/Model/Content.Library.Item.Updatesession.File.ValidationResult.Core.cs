@@ -104,6 +104,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
+			if (input is ContentLibraryItemUpdatesessionFileValidationResultJsonWrapper)
+			{
+				return input.Equals((object)this);
+			}
 
 			// The HasErrors test is always decided by value, since bool has no null case.
 			return 

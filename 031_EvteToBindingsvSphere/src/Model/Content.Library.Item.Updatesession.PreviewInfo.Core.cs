@@ -109,6 +109,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
+			if (input is ContentLibraryItemUpdatesessionPreviewInfoJsonWrapper)
+			{
+				return input.Equals((object)this);
+			}
 
 			// State and CertificateInfo compare by value with null matching null; CertChain and
 			// Warnings must match item by item in order, and a null list differs from an empty

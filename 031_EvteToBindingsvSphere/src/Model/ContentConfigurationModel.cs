@@ -212,6 +212,8 @@ namespace EvteTo.Bindings.vSphere.Model {
       // null, so it also returns false.
       if (input == null)
         return false;
+      if (input is ContentConfigurationModelJsonWrapper)
+        return input.Equals((object)this);
 
       // Each member matches when both sides are the same reference or both are null (the == test),
       // or when the left side is non-null and its Equals accepts the right side. All members must

@@ -72,6 +72,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is ContentConfigurationSettingJsonWrapper)
+				return input.Equals((object)this);
 			return 
 				(
 					this.Name == input.Name ||

@@ -59,6 +59,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is ContentLibraryConfigurationInfoJsonWrapper)
+				return input.Equals((object)this);
 			// A null and a false ApplyLibraryUsageToItems are different.
 			return 
 				(

@@ -104,6 +104,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ContentLibraryConversionSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Two null ConversionType values count as equal through the reference check.
             return 
@@ -255,8 +257,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // Compares raw text without case, so formatting or whitespace differences make objects
             // unequal even when the JSON has the same meaning. Comparing against a plain instance
-            // uses that instance's indented serialization. The test is one-way: the base Equals
-            // against a wrapper reads wrapper properties and throws.
+            // uses that instance's indented serialization.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

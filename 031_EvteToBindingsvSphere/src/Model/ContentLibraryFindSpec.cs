@@ -113,6 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ContentLibraryFindSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each field is equal when both sides are null or the values are equal. StorageBacking
             // uses its own Equals.

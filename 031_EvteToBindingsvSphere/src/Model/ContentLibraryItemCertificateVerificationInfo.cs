@@ -107,6 +107,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ContentLibraryItemCertificateVerificationInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // CertChain is compared element by element in order, so lists with the same strings in
             // a different order are unequal. Both null counts as equal, and one null is unequal.

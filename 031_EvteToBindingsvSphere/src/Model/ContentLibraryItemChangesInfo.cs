@@ -115,6 +115,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(ContentLibraryItemChangesInfo input) {
             if (input == null)
                 return false;
+            if (input is ContentLibraryItemChangesInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Time is a DateTime value, so it needs no null check, unlike the string members.
             return 

@@ -122,6 +122,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(ContentLibraryItemChangesSummary input) {
             if (input == null)
                 return false;
+            if (input is ContentLibraryItemChangesSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Time is a DateTime struct, so it is compared directly. Each string member needs the
             // null check before Equals.

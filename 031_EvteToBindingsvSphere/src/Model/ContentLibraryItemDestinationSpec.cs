@@ -85,6 +85,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(ContentLibraryItemDestinationSpec input) {
             if (input == null)
                 return false;
+            if (input is ContentLibraryItemDestinationSpecJsonWrapper)
+                return input.Equals((object)this);
 
             return 
                 (

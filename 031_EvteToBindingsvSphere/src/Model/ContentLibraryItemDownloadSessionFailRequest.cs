@@ -105,6 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ContentLibraryItemDownloadSessionFailRequestJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings compare with ordinal, case-sensitive equality. Two nulls count as equal.
             return

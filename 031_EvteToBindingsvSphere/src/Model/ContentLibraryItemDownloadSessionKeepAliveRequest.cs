@@ -102,6 +102,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ContentLibraryItemDownloadSessionKeepAliveRequestJsonWrapper)
+                return input.Equals((object)this);
 
             // Nullable long equality: two nulls count as equal, and a value never equals null.
             return

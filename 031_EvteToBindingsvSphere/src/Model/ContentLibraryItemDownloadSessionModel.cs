@@ -146,6 +146,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ContentLibraryItemDownloadSessionModelJsonWrapper)
+                return input.Equals((object)this);
 
             // Each field pairs == with Equals, so two nulls match while a null never matches a
             // value. Strings compare ordinally and case-sensitively.

@@ -145,6 +145,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
+			if (input is ContentLibraryItemDownloadsessionFileInfoJsonWrapper)
+			{
+				return input.Equals((object)this);
+			}
 			// Each field counts as equal when both sides are null or when the left side's Equals
 			// agrees, so a null left value paired with a non-null right value is unequal.
 			return

@@ -100,6 +100,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
+			if (input is ContentLibraryItemDownloadsessionFilePrepareRequestJsonWrapper)
+			{
+				return input.Equals((object)this);
+			}
 			// Strings are compared ordinally through string.Equals. A null on both sides counts as
 			// equal.
 			return

@@ -123,6 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ContentLibraryItemFileChecksumInfoJsonWrapper)
+                return input.Equals((object)this);
 
             return 
                 (

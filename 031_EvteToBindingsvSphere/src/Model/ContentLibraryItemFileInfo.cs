@@ -146,9 +146,11 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ContentLibraryItemFileInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // ChecksumInfo is compared through its own Equals, so a wrapper and a plain model
-            // compare by the rules of whichever side is on the left.
+            // compare by the wrapper's rules.
             return 
                 (
                     this.Version == input.Version ||

@@ -221,6 +221,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ContentLibraryItemModelJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             return
                 (

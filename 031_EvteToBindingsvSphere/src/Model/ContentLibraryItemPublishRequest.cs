@@ -68,6 +68,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(ContentLibraryItemPublishRequest input) {
             if (input == null)
                 return false;
+            if (input is ContentLibraryItemPublishRequestJsonWrapper)
+                return input.Equals((object)this);
 
             // Subscriptions match only if both are the same list or both hold equal items in the
             // same order. A null list equals only another null list.

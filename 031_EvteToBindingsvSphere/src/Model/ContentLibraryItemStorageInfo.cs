@@ -94,6 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(ContentLibraryItemStorageInfo input) {
             if (input == null)
                 return false;
+            if (input is ContentLibraryItemStorageInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Reference fields count as equal when both are null or when Equals holds. StorageUris
             // is compared item by item, in order.

@@ -69,6 +69,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(ContentLibraryItemTransferEndpoint input) {
             if (input == null)
                 return false;
+            if (input is ContentLibraryItemTransferEndpointJsonWrapper)
+                return input.Equals((object)this);
 
             // Each string matches when both are null or when they are equal under ordinal,
             // case-sensitive comparison.

@@ -98,6 +98,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ContentLibraryItemUpdateSessionFailRequestJsonWrapper)
+                return input.Equals((object)this);
             // A null message equals only a null message.
             return
                 (

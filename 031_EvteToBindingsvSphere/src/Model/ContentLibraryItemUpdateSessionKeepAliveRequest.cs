@@ -100,6 +100,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ContentLibraryItemUpdateSessionKeepAliveRequestJsonWrapper)
+                return input.Equals((object)this);
             // Two null progress values are equal.
             return
                 (

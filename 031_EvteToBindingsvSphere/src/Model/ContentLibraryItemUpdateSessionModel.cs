@@ -147,6 +147,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ContentLibraryItemUpdateSessionModelJsonWrapper)
+                return input.Equals((object)this);
 
             // Members are compared in declaration order and the first mismatch ends the check. For
             // each reference member, both null counts as equal and exactly one null counts as

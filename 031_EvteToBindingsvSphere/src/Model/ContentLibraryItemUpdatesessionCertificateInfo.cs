@@ -106,6 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ContentLibraryItemUpdatesessionCertificateInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // SelfSigned is a bool and cannot be null, so it is compared directly without a null
             // check. The string members treat two nulls as equal and a single null as unequal.

@@ -129,6 +129,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // called.
             if (input == null)
                 return false;
+            if (input is ContentLibraryItemUpdatesessionFileAddSpecJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     this.SourceEndpoint == input.SourceEndpoint ||

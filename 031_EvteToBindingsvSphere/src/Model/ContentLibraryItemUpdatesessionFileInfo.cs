@@ -152,6 +152,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // the other side's value.
             if (input == null)
                 return false;
+            if (input is ContentLibraryItemUpdatesessionFileInfoJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     this.UploadEndpoint == input.UploadEndpoint ||

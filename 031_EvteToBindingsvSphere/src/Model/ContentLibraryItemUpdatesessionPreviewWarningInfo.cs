@@ -72,6 +72,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     public bool Equals(ContentLibraryItemUpdatesessionPreviewWarningInfo input) {
       if (input == null)
         return false;
+      if (input is ContentLibraryItemUpdatesessionPreviewWarningInfoJsonWrapper)
+        return input.Equals((object)this);
       return 
         (
           this.Type == input.Type ||

@@ -66,6 +66,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     public bool Equals(ContentLibraryItemUpdatesessionWarningBehavior input) {
       if (input == null)
         return false;
+      if (input is ContentLibraryItemUpdatesessionWarningBehaviorJsonWrapper)
+        return input.Equals((object)this);
       return 
         (
           this.Type == input.Type ||

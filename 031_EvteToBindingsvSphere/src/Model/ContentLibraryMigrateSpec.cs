@@ -62,6 +62,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ContentLibraryMigrateSpecJsonWrapper)
+                return input.Equals((object)this);
 			// A pair of nulls counts as equal. The list is compared element by element with
 			// SequenceEqual, so order matters and each element's own Equals decides.
 			return 

@@ -88,6 +88,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ContentLibraryModelJsonWrapper)
+                return input.Equals((object)this);
 			// For strings and nullables, two nulls are equal, and a non-null value on the left is
 			// compared with Equals. Nested models use their own Equals. StorageBackings is
 			// compared by sequence, in order.

@@ -98,6 +98,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ContentLibraryOptimizationInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Two nulls count as equal, since `==` on a nullable bool handles both being null.
             return 
                 (

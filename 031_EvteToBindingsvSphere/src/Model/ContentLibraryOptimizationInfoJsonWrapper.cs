@@ -41,8 +41,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <path>optimize_remote_publishing</path>
         public override bool? OptimizeRemotePublishing
         {
-            // Throws, so base-class code that reads this property, including the inherited typed
-            // Equals path of another object, fails on a wrapper.
+            // Throws, so base-class code that reads this property
+            // fails on a wrapper.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -142,6 +142,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ContentLibraryPublishInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // String members use ordinal, case-sensitive equality. Both-null counts as equal,
             // while null against a value does not.
             return 

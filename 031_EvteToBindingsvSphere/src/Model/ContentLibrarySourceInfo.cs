@@ -96,6 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(ContentLibrarySourceInfo input) {
             if (input == null)
                 return false;
+            if (input is ContentLibrarySourceInfoJsonWrapper)
+                return input.Equals((object)this);
             // Two nulls are equal, and strings compare ordinally with case.
             return 
                 (

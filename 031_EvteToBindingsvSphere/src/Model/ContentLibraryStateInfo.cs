@@ -96,6 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(ContentLibraryStateInfo input) {
             if (input == null)
                 return false;
+            if (input is ContentLibraryStateInfoJsonWrapper)
+                return input.Equals((object)this);
             // State and Message compare ordinally with case, and two nulls count as equal.
             return 
                 (

@@ -104,6 +104,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(ContentLibraryStorageBacking input) {
             if (input == null)
                 return false;
+            if (input is ContentLibraryStorageBackingJsonWrapper)
+                return input.Equals((object)this);
             // Type, StorageUri and DatastoreId each compare ordinally, with null equal to null.
             return 
                 (

@@ -97,6 +97,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ContentLibrarySubscribedItemSyncRequestJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.ForceSyncContent == input.ForceSyncContent ||

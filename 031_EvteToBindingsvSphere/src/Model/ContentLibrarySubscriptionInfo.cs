@@ -146,6 +146,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ContentLibrarySubscriptionInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Strings are compared by ordinal and case-sensitive rules, and SourceInfo uses its
             // own Equals.
             return 

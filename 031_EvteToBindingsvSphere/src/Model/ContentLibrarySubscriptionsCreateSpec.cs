@@ -82,6 +82,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if(input == null) {
                 return false;
             }
+            if(input is ContentLibrarySubscriptionsCreateSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.SubscribedLibrary == input.SubscribedLibrary ||

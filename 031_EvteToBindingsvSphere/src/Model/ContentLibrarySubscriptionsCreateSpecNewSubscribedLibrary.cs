@@ -116,6 +116,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if(input == null) {
                 return false;
             }
+            if(input is ContentLibrarySubscriptionsCreateSpecNewSubscribedLibraryJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // For the bool members the == test already settles the result, so the Equals call
             // after it can never change it.
             return 

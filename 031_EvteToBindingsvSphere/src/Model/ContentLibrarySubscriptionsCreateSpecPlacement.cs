@@ -109,6 +109,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if(input == null) {
                 return false;
             }
+            if(input is ContentLibrarySubscriptionsCreateSpecPlacementJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each identifier is compared ordinally; two nulls are equal, and null never equals a
             // non-null value.
             return 

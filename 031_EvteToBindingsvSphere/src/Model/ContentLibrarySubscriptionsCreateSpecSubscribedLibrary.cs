@@ -132,6 +132,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ContentLibrarySubscriptionsCreateSpecSubscribedLibraryJsonWrapper)
+                return input.Equals((object)this);
 
             // Each reference property counts as equal when both sides are null or when Equals
             // holds; a null on only one side makes the whole result false.

@@ -106,6 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ContentLibrarySubscriptionsCreateSpecVcenterJsonWrapper)
+                return input.Equals((object)this);
 
             // HttpsPort uses nullable comparison, so two missing ports are equal and a missing
             // port never equals a set one.

@@ -135,6 +135,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ContentLibrarySubscriptionsInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Two null strings or sub-objects count as equal through the == test. Otherwise the
             // left side's Equals decides. Sub-objects rely on their own Equals overrides.
             return

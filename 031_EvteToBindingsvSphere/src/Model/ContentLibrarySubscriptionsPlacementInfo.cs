@@ -135,6 +135,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ContentLibrarySubscriptionsPlacementInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // All five placement identifiers must match. A pair of nulls counts as equal, and
             // otherwise string equality is ordinal and case-sensitive.
             return

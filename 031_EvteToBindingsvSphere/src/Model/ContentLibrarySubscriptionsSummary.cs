@@ -137,6 +137,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // maps other types to null with "as".
             if (input == null)
                 return false;
+            if (input is ContentLibrarySubscriptionsSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings compare ordinally and case-sensitively, and two nulls count as equal.
             return (

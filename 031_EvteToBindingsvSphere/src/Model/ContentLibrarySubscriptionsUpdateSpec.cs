@@ -116,6 +116,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is ContentLibrarySubscriptionsUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // The nested objects are compared with their own Equals, which for placement is field
             // by field.

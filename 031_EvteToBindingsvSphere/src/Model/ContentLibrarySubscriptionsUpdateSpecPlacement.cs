@@ -140,6 +140,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is ContentLibrarySubscriptionsUpdateSpecPlacementJsonWrapper)
+                return input.Equals((object)this);
 
             // Each of the five strings compares ordinally with case sensitivity, and two nulls
             // count as equal.

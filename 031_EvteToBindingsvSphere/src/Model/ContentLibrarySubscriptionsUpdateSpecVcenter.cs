@@ -86,6 +86,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ContentLibrarySubscriptionsUpdateSpecVcenterJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             
             return 
                 (

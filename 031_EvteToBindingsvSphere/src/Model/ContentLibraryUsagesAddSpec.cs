@@ -89,6 +89,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(ContentLibraryUsagesAddSpec input) {
             if (input == null)
                 return false;
+            if (input is ContentLibraryUsagesAddSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // A null ResourceUrn on both sides counts as equal through the reference check;
             // otherwise ordinal string equality decides.

@@ -99,6 +99,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(ContentLibraryUsagesInfo input) {
             if (input == null)
                 return false;
+            if (input is ContentLibraryUsagesInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // AdditionTime is a value type, so both checks compare ticks only. Equal instants with
             // a different DateTimeKind still compare equal.

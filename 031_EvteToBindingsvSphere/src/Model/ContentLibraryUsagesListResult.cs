@@ -86,6 +86,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(ContentLibraryUsagesListResult input) {
             if (input == null)
                 return false;
+            if (input is ContentLibraryUsagesListResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists are equal when both are null, or when both hold equal summaries in the same
             // order. A null list and an empty list are not equal.

@@ -93,6 +93,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ContentLocalLibraryDestinationSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             return 
                 (

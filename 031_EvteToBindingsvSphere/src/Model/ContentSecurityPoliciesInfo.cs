@@ -111,6 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(ContentSecurityPoliciesInfo input) {
             if (input == null)
                 return false;
+            if (input is ContentSecurityPoliciesInfoJsonWrapper)
+                return input.Equals((object)this);
             // Dictionary and list members compare entry by entry in enumeration order, strings by
             // ordinal value.
             return

@@ -89,6 +89,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(ContentSubscribedLibraryProbeRequest input) {
             if (input == null)
                 return false;
+            if (input is ContentSubscribedLibraryProbeRequestJsonWrapper)
+                return input.Equals((object)this);
             // SubscriptionInfo is compared with its own Equals, so the depth of the comparison
             // depends on that type.
             return 

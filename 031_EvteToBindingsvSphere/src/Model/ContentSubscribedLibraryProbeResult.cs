@@ -115,6 +115,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(ContentSubscribedLibraryProbeResult input) {
             if (input == null)
                 return false;
+            if (input is ContentSubscribedLibraryProbeResultJsonWrapper)
+                return input.Equals((object)this);
             // Strings compare by ordinal value; the message list compares element by element in
             // order, using the messages' own Equals.
             return 

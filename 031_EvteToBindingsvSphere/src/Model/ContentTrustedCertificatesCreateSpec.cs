@@ -115,6 +115,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ContentTrustedCertificatesCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // CertText is compared with ordinal string equality, and two nulls count as equal.
             return 

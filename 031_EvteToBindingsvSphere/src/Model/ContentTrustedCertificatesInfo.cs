@@ -113,6 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ContentTrustedCertificatesInfoJsonWrapper)
+                return input.Equals((object)this);
 
             return 
                 (

@@ -113,6 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ContentTrustedCertificatesListResultJsonWrapper)
+                return input.Equals((object)this);
 
             // The lists are compared item by item in order, using
             // ContentTrustedCertificatesSummary.Equals. The same certificates in a different order

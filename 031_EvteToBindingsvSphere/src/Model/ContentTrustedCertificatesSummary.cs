@@ -95,6 +95,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ContentTrustedCertificatesSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings are compared by ordinal value, and a null matches only a null.
             return

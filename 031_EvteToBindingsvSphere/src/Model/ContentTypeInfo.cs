@@ -118,6 +118,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ContentTypeInfoJsonWrapper)
+                return input.Equals((object)this);
 
             return
                 (

@@ -114,6 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model
       {
          if (input == null)
             return false;
+         if (input is ContentTypeOvfCpuJsonWrapper)
+            return input.Equals((object)this);
 
          // Nullable fields count as equal when both are null or both hold the same value.
          return

@@ -103,6 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model
       {
          if (input == null)
             return false;
+         if (input is ContentTypeOvfDiskJsonWrapper)
+            return input.Equals((object)this);
 
          // Name compares with ordinal, case-sensitive string equality. StoragePolicy relies on
          // that type's own Equals.

@@ -104,6 +104,8 @@ namespace EvteTo.Bindings.vSphere.Model
       {
          if (input == null)
             return false;
+         if (input is ContentTypeOvfDiskControllerJsonWrapper)
+            return input.Equals((object)this);
 
          // All three strings use ordinal, case-sensitive equality, and null equals only null.
          return

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override bool Equals(object input)
         {
             // Instances of a subclass, including the JSON wrapper, pass this cast and reach the
-            // typed comparison. Reading a wrapper's properties there throws.
+            // typed comparison.
             return this.Equals(input as ContentTypeOvfDrive);
         }
 
@@ -109,6 +109,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ContentTypeOvfDriveJsonWrapper)
+                return input.Equals((object)this);
 
             return
                 (

@@ -106,6 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is ContentTypeOvfFloppyJsonWrapper)
+                return input.Equals((object)this);
 
             return
                 (

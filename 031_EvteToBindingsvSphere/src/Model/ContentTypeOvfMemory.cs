@@ -87,6 +87,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(ContentTypeOvfMemory input) {
             if (input == null)
                 return false;
+            if (input is ContentTypeOvfMemoryJsonWrapper)
+                return input.Equals((object)this);
             // Each nullable field matches when both values are null or both hold the same value.
             return 
                 (

@@ -75,6 +75,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(ContentTypeOvfNetwork input) {
             if (input == null)
                 return false;
+            if (input is ContentTypeOvfNetworkJsonWrapper)
+                return input.Equals((object)this);
             // String fields compare ordinally and case-sensitively, and two nulls match.
             return 
                 (

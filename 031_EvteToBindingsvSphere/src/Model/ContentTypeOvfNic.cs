@@ -94,6 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(ContentTypeOvfNic input) {
             if (input == null)
                 return false;
+            if (input is ContentTypeOvfNicJsonWrapper)
+                return input.Equals((object)this);
             // MacAddress compares as exact ordinal text, so the same address in different letter
             // case or separators is unequal.
             return 

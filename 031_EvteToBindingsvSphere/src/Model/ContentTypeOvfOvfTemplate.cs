@@ -142,8 +142,12 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equality depends on the overridden properties, so calling this with a JSON wrapper
-            // as input throws NotSupportedException at the first property read.
+            if (input is ContentTypeOvfOvfTemplateJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
+            // Equality depends on the overridden properties, so a JSON wrapper
+            // as input is compared through its own Equals.
             return 
                 (
                     this.Version == input.Version ||

@@ -83,6 +83,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ContentTypeOvfPolicyStoragePolicyJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.GroupId == input.GroupId ||

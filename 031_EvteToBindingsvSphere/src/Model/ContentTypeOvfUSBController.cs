@@ -120,6 +120,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ContentTypeOvfUSBControllerJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             
             return 
                 (

@@ -115,6 +115,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ContentTypeOvfVAppTemplateJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             
             // The lists are equal when both are null or both hold equal items in the same order; a
             // null list and an empty list are unequal.

@@ -130,6 +130,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ContentTypeOvfVideoCardJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // A nullable pair counts as equal when both sides are null or both hold the same
             // value. A null on only one side makes the whole result false.
             return

@@ -163,6 +163,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Also handles a failed cast from Equals(object), which arrives here as null.
             if (input == null)
                 return false;
+            if (input is ContentTypeOvfVmTemplateJsonWrapper)
+                return input.Equals((object)this);
 
             // For each list, two null lists count as equal, one null list does not, and two
             // non-null lists must hold equal elements in the same order (SequenceEqual uses

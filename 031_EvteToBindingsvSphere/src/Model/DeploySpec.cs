@@ -137,6 +137,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVchaClusterDeploySpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Two null members count as equal. Otherwise the member's own Equals decides, and
             // Deployment uses ordinal, case-sensitive string equality.
             return

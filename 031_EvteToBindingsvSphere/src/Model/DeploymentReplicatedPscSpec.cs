@@ -127,6 +127,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterDeploymentReplicatedPscSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each property is equal when both sides are the same reference or both are null, or
             // when this side is non-null and its Equals agrees.
             return

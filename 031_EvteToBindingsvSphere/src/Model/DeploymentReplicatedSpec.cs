@@ -124,6 +124,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterDeploymentReplicatedSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each member matches when both sides are null or the same reference, or when the
             // non-null value on this side equals the other.
             return

@@ -109,6 +109,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVchaClusterDeploymentTypeInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Null on both sides counts as equal.
             return
                 (

@@ -104,6 +104,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
+            if (input is VapiStdDynamicIDJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Null on both sides counts as equal for Type and Id, and string Equals here is
             // ordinal and case-sensitive.
             return

@@ -97,6 +97,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementNetworksEdgesFoundationSyslogJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each string pair is equal when both are null or both have the same ordinal value.
             return 
                 (

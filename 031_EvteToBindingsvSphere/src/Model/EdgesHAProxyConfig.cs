@@ -106,6 +106,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementNetworksEdgesHAProxyConfigJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Strings compare ordinally and case-sensitively, with null equal only to null.
             return 
                 (

@@ -121,6 +121,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsClustersEnablementConfigurationTransitionStateJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // DateTime equality compares ticks only, so two times with equal ticks but different
             // Kind count as equal. For the string and Host members, == lets two nulls match and
             // the null check guards the Equals call.

@@ -95,6 +95,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsClustersEnablementConfigurationTransitionValidateResultJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Errors match when both are null, or when both lists hold equal elements in the same
             // order. A null list and an empty list are unequal, and reordered errors are unequal.
             return 

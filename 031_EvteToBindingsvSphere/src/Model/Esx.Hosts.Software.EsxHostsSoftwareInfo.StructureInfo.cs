@@ -101,6 +101,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxHostsSoftwareInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return
                 (
                     this.SoftwareInfo == input.SoftwareInfo ||

@@ -114,6 +114,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxHostsSoftwareInstalledComponentsInstalledComponentInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Platforms are compared by element order with SequenceEqual, so the same items in a
             // different order are unequal.
             return

@@ -104,6 +104,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersConfigurationAuditRecordsOperationDetailsJsonWrapper)
+                return input.Equals((object)this);
             // Error is compared with its own Equals, so two separately deserialized error objects
             // may compare unequal even with the same content.
             return

@@ -90,6 +90,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersConfigurationAuditRecordsTimePeriodJsonWrapper)
+                return input.Equals((object)this);
             // DateTime is a value type, so the null checks never fail and equality reduces to
             // comparing ticks; Kind is ignored, so a UTC and a local value with equal ticks
             // compare equal.

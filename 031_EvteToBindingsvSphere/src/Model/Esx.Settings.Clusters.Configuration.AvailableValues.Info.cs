@@ -97,6 +97,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersConfigurationAvailableValuesInfoJsonWrapper)
+                return input.Equals((object)this);
             // SequenceEqual walks entries in enumeration order, so two dictionaries with the same
             // pairs inserted in a different order can compare unequal. Values are compared with
             // their own Equals, so path and host entries compare by their model equality.

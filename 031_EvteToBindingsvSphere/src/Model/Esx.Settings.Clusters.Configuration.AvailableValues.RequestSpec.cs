@@ -113,6 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersConfigurationAvailableValuesRequestSpecJsonWrapper)
+                return input.Equals((object)this);
             // Two null dictionaries count as equal, and a null against a non-null one is unequal.
             // Otherwise SequenceEqual compares key/value pairs in enumeration order, so two maps
             // with the same entries in a different order can compare unequal.

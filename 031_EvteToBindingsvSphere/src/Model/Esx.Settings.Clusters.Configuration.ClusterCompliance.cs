@@ -260,6 +260,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersConfigurationClusterComplianceJsonWrapper)
+                return input.Equals((object)this);
             // Every member must match. A collection pair is equal when both are null, or when both
             // are non-null and SequenceEqual holds element by element in order. So host lists, and
             // dictionaries in enumeration order, must list the same items in the same sequence.

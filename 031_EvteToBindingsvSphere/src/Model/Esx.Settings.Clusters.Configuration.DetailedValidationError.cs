@@ -199,6 +199,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsClustersConfigurationDetailedValidationErrorJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Strings and nullable numbers compare by value; the host list compares element by
             // element in order, so the same hosts in another order are unequal.
             return 

@@ -103,6 +103,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsClustersConfigurationDraftImportResultJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Warnings compare by sequence in order, and the localizable messages compare by their
             // own Equals; the other fields compare by value.
             return 

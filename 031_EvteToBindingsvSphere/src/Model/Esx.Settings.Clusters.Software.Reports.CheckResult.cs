@@ -156,6 +156,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareReportsCheckResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Every field must match. Reference types use their own Equals, and null equals only
             // null.

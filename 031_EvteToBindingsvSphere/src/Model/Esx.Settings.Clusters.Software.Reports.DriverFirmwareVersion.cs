@@ -104,6 +104,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareReportsDriverFirmwareVersionJsonWrapper)
+                return input.Equals((object)this);
 
             // The three strings are compared ordinally and case sensitively.
             return 

@@ -205,6 +205,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersVmsSolutionsSolutionInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Each property matches when both references are equal (including both null) or when
             // its own Equals agrees. Lists and dictionaries are compared element by element in

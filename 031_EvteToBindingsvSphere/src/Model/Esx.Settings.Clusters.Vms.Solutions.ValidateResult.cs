@@ -100,6 +100,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersVmsSolutionsValidateResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Notifications matches by reference (both null included) or by its own Equals.
             return 

@@ -156,6 +156,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsDefaultsClustersPoliciesApplyEffectiveEffectivePolicySpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Reference types, nullable booleans and strings match when both are null or when
             // Equals agrees. Plain booleans are compared by value.
             return
@@ -360,8 +364,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override EsxSettingsDefaultsClustersPoliciesApplyEffectiveParallelRemediationAction ParallelRemediationAction
         {
-            // Every typed property throws here, so code that reads model fields, including the
-            // base Equals on another object, cannot be used with a wrapper.
+            // Every typed property throws here, so code that reads model fields
+            // cannot be used with a wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

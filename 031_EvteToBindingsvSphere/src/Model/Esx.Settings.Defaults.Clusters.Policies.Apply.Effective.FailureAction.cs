@@ -101,6 +101,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsDefaultsClustersPoliciesApplyEffectiveFailureActionJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Nullable counts and delays match when both are null or both hold the same value; a
             // null never equals a set value.
             return

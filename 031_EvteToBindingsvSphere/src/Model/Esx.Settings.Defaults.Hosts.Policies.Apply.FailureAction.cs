@@ -104,6 +104,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsDefaultsHostsPoliciesApplyFailureActionJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member matches when both are null or both hold equal values; a null on one side
             // only never matches.

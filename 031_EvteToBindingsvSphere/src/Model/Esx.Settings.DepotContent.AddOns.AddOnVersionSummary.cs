@@ -110,6 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsDepotContentAddOnsAddOnVersionSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings match when both are null or equal by ordinal comparison; a null on one side
             // only never matches.

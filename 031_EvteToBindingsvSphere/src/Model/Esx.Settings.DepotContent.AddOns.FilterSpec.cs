@@ -90,6 +90,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsDepotContentAddOnsFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Ordinal string match, with two nulls counted as equal.
             return 

@@ -110,6 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // throwing.
             if (input == null)
                 return false;
+            if (input is EsxSettingsOrchestratorSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each string pair matches when both are null or both have the same ordinal content.
             return 

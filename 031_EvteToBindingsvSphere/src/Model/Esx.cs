@@ -93,6 +93,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsDepotsOnlineSummaryJsonWrapper)
+                return input.Equals((object)this);
             // Value-type flags are compared directly. For strings, == covers the case where both
             // are null, and the null check guards the Equals call. Ordinal, case-sensitive string
             // comparison applies.
@@ -361,6 +363,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsDepotsOnlineUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
             return
                 (
                     Enabled == input.Enabled ||
@@ -570,6 +574,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsDepotsSolutionComponentSummaryJsonWrapper)
+                return input.Equals((object)this);
             return
                 (
                     ReleaseDate == input.ReleaseDate ||

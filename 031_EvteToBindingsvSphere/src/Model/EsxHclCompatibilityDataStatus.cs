@@ -85,6 +85,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxHclCompatibilityDataStatusJsonWrapper)
+                return input.Equals((object)this);
 
             // UpdatedAt is a value type, so its comparison reduces to DateTime equality, which
             // compares ticks. Notifications follows the null rules, where two nulls count as

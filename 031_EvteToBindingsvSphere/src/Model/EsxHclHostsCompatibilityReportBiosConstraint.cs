@@ -124,6 +124,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxHclHostsCompatibilityReportBiosConstraintJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Bios is compared by value. Notes must match element by element in the same order, so
             // [a,b] is not equal to [b,a]. A null list equals only another null list.
             return

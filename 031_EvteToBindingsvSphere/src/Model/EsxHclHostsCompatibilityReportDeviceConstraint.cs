@@ -126,6 +126,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxHclHostsCompatibilityReportDeviceConstraintJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Notes are compared in order and element by element. Driver and Firmware are compared
             // by value, and null matches only null.
             return

@@ -147,6 +147,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxHclHostsCompatibilityReportDeviceHclInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // A list field matches when both sides are the same reference, including both null, or
             // when both hold equal elements in the same order. A null list never equals an empty
             // list. String fields compare by ordinal value.

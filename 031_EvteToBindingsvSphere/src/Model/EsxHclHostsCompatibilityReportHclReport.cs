@@ -147,6 +147,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxHclHostsCompatibilityReportHclReportJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // DevicesHcl matches when both sides are the same reference, including both null, or
             // when both hold equal elements in the same order. A null list never equals an empty
             // list. GeneratedAt is a value type, so it is compared directly. DateTime equality

@@ -103,6 +103,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxHclHostsCompatibilityReportResultJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return (Identifier == input.Identifier || (Identifier != null && Identifier.Equals(input.Identifier))) && (Report == input.Report || (Report != null && Report.Equals(input.Report))) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 

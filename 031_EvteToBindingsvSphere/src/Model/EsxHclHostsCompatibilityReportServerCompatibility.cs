@@ -119,6 +119,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxHclHostsCompatibilityReportServerCompatibilityJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // The lists are compared element by element in order, so the same items in another
             // order are unequal. Notes and BiosConstraints rely on their element types' Equals.
             return (SupportedReleases == input.SupportedReleases || (SupportedReleases != null && input.SupportedReleases != null && SupportedReleases.SequenceEqual(input.SupportedReleases))) && (CpuSeries == input.CpuSeries || (CpuSeries != null && CpuSeries.Equals(input.CpuSeries))) && (VcgLink == input.VcgLink || (VcgLink != null && VcgLink.Equals(input.VcgLink))) && (Notes == input.Notes || (Notes != null && input.Notes != null && Notes.SequenceEqual(input.Notes))) && (BiosConstraints == input.BiosConstraints || (BiosConstraints != null && input.BiosConstraints != null && BiosConstraints.SequenceEqual(input.BiosConstraints))) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));

@@ -103,6 +103,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxHclHostsCompatibilityReportServerHclInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return (Server == input.Server || (Server != null && Server.Equals(input.Server))) && (Matches == input.Matches || (Matches != null && input.Matches != null && Matches.SequenceEqual(input.Matches))) && (ModelCompatibility == input.ModelCompatibility || (ModelCompatibility != null && ModelCompatibility.Equals(input.ModelCompatibility))) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 

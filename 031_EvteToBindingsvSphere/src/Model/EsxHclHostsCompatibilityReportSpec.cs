@@ -96,6 +96,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxHclHostsCompatibilityReportSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // A null Release on both sides counts as equal; otherwise string equality is ordinal
             // and case sensitive.
             return 

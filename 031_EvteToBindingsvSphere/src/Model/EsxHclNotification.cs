@@ -114,6 +114,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxHclNotificationJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each reference field counts as equal when both are null or when its Equals returns
             // true; Message and Resolution rely on how VapiStdLocalizableMessage defines Equals.
             return 

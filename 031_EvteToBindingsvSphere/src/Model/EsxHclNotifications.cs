@@ -142,6 +142,9 @@ using EvteTo.Binding.OpenApi.Model;
             if (input == null) {
                 return false;
             }
+            if (input is EsxHclNotificationsJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // The lists compare element by element in order, so the same notifications in another
             // order are unequal. Two null lists are equal, while a null list and an empty list are
             // not.

@@ -252,6 +252,9 @@ using EvteTo.Binding.OpenApi.Model;
             if (input == null) {
                 return false;
             }
+            if (input is EsxHclPCIDeviceJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Fields compare with ordinal, case-sensitive string equality, and Driver and Firmware
             // use their own Equals. The whole result short-circuits at the first field that
             // differs.

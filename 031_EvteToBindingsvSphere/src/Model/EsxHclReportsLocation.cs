@@ -104,6 +104,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxHclReportsLocationJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return
                 (
                     this.Url == input.Url ||

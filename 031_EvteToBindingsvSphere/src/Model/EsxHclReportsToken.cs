@@ -104,6 +104,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxHclReportsTokenJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Expiry is a value type, so no null check is needed.
             return
                 (

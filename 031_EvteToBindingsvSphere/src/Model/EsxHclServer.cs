@@ -121,6 +121,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxHclServerJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each string is compared ordinally and case-sensitively; two nulls count as equal.
             // Bios uses EsxHclFirmware's own Equals.
             return

@@ -135,6 +135,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxHostsAddOnInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Null-tolerant, case-sensitive comparison of each string: two nulls are equal, null
             // against a value is not.

@@ -109,6 +109,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxHostsAddOnSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Two nulls count as equal; string comparison is ordinal and case-sensitive.
             return

@@ -154,6 +154,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxHostsAlternativeImageInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member matches when both sides are null or the same reference, or when both are
             // non-null and compare equal. Dictionaries use SequenceEqual over key/value pairs, so

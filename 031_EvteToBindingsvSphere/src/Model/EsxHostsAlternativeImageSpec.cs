@@ -154,6 +154,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxHostsAlternativeImageSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member matches when both sides are null or the same reference, or when both are
             // non-null and equal. RemovedComponents is compared item by item in list order, and

@@ -113,6 +113,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxHostsBaseImageInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // The string fields are compared ordinally and are case-sensitive; two nulls count as
             // equal because of the == check.
             return

@@ -86,6 +86,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxHostsBaseImageSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Version is compared ordinally and case-sensitively, and two nulls count as equal.
             return
                 (

@@ -90,6 +90,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxHostsCertificateInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings compare ordinally and two nulls count as equal.
             return 

@@ -93,6 +93,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxHostsComponentInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each string is compared ordinally, with two nulls counting as equal.
             return 

@@ -81,6 +81,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxHostsHardwareSupportInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Packages compare by SequenceEqual over key/value pairs, so the dictionaries'
             // enumeration order matters and the values use their own Equals.

@@ -92,6 +92,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // never equal.
             if (input == null)
                 return false;
+            if (input is EsxHostsHardwareSupportPackageInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Two null strings count as equal here, and string comparison is ordinal and
             // case-sensitive.

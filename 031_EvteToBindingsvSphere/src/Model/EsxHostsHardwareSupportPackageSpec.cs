@@ -88,6 +88,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument is never equal.
             if (input == null)
                 return false;
+            if (input is EsxHostsHardwareSupportPackageSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Both fields are optional in this spec, so null on both sides counts as a match.
             // Non-null strings compare ordinally and case-sensitively.

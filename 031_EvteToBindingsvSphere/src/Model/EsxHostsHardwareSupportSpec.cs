@@ -82,6 +82,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxHostsHardwareSupportSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Maps match when they are the same reference or both are non-null with SequenceEqual
             // over their entries. Entries compare with the package spec's Equals, in dictionary

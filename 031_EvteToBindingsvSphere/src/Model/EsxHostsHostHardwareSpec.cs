@@ -116,6 +116,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // equal.
             if (input == null)
                 return false;
+            if (input is EsxHostsHostHardwareSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists compare by content and order, so ["a","b"] and ["b","a"] differ. A null list
             // equals only a null list.

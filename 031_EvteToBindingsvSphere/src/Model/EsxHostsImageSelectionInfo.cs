@@ -107,6 +107,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // equal.
             if (input == null)
                 return false;
+            if (input is EsxHostsImageSelectionInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // HostHardwareSpec compares through its own Equals, and host UUIDs compare by content
             // and order. A null member equals only null.

@@ -101,6 +101,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxHostsImageSelectionSpecJsonWrapper)
+                return input.Equals((object)this);
             // Null-safe comparison: two null members count as equal, and a null on one side only
             // counts as unequal.
             return 

@@ -105,6 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxHostsNotificationJsonWrapper)
+                return input.Equals((object)this);
             // Null-safe comparison of the reference members: both null counts as equal, one null
             // counts as unequal.
             return 

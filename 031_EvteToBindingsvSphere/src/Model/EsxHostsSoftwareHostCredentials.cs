@@ -120,6 +120,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxHostsSoftwareHostCredentialsJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Two null values count as equal. Port compares as a nullable long, so null equals
             // only null. The obsolete SslThumbPrint still takes part in equality.

@@ -132,6 +132,8 @@ namespace EvteTo.Bindings.vSphere.Model
     {
       if (input == null)
         return false;
+      if (input is EsxHostsSoftwareSpecJsonWrapper)
+        return input.Equals((object)this);
 
       return 
         (

@@ -92,6 +92,8 @@ namespace EvteTo.Bindings.vSphere.Model
     {
       if (input == null)
         return false;
+      if (input is EsxHostsSolutionComponentSpecJsonWrapper)
+        return input.Equals((object)this);
 
       return 
         (

@@ -105,6 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model
     {
       if (input == null)
         return false;
+      if (input is EsxHostsSolutionInfoJsonWrapper)
+        return input.Equals((object)this);
 
       // Components is compared entry by entry in enumeration order, using
       // EsxHostsComponentInfo.Equals for the values; Version and DisplayName are compared

@@ -104,6 +104,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxHostsSolutionSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Components are compared element by element in order, so the same items in a
             // different order are unequal. Two null lists are equal, but null and empty are not.

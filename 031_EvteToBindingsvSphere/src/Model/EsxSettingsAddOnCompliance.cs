@@ -123,6 +123,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsAddOnComplianceJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Each nested object is compared through its own Equals. Two nulls are equal; null
             // against non-null is unequal.

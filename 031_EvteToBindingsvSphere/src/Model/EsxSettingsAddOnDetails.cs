@@ -112,6 +112,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsAddOnDetailsJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // For each string, == covers both being null or the same instance, and Equals handles
             // distinct instances. Two nulls count as equal, and null never equals a non-null
             // value.

@@ -103,6 +103,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsAddOnInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Details is compared through its own Equals, so nested members decide the result. Two
             // null Details are equal. Strings follow the same rule: == for null or the same
             // instance, Equals for distinct instances.

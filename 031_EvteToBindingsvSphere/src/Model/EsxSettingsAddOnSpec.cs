@@ -96,6 +96,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsAddOnSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each string counts as equal when both are null, when they are the same instance, or
             // when their contents match. Null never equals a non-null value.
             return

@@ -115,6 +115,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsBaseImageComplianceJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each member counts as equal when both values are null or when Equals on the left
             // value returns true.
             return 

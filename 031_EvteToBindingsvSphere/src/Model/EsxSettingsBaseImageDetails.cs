@@ -107,6 +107,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsBaseImageDetailsJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.ReleaseDate == input.ReleaseDate ||

@@ -86,6 +86,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is EsxSettingsCheckErrorJsonWrapper)
+				return input.Equals((object)this);
 
 			// A null property equals only another null property.
 			return 

@@ -98,6 +98,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is EsxSettingsCheckStatusJsonWrapper)
+				return input.Equals((object)this);
 
 			// Errors are compared element by element in order, so the same issues in a different
 			// order are unequal. A null list equals only another null list, never an empty one.

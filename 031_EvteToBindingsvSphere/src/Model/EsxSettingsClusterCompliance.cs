@@ -151,6 +151,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClusterComplianceJsonWrapper)
+                return input.Equals((object)this);
 
             // Collections are compared element by element in order, so the same hosts listed in a
             // different order make the objects unequal; two nulls are equal, but null against an

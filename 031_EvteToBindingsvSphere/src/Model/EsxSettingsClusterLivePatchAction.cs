@@ -83,6 +83,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClusterLivePatchActionJsonWrapper)
+                return input.Equals((object)this);
 
             return 
                 (

@@ -104,6 +104,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // read its properties.
             if (input == null)
                 return false;
+            if (input is EsxSettingsClusterParallelRemediationActionJsonWrapper)
+                return input.Equals((object)this);
 
             return
                 (

@@ -112,6 +112,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument is never equal.
             if (input == null)
                 return false;
+            if (input is EsxSettingsClusterSoftwarePolicySpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Nested actions use their own Equals, so a wrapper on this side compares by JSON text
             // while a plain instance compares field by field.

@@ -99,6 +99,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument is never equal.
             if (input == null)
                 return false;
+            if (input is EsxSettingsClusterSoftwarePolicySpecResetInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // To and From are compared through their own Equals, so wrapped and plain specs mix
             // according to the wrapper rules.

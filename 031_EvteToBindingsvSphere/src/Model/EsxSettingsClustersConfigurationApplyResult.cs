@@ -144,6 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Each group below treats two nulls or the same reference as equal; lists and
             // dictionaries compare element by element in order.
             if (input == null) return false;
+            if (input is EsxSettingsClustersConfigurationApplyResultJsonWrapper) return input.Equals((object)this);
             return
                 (
                     this.SkippedHosts == input.SkippedHosts ||

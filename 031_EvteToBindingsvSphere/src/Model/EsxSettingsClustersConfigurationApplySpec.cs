@@ -115,6 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Null on both sides or the same reference counts as equal for each member; lists
             // compare by content in order.
             if (input == null) return false;
+            if (input is EsxSettingsClustersConfigurationApplySpecJsonWrapper) return input.Equals((object)this);
             return
                 (
                     this.Commit == input.Commit ||

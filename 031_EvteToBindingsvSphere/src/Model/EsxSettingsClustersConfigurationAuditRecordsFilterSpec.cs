@@ -100,6 +100,10 @@ namespace EvteTo.Bindings.vSphere.Model
          {
             return false;
          }
+         if (input is EsxSettingsClustersConfigurationAuditRecordsFilterSpecJsonWrapper)
+         {
+            return input.Equals((object)this);
+         }
          // Null-safe comparison: two null durations count as equal. The duration string is
          // compared exactly and is not parsed as ISO-8601.
          return

@@ -139,6 +139,10 @@ namespace EvteTo.Bindings.vSphere.Model
          {
             return false;
          }
+         if (input is EsxSettingsClustersConfigurationAuditRecordsInfoJsonWrapper)
+         {
+            return input.Equals((object)this);
+         }
          // Each field is compared null-safely, and a missing value on both sides counts as a
          // match. OperationDetails uses its own Equals.
          return

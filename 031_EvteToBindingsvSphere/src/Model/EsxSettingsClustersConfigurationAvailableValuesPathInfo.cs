@@ -122,6 +122,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersConfigurationAvailableValuesPathInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each field matches when both are null or both are equal; the dictionary is compared
             // entry by entry in enumeration order.

@@ -124,6 +124,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersConfigurationAvailableValuesPathSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each field matches when both are null or both are equal; the lists must hold the
             // same items in the same order, so a reordered host list is unequal.

@@ -100,6 +100,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
+			if (input is EsxSettingsClustersConfigurationClusterPrecheckResultJsonWrapper)
+			{
+				return input.Equals((object)this);
+			}
 			// Lists and dictionaries are equal when both are null or their elements match in
 			// order; dictionary entries are compared as key/value pairs in enumeration order.
 			return 

@@ -100,6 +100,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersConfigurationComplianceInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // The lists compare element by element in order, so the same entries in a different
             // order count as unequal. Two null lists count as equal.
             return (

@@ -78,6 +78,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersConfigurationCompositeIdJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // SequenceEqual compares dictionary entries in enumeration order, so the same pairs
             // inserted in a different order can count as unequal. Two null dictionaries are equal.
             return (

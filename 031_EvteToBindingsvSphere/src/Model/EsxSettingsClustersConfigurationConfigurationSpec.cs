@@ -107,6 +107,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersConfigurationConfigurationSpecJsonWrapper)
+                return input.Equals((object)this);
             // Strings compare by ordinal value, and two null Spec values count as equal.
             return 
                 (

@@ -118,6 +118,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersConfigurationDependencyErrorJsonWrapper)
+                return input.Equals((object)this);
             // Each string field compares by ordinal value, and a null matches only null.
             return 
                 (

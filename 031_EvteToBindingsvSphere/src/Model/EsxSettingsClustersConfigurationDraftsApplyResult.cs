@@ -104,6 +104,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersConfigurationDraftsApplyResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings are compared by value with ordinal rules, and two nulls are equal.
             return

@@ -100,6 +100,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersConfigurationDraftsApplySpecJsonWrapper)
+                return input.Equals((object)this);
 
             // DriftReviews is compared item by item, so the order matters; two null lists are
             // equal, but a null list and an empty list are not.

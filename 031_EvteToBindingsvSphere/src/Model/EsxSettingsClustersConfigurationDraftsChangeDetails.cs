@@ -101,6 +101,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersConfigurationDraftsChangeDetailsJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each dictionary matches if both are the same reference or both are null. Otherwise
             // both must list the same key/value pairs in the same enumeration order. Values are
             // compared with their own Equals.

@@ -119,6 +119,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersConfigurationDraftsChangedPropertyJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Strings match if both are null, or if they are equal ordinally with case counted.
             // DisplayPath must hold the same elements in the same order, so ["a","b"] and
             // ["b","a"] differ.

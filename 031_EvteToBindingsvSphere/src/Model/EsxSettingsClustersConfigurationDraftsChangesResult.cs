@@ -118,6 +118,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
+			if (input is EsxSettingsClustersConfigurationDraftsChangesResultJsonWrapper)
+			{
+				return input.Equals((object)this);
+			}
 
 			// Null and null count as equal, null and a list do not; non-null lists must match
 			// element by element in order, so the same items in a different order compare unequal.

@@ -94,6 +94,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
+			if (input is EsxSettingsClustersConfigurationDraftsConflictDetailsJsonWrapper)
+			{
+				return input.Equals((object)this);
+			}
 
 			// SequenceEqual walks the dictionaries in enumeration order and compares key/value
 			// pairs, so equal contents inserted in a different order can compare unequal.

@@ -99,6 +99,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
+			if (input is EsxSettingsClustersConfigurationDraftsConflictPropertyInfoJsonWrapper)
+			{
+				return input.Equals((object)this);
+			}
 
 			// String equality is ordinal and case-sensitive; null equals only null.
 			return (PropertyPath == input.PropertyPath || (PropertyPath != null && PropertyPath.Equals(input.PropertyPath))) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));

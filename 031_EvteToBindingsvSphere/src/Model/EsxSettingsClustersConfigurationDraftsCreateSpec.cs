@@ -98,6 +98,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsClustersConfigurationDraftsCreateSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.Config == input.Config ||

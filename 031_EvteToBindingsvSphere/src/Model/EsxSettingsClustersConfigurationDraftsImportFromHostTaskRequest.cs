@@ -91,6 +91,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsClustersConfigurationDraftsImportFromHostTaskRequestJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.Host == input.Host ||

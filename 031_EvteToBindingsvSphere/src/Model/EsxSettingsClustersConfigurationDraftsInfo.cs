@@ -118,6 +118,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersConfigurationDraftsInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Reference types such as Errors, Conflicts, Metadata and Changes rely on their own
             // Equals; the two dictionaries are compared with SequenceEqual, which depends on

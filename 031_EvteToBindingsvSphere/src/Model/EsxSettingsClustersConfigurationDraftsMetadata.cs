@@ -148,6 +148,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersConfigurationDraftsMetadataJsonWrapper)
+                return input.Equals((object)this);
 
             // Each reference-type member counts as equal when both sides are null or when string
             // equality holds. The DateTime and long members compare by value.

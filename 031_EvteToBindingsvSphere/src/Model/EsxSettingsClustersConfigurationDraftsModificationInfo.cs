@@ -89,6 +89,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersConfigurationDraftsModificationInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // DisplayPath compares element by element in order. Two null lists are equal, but null
             // against an empty list is not.

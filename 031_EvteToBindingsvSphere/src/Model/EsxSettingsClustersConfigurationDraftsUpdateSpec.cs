@@ -90,6 +90,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersConfigurationDraftsUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Config uses string equality, so a null matches only a null, and ExpectedRevision
             // compares as nullable long values.

@@ -81,6 +81,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersConfigurationDraftsValidationDetailsJsonWrapper)
+                return input.Equals((object)this);
 
             // The dictionaries are compared by enumerating their key and value pairs in order, so
             // the same entries added in a different order can compare unequal. The values are

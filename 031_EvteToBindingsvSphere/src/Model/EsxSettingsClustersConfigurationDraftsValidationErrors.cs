@@ -86,6 +86,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersConfigurationDraftsValidationErrorsJsonWrapper)
+                return input.Equals((object)this);
 
             // Both lists are compared element by element in order, so the same paths or errors in
             // a different order compare unequal. A null list equals only another null list.

@@ -129,6 +129,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersConfigurationDriftReviewJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // The lists are compared element by element in order, and null equals only null.
             return

@@ -144,6 +144,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersConfigurationDriftReviewPolicyJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // The nullable members compare by value, and null equals null. Strings compare
             // ordinally and case-sensitively, unlike the wrapper's case-insensitive text

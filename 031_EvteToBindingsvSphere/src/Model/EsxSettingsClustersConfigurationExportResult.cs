@@ -98,6 +98,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersConfigurationExportResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Config compares by string value and is null-safe.
             return

@@ -103,6 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersConfigurationHostComplianceJsonWrapper)
+                return input.Equals((object)this);
 
             // Status compares as a string and ComplianceInfo uses its own Equals, both null-safe.
             return

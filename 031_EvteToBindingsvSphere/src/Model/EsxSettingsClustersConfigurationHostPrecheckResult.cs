@@ -124,6 +124,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersConfigurationHostPrecheckResultJsonWrapper)
+                return input.Equals((object)this);
 
             // PrecheckResult, Impact, Summary and Status use their own Equals, null-safe.
             return

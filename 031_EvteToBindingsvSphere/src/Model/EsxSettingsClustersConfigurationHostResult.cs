@@ -94,6 +94,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsClustersConfigurationHostResultJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Errors count as equal only when both lists are null or they match element by element
             // in order.
             return (HostStatus == input.HostStatus || HostStatus != null && HostStatus.Equals(input.HostStatus)) && ( Errors == input.Errors || Errors != null && input.Errors != null && Errors.SequenceEqual(input.Errors)) && (HostCompliance == input.HostCompliance || HostCompliance != null && HostCompliance.Equals(input.HostCompliance)) && (Summary == input.Summary || Summary != null && Summary.Equals(input.Summary)) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));

@@ -92,6 +92,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsClustersConfigurationHostStatusJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // The DateTime checks are value comparisons, so both sides of each || give the same
             // result.
             return (StartTime == input.StartTime || StartTime.Equals(input.StartTime)) && (RemainingRetries == input.RemainingRetries || RemainingRetries != null && RemainingRetries.Equals(input.RemainingRetries)) && (Notifications == input.Notifications || Notifications != null && Notifications.Equals(input.Notifications)) && (Attempts == input.Attempts || Attempts != null && Attempts.Equals(input.Attempts)) && (EndTime == input.EndTime || EndTime.Equals(input.EndTime)) && (Status == input.Status || Status != null && Status.Equals(input.Status)) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));

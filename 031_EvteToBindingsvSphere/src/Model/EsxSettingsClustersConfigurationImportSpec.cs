@@ -103,6 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersConfigurationImportSpecJsonWrapper)
+                return input.Equals((object)this);
 
             return 
                 (

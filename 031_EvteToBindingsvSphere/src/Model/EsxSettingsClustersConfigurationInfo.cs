@@ -117,6 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model
          // the call itself fails before reaching this line.
          if (input == null)
             return false;
+         if (input is EsxSettingsClustersConfigurationInfoJsonWrapper)
+            return input.Equals((object)this);
 
          // Each member counts as equal when both sides refer to the same object or are both null,
          // or when the left side's own equality holds.

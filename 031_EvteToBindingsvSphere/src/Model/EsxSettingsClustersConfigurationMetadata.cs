@@ -113,6 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model
          // A null input is never equal.
          if (input == null)
             return false;
+         if (input is EsxSettingsClustersConfigurationMetadataJsonWrapper)
+            return input.Equals((object)this);
 
          // CreationTime is compared by DateTime equality, which looks only at ticks and ignores
          // the DateTimeKind. A UTC value and a local value with the same ticks count as equal.

@@ -166,6 +166,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersConfigurationPluginsClusterSolutionPrecheckJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Each member matches when both sides are the same reference, both are null, or the
             // values are equal. The lists and the dictionary are compared element by element in

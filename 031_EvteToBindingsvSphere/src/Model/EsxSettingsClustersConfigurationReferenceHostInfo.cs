@@ -144,6 +144,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersConfigurationReferenceHostInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Members match on the same reference, on both being null, or on value equality.
             return

@@ -83,6 +83,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersConfigurationReportsRecentTasksDraftTasksJsonWrapper)
+                return input.Equals((object)this);
             // Two null Precheck values count as equal; the string check is ordinal and
             // case-sensitive.
             return 

@@ -96,6 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersConfigurationSchemaResultJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     this.ReferenceHost == input.ReferenceHost ||

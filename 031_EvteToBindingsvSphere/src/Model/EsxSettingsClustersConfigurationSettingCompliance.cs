@@ -118,6 +118,10 @@ namespace EvteTo.Bindings.vSphere.Model{
 			{
 				return false;
 			}
+			if (input is EsxSettingsClustersConfigurationSettingComplianceJsonWrapper)
+			{
+				return input.Equals((object)this);
+			}
 			// Each field counts as equal when both sides are null or when Equals matches;
 			// DisplayPath is compared item by item in order.
 			return 

@@ -108,6 +108,10 @@ namespace EvteTo.Bindings.vSphere.Model{
 			{
 				return false;
 			}
+			if (input is EsxSettingsClustersConfigurationSolutionComplianceResultJsonWrapper)
+			{
+				return input.Equals((object)this);
+			}
 			// Errors are compared item by item in order; HostComplianceInfo is compared as a
 			// sequence of key/value pairs, so its enumeration order matters.
 			return 

@@ -125,6 +125,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersConfigurationSolutionPrecheckResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             return
                 (

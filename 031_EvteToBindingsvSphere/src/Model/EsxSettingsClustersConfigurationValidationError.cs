@@ -104,6 +104,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersConfigurationValidationErrorJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Messages and DisplayPath must hold equal items in the same order; a null list equals
             // only another null list.

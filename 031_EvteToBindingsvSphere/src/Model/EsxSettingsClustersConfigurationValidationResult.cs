@@ -112,6 +112,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersConfigurationValidationResultJsonWrapper)
+                return input.Equals((object)this);
             {
                 // Errors match when both lists are the same reference, including both null, or
                 // when their elements are equal one by one in order. A null list never equals an

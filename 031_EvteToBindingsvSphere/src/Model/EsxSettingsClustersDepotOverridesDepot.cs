@@ -102,6 +102,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersDepotOverridesDepotJsonWrapper)
+                return input.Equals((object)this);
             {
                 // Locations are compared ordinally and case-sensitively. Two null locations are
                 // equal, but null never equals an empty string.

@@ -103,6 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersDepotOverridesInfoJsonWrapper)
+                return input.Equals((object)this);
             {
                 // Depots are equal when they are the same reference, or when both are non-null and
                 // hold equal depots in the same order. Reordering the depots makes the objects

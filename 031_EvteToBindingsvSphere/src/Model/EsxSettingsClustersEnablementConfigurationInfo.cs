@@ -66,6 +66,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersEnablementConfigurationInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.Enabled == input.Enabled ||

@@ -70,6 +70,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersEnablementConfigurationTransitionEnableResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Errors match item by item in order; a null list and an empty list are not equal.
             return 
                 (

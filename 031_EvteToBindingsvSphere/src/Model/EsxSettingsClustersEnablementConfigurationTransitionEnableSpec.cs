@@ -77,6 +77,10 @@ namespace EvteTo.Bindings.vSphere.Model
          {
             return false;
          }
+         if (input is EsxSettingsClustersEnablementConfigurationTransitionEnableSpecJsonWrapper)
+         {
+            return input.Equals((object)this);
+         }
 
          return
             (

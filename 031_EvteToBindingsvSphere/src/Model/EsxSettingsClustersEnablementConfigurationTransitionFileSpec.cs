@@ -68,6 +68,10 @@ namespace EvteTo.Bindings.vSphere.Model
          {
             return false;
          }
+         if (input is EsxSettingsClustersEnablementConfigurationTransitionFileSpecJsonWrapper)
+         {
+            return input.Equals((object)this);
+         }
 
          return
             (

@@ -64,6 +64,10 @@ namespace EvteTo.Bindings.vSphere.Model
          {
             return false;
          }
+         if (input is EsxSettingsClustersEnablementConfigurationTransitionHintsJsonWrapper)
+         {
+            return input.Equals((object)this);
+         }
 
          // A missing hint (null) equals only another null; true and false compare by value through
          // the nullable.

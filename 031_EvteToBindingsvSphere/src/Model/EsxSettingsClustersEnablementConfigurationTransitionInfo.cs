@@ -115,6 +115,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersEnablementConfigurationTransitionInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Each nullable member counts as equal when both sides are null or when Equals holds.
             return

@@ -97,6 +97,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersEnablementConfigurationTransitionReferenceHostJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             return
                 (

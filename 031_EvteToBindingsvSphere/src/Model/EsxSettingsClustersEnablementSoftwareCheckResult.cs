@@ -80,6 +80,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsClustersEnablementSoftwareCheckResultJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Compares key/value pairs in enumeration order, with values matched through their
             // Equals. The same entries enumerated in a different order compare unequal, and a null
             // map never equals an empty one.

@@ -78,6 +78,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersEnablementSoftwareCheckSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists are compared element by element in order, so ["a","b"] and ["b","a"] are
             // unequal. Two null lists count as equal.

@@ -79,6 +79,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersEnablementSoftwareEnableSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Both branches test the same bool.
             return 

@@ -78,6 +78,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersEnablementSoftwareInfoJsonWrapper)
+                return input.Equals((object)this);
 
             return 
                 (

@@ -115,6 +115,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersInstalledImagesImageCategoriesJsonWrapper)
+                return input.Equals((object)this);
 
             // Nested images are compared with their own Equals. A null on one side and a value on
             // the other is unequal.

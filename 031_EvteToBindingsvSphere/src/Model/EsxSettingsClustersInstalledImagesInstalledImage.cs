@@ -99,6 +99,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersInstalledImagesInstalledImageJsonWrapper)
+                return input.Equals((object)this);
 
             // HostList is compared in order, so the same host IDs listed in a different order make
             // the images unequal. A null list and an empty list are unequal.

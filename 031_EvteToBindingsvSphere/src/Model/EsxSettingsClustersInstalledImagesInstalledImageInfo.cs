@@ -150,6 +150,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersInstalledImagesInstalledImageInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             return 
                 (

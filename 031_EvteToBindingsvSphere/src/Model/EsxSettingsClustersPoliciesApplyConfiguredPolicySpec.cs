@@ -180,6 +180,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // the receiver.
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersPoliciesApplyConfiguredPolicySpecJsonWrapper)
+                return input.Equals((object)this);
             // Each pair is equal when both values are the same reference, or both nullable values
             // are equal (including both null), or the left side is non-null and its Equals accepts
             // the right side.

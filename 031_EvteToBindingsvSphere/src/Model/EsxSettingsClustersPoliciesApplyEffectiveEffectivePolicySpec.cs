@@ -158,6 +158,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersPoliciesApplyEffectiveEffectivePolicySpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Each reference or nullable member counts as equal when both sides are null, or when
             // the left is non-null and its Equals agrees. Value-type booleans compare directly.

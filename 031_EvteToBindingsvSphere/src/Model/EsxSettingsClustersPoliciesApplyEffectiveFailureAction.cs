@@ -97,6 +97,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersPoliciesApplyEffectiveFailureActionJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Null on both sides counts as equal for every member.
             return

@@ -111,6 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // with ==.
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersPoliciesApplyEffectiveParallelRemediationActionJsonWrapper)
+                return input.Equals((object)this);
 
             // The fields are compared in order and evaluation stops at the first mismatch.
             // MaxHosts null matches only null through the lifted == operator.

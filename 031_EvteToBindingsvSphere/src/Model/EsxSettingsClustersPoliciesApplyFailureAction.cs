@@ -113,6 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Null input is never equal.
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersPoliciesApplyFailureActionJsonWrapper)
+                return input.Equals((object)this);
 
             // Action uses ordinal, case-sensitive string equality. For the nullable longs, null
             // equals only null.

@@ -104,6 +104,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Null input always compares unequal.
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersPoliciesApplyParallelRemediationActionJsonWrapper)
+                return input.Equals((object)this);
 
             // Fields are compared in order. A null MaxHosts matches only a null MaxHosts.
             return 

@@ -117,6 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersPoliciesConfigManagerPolicySpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each nullable field matches when both are null or when the values are equal, so null
             // against false is unequal.

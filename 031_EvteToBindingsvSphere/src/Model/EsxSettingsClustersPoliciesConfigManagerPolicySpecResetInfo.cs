@@ -119,6 +119,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersPoliciesConfigManagerPolicySpecResetInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Nested specs are compared with their own Equals, so the null against false rules of
             // the spec also apply here.

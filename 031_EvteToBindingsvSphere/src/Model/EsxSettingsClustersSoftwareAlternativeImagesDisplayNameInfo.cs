@@ -105,6 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareAlternativeImagesDisplayNameInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Null-safe string comparison: two null names are equal, and a null name never equals
             // a non-null one.

@@ -103,6 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareAlternativeImagesListResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Reference-equal or both-null maps match directly. Otherwise both must be non-null
             // and SequenceEqual compares key/value pairs in enumeration order, so maps with the

@@ -124,6 +124,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareAlternativeImagesSoftwareExportSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // The three required flags are non-nullable bools, so the == test settles them and the
             // Equals fallback never changes the result. For the optional flag, two nulls compare

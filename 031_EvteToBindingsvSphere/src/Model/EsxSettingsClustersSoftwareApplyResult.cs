@@ -160,6 +160,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersSoftwareApplyResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Lists and dictionaries are compared element by element in their order. Dictionaries
             // are therefore sensitive to enumeration order. A null collection equals only another
             // null collection.

@@ -124,6 +124,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersSoftwareApplySpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Hosts is compared in order, so the same hosts listed in a different order are
             // unequal. A null list equals only another null list.
             return 

@@ -101,6 +101,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsClustersSoftwareApplyStatusJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Reference equality short-circuits each field, which also covers both sides being
             // null; reference fields compare through their own Equals.
             return 

@@ -95,6 +95,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsClustersSoftwareCheckInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each field short-circuits on the same reference, which covers both null; the two
             // message fields use their own Equals.
             return 

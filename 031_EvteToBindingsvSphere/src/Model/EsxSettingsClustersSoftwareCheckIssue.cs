@@ -98,6 +98,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsClustersSoftwareCheckIssueJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Reference equality covers the case where both sides are null. Otherwise the left
             // side's Equals decides.
             return 

@@ -121,6 +121,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsClustersSoftwareCheckResultJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // StartTime and EndTime are value types, so == and Equals agree and neither is ever
             // null.
             return 

@@ -88,6 +88,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsClustersSoftwareCheckSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Commit uses ordinal string equality. Hosts must match element by element in the same
             // order, so the same hosts listed in a different order compare unequal.
             return 

@@ -119,6 +119,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersSoftwareCheckStatusJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Lists are equal when they are the same reference or both non-null with equal items
             // in the same order; one null list and one empty list are unequal.
             return

@@ -117,6 +117,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersSoftwareCommitsInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // String fields count as equal when both are null or when they are equal ordinally,
             // with case taken into account.
             return

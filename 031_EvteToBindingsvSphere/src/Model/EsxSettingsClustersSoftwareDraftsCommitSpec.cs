@@ -99,6 +99,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareDraftsCommitSpecJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     this.Orchestrator == input.Orchestrator ||

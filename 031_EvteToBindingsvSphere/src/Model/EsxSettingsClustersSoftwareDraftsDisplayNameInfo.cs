@@ -91,6 +91,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareDraftsDisplayNameInfoJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     this.DisplayName == input.DisplayName ||

@@ -91,6 +91,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // another null Owners list.
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareDraftsFilterSpecJsonWrapper)
+                return input.Equals((object)this);
             // Owners match when both are null, or both are non-null with the same items in the
             // same order. Owner names are compared with string equality, so case matters.
             return 

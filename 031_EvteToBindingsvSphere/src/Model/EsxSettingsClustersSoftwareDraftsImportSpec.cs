@@ -119,6 +119,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument is never equal.
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareDraftsImportSpecJsonWrapper)
+                return input.Equals((object)this);
             // Each string member matches when both sides are null or the two strings are equal by
             // ordinal, case-sensitive comparison. Every member must match.
             return 

@@ -99,6 +99,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument gives false.
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareDraftsInfoJsonWrapper)
+                return input.Equals((object)this);
             // Nested Metadata and Software are compared with their own Equals. Both being null
             // counts as a match.
             return 

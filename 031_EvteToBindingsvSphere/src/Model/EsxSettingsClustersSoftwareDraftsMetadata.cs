@@ -128,6 +128,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersSoftwareDraftsMetadataJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.Owner == input.Owner ||

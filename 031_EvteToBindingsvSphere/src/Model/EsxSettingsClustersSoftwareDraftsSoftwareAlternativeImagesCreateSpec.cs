@@ -111,6 +111,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesCreateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.DisplayName == input.DisplayName ||

@@ -106,6 +106,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
+            if (input is EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesDisplayNameInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // The first "==" covers the case where both names are null or are the same instance.
             // The Equals call that follows is an ordinal, case-sensitive string comparison.
             return 

@@ -105,6 +105,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
+            if (input is EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesDisplayNameSetSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // The "==" test covers the case where both names are null or share one instance. After
             // that the names are compared ordinally, with case mattering.
             return 

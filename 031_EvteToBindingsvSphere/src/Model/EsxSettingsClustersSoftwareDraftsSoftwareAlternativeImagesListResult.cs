@@ -104,6 +104,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
+            if (input is EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesListResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // SequenceEqual compares key/value pairs in enumeration order, using each value's
             // Equals. Two maps holding the same entries can compare unequal if they were filled in
             // different orders. An empty map is not equal to a null one.

@@ -108,6 +108,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each collection matches when both references are the same (including both null) or
             // when both are non-null with equal elements in the same order. A null list and an

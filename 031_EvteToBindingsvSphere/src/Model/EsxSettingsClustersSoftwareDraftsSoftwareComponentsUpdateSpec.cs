@@ -107,6 +107,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareDraftsSoftwareComponentsUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each collection matches when both references are the same (including both null) or
             // when both hold equal elements in the same order. A null collection does not match an

@@ -89,6 +89,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareDraftsSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // If this object's Metadata is null, the two match only when the other's Metadata is
             // also null. Otherwise the result depends on Metadata's own Equals.

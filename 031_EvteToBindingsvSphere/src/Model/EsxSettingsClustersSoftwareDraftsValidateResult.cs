@@ -91,6 +91,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersSoftwareDraftsValidateResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Notifications match when both are null or when Equals on this instance's value
             // returns true.
             return 

@@ -115,6 +115,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersSoftwareEntityCheckResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // String members match when both are null or ordinally equal; a null on this side with
             // a value on the other is unequal.
             return 

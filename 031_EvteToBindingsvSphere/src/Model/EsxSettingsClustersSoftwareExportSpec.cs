@@ -99,6 +99,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareExportSpecJsonWrapper)
+                return input.Equals((object)this);
                 
             // The non-nullable flags compare by value. The nullable flags count as equal when both
             // are null.

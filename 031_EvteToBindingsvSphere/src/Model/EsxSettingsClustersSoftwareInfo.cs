@@ -71,6 +71,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareInfoJsonWrapper)
+                return input.Equals((object)this);
                 
             // Display names compare ordinally and case-sensitively. Additional properties compare
             // by reference only.

@@ -83,6 +83,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareRecommendationsExplanationDetailsJsonWrapper)
+                return input.Equals((object)this);
                 
             // Strings compare by exact value. The explanation list compares element by element in
             // order. A null list equals only another null list, never an empty one.

@@ -106,6 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareRecommendationsInfoJsonWrapper)
+                return input.Equals((object)this);
             // The explanation lists are compared item by item with SequenceEqual, so order
             // matters; the nested recommendation objects use their own Equals.
             return

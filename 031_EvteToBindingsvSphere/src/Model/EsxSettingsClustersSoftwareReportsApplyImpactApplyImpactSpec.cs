@@ -99,6 +99,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersSoftwareReportsApplyImpactApplyImpactSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Hosts compare by element order, so ["a","b"] and ["b","a"] are unequal; two null
             // lists are equal.
             return

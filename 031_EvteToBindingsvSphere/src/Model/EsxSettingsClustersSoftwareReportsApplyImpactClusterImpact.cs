@@ -119,6 +119,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersSoftwareReportsApplyImpactClusterImpactJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Impact is compared in order, and each element uses the Impact type's Equals. A null
             // Commit equals only a null Commit.
             return 

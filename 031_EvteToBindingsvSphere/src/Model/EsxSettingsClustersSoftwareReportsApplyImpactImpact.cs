@@ -93,6 +93,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersSoftwareReportsApplyImpactImpactJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Message equality rests on VapiStdLocalizableMessage.Equals; two null messages are
             // equal.
             return 

@@ -120,6 +120,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareReportsHardwareCompatibilityCheckSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // ScanTime is a struct, so == and Equals give the same result; the first check only
             // short-circuits.

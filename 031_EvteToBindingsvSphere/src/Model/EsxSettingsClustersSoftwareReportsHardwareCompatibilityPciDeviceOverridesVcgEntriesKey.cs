@@ -122,6 +122,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesKeyJsonWrapper)
+                return input.Equals((object)this);
 
             // Every key part must match exactly and case-sensitively. Two keys that differ only in
             // a null versus empty part number are not equal.

@@ -96,6 +96,10 @@ public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOve
             {
                 return false;
             }
+            if (input is EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesPciDeviceIdentifierJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each string matches when both are null or ordinally equal.
             return 
                 (

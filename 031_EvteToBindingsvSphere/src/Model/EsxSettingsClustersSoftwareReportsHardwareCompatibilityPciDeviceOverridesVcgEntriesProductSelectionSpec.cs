@@ -76,6 +76,10 @@ public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOve
             {
                 return false;
             }
+            if (input is EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesProductSelectionSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Target is compared through its own Equals, so a wrapped Key is compared by JSON
             // text.
             return 

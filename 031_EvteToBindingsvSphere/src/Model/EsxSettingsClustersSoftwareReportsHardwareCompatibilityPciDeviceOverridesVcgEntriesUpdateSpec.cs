@@ -94,6 +94,9 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <param name="input">Object of same type to be compared</param>
     /// <returns>Boolean</returns>
     public bool Equals(EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec input) {
+      if (input is EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpecJsonWrapper) {
+          return input.Equals((object)this);
+      }
       // Lists match when both are null or hold equal elements in the same order; a null list never
       // equals an empty one.
       return input != null 

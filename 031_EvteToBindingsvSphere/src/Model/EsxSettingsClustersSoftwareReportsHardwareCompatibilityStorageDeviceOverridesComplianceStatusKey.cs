@@ -150,6 +150,9 @@ namespace EvteTo.Bindings.vSphere.Model {
       if (input == null) {
         return false;
       }
+      if (input is EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusKeyJsonWrapper) {
+        return input.Equals((object)this);
+      }
       // Strings compare by ordinal, case-sensitive equality, and two nulls count as equal while
       // null and empty differ, so "ACME" and "acme" are distinct vendors.
       return (

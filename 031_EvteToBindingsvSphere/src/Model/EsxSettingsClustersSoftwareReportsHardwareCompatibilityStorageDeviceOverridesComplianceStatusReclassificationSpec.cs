@@ -127,6 +127,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Comparing against null always returns false, even from a default instance.
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusReclassificationSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Key and Override match when both are null or when Equals agrees.
             return

@@ -116,6 +116,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Comparing against null always returns false.
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // The lists are equal when they are the same reference or both null, or when their
             // elements match in order using each element's Equals. Reordered lists are unequal.

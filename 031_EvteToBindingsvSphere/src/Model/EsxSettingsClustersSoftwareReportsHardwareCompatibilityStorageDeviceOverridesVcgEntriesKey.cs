@@ -144,6 +144,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Comparing against null always returns false.
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesKeyJsonWrapper)
+                return input.Equals((object)this);
 
             // Each string matches when both are null or when ordinal Equals agrees, so case
             // matters. A null PartNumber and an empty one are unequal. Capacity is a long, so the

@@ -116,6 +116,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesProductSelectionSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Key is compared through its own Equals, so a wrapper Key compares by JSON text. Both
             // null counts as equal. VcgProduct uses ordinal, case-sensitive string equality.

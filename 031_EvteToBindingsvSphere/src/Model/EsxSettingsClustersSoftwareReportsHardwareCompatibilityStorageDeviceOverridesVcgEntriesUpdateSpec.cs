@@ -93,6 +93,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Both lists must hold the same number of specs, in the same order, with each pair
             // equal under the spec's own Equals. When one list is null and the other is empty,

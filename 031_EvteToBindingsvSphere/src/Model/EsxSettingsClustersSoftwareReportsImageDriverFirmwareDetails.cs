@@ -100,6 +100,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareReportsImageDriverFirmwareDetailsJsonWrapper)
+                return input.Equals((object)this);
             // Target and ImageHostDetails match when both are null or when Equals on this side's
             // value agrees with the other side's value.
             return 

@@ -107,6 +107,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareReportsImageHostDetailsJsonWrapper)
+                return input.Equals((object)this);
             // Image matches when both are null or when Equals on this side's value agrees with the
             // other side's value.
             return 

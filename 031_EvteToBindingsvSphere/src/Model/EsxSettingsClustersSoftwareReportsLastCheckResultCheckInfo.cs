@@ -134,6 +134,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareReportsLastCheckResultCheckInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member counts as equal when both sides are null or when the left side's Equals
             // accepts the right side.

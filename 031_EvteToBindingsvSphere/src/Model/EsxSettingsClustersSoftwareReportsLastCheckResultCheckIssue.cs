@@ -116,6 +116,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareReportsLastCheckResultCheckIssueJsonWrapper)
+                return input.Equals((object)this);
 
             return 
                 (

@@ -143,6 +143,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareReportsLastCheckResultCheckResultJsonWrapper)
+                return input.Equals((object)this);
 
             // StartTime and EndTime compare by value. The list and the map need a non-null value
             // on both sides before their contents are compared.

@@ -121,6 +121,10 @@ namespace  EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersSoftwareReportsLastCheckResultCheckStatusJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Lists are compared item by item in order; for each member two nulls match, while
             // null against non-null does not.

@@ -131,6 +131,10 @@ namespace  EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersSoftwareReportsLastCheckResultEntityCheckResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Compared in order: Type, Host, CheckStatuses (item by item), Cluster, Status. Host
             // and Cluster may both be null, and two nulls count as a match.

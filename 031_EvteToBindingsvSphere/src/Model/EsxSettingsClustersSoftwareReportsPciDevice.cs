@@ -138,6 +138,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is EsxSettingsClustersSoftwareReportsPciDeviceJsonWrapper)
+				return input.Equals((object)this);
 			// Two null properties count as equal. All seven string properties use ordinal, case
 			// sensitive comparison.
 			return 

@@ -117,6 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is EsxSettingsClustersSoftwareReportsPciDeviceComplianceJsonWrapper)
+				return input.Equals((object)this);
 			// The three device lists are compared element by element in order, using the entries'
 			// own Equals, so the same devices in a different order are not equal. Two null lists
 			// are equal; a null list never equals an empty one.

@@ -156,6 +156,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareReportsPciDeviceComplianceInfoJsonWrapper)
+                return input.Equals((object)this);
             // Two null references count as equal for each member. Lists are compared in order
             // through SequenceEqual, and dictionaries through their enumeration order, so the same
             // entries added in a different order can compare unequal.

@@ -112,6 +112,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
+            if (input is EsxSettingsClustersSoftwareReportsPciDeviceConstraintJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Null-safe per member: two nulls are equal, and a null against a non-null is unequal.
             return
                 (

@@ -136,6 +136,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
+            if (input is EsxSettingsClustersSoftwareReportsStorageDeviceCompatibilityJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Every member takes part, in declaration order; for strings two nulls count as equal.
             return
                 (

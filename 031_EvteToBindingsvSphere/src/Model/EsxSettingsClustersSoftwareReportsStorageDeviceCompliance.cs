@@ -123,6 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareReportsStorageDeviceComplianceJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists are compared element by element with SequenceEqual, so order matters: the same
             // devices in another order make the reports unequal. A null list equals only another

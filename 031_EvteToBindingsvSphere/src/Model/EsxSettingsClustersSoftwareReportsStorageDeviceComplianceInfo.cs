@@ -189,6 +189,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsClustersSoftwareReportsStorageDeviceComplianceInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
 
             // Each test below passes when both sides are the same reference, which includes both
             // being null. Otherwise this side must be non-null and equal by value. A null on this

@@ -114,6 +114,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsClustersSoftwareReportsStorageDeviceConstraintJsonWrapper) {
+                return input.Equals((object)this);
+            }
 
             // Pairs are compared in enumeration order. Each value is a List of strings, compared
             // with its default Equals.

@@ -127,6 +127,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareReportsStorageDeviceInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Compares the strings with ordinal string equality and Capacity by value.
             return 

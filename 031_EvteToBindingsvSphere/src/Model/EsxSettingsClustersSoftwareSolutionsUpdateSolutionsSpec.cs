@@ -99,6 +99,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareSolutionsUpdateSolutionsSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // SequenceEqual compares the key/value pairs in enumeration order. Dictionaries
             // holding the same entries inserted in a different order may compare unequal. The

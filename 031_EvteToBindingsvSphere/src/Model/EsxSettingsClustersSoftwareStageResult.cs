@@ -136,6 +136,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersSoftwareStageResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Lists and dictionaries are compared item by item in order through SequenceEqual, and
             // two null references count as equal. The same hosts in a different order do not
             // compare equal.

@@ -102,6 +102,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersSoftwareStageSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Hosts is compared in order with SequenceEqual, and two null lists count as equal. A
             // null list and an empty list do not match.
             return 

@@ -116,6 +116,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareStageStatusJsonWrapper)
+                return input.Equals((object)this);
 
             // Reference or value match per field, so two null references count as equal.
             return

@@ -93,6 +93,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersVmsAlternativeVmSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Devices is typed as object, so its comparison uses whatever Equals the runtime value
             // has; for JSON token values that is usually reference equality.

@@ -120,6 +120,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(EsxSettingsClustersVmsClusterSolutionSpec input) {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersVmsClusterSolutionSpecJsonWrapper)
+                return input.Equals((object)this);
             // VmCount is a plain long with no null case, so a missing vm_count deserializes as
             // zero and compares equal to an explicit zero.
             return

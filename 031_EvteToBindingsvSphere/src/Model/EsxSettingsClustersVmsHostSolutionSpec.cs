@@ -89,6 +89,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(EsxSettingsClustersVmsHostSolutionSpec input) {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersVmsHostSolutionSpecJsonWrapper)
+                return input.Equals((object)this);
             // Lists are compared element by element in order, so the same networks in another
             // order do not match.
             return

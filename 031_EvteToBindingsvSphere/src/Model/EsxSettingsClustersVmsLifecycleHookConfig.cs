@@ -103,6 +103,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersVmsLifecycleHookConfigJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     Timeout == input.Timeout ||

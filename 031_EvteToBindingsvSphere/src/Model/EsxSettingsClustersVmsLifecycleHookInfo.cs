@@ -131,6 +131,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersVmsLifecycleHookInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // DateTime is a value type, so the second branch repeats the first; the timestamps
             // must match exactly, including ticks.
             return 

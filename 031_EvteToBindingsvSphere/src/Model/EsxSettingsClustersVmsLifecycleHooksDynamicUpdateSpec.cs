@@ -112,6 +112,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersVmsLifecycleHooksDynamicUpdateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     AlternativeVmSpec == input.AlternativeVmSpec ||

@@ -93,6 +93,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersVmsLifecycleHooksListResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Two null lists are equal; otherwise the items are compared in order, so the same
             // hooks in another order are not equal.

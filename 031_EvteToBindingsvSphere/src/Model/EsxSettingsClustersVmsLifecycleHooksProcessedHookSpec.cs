@@ -110,6 +110,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersVmsLifecycleHooksProcessedHookSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Strings compare by ordinal value, so letter case matters here.
             return (

@@ -104,10 +104,11 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(EsxSettingsClustersVmsSolutionsApplyResult input) {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersVmsSolutionsApplyResultJsonWrapper)
+                return input.Equals((object)this);
     
             // Each status matches when both references are the same (including both null) or its
-            // own Equals says so. A wrapper passed as input throws here, because its getters
-            // throw.
+            // own Equals says so.
             return
                 (Object.ReferenceEquals(ClusterSolutionsStatus, input.ClusterSolutionsStatus) ||
                     ClusterSolutionsStatus != null &&

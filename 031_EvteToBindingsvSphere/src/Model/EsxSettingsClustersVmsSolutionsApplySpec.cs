@@ -100,9 +100,11 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(EsxSettingsClustersVmsSolutionsApplySpec input) {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersVmsSolutionsApplySpecJsonWrapper)
+                return input.Equals((object)this);
     
             // Filters match when both references are the same (including both null) or their
-            // Equals agrees. A wrapper passed as input throws here.
+            // Equals agrees.
             return
                 (Object.ReferenceEquals(ClusterSolutions, input.ClusterSolutions) ||
                     ClusterSolutions != null &&

@@ -112,6 +112,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(EsxSettingsClustersVmsSolutionsApplyStatus input) {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersVmsSolutionsApplyStatusJsonWrapper)
+                return input.Equals((object)this);
             // EndTime is a nullable struct, so == already covers two nulls and equal values; the
             // Equals call is only a fallback.
             return 

@@ -78,8 +78,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(EsxSettingsClustersVmsSolutionsApplyStatus input) {
             if (input == null)
                 return false;
-            // Equality can also be one-sided: a plain model asked to compare with a wrapper
-            // reads the wrapper's properties, which throw.
             return string.Compare(_jsonString, input.ToJson(), comparisonType: System.StringComparison.Ordinal) == 0;
         }
 

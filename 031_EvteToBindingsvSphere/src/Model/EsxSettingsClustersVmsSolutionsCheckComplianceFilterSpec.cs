@@ -111,6 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(EsxSettingsClustersVmsSolutionsCheckComplianceFilterSpec input) {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersVmsSolutionsCheckComplianceFilterSpecJsonWrapper)
+                return input.Equals((object)this);
             // Lists must hold the same items in the same order, so reordered hosts make two specs
             // unequal. A null list and an empty list are also unequal.
             return 

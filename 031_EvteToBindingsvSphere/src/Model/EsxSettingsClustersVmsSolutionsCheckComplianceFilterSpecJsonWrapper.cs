@@ -76,8 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
             // Text equality. Formatting or member order differences make otherwise equivalent
-            // specs unequal, and a plain spec asked to compare against a wrapper throws when it
-            // reads the wrapper's lists.
+            // specs unequal.
             return string.Compare(_jsonString, input.ToJson(), comparisonType: System.StringComparison.Ordinal) == 0;
         }
 

@@ -108,6 +108,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(EsxSettingsClustersVmsSolutionsClusterCompliance input) {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersVmsSolutionsClusterComplianceJsonWrapper)
+                return input.Equals((object)this);
             // The nested statuses are compared by their own Equals; this is deep only if those
             // types override it.
             return 

@@ -138,6 +138,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // lists or dictionaries that enumerate differently are unequal.
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersVmsSolutionsClusterSolutionInfoJsonWrapper)
+                return input.Equals((object)this);
             // Two null collections count as equal through the reference check, while null against
             // an empty collection does not.
             return 

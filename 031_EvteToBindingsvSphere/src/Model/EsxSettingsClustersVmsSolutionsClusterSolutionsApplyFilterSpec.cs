@@ -99,6 +99,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // are unequal.
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersVmsSolutionsClusterSolutionsApplyFilterSpecJsonWrapper)
+                return input.Equals((object)this);
             // Both lists null counts as equal, but null against an empty list does not, although
             // the two may mean different filters to the service.
             return 

@@ -107,6 +107,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersVmsSolutionsClusterSolutionsComplianceJsonWrapper)
+                return input.Equals((object)this);
             // Each member counts as equal when both references match or the left value's Equals
             // says so, so two nulls compare equal. Status is compared as an ordinal,
             // case-sensitive string.

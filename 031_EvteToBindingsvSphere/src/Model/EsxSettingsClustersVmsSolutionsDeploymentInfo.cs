@@ -120,6 +120,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersVmsSolutionsDeploymentInfoJsonWrapper)
+                return input.Equals((object)this);
             // Each field counts as equal when both sides are null or the values are equal; Issues
             // must match element by element in the same order.
             return 

@@ -88,6 +88,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersVmsSolutionsFilterSpecJsonWrapper)
+                return input.Equals((object)this);
             // Solutions must match element by element in order, so the same identifiers in another
             // order are unequal; null equals only null.
             return 

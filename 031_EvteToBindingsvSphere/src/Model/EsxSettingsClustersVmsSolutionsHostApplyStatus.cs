@@ -135,6 +135,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // is compared in the clauses below.
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersVmsSolutionsHostApplyStatusJsonWrapper)
+                return input.Equals((object)this);
 
             // SequenceEqual compares entries in enumeration order, so two dictionaries with the
             // same pairs in a different order may not compare equal.

@@ -131,6 +131,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Null is never equal. Null members are handled inside each clause below.
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersVmsSolutionsHostComplianceJsonWrapper)
+                return input.Equals((object)this);
 
             // Status is a plain string compared by ordinal value. Compliances are compared entry
             // by entry in enumeration order with SequenceEqual.

@@ -134,6 +134,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Null input is never equal. Null lists are handled in the clauses below.
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersVmsSolutionsHostSolutionInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists are compared element by element in order, so the same networks or datastores
             // listed in a different order are not equal.

@@ -104,6 +104,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is EsxSettingsClustersVmsSolutionsHostSolutionsComplianceJsonWrapper)
+				return input.Equals((object)this);
 
 			// Both null counts as a match.
 			return

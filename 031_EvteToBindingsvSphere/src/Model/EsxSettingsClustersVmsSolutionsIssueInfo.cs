@@ -98,6 +98,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is EsxSettingsClustersVmsSolutionsIssueInfoJsonWrapper)
+				return input.Equals((object)this);
 
 			// Type uses string equality. Notifications uses the Equals of its own type. Both null
 			// counts as equal.

@@ -89,6 +89,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is EsxSettingsClustersVmsSolutionsListResultJsonWrapper)
+				return input.Equals((object)this);
 
 			// Two null dictionaries are equal. Otherwise the entries are compared pair by pair in
 			// enumeration order.

@@ -101,6 +101,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersVmsTransitionEnableSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each field matches when both are the same reference or both null, else by the
             // field's own Equals.

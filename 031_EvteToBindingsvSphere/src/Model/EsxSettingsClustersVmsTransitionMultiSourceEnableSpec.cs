@@ -111,6 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersVmsTransitionMultiSourceEnableSpecJsonWrapper)
+                return input.Equals((object)this);
 
             return 
                 (

@@ -114,6 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersVmsTransitionTransitionSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Two null members count as equal.
             return

@@ -105,6 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersVmsTransitionValidationResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Null Notifications on both sides counts as equal.
             return 

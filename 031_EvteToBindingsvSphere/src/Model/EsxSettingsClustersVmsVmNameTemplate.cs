@@ -111,6 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersVmsVmNameTemplateJsonWrapper)
+                return input.Equals((object)this);
 
             // Suffix and Prefix are compared ordinally. Nulls match each other but not an empty
             // string.

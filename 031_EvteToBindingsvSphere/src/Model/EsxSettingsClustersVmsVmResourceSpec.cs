@@ -99,6 +99,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersVmsVmResourceSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // The == check first covers two nulls and the same instance. Equals then only runs
             // when this side is not null.

@@ -104,6 +104,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersVmsVmSelectionSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Each field check accepts two nulls or the same reference, and otherwise calls Equals
             // on the left side only when it is not null.

@@ -146,6 +146,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsComponentComplianceJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Each of the seven fields must match. Current, Target and Notifications are compared
             // with their own Equals methods, and the strings are compared ordinally.

@@ -107,6 +107,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsComponentDetailsJsonWrapper)
+                return input.Equals((object)this);
             // The string fields are compared by ordinal value and case sensitive, and two nulls
             // count as equal.
             return

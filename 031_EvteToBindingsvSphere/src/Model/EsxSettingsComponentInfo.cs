@@ -97,6 +97,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsComponentInfoJsonWrapper)
+                return input.Equals((object)this);
             // Details are compared through their own Equals, so they match field by field and not
             // by reference.
             return

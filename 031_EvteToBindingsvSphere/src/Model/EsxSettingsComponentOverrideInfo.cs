@@ -121,6 +121,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument is never equal to an instance.
             if (input == null)
                 return false;
+            if (input is EsxSettingsComponentOverrideInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each property matches when both sides are the same reference, both null, or equal by
             // value.

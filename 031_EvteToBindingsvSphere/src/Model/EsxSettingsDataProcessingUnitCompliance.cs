@@ -177,6 +177,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument always compares unequal.
             if (input == null)
                 return false;
+            if (input is EsxSettingsDataProcessingUnitComplianceJsonWrapper)
+                return input.Equals((object)this);
 
             // Scalar and object members use reference-or-Equals checks. The dictionaries use
             // SequenceEqual, which depends on enumeration order, so the same entries inserted in a

@@ -88,6 +88,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // types after the "as" cast.
             if (input == null)
                 return false;
+            if (input is EsxSettingsDataProcessingUnitInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Alias uses ordinal string equality.
             return 

@@ -128,6 +128,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null input, or an input of another type after the cast, is never equal.
             if (input == null)
                 return false;
+            if (input is EsxSettingsDataProcessingUnitsComplianceJsonWrapper)
+                return input.Equals((object)this);
 
             // Each list must match element by element in order, so the same units in a different
             // order are not equal. A null list equals only a null list. Dictionaries are compared

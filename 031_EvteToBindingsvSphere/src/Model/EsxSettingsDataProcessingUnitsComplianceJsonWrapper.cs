@@ -39,8 +39,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // All properties throw on both get and set, so any base member that reads them
-                // fails on this type. This includes a plain instance's Equals when
-                // this wrapper is passed in.
+                // fails on this type.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -185,6 +185,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each property matches when both sides are the same reference or both are null, or
             // when the left side is set and its Equals accepts the right side.

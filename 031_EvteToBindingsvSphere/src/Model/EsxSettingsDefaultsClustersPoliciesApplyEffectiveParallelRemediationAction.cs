@@ -113,6 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsDefaultsClustersPoliciesApplyEffectiveParallelRemediationActionJsonWrapper)
+                return input.Equals((object)this);
             // The Enabled check is a bool compared by value, so the second half never changes the
             // result.
             return 

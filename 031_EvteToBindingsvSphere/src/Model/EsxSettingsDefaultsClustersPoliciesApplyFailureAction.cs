@@ -123,6 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsDefaultsClustersPoliciesApplyFailureActionJsonWrapper)
+                return input.Equals((object)this);
             // String equality here is ordinal and case-sensitive, unlike the case-insensitive text
             // comparison used by the wrapper.
             return 

@@ -135,6 +135,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsDefaultsClustersPoliciesApplyParallelRemediationActionJsonWrapper)
+                return input.Equals((object)this);
 
             // The Enabled clause repeats the same value comparison twice, so for a non-nullable
             // bool both sides agree. For MaxHosts, two nulls are equal and a null never equals a

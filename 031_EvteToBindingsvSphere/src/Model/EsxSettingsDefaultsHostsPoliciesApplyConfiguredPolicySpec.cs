@@ -144,6 +144,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpecJsonWrapper)
+                return input.Equals((object)this);
 
             // For each field, two nulls are equal and a null never equals a value. The nested
             // specs use their own Equals, so their equality rules carry into this one.

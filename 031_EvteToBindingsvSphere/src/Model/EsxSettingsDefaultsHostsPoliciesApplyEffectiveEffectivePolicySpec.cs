@@ -155,6 +155,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsDefaultsHostsPoliciesApplyEffectiveEffectivePolicySpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Members that hold references count as equal when both are null or when Equals says
             // so.
             return 

@@ -147,6 +147,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsDefaultsHostsPoliciesApplyEffectiveFailureActionJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Nullable longs use lifted ==, which treats two nulls as equal.
             return 
                 (

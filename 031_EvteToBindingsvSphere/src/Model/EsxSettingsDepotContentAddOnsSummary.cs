@@ -79,6 +79,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsDepotContentAddOnsSummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Versions counts as equal when both lists are the same reference, or both are
             // non-null with equal items in the same order.
             return 

@@ -78,6 +78,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsDepotContentAddOnsVersionsComponentInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // String members compare ordinally and case-sensitively; two nulls count as equal.
             return 
                 (

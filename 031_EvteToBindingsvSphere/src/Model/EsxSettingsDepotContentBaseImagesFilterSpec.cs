@@ -106,6 +106,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsDepotContentBaseImagesFilterSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Strings compare ordinally and case-sensitively. Two null MinVersion values count as
             // equal through the first operand.
             return

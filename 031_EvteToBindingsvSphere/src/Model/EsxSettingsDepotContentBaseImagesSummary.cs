@@ -143,6 +143,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsDepotContentBaseImagesSummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each string field is compared ordinally and case-sensitively, with null equal only
             // to null. Every field must match for the result to be true.
             return 

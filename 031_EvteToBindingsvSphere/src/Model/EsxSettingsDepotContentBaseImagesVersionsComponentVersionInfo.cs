@@ -119,6 +119,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsDepotContentBaseImagesVersionsComponentVersionInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // All four string fields must match ordinally and case-sensitively, with null equal
             // only to null. This model has no collection or value-type fields.
             return 

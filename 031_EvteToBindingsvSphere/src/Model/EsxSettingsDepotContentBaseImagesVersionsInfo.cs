@@ -165,6 +165,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsDepotContentBaseImagesVersionsInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Strings use ordinal Equals, and two nulls count as equal. Dictionaries and lists
             // compare element by element in order, so a dictionary's enumeration order affects the
             // result.

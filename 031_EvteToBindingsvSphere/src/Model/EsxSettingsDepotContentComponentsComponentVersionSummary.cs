@@ -139,6 +139,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsDepotContentComponentsComponentVersionSummaryJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Strings compare ordinally, and two nulls count as equal. ReleaseDate is compared by
             // value.
             return

@@ -156,6 +156,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsDepotContentComponentsVersionsInfoJsonWrapper)
+                return input.Equals((object)this);
             // Each string pair is equal when both are null or both hold the same characters under
             // ordinal comparison; a null on only one side makes the pair unequal.
             return

@@ -102,6 +102,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsDepotsAddonSummaryJsonWrapper)
+                return input.Equals((object)this);
             // Versions pairs are equal when both lists are the same reference, or when both are
             // non-null and SequenceEqual matches each element in order with the element type's
             // Equals. Two empty lists are equal, but one null list and one empty list are not.

@@ -52,6 +52,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsDepotsAddonVersionJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Strings compare by value with null equal to null.
             return 
             (

@@ -52,6 +52,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsDepotsAffectedBaselineInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // AffectedUpdates is compared entry by entry in enumeration order, so two dictionaries
             // with the same pairs added in a different order may compare unequal.
             return 

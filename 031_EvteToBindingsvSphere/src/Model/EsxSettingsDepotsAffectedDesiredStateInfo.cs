@@ -176,6 +176,8 @@ namespace EvteTo.Bindings.vSphere.Model {
          // another type also reaches this check and compares false.
          if (input == null)
              return false;
+         if (input is EsxSettingsDepotsAffectedDesiredStateInfoJsonWrapper)
+             return input.Equals((object)this);
 
          // Collections match when both references are the same, including both null, or when both
          // are non-null with equal elements in the same order. For dictionaries this means equal

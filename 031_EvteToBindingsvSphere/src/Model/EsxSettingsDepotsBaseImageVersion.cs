@@ -108,6 +108,8 @@ namespace EvteTo.Bindings.vSphere.Model {
          // A null input, or a non-matching type cast through Equals(object), compares false.
          if (input == null)
              return false;
+         if (input is EsxSettingsDepotsBaseImageVersionJsonWrapper)
+             return input.Equals((object)this);
 
          // String fields compare by ordinal value, and two nulls count as equal.
          return 

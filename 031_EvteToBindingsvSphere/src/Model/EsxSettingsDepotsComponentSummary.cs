@@ -78,6 +78,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsDepotsComponentSummaryJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Versions is compared element by element in order, so the same versions in a
             // different order are unequal.
             return 

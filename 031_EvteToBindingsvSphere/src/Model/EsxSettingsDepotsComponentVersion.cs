@@ -78,6 +78,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsDepotsComponentVersionJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Ordinal string comparison on both fields. A null on one side matches only a null on
             // the other.
             return 

@@ -74,6 +74,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsDepotsHardwareSupportManagerSummaryJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // SequenceEqual over a Dictionary depends on enumeration order, so the same entries
             // added in a different order can compare unequal. Values are compared with their own
             // Equals.

@@ -87,6 +87,8 @@ namespace EvteTo.Bindings.vSphere.Model
     {
         if (input == null)
             return false;
+        if (input is EsxSettingsDepotsHardwareSupportPackageSummaryJsonWrapper)
+            return input.Equals((object)this);
 
         // Versions match when both are the same reference, or both are non-null with equal items
         // in the same order. A null list never equals an empty one.

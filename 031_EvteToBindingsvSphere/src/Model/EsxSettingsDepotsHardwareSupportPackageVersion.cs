@@ -81,6 +81,8 @@ namespace EvteTo.Bindings.vSphere.Model
     {
         if (input == null)
             return false;
+        if (input is EsxSettingsDepotsHardwareSupportPackageVersionJsonWrapper)
+            return input.Equals((object)this);
 
         // Versions compare by ordinal string equality. Both null counts as equal. A null on this
         // side against a non-null on the other is unequal.

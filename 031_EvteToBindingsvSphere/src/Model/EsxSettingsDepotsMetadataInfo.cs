@@ -148,6 +148,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsDepotsMetadataInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Dictionaries are compared with SequenceEqual, which follows enumeration order, so
             // two dictionaries holding the same pairs in a different order can compare unequal.
             // Values use their own Equals.

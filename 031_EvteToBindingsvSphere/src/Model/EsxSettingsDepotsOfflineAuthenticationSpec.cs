@@ -118,6 +118,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsDepotsOfflineAuthenticationSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.AuthenticationKey == input.AuthenticationKey ||

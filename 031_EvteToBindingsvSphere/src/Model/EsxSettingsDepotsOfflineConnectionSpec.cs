@@ -116,6 +116,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsDepotsOfflineConnectionSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each field matches when both references are equal (including both null) or when the
             // left value is non-null and equal by value.
             return

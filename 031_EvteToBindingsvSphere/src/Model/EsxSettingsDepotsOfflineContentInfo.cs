@@ -68,6 +68,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsDepotsOfflineContentInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // SequenceEqual walks the dictionary pairs in enumeration order and compares each list
             // by reference, so maps with the same content but separate lists do not match.
             return

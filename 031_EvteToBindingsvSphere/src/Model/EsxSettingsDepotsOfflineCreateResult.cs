@@ -66,6 +66,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsDepotsOfflineCreateResultJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Depot matches by reference or by ordinal string equality; two null values count as
             // equal.
             return

@@ -115,6 +115,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsDepotsOfflineDepotExtractInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             return 
             (

@@ -131,6 +131,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsDepotsOfflineHostCredentialsJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Strings are compared with ordinal, case-sensitive Equals, so host names differing
             // only in case are unequal; Port compares as nullable long, so two nulls are equal.

@@ -145,6 +145,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsDepotsOfflineInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each string field matches when both are null or both hold equal text under ordinal
             // comparison. CreateTime is a value type, so only its Equals part can decide.
             return

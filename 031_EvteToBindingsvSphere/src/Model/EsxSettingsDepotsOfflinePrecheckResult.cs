@@ -109,6 +109,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsDepotsOfflinePrecheckResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Lists match when both are null (or the same list), or element by element in order
             // via SequenceEqual. A null list never equals an empty one.
             return

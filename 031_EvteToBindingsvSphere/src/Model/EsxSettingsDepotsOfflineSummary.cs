@@ -177,6 +177,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsDepotsOfflineSummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each string field is equal when both are null or both hold the same ordinal text.
             return 
                 (

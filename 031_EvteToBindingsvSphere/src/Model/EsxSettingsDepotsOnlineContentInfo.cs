@@ -119,6 +119,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsDepotsOnlineContentInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // SequenceEqual walks both dictionaries in enumeration order and compares each
             // key/value pair. The List values are compared by reference, so lists with equal
             // content but separate instances are unequal. The same keys inserted in a different

@@ -150,6 +150,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsDepotsOnlineCreateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Enabled is a bool?, so null equals only null, while true and false compare by value.
             return 
                 (

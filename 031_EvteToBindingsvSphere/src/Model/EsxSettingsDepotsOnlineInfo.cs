@@ -115,6 +115,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsDepotsOnlineInfoJsonWrapper)
+                return input.Equals((object)this);
             // The == on each string catches both-null and same-reference cases, and the null check
             // guards the Equals call; a null field equals only another null.
             return 

@@ -85,6 +85,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsDepotsOnlinePrecheckResultJsonWrapper)
+                return input.Equals((object)this);
             // Lists compare element by element in order with SequenceEqual, so the same items in a
             // different order are unequal; null equals only null.
             return 

@@ -95,6 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(EsxSettingsDepotsSolutionSummary input)
         {
             if (input == null) return false;
+            if (input is EsxSettingsDepotsSolutionSummaryJsonWrapper) return input.Equals((object)this);
 
             // The Components and Versions checks fall back to reference equality when either side
             // is null. SequenceEqual on the dictionary compares key/value pairs in enumeration

@@ -88,6 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(EsxSettingsDepotsSolutionVersion input)
         {
             if (input == null) return false;
+            if (input is EsxSettingsDepotsSolutionVersionJsonWrapper) return input.Equals((object)this);
 
             // Both strings are compared by ordinal, case-sensitive string equality; two nulls
             // count as equal.

@@ -97,6 +97,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(EsxSettingsDepotsSyncScheduleSchedule input) {
             if (input == null)
                 return false;
+            if (input is EsxSettingsDepotsSyncScheduleScheduleJsonWrapper)
+                return input.Equals((object)this);
 
             // Null-safe comparison: two nulls count as equal through the == branch.
             return 

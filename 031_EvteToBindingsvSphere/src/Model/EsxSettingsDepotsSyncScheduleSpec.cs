@@ -80,6 +80,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(EsxSettingsDepotsSyncScheduleSpec input) {
             if (input == null)
                 return false;
+            if (input is EsxSettingsDepotsSyncScheduleSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists are compared element by element in order. A null list equals only another null
             // list.

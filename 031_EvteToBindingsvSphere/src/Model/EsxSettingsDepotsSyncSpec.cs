@@ -72,6 +72,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(EsxSettingsDepotsSyncSpec input) {
             if (input == null)
                 return false;
+            if (input is EsxSettingsDepotsSyncSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Two unset Cleanup values are equal.
             return 

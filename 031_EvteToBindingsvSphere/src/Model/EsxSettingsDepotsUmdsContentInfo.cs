@@ -89,6 +89,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsDepotsUmdsContentInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // SequenceEqual on a Dictionary compares key/value pairs in enumeration order, and the
             // lists inside are compared by reference, so equal content in separate lists does not
             // match.

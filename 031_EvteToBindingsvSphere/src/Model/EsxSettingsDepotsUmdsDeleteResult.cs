@@ -88,6 +88,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsDepotsUmdsDeleteResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Notifications equality delegates to EsxSettingsNotifications.Equals; a null on this
             // side only matches a null on the other.
             return 

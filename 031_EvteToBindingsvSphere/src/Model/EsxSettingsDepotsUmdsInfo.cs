@@ -109,6 +109,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsDepotsUmdsInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Strings use ordinal, case-sensitive equality; a null field on this side equals only
             // a null field on the other.
             return 

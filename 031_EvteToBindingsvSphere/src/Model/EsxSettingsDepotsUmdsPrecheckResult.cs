@@ -121,6 +121,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsDepotsUmdsPrecheckResultJsonWrapper)
+                return input.Equals((object)this);
             // Lists count as equal when both are null, the same instance, or equal element by
             // element in the same order. A null list never equals an empty one.
             return 

@@ -123,6 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsDepotsUmdsSetSpecJsonWrapper)
+                return input.Equals((object)this);
             // Nullable, string and other values are compared with ordinal, case-sensitive
             // equality, so two nulls are equal.
             return 

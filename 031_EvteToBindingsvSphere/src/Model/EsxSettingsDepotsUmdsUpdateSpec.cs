@@ -107,6 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Boolean</returns>
         public bool Equals(EsxSettingsDepotsUmdsUpdateSpec input) {
             if (input == null) return false;
+            if (input is EsxSettingsDepotsUmdsUpdateSpecJsonWrapper) return input.Equals((object)this);
             return (
                     (
                         this.Enabled == input.Enabled ||

@@ -94,6 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Boolean</returns>
         public bool Equals(EsxSettingsDepotsUpdateSummary input) {
             if (input == null) return false;
+            if (input is EsxSettingsDepotsUpdateSummaryJsonWrapper) return input.Equals((object)this);
             // Summary is compared by ordinal string value.
             return (
                     (

@@ -103,6 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Boolean</returns>
         public bool Equals(EsxSettingsDepotsVibInfo input) {
             if (input == null) return false;
+            if (input is EsxSettingsDepotsVibInfoJsonWrapper) return input.Equals((object)this);
             // Tags are compared element by element and in order, so ["a","b"] and ["b","a"]
             // differ. A null list equals only another null list.
             return (

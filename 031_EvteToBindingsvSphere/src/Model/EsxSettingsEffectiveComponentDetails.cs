@@ -155,6 +155,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsEffectiveComponentDetailsJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each member compares by reference first so that two nulls count as equal, then by
             // value when this side is non-null.
             return 

@@ -104,6 +104,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // null by the overload above.
             if (input == null)
                 return false;
+            if (input is EsxSettingsHardwareModuleDetailsJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings compare ordinally and case-sensitively; two null values count as equal
             // through the reference check.

@@ -125,6 +125,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument, or an object of another type cast to null, is never equal.
             if (input == null)
                 return false;
+            if (input is EsxSettingsHardwareModuleFirmwareComplianceJsonWrapper)
+                return input.Equals((object)this);
 
             // Nested models compare through their own Equals, so a nested wrapper takes part by
             // its JSON text; two null members count as equal.

@@ -95,6 +95,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument, or an object of another type cast to null, is never equal.
             if (input == null)
                 return false;
+            if (input is EsxSettingsHardwareModuleFirmwareInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // The version compares ordinally and case-sensitively; two null versions count as
             // equal.

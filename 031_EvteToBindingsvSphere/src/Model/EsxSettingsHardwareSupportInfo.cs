@@ -85,6 +85,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(EsxSettingsHardwareSupportInfo input) {
             if (input == null)
                 return false;
+            if (input is EsxSettingsHardwareSupportInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // SequenceEqual compares the dictionaries entry by entry in enumeration order. Two
             // maps with the same pairs inserted in a different order can therefore compare

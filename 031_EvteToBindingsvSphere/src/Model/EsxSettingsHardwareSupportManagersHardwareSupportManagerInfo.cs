@@ -105,6 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(EsxSettingsHardwareSupportManagersHardwareSupportManagerInfo input) {
             if (input == null)
                 return false;
+            if (input is EsxSettingsHardwareSupportManagersHardwareSupportManagerInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each string field counts as equal when both are null or when the strings are equal,
             // compared ordinally and case-sensitively.

@@ -83,6 +83,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(EsxSettingsHardwareSupportManagersPackagesFilterSpec input) {
             if (input == null)
                 return false;
+            if (input is EsxSettingsHardwareSupportManagersPackagesFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Two null versions count as equal. Otherwise the strings are compared ordinally and
             // case-sensitively, so "1.0" and "1.0 " differ.

@@ -118,6 +118,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsHardwareSupportManagersPackagesHardwareSupportPackageInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each string field is equal when both references match or when String.Equals holds,
             // which is an ordinal, case-sensitive comparison.
             return 

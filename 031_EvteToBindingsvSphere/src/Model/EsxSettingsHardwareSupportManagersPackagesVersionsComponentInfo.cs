@@ -116,6 +116,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsHardwareSupportManagersPackagesVersionsComponentInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each string field matches by reference or by String.Equals, which is ordinal and
             // case-sensitive.
             return 

@@ -92,6 +92,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     {
       if (input == null)
         return false;
+      if (input is EsxSettingsHardwareSupportManagersPackagesVersionsFilterSpecJsonWrapper)
+        return input.Equals((object)this);
 
       // Strings compare by ordinal value; two null values count as equal.
       return 

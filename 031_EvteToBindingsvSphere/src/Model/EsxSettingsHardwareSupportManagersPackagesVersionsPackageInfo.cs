@@ -127,6 +127,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     {
       if (input == null)
         return false;
+      if (input is EsxSettingsHardwareSupportManagersPackagesVersionsPackageInfoJsonWrapper)
+        return input.Equals((object)this);
 
       // Lists compare element by element in order via SequenceEqual, so the same items in a
       // different order are unequal. A null list equals only another null list.

@@ -99,6 +99,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     {
       if (input == null)
         return false;
+      if (input is EsxSettingsHardwareSupportManagersPackagesVersionsRemovedComponentInfoJsonWrapper)
+        return input.Equals((object)this);
 
       // Name and display name compare by ordinal value; two nulls count as equal.
       return 

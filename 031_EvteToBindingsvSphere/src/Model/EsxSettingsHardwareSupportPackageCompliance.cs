@@ -119,6 +119,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsHardwareSupportPackageComplianceJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Each member is equal when both are null or when Equals holds. HardwareModules is
             // compared with SequenceEqual, which depends on enumeration order, so two dictionaries

@@ -87,6 +87,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsHardwareSupportPackageInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Version and Pkg are compared ordinally.
             return

@@ -114,6 +114,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsHardwareSupportPackageSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each string is equal if both are null or both hold the same characters; the == test
             // catches the null/null case before Equals is called on a possibly null value.
             return (

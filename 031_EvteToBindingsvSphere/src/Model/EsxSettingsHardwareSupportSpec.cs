@@ -129,6 +129,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsHardwareSupportSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // SequenceEqual compares pairs in enumeration order and needs the same count. Two maps
             // holding the same entries in a different insertion order may therefore be unequal.
             // The values are compared with the package spec's Equals.

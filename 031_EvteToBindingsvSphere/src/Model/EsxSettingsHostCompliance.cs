@@ -307,6 +307,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // so the full member comparison runs even for the same object.
             if (input == null)
                 return false;
+            if (input is EsxSettingsHostComplianceJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member is equal when both sides hold the same reference, which includes both
             // being null, or when the left side is non-null and its Equals accepts the right side.

@@ -110,6 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsHostHardwareDetailsJsonWrapper)
+                return input.Equals((object)this);
             // Lists match only when both are null or hold the same items in the same order. Two
             // empty lists are equal, but an empty list and null are not.
             return 

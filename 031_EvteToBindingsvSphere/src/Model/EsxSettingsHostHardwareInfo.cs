@@ -102,6 +102,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsHostHardwareInfoJsonWrapper)
+                return input.Equals((object)this);
             // List fields are compared in order with SequenceEqual: null equals only null, and
             // ["a","b"] differs from ["b","a"].
             return 

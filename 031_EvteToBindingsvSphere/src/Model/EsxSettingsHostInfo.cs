@@ -81,6 +81,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
+			if (input is EsxSettingsHostInfoJsonWrapper)
+			{
+				return input.Equals((object)this);
+			}
 			// Two null values count as equal.
 			return (IsVsanWitness == input.IsVsanWitness || (IsVsanWitness != null && IsVsanWitness.Equals(input.IsVsanWitness))) &&
           	 	 (Name == input.Name || (Name != null && Name.Equals(input.Name))) &&

@@ -75,6 +75,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
+			if (input is EsxSettingsHostSoftwarePolicySpecJsonWrapper)
+			{
+				return input.Equals((object)this);
+			}
 			// Null equals null for the flag.
 			return (SkipReservedVibsCaching == input.SkipReservedVibsCaching || (SkipReservedVibsCaching != null && SkipReservedVibsCaching.Equals(input.SkipReservedVibsCaching))) &&
           	 	 (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));

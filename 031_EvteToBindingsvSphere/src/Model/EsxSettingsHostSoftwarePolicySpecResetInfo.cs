@@ -82,6 +82,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
+			if (input is EsxSettingsHostSoftwarePolicySpecResetInfoJsonWrapper)
+			{
+				return input.Equals((object)this);
+			}
 			// To and From are compared through their own Equals, so a wrapper on either side is
 			// compared by its text.
 			return (To == input.To || (To != null && To.Equals(input.To))) &&

@@ -79,6 +79,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsHostsConfigurationExtractResultJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     this.Config == input.Config ||

@@ -76,6 +76,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsHostsDepotOverridesInfoJsonWrapper)
+                return input.Equals((object)this);
             // Depots match when both are the same reference, including both null, or when both are
             // non-null with equal elements in the same order; a null list never equals an empty
             // one.

@@ -65,6 +65,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsHostsEnablementSoftwareCheckResultJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // SequenceEqual on a dictionary compares key/value pairs in enumeration order, so the
             // same entries added in another order may not match.
             return 

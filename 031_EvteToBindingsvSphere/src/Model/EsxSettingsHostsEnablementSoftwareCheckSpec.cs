@@ -63,6 +63,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsHostsEnablementSoftwareCheckSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Order matters: ["a","b"] and ["b","a"] are unequal. Two null lists are equal through
             // the reference check.
             return 

@@ -63,6 +63,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsHostsEnablementSoftwareEnableSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Both branches test the same value; either one alone decides the result.
             return 
                 (

@@ -89,6 +89,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsHostsEnablementSoftwareInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // For a non-nullable bool the second test repeats the first, so equality comes down to
             // the plain value comparison.

@@ -105,6 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsHostsPoliciesApplyConfiguredPolicySpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each clause first checks for equality with == to cover both values being null, then
             // falls back to Equals; a null on only one side makes the pair unequal.

@@ -125,6 +125,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsHostsPoliciesApplyEffectiveEffectivePolicySpecJsonWrapper)
+                return input.Equals((object)this);
             
             // Each clause accepts both-null or reference-equal values first, and then falls back
             // to Equals on the left value when it is not null.

@@ -115,6 +115,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsHostsPoliciesApplyEffectiveFailureActionJsonWrapper)
+                return input.Equals((object)this);
             
             // Each clause accepts both-null or reference-equal values, then falls back to Equals
             // on the left value.

@@ -108,6 +108,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsHostsPoliciesApplyFailureActionJsonWrapper)
+                return input.Equals((object)this);
             
             // Both-null or reference-equal values match first; otherwise Equals is called on the
             // left value.

@@ -134,6 +134,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsHostsSoftwareApplyResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return
                 (
                     Notifications == input.Notifications ||

@@ -117,6 +117,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsHostsSoftwareApplySpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     Commit == input.Commit ||

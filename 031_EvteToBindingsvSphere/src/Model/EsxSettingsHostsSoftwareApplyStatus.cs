@@ -129,6 +129,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsHostsSoftwareApplyStatusJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Reference fields compare equal when both are null or when Equals agrees; the
             // DateTime fields are value types and never null.
             return

@@ -119,6 +119,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsHostsSoftwareCheckInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each member matches when both are null or when Equals agrees; Name and Description
             // use VapiStdLocalizableMessage's own Equals.
             return

@@ -96,6 +96,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsHostsSoftwareCheckIssueJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return
                 (
                     this.Resolution == input.Resolution ||

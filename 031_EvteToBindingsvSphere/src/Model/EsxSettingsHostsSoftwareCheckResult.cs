@@ -160,6 +160,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsHostsSoftwareCheckResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             return 
                 (

@@ -105,6 +105,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsHostsSoftwareCheckSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             return 
                 (

@@ -91,6 +91,10 @@ namespace EvteTo.Bindings.vSphere.Model
       {
         return false;
       }
+      if (input is EsxSettingsHostsSoftwareCheckStatusJsonWrapper)
+      {
+        return input.Equals((object)this);
+      }
       // Each field is equal when both are null or both hold equal values. CheckIssues compares
       // element by element in order, so the same issues in a different order are unequal.
       return 

@@ -93,6 +93,10 @@ namespace EvteTo.Bindings.vSphere.Model
       {
         return false;
       }
+      if (input is EsxSettingsHostsSoftwareCommitsInfoJsonWrapper)
+      {
+        return input.Equals((object)this);
+      }
       // String fields are equal when both are null or equal with an ordinal, case-sensitive
       // comparison.
       return 

@@ -81,6 +81,10 @@ namespace EvteTo.Bindings.vSphere.Model
       {
         return false;
       }
+      if (input is EsxSettingsHostsSoftwareDraftsCommitSpecJsonWrapper)
+      {
+        return input.Equals((object)this);
+      }
       // Each member is equal when both are null or both hold equal values; Message uses an
       // ordinal, case-sensitive comparison.
       return 

@@ -101,6 +101,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsHostsSoftwareDraftsDisplayNameInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Null DisplayName values match each other.
             return
                 (

@@ -104,6 +104,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsHostsSoftwareDraftsDisplayNameSetSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Strings are compared by ordinal value and two nulls match.
             return
                 (

@@ -105,6 +105,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsHostsSoftwareDraftsFilterSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Owners match when both are null or their elements match in order, so ["a","b"] is
             // not equal to ["b","a"]. A null list differs from an empty one.
             return

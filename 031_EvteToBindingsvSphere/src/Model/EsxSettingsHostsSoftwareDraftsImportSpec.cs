@@ -115,6 +115,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             } 
+            if (input is EsxSettingsHostsSoftwareDraftsImportSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each field is equal when both sides are null or when the values are equal, so two
             // nulls match but null against a value does not.
             return 

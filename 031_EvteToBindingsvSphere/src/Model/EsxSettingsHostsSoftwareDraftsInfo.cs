@@ -97,6 +97,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             } 
+            if (input is EsxSettingsHostsSoftwareDraftsInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Metadata and Software are compared through their own Equals, so the depth of the
             // comparison depends on those types.
             return 

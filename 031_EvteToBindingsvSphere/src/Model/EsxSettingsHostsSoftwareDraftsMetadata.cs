@@ -144,6 +144,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsHostsSoftwareDraftsMetadataJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Reference equality first lets two null strings match. Non-null strings are then
             // compared by ordinal value.

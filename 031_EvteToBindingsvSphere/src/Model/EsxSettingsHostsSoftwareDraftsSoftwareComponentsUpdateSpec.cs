@@ -113,6 +113,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsHostsSoftwareDraftsSoftwareComponentsUpdateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Lists are compared element by element in order, so ["a","b"] differs from ["b","a"].
             // A null list never equals an empty one.

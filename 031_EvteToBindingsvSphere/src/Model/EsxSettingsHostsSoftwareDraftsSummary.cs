@@ -106,6 +106,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsHostsSoftwareDraftsSummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             return
                 (

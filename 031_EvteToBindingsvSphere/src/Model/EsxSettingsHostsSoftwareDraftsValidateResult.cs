@@ -67,6 +67,10 @@ namespace EvteTo.Bindings.vSphere.Model
       {
         return false;
       }
+      if (input is EsxSettingsHostsSoftwareDraftsValidateResultJsonWrapper)
+      {
+        return input.Equals((object)this);
+      }
       return 
       (
         this.Notifications == input.Notifications ||

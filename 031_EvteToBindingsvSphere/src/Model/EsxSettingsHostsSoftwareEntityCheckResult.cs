@@ -91,6 +91,10 @@ namespace EvteTo.Bindings.vSphere.Model
       {
         return false;
       }
+      if (input is EsxSettingsHostsSoftwareEntityCheckResultJsonWrapper)
+      {
+        return input.Equals((object)this);
+      }
       // Strings are compared ordinally and with case; two nulls count as equal.
       return 
       (

@@ -123,6 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsHostsSoftwareExportSpecJsonWrapper)
+                return input.Equals((object)this);
             // Every field must match, including the unknown-field container. For the non-nullable
             // bools, == alone decides, and the Equals half only repeats it.
             return 

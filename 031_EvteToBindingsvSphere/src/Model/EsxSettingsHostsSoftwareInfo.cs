@@ -97,6 +97,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsHostsSoftwareInfoJsonWrapper)
+                return input.Equals((object)this);
             // DisplayName is compared with string.Equals, so the match is ordinal and
             // case-sensitive. Two null names count as equal.
             return 

@@ -111,6 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsHostsSoftwareRecommendationsExplanationDetailsJsonWrapper)
+                return input.Equals((object)this);
             // The lists must hold the same items in the same order. Item equality is whatever
             // VapiStdLocalizableMessage.Equals defines. An empty list and a null list do not
             // match.

@@ -110,6 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     {
       if (input == null)
         return false;
+      if (input is EsxSettingsHostsSoftwareRecommendationsInfoJsonWrapper)
+        return input.Equals((object)this);
 
       // Lists are compared element by element in order, so the same items in a different order are
       // unequal; two null lists count as equal.

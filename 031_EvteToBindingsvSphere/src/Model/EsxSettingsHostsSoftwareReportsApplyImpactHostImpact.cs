@@ -103,6 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     {
       if (input == null)
         return false;
+      if (input is EsxSettingsHostsSoftwareReportsApplyImpactHostImpactJsonWrapper)
+        return input.Equals((object)this);
 
       // Impact lists are compared element by element in order; two null lists count as equal.
       return 

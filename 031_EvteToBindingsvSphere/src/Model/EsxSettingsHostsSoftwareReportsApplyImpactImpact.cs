@@ -94,6 +94,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsHostsSoftwareReportsApplyImpactImpactJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return
                 (
                     this.Message == input.Message ||
@@ -349,6 +353,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
             {
                 return false;
+            }
+            if (input is EsxSettingsHostsSoftwareReportsLastApplyResultApplyResultJsonWrapper)
+            {
+                return input.Equals((object)this);
             }
             return 
                 (
@@ -693,6 +701,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
             {
                 return false;
+            }
+            if (input is EsxSettingsHostsSoftwareReportsLastApplyResultApplyStatusJsonWrapper)
+            {
+                return input.Equals((object)this);
             }
             return 
                 (

@@ -96,6 +96,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsHostsSoftwareReportsLastCheckResultCheckInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return
                 (
                     this.Originator == input.Originator ||

@@ -79,6 +79,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsHostsSoftwareReportsLastCheckResultCheckIssueJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return
                 (
                     this.Resolution == input.Resolution ||

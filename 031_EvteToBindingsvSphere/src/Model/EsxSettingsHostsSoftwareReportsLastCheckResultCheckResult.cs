@@ -120,6 +120,8 @@ namespace EvteTo.Bindings.vSphere.Model
         // A null argument is unequal rather than an error.
         if (input == null)
           return false;
+        if (input is EsxSettingsHostsSoftwareReportsLastCheckResultCheckResultJsonWrapper)
+          return input.Equals((object)this);
 
         // DateTime is a value type, so the null checks on StartTime and EndTime are always true
         // and only the == test matters.

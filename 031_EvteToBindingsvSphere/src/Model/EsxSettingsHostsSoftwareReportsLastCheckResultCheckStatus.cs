@@ -97,6 +97,8 @@ namespace EvteTo.Bindings.vSphere.Model
       public bool Equals(EsxSettingsHostsSoftwareReportsLastCheckResultCheckStatus input) {
         if (input == null)
           return false;
+        if (input is EsxSettingsHostsSoftwareReportsLastCheckResultCheckStatusJsonWrapper)
+          return input.Equals((object)this);
 
         // CheckIssues compares element by element with SequenceEqual, so order matters. A null
         // list never equals an empty one.

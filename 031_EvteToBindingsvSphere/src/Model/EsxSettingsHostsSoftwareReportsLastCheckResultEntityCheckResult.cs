@@ -134,6 +134,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsHostsSoftwareReportsLastCheckResultEntityCheckResultJsonWrapper)
+                return input.Equals((object)this);
             
             // Fields are compared in declaration order, and null equals null. CheckStatuses must
             // match element by element in the same order, so the same statuses in a different

@@ -127,6 +127,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsHostsSoftwareStageResultJsonWrapper)
+                return input.Equals((object)this);
             
             // Each member is compared with its own Equals, null equals null, and undeclared
             // properties must match as well.

@@ -101,6 +101,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsHostsSoftwareStageSpecJsonWrapper)
+                return input.Equals((object)this);
             
             // Equal only when Commit matches, with null equal to null, and the undeclared
             // properties match too.

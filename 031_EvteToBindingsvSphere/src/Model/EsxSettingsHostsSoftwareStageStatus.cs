@@ -121,6 +121,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsHostsSoftwareStageStatusJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each reference-type member matches when both are null or when Equals holds; DateTime
             // members are compared by value.
             return

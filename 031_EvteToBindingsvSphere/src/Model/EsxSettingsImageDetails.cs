@@ -91,6 +91,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsImageDetailsJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Id and Info are compared by value, with both-null counting as equal.
             return
                 (

@@ -81,6 +81,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsImageInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // DisplayName is compared with ordinal, case-sensitive string equality.
             return 
                 (

@@ -93,6 +93,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsImageSelectionInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
 
             // Each field counts as equal when both are null or both are equal. HostUuids must
             // match in order, so ["a","b"] differs from ["b","a"].

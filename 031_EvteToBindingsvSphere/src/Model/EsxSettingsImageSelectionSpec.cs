@@ -92,6 +92,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsImageSelectionSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
 
             // Each field counts as equal when both are null or both are equal; HostUuids must
             // match element by element in the same order.

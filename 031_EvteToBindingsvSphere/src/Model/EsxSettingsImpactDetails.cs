@@ -119,6 +119,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsImpactDetailsJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists and the dictionary are compared in order with SequenceEqual, so the same
             // entries in a different order count as unequal; a null collection equals only another

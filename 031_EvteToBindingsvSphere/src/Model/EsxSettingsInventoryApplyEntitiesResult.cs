@@ -114,6 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsInventoryApplyEntitiesResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Each map is compared with SequenceEqual, which follows enumeration order, so the
             // same keys inserted in a different order can make the objects unequal. Entry values

@@ -109,6 +109,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // equal.
             if (input == null)
                 return false;
+            if (input is EsxSettingsInventoryApplyEntityResultJsonWrapper)
+                return input.Equals((object)this);
 
             // The reference check on each member also treats two nulls as equal before falling
             // back to value equality.

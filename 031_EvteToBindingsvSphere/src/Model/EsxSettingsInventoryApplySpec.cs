@@ -108,6 +108,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Null input is never equal.
             if (input == null)
                 return false;
+            if (input is EsxSettingsInventoryApplySpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Reference equality for Entities first, so two null entity specs count as equal.
             return

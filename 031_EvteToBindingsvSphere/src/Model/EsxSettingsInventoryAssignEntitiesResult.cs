@@ -119,6 +119,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Null input is never equal.
             if (input == null)
                 return false;
+            if (input is EsxSettingsInventoryAssignEntitiesResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Each dictionary is equal when both refer to the same object, or both are non-null
             // and pass SequenceEqual.

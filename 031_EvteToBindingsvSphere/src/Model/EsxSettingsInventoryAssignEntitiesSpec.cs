@@ -90,6 +90,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsInventoryAssignEntitiesSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each member matches when both sides are null or Equals holds.
             return 
                 (

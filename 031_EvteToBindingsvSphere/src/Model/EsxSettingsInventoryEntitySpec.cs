@@ -122,6 +122,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsInventoryEntitySpecJsonWrapper)
+                return input.Equals((object)this);
             // Two null strings or two null lists compare equal. Lists must hold the same
             // identifiers in the same order, so ["h1","h2"] and ["h2","h1"] differ. Type is
             // compared with case-sensitive string equality.

@@ -93,6 +93,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsInventoryEntityTransitionResultJsonWrapper)
+                return input.Equals((object)this);
             // Status uses case-sensitive equality, and Notifications relies on
             // EsxSettingsNotifications.Equals. Both being null counts as a match.
             return 

@@ -124,6 +124,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsInventoryExtractResultJsonWrapper)
+                return input.Equals((object)this);
 
             // SequenceEqual on a Dictionary compares key-value pairs in enumeration order, so maps
             // with the same entries added in a different order can compare unequal. The values are

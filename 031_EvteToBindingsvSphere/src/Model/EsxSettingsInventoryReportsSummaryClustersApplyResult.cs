@@ -125,6 +125,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsInventoryReportsSummaryClustersApplyResultJsonWrapper)
+                return input.Equals((object)this);
             // Each member is equal when both are null, or both are the same reference, or Equals
             // holds.
             return 

@@ -123,6 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsInventoryReportsSummaryClustersClusterSummaryJsonWrapper)
+                return input.Equals((object)this);
             // Nested summaries are compared with their own Equals, so a wrapper summary compares
             // by its text.
             return 

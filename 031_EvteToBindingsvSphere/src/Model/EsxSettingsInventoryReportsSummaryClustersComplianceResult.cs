@@ -159,6 +159,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // directly with ==.
             if (input == null)
                 return false;
+            if (input is EsxSettingsInventoryReportsSummaryClustersComplianceResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Each field counts as equal when both sides are null or when Equals matches. The
             // nullable timestamp compares by value through Nullable equality.

@@ -129,6 +129,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // An instance never equals null.
             if (input == null)
                 return false;
+            if (input is EsxSettingsInventoryReportsSummaryClustersGetParamsJsonWrapper)
+                return input.Equals((object)this);
 
             // Type matches when both sides are null or when the strings are equal ordinally.
             return 

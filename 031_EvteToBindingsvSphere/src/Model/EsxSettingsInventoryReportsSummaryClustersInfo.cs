@@ -129,6 +129,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsInventoryReportsSummaryClustersInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists match when both are null, or when both are non-null with the same length and
             // equal items in the same order. An empty list never equals a null one.

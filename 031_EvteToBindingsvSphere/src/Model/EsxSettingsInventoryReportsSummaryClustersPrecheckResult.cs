@@ -132,6 +132,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsInventoryReportsSummaryClustersPrecheckResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Each property matches when both sides are null or when the values are equal; string
             // comparison is ordinal and case-sensitive.

@@ -117,6 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsInventoryReportsSummaryClustersSoftwareSpecInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Id and DisplayName each match when both are null or when they are equal by ordinal,
             // case-sensitive comparison.

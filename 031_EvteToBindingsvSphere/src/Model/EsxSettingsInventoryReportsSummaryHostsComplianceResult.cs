@@ -117,6 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsInventoryReportsSummaryHostsComplianceResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member is equal when both are null or both reference the same object, or when
             // the left side is non-null and Equals agrees.

@@ -97,6 +97,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsInventoryReportsSummaryHostsGetParamsJsonWrapper)
+                return input.Equals((object)this);
 
             // Type is compared ordinally and case-sensitively, with both-null counting as equal.
             return 

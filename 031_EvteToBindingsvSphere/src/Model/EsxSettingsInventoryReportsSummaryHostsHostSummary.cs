@@ -126,6 +126,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsInventoryReportsSummaryHostsHostSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Nested results are compared through their own Equals. A wrapper child compares by
             // JSON text, while a typed child compares member by member.

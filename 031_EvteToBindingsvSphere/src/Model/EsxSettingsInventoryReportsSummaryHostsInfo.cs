@@ -93,6 +93,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsInventoryReportsSummaryHostsInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Lists match when both are null or are the same instance, or when both are non-null
             // and SequenceEqual finds equal items in the same order. A null list never equals an
             // empty list.

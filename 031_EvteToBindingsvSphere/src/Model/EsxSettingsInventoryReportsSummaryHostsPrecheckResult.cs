@@ -110,6 +110,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsInventoryReportsSummaryHostsPrecheckResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each member counts as equal when both sides are null, the same reference, or equal
             // by value. Notifications uses its own Equals override.
             return 

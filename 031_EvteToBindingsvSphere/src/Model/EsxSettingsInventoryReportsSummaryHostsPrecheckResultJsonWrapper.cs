@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // All four typed properties throw on both get and set. Any code that reads the
-                // base members, such as the base Equals, fails when given this
+                // base members fails when given this
                 // wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

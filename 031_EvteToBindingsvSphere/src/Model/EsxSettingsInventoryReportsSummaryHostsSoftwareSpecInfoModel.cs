@@ -105,6 +105,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsInventoryReportsSummaryHostsSoftwareSpecInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each member matches when both are null, when both refer to the same instance, or
             // when value equality holds. The string comparison is ordinal and case-sensitive.
             return

@@ -114,6 +114,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsInventoryReportsSummaryHostsStageResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Nullable DateTime values compare by value: two nulls are equal, and non-null times
             // are compared by ticks, so two times with the same ticks but a different Kind still
             // compare equal. Notifications rely on EsxSettingsNotifications.Equals.

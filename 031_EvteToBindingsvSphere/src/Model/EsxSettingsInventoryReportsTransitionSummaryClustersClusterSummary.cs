@@ -117,6 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(EsxSettingsInventoryReportsTransitionSummaryClustersClusterSummary input) {
             if (input == null)
                 return false;
+            if (input is EsxSettingsInventoryReportsTransitionSummaryClustersClusterSummaryJsonWrapper)
+                return input.Equals((object)this);
             // A reference member matches when both sides hold the same reference, including both
             // null, or when this side's Equals agrees.
             return 

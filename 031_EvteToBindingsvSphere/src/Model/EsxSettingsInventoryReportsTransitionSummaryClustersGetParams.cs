@@ -91,6 +91,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(EsxSettingsInventoryReportsTransitionSummaryClustersGetParams input) {
             if (input == null)
                 return false;
+            if (input is EsxSettingsInventoryReportsTransitionSummaryClustersGetParamsJsonWrapper)
+                return input.Equals((object)this);
             // Type matches when both are null or the strings are equal, using ordinal,
             // case-sensitive string equality.
             return 

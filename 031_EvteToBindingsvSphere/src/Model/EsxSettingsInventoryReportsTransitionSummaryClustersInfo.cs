@@ -86,6 +86,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(EsxSettingsInventoryReportsTransitionSummaryClustersInfo input) {
             if (input == null)
                 return false;
+            if (input is EsxSettingsInventoryReportsTransitionSummaryClustersInfoJsonWrapper)
+                return input.Equals((object)this);
             // The summaries compare in order through each element's Equals. A reordered list does
             // not match.
             return 

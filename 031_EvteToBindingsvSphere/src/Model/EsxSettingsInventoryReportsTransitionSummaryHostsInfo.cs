@@ -113,6 +113,10 @@ namespace EvteTo.Bindings.vSphere.Model
                 // dereference.
                 return false;
             }
+            if (input is EsxSettingsInventoryReportsTransitionSummaryHostsInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Lists match when both are null, or when both are non-null with equal items in the
             // same order; a null list never equals an empty one.
             return 

@@ -140,6 +140,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsInventoryScanEntitiesResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each map is compared as a sequence of key/value pairs in enumeration order, so maps
             // with the same entries added in a different order can compare unequal.
             return 

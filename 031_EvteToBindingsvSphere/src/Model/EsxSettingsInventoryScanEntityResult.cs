@@ -118,6 +118,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsInventoryScanEntityResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Status uses ordinal, case-sensitive string equality, so a status of 'Success' does
             // not match 'success'.
             return 

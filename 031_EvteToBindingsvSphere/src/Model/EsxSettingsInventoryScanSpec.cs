@@ -65,6 +65,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsInventoryScanSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             
             // Null-safe comparison per field: both null counts as equal, otherwise the left side's
             // Equals decides.

@@ -61,6 +61,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsInventoryStageEntitiesResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             
             // Each dictionary pair is equal when both are the same reference or both are non-null
             // and SequenceEqual holds; one null and one empty dictionary are unequal.

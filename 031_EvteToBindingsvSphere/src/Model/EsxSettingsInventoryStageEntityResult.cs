@@ -94,6 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Two properties count as equal when both are null, or when the left one is non-null
             // and its Equals accepts the right one.
             if (input == null) return false;
+            if (input is EsxSettingsInventoryStageEntityResultJsonWrapper) return input.Equals((object)this);
 
             // Status property equality
             if (this.Status == input.Status || (this.Status != null && this.Status.Equals(input.Status)))

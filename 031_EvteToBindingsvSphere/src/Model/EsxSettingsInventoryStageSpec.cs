@@ -81,6 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Entities match when both are null, or when the left one is non-null and its Equals
             // accepts the right one.
             if (input == null) return false;
+            if (input is EsxSettingsInventoryStageSpecJsonWrapper) return input.Equals((object)this);
 
             // Entities property equality
             if (this.Entities == input.Entities || (this.Entities != null && this.Entities.Equals(input.Entities)))

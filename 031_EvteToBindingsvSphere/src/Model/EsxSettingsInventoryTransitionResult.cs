@@ -103,6 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Maps with the same content but a different enumeration order therefore compare
             // unequal.
             if (input == null) return false;
+            if (input is EsxSettingsInventoryTransitionResultJsonWrapper) return input.Equals((object)this);
 
             // DatacenterResults property equality
             if (this.DatacenterResults == input.DatacenterResults || (this.DatacenterResults != null && input.DatacenterResults != null && this.DatacenterResults.SequenceEqual(input.DatacenterResults)))

@@ -80,6 +80,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsInventoryTransitionSpecJsonWrapper)
+                return input.Equals((object)this);
 
             return
                 (

@@ -116,6 +116,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsNotificationJsonWrapper)
+                return input.Equals((object)this);
 
             // Two nulls count as equal; a null on this side only is unequal. Message and
             // Resolution rely on the Equals of their own type.

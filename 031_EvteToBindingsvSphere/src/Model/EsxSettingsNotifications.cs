@@ -81,6 +81,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsNotificationsJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists match only with the same notifications in the same order, each compared by
             // value; two null lists match.

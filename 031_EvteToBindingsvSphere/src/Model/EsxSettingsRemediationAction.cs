@@ -79,6 +79,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsRemediationActionJsonWrapper)
+                return input.Equals((object)this);
             // The Action values match if both are null or if Action.Equals agrees.
             return 
                 (

@@ -79,6 +79,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsRemediationDetailsJsonWrapper)
+                return input.Equals((object)this);
             // The lists match if both are null or if they hold equal items in the same order. An
             // empty list is not equal to a null list.
             return 

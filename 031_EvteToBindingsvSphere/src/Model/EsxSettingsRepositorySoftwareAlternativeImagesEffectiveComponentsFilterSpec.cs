@@ -80,6 +80,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsRepositorySoftwareAlternativeImagesEffectiveComponentsFilterSpecJsonWrapper)
+                return input.Equals((object)this);
             // Nullable bool equality treats null as equal only to null, so null, false and true
             // are three distinct values.
             return 

@@ -86,6 +86,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsRepositorySoftwareAssignedEntitiesJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each list matches if both are the same reference, including both null, or if both
             // are non-null with equal elements in the same order; a null list never equals an
             // empty one.

@@ -77,6 +77,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsRepositorySoftwareCheckResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // The lists match if both are the same reference or both non-null with equal elements
             // in order; null and empty differ.
             bool valueComparison =

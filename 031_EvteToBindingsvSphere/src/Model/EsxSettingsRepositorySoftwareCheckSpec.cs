@@ -82,6 +82,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsRepositorySoftwareCheckSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Members match when both are null or the same reference, or by their own Equals;
             // DisplayName uses ordinal, case-sensitive string equality.
             bool valueComparison =

@@ -93,6 +93,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsRepositorySoftwareClusterInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Two null strings count as equal.
             return 

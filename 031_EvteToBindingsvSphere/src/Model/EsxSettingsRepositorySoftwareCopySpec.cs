@@ -84,6 +84,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsRepositorySoftwareCopySpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Nullable<bool> == is true when both are null or both hold the same value, so the
             // second clause never decides the result.

@@ -93,6 +93,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Both lists and dictionaries are compared in order. For a Dictionary that means
             // enumeration order, so two dictionaries with the same pairs added in a different

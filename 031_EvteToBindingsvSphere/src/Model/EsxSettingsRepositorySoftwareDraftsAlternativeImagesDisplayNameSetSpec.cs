@@ -109,6 +109,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameSetSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Two nulls are equal, and names are otherwise compared ordinally with case.
             return
                 (

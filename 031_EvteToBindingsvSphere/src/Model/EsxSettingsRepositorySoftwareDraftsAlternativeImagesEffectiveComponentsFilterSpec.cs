@@ -89,6 +89,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     public bool Equals(EsxSettingsRepositorySoftwareDraftsAlternativeImagesEffectiveComponentsFilterSpec input) {
       if (input == null)
         return false;
+      if (input is EsxSettingsRepositorySoftwareDraftsAlternativeImagesEffectiveComponentsFilterSpecJsonWrapper)
+        return input.Equals((object)this);
 
       return 
         (

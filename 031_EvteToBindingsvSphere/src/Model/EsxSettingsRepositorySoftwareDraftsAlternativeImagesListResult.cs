@@ -89,6 +89,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     public bool Equals(EsxSettingsRepositorySoftwareDraftsAlternativeImagesListResult input) {
       if (input == null)
         return false;
+      if (input is EsxSettingsRepositorySoftwareDraftsAlternativeImagesListResultJsonWrapper)
+        return input.Equals((object)this);
 
       return 
         (

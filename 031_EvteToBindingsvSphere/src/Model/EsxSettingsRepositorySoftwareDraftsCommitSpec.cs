@@ -87,6 +87,8 @@ namespace EvteTo.Bindings.vSphere.Model
           // A null argument is never equal, even when every field of this instance is null.
           if (input == null)
               return false;
+          if (input is EsxSettingsRepositorySoftwareDraftsCommitSpecJsonWrapper)
+              return input.Equals((object)this);
 
           // Null-safe per field: two nulls match.
           return 

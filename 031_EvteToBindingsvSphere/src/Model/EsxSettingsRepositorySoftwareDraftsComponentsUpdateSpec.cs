@@ -86,6 +86,8 @@ namespace EvteTo.Bindings.vSphere.Model
           // A null argument is never equal, even to an instance whose fields are all null.
           if (input == null)
               return false;
+          if (input is EsxSettingsRepositorySoftwareDraftsComponentsUpdateSpecJsonWrapper)
+              return input.Equals((object)this);
 
           // Both collections are order-sensitive. A dictionary is enumerated in its own entry
           // order, so the same entries added in a different order can compare unequal.

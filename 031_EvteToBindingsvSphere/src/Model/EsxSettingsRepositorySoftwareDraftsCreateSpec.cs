@@ -72,6 +72,8 @@ namespace EvteTo.Bindings.vSphere.Model
           // A null argument is never equal.
           if (input == null)
               return false;
+          if (input is EsxSettingsRepositorySoftwareDraftsCreateSpecJsonWrapper)
+              return input.Equals((object)this);
 
           // Nullable<bool> equality treats null and false as different values, although the
           // service reads null as false.

@@ -106,6 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsRepositorySoftwareDraftsDisplayNameInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Two null names count as equal.
             return 

@@ -104,6 +104,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsRepositorySoftwareDraftsDisplayNameSetSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // A null name matches only a null name.
             return 

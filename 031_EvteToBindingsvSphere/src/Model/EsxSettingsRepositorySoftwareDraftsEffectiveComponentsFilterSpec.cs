@@ -101,6 +101,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsRepositorySoftwareDraftsEffectiveComponentsFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Null equals null through the nullable == operator.
             return 

@@ -80,6 +80,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsRepositorySoftwareDraftsFilterSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Lists compare element by element in order, so the same owners in a different order
             // are unequal; two null lists are equal but null against an empty list is not.
             return

@@ -129,6 +129,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsRepositorySoftwareDraftsImportSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Strings compare ordinally and case-sensitively here, unlike the wrapper, which
             // ignores case on the whole JSON text.
             return

@@ -119,6 +119,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsRepositorySoftwareDraftsInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each reference field counts as equal when both sides are null or when its own Equals
             // agrees.

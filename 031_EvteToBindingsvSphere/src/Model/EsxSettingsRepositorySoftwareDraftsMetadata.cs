@@ -107,6 +107,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsRepositorySoftwareDraftsMetadataJsonWrapper)
+                return input.Equals((object)this);
 
             // CreationTime is a DateTime value, so it is never null and is always compared.
             // DateTime equality looks only at ticks, so two times with different Kind but the same

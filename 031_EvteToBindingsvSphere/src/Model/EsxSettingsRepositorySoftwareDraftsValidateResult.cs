@@ -96,6 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsRepositorySoftwareDraftsValidateResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Notifications count as equal when both are null or when Notifications.Equals agrees.
             return 

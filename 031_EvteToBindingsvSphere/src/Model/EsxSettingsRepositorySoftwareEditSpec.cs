@@ -92,6 +92,9 @@ namespace EvteTo.Bindings.vSphere.Model
       if (input == null) {
         return false;
       }
+      if (input is EsxSettingsRepositorySoftwareEditSpecJsonWrapper) {
+        return input.Equals((object)this);
+      }
       // Nullable equality treats two nulls as equal.
       return 
           (

@@ -92,6 +92,9 @@ namespace EvteTo.Bindings.vSphere.Model
       if (input == null) {
         return false;
       }
+      if (input is EsxSettingsRepositorySoftwareEffectiveComponentsFilterSpecJsonWrapper) {
+        return input.Equals((object)this);
+      }
       // Two nulls count as equal.
       return 
           (

@@ -124,6 +124,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsRepositorySoftwareExportSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // The nullable flag counts as equal when both sides are null; otherwise its values
             // must match.
             return

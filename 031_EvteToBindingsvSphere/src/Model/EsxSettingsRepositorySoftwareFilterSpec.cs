@@ -93,6 +93,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsRepositorySoftwareFilterSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // A list pair is equal when both are null, or both are non-null with the same items in
             // the same order. A null list never equals an empty one.
             return

@@ -95,6 +95,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsRepositorySoftwareHostInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Strings compare ordinally and case-sensitively. Two nulls are equal, but null and
             // empty are not.
             return

@@ -185,6 +185,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsRepositorySoftwareInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Each member counts as equal when both sides are the same reference or both null, or
             // when the left value's Equals agrees.

@@ -86,6 +86,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsRepositorySoftwareListResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Records match when both are the same reference or both null, or when they have equal
             // length and equal elements in the same order by each record's Equals.

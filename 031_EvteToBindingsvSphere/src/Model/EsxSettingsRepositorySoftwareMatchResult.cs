@@ -94,6 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsRepositorySoftwareMatchResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Two null lists count as equal, but one null and one empty list do not. Non-null
             // lists must hold the same strings in the same order.

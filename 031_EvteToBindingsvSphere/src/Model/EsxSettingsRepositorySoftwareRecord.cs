@@ -155,6 +155,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsRepositorySoftwareRecordJsonWrapper)
+                return input.Equals((object)this);
 
             // The value-type members compare by value. Reference members treat two nulls as equal
             // and one null as unequal, and otherwise defer to the member's own Equals, so nested

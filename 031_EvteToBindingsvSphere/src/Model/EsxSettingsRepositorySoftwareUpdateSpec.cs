@@ -98,6 +98,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Equals decides.
             if (input == null) 
                 return false;
+            if (input is EsxSettingsRepositorySoftwareUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
                 return 
                 (

@@ -130,6 +130,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // their own Equals.
             if (input == null) 
                 return false;
+            if (input is EsxSettingsSoftwareInfoJsonWrapper)
+                return input.Equals((object)this);
 
                 // Null on only one side makes the dictionary test false. An empty dictionary and
                 // null are not equal.

@@ -128,6 +128,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsSolutionComplianceJsonWrapper) {
+                return input.Equals((object)this);
+            }
 
             // Each property matches when both sides are null or Equals holds.
             return

@@ -109,6 +109,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsSolutionComponentDetailsJsonWrapper) {
+                return input.Equals((object)this);
+            }
 
             // Strings are compared ordinally and case-sensitively. Two nulls count as equal.
             return

@@ -76,6 +76,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsSolutionComponentSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
 
             return
                 (

@@ -96,6 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(EsxSettingsSolutionDetails input) {
             if (input == null)
                 return false;
+            if (input is EsxSettingsSolutionDetailsJsonWrapper)
+                return input.Equals((object)this);
             // Components are compared element by element in order, so the same items in a
             // different order are not equal. A null list equals only another null list.
             return 

@@ -94,6 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(EsxSettingsSolutionInfo input) {
             if (input == null)
                 return false;
+            if (input is EsxSettingsSolutionInfoJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     this.Details == input.Details ||

@@ -117,6 +117,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsSolutionSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Two null lists count as equal, and so do two null versions. Otherwise lists are
             // compared element by element in order, using each component's own Equals.
             return 

@@ -117,6 +117,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsStatusInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Status strings compare ordinally and case-sensitively, so "OK" and "ok" differ.
             // Check lists must match in length and order, element by element.
             return 

@@ -174,6 +174,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsTaskInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             return
                 (

@@ -78,6 +78,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsTaskSummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             return
                 (

@@ -102,6 +102,8 @@ namespace EvteTo.Bindings.vSphere.Model
 	{
 	   if (input == null)
 	      return false;
+	   if (input is CisTaskProgressJsonWrapper)
+	      return input.Equals((object)this);
 	   // The first check in each group is reference or value equality and also covers both sides
 	   // being null.
 	   return 

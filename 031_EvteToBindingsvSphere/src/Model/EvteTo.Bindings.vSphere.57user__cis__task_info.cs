@@ -118,6 +118,8 @@ namespace EvteTo.Bindings.vSphere.Model
 	{
 	   if (input == null)
 	      return false;
+	   if (input is CisTasksFilterSpecJsonWrapper)
+	      return input.Equals((object)this);
 	   // SequenceEqual compares element by element in order, so ["a","b"] and ["b","a"] differ. A
 	   // null list and an empty list also differ.
 	   return 

@@ -103,6 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model
          public bool Equals(VcenterNamespacesNetworksNsxIpv4Cidr input) {
              if (input == null)
                  return false;
+             if (input is VcenterNamespacesNetworksNsxIpv4CidrJsonWrapper)
+                 return input.Equals((object)this);
 
              // Prefix is a value type, so the first test already decides equality and the Equals
              // call after it adds nothing.

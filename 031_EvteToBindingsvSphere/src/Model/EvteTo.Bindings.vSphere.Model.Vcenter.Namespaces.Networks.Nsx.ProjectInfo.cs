@@ -112,6 +112,8 @@ namespace EvteTo.Bindings.vSphere.Model
          public bool Equals(VcenterNamespacesNetworksNsxProjectInfo input) {
              if (input == null)
                  return false;
+             if (input is VcenterNamespacesNetworksNsxProjectInfoJsonWrapper)
+                 return input.Equals((object)this);
 
              // Each string field counts as equal when both sides are null or when the values match
              // with ordinal comparison.

@@ -98,6 +98,8 @@ namespace EvteTo.Bindings.vSphere.Model
          public bool Equals(VcenterNamespacesNetworksNsxRangeUsageDetails input) {
              if (input == null)
                  return false;
+             if (input is VcenterNamespacesNetworksNsxRangeUsageDetailsJsonWrapper)
+                 return input.Equals((object)this);
 
              // The lists are compared element by element, in order, through each element's Equals.
              // The same ranges listed in a different order count as unequal.

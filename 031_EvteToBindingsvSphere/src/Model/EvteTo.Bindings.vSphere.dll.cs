@@ -112,6 +112,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterContentRegistriesHarborCreateSpecJsonWrapper)
+                return input.Equals((object)this);
             // Each member matches when both sides are null, or when the value from this side
             // equals the other. Storage is compared element by element, in order, so the same
             // entries in a different order are not equal.
@@ -461,6 +463,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterContentRegistriesHarborGarbageCollectionJsonWrapper)
+                return input.Equals((object)this);
             // Hour and Minute are nullable, so the == on them already covers the case where both
             // are null. Two null values match, and a null value never matches a set value.
             return 

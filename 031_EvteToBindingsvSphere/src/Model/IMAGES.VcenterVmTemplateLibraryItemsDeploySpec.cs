@@ -171,6 +171,8 @@ namespace  EvteTo.Bindings.vSphere.Model
             // null.
             if (input == null)
                 return false;
+            if (input is VcenterVmTemplateLibraryItemsDeploySpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Collections compare element by element in enumeration order. Two dictionaries with
             // the same entries but a different insertion order can therefore compare unequal.

@@ -131,6 +131,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterTaggingTagsInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each clause treats two nulls as equal. Strings compare ordinally and
             // case-sensitively. UsedBy compares element by element in order, so the same ids in a
             // different order are not equal.

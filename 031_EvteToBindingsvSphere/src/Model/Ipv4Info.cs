@@ -121,6 +121,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVchaClusterIpv4InfoJsonWrapper)
+                return input.Equals((object)this);
             var retval = true;
             // Two null strings count as equal; otherwise the comparison is ordinal and
             // case-sensitive.

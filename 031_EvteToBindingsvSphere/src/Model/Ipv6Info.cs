@@ -110,6 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVchaClusterIpv6InfoJsonWrapper)
+                return input.Equals((object)this);
             var retval = true;
             // Prefix is a non-nullable long, so an unset prefix is 0 and equals an explicit 0.
             retval = (Prefix.Equals(input.Prefix));

@@ -117,6 +117,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterTaggingTagsIterationSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Nullable PageSize values are equal when both are null or both hold the same number.
             // Marker compares case-sensitively.
             return

@@ -119,6 +119,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsInventoryReportsTransitionSummaryHostsGetParamsJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // String fields compare by ordinal value, and a null Type only matches another null
             // Type.
             return 

@@ -141,6 +141,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsInventoryReportsTransitionSummaryHostsHostSummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Reference fields match when both are null or Equals holds; value fields are checked
             // with both == and Equals, which give the same answer here.
             return 

@@ -110,6 +110,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterTaggingTagsListItemJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Tag compares case-sensitively. Info delegates to the VcenterTaggingTagsInfo
             // comparison, so its UsedBy order matters as well.
             return

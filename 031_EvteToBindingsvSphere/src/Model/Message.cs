@@ -97,6 +97,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is VcenterNamespaceManagementSoftwareClustersMessageJsonWrapper)
+				return input.Equals((object)this);
 
 			// Each member counts as equal when both sides are the same reference, including both
 			// null, or when value equality holds on a non-null left side.

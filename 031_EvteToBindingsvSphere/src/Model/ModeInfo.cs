@@ -103,6 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVchaClusterModeInfoJsonWrapper)
+                return input.Equals((object)this);
             var retval = true;
             // Mode is compared as a plain string, ordinally and case-sensitively, with null equal
             // to null.

@@ -100,6 +100,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterStoragePoliciesVMInfoJsonWrapper)
+                return input.Equals((object)this);
 
             return 
             (
@@ -397,6 +399,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterSystemConfigDeploymentTypeInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Type is compared with ordinal, case-sensitive string equality, and two null values
             // match.
@@ -668,6 +672,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterSystemConfigDeploymentTypeReconfigureSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Type uses string equality and RemotePsc uses its own Equals.
             return 

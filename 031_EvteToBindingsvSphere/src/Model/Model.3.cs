@@ -163,6 +163,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is VcenterVmTemplateLibraryItemsHardwareCustomizationSpecJsonWrapper)
+				return input.Equals((object)this);
 
 			// Dictionary and list members are compared with SequenceEqual, so order matters: two
 			// dictionaries with the same pairs enumerated in a different order compare unequal.
@@ -447,6 +449,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is VcenterVmTemplateLibraryItemsInfoJsonWrapper)
+				return input.Equals((object)this);
 
 			// Same comparison rules as the hardware spec: collections compare by order, strings
 			// use ordinal Equals, and additional properties compare by reference.

@@ -194,6 +194,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementInfrastructurePoliciesGuestMatchSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member matches if both are null or its Equals returns true. Nested specs use
             // their own value comparison.

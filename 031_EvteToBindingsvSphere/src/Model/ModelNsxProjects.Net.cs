@@ -111,6 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementNetworksNsxProjectsNsxGatewayInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // A string pair matches when both are null (the == branch) or when the values are
             // equal.
@@ -418,6 +420,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfileInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // All three strings must match, with two nulls counting as a match.
             return
@@ -722,6 +726,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Nullable comparison: two nulls match, and null never matches true or false.
             return

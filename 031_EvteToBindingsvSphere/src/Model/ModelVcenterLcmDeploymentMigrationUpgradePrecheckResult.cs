@@ -118,6 +118,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterLcmDeploymentMigrationUpgradePrecheckResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Null-safe per field: two nulls compare equal, and one null against a value compares
             // unequal without throwing.
             return

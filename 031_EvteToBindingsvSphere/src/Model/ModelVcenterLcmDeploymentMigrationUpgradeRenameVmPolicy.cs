@@ -101,6 +101,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterLcmDeploymentMigrationUpgradeRenameVmPolicyJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // The bool is compared directly; the string is compared null-safely with ordinal
             // equality.
             return

@@ -221,6 +221,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementInfrastructurePoliciesInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings use ordinal Equals. Messages match when both lists are null, or when both
             // are non-null with equal items in the same order. A null list and an empty list do

@@ -116,6 +116,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsEnableSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
 
             // Each property matches when both references are equal, which includes both being
             // null, or when this side is non-null and its Equals accepts the other. A null on one
@@ -447,6 +450,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsIdentityDomainsInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
 
             // Each string matches when the references are equal, including both being null, or
             // when the strings are ordinally equal. A null on one side only fails the test.
@@ -758,6 +764,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementSupervisorsIdentityDomainsListResult input) {
             if (input == null) {
                 return false;
+            }
+            if (input is VcenterNamespaceManagementSupervisorsIdentityDomainsListResultJsonWrapper) {
+                return input.Equals((object)this);
             }
 
             // Domains match when the references are equal, including both being null, or when both

@@ -106,6 +106,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxHostsNotificationsJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Two null lists count as equal. Otherwise both lists must be non-null and equal
             // element by element, in the same order, using the notification's Equals.

@@ -114,6 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is Oauth2ErrorsErrorJsonWrapper)
+                return input.Equals((object)this);
 
 
             return 

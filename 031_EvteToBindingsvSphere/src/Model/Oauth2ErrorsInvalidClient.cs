@@ -87,6 +87,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is Oauth2ErrorsInvalidClientJsonWrapper)
+                return input.Equals((object)this);
 
             return base.Equals(input) && 
                 (

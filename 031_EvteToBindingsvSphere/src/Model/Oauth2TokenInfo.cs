@@ -143,6 +143,8 @@ public class Oauth2TokenInfo : IExtensionData , IEquatable<Oauth2TokenInfo>, IVa
         // equal.
         if (input == null)
             return false;
+        if (input is Oauth2TokenInfoJsonWrapper)
+            return input.Equals((object)this);
         // Each string is compared ordinally and case-sensitively. Two nulls count as equal, and
         // null against a value does not.
         return 

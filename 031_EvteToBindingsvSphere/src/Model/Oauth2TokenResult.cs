@@ -143,6 +143,8 @@ public class Oauth2TokenResult : IExtensionData , IEquatable<Oauth2TokenResult>,
         // equal.
         if (input == null)
             return false;
+        if (input is Oauth2TokenResultJsonWrapper)
+            return input.Equals((object)this);
         // Each string is compared ordinally and case-sensitively. Two nulls count as equal, and
         // null against a value does not.
         return 

@@ -99,6 +99,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is ApplianceUpdatePendingStageAndInstallRequestJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // UserData is compared with SequenceEqual, which depends on dictionary enumeration
             // order, so two dictionaries with the same pairs added in a different order can
             // compare unequal.

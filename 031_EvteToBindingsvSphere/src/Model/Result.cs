@@ -95,6 +95,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is VcenterNamespaceManagementSoftwareClustersResultJsonWrapper)
+				return input.Equals((object)this);
 
 			// Exception is typed object, so its comparison uses whatever Equals the runtime type
 			// of the deserialized value has.

@@ -145,6 +145,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareReportsLastApplyResultApplyResultJsonWrapper)
+                return input.Equals((object)this);
             // Lists compare by SequenceEqual, so order and duplicates matter: hosts listed in a
             // different order make two results unequal. Both null counts as equal, one null as
             // unequal.

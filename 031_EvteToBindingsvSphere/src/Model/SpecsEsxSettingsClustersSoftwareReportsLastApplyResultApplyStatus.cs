@@ -123,6 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is EsxSettingsClustersSoftwareReportsLastApplyResultApplyStatusJsonWrapper)
+                return input.Equals((object)this);
             // Times compare with DateTime equality, which checks ticks only and ignores Kind, so a
             // UTC value and a local value with the same ticks are equal.
             return

@@ -194,6 +194,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is CisTaggingTagListTagsForCategoryRequestJsonWrapper)
+                return input.Equals((object)this);
             // Strings match when both are null or both hold the same ordinal value.
             return
                 (
@@ -392,6 +394,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is CisTaggingTagListUsedTagsRequestJsonWrapper)
+                return input.Equals((object)this);
             return
                 (
                     UsedByEntity == input.UsedByEntity ||
@@ -607,6 +611,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is CisTaggingTagModelJsonWrapper)
+                return input.Equals((object)this);
             // UsedBy matches when both lists are null, or both are non-null with the same items in
             // the same order. An empty list and null do not match.
             return

@@ -93,6 +93,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterVchaClusterWitnessInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
 #pragma warning disable SA1119 // Statement should not use unnecessary parenthesis
             // Each pair of fields is equal if both are null or the same reference, otherwise by
             // the field's own Equals.

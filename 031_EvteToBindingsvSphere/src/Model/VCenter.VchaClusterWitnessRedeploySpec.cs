@@ -98,6 +98,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterVchaClusterWitnessRedeploySpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
 #pragma warning disable SA1119 // Statement should not use unnecessary parenthesis
             // All three typed fields and the additional properties must match; null equals only
             // null for each field.

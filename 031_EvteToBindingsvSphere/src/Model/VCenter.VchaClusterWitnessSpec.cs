@@ -89,6 +89,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterVchaClusterWitnessSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
 #pragma warning disable SA1119 // Statement should not use unnecessary parenthesis
             return 
                 (this.Placement == input.Placement ||

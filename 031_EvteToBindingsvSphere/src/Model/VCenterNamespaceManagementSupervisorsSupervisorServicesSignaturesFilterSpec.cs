@@ -87,6 +87,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesFilterSpecJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     this.Service == input.Service ||

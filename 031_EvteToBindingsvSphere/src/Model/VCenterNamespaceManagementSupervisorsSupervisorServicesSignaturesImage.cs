@@ -101,6 +101,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesImageJsonWrapper)
+                return input.Equals((object)this);
             // LastVerifiedAt is a value type, so it is compared directly with no null check;
             // CertificateChain matches when both lists are null or both hold the same strings in
             // the same order.

@@ -101,6 +101,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VapiMetadataAuthenticationComponentDataJsonWrapper)
+                return input.Equals((object)this);
 
             // Info uses its own value equality.
             return 

@@ -86,6 +86,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VapiMetadataAuthenticationComponentInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // SequenceEqual compares key/value pairs in enumeration order, so two maps with the
             // same entries but a different insertion order can compare unequal. Values are

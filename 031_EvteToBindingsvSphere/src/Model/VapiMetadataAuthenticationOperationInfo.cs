@@ -125,6 +125,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VapiMetadataAuthenticationOperationInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Schemes match when both are null, both are the same list, or both hold equal
             // elements in the same order. One null and one non-null is unequal.
             return

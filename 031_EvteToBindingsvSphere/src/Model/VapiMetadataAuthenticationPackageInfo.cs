@@ -135,6 +135,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VapiMetadataAuthenticationPackageInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Schemes compare element by element in order. Services uses SequenceEqual over
             // KeyValuePair entries in enumeration order. Two dictionaries with the same content
             // but a different enumeration order can therefore compare unequal. For both members,

@@ -135,6 +135,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VapiMetadataAuthenticationServiceInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Schemes compare element by element in order. Operations uses SequenceEqual over
             // KeyValuePair entries in enumeration order, so the same content in a different order
             // can compare unequal. Nested OperationInfo values are compared with their own Equals.

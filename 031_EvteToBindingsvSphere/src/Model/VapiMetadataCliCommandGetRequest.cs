@@ -69,6 +69,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VapiMetadataCliCommandGetRequestJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Identity is compared with its own Equals, and two null identities count as equal.
             return 
                 (

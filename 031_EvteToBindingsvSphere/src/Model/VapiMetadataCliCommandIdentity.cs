@@ -75,6 +75,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VapiMetadataCliCommandIdentityJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Name and Path use ordinal, case-sensitive string equality, and a pair of nulls
             // counts as equal.
             return 

@@ -157,6 +157,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VapiMetadataCliCommandInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Each clause treats two nulls as a match. The lists are compared element by element,
             // in order, through each element's own Equals. A null list on one side only does not

@@ -143,6 +143,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VapiMetadataCliCommandOptionInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Each string clause treats two nulls as a match and otherwise compares ordinally. For
             // example, "-v" and "-V" as ShortOption do not match.

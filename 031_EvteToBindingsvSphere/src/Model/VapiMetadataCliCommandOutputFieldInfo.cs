@@ -114,6 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VapiMetadataCliCommandOutputFieldInfoJsonWrapper)
+                return input.Equals((object)this);
             // Both names must match by ordinal string equality, or both be null, for the objects
             // to be equal.
             return

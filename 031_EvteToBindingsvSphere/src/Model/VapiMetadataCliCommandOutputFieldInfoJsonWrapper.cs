@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every read of this property throws, so code that reads model fields cannot be
-                // given a wrapper. That includes the base Equals and GetHashCode.
+                // given a wrapper. That includes the base GetHashCode.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

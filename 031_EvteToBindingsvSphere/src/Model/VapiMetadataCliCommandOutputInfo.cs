@@ -110,6 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VapiMetadataCliCommandOutputInfoJsonWrapper)
+                return input.Equals((object)this);
             // SequenceEqual compares elements in order with their own Equals. The same fields in a
             // different order, or a different count, make the objects unequal.
             return

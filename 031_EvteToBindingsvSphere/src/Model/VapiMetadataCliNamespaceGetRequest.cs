@@ -95,6 +95,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VapiMetadataCliNamespaceGetRequestJsonWrapper)
+                return input.Equals((object)this);
             // Identity is compared with its own Equals. Both null counts as equal.
             return
                 (

@@ -118,6 +118,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VapiMetadataCliNamespaceIdentityJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings compare by ordinal value; two null names or paths count as equal.
             return 

@@ -123,6 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VapiMetadataCliNamespaceInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Children compare element by element in order, using each identity's own Equals; a
             // null list equals only another null list.

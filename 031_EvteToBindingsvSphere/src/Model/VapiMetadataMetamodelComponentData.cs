@@ -115,6 +115,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VapiMetadataMetamodelComponentDataJsonWrapper)
+                return input.Equals((object)this);
 
             // Fingerprints compare as exact ordinal strings; two null values count as equal.
             return 

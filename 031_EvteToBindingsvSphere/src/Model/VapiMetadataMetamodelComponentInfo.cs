@@ -120,6 +120,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VapiMetadataMetamodelComponentInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Dictionaries compare by SequenceEqual, which follows enumeration order, so the same
             // pairs inserted in another order may not be equal.

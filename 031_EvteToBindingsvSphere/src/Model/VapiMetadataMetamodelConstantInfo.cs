@@ -110,6 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VapiMetadataMetamodelConstantInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Value and Type defer to their own Equals.
             return

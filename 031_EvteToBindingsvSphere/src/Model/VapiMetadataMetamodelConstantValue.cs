@@ -107,6 +107,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VapiMetadataMetamodelConstantValueJsonWrapper)
+                return input.Equals((object)this);
 
             // ListValue matches only when both lists hold equal items in the same order; two null
             // lists are equal, and null against empty is not.

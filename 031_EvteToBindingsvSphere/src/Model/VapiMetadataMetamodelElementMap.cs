@@ -74,6 +74,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VapiMetadataMetamodelElementMapJsonWrapper)
+                return input.Equals((object)this);
 
             // SequenceEqual follows the dictionaries' enumeration order, so maps with the same
             // pairs inserted in a different order may compare unequal.

@@ -92,6 +92,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VapiMetadataMetamodelElementValueJsonWrapper)
+                return input.Equals((object)this);
 
             // String and nullable-long members compare by value, and lists by order with
             // SequenceEqual.

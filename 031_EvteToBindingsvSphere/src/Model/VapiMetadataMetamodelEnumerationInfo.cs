@@ -107,6 +107,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // never equal.
             if (input == null)
                 return false;
+            if (input is VapiMetadataMetamodelEnumerationInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Two null strings count as equal, while a null on only one side makes the Equals call
             // on the other side return false.

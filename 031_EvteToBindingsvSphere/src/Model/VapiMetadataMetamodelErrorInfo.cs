@@ -91,6 +91,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // never equal.
             if (input == null)
                 return false;
+            if (input is VapiMetadataMetamodelErrorInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Two null strings count as equal, while a null on only one side makes the comparison
             // false.

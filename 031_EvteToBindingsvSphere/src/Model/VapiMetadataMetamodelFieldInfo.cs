@@ -118,6 +118,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VapiMetadataMetamodelFieldInfo input) {
             if (input == null)
                 return false;
+            if (input is VapiMetadataMetamodelFieldInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Null-safe per field: two nulls are equal, a null and a non-null are not.
             return 

@@ -117,6 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VapiMetadataMetamodelGenericInstantiation input) {
             if (input == null)
                 return false;
+            if (input is VapiMetadataMetamodelGenericInstantiationJsonWrapper)
+                return input.Equals((object)this);
 
             // Null-safe per field: two nulls are equal, a null and a non-null are not.
             return 

@@ -127,6 +127,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // objects of other types compare unequal.
             if (input == null)
                 return false;
+            if (input is VapiMetadataMetamodelOperationInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists compare element by element in order, so the same errors in a different order
             // are not equal. Dictionary SequenceEqual depends on enumeration order, so two maps

@@ -106,6 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // type.
             if (input == null)
                 return false;
+            if (input is VapiMetadataMetamodelOperationResultInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Metadata is compared in enumeration order, so the same entries inserted in a
             // different order can compare unequal.

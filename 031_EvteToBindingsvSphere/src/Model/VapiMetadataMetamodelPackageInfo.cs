@@ -146,6 +146,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VapiMetadataMetamodelPackageInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each dictionary matches when both are the same reference (including both null) or
             // when their entries enumerate in the same order with equal pairs; the same contents
             // inserted in another order can compare unequal.

@@ -135,6 +135,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VapiMetadataMetamodelPrimitiveValueJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Only one of the value fields is expected to be set for a given Type, but every field
             // is compared, so a stray value in an unused field makes two instances unequal.
             return 

@@ -123,6 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VapiMetadataMetamodelServiceInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Dictionaries are compared with SequenceEqual, which depends on enumeration order.
             // Two dictionaries with the same entries added in a different order can compare

@@ -119,6 +119,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VapiMetadataMetamodelStructureInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Fields is a list, so its order matters. Dictionary members are also compared in
             // enumeration order, and elements are compared with their own Equals.

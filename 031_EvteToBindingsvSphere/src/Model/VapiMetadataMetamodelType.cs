@@ -115,6 +115,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VapiMetadataMetamodelTypeJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each member check treats two nulls as equal, and a null on one side only as unequal.
             return 
                 (

@@ -101,6 +101,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VapiMetadataMetamodelUserDefinedTypeJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each side is null-safe: two nulls match, while a null on one side only does not.
             return 
                 (

@@ -89,6 +89,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VapiMetadataPrivilegeComponentInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // SequenceEqual walks the dictionaries in enumeration order, so equal maps whose
             // entries were inserted in a different order can compare unequal.

@@ -104,6 +104,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VapiMetadataPrivilegeOperationInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // An empty list and a null list are unequal: null matches only null.
             return

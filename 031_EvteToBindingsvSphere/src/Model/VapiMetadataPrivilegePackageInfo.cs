@@ -91,6 +91,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VapiMetadataPrivilegePackageInfoJsonWrapper)
+                return input.Equals((object)this);
             // Two null collections count as equal, but one null and one non-null do not.
             // SequenceEqual on the dictionary compares key/value pairs in enumeration order, so
             // maps with the same entries in a different order can compare unequal. Dictionary

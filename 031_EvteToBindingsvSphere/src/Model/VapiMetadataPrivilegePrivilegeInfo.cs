@@ -89,6 +89,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VapiMetadataPrivilegePrivilegeInfoJsonWrapper)
+                return input.Equals((object)this);
             // PropertyPath uses ordinal string equality, and two nulls count as equal. Privileges
             // must hold the same names in the same order, so ["A","B"] and ["B","A"] compare
             // unequal.

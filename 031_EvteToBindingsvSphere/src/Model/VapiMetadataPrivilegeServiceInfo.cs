@@ -81,6 +81,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VapiMetadataPrivilegeServiceInfoJsonWrapper)
+                return input.Equals((object)this);
             // Two null maps count as equal. Entries are compared in enumeration order, so the same
             // operations inserted in a different order can compare unequal. Values are compared
             // through OperationInfo equality.

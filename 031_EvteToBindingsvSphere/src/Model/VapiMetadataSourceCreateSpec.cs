@@ -141,6 +141,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VapiMetadataSourceCreateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each string must match ordinally and case-sensitively, and two nulls count as equal.
             return 
                 (

@@ -138,6 +138,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VapiMetadataSourceInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Strings compare ordinally and case-sensitively, and two nulls count as equal.
             return 
                 (

@@ -94,6 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VapiStdErrorsArgumentLocationsJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member matches when both are the same reference or both hold equal values. Two
             // null lists match, and a null list never matches a non-null one.

@@ -117,6 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VapiStdErrorsErrorJsonWrapper)
+                return input.Equals((object)this);
 
             // Messages are compared item by item, but Data uses its own Equals, which for plain
             // objects means reference equality.

@@ -106,6 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument is never equal, even when this instance's fields are all null.
             if (input == null)
                 return false;
+            if (input is VapiStdErrorsFileLocationsJsonWrapper)
+                return input.Equals((object)this);
             // Both lists null counts as equal. Otherwise both must be non-null with the same
             // elements in the same order.
             return 

@@ -100,6 +100,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VapiStdErrorsTransientIndicationJsonWrapper)
+                return input.Equals((object)this);
 
             // For a bool, both checks give the same answer.
             return

@@ -102,6 +102,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VapiStdErrorsUnauthenticatedJsonWrapper)
+                return input.Equals((object)this);
 
             return base.Equals(input)  &&
                 (

@@ -82,6 +82,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VapiStdLocalizableMessageJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Collections compare element by element, so two separately built lists with equal
             // items count as equal.
             return

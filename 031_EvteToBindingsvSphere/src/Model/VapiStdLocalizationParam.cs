@@ -90,6 +90,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VapiStdLocalizationParamJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Nullable value types compare by ==, which is already true when both are null, so the
             // second half of each value-type clause changes nothing.
             return

@@ -99,6 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VapiStdNestedLocalizableMessage input) {
             // Null never equals an instance, even one whose members are all null.
             if (input == null) return false;
+            if (input is VapiStdNestedLocalizableMessageJsonWrapper) return input.Equals((object)this);
             // Id and Params match when both are null or hold equal content. Params compares
             // key/value pairs in enumeration order.
             return 

@@ -111,6 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Two nulls count as equal.
             if (input == null)
                 return false;
+            if (input is VcenterAuthorizationPermissionsPrincipalJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     Type == input.Type ||

@@ -115,6 +115,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterAuthorizationPrivilegeChecksFilterSpecJsonWrapper)
+                return input.Equals((object)this);
             // Each list matches when both are null, or when both are non-null with the same
             // elements in the same order. A null list never equals an empty list.
             return 

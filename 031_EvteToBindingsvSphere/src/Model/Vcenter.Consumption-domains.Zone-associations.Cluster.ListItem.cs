@@ -108,6 +108,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterConsumptionDomainsZoneAssociationsClusterListItemJsonWrapper)
+                return input.Equals((object)this);
 
             // Each string comparison accepts the same reference, which also covers both being
             // null, or falls back to ordinal Equals on a non-null left side.

@@ -86,6 +86,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterConsumptionDomainsZoneAssociationsClusterListResultJsonWrapper)
+                return input.Equals((object)this);
 
             // The lists are compared element by element with each item's Equals, so order matters.
             // A null list equals only another null list.

@@ -103,6 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterConsumptionDomainsZonesCapacitySummaryCapacityInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // All three counts are long values, so == already decides equality. The Equals
             // fallback never changes the result.

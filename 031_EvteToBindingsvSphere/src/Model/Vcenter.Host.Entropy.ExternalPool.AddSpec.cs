@@ -98,6 +98,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // above), is never equal.
             if (input == null)
                 return false;
+            if (input is VcenterHostEntropyExternalPoolAddSpecJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     this.Data == input.Data ||

@@ -123,6 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterHostEntropyExternalPoolInfo input) {
             if (input == null)
                 return false;
+            if (input is VcenterHostEntropyExternalPoolInfoJsonWrapper)
+                return input.Equals((object)this);
             // Two null values count as equal.
             return 
                 (

@@ -89,6 +89,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterHostFilterSpec input) {
             if (input == null)
                 return false;
+            if (input is VcenterHostFilterSpecJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     this.Standalone == input.Standalone ||

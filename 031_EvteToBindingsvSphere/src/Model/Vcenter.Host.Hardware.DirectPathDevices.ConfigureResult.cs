@@ -85,6 +85,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterHostHardwareDirectPathDevicesConfigureResultJsonWrapper)
+                return input.Equals((object)this);
             // Lists match when both are null or when they hold the same strings in the same order.
             return 
                 (

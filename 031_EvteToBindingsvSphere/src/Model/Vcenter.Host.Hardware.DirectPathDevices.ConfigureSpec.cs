@@ -95,6 +95,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterHostHardwareDirectPathDevicesConfigureSpecJsonWrapper)
+                return input.Equals((object)this);
             // Strings compare ordinally and case-sensitively; two nulls count as equal.
             return 
                 (

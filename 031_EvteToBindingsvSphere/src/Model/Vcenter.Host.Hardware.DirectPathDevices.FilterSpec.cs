@@ -85,6 +85,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterHostHardwareDirectPathDevicesFilterSpecJsonWrapper)
+                return input.Equals((object)this);
             // Device lists are equal when both are null or hold the same identifiers in the same
             // order; an empty list never equals null.
             return 

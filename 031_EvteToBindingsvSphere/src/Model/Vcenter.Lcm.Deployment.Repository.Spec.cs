@@ -119,6 +119,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     	{
             if (input == null)
                 return false;
+            if (input is VcenterLcmDeploymentRepositorySpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each field matches when both are null or when the values are equal; strings are
             // compared ordinally and with case.

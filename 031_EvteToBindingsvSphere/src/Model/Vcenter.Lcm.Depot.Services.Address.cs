@@ -101,6 +101,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     	{
             if (input == null)
                 return false;
+            if (input is VcenterLcmDepotServicesAddressJsonWrapper)
+                return input.Equals((object)this);
 
             // Type and Value match when both are null or when they are equal ordinally and with
             // case.

@@ -113,6 +113,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementNetworksEdgesFoundationDeploymentTargetJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Strings are compared by value and Zones element by element in order.
             return 
                 (

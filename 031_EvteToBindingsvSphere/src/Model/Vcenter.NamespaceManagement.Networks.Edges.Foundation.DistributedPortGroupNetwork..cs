@@ -113,6 +113,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementNetworksEdgesFoundationDistributedPortGroupNetworkJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // IpConfig is compared through its own Equals.
             return 
                 (

@@ -94,6 +94,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementNetworksEdgesFoundationFoundationIPRangeJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Count is a value type, so == alone decides the first term.
             return 
                 (

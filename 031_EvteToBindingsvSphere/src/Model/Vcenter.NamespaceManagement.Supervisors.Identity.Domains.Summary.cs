@@ -84,6 +84,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsIdentityDomainsSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Both names and domains are compared case-sensitively, and two nulls count as equal.
             return 

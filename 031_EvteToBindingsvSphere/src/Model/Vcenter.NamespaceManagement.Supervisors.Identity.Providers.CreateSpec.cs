@@ -148,6 +148,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsIdentityProvidersCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             return 
                 (

@@ -124,6 +124,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsLogsConfigurationJsonWrapper)
+                return input.Equals((object)this);
 
             // Each string member is equal when both are null or both hold the same ordinal text.
             // Certificates must match item by item in the same order: two null lists are equal, a

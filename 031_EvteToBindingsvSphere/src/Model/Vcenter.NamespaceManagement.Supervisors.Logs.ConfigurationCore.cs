@@ -114,6 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsLogsConfigurationCoreJsonWrapper)
+                return input.Equals((object)this);
 
             // String members match when both are null or ordinally equal.
             return 

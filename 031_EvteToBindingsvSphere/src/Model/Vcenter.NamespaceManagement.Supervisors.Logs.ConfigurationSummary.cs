@@ -125,6 +125,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsLogsConfigurationSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings are equal when both are null or ordinally identical, so an empty Message
             // and a null Message differ.

@@ -110,6 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsNetworksEdgesAviUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each string field matches when both are null or when both hold the same ordinal
             // content.

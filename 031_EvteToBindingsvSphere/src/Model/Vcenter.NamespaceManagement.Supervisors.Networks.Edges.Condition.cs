@@ -122,6 +122,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsNetworksEdgesConditionJsonWrapper)
+                return input.Equals((object)this);
 
             // String fields match when both are null or have the same ordinal content. Message
             // relies on its own Equals once non-null.

@@ -131,6 +131,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
+			if (input is VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfoJsonWrapper)
+			{
+				return input.Equals((object)this);
+			}
 			
 			// Each field matches when both are null or the strings are equal by ordinal value.
 			return 

@@ -128,6 +128,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
+			if (input is VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpecJsonWrapper)
+			{
+				return input.Equals((object)this);
+			}
 			
 			// Strings match when both are null or ordinally equal.
 			return 

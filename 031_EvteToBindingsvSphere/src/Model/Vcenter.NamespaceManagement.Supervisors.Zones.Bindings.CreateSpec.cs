@@ -121,6 +121,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
+			if (input is VcenterNamespaceManagementSupervisorsZonesBindingsCreateSpecJsonWrapper)
+			{
+				return input.Equals((object)this);
+			}
 			
 			// Specs match when both are the same reference or contain equal items in the same
 			// order. A null list never equals an empty one. Item equality depends on the element

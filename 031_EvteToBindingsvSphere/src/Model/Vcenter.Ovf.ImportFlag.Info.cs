@@ -112,6 +112,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null instance is never equal to anything. Two null fields are equal to each other.
             if (input == null)
                 return false;
+            if (input is VcenterOvfImportFlagInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Option and Description are compared by value.
             return 

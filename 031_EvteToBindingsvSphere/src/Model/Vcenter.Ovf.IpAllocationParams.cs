@@ -127,6 +127,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterOvfIpAllocationParamsJsonWrapper)
+                return input.Equals((object)this);
 
             // The three lists are equal when they hold the same strings in the same order;
             // ["a","b"] does not equal ["b","a"]. A null list equals only another null list, and

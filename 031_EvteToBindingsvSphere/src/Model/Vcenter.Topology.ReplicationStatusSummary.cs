@@ -123,6 +123,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterTopologyReplicationStatusSummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each pair counts as equal when both are the same value or both null, else by Equals;
             // for nullable values, == already covers every case.
             return 

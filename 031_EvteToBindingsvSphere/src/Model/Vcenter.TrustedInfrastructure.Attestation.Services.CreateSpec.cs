@@ -114,6 +114,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureAttestationServicesCreateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Address and TrustedCA compare through their own Equals, so these specs are only as
             // value-equal as those types make them.
             return 

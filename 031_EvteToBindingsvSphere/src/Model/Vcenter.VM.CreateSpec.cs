@@ -191,6 +191,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterVMCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each list field matches when both are null, both are the same instance, or both hold
             // equal elements in the same order, compared with each element's Equals. A null list

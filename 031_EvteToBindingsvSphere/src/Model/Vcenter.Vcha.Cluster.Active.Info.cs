@@ -114,6 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVchaClusterActiveInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each property is equal when both are null or when Equals says so; a null on only one
             // side makes the objects unequal.

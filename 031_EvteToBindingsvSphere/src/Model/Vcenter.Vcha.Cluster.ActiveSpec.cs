@@ -118,6 +118,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVchaClusterActiveSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // A field matches when both sides are null or Equals returns true; the string fields
             // compare ordinally and are case-sensitive.

@@ -105,6 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterAuthorizationPermissionsCreateSpec input) {
             // Null input never matches.
             if (input == null) return false;
+            if (input is VcenterAuthorizationPermissionsCreateSpecJsonWrapper) return input.Equals((object)this);
             // Reference members match when both are null or equal by their own Equals. Propagating
             // is a value and is compared directly.
             return 

@@ -107,6 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterAuthorizationPermissionsFilterSpec input) {
             // Null input is never equal.
             if (input == null) return false;
+            if (input is VcenterAuthorizationPermissionsFilterSpecJsonWrapper) return input.Equals((object)this);
             // Each list matches when both are null or hold the same items in the same order, so
             // reordered roles or objects differ. IsPropagating null equals only null. The
             // extra-field views must be the same reference.

@@ -81,8 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
         /// <summary>
-        /// Casting means a wrapper passed in lands in the typed Equals below and has its property
-        /// getters called, which throw.
+        /// Casting means a wrapper passed in lands in the typed Equals below, which hands it to its own Equals.
         /// </summary>
         public override bool Equals(object input) {
             return this.Equals(input as VcenterAuthorizationPermissionsInfo);
@@ -90,6 +89,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterAuthorizationPermissionsInfo input) {
             if (input == null)
                 return false;
+            if (input is VcenterAuthorizationPermissionsInfoJsonWrapper)
+                return input.Equals((object)this);
                 
             return 
                 (

@@ -70,6 +70,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterAuthorizationPermissionsIterationSpec input) {
             if (input == null)
                 return false;
+            if (input is VcenterAuthorizationPermissionsIterationSpecJsonWrapper)
+                return input.Equals((object)this);
                 
             return 
                 (

@@ -110,6 +110,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterAuthorizationPermissionsListItemJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Null-safe comparison: two null members count as equal, and a null on one side only
             // makes the objects unequal.
             return 

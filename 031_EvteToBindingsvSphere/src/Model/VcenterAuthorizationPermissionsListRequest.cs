@@ -112,6 +112,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterAuthorizationPermissionsListRequestJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Filter and Iterate compare by value and count as equal when both are null, but a
             // null on only one side makes the requests unequal.
             return 

@@ -107,6 +107,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterAuthorizationPermissionsListResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Marker compares with null-safe string equality. Items compare element by element in
             // order, so a null list and an empty list are unequal.
             return 

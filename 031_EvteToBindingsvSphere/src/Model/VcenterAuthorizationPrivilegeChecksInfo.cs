@@ -94,6 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterAuthorizationPrivilegeChecksInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each field matches when both sides are null or Equals agrees.
             return

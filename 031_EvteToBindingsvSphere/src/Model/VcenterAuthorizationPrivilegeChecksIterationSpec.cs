@@ -116,6 +116,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterAuthorizationPrivilegeChecksIterationSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each field matches when both sides are null or Equals agrees; the nullable longs
             // compare by value.

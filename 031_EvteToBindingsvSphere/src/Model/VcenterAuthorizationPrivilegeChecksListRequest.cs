@@ -101,6 +101,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterAuthorizationPrivilegeChecksListRequestJsonWrapper)
+                return input.Equals((object)this);
 
             return 
                 (

@@ -114,6 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterAuthorizationPrivilegeChecksListResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Items are compared element by element with SequenceEqual, so order matters.
             return 

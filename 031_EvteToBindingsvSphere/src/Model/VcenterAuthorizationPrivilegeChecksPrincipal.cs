@@ -106,6 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterAuthorizationPrivilegeChecksPrincipalJsonWrapper)
+                return input.Equals((object)this);
 
             // Name and Domain use ordinal, case-sensitive string equality, so names differing only
             // in case are different principals.

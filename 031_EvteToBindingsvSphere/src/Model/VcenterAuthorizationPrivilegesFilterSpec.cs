@@ -106,6 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterAuthorizationPrivilegesFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Null IsOnParent on both sides counts as equal through the == check.
             return

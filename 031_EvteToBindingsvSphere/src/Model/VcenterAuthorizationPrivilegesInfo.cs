@@ -125,6 +125,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterAuthorizationPrivilegesInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Version and OnParent are value types, so the == test alone decides them. Name and
             // Description compare ordinally and case-sensitively, with null equal only to null.

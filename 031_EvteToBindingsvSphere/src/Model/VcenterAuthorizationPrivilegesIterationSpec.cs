@@ -106,6 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterAuthorizationPrivilegesIterationSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // A null PageSize or Marker equals only a null on the other side; Marker compares
             // ordinally and case-sensitively, since it is handed back to the server as given.

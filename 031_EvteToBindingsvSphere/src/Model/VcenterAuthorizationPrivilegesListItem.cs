@@ -110,6 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterAuthorizationPrivilegesListItemJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     Privilege == input.Privilege ||

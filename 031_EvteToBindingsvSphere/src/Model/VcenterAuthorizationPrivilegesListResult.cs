@@ -110,6 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterAuthorizationPrivilegesListResultJsonWrapper)
+                return input.Equals((object)this);
             // Items match when they are the same reference or both are non-null with equal
             // elements in the same order; a null list never equals an empty one.
             return 

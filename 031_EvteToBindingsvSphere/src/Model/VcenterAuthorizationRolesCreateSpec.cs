@@ -113,6 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterAuthorizationRolesCreateSpecJsonWrapper)
+                return input.Equals((object)this);
             // Privileges must hold the same strings in the same order; the same names in another
             // order count as different, and null is not equal to an empty list.
             return 

@@ -103,6 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterAuthorizationRolesFilterSpecJsonWrapper)
+                return input.Equals((object)this);
             // For a nullable bool, == already treats two nulls as equal, so null only matches
             // null.
             return 

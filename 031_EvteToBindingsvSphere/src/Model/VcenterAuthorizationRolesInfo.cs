@@ -127,6 +127,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterAuthorizationRolesInfoJsonWrapper)
+                return input.Equals((object)this);
             // Privileges match only when both are the same reference or both are non-null with the
             // same items in the same order. A null list never matches a non-null one, even an
             // empty one. Name and Description use ordinal string equality, and null matches only

@@ -110,6 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterAuthorizationRolesIterationSpecJsonWrapper)
+                return input.Equals((object)this);
             // PageSize compares as a nullable long, so null matches only null. Marker uses ordinal
             // string equality, and null matches only null.
             return 

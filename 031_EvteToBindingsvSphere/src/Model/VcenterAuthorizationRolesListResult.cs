@@ -96,6 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterAuthorizationRolesListResultJsonWrapper)
+                return input.Equals((object)this);
 
             return 
                 (

@@ -113,6 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument is never equal, even though two null fields count as equal below.
             if (input == null)
                 return false;
+            if (input is VcenterAuthorizationVtContainersMappingsCreateSpecJsonWrapper)
+                return input.Equals((object)this);
             // Each field matches when both sides are the same reference (including both null) or
             // when Equals on this side's value says so.
             return 

@@ -111,6 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument is never equal.
             if (input == null)
                 return false;
+            if (input is VcenterAuthorizationVtContainersMappingsFilterSpecJsonWrapper)
+                return input.Equals((object)this);
             // The lists match when both are the same reference (both null counts) or when both are
             // non-null with the same items in the same order. So ["a","b"] differs from ["b","a"],
             // and an empty list differs from null.

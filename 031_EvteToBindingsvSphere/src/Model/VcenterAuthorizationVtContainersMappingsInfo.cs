@@ -108,6 +108,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument is never equal.
             if (input == null)
                 return false;
+            if (input is VcenterAuthorizationVtContainersMappingsInfoJsonWrapper)
+                return input.Equals((object)this);
             // Each field matches when both sides are the same reference (both null included) or
             // when this side's Equals agrees.
             return 

@@ -106,6 +106,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterAuthorizationVtContainersMappingsIterationSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Size and Marker compare by value, and null equals null.
             return 
                 (

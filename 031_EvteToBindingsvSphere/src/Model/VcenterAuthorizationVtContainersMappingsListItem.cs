@@ -105,6 +105,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterAuthorizationVtContainersMappingsListItemJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Mapping compares as a string, using case-sensitive ordinal equality. Info uses its
             // own Equals.
             return 

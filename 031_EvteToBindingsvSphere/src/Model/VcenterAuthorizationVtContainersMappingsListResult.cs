@@ -103,6 +103,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterAuthorizationVtContainersMappingsListResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Marker compares by value. Items are equal when both are null, or when both hold the
             // same items in the same order, each compared with the item Equals. One null list and
             // one empty list compare unequal.

@@ -148,6 +148,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterCapacityUsageConfigJsonWrapper)
+                return input.Equals((object)this);
 
             // Reference or null equality is tried first so two nulls compare equal; the second
             // branch then guards the Equals call against a null left side.

@@ -98,6 +98,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterCapacityUsageCsvReportLocationJsonWrapper)
+                return input.Equals((object)this);
 
             // Null on both sides counts as equal; the second branch only runs Equals when the left
             // side is non-null.

@@ -132,6 +132,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterCapacityUsageInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each member matches when both values are null or both are equal. Reference equality
             // is tried first to cover the null case.
             return (

@@ -100,6 +100,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterCapacityUsageTokenJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Expiry is a DateTime value; the null check always passes, and the comparison
             // includes the Kind-insensitive tick value.
             return (

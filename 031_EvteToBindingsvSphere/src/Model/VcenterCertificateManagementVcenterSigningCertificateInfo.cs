@@ -97,6 +97,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterCertificateManagementVcenterSigningCertificateInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return (
                 this.ActiveCertChain == input.ActiveCertChain ||
                     (this.ActiveCertChain != null && this.ActiveCertChain.Equals(input.ActiveCertChain))

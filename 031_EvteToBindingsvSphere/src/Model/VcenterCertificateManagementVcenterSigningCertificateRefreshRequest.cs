@@ -88,6 +88,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterCertificateManagementVcenterSigningCertificateRefreshRequestJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Force matches when both are null or both hold the same value.
             return 

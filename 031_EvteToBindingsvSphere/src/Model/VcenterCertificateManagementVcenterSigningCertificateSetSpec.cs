@@ -96,6 +96,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterCertificateManagementVcenterSigningCertificateSetSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Strings compare by value and the chain by its own Equals.
             return 

@@ -87,6 +87,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterCertificateManagementVcenterTlsCsrInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Csr compares by value.
             return 

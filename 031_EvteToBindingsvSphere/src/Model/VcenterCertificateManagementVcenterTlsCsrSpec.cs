@@ -194,6 +194,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             public bool Equals(VcenterCertificateManagementVcenterTlsCsrSpec input) {
                 if (input == null)
                 return false;
+                if (input is VcenterCertificateManagementVcenterTlsCsrSpecJsonWrapper)
+                return input.Equals((object)this);
                 // Null-safe comparison of each property: two nulls are equal, a null and a value
                 // are not. Strings compare ordinally and with case.
                 return

@@ -167,8 +167,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             /// <return> Boolean </return>
             public override bool Equals(object input) {
                 // Taking the base type means a normal spec can equal a wrapper if its indented
-                // serialization matches the text. The comparison is not symmetric: the base
-                // Equals reads the wrapper's properties and throws.
+                // serialization matches the text.
                 return Equals(input as VcenterCertificateManagementVcenterTlsCsrSpec);
             }
 

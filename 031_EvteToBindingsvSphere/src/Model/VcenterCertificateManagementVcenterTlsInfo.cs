@@ -188,6 +188,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterCertificateManagementVcenterTlsInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Lists are compared element by element in order, so the same usages in a different
             // order make the objects unequal. Each reference member compares equal when both sides
             // are null.

@@ -90,6 +90,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterCertificateManagementVcenterTlsRenewRequestJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Nullable long equality treats two nulls as equal, and a null and a value as unequal.
             return 
                 (

@@ -135,6 +135,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 		public bool Equals(VcenterCertificateManagementVcenterTlsReplaceSpec input) {
 			if (input == null)
 				return false;
+			if (input is VcenterCertificateManagementVcenterTlsReplaceSpecJsonWrapper)
+				return input.Equals((object)this);
 			// Each field counts as equal if both sides are null or the values are equal.
 			// SubjectAltName is compared element by element in order, so ["a","b"] and ["b","a"]
 			// differ.

@@ -96,6 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 		public bool Equals(VcenterCertificateManagementVcenterTlsSpec input) {
 			if (input == null)
 				return false;
+			if (input is VcenterCertificateManagementVcenterTlsSpecJsonWrapper)
+				return input.Equals((object)this);
 			// Each string counts as equal when both are null or when they match by ordinal string
 			// equality.
 			return 

@@ -97,6 +97,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterCertificateManagementVcenterTrustedRootChainsCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Both reference equality and Equals on a non-null side count as a match, so two null
             // properties compare equal.

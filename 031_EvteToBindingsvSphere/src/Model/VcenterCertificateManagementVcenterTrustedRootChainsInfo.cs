@@ -89,6 +89,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterCertificateManagementVcenterTrustedRootChainsInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Two null CertChain values count as equal through the reference check before Equals
             // is tried.

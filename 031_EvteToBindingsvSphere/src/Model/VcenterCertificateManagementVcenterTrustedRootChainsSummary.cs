@@ -88,6 +88,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterCertificateManagementVcenterTrustedRootChainsSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Two null Chain values are equal through the reference test; otherwise string
             // equality decides.

@@ -149,6 +149,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterCertificateManagementVcenterVmcaRootCreateSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // SubjectAltName compares element by element and in order, so ["a","b"] differs from
             // ["b","a"].
             return

@@ -89,6 +89,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterCertificateManagementX509CertChainJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // CertChain compares in order and element by element; both null counts as equal,
             // exactly one null does not.
             return

@@ -95,6 +95,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterClusterEvcModeCheckResultJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Error equality depends on how VapiStdErrorsError implements Equals.
             return
                 (

@@ -96,6 +96,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterClusterEvcModeInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.EvcMode == input.EvcMode ||

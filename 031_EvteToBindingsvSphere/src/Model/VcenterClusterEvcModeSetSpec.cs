@@ -96,6 +96,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterClusterEvcModeSetSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.EvcMode == input.EvcMode ||

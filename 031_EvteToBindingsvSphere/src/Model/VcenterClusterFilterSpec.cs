@@ -117,6 +117,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterClusterFilterSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each list matches when both are null or both hold the same items in the same order,
             // so ["a","b"] and ["b","a"] differ, and a null list differs from an empty one.
             return 

@@ -91,6 +91,9 @@ namespace EvteTo.Bindings.vSphere.Model {
       if (input == null) {
         return false;
       }
+      if (input is VcenterClusterInfoJsonWrapper) {
+        return input.Equals((object)this);
+      }
       // Each field pair is equal when both are null or both hold equal values.
       return 
         (

@@ -105,6 +105,9 @@ namespace EvteTo.Bindings.vSphere.Model {
       if (input == null) {
         return false;
       }
+      if (input is VcenterClusterSummaryJsonWrapper) {
+        return input.Equals((object)this);
+      }
       // The bool checks are written twice over, == and Equals, with the same result. Strings are
       // equal when both are null or equal by value.
       return 

@@ -107,6 +107,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesCreateSpecJsonWrapper)
+                return input.Equals((object)this);
             return base.Equals(input) && 
                 (
                     VmTag == input.VmTag ||

@@ -106,6 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesInfoJsonWrapper)
+                return input.Equals((object)this);
             return base.Equals(input) && 
                 (
                     VmTag == input.VmTag ||

@@ -88,6 +88,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterComputePoliciesCapabilitiesDisableDrsVmotionInfoJsonWrapper)
+                return input.Equals((object)this);
 
             return base.Equals(input) && 
                 (

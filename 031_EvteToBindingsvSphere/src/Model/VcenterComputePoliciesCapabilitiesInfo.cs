@@ -108,6 +108,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterComputePoliciesCapabilitiesInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings use ordinal, case-sensitive equality; two nulls match.
             return 

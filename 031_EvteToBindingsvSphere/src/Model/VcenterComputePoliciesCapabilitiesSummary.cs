@@ -106,6 +106,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterComputePoliciesCapabilitiesSummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // A null field matches only another null field. The strings are compared with
             // case-sensitive ordinal equality.
             return 

@@ -96,6 +96,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartCreateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Base members are checked first.
             return  base.Equals(input) && 
                 (

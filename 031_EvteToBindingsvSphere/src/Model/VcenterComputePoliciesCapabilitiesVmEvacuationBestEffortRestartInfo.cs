@@ -67,6 +67,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartInfo input) { 
             if (input == null)
                 return false;
+            if (input is VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Two null tags compare equal.
             return 

@@ -97,6 +97,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterComputePoliciesCapabilitiesVmHostAffinityCreateSpecJsonWrapper)
+                return input.Equals((object)this);
             return base.Equals(input)
                         &&
                 (

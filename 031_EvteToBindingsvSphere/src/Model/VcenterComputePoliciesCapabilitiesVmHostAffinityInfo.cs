@@ -138,6 +138,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterComputePoliciesCapabilitiesVmHostAffinityInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // The base comparison is repeated before each field; the result is the same as
             // checking it once.

@@ -138,6 +138,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterComputePoliciesCapabilitiesVmHostAntiAffinityCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Checking the base before every field changes nothing compared with checking it once.
             return 

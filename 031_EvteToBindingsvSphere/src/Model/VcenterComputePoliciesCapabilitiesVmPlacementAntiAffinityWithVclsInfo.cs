@@ -94,6 +94,8 @@ public class VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsIn
         {
             if (input == null)
                 return false;
+            if (input is VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsInfoJsonWrapper)
+                return input.Equals((object)this);
             // Base-class fields are compared first. VmTag matches when both are null or the
             // strings are equal by ordinal comparison.
             return base.Equals(input) && 

@@ -100,6 +100,8 @@ public class VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHosts
         {
             if (input == null)
                 return false;
+            if (input is VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHostsPlusOneForMaintenanceCreateSpecJsonWrapper)
+                return input.Equals((object)this);
             // VmTag is equal when both values are null or the strings match ordinally.
             return base.Equals(input) && 
                 (

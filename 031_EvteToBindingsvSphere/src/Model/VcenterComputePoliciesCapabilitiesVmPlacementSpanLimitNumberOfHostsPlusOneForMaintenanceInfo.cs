@@ -133,6 +133,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
+            if (input is VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHostsPlusOneForMaintenanceInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // base.Equals runs twice in this chain; the result is the same, only the cost doubles.
             return base.Equals(input) && 

@@ -121,6 +121,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
+            if (input is VcenterComputePoliciesCapabilitiesVmVmAffinityCreateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Reference equality handles two null tags; otherwise a non-null VmTag is compared by
             // string value.

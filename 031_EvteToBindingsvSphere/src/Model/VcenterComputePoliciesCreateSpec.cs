@@ -146,6 +146,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterComputePoliciesCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each string or ManagedBy member matches when both sides are null or the values are
             // equal.

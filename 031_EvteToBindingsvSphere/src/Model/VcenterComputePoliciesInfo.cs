@@ -140,6 +140,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterComputePoliciesInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Null-safe member equality.
             return 

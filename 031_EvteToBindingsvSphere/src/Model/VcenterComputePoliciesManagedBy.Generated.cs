@@ -81,6 +81,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterComputePoliciesManagedByJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Entity counts as equal when both are null or the strings match exactly.
             return (
                 this.Entity == input.Entity ||

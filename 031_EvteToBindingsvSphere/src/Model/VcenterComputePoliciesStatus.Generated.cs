@@ -78,6 +78,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterComputePoliciesStatusJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Status counts as equal when both are null or the strings match exactly.
             return (
                 this.Status == input.Status ||

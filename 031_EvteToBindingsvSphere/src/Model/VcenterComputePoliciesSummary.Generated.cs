@@ -107,6 +107,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterComputePoliciesSummaryJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each of the four strings counts as equal when both are null or they match exactly,
             // with case counting.
             return (

@@ -159,6 +159,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterComputePoliciesTagUsageFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each list is equal when both are null or both hold the same items in the same order;
             // a null list and an empty list are not equal.

@@ -185,6 +185,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterComputePoliciesTagUsageSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings are compared ordinally and case-sensitively; a null string equals only
             // another null.

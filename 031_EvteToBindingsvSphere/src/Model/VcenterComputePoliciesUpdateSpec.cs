@@ -93,6 +93,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is VcenterComputePoliciesUpdateSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // A null property on both sides counts as equal.
             return
 (

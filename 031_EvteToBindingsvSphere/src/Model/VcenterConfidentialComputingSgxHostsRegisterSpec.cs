@@ -81,6 +81,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is VcenterConfidentialComputingSgxHostsRegisterSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Null HostId on both sides counts as equal.
             return
 (

@@ -115,6 +115,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterConsumptionDomainsZoneAssociationsAssociationChangesFilterSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Zones match when both are null or hold the same items in the same order, so
             // ["a","b"] and ["b","a"] are unequal.

@@ -116,6 +116,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterConsumptionDomainsZoneAssociationsAssociationChangesListResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Changes must match item by item in order, using each Change's Equals; a null Token
             // equals only another null Token.

@@ -93,6 +93,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterConsumptionDomainsZoneAssociationsAssociationChangesQuerySpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each member matches when both references are the same, including both null, or when
             // this side is non-null and its Equals accepts the other side.
             return

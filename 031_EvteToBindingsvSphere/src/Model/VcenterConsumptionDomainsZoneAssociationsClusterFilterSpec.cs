@@ -86,6 +86,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterConsumptionDomainsZoneAssociationsClusterFilterSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Lists compare element by element in order, so the same identifiers in another order
             // make the specs unequal.
             return

@@ -105,6 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterConsumptionDomainsZonesCapacitySummaryClusterInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Two null dictionaries count as equal. SequenceEqual follows enumeration order of
             // entries, so equal content enumerated in another order compares unequal.

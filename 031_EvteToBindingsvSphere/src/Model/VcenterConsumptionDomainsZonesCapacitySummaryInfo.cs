@@ -119,6 +119,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterConsumptionDomainsZonesCapacitySummaryInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Null maps on both sides are equal; otherwise entries must match in enumeration
             // order, with values compared through their own Equals.

@@ -100,6 +100,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterConsumptionDomainsZonesClusterAssociationsStatusJsonWrapper)
+                return input.Equals((object)this);
             // Success is a non-nullable bool, so both branches compare the same value.
             return 
                 (

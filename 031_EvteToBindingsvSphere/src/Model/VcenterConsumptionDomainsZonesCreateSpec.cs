@@ -95,6 +95,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterConsumptionDomainsZonesCreateSpecJsonWrapper)
+                return input.Equals((object)this);
             // The == check first covers both being null or the same reference; string Equals then
             // compares ordinally and case-sensitively.
             return 

@@ -89,6 +89,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterConsumptionDomainsZonesFilterSpecJsonWrapper)
+                return input.Equals((object)this);
             // Order matters: ["a","b"] and ["b","a"] are unequal even though both name the same
             // zones.
             return 

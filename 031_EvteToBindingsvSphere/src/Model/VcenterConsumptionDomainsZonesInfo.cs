@@ -81,6 +81,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterConsumptionDomainsZonesInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Descriptions compare by ordinal string equality, with two nulls counting as equal.
             return 
                 (

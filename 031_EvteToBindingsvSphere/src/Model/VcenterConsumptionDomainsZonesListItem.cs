@@ -83,6 +83,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterConsumptionDomainsZonesListItemJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Info uses its own Equals, which can be the wrapper's JSON comparison. Zone uses
             // ordinal string equality.
             return 

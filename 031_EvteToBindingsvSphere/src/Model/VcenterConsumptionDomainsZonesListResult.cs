@@ -79,6 +79,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterConsumptionDomainsZonesListResultJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Items are equal when they are the same reference, or when both lists are non-null
             // and equal element by element in order. A null list and an empty list are unequal.
             return 

@@ -143,6 +143,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // A null argument is never equal, even though both null fields compare equal below.
             if (input == null)
                 return false;
+            if (input is VcenterContentRegistriesHarborInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member is compared null-safely: both null counts as equal, and one null against
             // a value does not.

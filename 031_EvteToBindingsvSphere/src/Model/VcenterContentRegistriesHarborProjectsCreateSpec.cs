@@ -94,6 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // A null argument is never equal.
             if (input == null)
                 return false;
+            if (input is VcenterContentRegistriesHarborProjectsCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Both members null counts as equal, and exactly one null does not.
             return

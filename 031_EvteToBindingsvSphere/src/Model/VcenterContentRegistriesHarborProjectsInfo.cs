@@ -144,6 +144,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterContentRegistriesHarborProjectsInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Field-by-field comparison; each clause is true when both sides are equal, including
             // both null.

@@ -111,6 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterContentRegistriesHarborProjectsSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Both null, or equal by value, counts as a match for each field.
             return

@@ -102,6 +102,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterContentRegistriesHarborStorageInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Used and Capacity are non-nullable longs, so the null checks always pass and the
             // comparison is by value.

@@ -82,6 +82,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // If the input object or this object is null return false
             if (input == null)
                     return false;
+            if (input is VcenterContentRegistriesHarborStorageSpecJsonWrapper)
+                    return input.Equals((object)this);
 
             // Each property matches when both are null or both hold equal values; a null on only
             // one side fails the pair.

@@ -90,6 +90,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // If the input object or this object is null return false
             if (input == null)
                     return false;
+            if (input is VcenterContentRegistriesHarborSummaryJsonWrapper)
+                    return input.Equals((object)this);
 
             // Null-safe comparison of each string property: both null or equal values pass, and
             // the comparison is ordinal and case sensitive.

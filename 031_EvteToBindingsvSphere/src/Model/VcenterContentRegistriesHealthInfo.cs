@@ -83,6 +83,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterContentRegistriesHealthInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.Status == input.Status ||

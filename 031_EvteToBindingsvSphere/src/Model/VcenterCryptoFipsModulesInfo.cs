@@ -110,6 +110,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterCryptoFipsModulesInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // All six string fields are compared ordinally and case-sensitively; two nulls count
             // as equal.
             return 

@@ -126,6 +126,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterCryptoManagerHostsKmsProvidersFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // A list matches when both are null or both hold equal items in the same order. Null
             // never equals an empty list.

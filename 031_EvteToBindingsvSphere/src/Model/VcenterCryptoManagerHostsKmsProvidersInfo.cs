@@ -128,6 +128,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterCryptoManagerHostsKmsProvidersInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Type and Health use string equality, NativeInfo uses its own Equals, and Details
             // uses ordered item comparison, which is null-safe only when both lists are non-null.

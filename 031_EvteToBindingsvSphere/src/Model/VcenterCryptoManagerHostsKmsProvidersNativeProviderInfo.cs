@@ -103,6 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // overload.
             if (input == null)
                 return false;
+            if (input is VcenterCryptoManagerHostsKmsProvidersNativeProviderInfoJsonWrapper)
+                return input.Equals((object)this);
             // Two null KeyId values count as equal.
             return 
                 (

@@ -113,6 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null input never matches.
             if (input == null)
                 return false;
+            if (input is VcenterCryptoManagerHostsKmsProvidersSummaryJsonWrapper)
+                return input.Equals((object)this);
             // Each string field matches when both values are null or when they are equal
             // ordinally. All three fields must match.
             return 

@@ -96,6 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null input is never equal.
             if (input == null)
                 return false;
+            if (input is VcenterCryptoManagerKmsProvidersConstraintsJsonWrapper)
+                return input.Equals((object)this);
             // TpmRequired is compared by value.
             return 
                 (

@@ -75,6 +75,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterCryptoManagerKmsProvidersCreateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Nested specs compare through their own Equals, so a wrapper on either side falls
             // back to the raw-JSON text comparison.
             return 

@@ -70,6 +70,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterCryptoManagerKmsProvidersExportResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     Type == input.Type ||

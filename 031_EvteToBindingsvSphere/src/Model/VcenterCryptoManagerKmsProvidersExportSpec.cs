@@ -95,6 +95,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterCryptoManagerKmsProvidersExportSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings are compared ordinally and case-sensitively, and two nulls count as equal.
             return

@@ -85,6 +85,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterCryptoManagerKmsProvidersFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists are equal when both are null or when they hold the same items in the same
             // order, so a reordered list counts as different. A null list and an empty list are

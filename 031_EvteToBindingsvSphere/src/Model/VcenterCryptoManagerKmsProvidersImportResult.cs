@@ -123,6 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // instance method.
             if (input == null)
                 return false;
+            if (input is VcenterCryptoManagerKmsProvidersImportResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Each reference member matches when both sides are null or when Equals on the left
             // side returns true. All members must match.

@@ -108,6 +108,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument always gives false.
             if (input == null)
                 return false;
+            if (input is VcenterCryptoManagerKmsProvidersImportSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Reference members match when both are null or when the left side's Equals returns
             // true. DryRun is compared as a nullable value, so null equals null and true equals

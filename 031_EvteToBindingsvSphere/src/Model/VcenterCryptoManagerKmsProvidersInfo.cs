@@ -143,6 +143,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // an instance of another type, because the "as" cast yields null.
             if (input == null)
                 return false;
+            if (input is VcenterCryptoManagerKmsProvidersInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member counts as equal when both sides are null, when both hold the same
             // reference, or when this side's value equals the other's. All six checks must pass,

@@ -118,6 +118,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument is never equal to an instance.
             if (input == null)
                 return false;
+            if (input is VcenterCryptoManagerKmsProvidersLocationJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member matches when both sides are null, are the same reference, or compare
             // equal through this side's Equals. Url uses ordinal, case-sensitive string equality,

@@ -118,6 +118,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument is never equal.
             if (input == null)
                 return false;
+            if (input is VcenterCryptoManagerKmsProvidersNativeProviderCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // A member matches when both sides are null, are the same reference, or are equal by
             // ordinal string comparison. The base64 text in KeyDerivationKey is compared character

@@ -110,6 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterCryptoManagerKmsProvidersSummaryJsonWrapper)
+                return input.Equals((object)this);
             // All three strings must match ordinally. A null equals only a null.
             return 
                 (

@@ -59,6 +59,9 @@ namespace EvteTo.Bindings.vSphere.Model {
       if (input == null) {
         return false;
       }
+      if (input is VcenterCryptoManagerKmsProvidersTokenJsonWrapper) {
+        return input.Equals((object)this);
+      }
       // DateTime equality compares ticks and ignores Kind.
       return (
           this.Expiry == input.Expiry ||

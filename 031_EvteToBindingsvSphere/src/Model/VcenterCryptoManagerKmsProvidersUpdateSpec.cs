@@ -52,6 +52,9 @@ namespace EvteTo.Bindings.vSphere.Model {
       if (input == null) {
         return false;
       }
+      if (input is VcenterCryptoManagerKmsProvidersUpdateSpecJsonWrapper) {
+        return input.Equals((object)this);
+      }
       // A null NativeSpec on both sides counts as equal.
       return (
           this.NativeSpec == input.NativeSpec ||

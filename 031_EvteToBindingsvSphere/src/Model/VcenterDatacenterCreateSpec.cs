@@ -62,6 +62,9 @@ namespace EvteTo.Bindings.vSphere.Model {
       if (input == null) {
         return false;
       }
+      if (input is VcenterDatacenterCreateSpecJsonWrapper) {
+        return input.Equals((object)this);
+      }
       // Strings compare ordinally and are case-sensitive.
       return (
           this.Name == input.Name ||

@@ -108,6 +108,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterDatacenterFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each list matches when both are null, or both are non-null with the same elements in
             // the same order. A null list and an empty list are not equal.

@@ -96,8 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // A typed spec's ToJson is indented serializer output, so it matches only text
-            // formatted the same way. Note that typedSpec.Equals(wrapper) throws, because
-            // the base Equals reads the wrapper's properties.
+            // formatted the same way.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

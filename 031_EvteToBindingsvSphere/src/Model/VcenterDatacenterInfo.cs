@@ -117,6 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterDatacenterInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // String fields are compared ordinally and case-sensitively. A null field equals only
             // another null field.

@@ -124,8 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Calling Equals on a typed Info with a wrapper argument throws, because the base
-            // Equals reads the wrapper's properties.
+            // Calling Equals on a typed Info with a wrapper argument defers to this method.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

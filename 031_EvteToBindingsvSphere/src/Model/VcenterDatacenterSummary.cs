@@ -115,6 +115,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is VcenterDatacenterSummaryJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.Name == input.Name ||

@@ -228,6 +228,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is VcenterDatastoreFilterSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Lists match when both are null or when they hold the same items in the same order; a
             // null list never matches an empty list, and ["a","b"] does not match ["b","a"].
             return 

@@ -169,6 +169,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is VcenterDatastoreInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Value-type bools compare directly; FreeSpace matches when both have no value or when
             // the numbers are equal, and the strings match when both are null or the text is
             // equal.

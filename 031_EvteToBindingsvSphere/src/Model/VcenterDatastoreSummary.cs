@@ -124,6 +124,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterDatastoreSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings are compared ordinally and case-sensitively; both sides null counts as
             // equal.

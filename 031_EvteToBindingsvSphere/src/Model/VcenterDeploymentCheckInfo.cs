@@ -106,6 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterDeploymentCheckInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Result and SourceInfo use their own Equals; Status is compared ordinally.
             return 

@@ -64,6 +64,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 		public bool Equals(VcenterDeploymentDataMigrationEstimate input) {
 			if (input == null)
 				return false;
+			if (input is VcenterDeploymentDataMigrationEstimateJsonWrapper)
+				return input.Equals((object)this);
 			return 
 				(
 					this.EstimatedExportTime == input.EstimatedExportTime ||

@@ -63,6 +63,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 		public bool Equals(VcenterDeploymentDataMigrationInfo input) {
 			if (input == null)
 				return false;
+			if (input is VcenterDeploymentDataMigrationInfoJsonWrapper)
+				return input.Equals((object)this);
 			// Each scope is equal when both sides are null, or when both are set and the
 			// estimate's own Equals agrees.
 			return 

@@ -165,6 +165,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterDeploymentDeploymentInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Reference-typed members count as equal when both are null or when Equals says so.
             // The value members (counts and the flag) are compared directly.

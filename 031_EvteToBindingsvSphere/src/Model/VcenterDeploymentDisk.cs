@@ -115,6 +115,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterDeploymentDiskJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Both members treat null on both sides as equal. A size with the same unit and value
             // in a different object is equal through its Equals.

@@ -112,6 +112,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterDeploymentDiskDimensionJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // The Unit comparison is exact and case sensitive. For example, 1024 "MB" and 1 "GB"
             // are unequal, since no unit conversion is done.

@@ -107,6 +107,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterDeploymentDiskInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Doubles compare with ==, so NaN only matches NaN through the Equals fallback.
             return

@@ -94,6 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterDeploymentHistoryMigrationSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Two null DeferImport values count as equal through the == branch.
             return

@@ -95,6 +95,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterDeploymentImportHistoryCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Name and Description compare with case, and null only equals null.
             return

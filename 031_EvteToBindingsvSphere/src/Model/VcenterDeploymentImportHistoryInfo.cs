@@ -165,6 +165,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterDeploymentImportHistoryInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each property counts as equal when both are null or the left one's Equals accepts
             // the right one, so nested models must supply value equality for this to be a value

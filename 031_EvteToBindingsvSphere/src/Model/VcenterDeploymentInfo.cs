@@ -210,6 +210,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // not this type here as null as well.
             if (input == null)
                 return false;
+            if (input is VcenterDeploymentInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Dictionaries and lists are compared with SequenceEqual, so for Subtasks the
             // key/value pairs must enumerate in the same order; two dictionaries with the same

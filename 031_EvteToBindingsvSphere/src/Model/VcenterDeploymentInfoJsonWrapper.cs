@@ -27,8 +27,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Both accessors throw, so code that reads or assigns typed members, including the base
-        /// Equals when given a wrapper, fails on an instance of this class.
+        /// Both accessors throw, so code that reads or assigns typed members
+        /// fails on an instance of this class.
         /// </summary>
         public override Dictionary<string, VcenterDeploymentTask> Subtasks
         {

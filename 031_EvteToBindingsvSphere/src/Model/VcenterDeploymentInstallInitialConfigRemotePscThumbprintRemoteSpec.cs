@@ -106,6 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterDeploymentInstallInitialConfigRemotePscThumbprintRemoteSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // HttpsPort is compared by value as a nullable long, Address with ordinal
             // case-sensitive string equality.

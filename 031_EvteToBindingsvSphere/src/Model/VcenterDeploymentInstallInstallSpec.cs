@@ -92,6 +92,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // never equal.
             if (input == null)
                 return false;
+            if (input is VcenterDeploymentInstallInstallSpecJsonWrapper)
+                return input.Equals((object)this);
 
             return
                 (

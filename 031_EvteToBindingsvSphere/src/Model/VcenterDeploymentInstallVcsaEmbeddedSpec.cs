@@ -99,6 +99,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterDeploymentInstallVcsaEmbeddedSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Standalone and Replicated are both optional and both take part in equality. Two
             // specs with the same CEIP flag but different deployment modes are not equal.

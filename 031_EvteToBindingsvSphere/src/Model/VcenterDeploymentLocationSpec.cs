@@ -147,6 +147,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterDeploymentLocationSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // All seven fields are compared with ordinal, case-sensitive string equality. A
             // hostname that differs only in letter case makes two locations unequal.

@@ -92,6 +92,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterDeploymentMigrateActiveDirectoryCheckSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Every field must match, in declared order. DnsServers is compared element by element
             // in order, so the same servers listed in a different order are unequal.
             return 

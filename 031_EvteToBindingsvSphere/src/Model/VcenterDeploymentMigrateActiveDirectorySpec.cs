@@ -113,6 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterDeploymentMigrateActiveDirectorySpecJsonWrapper)
+                return input.Equals((object)this);
 
             // A string pair matches when both are null or when both hold the same characters,
             // compared ordinally.

@@ -159,6 +159,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterDeploymentMigrateMigrateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member matches when both sides are null or when its own Equals reports
             // equality. Nested specs are therefore compared by their own Equals overrides.

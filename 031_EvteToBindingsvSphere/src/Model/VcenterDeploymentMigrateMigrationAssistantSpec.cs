@@ -105,6 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterDeploymentMigrateMigrationAssistantSpecJsonWrapper)
+                return input.Equals((object)this);
             // Each string is equal when both are null or when the ordinal string values match.
             return 
                 (

@@ -76,6 +76,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterDeploymentMigratePscSpecJsonWrapper)
+                return input.Equals((object)this);
             // A bool is never null, so the first test already decides the result.
             return 
                 (

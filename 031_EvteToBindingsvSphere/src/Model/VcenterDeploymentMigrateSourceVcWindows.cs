@@ -85,6 +85,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterDeploymentMigrateSourceVcWindowsJsonWrapper)
+                return input.Equals((object)this);
             // Password, Hostname and Username use ordinal, case-sensitive comparison, so host
             // names that differ only in case are unequal.
             return 

@@ -96,6 +96,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterDeploymentMigrateVcsaEmbeddedSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // The bool part is true exactly when both flags match; the Equals call after the first
             // comparison never changes the result.
             return ((this.CeipEnabled == input.CeipEnabled) || (this.CeipEnabled.Equals(input.CeipEnabled))) && 

@@ -101,6 +101,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterDeploymentNotificationJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each member is equal when both sides are the same reference (including both null) or
             // the left is non-null and Equals the right.
             return 

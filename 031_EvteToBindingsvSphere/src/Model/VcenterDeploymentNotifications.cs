@@ -98,6 +98,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterDeploymentNotificationsJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Lists are equal when they are the same reference (including both null), or both
             // non-null with equal elements in the same order, each pair compared with the
             // notification's Equals; an empty list never equals a null one.

@@ -74,6 +74,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is VcenterDeploymentQuestionAnswerSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
 
             // Strings compare ordinally with null equal to null.
             return 

@@ -63,6 +63,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is VcenterDeploymentQuestionInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
 
             // Lists compare element by element in order, using each question's Equals; a null list
             // equals only a null list.

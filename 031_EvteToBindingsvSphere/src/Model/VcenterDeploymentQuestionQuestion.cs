@@ -126,6 +126,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterDeploymentQuestionQuestionJsonWrapper)
+                return input.Equals((object)this);
 
             // Each field counts as equal when both are null or both hold equal values.
             return

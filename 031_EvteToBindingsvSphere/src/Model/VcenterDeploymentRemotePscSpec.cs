@@ -133,6 +133,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // HttpsPort are nullable, and Equals on them treats null and null as equal.
             if (input == null)
                 return false;
+            if (input is VcenterDeploymentRemotePscSpecJsonWrapper)
+                return input.Equals((object)this);
 
             return
                 (

@@ -125,6 +125,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null) 
                 return false;
+            if (input is VcenterDeploymentSizeConnectionJsonWrapper)
+                return input.Equals((object)this);
             // Each member is equal when both sides are null or both hold equal values; one null
             // side makes the pair unequal.
             return 

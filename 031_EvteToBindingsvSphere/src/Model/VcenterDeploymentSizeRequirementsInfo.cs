@@ -113,6 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null) 
                 return false;
+            if (input is VcenterDeploymentSizeRequirementsInfoJsonWrapper)
+                return input.Equals((object)this);
             // RestartRequired and ExtraCpuCountNeeded are value types and cannot be null, so they
             // are compared directly; the two dimension objects use their own Equals after a
             // reference or null check.

@@ -122,6 +122,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterDeploymentSizeResizeInfoJsonWrapper)
+                return input.Equals((object)this);
             // Each pair matches when both are null or equal.
             return 
                 (

@@ -114,6 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterDeploymentSizeSpecJsonWrapper)
+                return input.Equals((object)this);
             // DeferServiceRestart is a nullable bool, so two nulls are equal and null against
             // false is not equal.
             return 

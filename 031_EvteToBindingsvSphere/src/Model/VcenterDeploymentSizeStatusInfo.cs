@@ -119,6 +119,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterDeploymentSizeStatusInfoJsonWrapper)
+                return input.Equals((object)this);
             // Subtasks matches in order through SequenceEqual, so dictionaries holding the same
             // pairs in a different order compare unequal. Each task value is compared with its own
             // Equals.

@@ -180,6 +180,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterDeploymentSizeTaskJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each reference field matches when both are null or when Equals holds from this side,
             // so a null field here against a non-null field there is unequal.
             return 

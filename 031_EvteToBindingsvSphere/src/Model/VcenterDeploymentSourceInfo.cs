@@ -149,6 +149,8 @@ namespace EvteTo.Bindings.vSphere.Model
 			// through the reference check in each clause.
 			if (input == null)
 				return false;
+			if (input is VcenterDeploymentSourceInfoJsonWrapper)
+				return input.Equals((object)this);
 
 			// Fields are compared in declaration order and evaluation stops at the first mismatch.
 			// Lists must hold equal elements in the same order, so a null list and an empty list

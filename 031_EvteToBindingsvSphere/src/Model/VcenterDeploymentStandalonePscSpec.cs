@@ -103,6 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is VcenterDeploymentStandalonePscSpecJsonWrapper)
+				return input.Equals((object)this);
 
 			// The password takes part in equality with an ordinal string comparison, so specs that
 			// differ only in password are not equal.

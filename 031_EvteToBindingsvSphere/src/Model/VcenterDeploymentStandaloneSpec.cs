@@ -139,6 +139,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterDeploymentStandaloneSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each string matches when both sides are null or when they are ordinally equal. The
             // password comparison is case sensitive.
             return 

@@ -245,6 +245,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterDeploymentTaskJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Reference-typed members match when both are null, or through their own Equals when
             // the left side is non-null. For Error, which is typed as object, this is whatever
             // Equals the runtime value provides.

@@ -92,6 +92,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterDeploymentUpgradePscSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // With none on both sides, both are null and only CeipEnabled decides.
             return 
                 (

@@ -152,6 +152,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterDeploymentUpgradeSourceApplianceSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each field counts as equal when both are null or both match. Strings are compared
             // ordinally with case, so hostnames differing only in case are unequal.
             return 

@@ -221,8 +221,7 @@ public class VcenterDeploymentUpgradeUpgradeSpecJsonWrapper : VcenterDeploymentU
     {
         if (input == null)
             return false;
-        // A wrapper compared with a plain spec may therefore return true, while the plain spec's
-        // Equals in the other direction reads wrapper properties and throws.
+        // A wrapper compared with a plain spec may therefore return true.
         return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 

@@ -107,6 +107,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterEnvironmentBrowserConfigOptionDescriptorsListParamsJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Two null lists are equal; a null and an empty list are not. Lists compare element by
             // element in order, so the same ids in a different order are unequal.
             return 

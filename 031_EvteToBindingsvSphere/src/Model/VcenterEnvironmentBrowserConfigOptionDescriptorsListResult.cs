@@ -91,6 +91,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterEnvironmentBrowserConfigOptionDescriptorsListResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Element order matters, and each element is compared with the Summary's Equals. Null
             // equals only null.
             return 

@@ -132,6 +132,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterEnvironmentBrowserConfigOptionDescriptorsSummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // For bool members the == check already decides, so the Equals call after it only
             // repeats the result.
             return 

@@ -73,6 +73,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterEnvironmentBrowserConfigOptionsGetParams input) {
             if (input == null)
                 return false;
+            if (input is VcenterEnvironmentBrowserConfigOptionsGetParamsJsonWrapper)
+                return input.Equals((object)this);
 
             // Null config options on both sides count as equal.
             return

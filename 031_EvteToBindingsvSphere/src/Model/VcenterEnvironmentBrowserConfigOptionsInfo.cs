@@ -71,6 +71,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterEnvironmentBrowserConfigOptionsInfo input) {
             if (input == null)
                 return false;
+            if (input is VcenterEnvironmentBrowserConfigOptionsInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Object.Equals on a JToken compares references, so two separately deserialized infos
             // with the same content are usually unequal.

@@ -78,6 +78,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterEnvironmentBrowserConfigTargetsGetParams input) {
             if (input == null)
                 return false;
+            if (input is VcenterEnvironmentBrowserConfigTargetsGetParamsJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists compare element by element in order, so the same items in another order are
             // unequal.

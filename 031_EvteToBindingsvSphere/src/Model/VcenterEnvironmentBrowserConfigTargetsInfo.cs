@@ -106,6 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterEnvironmentBrowserConfigTargetsInfoJsonWrapper)
+                return input.Equals((object)this);
             // ConfigTarget is typed as object, so this uses that object's own Equals; for plain
             // reference types that means identity rather than content.
             return 

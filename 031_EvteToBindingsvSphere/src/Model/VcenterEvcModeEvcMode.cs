@@ -109,6 +109,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterEvcModeEvcModeJsonWrapper)
+                return input.Equals((object)this);
             // Key is compared ordinally and case-sensitively; two null keys match.
             return 
                 (

@@ -121,6 +121,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterEvcModeFeatureMaskJsonWrapper)
+                return input.Equals((object)this);
             // Value, Key and Name are each compared ordinally and case-sensitively; null matches
             // only null.
             return 

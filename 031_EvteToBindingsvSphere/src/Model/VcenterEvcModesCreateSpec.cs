@@ -106,6 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterEvcModesCreateSpec input) {
             if (input == null)
                 return false;
+            if (input is VcenterEvcModesCreateSpecJsonWrapper)
+                return input.Equals((object)this);
             // Sources compare element by element in order, so the same sources in a different
             // order are unequal.
             return

@@ -114,6 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterEvcModesPartitionResult input) {
             if (input == null)
                 return false;
+            if (input is VcenterEvcModesPartitionResultJsonWrapper)
+                return input.Equals((object)this);
             // Each mode is equal when both are null, the same reference, or Equals on the mode
             // says so.
             return

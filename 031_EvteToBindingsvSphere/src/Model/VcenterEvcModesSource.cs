@@ -142,6 +142,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterEvcModesSource input) {
             if (input == null)
                 return false;
+            if (input is VcenterEvcModesSourceJsonWrapper)
+                return input.Equals((object)this);
             // Hosts and Clusters compare in order, so the same identifiers listed differently make
             // sources unequal; a null list equals only null.
             return

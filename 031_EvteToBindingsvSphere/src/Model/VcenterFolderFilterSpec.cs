@@ -92,6 +92,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterFolderFilterSpecJsonWrapper)
+                return input.Equals((object)this);
             // Type is compared by ordinal string equality, with two nulls counting as equal.
             return 
                 (

@@ -105,6 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterFolderSummaryJsonWrapper)
+                return input.Equals((object)this);
             // Type, Folder and Name each use ordinal string equality, and a field that is null on
             // both sides counts as a match.
             return 

@@ -92,6 +92,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterFoundationLoadBalancersControllerSpecJsonWrapper)
+                return input.Equals((object)this);
             // TrustedCa is compared through its own Equals, and Jwt by ordinal string equality;
             // two nulls count as equal.
             return 

@@ -87,6 +87,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterFoundationLoadBalancersDNSJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists match when both are null, or when they hold equal strings in the same order.
             // Order counts: ["a","b"] does not equal ["b","a"].

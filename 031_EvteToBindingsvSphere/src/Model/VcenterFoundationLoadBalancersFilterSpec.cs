@@ -89,6 +89,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterFoundationLoadBalancersFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings use ordinal, case-sensitive Equals. A null on both sides counts as a match.
             return 

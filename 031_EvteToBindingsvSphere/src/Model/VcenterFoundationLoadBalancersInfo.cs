@@ -278,6 +278,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // method on null throws first.
             if (input == null)
                 return false;
+            if (input is VcenterFoundationLoadBalancersInfoJsonWrapper)
+                return input.Equals((object)this);
             // Each member matches when both sides hold the same reference, including both null, or
             // when this side is non-null and its Equals accepts the other. Lists compare element
             // by element in order, so the same items in a different order are not equal. A null

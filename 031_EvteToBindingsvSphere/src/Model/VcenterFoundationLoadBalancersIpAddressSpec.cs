@@ -153,6 +153,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // A null argument is never equal.
             if (input == null)
                 return false;
+            if (input is VcenterFoundationLoadBalancersIpAddressSpecJsonWrapper)
+                return input.Equals((object)this);
             // Each member matches when both sides hold the same reference, including both null, or
             // when this side's value equals the other's. Personas compares in order, and a null
             // list differs from an empty one.

@@ -74,6 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterFoundationLoadBalancersListResult input)
         {
             if (input == null) return false;
+            if (input is VcenterFoundationLoadBalancersListResultJsonWrapper) return input.Equals((object)this);
             // Lists match when both are the same reference or both are non-null with equal items
             // in order; a null list never equals an empty one.
             return (Infos == input.Infos || (Infos != null && input.Infos != null && Infos.SequenceEqual(input.Infos)))

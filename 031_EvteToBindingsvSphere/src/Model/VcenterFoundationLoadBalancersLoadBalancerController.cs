@@ -70,6 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterFoundationLoadBalancersLoadBalancerController input)
         {
             if (input == null) return false;
+            if (input is VcenterFoundationLoadBalancersLoadBalancerControllerJsonWrapper) return input.Equals((object)this);
             // Port is a value type, so the equality operator alone decides; the Equals call adds
             // nothing.
             return (Port == input.Port || (Port.Equals(input.Port)))

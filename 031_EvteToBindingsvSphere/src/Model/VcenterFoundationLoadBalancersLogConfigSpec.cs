@@ -100,6 +100,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterFoundationLoadBalancersLogConfigSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // String members compare by ordinal value, with two nulls counting as equal.
             return 
                 (

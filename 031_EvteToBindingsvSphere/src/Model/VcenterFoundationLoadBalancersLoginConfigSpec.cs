@@ -97,6 +97,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterFoundationLoadBalancersLoginConfigSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.Password == input.Password ||

@@ -103,6 +103,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterFoundationLoadBalancersNetworkConfigSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Lists compare in order, element by element; reordered entries are unequal, and a
             // null list never equals an empty one.
             return 

@@ -114,6 +114,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterFoundationLoadBalancersNetworkInterfaceSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each field is equal when both sides are null or when the values compare equal.
             return
                 (

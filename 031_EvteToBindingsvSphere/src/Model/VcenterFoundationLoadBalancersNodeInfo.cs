@@ -120,6 +120,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterFoundationLoadBalancersNodeInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return
                 (
                     this.Nics == input.Nics ||

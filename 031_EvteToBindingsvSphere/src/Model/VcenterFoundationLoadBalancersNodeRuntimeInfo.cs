@@ -164,6 +164,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterFoundationLoadBalancersNodeRuntimeInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Scalar and object members are equal when both are null or Equals holds. List members
             // are equal when they are the same reference, or both are non-null with the same items

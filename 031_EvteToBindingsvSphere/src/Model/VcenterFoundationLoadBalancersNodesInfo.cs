@@ -98,6 +98,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterFoundationLoadBalancersNodesInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // NodeInfo is equal when both are null or Equals holds.
             return 

@@ -114,6 +114,10 @@ namespace EvteTo.Bindings.vSphere.Model
          {
             return false;
          }
+         if (input is VcenterFoundationLoadBalancersNodesListResultJsonWrapper)
+         {
+            return input.Equals((object)this);
+         }
          return
              (
                  this.LoadBalancerNodes == input.LoadBalancerNodes ||

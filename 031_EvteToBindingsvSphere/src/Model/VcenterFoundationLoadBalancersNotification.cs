@@ -132,6 +132,10 @@ namespace EvteTo.Bindings.vSphere.Model
          {
             return false;
          }
+         if (input is VcenterFoundationLoadBalancersNotificationJsonWrapper)
+         {
+            return input.Equals((object)this);
+         }
          // Each field matches when both sides are null or equal by value; strings compare
          // ordinally and case-sensitively, and additional properties compare by reference only.
          return

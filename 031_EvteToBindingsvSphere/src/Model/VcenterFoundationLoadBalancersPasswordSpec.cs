@@ -110,6 +110,10 @@ namespace EvteTo.Bindings.vSphere.Model
          {
             return false;
          }
+         if (input is VcenterFoundationLoadBalancersPasswordSpecJsonWrapper)
+         {
+            return input.Equals((object)this);
+         }
          // Passwords match when both are null or equal ordinally and case-sensitively; additional
          // properties compare by reference only.
          return

@@ -119,6 +119,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterFoundationLoadBalancersPlacementSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each string matches if both are null or both hold equal ordinal text. A null on only
             // one side makes the instances unequal.
             return 

@@ -127,6 +127,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterFoundationLoadBalancersRuntimeInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // The status strings are compared ordinally, and Utilization uses its own Equals. The
             // status values are plain strings, so "RUNNING" and "running" count as different.
             return 

@@ -146,6 +146,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterFoundationLoadBalancersSizingSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each nullable field matches when both are null or both hold equal values. The ==
             // test alone already covers both cases; the Equals branch only repeats it.

@@ -130,6 +130,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterFoundationLoadBalancersUtilizationInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings are compared ordinally with case kept, and two null values match.
             return

@@ -155,6 +155,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterFoundationLoadBalancersVersionJsonWrapper)
+                return input.Equals((object)this);
 
             // The long fields cannot be null, so each == test already decides its part and the
             // Equals branch never changes the result.

@@ -110,6 +110,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterGuestAdapterMappingJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Compares Adapter and MacAddress by value, treating two nulls as equal; MacAddress is
             // matched case-sensitively.

@@ -107,6 +107,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterGuestCloudConfigurationJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Type and Cloudinit are compared by value, two nulls counting as equal; Type is
             // matched case-sensitively.

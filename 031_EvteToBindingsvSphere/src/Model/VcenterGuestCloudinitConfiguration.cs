@@ -107,6 +107,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterGuestCloudinitConfigurationJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Metadata and Userdata are compared as exact, case-sensitive strings, two nulls
             // counting as equal.

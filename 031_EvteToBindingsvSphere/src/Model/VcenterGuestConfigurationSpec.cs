@@ -80,6 +80,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterGuestConfigurationSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each config matches when both references are the same, which includes both being
             // null, or when the left one is non-null and its Equals accepts the right one.

@@ -80,6 +80,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterGuestCustomizationSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Interfaces match when both are the same reference or both are null, or element by
             // element in order through SequenceEqual. The same mappings in a different order are

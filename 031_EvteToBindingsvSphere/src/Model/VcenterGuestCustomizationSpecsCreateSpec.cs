@@ -108,6 +108,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterGuestCustomizationSpecsCreateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each member matches when both are null, or when both are non-null and Equals agrees.
             return
                 (

@@ -93,6 +93,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterGuestCustomizationSpecsExportRequestJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Format matches when both are null or when string Equals agrees, which is ordinal and
             // case-sensitive.
             return

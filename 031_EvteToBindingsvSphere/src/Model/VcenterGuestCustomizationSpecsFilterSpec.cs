@@ -92,6 +92,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterGuestCustomizationSpecsFilterSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // OSType is compared with ordinal, case-sensitive string Equals, and two nulls match.
             return
                 (

@@ -125,6 +125,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterGuestCustomizationSpecsImportSpecificationRequestJsonWrapper)
+                return input.Equals((object)this);
 
             return 
             

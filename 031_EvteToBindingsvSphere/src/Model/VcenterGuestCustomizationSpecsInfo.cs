@@ -128,6 +128,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterGuestCustomizationSpecsInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // LastModified is a DateTime, so the == test decides that field; DateTime equality
             // compares ticks only. Spec is compared through its own Equals.

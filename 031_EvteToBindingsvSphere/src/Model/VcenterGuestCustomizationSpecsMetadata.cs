@@ -128,6 +128,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterGuestCustomizationSpecsMetadataJsonWrapper)
+                return input.Equals((object)this);
 
             // Name and Description are compared ordinally and are case-sensitive; two nulls count
             // as a match.

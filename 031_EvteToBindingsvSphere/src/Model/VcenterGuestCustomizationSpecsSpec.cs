@@ -102,6 +102,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterGuestCustomizationSpecsSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each pair counts as equal when both are null or the same reference; otherwise the
             // left side must be non-null and its Equals must agree.

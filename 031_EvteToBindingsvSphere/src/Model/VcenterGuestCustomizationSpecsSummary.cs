@@ -94,6 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterGuestCustomizationSpecsSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // LastModified is a value type, so no null check is needed. Its Equals compares ticks
             // only and ignores Kind, so a UTC time and a local time with the same ticks count as

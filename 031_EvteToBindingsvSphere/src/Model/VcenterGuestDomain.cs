@@ -119,6 +119,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterGuestDomainJsonWrapper)
+                return input.Equals((object)this);
 
             // All six string members compare ordinally and case-sensitively, so domain names that
             // differ only by case are not equal.

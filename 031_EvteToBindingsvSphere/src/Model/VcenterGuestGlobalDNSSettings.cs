@@ -95,6 +95,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if ((input is VcenterGuestGlobalDNSSettingsJsonWrapper))
+            {
+                return input.Equals((object)this);
+            }
             // Two null lists count as equal; a null list never equals an empty one.
             return ((
                 (this.DnsSuffixList == input.DnsSuffixList) 

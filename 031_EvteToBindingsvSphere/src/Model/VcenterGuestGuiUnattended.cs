@@ -99,6 +99,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if ((input is VcenterGuestGuiUnattendedJsonWrapper))
+            {
+                return input.Equals((object)this);
+            }
             return ((
                 (this.AutoLogonCount == input.AutoLogonCount) 
                 || this.AutoLogonCount.Equals(input.AutoLogonCount)) 

@@ -113,6 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterGuestHostnameGeneratorJsonWrapper)
+                return input.Equals((object)this);
 
             // Each string field counts as equal when both sides are null or both hold the same
             // characters. A null on only one side makes the pair unequal.

@@ -110,6 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterGuestIPSettingsJsonWrapper)
+                return input.Equals((object)this);
 
             // The nested settings are compared with their own Equals. Two null references on the
             // same field count as equal, and a null on only one side does not.

@@ -116,6 +116,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterGuestIpv4JsonWrapper)
+                return input.Equals((object)this);
 
             // Prefix is a nullable long, so == already treats two nulls as equal and compares
             // values when both are present. Gateways must hold the same strings in the same order,

@@ -100,6 +100,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // null.
             if (input == null)
                 return false;
+            if (input is VcenterGuestLinuxConfigurationJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member is equal when both sides are null or hold equal values. The conjunction
             // stops at the first mismatch, so later members are not read.

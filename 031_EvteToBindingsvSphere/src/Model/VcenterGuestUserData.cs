@@ -91,6 +91,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Comparing against null is always false.
             if (input == null)
                 return false;
+            if (input is VcenterGuestUserDataJsonWrapper)
+                return input.Equals((object)this);
 
             // Members match when both are null or equal by value. Strings compare ordinally with
             // case, and ComputerName uses its own Equals.

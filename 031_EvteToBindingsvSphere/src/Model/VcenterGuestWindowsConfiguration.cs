@@ -85,6 +85,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument is never equal.
             if (input == null)
                 return false;
+            if (input is VcenterGuestWindowsConfigurationJsonWrapper)
+                return input.Equals((object)this);
 
             // Sysprep is compared through its own Equals, and the strings ordinally with case.
             // Both null also counts as a match.

@@ -106,6 +106,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterGuestWindowsNetworkAdapterSettingsJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each field matches when both sides are the same reference (including both null) or
             // the left value equals the right; a null left against a non-null right fails.
             return 

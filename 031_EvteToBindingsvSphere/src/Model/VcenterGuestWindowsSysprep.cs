@@ -106,6 +106,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterGuestWindowsSysprepJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Nested objects are compared with their own Equals, and the left side's type decides
             // which one runs.
             return 

@@ -153,6 +153,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is VcenterHostCreateSpecJsonWrapper)
+				return input.Equals((object)this);
 			
 			// Each clause first checks ==, which covers two nulls and the same reference. Only
 			// then does it call Equals on this side's value, so a null on this side never

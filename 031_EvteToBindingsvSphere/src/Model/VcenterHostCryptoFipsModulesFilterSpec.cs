@@ -96,6 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is VcenterHostCryptoFipsModulesFilterSpecJsonWrapper)
+				return input.Equals((object)this);
 			
 			// Both sides are null-checked before SequenceEqual, because that call throws on a null
 			// argument.

@@ -118,6 +118,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterHostCryptoFipsModulesInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Equality is checked field by field with null-safe checks: two nulls match, and null
             // never equals a value.

@@ -93,6 +93,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterHostCryptoFipsModulesIterationSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Nullable PageSize compares by value. Two nulls match, and null never matches a
             // number.

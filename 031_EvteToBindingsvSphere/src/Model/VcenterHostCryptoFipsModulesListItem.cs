@@ -91,6 +91,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterHostCryptoFipsModulesListItemJsonWrapper)
+                return input.Equals((object)this);
 
             // Info is compared through its own Equals, so a JSON-wrapped Info compares by its JSON
             // text, not field by field.

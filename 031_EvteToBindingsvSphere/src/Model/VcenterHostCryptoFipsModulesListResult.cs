@@ -103,6 +103,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterHostCryptoFipsModulesListResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Marker compares by string value and Items compares element by element in order, so
             // the same items in a different order are not equal.
             return 

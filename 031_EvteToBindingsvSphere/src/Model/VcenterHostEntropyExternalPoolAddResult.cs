@@ -107,6 +107,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterHostEntropyExternalPoolAddResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // These longs can never be null, so the null checks always pass and the == test alone
             // decides.
             return 

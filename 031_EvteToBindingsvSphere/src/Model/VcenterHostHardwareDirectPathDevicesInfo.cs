@@ -137,6 +137,9 @@ public class VcenterHostHardwareDirectPathDevicesInfo : IExtensionData, IEquatab
         if (input == null) {
             return false;
         }
+        if (input is VcenterHostHardwareDirectPathDevicesInfoJsonWrapper) {
+            return input.Equals((object)this);
+        }
         // Lists compare element by element with SequenceEqual, so order matters and two null lists
         // count as equal. Strings and MemoryInfo use their own Equals.
         return

@@ -85,6 +85,9 @@ public class VcenterHostHardwareDirectPathDevicesIterationSpec : IExtensionData,
         if (input == null) {
             return false;
         }
+        if (input is VcenterHostHardwareDirectPathDevicesIterationSpecJsonWrapper) {
+            return input.Equals((object)this);
+        }
         // Nullable<long> equality with == already covers the null cases, so the Equals clause
         // after it only repeats that test.
         return

@@ -80,6 +80,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterHostHardwareDirectPathDevicesListDetailsJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             return 
                 (

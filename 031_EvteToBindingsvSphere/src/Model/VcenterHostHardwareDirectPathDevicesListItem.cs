@@ -81,6 +81,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterHostHardwareDirectPathDevicesListItemJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             return 
                 (

@@ -74,6 +74,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterHostHardwareDirectPathDevicesListResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Items match element by element in order, so the same devices in a different order
             // are unequal; a null list equals only another null list.

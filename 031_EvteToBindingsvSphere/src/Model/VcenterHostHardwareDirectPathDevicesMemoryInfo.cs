@@ -110,6 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Equals(object), is never equal.
             if (input == null)
                 return false;
+            if (input is VcenterHostHardwareDirectPathDevicesMemoryInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Two null values count as equal through the == test; a null against a set value is
             // unequal.

@@ -121,6 +121,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterHostHardwareDirectPathDevicesVmClassInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings are compared ordinally with case; two nulls are equal, and a null against a
             // set value is unequal.

@@ -126,6 +126,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterHostSummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // A member matches when both sides are null or Equals holds, and strings compare
             // ordinally and case-sensitively. Additional properties go through object.Equals, so

@@ -115,6 +115,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterHvcLinksCertificateInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Both strings must match ordinally and case-sensitively, and two nulls count as
             // equal.
             return 

@@ -188,6 +188,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterHvcLinksCreateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Strings compare ordinally and case-sensitively, and two nulls count as equal.
             // AdminGroups must hold the same items in the same order.
             return 

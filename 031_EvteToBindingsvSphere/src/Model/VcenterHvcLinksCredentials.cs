@@ -87,6 +87,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterHvcLinksCredentialsJsonWrapper)
+                return input.Equals((object)this);
 
             // The strings compare ordinally, and null equals null.
             return

@@ -79,6 +79,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterHvcLinksDeleteWithCredentialsRequestJsonWrapper)
+                return input.Equals((object)this);
 
             // Credentials compare through the nested type's own Equals, and both null counts as
             // equal.

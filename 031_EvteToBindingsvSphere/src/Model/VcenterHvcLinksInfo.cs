@@ -84,6 +84,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterHvcLinksInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // A null status equals only a null status, and set statuses compare by enum value. The
             // message compares through its own Equals.

@@ -87,6 +87,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterHvcLinksSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Ordinal string comparison, where null equals null.
             return

@@ -80,6 +80,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterHvcManagementAdministratorsAddRequestJsonWrapper)
+                return input.Equals((object)this);
 
             // Names compare ordinally and case-sensitively, and null equals null.
             return

@@ -81,6 +81,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterHvcManagementAdministratorsRemoveRequestJsonWrapper)
+                return input.Equals((object)this);
 
             // The group name compares ordinally, with null equal to null.
             return

@@ -76,6 +76,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterHvcManagementAdministratorsSetRequestJsonWrapper)
+                return input.Equals((object)this);
 
             // The lists match when both are null, when they are the same reference, or when they
             // hold the same strings in the same order. So ["a","b"] differs from ["b","a"].

@@ -109,6 +109,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterIdentityBrokerTenantsTokenInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Two null ExpiresIn values match, and a null never equals a value. Strings compare
             // ordinally and case-sensitively, and additional properties use object.Equals.

@@ -132,6 +132,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterIdentityProvidersActiveDirectoryOverLdapJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // CertChain matches through its own Equals, or when both are null. Strings compare
             // ordinally and case-sensitively.

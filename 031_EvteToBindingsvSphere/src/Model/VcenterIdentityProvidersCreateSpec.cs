@@ -172,6 +172,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Comparing with null is always false, even when every property here is null.
             if (input == null)
                 return false;
+            if (input is VcenterIdentityProvidersCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each clause treats two nulls as equal; lists and AuthQueryParams compare element by
             // element in order, so the same items in a different order are unequal.

@@ -176,6 +176,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterIdentityProvidersInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Strings and nested models compare by value, and lists compare element by element in
             // order.
             return 

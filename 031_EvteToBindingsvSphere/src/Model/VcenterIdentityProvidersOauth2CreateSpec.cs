@@ -139,6 +139,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterIdentityProvidersOauth2CreateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Strings compare by value. ClaimMap's pairs match only when they hold the same inner
             // dictionary instances, and AuthQueryParams' pairs match only with the same list
             // instances.

@@ -280,6 +280,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Null is never equal to an instance.
             if (input == null)
                 return false;
+            if (input is VcenterIdentityProvidersOauth2InfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings compare ordinally and case sensitively. A field is equal when both sides are
             // null or both hold the same text.

@@ -182,6 +182,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterIdentityProvidersOauth2SummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings are compared ordinally and case sensitively, treating two nulls as equal.
             return 

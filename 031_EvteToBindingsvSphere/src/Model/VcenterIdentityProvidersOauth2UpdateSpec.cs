@@ -136,6 +136,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterIdentityProvidersOauth2UpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each property counts as equal when both are null or when Equals holds. Strings
             // compare by ordinal value.

@@ -160,8 +160,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Compares text only. A typed spec equals this wrapper only when its indented
-        /// serialization matches character for character. The typed spec's Equals does not return
-        /// the same answer in reverse, because reading the wrapper's properties throws.
+        /// serialization matches character for character.
         /// </summary>
         public bool Equals(VcenterIdentityProvidersOauth2UpdateSpec input)
         {

@@ -100,6 +100,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterIdentityProvidersOidcCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings compare by value with null treated as equal to null. ClaimMap compares its
             // top-level entries in order, with the inner dictionaries compared by reference.

@@ -192,6 +192,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterIdentityProvidersOidcInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Strings compare ordinally with case. Two nulls count as equal; a null on one side
             // and a value on the other is unequal.
             return

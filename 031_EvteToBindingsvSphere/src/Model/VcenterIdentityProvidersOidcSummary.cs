@@ -121,6 +121,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterIdentityProvidersOidcSummaryJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Strings compare by ordinal value, and two nulls count as equal through the ==
             // branch.
             return

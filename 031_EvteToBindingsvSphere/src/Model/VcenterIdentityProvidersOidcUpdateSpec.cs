@@ -102,6 +102,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterIdentityProvidersOidcUpdateSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return
                 (
                     this.DiscoveryEndpoint == input.DiscoveryEndpoint ||

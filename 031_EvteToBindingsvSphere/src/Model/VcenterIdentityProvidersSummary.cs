@@ -146,6 +146,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterIdentityProvidersSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Each clause treats two nulls, or the same reference, as equal before comparing
             // contents; lists and the query map compare element by element in order, so the same

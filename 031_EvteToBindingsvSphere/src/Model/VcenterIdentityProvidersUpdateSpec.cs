@@ -185,6 +185,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterIdentityProvidersUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each clause accepts two nulls or the same reference first; lists and the query map
             // are compared item by item in order, so reordering makes two specs unequal. Nullable

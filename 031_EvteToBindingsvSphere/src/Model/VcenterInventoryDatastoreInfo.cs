@@ -130,6 +130,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterInventoryDatastoreInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Type is compared by ordinal string equality, with both-null counting as equal.
             return 

@@ -132,6 +132,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterInventoryNetworkInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Type is compared by ordinal string equality, where two nulls are equal.
             return 

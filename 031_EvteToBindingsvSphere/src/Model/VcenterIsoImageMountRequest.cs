@@ -95,6 +95,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterIsoImageMountRequestJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             
             return 
                 (

@@ -91,6 +91,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterIsoImageUnmountRequestJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             
             return 
                 (

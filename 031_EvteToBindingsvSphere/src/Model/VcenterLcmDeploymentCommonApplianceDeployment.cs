@@ -171,6 +171,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterLcmDeploymentCommonApplianceDeploymentJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             
             return 
                 (

@@ -104,6 +104,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterLcmDeploymentCommonApplianceDeploymentConfigJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member is equal if both references are the same, including both null, or if the
             // left one is non-null and its Equals agrees.

@@ -128,6 +128,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterLcmDeploymentCommonCommonInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Nullable dates compare by value, and null equals null. Error is an object, so its
             // equality is whatever its runtime type provides.

@@ -123,6 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterLcmDeploymentCommonCommonPrecheckResult input) {
             if (input == null)
                 return false;
+            if (input is VcenterLcmDeploymentCommonCommonPrecheckResultJsonWrapper)
+                return input.Equals((object)this);
 
             // A field matches when both values are null or when Equals says they are equal. Error
             // is an object, so reference equality applies unless its runtime type overrides

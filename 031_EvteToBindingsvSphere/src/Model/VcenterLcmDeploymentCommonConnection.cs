@@ -113,6 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterLcmDeploymentCommonConnection input) {
             if (input == null)
                 return false;
+            if (input is VcenterLcmDeploymentCommonConnectionJsonWrapper)
+                return input.Equals((object)this);
 
             // Fields are compared in order; strings are compared with ordinal, case-sensitive
             // equality, so host names differing only in case are unequal.

@@ -106,6 +106,10 @@ namespace EvteTo.Bindings.vSphere.Model {
       {
           return false;
       }
+      if (input is VcenterLcmDeploymentCommonEsxJsonWrapper)
+      {
+          return input.Equals((object)this);
+      }
       // Each member matches when both sides are null, the same reference, or equal by their own
       // Equals.
       return 

@@ -111,6 +111,10 @@ namespace EvteTo.Bindings.vSphere.Model {
       {
           return false;
       }
+      if (input is VcenterLcmDeploymentCommonEsxPlacementConfigJsonWrapper)
+      {
+          return input.Equals((object)this);
+      }
       // Strings compare ordinally and with case, and null equals only null.
       return 
           (

@@ -102,6 +102,10 @@ namespace EvteTo.Bindings.vSphere.Model {
       {
           return false;
       }
+      if (input is VcenterLcmDeploymentCommonLocationJsonWrapper)
+      {
+          return input.Equals((object)this);
+      }
       // Nested members delegate to their own Equals; an Esx that is a JSON wrapper compares by its
       // text instead of by value.
       return 

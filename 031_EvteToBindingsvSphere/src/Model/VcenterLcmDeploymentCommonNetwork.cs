@@ -146,6 +146,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterLcmDeploymentCommonNetworkJsonWrapper)
+                return input.Equals((object)this);
 
             // Each string field is compared ordinally and null equals only null; two null
             // DnsServers lists are equal, but a null list never equals an empty one.

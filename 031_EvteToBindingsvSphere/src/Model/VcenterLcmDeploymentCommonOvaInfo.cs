@@ -132,6 +132,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterLcmDeploymentCommonOvaInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings compare ordinally; null equals only null.
             return

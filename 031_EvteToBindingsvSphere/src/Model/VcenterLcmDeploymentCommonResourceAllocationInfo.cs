@@ -97,6 +97,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterLcmDeploymentCommonResourceAllocationInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings compare by value, and two nulls count as equal.
             return 

@@ -88,6 +88,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterLcmDeploymentCommonStoragePolicySpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Value comparison of Policy, where two nulls count as equal.
             return 

@@ -94,6 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterLcmDeploymentCommonVCenterJsonWrapper)
+                return input.Equals((object)this);
 
             // Nested models compare through their own Equals, and null on both sides counts as
             // equal.

@@ -131,6 +131,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterLcmDeploymentCommonVcPlacementConfigJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each field is equal when both are null or when string equality holds.
             return
                 (

@@ -87,6 +87,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterLcmDeploymentMigrationUpgradeApplySpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Pause is compared with string equality. StartSwitchover is compared with nullable
             // equality, so two nulls are equal and a null never equals a set time.
             return

@@ -101,6 +101,9 @@ public class VcenterLcmDeploymentMigrationUpgradeCancellationPolicy : IExtension
         if (input == null) {
             return false;
         }
+        if (input is VcenterLcmDeploymentMigrationUpgradeCancellationPolicyJsonWrapper) {
+            return input.Equals((object)this);
+        }
         // Automatic compares by value, and two nulls count as equal.
         return
             (

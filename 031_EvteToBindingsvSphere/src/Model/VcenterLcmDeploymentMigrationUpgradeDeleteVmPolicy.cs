@@ -88,6 +88,9 @@ public class VcenterLcmDeploymentMigrationUpgradeDeleteVmPolicy : IExtensionData
         if (input == null) {
             return false;
         }
+        if (input is VcenterLcmDeploymentMigrationUpgradeDeleteVmPolicyJsonWrapper) {
+            return input.Equals((object)this);
+        }
         // SourceVc is a non-nullable bool, so the Equals half only repeats the == test.
         return
             (

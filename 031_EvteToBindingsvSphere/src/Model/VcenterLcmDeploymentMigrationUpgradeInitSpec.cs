@@ -120,6 +120,9 @@ public class VcenterLcmDeploymentMigrationUpgradeInitSpec : IExtensionData, IEqu
         if (input == null) {
             return false;
         }
+        if (input is VcenterLcmDeploymentMigrationUpgradeInitSpecJsonWrapper) {
+            return input.Equals((object)this);
+        }
         // Each member is null-safe: both null counts as equal, and only this side's null is
         // checked before calling Equals.
         return

@@ -106,6 +106,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterLcmDeploymentMigrationUpgradePlannedDowntimeInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // A null Expected matches only another null. Otherwise the string comparison is
             // ordinal and case-sensitive.
             return 

@@ -111,6 +111,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterLcmDeploymentMigrationUpgradePostUpgradeConfigurationPolicyJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each policy matches when both are null or when its own Equals agrees.
             return 
                 (   

@@ -93,6 +93,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterLcmDeploymentMigrationUpgradeSourceConnectionJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return
             (
                 this.ConnectionType == input.ConnectionType ||

@@ -189,6 +189,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // because the type differs.
             if (input == null)
                 return false;
+            if (input is VcenterLcmDeploymentMigrationUpgradeStatusInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each clause passes when both sides are the same reference or are both null.
             // Otherwise the left side must be non-null and equal to the right. Collections are

@@ -141,6 +141,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterLcmDeploymentMigrationUpgradeStatusTaskJsonWrapper)
+                return input.Equals((object)this);
                 
             return 
                 (

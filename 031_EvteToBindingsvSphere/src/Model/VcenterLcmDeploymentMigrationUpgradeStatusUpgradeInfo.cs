@@ -127,6 +127,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterLcmDeploymentMigrationUpgradeStatusUpgradeInfoJsonWrapper)
+                return input.Equals((object)this);
                 
             return 
                 (

@@ -145,6 +145,10 @@ using System = global::System;
             {
                 return false;
             }
+            if (input is VcenterLcmDeploymentMigrationUpgradeValidationResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             if (Details == input.Details ||
                     (Details != null &&

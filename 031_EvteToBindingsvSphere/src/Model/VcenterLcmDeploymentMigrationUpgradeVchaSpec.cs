@@ -145,6 +145,10 @@ using System = global::System;
             {
                 return false;
             }
+            if (input is VcenterLcmDeploymentMigrationUpgradeVchaSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             if (WitnessNodeContainer == input.WitnessNodeContainer ||
                     (WitnessNodeContainer != null && WitnessNodeContainer.Equals(input.WitnessNodeContainer))) 

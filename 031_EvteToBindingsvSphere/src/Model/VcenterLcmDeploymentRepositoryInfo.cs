@@ -176,6 +176,10 @@ using System = global::System;
             {
                 return false;
             }
+            if (input is VcenterLcmDeploymentRepositoryInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             if (Certificate == input.Certificate ||
                     (Certificate != null &&

@@ -107,6 +107,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterLcmDepotServicesNodeJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.Port == input.Port ||

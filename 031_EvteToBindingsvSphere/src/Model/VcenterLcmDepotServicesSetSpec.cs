@@ -95,6 +95,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterLcmDepotServicesSetSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Services are compared item by item with SequenceEqual, so order counts and each
             // item's own Equals is used; two null lists are equal, while a null list and an empty
             // list are not.

@@ -105,6 +105,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterLcmDiscoveryAssociatedProductsCreateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Strings are compared ordinally and case-sensitively through string.Equals, and a
             // null field equals only another null.
             return

@@ -108,6 +108,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterLcmDiscoveryAssociatedProductsUpdateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Both lists null counts as equal; otherwise elements must match in order, so the same
             // deployments in a different order are unequal.

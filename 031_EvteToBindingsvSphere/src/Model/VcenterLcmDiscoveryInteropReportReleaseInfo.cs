@@ -106,6 +106,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterLcmDiscoveryInteropReportReleaseInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Note and Version compare with ordinal, case-sensitive string equality; null equals
             // only null.

@@ -113,6 +113,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterLcmDiscoveryInteropReportReportJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // DateCreated uses DateTime equality, which compares ticks and ignores Kind. Products
             // must match element by element in order.

@@ -99,6 +99,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is VcenterLcmDiscoveryInteropReportReportRowJsonWrapper)
+				return input.Equals((object)this);
 
 			// Product and the release list compare by value, the list in order with each element's
 			// Equals; a null list only equals another null list.

@@ -95,6 +95,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is VcenterLcmDiscoveryInteropReportReportSummaryJsonWrapper)
+				return input.Equals((object)this);
 
 			// Counts compare by value; the == and Equals checks on each long give the same result.
 			return 

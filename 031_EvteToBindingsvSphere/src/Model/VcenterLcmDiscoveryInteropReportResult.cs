@@ -79,6 +79,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is VcenterLcmDiscoveryInteropReportResultJsonWrapper)
+				return input.Equals((object)this);
 			return 
 			(
 				this.CsvReport == input.CsvReport || (this.CsvReport != null && this.CsvReport.Equals(input.CsvReport))

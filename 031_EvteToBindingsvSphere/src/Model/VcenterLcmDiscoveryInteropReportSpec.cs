@@ -73,6 +73,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is VcenterLcmDiscoveryInteropReportSpecJsonWrapper)
+				return input.Equals((object)this);
 			return 
 			(
 				this.TargetVersion == input.TargetVersion || (this.TargetVersion != null && this.TargetVersion.Equals(input.TargetVersion))

@@ -103,6 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is VcenterLcmDiscoveryProductJsonWrapper)
+				return input.Equals((object)this);
 			// Deployments are compared element by element in order; a null list never equals an
 			// empty list.
 			return 

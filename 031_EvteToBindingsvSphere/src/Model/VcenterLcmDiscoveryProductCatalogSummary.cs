@@ -90,6 +90,8 @@ public virtual string Name { get; set; }
             // Null input is never equal, including when this instance is itself all nulls.
             if (input == null)
                 return false;
+            if (input is VcenterLcmDiscoveryProductCatalogSummaryJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     this.Versions == input.Versions ||

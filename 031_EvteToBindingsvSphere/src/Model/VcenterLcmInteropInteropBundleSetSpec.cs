@@ -77,6 +77,8 @@ public virtual byte[] Data { get; set; }
         {
             if (input == null)
                 return false;
+            if (input is VcenterLcmInteropInteropBundleSetSpecJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     this.Data == input.Data ||

@@ -93,6 +93,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is VcenterLcmNotificationJsonWrapper)
+				return input.Equals((object)this);
 			// Each reference property counts as equal when both sides are null or when Equals on
 			// this side holds. Time uses Nullable equality, so two nulls match.
 			return 

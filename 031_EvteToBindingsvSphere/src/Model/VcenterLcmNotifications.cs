@@ -83,6 +83,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is VcenterLcmNotificationsJsonWrapper)
+				return input.Equals((object)this);
 			// A null list matches only another null list. A null list and an empty list differ.
 			return 
 				(

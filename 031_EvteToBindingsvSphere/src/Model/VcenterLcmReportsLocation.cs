@@ -78,6 +78,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is VcenterLcmReportsLocationJsonWrapper)
+				return input.Equals((object)this);
 			// Uri uses ordinal, case-sensitive string equality. The token is compared through its
 			// own Equals.
 			return 

@@ -59,6 +59,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 		{
 			if (input == null)
 				return false;
+			if (input is VcenterLcmReportsTokenJsonWrapper)
+				return input.Equals((object)this);
 
 			return 
 				(

@@ -94,6 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 		{
 			if (input == null)
 				return false;
+			if (input is VcenterLcmUpdatePendingInfoJsonWrapper)
+				return input.Equals((object)this);
 
 			// Strings use ordinal, case-sensitive equality; a null field equals only another null.
 			return 

@@ -138,6 +138,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterLcmUpdatePendingSummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // A reference match covers the case where both values are null. After that, a null on
             // this side only equals a null on the other side. String members use ordinal,
             // case-sensitive Equals.

@@ -87,6 +87,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementCNSFileConfigJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists are equal when both are null or hold the same IDs in the same order; the same
             // clusters in another order are not equal.

@@ -110,6 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementClusterAvailableVersionsSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // ReleaseDate is a DateTime value, so its null checks never apply; dates compare by
             // ticks only, so the same instant in different Kind values is equal, while the same

@@ -99,6 +99,8 @@ public class VcenterNamespaceManagementClusterCompatibilityFilterSpec : IExtensi
     {
         if (input == null)
             return false;
+        if (input is VcenterNamespaceManagementClusterCompatibilityFilterSpecJsonWrapper)
+            return input.Equals((object)this);
         
         return 
                 (

@@ -127,6 +127,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementClusterCompatibilitySummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Lists compare item by item and in order. Two null lists are equal, but a null list
             // and an empty list are not.
             return 

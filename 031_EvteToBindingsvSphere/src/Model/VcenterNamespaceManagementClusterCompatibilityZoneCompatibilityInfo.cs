@@ -125,6 +125,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementClusterCompatibilityZoneCompatibilityInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Zone summaries compare in order using each summary's own Equals. Reordered zones
             // make the objects unequal, and a null list is not equal to an empty one.
             return 

@@ -117,6 +117,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementClusterCompatibilityZoneFilterSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Zones compare in order, so the same names in another order are unequal. A null list
             // differs from an empty one.
             return 

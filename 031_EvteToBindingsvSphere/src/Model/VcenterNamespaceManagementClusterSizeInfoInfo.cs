@@ -120,6 +120,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementClusterSizeInfoInfoJsonWrapper)
+                return input.Equals((object)this);
 
             return 
                 (           

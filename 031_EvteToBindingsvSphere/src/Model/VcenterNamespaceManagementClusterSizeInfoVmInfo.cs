@@ -125,6 +125,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementClusterSizeInfoVmInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // The four long fields are compared by value.
             return 

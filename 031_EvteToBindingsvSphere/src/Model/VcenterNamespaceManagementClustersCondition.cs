@@ -142,6 +142,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementClustersConditionJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings and the nullable date are compared by value, with both-null counting as
             // equal. Description uses its own Equals.

@@ -83,8 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override List<VcenterNamespaceManagementClustersMessage> Messages
         {
-            // Like the other fields, Messages throws here, so the base Equals would also fail when
-            // given a wrapper as input.
+            // Like the other fields, Messages throws here.
             get {
                     throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

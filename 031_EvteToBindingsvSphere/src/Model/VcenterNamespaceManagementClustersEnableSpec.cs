@@ -324,6 +324,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // compare as equal.
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementClustersEnableSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each term passes when both sides hold the same reference, both null included, or
             // when this side is non-null and equal by value. Lists compare element by element and

@@ -111,6 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementClustersImageRegistryJsonWrapper)
+                return input.Equals((object)this);
             // Port and Hostname compare by value, and two nulls count as equal.
             return
                 (

@@ -100,6 +100,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementClustersImageStorageSpecJsonWrapper)
+                return input.Equals((object)this);
             // StoragePolicy compares by ordinal value, and two nulls match. The extra-properties
             // clause is the same reference test written twice, so it passes only for the same
             // instance or for both null.

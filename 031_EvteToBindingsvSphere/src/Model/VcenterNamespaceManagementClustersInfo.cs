@@ -507,6 +507,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementClustersInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each term is true when both sides are the same reference, including both null, or
             // when the left side is non-null and equal to the right. Lists compare element by
             // element in order, so ["a","b"] and ["b","a"] are unequal.

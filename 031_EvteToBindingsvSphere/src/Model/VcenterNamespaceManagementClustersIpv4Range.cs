@@ -122,6 +122,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return false;
         }
+        if (input is VcenterNamespaceManagementClustersIpv4RangeJsonWrapper)
+        {
+            return input.Equals((object)this);
+        }
         // Each string field counts as equal when both sides are null, or when ordinal,
         // case-sensitive Equals holds. Addresses written differently, such as with leading zeros,
         // are not equal.

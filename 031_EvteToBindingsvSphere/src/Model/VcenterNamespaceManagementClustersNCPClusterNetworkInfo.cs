@@ -200,6 +200,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementClustersNCPClusterNetworkInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Each term treats two nulls as equal; the scalar and string terms then call Equals on
             // this side only, so a null here against a value there is unequal.

@@ -135,6 +135,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementClustersNCPClusterNetworkSetSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Every list is compared in order, element by element. An empty list and a null list
             // are not equal.

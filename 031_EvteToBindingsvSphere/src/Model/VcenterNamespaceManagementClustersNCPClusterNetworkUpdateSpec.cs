@@ -140,6 +140,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementClustersNCPClusterNetworkUpdateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // The three lists are compared item by item in order, so the same CIDR blocks in a
             // different order are not equal. Two null lists count as equal.
             return

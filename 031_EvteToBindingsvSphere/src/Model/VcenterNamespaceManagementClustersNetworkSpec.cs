@@ -135,6 +135,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementClustersNetworkSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Strings are compared ordinally and case-sensitively. NetworkSegment and AddressRange
             // use their own Equals.
             return

@@ -96,6 +96,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementClustersProjectInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return 
                 (
                 this.Project == input.Project ||

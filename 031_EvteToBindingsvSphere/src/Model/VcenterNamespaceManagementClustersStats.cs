@@ -129,6 +129,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementClustersStatsJsonWrapper)
+                return input.Equals((object)this);
 
             // Two separately deserialized objects that carry extra keys are therefore never
             // equal, even when their numbers match.

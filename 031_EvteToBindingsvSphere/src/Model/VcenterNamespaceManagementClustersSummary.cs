@@ -125,6 +125,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementClustersSummary input) {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementClustersSummaryJsonWrapper)
+                return input.Equals((object)this);
             // Each member matches when both are null or both are equal.
             return 
                 (

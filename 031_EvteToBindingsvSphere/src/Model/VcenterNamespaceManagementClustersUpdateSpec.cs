@@ -309,6 +309,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementClustersUpdateSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each clause treats two nulls as equal. Lists match when both are null or both hold
             // the same elements in the same order. Other fields defer to their own Equals once
             // this side is non-null.

@@ -98,6 +98,8 @@ namespace EvteTo.Bindings.vSphere.Model {
       {
          if (input == null)
             return false;
+         if (input is VcenterNamespaceManagementClustersVpcClusterNetworkSetSpecJsonWrapper)
+            return input.Equals((object)this);
 
          // Two null lists count as equal. Otherwise both lists must be non-null and contain equal
          // elements in the same order.

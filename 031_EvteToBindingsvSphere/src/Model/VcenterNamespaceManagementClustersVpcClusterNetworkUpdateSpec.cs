@@ -83,6 +83,8 @@ namespace EvteTo.Bindings.vSphere.Model {
       {
          if (input == null)
             return false;
+         if (input is VcenterNamespaceManagementClustersVpcClusterNetworkUpdateSpecJsonWrapper)
+            return input.Equals((object)this);
 
          // The lists match if both are null, or if both are non-null with equal elements in the
          // same order.

@@ -95,8 +95,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // A wrapper subclass passes the type test here, but this typed Equals then reads its
-            // properties, which throw.
+            // A wrapper subclass passes the type test here, and this typed Equals then hands it to its
+            // own Equals.
             return this.Equals(input as VcenterNamespaceManagementClustersVpcConfig);
         }
 
@@ -111,6 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // reference check below.
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementClustersVpcConfigJsonWrapper)
+                return input.Equals((object)this);
 
             // Every field must match. The CIDR lists are compared item by item in order, so the
             // same ranges in a different order are unequal.

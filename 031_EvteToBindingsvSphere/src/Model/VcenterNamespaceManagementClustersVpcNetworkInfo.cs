@@ -95,6 +95,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // A null argument is never equal.
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementClustersVpcNetworkInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // The nested VpcConfig.Equals compares its CIDR lists by order. The unknown-field
             // objects are compared by reference, so they are equal only when both are absent.

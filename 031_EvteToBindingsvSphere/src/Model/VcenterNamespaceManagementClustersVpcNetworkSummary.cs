@@ -134,6 +134,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementClustersVpcNetworkSummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Strings compare by ordinal value. The CIDR list compares element by element in
             // order, and two null lists count as equal. A null list never equals an empty list.
             return

@@ -113,6 +113,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementClustersWorkloadNetworksEnableSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // The primary network uses its own Equals. NetworkList compares in order, element by
             // element. Two null lists are equal, but a null list is not equal to an empty one.
             return

@@ -104,6 +104,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementClustersWorkloadNetworksInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // The primary network compares by its own Equals. The list compares in order, and two
             // null lists are equal, but a null list is not equal to an empty one.
             return

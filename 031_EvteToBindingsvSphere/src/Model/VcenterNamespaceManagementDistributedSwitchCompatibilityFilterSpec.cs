@@ -60,6 +60,10 @@ namespace EvteTo.Bindings.vSphere.Model
             { 
                 return false; 
             }
+            if (input is VcenterNamespaceManagementDistributedSwitchCompatibilityFilterSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.NetworkProvider ==

@@ -64,6 +64,10 @@ namespace EvteTo.Bindings.vSphere.Model
             { 
                 return false; 
             }
+            if (input is VcenterNamespaceManagementDistributedSwitchCompatibilitySummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Lists are compared element by element in order, so the same items in another order
             // are unequal; a null list equals only another null list.
             return 

@@ -86,6 +86,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null input is never equal, which keeps a.Equals(null) false without dereferencing.
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementEdgeClusterCompatibilityFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // The first clause makes two null Compatible values equal; the second handles a set
             // value against a null or set one.

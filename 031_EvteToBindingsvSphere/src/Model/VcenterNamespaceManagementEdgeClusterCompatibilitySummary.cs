@@ -85,6 +85,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null input is never equal.
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementEdgeClusterCompatibilitySummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member is compared in turn; for the reason lists, both null counts as equal,
             // one null counts as unequal, and otherwise the elements are compared in order with

@@ -85,6 +85,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null input is never equal.
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementHostsConfigInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Both flags are non-nullable bools, so the null checks never apply and the
             // comparisons reduce to value equality.

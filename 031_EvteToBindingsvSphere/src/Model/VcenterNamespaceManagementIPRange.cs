@@ -95,6 +95,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementIPRangeJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Count is a value type, so the equality check and Equals give the same result.
             // Address may be null on both sides and still match.

@@ -112,6 +112,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementInfrastructurePoliciesCreateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Each string field counts as equal when both are null or their values match
             // ordinally. Match relies on its own Equals.

@@ -93,8 +93,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Equals is not symmetric with a typed spec, whose own Equals reads properties
-            // that throw on this wrapper.
+            // Equals is symmetric with a typed spec, whose own Equals defers to
+            // this wrapper.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -96,6 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementInfrastructurePoliciesGuestFamilyMatchSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Two null strings count as equal, and string comparison is ordinal and
             // case-sensitive.

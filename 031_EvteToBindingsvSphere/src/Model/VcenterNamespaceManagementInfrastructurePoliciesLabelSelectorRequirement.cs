@@ -145,6 +145,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementInfrastructurePoliciesLabelSelectorRequirementJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Strings compare by value and Values compares element by element in order, so
             // ["a","b"] and ["b","a"] differ. A null list equals only another null list, never an

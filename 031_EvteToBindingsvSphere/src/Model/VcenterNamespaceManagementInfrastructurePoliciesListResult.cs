@@ -111,6 +111,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementInfrastructurePoliciesListResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Items compares in order using each summary's own Equals, so the same summaries in a
             // different order are unequal. A null list equals only null, not an empty list.

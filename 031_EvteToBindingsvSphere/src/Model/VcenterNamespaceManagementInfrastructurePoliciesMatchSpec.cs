@@ -79,6 +79,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementInfrastructurePoliciesMatchSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return (this.Match == input.Match ||
                 this.Match != null &&
                 input.Match != null &&

@@ -88,6 +88,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementInfrastructurePoliciesSetSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return (this.ComputePolicyId == input.ComputePolicyId ||
                 (this.ComputePolicyId != null &&
                 this.ComputePolicyId.Equals(input.ComputePolicyId))) && 

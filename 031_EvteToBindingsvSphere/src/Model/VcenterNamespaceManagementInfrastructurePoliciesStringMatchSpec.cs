@@ -66,6 +66,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementInfrastructurePoliciesStringMatchSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Both strings compare ordinally and case-sensitively; a null member equals only null.
             return (this.Op == input.Op ||
                 (this.Op != null &&

@@ -90,6 +90,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementInfrastructurePoliciesWorkloadMatchSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Labels match only when both lists are non-null with equal elements in the same
             // order; one null and one empty list are not equal.

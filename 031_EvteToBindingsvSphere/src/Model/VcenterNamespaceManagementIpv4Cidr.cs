@@ -100,6 +100,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterNamespaceManagementIpv4Cidr input) {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementIpv4CidrJsonWrapper)
+                return input.Equals((object)this);
             
 
             return 

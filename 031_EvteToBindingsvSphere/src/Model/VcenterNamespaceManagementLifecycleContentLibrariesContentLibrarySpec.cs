@@ -93,6 +93,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterNamespaceManagementLifecycleContentLibrariesContentLibrarySpec input) {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementLifecycleContentLibrariesContentLibrarySpecJsonWrapper)
+                return input.Equals((object)this);
             
 
             // Id uses ordinal string equality.

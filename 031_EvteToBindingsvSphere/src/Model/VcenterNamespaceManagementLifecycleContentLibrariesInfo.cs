@@ -105,6 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterNamespaceManagementLifecycleContentLibrariesInfo input) {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementLifecycleContentLibrariesInfoJsonWrapper)
+                return input.Equals((object)this);
             
 
             // Messages compares element by element in order, using each message's Equals. A null

@@ -90,6 +90,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementLifecycleContentLibrariesListResultJsonWrapper)
+                return input.Equals((object)this);
 
             return 
                 (

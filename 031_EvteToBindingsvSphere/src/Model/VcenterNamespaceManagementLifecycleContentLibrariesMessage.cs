@@ -100,6 +100,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementLifecycleContentLibrariesMessageJsonWrapper)
+                return input.Equals((object)this);
 
             return 
                 (

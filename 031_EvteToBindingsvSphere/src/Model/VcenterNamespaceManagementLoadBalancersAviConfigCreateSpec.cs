@@ -137,6 +137,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementLoadBalancersAviConfigCreateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Properties are compared by value, with two nulls counting as equal.
             return 
                 (

@@ -99,6 +99,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementLoadBalancersAviInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Fields match when both null, same reference, or equal by value.
             return 

@@ -125,6 +125,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementLoadBalancersConfigSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each field matches when both are the same reference or both null, or when the left
             // side is non-null and equal by value.
             return

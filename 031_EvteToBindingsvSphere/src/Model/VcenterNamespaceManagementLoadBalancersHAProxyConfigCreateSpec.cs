@@ -111,6 +111,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementLoadBalancersHAProxyConfigCreateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Password is compared with ordinal string equality, the same as the other strings; a
             // null field matches only a null field.
             return

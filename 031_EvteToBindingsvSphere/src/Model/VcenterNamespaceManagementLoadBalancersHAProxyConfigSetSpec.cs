@@ -101,6 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // An instance never equals null, and the check runs before any member is read.
             if (input == null) return false;
+            if (input is VcenterNamespaceManagementLoadBalancersHAProxyConfigSetSpecJsonWrapper) return input.Equals((object)this);
             return 
                 (
                     this.CertificateAuthorityChain == input.CertificateAuthorityChain ||
@@ -253,8 +254,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Two wrappers are equal when their JSON texts match. A wrapper and a plain spec are
         /// compared by serializing the spec, so formatting and property order must match too. A
-        /// spec compared against a wrapper goes through the spec's own Equals, which reads the
-        /// wrapper's properties and throws.
+        /// spec compared against a wrapper goes through the spec's own Equals, which defers to the
+        /// wrapper.
         /// </summary>
         public bool Equals(VcenterNamespaceManagementLoadBalancersHAProxyConfigSetSpec input)
             => input != null && string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
@@ -343,6 +344,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterNamespaceManagementLoadBalancersHAProxyConfigUpdateSpec input)
         {
             if (input == null) return false;
+            if (input is VcenterNamespaceManagementLoadBalancersHAProxyConfigUpdateSpecJsonWrapper) return input.Equals((object)this);
             return 
                 (
                     this.CertificateAuthorityChain == input.CertificateAuthorityChain ||
@@ -553,6 +555,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterNamespaceManagementLoadBalancersHAProxyInfo input)
         {
             if (input == null) return false;
+            if (input is VcenterNamespaceManagementLoadBalancersHAProxyInfoJsonWrapper) return input.Equals((object)this);
             return 
                 (
                     this.CertificateAuthorityChain == input.CertificateAuthorityChain ||

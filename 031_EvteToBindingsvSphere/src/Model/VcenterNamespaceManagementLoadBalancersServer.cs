@@ -63,6 +63,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementLoadBalancersServerJsonWrapper)
+                return input.Equals((object)this);
 
             // Port is a value type, so the == test already decides it; the Equals branch gives the
             // same answer.

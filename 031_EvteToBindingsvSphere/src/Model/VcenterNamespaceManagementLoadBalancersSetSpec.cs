@@ -129,6 +129,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementLoadBalancersSetSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each reference-typed member counts as equal when both sides are null or when the
             // member's own Equals agrees.
             return 

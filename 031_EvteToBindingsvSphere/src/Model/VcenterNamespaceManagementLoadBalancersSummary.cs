@@ -104,6 +104,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementLoadBalancersSummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Id and Provider are compared ordinally.
             return 
                 (

@@ -122,6 +122,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementLoadBalancersUpdateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Here no member is IsRequired, so null is a normal value. Null on both sides compares
             // equal.
             return 

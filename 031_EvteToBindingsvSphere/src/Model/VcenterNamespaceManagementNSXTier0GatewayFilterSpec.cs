@@ -94,6 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model
         { 
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementNSXTier0GatewayFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Nullable values compare by value, so two null IncludeVRF values are equal.
             return

@@ -117,6 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model
         { 
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementNSXTier0GatewaySummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Each string field compares by value with ordinal, case-sensitive matching; two nulls
             // are equal and null against a value is not.

@@ -99,6 +99,10 @@ namespace EvteTo.Bindings.vSphere.Model
       {
         return false;
       }
+      if (input is VcenterNamespaceManagementNamespaceResourceOptionsInfoJsonWrapper)
+      {
+        return input.Equals((object)this);
+      }
       // Strings compare by ordinal value, with both-null counting as equal.
       return 
           (

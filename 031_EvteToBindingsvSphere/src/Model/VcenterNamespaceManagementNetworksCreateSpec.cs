@@ -110,6 +110,10 @@ namespace EvteTo.Bindings.vSphere.Model
       {
         return false;
       }
+      if (input is VcenterNamespaceManagementNetworksCreateSpecJsonWrapper)
+      {
+        return input.Equals((object)this);
+      }
       // The nested specs compare through their own Equals.
       return 
           (

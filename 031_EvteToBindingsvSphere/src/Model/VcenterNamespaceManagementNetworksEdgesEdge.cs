@@ -146,6 +146,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementNetworksEdgesEdgeJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each member counts as equal when both sides are the same reference, both are null,
             // or the value Equals the other. A null on this side against a non-null value gives
             // false.

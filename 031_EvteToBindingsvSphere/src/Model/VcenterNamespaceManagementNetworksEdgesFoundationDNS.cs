@@ -105,6 +105,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementNetworksEdgesFoundationDNSJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Both lists are compared element by element in order. Server order matters, and a
             // null list equals only another null list.
             return 

@@ -113,6 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
           if (input == null)
                 return false;
+          if (input is VcenterNamespaceManagementNetworksEdgesFoundationIPConfigJsonWrapper)
+                return input.Equals((object)this);
           // Gateway uses ordinal, case-sensitive string equality, and two null gateways count as
           // equal.
           return 

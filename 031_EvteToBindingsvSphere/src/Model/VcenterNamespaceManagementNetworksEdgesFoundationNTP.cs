@@ -100,6 +100,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
           if (input == null)
                 return false;
+          if (input is VcenterNamespaceManagementNetworksEdgesFoundationNTPJsonWrapper)
+                return input.Equals((object)this);
           // Server lists must hold the same strings in the same order, compared case-sensitively,
           // so a reordered list is unequal; both null counts as equal, null versus empty does not.
           return 

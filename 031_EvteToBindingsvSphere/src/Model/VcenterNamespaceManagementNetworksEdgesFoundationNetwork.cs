@@ -109,6 +109,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementNetworksEdgesFoundationNetworkJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return
                 (this.DvpgNetwork == input.DvpgNetwork || (this.DvpgNetwork != null && this.DvpgNetwork.Equals(input.DvpgNetwork))) && 
                 (this.NetworkType == input.NetworkType || (this.NetworkType != null && this.NetworkType.Equals(input.NetworkType))) && 

@@ -134,6 +134,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementNetworksEdgesFoundationNetworkInterfaceJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Personas are compared item by item in order, so the same roles listed in a different
             // order make the interfaces unequal; a null list equals only another null list.
             return

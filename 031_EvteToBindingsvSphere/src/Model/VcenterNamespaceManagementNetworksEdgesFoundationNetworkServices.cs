@@ -118,6 +118,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementNetworksEdgesFoundationNetworkServicesJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return
                 (this.Ntp == input.Ntp || (this.Ntp != null && this.Ntp.Equals(input.Ntp))) && 
                 (this.Syslog == input.Syslog || (this.Syslog != null && this.Syslog.Equals(input.Syslog))) && 

@@ -126,8 +126,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public override bool Equals(object input)
         {
             // A null argument or one of another type gives null here, and the typed overload
-            // returns false for it. Wrapper instances pass the cast and are compared field by
-            // field through their getters.
+            // returns false for it. Wrapper instances pass the cast and are compared
+            // through their own Equals.
             return this.Equals(input as VcenterNamespaceManagementNetworksEdgesNSXAdvancedLBConfig);
         }
 
@@ -140,6 +140,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementNetworksEdgesNSXAdvancedLBConfigJsonWrapper)
+                return input.Equals((object)this);
 
             // Each field counts as equal when both are null or the same reference, or when the
             // left side's Equals says so. Strings compare by ordinal value.

@@ -134,6 +134,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementNetworksEdgesNSXConfigJsonWrapper)
+                return input.Equals((object)this);
 
             // The lists are compared element by element in order, so the same ranges in a
             // different order are unequal. An empty list differs from a null one.

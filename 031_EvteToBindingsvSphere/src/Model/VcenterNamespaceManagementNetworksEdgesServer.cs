@@ -107,6 +107,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementNetworksEdgesServerJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return
                 (
                     this.Port == input.Port ||

@@ -108,6 +108,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementNetworksEdgesVsphereFoundationConfigJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Interfaces must hold equal items in the same order; a null list equals only another
             // null list, not an empty one.
             return

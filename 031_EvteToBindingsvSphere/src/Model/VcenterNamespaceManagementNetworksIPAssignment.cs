@@ -111,6 +111,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementNetworksIPAssignmentJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Ranges must match item by item in the same order, so the same ranges listed in
             // another order are unequal. Assignee is compared case-sensitively.
             return

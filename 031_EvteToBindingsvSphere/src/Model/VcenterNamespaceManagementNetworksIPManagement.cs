@@ -94,6 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementNetworksIPManagement input) {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementNetworksIPManagementJsonWrapper)
+                return input.Equals((object)this);
 
             // The list comparison is element by element in order through each element's Equals, so
             // the same assignments in a different order count as unequal.

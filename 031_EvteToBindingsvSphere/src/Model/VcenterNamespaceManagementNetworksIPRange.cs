@@ -76,6 +76,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementNetworksIPRange input) {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementNetworksIPRangeJsonWrapper)
+                return input.Equals((object)this);
 
             // Count is a value type, so the == test already decides it and the Equals call adds
             // nothing.

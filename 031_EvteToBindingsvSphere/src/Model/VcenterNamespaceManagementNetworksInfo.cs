@@ -125,6 +125,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementNetworksInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings and nested models compare by value, with two nulls counting as equal.
             // Namespaces compares element by element in order, and a null list never equals an

@@ -101,6 +101,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementNetworksIpv4CidrJsonWrapper)
+                return input.Equals((object)this);
 
             // Prefix is a value type, so the first test already settles it. Address compares by
             // ordinal value, and two nulls count as equal.

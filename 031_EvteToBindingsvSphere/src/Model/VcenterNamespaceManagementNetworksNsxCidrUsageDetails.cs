@@ -101,6 +101,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementNetworksNsxCidrUsageDetailsJsonWrapper)
+                return input.Equals((object)this);
 
             // Cidr compares by value. AvailableIPRanges compares in order, using each range's
             // Equals. A null list never equals an empty list.

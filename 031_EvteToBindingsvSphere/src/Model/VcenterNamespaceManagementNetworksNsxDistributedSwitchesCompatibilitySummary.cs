@@ -109,6 +109,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementNetworksNsxDistributedSwitchesCompatibilitySummaryJsonWrapper)
+                return input.Equals((object)this);
             // Each reference field counts as equal when both sides are null or the values match;
             // IncompatibilityReasons is compared item by item and in order.
             return 

@@ -92,6 +92,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementNetworksNsxDistributedSwitchesFilterSpecJsonWrapper)
+                return input.Equals((object)this);
             // Nullable bools compare as equal when both are null or both hold the same value.
             return 
                 (

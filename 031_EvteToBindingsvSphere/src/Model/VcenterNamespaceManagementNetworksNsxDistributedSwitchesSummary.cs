@@ -103,6 +103,9 @@ namespace EvteTo.Bindings.vSphere.Model {
       if (input == null) {
         return false;
       }
+      if (input is VcenterNamespaceManagementNetworksNsxDistributedSwitchesSummaryJsonWrapper) {
+        return input.Equals((object)this);
+      }
       // List members are compared item by item, so two lists with the same messages in the same
       // order are equal; a null list equals only another null list.
       return 

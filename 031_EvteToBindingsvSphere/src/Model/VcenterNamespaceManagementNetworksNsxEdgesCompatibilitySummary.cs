@@ -105,6 +105,9 @@ namespace EvteTo.Bindings.vSphere.Model {
       if (input == null) {
         return false;
       }
+      if (input is VcenterNamespaceManagementNetworksNsxEdgesCompatibilitySummaryJsonWrapper) {
+        return input.Equals((object)this);
+      }
       // Each reference field matches when both sides are null or the values are equal; a null on
       // only one side means not equal.
       return 

@@ -82,6 +82,9 @@ namespace EvteTo.Bindings.vSphere.Model {
       if (input == null) {
         return false;
       }
+      if (input is VcenterNamespaceManagementNetworksNsxEdgesFilterSpecJsonWrapper) {
+        return input.Equals((object)this);
+      }
       // An unset Compatible equals only another unset value; true and false differ from it.
       return 
       (

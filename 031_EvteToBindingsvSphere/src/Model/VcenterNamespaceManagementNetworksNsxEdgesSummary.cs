@@ -114,6 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementNetworksNsxEdgesSummaryJsonWrapper)
+                return input.Equals((object)this);
             // Strings and the nullable bool compare by value, and lists compare element by element
             // in order, so two lists holding the same items in a different order are unequal.
             return

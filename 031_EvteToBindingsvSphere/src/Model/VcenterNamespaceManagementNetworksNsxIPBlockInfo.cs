@@ -142,6 +142,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementNetworksNsxIPBlockInfoJsonWrapper)
+                return input.Equals((object)this);
             // Lists compare element by element in order, so Ranges, usages and Cidrs holding the
             // same items in another order are unequal, and a null list never equals an empty one.
             return

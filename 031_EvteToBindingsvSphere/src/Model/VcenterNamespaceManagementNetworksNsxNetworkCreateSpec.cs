@@ -128,6 +128,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) { 
                 return false; 
             }
+            if (input is VcenterNamespaceManagementNetworksNsxNetworkCreateSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // List properties are equal when both are null, or when both are set and hold the same
             // items in the same order, compared element by element. An empty list and a null list
             // are not equal.

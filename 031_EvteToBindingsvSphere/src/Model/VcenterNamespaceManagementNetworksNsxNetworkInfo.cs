@@ -133,6 +133,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // those), compares unequal.
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementNetworksNsxNetworkInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists are equal when both are null or both hold the same items in the same order, so
             // a null list and an empty list are not equal.

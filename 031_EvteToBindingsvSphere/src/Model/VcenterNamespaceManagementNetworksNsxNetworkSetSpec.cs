@@ -105,6 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementNetworksNsxNetworkSetSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each list must be null on both sides, or hold the same items in the same order; a
             // null list and an empty list are not equal.

@@ -134,6 +134,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument is never equal, even though two null fields compare as equal below.
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementNetworksNsxNetworkUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each list counts as equal when both are null, or when both are non-null with the
             // same elements in the same order. A null list is never equal to an empty one, and [a,

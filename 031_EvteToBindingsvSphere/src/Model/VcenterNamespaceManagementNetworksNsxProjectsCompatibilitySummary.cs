@@ -144,6 +144,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument is never equal.
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementNetworksNsxProjectsCompatibilitySummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // String fields use ordinal, case-sensitive equality, and two nulls count as equal.
             // The reasons list must match element by element in order. A null list never equals an

@@ -85,6 +85,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementNetworksNsxProjectsEdgeClusterInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // The == check on each string covers the case where both are null. The Equals call is
             // reached only when this side is non-null.

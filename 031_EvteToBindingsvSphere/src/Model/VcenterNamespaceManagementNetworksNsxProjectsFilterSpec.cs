@@ -79,6 +79,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementNetworksNsxProjectsFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // The == on bool? already treats two nulls as equal and compares values otherwise. The
             // Equals branch only repeats that check.

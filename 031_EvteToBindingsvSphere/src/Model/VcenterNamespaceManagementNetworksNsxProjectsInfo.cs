@@ -179,6 +179,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementNetworksNsxProjectsInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // List members compare element by element in order, and two null lists count as equal.
             return (
                 (

@@ -96,6 +96,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementNetworksNsxProjectsListResultJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Projects compare element by element through each item's Equals, and two null lists
             // count as equal.
             return (

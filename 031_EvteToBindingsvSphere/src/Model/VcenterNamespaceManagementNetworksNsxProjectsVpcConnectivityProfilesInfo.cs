@@ -163,6 +163,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Strings are compared ordinally and case-sensitively. The lists are compared element
             // by element in order, so the same blocks in a different order are unequal, and a null
             // list equals only another null list, not an empty one.

@@ -97,6 +97,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesListResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Profiles are compared in order using each element's Equals. A null list equals only
             // another null list, not an empty one.
             return 

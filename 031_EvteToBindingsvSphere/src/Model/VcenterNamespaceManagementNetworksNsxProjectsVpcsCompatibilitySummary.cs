@@ -112,6 +112,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilitySummaryJsonWrapper)
+                return input.Equals((object)this);
             // The reasons list is compared element by element, so two lists with the same messages
             // in the same order are equal even as different instances.
             return

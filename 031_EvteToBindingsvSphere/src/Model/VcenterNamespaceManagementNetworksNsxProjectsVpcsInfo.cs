@@ -137,6 +137,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementNetworksNsxProjectsVpcsInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Strings compare by ordinal value. Two null fields count as equal, and a null field
             // never equals a non-null one.
             return

@@ -106,6 +106,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementNetworksNsxProjectsVpcsListResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Two null lists are equal, a null list never equals a non-null one, and non-null
             // lists must hold equal items in the same order. Item equality uses each Info's own
             // Equals.

@@ -113,6 +113,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementNetworksNsxRangeUsageDetailsJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return
                 (
                     this.AvailableIPRanges == input.AvailableIPRanges ||

@@ -87,6 +87,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementNetworksServiceDNSJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Lists match when both are null or hold the same items in the same order; one null
             // and one empty list differ.
             return

@@ -78,6 +78,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementNetworksServiceNTPJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Servers match when both are null or hold the same items in order; null and empty
             // differ.
             return

@@ -87,8 +87,11 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementNetworksServicesJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Delegates to the child's Equals, so a regular child compared against a wrapper child
-            // uses the regular model's field rules, not JSON text.
+            // defers to the wrapper's JSON text.
             return
                 (
                     this.Ntp == input.Ntp ||

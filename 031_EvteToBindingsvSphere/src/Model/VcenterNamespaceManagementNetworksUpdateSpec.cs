@@ -118,6 +118,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementNetworksUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Null on both sides counts as equal for each property.
             return 

@@ -99,6 +99,8 @@ private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
     public bool Equals(VcenterNamespaceManagementNetworksVsphereDVPGNetworkCreateSpec input) {
       if (input == null)
         return false;
+      if (input is VcenterNamespaceManagementNetworksVsphereDVPGNetworkCreateSpecJsonWrapper)
+        return input.Equals((object)this);
       // Each string field counts as equal when both are null or both hold the same ordinal value.
       // AddressRanges must hold the same elements in the same order.
       return 
@@ -393,6 +395,8 @@ private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
     public bool Equals(VcenterNamespaceManagementNetworksVsphereDVPGNetworkInfo input) {
       if (input == null)
         return false;
+      if (input is VcenterNamespaceManagementNetworksVsphereDVPGNetworkInfoJsonWrapper)
+        return input.Equals((object)this);
       // Each string field counts as equal when both are null or both hold the same ordinal value.
       // AddressRanges must hold the same elements in the same order.
       return 

@@ -120,6 +120,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null input is never equal.
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementNetworksVsphereDVPGNetworkSetSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each property matches when both sides are null or when the values are equal.
             // AddressRanges is compared element by element in order, so the same ranges in a

@@ -128,6 +128,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null input is never equal.
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementNetworksVsphereDVPGNetworkUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each property matches when both sides are null or when the values are equal.
             // AddressRanges is compared element by element in order. Mode is part of equality

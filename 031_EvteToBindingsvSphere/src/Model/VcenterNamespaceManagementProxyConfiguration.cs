@@ -109,8 +109,8 @@ namespace EvteTo.Bindings.vSphere.Model
          /// <returns>Boolean</returns>
          public override bool Equals(object input)
          {
-             // A wrapper instance passed here still casts to this type, but it is compared through
-             // this class's field-by-field check, not its own JSON comparison.
+             // A wrapper instance passed here still casts to this type, and the typed check hands it to
+             // its own JSON comparison.
              return this.Equals(input as VcenterNamespaceManagementProxyConfiguration);
          }
 
@@ -123,6 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model
          {
              if (input == null)
                  return false;
+             if (input is VcenterNamespaceManagementProxyConfigurationJsonWrapper)
+                 return input.Equals((object)this);
 
              // Strings compare by value, and a null field matches only another null.
              return 

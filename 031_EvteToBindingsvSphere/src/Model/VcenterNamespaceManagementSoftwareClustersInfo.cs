@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
          /// <returns>Boolean</returns>
          public override bool Equals(object input)
          {
-             // A wrapper passed here is compared field by field, so reading its properties throws.
+             // A wrapper passed here is compared through its own Equals.
              return this.Equals(input as VcenterNamespaceManagementSoftwareClustersInfo);
          }
 
@@ -129,6 +129,8 @@ namespace EvteTo.Bindings.vSphere.Model
          {
              if (input == null)
                  return false;
+             if (input is VcenterNamespaceManagementSoftwareClustersInfoJsonWrapper)
+                 return input.Equals((object)this);
 
              // UpgradeStatus is obsolete but still counts toward equality and the hash.
              return 

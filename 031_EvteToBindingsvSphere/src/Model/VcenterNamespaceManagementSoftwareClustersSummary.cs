@@ -130,6 +130,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is VcenterNamespaceManagementSoftwareClustersSummaryJsonWrapper)
+				return input.Equals((object)this);
 
 			// Each scalar counts as equal when both sides are the same reference, including both
 			// null, or when value equality holds on a non-null left side.

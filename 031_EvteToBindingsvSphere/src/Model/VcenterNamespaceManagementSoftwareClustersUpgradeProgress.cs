@@ -86,6 +86,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSoftwareClustersUpgradeProgressJsonWrapper)
+                return input.Equals((object)this);
             // Total and Completed are value types, so the right side of each || only repeats the
             // == test.
             return

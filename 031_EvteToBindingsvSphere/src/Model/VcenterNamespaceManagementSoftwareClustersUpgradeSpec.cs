@@ -77,6 +77,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSoftwareClustersUpgradeSpecJsonWrapper)
+                return input.Equals((object)this);
             return
                 (
                     this.DesiredVersion == input.DesiredVersion ||

@@ -110,6 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSoftwareClustersUpgradeStatusJsonWrapper)
+                return input.Equals((object)this);
             // Lists are compared element by element with SequenceEqual. Two null lists match, but
             // a null list never matches an empty one.
             return 

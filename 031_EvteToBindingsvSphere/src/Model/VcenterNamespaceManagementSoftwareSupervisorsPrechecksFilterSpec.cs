@@ -86,6 +86,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSoftwareSupervisorsPrechecksFilterSpecJsonWrapper)
+                return input.Equals((object)this);
             // Strings are compared by ordinal value, with case taken into account.
             return 
                 (

@@ -82,6 +82,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSoftwareSupervisorsPrechecksInfoJsonWrapper)
+                return input.Equals((object)this);
             // Results are compared item by item and in order, so the same results in a different
             // order are not equal. A null list matches only another null list.
             return 

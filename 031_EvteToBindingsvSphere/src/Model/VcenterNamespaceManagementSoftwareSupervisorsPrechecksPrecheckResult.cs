@@ -124,6 +124,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckResultJsonWrapper)
+                return input.Equals((object)this);
             // Each field counts as equal when both sides are null or when the values are equal.
             // Conditions compares element by element and in order, so the same conditions in a
             // different order are not equal.

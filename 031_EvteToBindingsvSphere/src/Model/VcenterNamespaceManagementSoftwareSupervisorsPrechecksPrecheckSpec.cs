@@ -96,6 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckSpecJsonWrapper)
+                return input.Equals((object)this);
             // Target versions are compared ordinally, so versions written differently never match.
             return 
                 (

@@ -114,6 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesFilterSpec input) {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSoftwareSupervisorsUpgradesFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Two null lists count as equal, but a null list and an empty list do not.
             // SequenceEqual is order-sensitive, so ["a","b"] and ["b","a"] differ.

@@ -197,6 +197,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesInfo input) {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSoftwareSupervisorsUpgradesInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each field must match for the objects to be equal. The three lists use
             // SequenceEqual, which is order-sensitive and treats null as different from empty.

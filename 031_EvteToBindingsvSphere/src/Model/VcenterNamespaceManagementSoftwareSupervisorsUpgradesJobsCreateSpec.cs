@@ -94,6 +94,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsCreateSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // DesiredVersion is compared by value, with two nulls counting as equal.
             return 
                 (

@@ -86,6 +86,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSoftwareSupervisorsUpgradesListResultJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // The lists are equal when both are null, when they are the same list, or when their
             // items match in order through SequenceEqual and each summary's Equals. A null list
             // and an empty list are not equal.

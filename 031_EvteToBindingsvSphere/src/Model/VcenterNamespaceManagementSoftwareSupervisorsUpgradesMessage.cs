@@ -90,6 +90,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSoftwareSupervisorsUpgradesMessageJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Severity is compared as an exact, case-sensitive string. Details relies on
             // VapiStdLocalizableMessage's own Equals.
             return 

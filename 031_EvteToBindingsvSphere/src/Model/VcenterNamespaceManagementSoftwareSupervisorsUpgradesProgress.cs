@@ -109,6 +109,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSoftwareSupervisorsUpgradesProgressJsonWrapper)
+                return input.Equals((object)this);
 
             // Total and Completed are compared numerically, with no ratio or normalisation. Total
             // 200 with Completed 100 is not equal to Total 2 with Completed 1, even though both

@@ -108,6 +108,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSoftwareSupervisorsUpgradesStatusJsonWrapper)
+                return input.Equals((object)this);
 
             // SequenceEqual compares element by element in order, so the same messages in a
             // different order make the lists unequal. One null list and one empty list also count

@@ -134,6 +134,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSoftwareSupervisorsUpgradesSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings compare by value, with a reference check first so two nulls count as equal.
             // AvailableVersions compares element by element in order, so the same versions in

@@ -105,6 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSoftwareSupervisorsVersionsCapabilityJsonWrapper)
+                return input.Equals((object)this);
 
             // A reference check comes first, so null equals null. Any non-null string then
             // compares by ordinal value.

@@ -104,6 +104,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSoftwareSupervisorsVersionsCheckCompatibilitySpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Both fields are optional in the contract, so both can be null; null equals null
             // because of the reference check.

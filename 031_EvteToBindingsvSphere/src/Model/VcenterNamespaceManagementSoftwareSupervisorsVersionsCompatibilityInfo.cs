@@ -163,6 +163,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSoftwareSupervisorsVersionsCompatibilityInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Every property has to match, with null equal only to null.
             return
                 (

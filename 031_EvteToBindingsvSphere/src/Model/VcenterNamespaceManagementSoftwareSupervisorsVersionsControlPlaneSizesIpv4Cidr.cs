@@ -111,6 +111,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesIpv4CidrJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Address is compared exactly, case-sensitive, so two spellings of the same IP address
             // count as different.
             return

@@ -100,6 +100,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesListResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings use value equality and Sizes uses an element-wise SequenceEqual, so list
             // order matters.

@@ -98,6 +98,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesNsxT1DefaultsJsonWrapper)
+                return input.Equals((object)this);
 
             // Each CIDR field is compared through its own Equals. When that field is a wrapper,
             // the comparison becomes a case-insensitive match on its JSON text.

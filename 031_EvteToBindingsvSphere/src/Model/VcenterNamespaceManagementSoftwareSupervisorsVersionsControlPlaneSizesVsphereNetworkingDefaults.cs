@@ -94,6 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false; // Check the inner properties
+            if (input is VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesVsphereNetworkingDefaultsJsonWrapper)
+                return input.Equals((object)this);
 
             return (DefaultServiceCidr == input.DefaultServiceCidr || (DefaultServiceCidr != null && DefaultServiceCidr.Equals(input.DefaultServiceCidr))) &&
                 JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);

@@ -100,6 +100,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false; // Check the inner properties
+            if (input is VcenterNamespaceManagementSoftwareSupervisorsVersionsFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings compare ordinally and case-sensitively.
             return (NetworkProvider == input.NetworkProvider || (NetworkProvider != null && NetworkProvider.Equals(input.NetworkProvider))) && (ClusterComputeResource == input.ClusterComputeResource || (ClusterComputeResource != null && ClusterComputeResource.Equals(input.ClusterComputeResource))) &&

@@ -110,6 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false; // Check the inner properties
+            if (input is VcenterNamespaceManagementSoftwareSupervisorsVersionsInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // The list compares element by element in order through SequenceEqual, so the element
             // type's Equals decides the result; two null lists are equal.

@@ -100,6 +100,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSoftwareSupervisorsVersionsListResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists compare element by element through the Summary Equals, so order matters; two
             // null lists are equal, but a null list and an empty one are not.

@@ -97,6 +97,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSoftwareSupervisorsVersionsSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Version is compared by ordinal, case-sensitive string equality, and two null values
             // count as equal.

@@ -112,6 +112,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementStatsTimeSeriesPodIdentifierJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings compare by value, and two nulls count as equal.
             return 

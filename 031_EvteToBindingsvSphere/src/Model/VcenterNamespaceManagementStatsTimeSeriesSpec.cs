@@ -129,6 +129,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementStatsTimeSeriesSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Start and End are longs, so the == test already decides equality and the Equals call
             // after it adds nothing.

@@ -115,6 +115,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementStatsTimeSeriesTimeSeriesJsonWrapper)
+                return input.Equals((object)this);
 
             // The lists compare element by element and in order, so Values and TimeStamps must be
             // in the same order on both sides. A null list equals only another null. No check is

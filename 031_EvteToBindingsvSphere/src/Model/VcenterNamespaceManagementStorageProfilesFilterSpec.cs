@@ -99,6 +99,10 @@ public class VcenterNamespaceManagementStorageProfilesFilterSpec : IValidatableO
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementStorageProfilesFilterSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Zones is compared element by element and in order, and both null counts as equal.
             return 
                 (

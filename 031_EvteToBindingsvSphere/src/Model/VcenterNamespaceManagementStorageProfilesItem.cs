@@ -103,6 +103,10 @@ public class VcenterNamespaceManagementStorageProfilesItem : IValidatableObject,
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementStorageProfilesItemJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Datastores is compared in order, so the same datastores in a different order count
             // as unequal. Zone uses ordinal string equality.
             return 

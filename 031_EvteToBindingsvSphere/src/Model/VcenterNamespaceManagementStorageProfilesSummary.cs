@@ -150,6 +150,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementStorageProfilesSummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Lists are compared element by element in order, so the same items in a different
             // order make the objects unequal; two null lists count as equal, a null and an empty
             // list do not.

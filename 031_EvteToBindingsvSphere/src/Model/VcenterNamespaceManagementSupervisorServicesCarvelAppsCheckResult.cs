@@ -143,6 +143,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorServicesCarvelAppsCheckResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // String members use ordinal, case-sensitive comparison; two nulls count as equal.
             // Description is optional in the contract but is compared the same way.
             return 

@@ -105,6 +105,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorServicesCarvelCreateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // VersionSpec is compared by its own Equals; two null specs are equal, a null and a
             // non-null are not.
             return 

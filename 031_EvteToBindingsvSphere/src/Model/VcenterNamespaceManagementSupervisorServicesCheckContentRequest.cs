@@ -85,6 +85,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementSupervisorServicesCheckContentRequest input) {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorServicesCheckContentRequestJsonWrapper)
+                return input.Equals((object)this);
             // A null Spec on both sides counts as equal.
             return 
                 (

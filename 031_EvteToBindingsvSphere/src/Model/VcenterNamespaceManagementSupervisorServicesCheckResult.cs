@@ -116,6 +116,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementSupervisorServicesCheckResult input) {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorServicesCheckResultJsonWrapper)
+                return input.Equals((object)this);
             // Strings and nested results compare by value, with null equal to null. The message
             // lists compare element by element in order, so the same messages in a different order
             // are unequal, and null is never equal to an empty list.

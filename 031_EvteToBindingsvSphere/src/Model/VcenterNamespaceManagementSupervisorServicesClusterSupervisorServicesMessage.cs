@@ -109,6 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             // Null is never equal. Two null Severity values, or two null Details values, still
             // count as equal through the reference test below.
             if (input == null) return false;
+            if (input is VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesMessageJsonWrapper) return input.Equals((object)this);
             // They compare equal only when both have none, so both values are null.
             return
                 (

@@ -103,6 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Boolean</returns>
         public bool Equals(VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSetSpec input) {
             if (input == null) return false;
+            if (input is VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSetSpecJsonWrapper) return input.Equals((object)this);
             // ServiceConfig is compared by enumeration order of its key/value pairs. Dictionaries
             // with the same entries added in a different order may compare unequal. Two null
             // values compare equal; a null and an empty dictionary do not.

@@ -109,6 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Boolean</returns>
         public bool Equals(VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSummary input) {
             if (input == null) return false;
+            if (input is VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSummaryJsonWrapper) return input.Equals((object)this);
             // The four strings are compared with ordinal, case-sensitive equality, where null
             // equals only null.
             return

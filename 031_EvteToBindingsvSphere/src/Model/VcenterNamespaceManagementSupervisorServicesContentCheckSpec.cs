@@ -73,6 +73,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorServicesContentCheckSpecJsonWrapper)
+                return input.Equals((object)this);
             // Content matches when both are null or the strings are equal by ordinal comparison.
             return 
                 (

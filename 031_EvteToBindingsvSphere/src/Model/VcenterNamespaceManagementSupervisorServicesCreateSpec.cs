@@ -71,6 +71,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorServicesCreateSpecJsonWrapper)
+                return input.Equals((object)this);
             // Each nested spec matches when both are null or by that type's Equals; all four parts
             // must match.
             return 

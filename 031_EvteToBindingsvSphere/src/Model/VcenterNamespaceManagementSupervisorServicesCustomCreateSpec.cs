@@ -129,6 +129,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorServicesCustomCreateSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each member is equal when both sides are the same reference or both null, or when
             // Equals on this side holds.
             return
@@ -353,8 +356,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             }
             // Compares this text to the other side's ToJson. A plain model on the other side
             // yields indented output, so it matches only if the stored text has the same layout.
-            // The comparison is not symmetric with the base Equals, which would throw reading a
-            // wrapper's properties.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

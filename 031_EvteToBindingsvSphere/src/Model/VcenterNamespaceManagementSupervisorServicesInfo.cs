@@ -136,6 +136,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorServicesInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Nullable bools compare by value, so null equals null and null differs from false.
             return
                 (
@@ -372,8 +375,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // A plain Info instance contributes indented output, so it matches only identically
-            // laid-out text. Calling equality the other way round, base against wrapper, throws
-            // instead.
+            // laid-out text.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -89,6 +89,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc />
         public bool Equals(VcenterNamespaceManagementSupervisorServicesSummary input)
         {
+            if (input is VcenterNamespaceManagementSupervisorServicesSummaryJsonWrapper)
+                return input.Equals((object)this);
             // Strings compare by ordinal value, with null equal only to null.
             return input != null &&
             (

@@ -83,6 +83,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc />
         public bool Equals(VcenterNamespaceManagementSupervisorServicesUpdateSpec input)
         {
+            if (input is VcenterNamespaceManagementSupervisorServicesUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
             // Description and display name compare as ordinal strings, null equal only to null.
             return input != null &&
             (

@@ -75,6 +75,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc />
         public bool Equals(VcenterNamespaceManagementSupervisorServicesVersionsCarvelCreateSpec input)
         {
+            if (input is VcenterNamespaceManagementSupervisorServicesVersionsCarvelCreateSpecJsonWrapper)
+                return input.Equals((object)this);
             // The YAML compares as an exact ordinal string, so a whitespace or line-ending
             // difference makes two specs unequal.
             return input != null &&

@@ -91,6 +91,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if(input == null) {
                 return false;
             }
+            if(input is VcenterNamespaceManagementSupervisorServicesVersionsCreateSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each member counts as equal when both sides are the same reference (including both
             // null) or when Equals on this side's value agrees.
             return

@@ -105,6 +105,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if(input == null) {
                 return false;
             }
+            if(input is VcenterNamespaceManagementSupervisorServicesVersionsCustomCreateSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each member matches when both sides are the same reference (or both null), or when
             // this side's value reports equality.
             return

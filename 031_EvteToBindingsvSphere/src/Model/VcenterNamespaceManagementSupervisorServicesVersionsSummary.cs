@@ -117,6 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorServicesVersionsSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             return
                 (

@@ -177,6 +177,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorServicesVersionsVsphereCreateSpecJsonWrapper)
+                return input.Equals((object)this);
             // A member matches when both sides are null, or when the left side is non-null and
             // equal by value.
             return

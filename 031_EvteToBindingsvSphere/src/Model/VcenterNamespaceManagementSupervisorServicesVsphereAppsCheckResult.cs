@@ -149,6 +149,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorServicesVsphereAppsCheckResultJsonWrapper)
+                return input.Equals((object)this);
             // Each string member matches when both sides are null, or when the left side is
             // non-null and equal by value.
             return

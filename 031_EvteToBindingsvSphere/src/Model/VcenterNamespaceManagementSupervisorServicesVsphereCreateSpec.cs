@@ -95,6 +95,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorServicesVsphereCreateSpecJsonWrapper)
+                return input.Equals((object)this);
             // The nested spec compares through its own Equals, so a wrapper on either side
             // switches to the JSON text comparison.
             return

@@ -87,6 +87,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsCNSFileConfigJsonWrapper)
+                return input.Equals((object)this);
             // Clusters must match in order and by value; two null lists count as equal, one null
             // and one empty do not.
             return 

@@ -109,6 +109,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsCapabilitiesCapabilityJsonWrapper)
+                return input.Equals((object)this);
             // Messages must match in order and by value; two null lists are equal, while null and
             // empty are not. Strings compare ordinally and case-sensitively.
             return 

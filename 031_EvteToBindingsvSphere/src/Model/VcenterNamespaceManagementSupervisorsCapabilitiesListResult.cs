@@ -95,6 +95,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsCapabilitiesListResultJsonWrapper)
+                return input.Equals((object)this);
             // Capabilities match when both refer to the same list or both hold equal elements in
             // the same order; an empty list and a null list are unequal.
             return 

@@ -83,6 +83,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsCertificatesFilterSpecJsonWrapper)
+                return input.Equals((object)this);
             return 
             (
                 this.Endpoint == input.Endpoint ||

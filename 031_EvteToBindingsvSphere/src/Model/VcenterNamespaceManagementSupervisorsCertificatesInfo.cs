@@ -85,6 +85,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsCertificatesInfoJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     this.Endpoint == input.Endpoint ||

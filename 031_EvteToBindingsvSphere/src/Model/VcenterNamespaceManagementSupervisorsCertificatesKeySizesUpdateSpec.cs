@@ -110,6 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is VcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpecJsonWrapper)
+				return input.Equals((object)this);
 
 			// Strings compare by value. Either both are null, or both hold the same ordinal
 			// content.

@@ -102,6 +102,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is VcenterNamespaceManagementSupervisorsCertificatesListResultJsonWrapper)
+				return input.Equals((object)this);
 
 			// Lists are equal when both are null or both are the same instance. Otherwise their
 			// elements must match in the same order. A null list never equals an empty one.

@@ -98,6 +98,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateResultJsonWrapper)
+				return input.Equals((object)this);
 
 			// The PEM text compares ordinally, so any difference in line breaks or spacing makes
 			// two results unequal.

@@ -159,6 +159,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Each string clause is true when both sides are the same reference or both are null,
             // or when the values match by ordinal comparison. KeySize is a nullable long, so two

@@ -111,6 +111,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsCertificatesUpdateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Each string is equal when both sides are null or when the values match ordinally.
             return

@@ -175,6 +175,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is VcenterNamespaceManagementSupervisorsConditionsConditionJsonWrapper)
+				return input.Equals((object)this);
 
 			// Two null fields count as equal. Messages is compared item by item, so order matters,
 			// and a null list never equals an empty one.

@@ -131,6 +131,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is VcenterNamespaceManagementSupervisorsConditionsConditionGroupJsonWrapper)
+				return input.Equals((object)this);
 
 			// Conditions is compared in order with each condition's own Equals. A null list never
 			// equals an empty one, and two null fields count as equal.

@@ -104,6 +104,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsContainerImageRegistriesCreateSpecJsonWrapper)
+                return input.Equals((object)this);
                 
             // DefaultRegistry is a nullable bool, so two nulls match through the == branch and the
             // Equals call only runs when this side has a value.

@@ -112,6 +112,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfoJsonWrapper)
+                return input.Equals((object)this);
                 
             // ImageRegistry uses its own Equals, so value equality depends on that type's
             // implementation.

@@ -133,6 +133,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsContainerImageRegistriesUpdateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each field is equal when both values are null, or when both are set and Equals
             // agrees. A null on one side only makes the objects unequal.
             return 

@@ -121,6 +121,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsContentLibrarySpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Lists are equal when they are the same reference, or when both are non-null and
             // SequenceEqual holds. Order matters, so ["a","b"] differs from ["b","a"], and null
             // differs from an empty list.

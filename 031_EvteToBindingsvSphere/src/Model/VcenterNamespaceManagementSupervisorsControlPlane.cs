@@ -181,6 +181,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // equal through the == check below.
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsControlPlaneJsonWrapper)
+                return input.Equals((object)this);
 
             return 
                 (

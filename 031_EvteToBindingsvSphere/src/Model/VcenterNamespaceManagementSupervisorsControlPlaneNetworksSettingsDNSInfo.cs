@@ -111,6 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists compare item by item in order, so the same servers listed in a different order
             // are unequal. A null list equals only another null, never an empty list.

@@ -100,6 +100,8 @@ namespace  EvteTo.Bindings.vSphere.Model
          {
              if (input == null)
                  return false;
+             if (input is VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsInfoJsonWrapper)
+                 return input.Equals((object)this);
              // A string member matches when both are null or when they are equal ordinally.
              // NetworkSegmentsInfo uses that type's own Equals.
              return 

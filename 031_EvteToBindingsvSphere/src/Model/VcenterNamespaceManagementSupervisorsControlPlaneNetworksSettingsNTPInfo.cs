@@ -91,6 +91,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNTPInfoJsonWrapper)
+                return input.Equals((object)this);
             // Two null lists count as equal. A null list and an empty list do not. Servers are
             // compared in order, so the same names in a different order are unequal.
             return 

@@ -98,6 +98,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNTPUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
             // Each list matches if both are null, or if both are non-null with the same items in
             // the same order. Null and empty are different.
             return 

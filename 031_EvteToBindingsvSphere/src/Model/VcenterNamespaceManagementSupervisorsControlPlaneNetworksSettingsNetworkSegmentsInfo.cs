@@ -106,6 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNetworkSegmentsInfoJsonWrapper)
+                return input.Equals((object)this);
             // Ntp and Dns compare through their own Equals. When this side's member is null, the
             // other's must be null too. A null list is never equal to an empty one, and PortGroups
             // order matters.

@@ -78,6 +78,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
             // Floating address and backing compare with ordinal, case-sensitive string equality.
             return 
                 (

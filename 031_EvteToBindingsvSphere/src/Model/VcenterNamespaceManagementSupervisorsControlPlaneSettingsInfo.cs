@@ -131,6 +131,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsControlPlaneSettingsInfoJsonWrapper)
+                return input.Equals((object)this);
 
             return
                 (

@@ -83,6 +83,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsControlPlaneSettingsUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // A null and a null count as equal through the == checks. Size is compared by its own
             // Equals.

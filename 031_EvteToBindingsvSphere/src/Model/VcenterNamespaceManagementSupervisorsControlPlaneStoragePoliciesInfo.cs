@@ -74,6 +74,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // A default_policy marked IsRequired is not checked here or in Validate, so a missing
             // or null value passes equality checks like any other value.

@@ -65,6 +65,9 @@ public class VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpd
         if (input == null) {
             return false;
         }
+        if (input is VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpdateSpecJsonWrapper) {
+            return input.Equals((object)this);
+        }
         return (DefaultPolicy == input.DefaultPolicy || (DefaultPolicy != null && DefaultPolicy.Equals(input.DefaultPolicy)))
             && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
     }

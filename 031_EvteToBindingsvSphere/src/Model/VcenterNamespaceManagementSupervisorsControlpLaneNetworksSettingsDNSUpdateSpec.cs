@@ -119,6 +119,8 @@ namespace  EvteTo.Bindings.vSphere.Model
          {
              if (input == null)
                  return false;
+             if (input is VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSUpdateSpecJsonWrapper)
+                 return input.Equals((object)this);
              // Each list is equal if both are null or both hold the same strings in the same
              // order; counts and duplicates must match, and a null list never equals an empty one.
              return 

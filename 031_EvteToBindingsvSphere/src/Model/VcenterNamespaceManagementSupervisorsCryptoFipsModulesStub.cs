@@ -78,6 +78,9 @@ public class VcenterNamespaceManagementSupervisorsCryptoFipsModulesInfo : IExten
         if (input == null) {
             return false;
         }
+        if (input is VcenterNamespaceManagementSupervisorsCryptoFipsModulesInfoJsonWrapper) {
+            return input.Equals((object)this);
+        }
         // All six strings are compared ordinally with case.
         return (CavpCert == input.CavpCert || (CavpCert != null && CavpCert.Equals(input.CavpCert)))
             && (Version == input.Version || (Version != null && Version.Equals(input.Version)))
@@ -308,6 +311,9 @@ public class VcenterNamespaceManagementSupervisorsCryptoFipsModulesListResult : 
     public bool Equals(VcenterNamespaceManagementSupervisorsCryptoFipsModulesListResult input) {
         if (input == null) {
             return false;
+        }
+        if (input is VcenterNamespaceManagementSupervisorsCryptoFipsModulesListResultJsonWrapper) {
+            return input.Equals((object)this);
         }
         // Lists match when they are the same instance, or when both are non-null and equal element
         // by element through each Info's Equals. Order matters.

@@ -119,6 +119,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsEnableOnComputeClusterSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Null-safe comparison of each field. Both sides null counts as equal.
             return
                 (

@@ -117,6 +117,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsEnableOnZonesSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // The Zones list compares element by element in order, so the same zones in a
             // different order are unequal. A null list equals only another null list.
             return

@@ -222,6 +222,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsIdentityProvidersInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // A null property equals only a null property. Lists are compared in order, so the
             // same scopes in a different order are unequal. Dictionaries are compared by their
             // enumeration order.

@@ -165,6 +165,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (other == null)
                 return false;
+            if (other is VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpecJsonWrapper)
+                return other.Equals((object)this);
 
             // Each member matches when both sides are null or hold equal values. Dictionaries and
             // lists are compared element by element in enumeration order, so the same entries in a

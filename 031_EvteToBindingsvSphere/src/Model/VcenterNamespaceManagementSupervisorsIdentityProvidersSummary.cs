@@ -99,6 +99,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (other == null)
                 return false;
+            if (other is VcenterNamespaceManagementSupervisorsIdentityProvidersSummaryJsonWrapper)
+                return other.Equals((object)this);
 
             // Each string member matches when both are null or the values are equal using ordinal,
             // case-sensitive comparison.

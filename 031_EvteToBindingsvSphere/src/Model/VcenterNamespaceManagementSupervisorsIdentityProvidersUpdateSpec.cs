@@ -205,6 +205,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // null do compare equal to each other.
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsIdentityProvidersUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
             // Strings and nullable flags compare by value, and two nulls count as equal. Lists and
             // the dictionary compare element by element in order, so ["a","b"] and ["b","a"] are
             // not equal.

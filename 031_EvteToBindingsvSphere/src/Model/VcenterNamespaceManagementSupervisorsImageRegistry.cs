@@ -115,6 +115,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsImageRegistryJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each field counts as equal when both sides are null or when Equals matches. Port
             // compares Nullable<long> values, and the strings compare ordinally with case counted.
             return 

@@ -90,6 +90,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsImageSourceSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Both string fields compare ordinally with case counted. Two nulls count as equal.
             return 
                 (

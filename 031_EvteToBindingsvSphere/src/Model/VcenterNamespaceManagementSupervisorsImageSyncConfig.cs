@@ -103,6 +103,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsImageSyncConfigJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.Repository == input.Repository ||

@@ -87,6 +87,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsKubeAPIServerOptionsJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.Security == input.Security ||

@@ -79,6 +79,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsKubeAPIServerSecurityJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Names match only in the same order with the same values; ["a","b"] and ["b","a"]
             // differ. Both null also counts as a match.
             return 

@@ -88,6 +88,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsLogsInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Configurations compare element by element in order, so the same summaries in a
             // different order are unequal.

@@ -87,6 +87,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsLogsSetResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Order matters: the same summaries in a different order compare unequal.
             return 

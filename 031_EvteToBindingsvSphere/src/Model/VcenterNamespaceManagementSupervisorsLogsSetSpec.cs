@@ -98,6 +98,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsLogsSetSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Two lists match when both are null, are the same instance, or hold equal elements in
             // the same order. A null list and an empty list do not match.

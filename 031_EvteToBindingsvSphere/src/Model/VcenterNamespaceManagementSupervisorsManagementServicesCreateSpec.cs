@@ -128,6 +128,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsManagementServicesCreateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Strings use ordinal, case-sensitive Equals. Lists must match element by element in
             // the same order. Two null members count as equal, but null never equals an empty list

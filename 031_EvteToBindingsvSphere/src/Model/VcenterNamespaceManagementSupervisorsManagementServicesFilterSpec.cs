@@ -91,6 +91,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsManagementServicesFilterSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Matches when both lists are null, are the same instance, or hold equal strings in
             // the same order. A null list and an empty list differ, and so do the same names in

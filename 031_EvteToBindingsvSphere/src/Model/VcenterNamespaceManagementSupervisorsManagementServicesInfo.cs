@@ -131,6 +131,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsManagementServicesInfoJsonWrapper)
+                return input.Equals((object)this);
             // Lists compare element by element in order, so the same ports in another order are
             // unequal. Description and ManagedBy use ordinal string equality, and two nulls match
             // through the reference check.

@@ -106,6 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsManagementServicesListResultJsonWrapper)
+                return input.Equals((object)this);
             // Summaries compare in order through each summary's Equals, so the same items
             // reordered are unequal; two null lists match through the reference check.
             return

@@ -118,6 +118,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsManagementServicesServicePortCreateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Port is a long and is compared by value. Tls, Name and TransportProtocol count as
             // equal when both are null or Equals holds.
             return

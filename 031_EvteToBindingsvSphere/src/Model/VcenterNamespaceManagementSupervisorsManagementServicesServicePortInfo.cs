@@ -114,6 +114,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsManagementServicesServicePortInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Port is compared by value. Reference members are equal when both are null or Equals
             // holds.
             return

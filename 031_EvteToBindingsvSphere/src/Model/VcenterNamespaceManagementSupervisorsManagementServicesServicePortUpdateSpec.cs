@@ -116,6 +116,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsManagementServicesServicePortUpdateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Port is compared by value. Tls, Name and TransportProtocol are equal when both are
             // null or Equals holds.
             return

@@ -112,6 +112,10 @@
       {
         return false;
       }
+      if (input is VcenterNamespaceManagementSupervisorsManagementServicesSummaryJsonWrapper)
+      {
+        return input.Equals((object)this);
+      }
       // Each string pair is equal when both are null or ordinal Equals holds; a null on one side
       // only gives false.
       return 

@@ -112,6 +112,10 @@
       {
         return false;
       }
+      if (input is VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationCreateSpecJsonWrapper)
+      {
+        return input.Equals((object)this);
+      }
       // Strings match when both are null or ordinal Equals holds; one null and one set is unequal.
       return 
           (

@@ -110,6 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationInfoJsonWrapper)
+                return input.Equals((object)this);
             // Two null strings count as equal; a null on only one side does not.
             return 
                 (

@@ -109,6 +109,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
             // Two null strings count as equal; a null on only one side does not.
             return 
                 (

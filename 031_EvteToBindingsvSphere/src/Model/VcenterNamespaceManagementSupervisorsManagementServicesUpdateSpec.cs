@@ -123,6 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsManagementServicesUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
             // Lists are equal when both are null, or both are non-null with the same elements in
             // the same order; an empty list never equals a null list.
             return 

@@ -113,6 +113,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) { 
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsMetricsHttpHeaderJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Name and Value are compared ordinally, with two nulls counting as equal.
             return 
                 (

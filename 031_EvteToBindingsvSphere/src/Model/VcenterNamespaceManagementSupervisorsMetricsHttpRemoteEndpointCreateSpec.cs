@@ -117,6 +117,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) { 
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointCreateSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Url is compared ordinally and TlsClientConfig through its own Equals, each with two
             // nulls counting as equal.
             return 

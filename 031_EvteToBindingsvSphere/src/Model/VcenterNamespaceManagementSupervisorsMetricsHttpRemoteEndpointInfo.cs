@@ -154,6 +154,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // The == checks let two null references compare equal. For a string the Equals call
             // compares by value.

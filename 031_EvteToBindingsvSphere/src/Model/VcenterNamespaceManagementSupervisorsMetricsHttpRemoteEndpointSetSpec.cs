@@ -162,6 +162,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointSetSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Members are compared by value where their own Equals allows it, and two null
             // references count as equal.

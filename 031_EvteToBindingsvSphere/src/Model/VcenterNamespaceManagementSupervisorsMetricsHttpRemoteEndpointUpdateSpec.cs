@@ -128,6 +128,8 @@ public class VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointUpdat
         // side against a value on the other gives false.
         if (input == null)
           return false;
+        if (input is VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointUpdateSpecJsonWrapper)
+          return input.Equals((object)this);
         // HttpHeaders are compared element by element in order, so the same headers in a different
         // order are unequal.
         return 

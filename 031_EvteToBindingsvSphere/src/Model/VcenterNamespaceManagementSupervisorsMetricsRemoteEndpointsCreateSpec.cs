@@ -140,6 +140,8 @@ public class VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSp
         // decides. Interval is a nullable long, so it compares by value.
         if (input == null)
           return false;
+        if (input is VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSpecJsonWrapper)
+          return input.Equals((object)this);
         return 
           (
             this.HttpRemoteEndpoint == input.HttpRemoteEndpoint ||
@@ -259,7 +261,7 @@ public class VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSp
     /// </summary>
     public override VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointCreateSpec HttpRemoteEndpoint {
          // All four properties throw on get and set, so any caller that reads or assigns fields,
-         // including the base ToString and Equals paths, fails when given a wrapper.
+         // including the base ToString path, fails when given a wrapper.
          get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
          set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }

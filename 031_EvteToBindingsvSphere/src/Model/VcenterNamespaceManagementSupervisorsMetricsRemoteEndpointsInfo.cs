@@ -109,6 +109,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each member counts as equal when both sides are null or the same reference, or when
             // its own Equals holds.
             return 

@@ -77,6 +77,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsListResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Both lists must match element by element, in order, using each summary's Equals. A
             // null list is equal only to another null list.
             return 

@@ -98,6 +98,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsSetSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // For nullable Interval, == is true when both are null or both hold the same value.
             return 
                 (

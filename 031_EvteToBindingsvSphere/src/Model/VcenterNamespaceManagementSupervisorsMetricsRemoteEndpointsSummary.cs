@@ -111,6 +111,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsSummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Strings are compared ordinally and are case-sensitive. Two null values count as
             // equal.
             return 

@@ -113,6 +113,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsUpdateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.HttpRemoteEndpoint == input.HttpRemoteEndpoint ||

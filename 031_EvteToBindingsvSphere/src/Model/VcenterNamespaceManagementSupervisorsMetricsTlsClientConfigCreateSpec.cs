@@ -106,6 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigCreateSpec input) {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigCreateSpecJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     this.ClientCertificate == input.ClientCertificate ||

@@ -97,6 +97,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigInfo input) {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigInfoJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     this.ClientCertificate == input.ClientCertificate ||

@@ -103,6 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigSetSpec input) {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigSetSpecJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     this.ClientCertificate == input.ClientCertificate ||

@@ -126,6 +126,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Fields are compared with ordinal string equality, and two nulls count as equal.
             return 

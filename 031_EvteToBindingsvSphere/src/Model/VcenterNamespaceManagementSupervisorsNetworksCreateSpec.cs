@@ -124,6 +124,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsNetworksCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Network and NetworkProvider are compared as ordinal strings, and two nulls count as
             // equal. VsphereNetwork uses that type's own Equals.

@@ -132,6 +132,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsNetworksEdgesAviCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             
             // Each member matches when both sides are null, or when both refer to the same

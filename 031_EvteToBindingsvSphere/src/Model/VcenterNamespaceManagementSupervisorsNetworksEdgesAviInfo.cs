@@ -119,6 +119,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsNetworksEdgesAviInfoJsonWrapper)
+                return input.Equals((object)this);
 
             
             // Each member matches when both sides are null, or share a reference, or are equal

@@ -86,6 +86,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesCreateSpec input) {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsNetworksEdgesCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             return (
                 this.Provider == input.Provider ||

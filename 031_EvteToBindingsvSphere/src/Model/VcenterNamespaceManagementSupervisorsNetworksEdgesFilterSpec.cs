@@ -78,6 +78,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesFilterSpec input) {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsNetworksEdgesFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             return (
                 this.Edges == input.Edges ||

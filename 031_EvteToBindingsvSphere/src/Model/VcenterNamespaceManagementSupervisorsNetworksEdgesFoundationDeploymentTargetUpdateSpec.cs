@@ -73,6 +73,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationDeploymentTargetUpdateSpec input) {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationDeploymentTargetUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             return (
                 this.Size == input.Size ||

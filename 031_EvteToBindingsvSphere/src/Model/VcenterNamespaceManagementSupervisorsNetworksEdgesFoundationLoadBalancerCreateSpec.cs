@@ -130,6 +130,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists must match element by element in order, and null equals only null. Nested
             // objects use their own Equals.

@@ -158,6 +158,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // equal.
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists compare element by element in order, so the same entries in a different order
             // are unequal. Two null lists are equal, but a null list and an empty one are not.

@@ -89,6 +89,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerNetworkInterfaceJsonWrapper)
+                return input.Equals((object)this);
 
             // Personas compares in order, so a reordered list is unequal. A null list and an empty
             // list also differ.

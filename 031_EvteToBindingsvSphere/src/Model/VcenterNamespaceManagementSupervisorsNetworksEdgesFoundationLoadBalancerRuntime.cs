@@ -102,6 +102,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerRuntimeJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Conditions are compared in order with SequenceEqual, so the same conditions in a
             // different order are unequal.
             return

@@ -106,6 +106,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerUpdateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // List fields count as equal only when they are the same reference or both non-null
             // with equal items in order. A null list never equals an empty one.
             return

@@ -91,6 +91,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // The lists are compared element by element in order, so the same ranges in a
             // different order are unequal. The strings are compared ordinally.
             return

@@ -86,6 +86,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyUpdateSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Password takes part in equality, so two specs that differ only in password are
             // unequal.
             return

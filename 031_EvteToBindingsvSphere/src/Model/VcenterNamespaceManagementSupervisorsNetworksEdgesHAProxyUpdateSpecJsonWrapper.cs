@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override List<VcenterNamespaceManagementSupervisorsNetworksEdgesIPRange> AddressRanges
         {
           // Every typed property throws on read or write, so code that walks the model's
-          // properties, such as a serializer or the base Equals, must not be handed this wrapper.
+          // properties, such as a serializer, must not be handed this wrapper.
           get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
           set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

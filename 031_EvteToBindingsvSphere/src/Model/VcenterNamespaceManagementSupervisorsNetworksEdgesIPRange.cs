@@ -100,6 +100,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsNetworksEdgesIPRangeJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Address uses ordinal, case-sensitive string equality.
             return 
                 (

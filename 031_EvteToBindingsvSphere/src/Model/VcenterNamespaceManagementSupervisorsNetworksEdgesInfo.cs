@@ -135,6 +135,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsNetworksEdgesInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each nested member uses its own Equals. Strings compare ordinally and
             // case-sensitively.
             return 

@@ -97,6 +97,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsNetworksEdgesListResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Edges compares element by element, so order matters and each item uses its own
             // Equals. Two null lists count as equal.

@@ -96,6 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsNetworksEdgesNSXLoadBalancerInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Certificate text compares ordinally and case-sensitively, with two nulls counting as
             // equal.

@@ -102,6 +102,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsNetworksEdgesNSXLoadBalancerUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Both strings compare ordinally, with nulls equal to nulls.
             return 

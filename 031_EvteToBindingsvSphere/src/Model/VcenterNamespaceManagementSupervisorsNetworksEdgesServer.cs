@@ -111,6 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsNetworksEdgesServerJsonWrapper)
+                return input.Equals((object)this);
             // The Port test is a plain value comparison; the Equals branch only repeats it.
             return 
                 (

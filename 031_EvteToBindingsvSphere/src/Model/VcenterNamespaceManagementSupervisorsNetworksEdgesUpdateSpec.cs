@@ -130,6 +130,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsNetworksEdgesUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
             // Each nested spec is compared through its own Equals, so wrapper specs nested inside
             // compare by their JSON text.
             return 

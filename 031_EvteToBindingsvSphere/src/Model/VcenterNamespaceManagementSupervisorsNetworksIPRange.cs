@@ -91,6 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             // The value-typed Count and the Address check below cannot run against a null input,
             // so null is unequal rather than an exception.
             if (input == null) return false;
+            if (input is VcenterNamespaceManagementSupervisorsNetworksIPRangeJsonWrapper) return input.Equals((object)this);
             return
                 (
                     this.Count == input.Count ||

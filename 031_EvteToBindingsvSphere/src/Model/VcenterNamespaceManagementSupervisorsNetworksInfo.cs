@@ -97,6 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementSupervisorsNetworksInfo input) {
             // Null input is simply unequal, and no field is dereferenced.
             if (input == null) return false;
+            if (input is VcenterNamespaceManagementSupervisorsNetworksInfoJsonWrapper) return input.Equals((object)this);
             // VsphereNetwork uses its own Equals. Namespaces compares element by element in order,
             // so ["a","b"] differs from ["b","a"].
             return

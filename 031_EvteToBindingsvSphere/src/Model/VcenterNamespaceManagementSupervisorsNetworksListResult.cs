@@ -82,6 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementSupervisorsNetworksListResult input) {
             // Null input returns false before any list access.
             if (input == null) return false;
+            if (input is VcenterNamespaceManagementSupervisorsNetworksListResultJsonWrapper) return input.Equals((object)this);
             // Networks match when both are the same reference, or both non-null with
             // pairwise-equal elements in the same order. An empty list equals another empty list,
             // but not null.

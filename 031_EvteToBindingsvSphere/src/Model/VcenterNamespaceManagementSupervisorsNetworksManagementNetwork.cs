@@ -141,6 +141,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsNetworksManagementNetworkJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Null-safe per member: two nulls match, and a non-null value decides through its own
             // Equals.

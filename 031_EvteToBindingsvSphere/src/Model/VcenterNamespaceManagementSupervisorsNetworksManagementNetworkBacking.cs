@@ -118,6 +118,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsNetworksManagementNetworkBackingJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Backing is required in the contract, but a null on both sides still compares equal
             // here.

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model
             public override VcenterNamespaceManagementNetworksServices Services
             {
                 // Every overridden member throws on get and set, so code written for the base
-                // type, such as base Equals or the hash, fails when given this wrapper.
+                // type, such as the hash, fails when given this wrapper.
                 get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
                 set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             }

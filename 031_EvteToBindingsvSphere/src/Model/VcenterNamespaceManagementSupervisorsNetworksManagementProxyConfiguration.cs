@@ -101,6 +101,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsNetworksManagementProxyConfigurationJsonWrapper)
+                return input.Equals((object)this);
             
             // Each nullable member matches when both are null or both hold equal values.
             return 

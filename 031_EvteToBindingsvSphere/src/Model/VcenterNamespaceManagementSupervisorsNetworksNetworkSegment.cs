@@ -64,6 +64,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsNetworksNetworkSegmentJsonWrapper)
+                return input.Equals((object)this);
             
             // Two instances match when both Networks lists are null or when they hold the same
             // items in the same order.

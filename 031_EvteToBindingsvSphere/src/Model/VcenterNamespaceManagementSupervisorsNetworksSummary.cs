@@ -62,6 +62,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsNetworksSummaryJsonWrapper)
+                return input.Equals((object)this);
             
             // The names are compared with ordinal, case-sensitive string equality.
             return 

@@ -86,6 +86,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsNetworksUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
             // Nested specs are compared with their own Equals and strings by ordinal value.
             return 
                 (

@@ -114,6 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkCreateSpecJsonWrapper)
+                return input.Equals((object)this);
             // Each string is compared ordinally and null only matches null.
             return 
                 (

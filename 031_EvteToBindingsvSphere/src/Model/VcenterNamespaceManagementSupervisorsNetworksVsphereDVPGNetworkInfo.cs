@@ -107,6 +107,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings compare ordinally and case-sensitively. AddressRanges compares element by
             // element in order, so the same ranges in a different order are unequal.

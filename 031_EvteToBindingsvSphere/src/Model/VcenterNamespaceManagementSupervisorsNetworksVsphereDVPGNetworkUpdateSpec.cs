@@ -99,6 +99,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Ordered, element-wise comparison of AddressRanges and ordinal comparison of the
             // strings.

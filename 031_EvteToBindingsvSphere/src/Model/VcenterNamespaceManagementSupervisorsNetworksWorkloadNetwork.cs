@@ -124,6 +124,7 @@ using System.Text;
             // An instance never equals null, which keeps Equals consistent with the object
             // overload.
             if (input == null) return false; 
+            if (input is VcenterNamespaceManagementSupervisorsNetworksWorkloadNetworkJsonWrapper) return input.Equals((object)this);
 
             // Each pair is equal when both references match (including both null) or when the left
             // side is non-null and its Equals agrees.

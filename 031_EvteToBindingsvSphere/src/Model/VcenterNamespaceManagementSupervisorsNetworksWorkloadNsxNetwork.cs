@@ -76,6 +76,7 @@ using System.Text;
         /// </summary>
         public bool Equals(VcenterNamespaceManagementSupervisorsNetworksWorkloadNsxNetwork input) {
             if (input == null) return false; 
+            if (input is VcenterNamespaceManagementSupervisorsNetworksWorkloadNsxNetworkJsonWrapper) return input.Equals((object)this);
 
             // Dvs and the nullable prefix compare by value, where two null prefixes are equal.
             return 

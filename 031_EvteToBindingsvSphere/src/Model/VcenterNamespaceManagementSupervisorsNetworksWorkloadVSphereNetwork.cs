@@ -96,6 +96,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsNetworksWorkloadVSphereNetworkJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return (
                 this.Dvpg == input.Dvpg ||
                 (this.Dvpg != null && this.Dvpg.Equals(input.Dvpg))

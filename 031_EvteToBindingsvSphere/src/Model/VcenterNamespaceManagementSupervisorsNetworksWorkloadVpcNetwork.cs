@@ -108,6 +108,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsNetworksWorkloadVpcNetworkJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return (
                 this.VpcConnectivityProfile == input.VpcConnectivityProfile ||
                 (this.VpcConnectivityProfile != null && this.VpcConnectivityProfile.Equals(input.VpcConnectivityProfile))

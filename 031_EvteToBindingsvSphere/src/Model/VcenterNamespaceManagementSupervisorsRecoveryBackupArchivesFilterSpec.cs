@@ -98,6 +98,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesFilterSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // For Nullable<bool>, == already covers both-null and equal values. The Equals branch
             // only repeats that check.
             return (

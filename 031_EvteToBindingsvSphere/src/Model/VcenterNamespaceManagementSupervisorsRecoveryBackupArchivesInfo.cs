@@ -120,6 +120,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // case-insensitive text comparison.
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesInfoJsonWrapper)
+                return input.Equals((object)this);
             // Lists compare element by element in order; a null list equals only another null
             // list.
             return 

@@ -78,6 +78,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsRecoveryBackupJobsCreateSpecJsonWrapper)
+                return input.Equals((object)this);
             // A null Comment or IgnoreHealthCheckFailure matches only null on the other side.
             return 
                 (

@@ -101,6 +101,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member counts as equal when both references match, which includes both being
             // null, or when this side is non-null and its Equals agrees.

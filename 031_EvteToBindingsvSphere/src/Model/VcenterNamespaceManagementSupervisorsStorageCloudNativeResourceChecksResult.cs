@@ -130,6 +130,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksResultJsonWrapper)
+                return input.Equals((object)this);
 
             // The list members compare item by item in order, so the same instance IDs in another
             // order make two results unequal, and an empty list never equals null.

@@ -117,6 +117,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsSummaryFilterSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Strings compare by value and null equals null, so two specs with both filters unset
             // are equal.
             return 

@@ -142,6 +142,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsSummaryInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each scalar field is equal when both are null or both hold equal strings; Stats uses
             // its own Equals.
             return 

@@ -113,6 +113,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsSummaryListItemJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return 
             (
                     this.Supervisor == input.Supervisor ||

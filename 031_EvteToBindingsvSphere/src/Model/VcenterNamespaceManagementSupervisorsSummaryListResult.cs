@@ -92,6 +92,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsSummaryListResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Items match when both are null or when every element is equal in order; a null list
             // never equals an empty one.
             return 

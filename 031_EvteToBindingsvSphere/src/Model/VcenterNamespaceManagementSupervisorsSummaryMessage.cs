@@ -110,6 +110,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsSummaryMessageJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each field matches when both are null or equal by value; strings are compared
             // case-sensitively, unlike the wrapper's case-insensitive text compare.
             return 

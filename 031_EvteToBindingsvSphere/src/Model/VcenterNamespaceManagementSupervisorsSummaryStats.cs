@@ -141,6 +141,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsSummaryStatsJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.CpuCapacity == input.CpuCapacity ||

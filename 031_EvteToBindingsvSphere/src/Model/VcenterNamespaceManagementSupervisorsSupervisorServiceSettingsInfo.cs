@@ -84,6 +84,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.SupervisorServicesEnabled == input.SupervisorServicesEnabled ||

@@ -84,6 +84,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsUpdateSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Two nulls are equal via ==; the null check keeps a null flag from comparing equal to
             // a set one.
             return 

@@ -101,6 +101,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsSupervisorServicesCreateSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each string field counts as equal when both are null or the values match by ordinal,
             // case-sensitive comparison.
             return 

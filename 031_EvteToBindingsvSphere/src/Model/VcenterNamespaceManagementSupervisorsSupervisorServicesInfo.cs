@@ -138,6 +138,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsSupervisorServicesInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each string field is equal when both are null or the values match exactly, with
             // ordinal and case-sensitive comparison.
             return 

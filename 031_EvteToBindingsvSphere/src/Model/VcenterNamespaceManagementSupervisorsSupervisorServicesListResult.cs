@@ -90,6 +90,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsSupervisorServicesListResultJsonWrapper)
+                return input.Equals((object)this);
 
             // The service lists match when both are null, the same instance, or hold equal items
             // in the same order; each item's own Equals decides what equal items are.

@@ -104,6 +104,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsSupervisorServicesMessageJsonWrapper)
+                return input.Equals((object)this);
 
             // Each field matches when both sides are null or the same reference, or when the left
             // value's Equals accepts the right one; Details therefore uses

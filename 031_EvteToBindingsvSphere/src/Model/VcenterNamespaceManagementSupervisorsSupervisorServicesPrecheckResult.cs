@@ -109,6 +109,9 @@ using EvteTo.Binding.OpenApi.Model.Validation;
       if (input == null) {
           return false;
       }
+      if (input is VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckResultJsonWrapper) {
+          return input.Equals((object)this);
+      }
       return 
         (
           this.OriginalVersion == input.OriginalVersion ||

@@ -75,6 +75,9 @@ using EvteTo.Binding.OpenApi.Model.Validation;
       if (input == null) {
           return false;
       }
+      if (input is VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckSpecJsonWrapper) {
+          return input.Equals((object)this);
+      }
       return 
         (
           this.TargetVersion == input.TargetVersion ||

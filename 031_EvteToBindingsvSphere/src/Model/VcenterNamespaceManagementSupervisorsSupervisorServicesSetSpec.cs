@@ -83,6 +83,9 @@ using EvteTo.Binding.OpenApi.Model.Validation;
       if (input == null) {
           return false;
       }
+      if (input is VcenterNamespaceManagementSupervisorsSupervisorServicesSetSpecJsonWrapper) {
+          return input.Equals((object)this);
+      }
       return 
         (
           this.YamlServiceConfig == input.YamlServiceConfig ||

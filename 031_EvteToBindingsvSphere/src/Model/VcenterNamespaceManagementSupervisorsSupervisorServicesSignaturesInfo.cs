@@ -154,6 +154,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists are compared item by item with SequenceEqual, so equality depends on each
             // element type's own Equals.
@@ -423,7 +425,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // Compares the raw text against the other object's ToJson. A base instance serializes
             // indented, so it matches only text with exactly the same layout. Comparing a base
-            // instance to a wrapper calls the base Equals, which reads the throwing properties.
+            // instance to a wrapper calls the base Equals, which defers to the wrapper.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

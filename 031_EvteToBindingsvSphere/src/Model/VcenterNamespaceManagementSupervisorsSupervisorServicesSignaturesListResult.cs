@@ -96,6 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesListResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Order-sensitive list comparison; a null list equals only another null list.
             return 

@@ -99,6 +99,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesMessageJsonWrapper)
+                return input.Equals((object)this);
 
             // Severity compares ordinal and case-sensitive; Details uses the localizable message
             // type's own Equals.

@@ -141,6 +141,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesSummaryJsonWrapper)
+                return input.Equals((object)this);
             // A null field equals only a null field. Images match only when both lists hold equal
             // items in the same order, using each item's Equals.
             return 

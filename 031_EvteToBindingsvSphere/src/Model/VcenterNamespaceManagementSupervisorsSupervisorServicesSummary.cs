@@ -122,6 +122,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsSupervisorServicesSummaryJsonWrapper)
+                return input.Equals((object)this);
             // Fields are compared with ordinal string Equals, and a null field matches only a null
             // field.
             return 

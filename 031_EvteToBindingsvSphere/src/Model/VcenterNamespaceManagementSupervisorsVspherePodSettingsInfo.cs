@@ -93,6 +93,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsVspherePodSettingsInfoJsonWrapper)
+                return input.Equals((object)this);
             return (VspherePodsEnabled == input.VspherePodsEnabled
 
                 || VspherePodsEnabled.Equals(input.VspherePodsEnabled)

@@ -94,6 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsVspherePodSettingsUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
             // The first test covers both values being null. The null guard keeps the second test
             // from running on an empty value, so null never equals true or false.
             return (VspherePodsEnabled == input.VspherePodsEnabled

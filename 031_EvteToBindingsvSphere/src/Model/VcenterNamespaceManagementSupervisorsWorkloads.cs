@@ -107,9 +107,11 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementSupervisorsWorkloads input) {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsWorkloadsJsonWrapper)
+                return input.Equals((object)this);
 
-            // A JSON wrapper passed as input throws NotSupportedException here, because its
-            // property getters throw.
+            // A JSON wrapper passed as input is compared through its
+            // own Equals.
             return 
                 (
                     this.Network == input.Network ||

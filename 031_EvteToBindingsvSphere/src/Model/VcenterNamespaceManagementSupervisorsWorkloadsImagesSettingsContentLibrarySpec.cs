@@ -88,6 +88,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsContentLibrarySpec input) {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsContentLibrarySpecJsonWrapper)
+                return input.Equals((object)this);
 
             return 
                 (

@@ -95,6 +95,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsImageRegistryJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Port and Hostname count as equal when both are null; the values are compared by
             // content.
             return 

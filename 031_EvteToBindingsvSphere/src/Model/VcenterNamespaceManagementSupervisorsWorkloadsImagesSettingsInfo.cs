@@ -101,6 +101,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Equality is by value for Repository, uses Registry.Equals for Registry, and compares
             // ContentLibraries in order. A null list never equals a non-null empty list.
             return 

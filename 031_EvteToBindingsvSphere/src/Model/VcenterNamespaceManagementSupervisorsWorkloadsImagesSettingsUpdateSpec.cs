@@ -103,6 +103,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsUpdateSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Fields are compared by value; ContentLibraries is compared in order, and null never
             // equals an empty list.
             return 

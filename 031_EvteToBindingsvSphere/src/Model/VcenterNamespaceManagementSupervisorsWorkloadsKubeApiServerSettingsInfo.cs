@@ -82,6 +82,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Lists match only when both are null, or when both are present and hold the same
             // names in the same order, so ["a","b"] differs from ["b","a"].
             return 

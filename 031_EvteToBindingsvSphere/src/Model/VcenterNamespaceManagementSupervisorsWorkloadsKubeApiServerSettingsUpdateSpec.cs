@@ -90,6 +90,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // An unset flag matches only another unset flag, since two nulls compare equal through
             // == on Nullable<bool>.
             return 

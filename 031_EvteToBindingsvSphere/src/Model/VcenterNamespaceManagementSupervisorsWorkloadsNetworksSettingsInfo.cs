@@ -100,6 +100,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // A null property equals only another null. The null check on the left avoids calling
             // Equals on an empty nullable.

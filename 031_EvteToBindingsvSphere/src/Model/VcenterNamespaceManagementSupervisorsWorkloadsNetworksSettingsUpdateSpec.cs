@@ -98,6 +98,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // A null flag, meaning leave the value unchanged, equals only another null.
             return

@@ -97,6 +97,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // The flag is a non-nullable bool, so the comparison is a plain value match.
             return

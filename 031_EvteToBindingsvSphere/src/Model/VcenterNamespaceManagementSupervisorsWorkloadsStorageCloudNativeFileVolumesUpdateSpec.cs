@@ -134,6 +134,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
             // Two unset flags count as equal.
             return 
                 (

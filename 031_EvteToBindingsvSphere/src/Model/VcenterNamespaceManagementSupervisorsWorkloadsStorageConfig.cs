@@ -158,6 +158,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsWorkloadsStorageConfigJsonWrapper)
+                return input.Equals((object)this);
             // Null-on-both-sides counts as equal for each field. The string comparisons are
             // case-sensitive, while the nested config uses its own Equals.
             return 

@@ -135,6 +135,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsZonesBindingsInfoJsonWrapper)
+                return input.Equals((object)this);
             // Each reference field counts as equal when both are null or when this side's Equals
             // accepts the other, so a null on this side with a value on the other is unequal.
             return 

@@ -90,6 +90,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsZonesBindingsListResultJsonWrapper)
+                return input.Equals((object)this);
             // Zones are compared in order through each item's Equals, so a wrapped item in the
             // list compares by its JSON text; a null list never equals an empty one.
             return 

@@ -98,6 +98,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsZonesBindingsResourceAllocationInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Two null lists count as equal. Two non-null lists must hold equal elements in the
             // same order, judged by each element's own Equals.
             return 

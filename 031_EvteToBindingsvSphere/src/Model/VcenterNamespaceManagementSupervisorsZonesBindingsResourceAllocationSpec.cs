@@ -92,6 +92,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsZonesBindingsResourceAllocationSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Null lists on both sides count as equal. Otherwise both lists must be non-null with
             // equal elements in the same order.
             return 

@@ -90,6 +90,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsZonesBindingsSetSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // ResourceAllocation is compared through its own Equals, so a wrapper on either side
             // switches to text comparison of ToJson output.
             return 

@@ -91,6 +91,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsZonesBindingsUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     this.ResourceAllocation == input.ResourceAllocation ||

@@ -105,6 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassAllocationInfoJsonWrapper)
+                return input.Equals((object)this);
             // ClusterAllocation uses SequenceEqual, which depends on the dictionary's enumeration
             // order, and values compare by their own Equals. Two maps with the same entries
             // inserted in a different order can therefore compare unequal.

@@ -105,6 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassAllocationSpec input) {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassAllocationSpecJsonWrapper)
+                return input.Equals((object)this);
 
             return
                 (

@@ -96,6 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassCapacityInfo input) {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassCapacityInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Used and Reserved are plain longs, so the == test already decides the result.
             return

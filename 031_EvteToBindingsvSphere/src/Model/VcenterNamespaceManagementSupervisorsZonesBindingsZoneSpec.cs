@@ -101,6 +101,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsZoneSpec input) {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsZonesBindingsZoneSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Only Zone is marked IsRequired. Type and ResourceAllocation may be absent and
             // compare equal when both sides are null.

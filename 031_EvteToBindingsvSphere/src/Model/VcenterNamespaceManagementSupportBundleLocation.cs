@@ -103,6 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupportBundleLocationJsonWrapper)
+                return input.Equals((object)this);
             // Each field matches if both are the same reference or both are equal by value; two
             // nulls therefore count as equal.
             return 

@@ -101,6 +101,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupportBundleTokenJsonWrapper)
+                return input.Equals((object)this);
             // Expiry and Token are compared as ordinal strings; both null is treated as equal.
             return 
                 (

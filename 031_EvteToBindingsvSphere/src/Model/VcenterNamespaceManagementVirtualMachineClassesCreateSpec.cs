@@ -361,6 +361,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementVirtualMachineClassesCreateSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Two nulls count as a match for each field; otherwise the left side's Equals decides,
             // so reference types must provide value equality for deep comparison.
             return 

@@ -109,6 +109,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementVirtualMachineClassesDynamicDirectPathIODeviceJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // DeviceId and VendorId are plain longs, so their null checks always pass and they
             // compare by value; CustomLabel compares as an ordinal string with null equal to null.
             return 

@@ -185,6 +185,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // zero.
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementVirtualMachineClassesInfoJsonWrapper)
+                return input.Equals((object)this);
             // Each clause first tests with ==, so two nulls count as equal. The following Equals
             // call only runs when this side is not null.
             return

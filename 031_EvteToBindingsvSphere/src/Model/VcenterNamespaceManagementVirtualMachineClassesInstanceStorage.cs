@@ -103,6 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // A null argument is never equal.
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementVirtualMachineClassesInstanceStorageJsonWrapper)
+                return input.Equals((object)this);
             // Each clause treats two nulls as equal. Volumes is compared item by item, in order,
             // so the same volumes in a different order are unequal.
             return

@@ -92,6 +92,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementVirtualMachineClassesInstanceStorageVolume input) {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementVirtualMachineClassesInstanceStorageVolumeJsonWrapper)
+                return input.Equals((object)this);
 
             // Size is a non-nullable long, so plain value comparison is enough here.
             return

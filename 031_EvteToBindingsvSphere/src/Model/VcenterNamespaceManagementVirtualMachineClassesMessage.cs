@@ -98,6 +98,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementVirtualMachineClassesMessage input) {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementVirtualMachineClassesMessageJsonWrapper)
+                return input.Equals((object)this);
 
             // Each reference field counts as equal when both sides are null, or when this side is
             // non-null and its Equals agrees. Details relies on VapiStdLocalizableMessage's own

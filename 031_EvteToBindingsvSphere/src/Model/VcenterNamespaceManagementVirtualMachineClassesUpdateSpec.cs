@@ -140,6 +140,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementVirtualMachineClassesUpdateSpec input) {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementVirtualMachineClassesUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // The field order here matches GetHashCode. ConfigSpec is an object, so its comparison
             // relies on whatever Equals its runtime type provides. The nullable longs compare

@@ -123,6 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementVirtualMachineClassesVGPUDeviceJsonWrapper)
+                return input.Equals((object)this);
 
             // Profile names are compared ordinally and with case. Two nulls are equal through the
             // == branch; a null on one side only gives false.

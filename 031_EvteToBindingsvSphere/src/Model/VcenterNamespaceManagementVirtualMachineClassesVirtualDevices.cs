@@ -135,6 +135,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementVirtualMachineClassesVirtualDevicesJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists compare element by element, in order, using each element's Equals. Order
             // matters, and a null list differs from an empty one.

@@ -106,6 +106,9 @@ namespace EvteTo.Bindings.vSphere.Model  {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementWorkloadsStorageConfigJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each clause treats two null values as equal through the reference test before value
             // equality is tried.
             return 

@@ -105,6 +105,9 @@ namespace EvteTo.Bindings.vSphere.Model  {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementZonesClusterCompatibilitiesClusterCompatibilityResultJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Compatible is a non-nullable bool, so the first clause reduces to simple value
             // equality.
             return 

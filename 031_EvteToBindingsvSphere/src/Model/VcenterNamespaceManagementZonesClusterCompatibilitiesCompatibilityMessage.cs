@@ -97,6 +97,9 @@ namespace EvteTo.Bindings.vSphere.Model  {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespaceManagementZonesClusterCompatibilitiesCompatibilityMessageJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Severity is compared with ordinal string equality, so "Error" and "error" are
             // different. Details compares through its own Equals.
             return 

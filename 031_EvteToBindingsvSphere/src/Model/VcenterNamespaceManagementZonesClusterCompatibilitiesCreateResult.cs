@@ -97,6 +97,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementZonesClusterCompatibilitiesCreateResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Results are compared element by element, in order. Two null lists are equal, but
             // null and an empty list are not.

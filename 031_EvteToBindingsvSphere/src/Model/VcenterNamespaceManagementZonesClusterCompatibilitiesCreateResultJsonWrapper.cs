@@ -30,8 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>List of compatibility results for each clusters.</value>
         public override List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementZonesClusterCompatibilitiesClusterCompatibilityResult> Results
         {
-            // Both accessors throw, and the base Equals and GetHashCode read Results. Comparing a
-            // typed result against a wrapper therefore throws.
+            // Both accessors throw, and the base Equals and GetHashCode read Results.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -96,6 +96,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementZonesClusterCompatibilitiesCreateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Cluster ids are compared in order and case sensitively. The same ids in a different
             // order are not equal. Null and empty lists differ.

@@ -100,6 +100,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespacesAccessCreateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Strings are compared ordinally and case sensitively. Two nulls are equal, and null
             // is not equal to an empty string.

@@ -101,6 +101,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespacesAccessInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.Inherited == input.Inherited ||

@@ -94,6 +94,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespacesAccessSetSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.IdentityProvider == input.IdentityProvider ||

@@ -114,6 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model {
       // this instance.
       if (input == null)
         return false;
+      if (input is VcenterNamespacesInstancesAccessJsonWrapper)
+        return input.Equals((object)this);
       // Each string field matches when both are null or both hold the same text, compared
       // ordinally and case-sensitively.
       return 

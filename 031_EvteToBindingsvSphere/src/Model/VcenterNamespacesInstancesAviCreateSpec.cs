@@ -75,6 +75,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     public bool Equals(VcenterNamespacesInstancesAviCreateSpec input) {
       if (input == null)
         return false;
+      if (input is VcenterNamespacesInstancesAviCreateSpecJsonWrapper)
+        return input.Equals((object)this);
       return 
         (
           this.SeGroupName == input.SeGroupName ||

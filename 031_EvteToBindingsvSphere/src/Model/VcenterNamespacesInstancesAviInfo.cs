@@ -74,6 +74,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     public bool Equals(VcenterNamespacesInstancesAviInfo input) {
       if (input == null)
         return false;
+      if (input is VcenterNamespacesInstancesAviInfoJsonWrapper)
+        return input.Equals((object)this);
       return 
         (
           this.SeGroupName == input.SeGroupName ||

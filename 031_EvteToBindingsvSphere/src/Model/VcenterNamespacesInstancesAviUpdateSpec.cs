@@ -89,6 +89,8 @@ namespace EvteTo.Bindings.vSphere.Model
       // A null argument is never equal, so x.Equals(null) is false rather than throwing.
       if (input == null)
         return false;
+      if (input is VcenterNamespacesInstancesAviUpdateSpecJsonWrapper)
+        return input.Equals((object)this);
       // The == test covers both names being null; the second test runs only when this name is
       // non-null.
       return 

@@ -145,6 +145,8 @@ namespace EvteTo.Bindings.vSphere.Model
       // A null argument is never equal, so x.Equals(null) is false rather than throwing.
       if (input == null)
         return false;
+      if (input is VcenterNamespacesInstancesContentLibrarySpecJsonWrapper)
+        return input.Equals((object)this);
       // Each field matches when both sides are null or the values are equal; for the nullable
       // bools, null and false are distinct.
       return 

@@ -191,6 +191,8 @@ namespace EvteTo.Bindings.vSphere.Model {
       // read.
       if (input == null)
         return false;
+      if (input is VcenterNamespacesInstancesCreateSpecJsonWrapper)
+        return input.Equals((object)this);
 
       // Single values are compared with their own Equals. Lists are equal when both are null, when
       // they are the same instance, or when both are non-null with the same elements in the same

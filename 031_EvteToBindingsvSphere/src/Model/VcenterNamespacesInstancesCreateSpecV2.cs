@@ -212,6 +212,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // comparing an instance with itself still walks every member.
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesInstancesCreateSpecV2JsonWrapper)
+                return input.Equals((object)this);
 
             // A single-value member counts as equal when both sides hold the same reference (which
             // covers both null) or when the left value is non-null and its Equals accepts the

@@ -120,6 +120,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesInstancesEdgeCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member counts as equal when both sides hold the same reference, which covers
             // both null, or when the left value is non-null and its Equals accepts the right one.

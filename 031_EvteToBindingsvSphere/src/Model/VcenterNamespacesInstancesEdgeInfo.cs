@@ -103,6 +103,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespacesInstancesEdgeInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Null-safe per field: two nulls match, and a null on this side against a value on the
             // other does not.
             return 

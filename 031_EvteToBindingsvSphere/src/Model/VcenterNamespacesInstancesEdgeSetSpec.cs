@@ -103,6 +103,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespacesInstancesEdgeSetSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each field matches when both are null or when this side is non-null and equal to the
             // other.
             return 

@@ -128,6 +128,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespacesInstancesEdgeUpdateSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each clause treats two nulls as equal, because the == reference check comes first.
             // After that the clause falls through to the member's own Equals. All clauses must
             // hold for a true result.

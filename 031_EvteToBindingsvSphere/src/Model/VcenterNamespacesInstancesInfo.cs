@@ -258,6 +258,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespacesInstancesInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each clause treats two nulls as equal, because the == reference check comes first.
             // List properties are then compared element by element, in order, with SequenceEqual.
             // The guard on input's list is required, because SequenceEqual throws on a null

@@ -179,6 +179,8 @@ namespace EvteTo.Bindings.vSphere.Model
 			// match.
 			if (input == null)
 				return false;
+			if (input is VcenterNamespacesInstancesInfoV2JsonWrapper)
+				return input.Equals((object)this);
 
 			// Reference fields use Equals and lists use SequenceEqual, so lists match only with
 			// the same elements in the same order. A null list and an empty list do not match.

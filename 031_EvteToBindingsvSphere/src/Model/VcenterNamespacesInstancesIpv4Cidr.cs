@@ -93,6 +93,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesInstancesIpv4CidrJsonWrapper)
+                return input.Equals((object)this);
             // Prefix is a non-nullable Int64, so the first check is enough on its own. Address
             // uses the null-safe pattern, where two nulls count as equal.
             return 

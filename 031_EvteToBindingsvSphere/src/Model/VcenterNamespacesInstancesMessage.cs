@@ -87,6 +87,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesInstancesMessageJsonWrapper)
+                return input.Equals((object)this);
             // Two nulls count as equal for each field. Details relies on
             // VapiStdLocalizableMessage's own Equals.
             return 

@@ -141,6 +141,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // comparing.
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesInstancesNetworkConfigCreateSpecJsonWrapper)
+                return input.Equals((object)this);
             // Each member matches when both sides are null or when this side's value reports
             // equality. The nested specs therefore decide their own rules, and the provider name
             // is compared case-sensitively.

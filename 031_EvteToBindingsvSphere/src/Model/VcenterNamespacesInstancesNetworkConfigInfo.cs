@@ -139,6 +139,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // A null argument is never equal to an instance.
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesInstancesNetworkConfigInfoJsonWrapper)
+                return input.Equals((object)this);
             // Each member matches when both sides are null or when this side's value reports
             // equality. The provider name is compared case-sensitively.
             return

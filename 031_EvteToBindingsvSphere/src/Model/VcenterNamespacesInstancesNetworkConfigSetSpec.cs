@@ -141,6 +141,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // A null argument is never equal.
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesInstancesNetworkConfigSetSpecJsonWrapper)
+                return input.Equals((object)this);
             // Each member matches when both sides are null or when this side reports equality.
             // NetworkProvider is compared case-sensitively.
             return

@@ -108,6 +108,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesInstancesNetworkConfigUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
             // Each property matches when both sides are the same reference, or both null, or when
             // this side is non-null and Equals says so. A null on only one side gives false.
             return 

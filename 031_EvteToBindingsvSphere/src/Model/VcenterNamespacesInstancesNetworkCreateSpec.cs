@@ -101,6 +101,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesInstancesNetworkCreateSpecJsonWrapper)
+                return input.Equals((object)this);
             // Both properties must match either by reference, by both being null, or by Equals
             // from the non-null side. A null on only one side makes the specs unequal.
             return 

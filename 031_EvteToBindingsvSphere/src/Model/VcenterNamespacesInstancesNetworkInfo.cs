@@ -116,6 +116,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesInstancesNetworkInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each string field matches when both sides are null or the values are equal under
             // ordinal comparison.

@@ -157,6 +157,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesInstancesNsxNetworkCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each list matches when both sides are the same reference, including both null.
             // Otherwise both lists must be non-null with equal elements in the same order, using

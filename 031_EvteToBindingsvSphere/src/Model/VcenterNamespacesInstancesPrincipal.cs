@@ -103,6 +103,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespacesInstancesPrincipalJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each field counts as equal when both sides are null or when string equality holds.
             // The comparison is ordinal and case-sensitive.
             return

@@ -93,6 +93,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespacesInstancesRegisterVMSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Two specs with null Vm are equal on that field. Otherwise the comparison is ordinal
             // and case-sensitive.
             return

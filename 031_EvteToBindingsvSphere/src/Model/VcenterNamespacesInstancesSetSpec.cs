@@ -144,6 +144,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesInstancesSetSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // List fields are compared element by element in order. The same items in a different
             // order make the specs unequal, and a null list never equals an empty one.

@@ -65,6 +65,10 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public bool Equals(VcenterNamespacesInstancesSharedSubnet input)
         {
+            if (input is VcenterNamespacesInstancesSharedSubnetJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Path is compared with ordinal string equality.
             return input != null &&
                 (

@@ -79,6 +79,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesInstancesStatsJsonWrapper)
+                return input.Equals((object)this);
 
             // Each pair of checks reduces to a single long comparison.
             return

@@ -90,6 +90,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespacesInstancesStorageSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // A field matches when both sides are null or their values are equal. Policy uses
             // ordinal string equality.
             return 

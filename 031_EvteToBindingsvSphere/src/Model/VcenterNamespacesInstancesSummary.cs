@@ -133,6 +133,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespacesInstancesSummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // A field matches when both sides are null or the values are equal. Strings use
             // ordinal comparison and the nullable bool compares by value.
             return 

@@ -145,6 +145,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // is non-null and equals the right.
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesInstancesSummaryV2JsonWrapper)
+                return input.Equals((object)this);
             // The == test comes first so that two nulls count as equal before Equals is called on
             // a null reference.
             return 

@@ -191,6 +191,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // A null argument is never equal; two instances with every field null are equal.
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesInstancesUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
             // List fields are compared element by element in order: two lists with the same items
             // in a different order are unequal. Both lists null counts as equal, but null against
             // an empty list does not.

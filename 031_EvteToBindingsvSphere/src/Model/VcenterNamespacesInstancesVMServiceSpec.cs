@@ -109,6 +109,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespacesInstancesVMServiceSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return
                 (
                     this.VmClasses == input.VmClasses ||

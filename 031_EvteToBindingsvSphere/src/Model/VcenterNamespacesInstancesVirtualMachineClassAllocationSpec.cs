@@ -101,6 +101,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespacesInstancesVirtualMachineClassAllocationSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return
                 (
                     this.Count == input.Count ||

@@ -123,6 +123,8 @@ public class VcenterNamespacesInstancesVpcConfig : IExtensionData, IEquatable<Vc
     {
         if (input == null)
             return false;
+        if (input is VcenterNamespacesInstancesVpcConfigJsonWrapper)
+            return input.Equals((object)this);
 
         // The lists compare item by item in order, so the same CIDRs in a different order are not
         // equal; two null lists are equal, but a null list never equals an empty one.

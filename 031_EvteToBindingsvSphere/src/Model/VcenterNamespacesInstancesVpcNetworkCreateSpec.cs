@@ -122,6 +122,8 @@ public class VcenterNamespacesInstancesVpcNetworkCreateSpec : IExtensionData, IE
     {
         if (input == null)
             return false;
+        if (input is VcenterNamespacesInstancesVpcNetworkCreateSpecJsonWrapper)
+            return input.Equals((object)this);
 
         // For nullable and reference fields, the first test treats two nulls as equal, and the
         // second guards against a null receiver before calling Equals.

@@ -129,6 +129,8 @@ public class VcenterNamespacesInstancesVpcNetworkInfo : IExtensionData, IEquatab
     {
         if (input == null)
             return false;
+        if (input is VcenterNamespacesInstancesVpcNetworkInfoJsonWrapper)
+            return input.Equals((object)this);
 
         // DefaultSubnetSize and AutoCreated are value types, so the "==" test already decides
         // their comparison and the Equals call after it adds nothing.

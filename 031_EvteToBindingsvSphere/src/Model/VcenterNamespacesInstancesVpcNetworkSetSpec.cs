@@ -110,6 +110,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespacesInstancesVpcNetworkSetSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return
                 (
                     DefaultSubnetSize == input.DefaultSubnetSize ||

@@ -109,6 +109,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespacesInstancesVpcNetworkUpdateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return
                 (
                     DefaultSubnetSize == input.DefaultSubnetSize ||

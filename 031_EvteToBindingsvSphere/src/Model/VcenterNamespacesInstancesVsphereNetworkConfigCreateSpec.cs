@@ -81,6 +81,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		
 			if (input == null)
 				return false;
+			if (input is VcenterNamespacesInstancesVsphereNetworkConfigCreateSpecJsonWrapper)
+				return input.Equals((object)this);
 
 			return 
 				(

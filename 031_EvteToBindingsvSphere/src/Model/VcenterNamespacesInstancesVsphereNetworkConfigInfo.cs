@@ -98,6 +98,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		
 			if (input == null)
 				return false;
+			if (input is VcenterNamespacesInstancesVsphereNetworkConfigInfoJsonWrapper)
+				return input.Equals((object)this);
 
 			return 
 				(

@@ -82,6 +82,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		
 			if (input == null)
 				return false;
+			if (input is VcenterNamespacesInstancesVsphereNetworkConfigSetSpecJsonWrapper)
+				return input.Equals((object)this);
 
 			return 
 				(

@@ -106,6 +106,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
+			if (input is VcenterNamespacesInstancesVsphereNetworkConfigUpdateSpecJsonWrapper)
+			{
+				return input.Equals((object)this);
+			}
 			// A list matches when both sides are null, both are the same instance, or both hold
 			// equal names in the same order. ["a","b"] and ["b","a"] are not equal, and null is
 			// not equal to an empty list.

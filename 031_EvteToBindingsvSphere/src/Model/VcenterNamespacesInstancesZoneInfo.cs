@@ -111,6 +111,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
+			if (input is VcenterNamespacesInstancesZoneInfoJsonWrapper)
+			{
+				return input.Equals((object)this);
+			}
 			// The strings are compared with ordinal, case-sensitive equality, and two nulls match.
 			// Equal bool values always pass the MarkedForRemoval clause.
 			return 

@@ -112,6 +112,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // For each field, two nulls count as equal, and a null against a value does not.
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesInstancesZoneSpecJsonWrapper)
+                return input.Equals((object)this);
             // Fields compare in declaration order, and the first mismatch ends the check.
             return
             (

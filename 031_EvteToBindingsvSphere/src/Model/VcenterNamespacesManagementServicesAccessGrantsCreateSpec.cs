@@ -96,6 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesManagementServicesAccessGrantsCreateSpecJsonWrapper)
+                return input.Equals((object)this);
             // A pair of nulls in any field counts as equal, and a null against a value does not.
             return
             (

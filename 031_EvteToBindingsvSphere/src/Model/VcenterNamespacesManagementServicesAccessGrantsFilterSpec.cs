@@ -85,6 +85,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false; 
+            if (input is VcenterNamespacesManagementServicesAccessGrantsFilterSpecJsonWrapper)
+                return input.Equals((object)this);
             
             // The list matches by reference or by element-wise order-sensitive comparison, so
             // ["a","b"] and ["b","a"] differ.

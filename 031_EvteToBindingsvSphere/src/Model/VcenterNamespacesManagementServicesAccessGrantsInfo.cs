@@ -103,6 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false; 
+            if (input is VcenterNamespacesManagementServicesAccessGrantsInfoJsonWrapper)
+                return input.Equals((object)this);
             
             // Strings compare ordinally and case-sensitively. The Enabled check needs only its
             // first operand; both operands give the same answer.

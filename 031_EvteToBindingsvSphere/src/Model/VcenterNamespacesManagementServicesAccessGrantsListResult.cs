@@ -74,6 +74,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false; 
+            if (input is VcenterNamespacesManagementServicesAccessGrantsListResultJsonWrapper)
+                return input.Equals((object)this);
             
             return
                 (this.Summaries == input.Summaries || this.Summaries != null && input.Summaries != null && this.Summaries.SequenceEqual(input.Summaries)) && 

@@ -88,6 +88,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespacesManagementServicesAccessGrantsSummaryJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each reference member is equal when both are null or Equals holds; strings compare
             // ordinally and case-sensitively.
             return 

@@ -82,6 +82,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespacesManagementServicesAccessGrantsUpdateSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Null-safe member comparison: both null counts as equal, otherwise Equals on this
             // side decides.
             return 

@@ -92,6 +92,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorInfoJsonWrapper)
+                return input.Equals((object)this);
             // Type is compared by ordinal string equality, and two nulls count as equal.
             return
             (

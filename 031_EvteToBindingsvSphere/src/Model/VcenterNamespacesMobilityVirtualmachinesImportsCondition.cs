@@ -116,6 +116,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesMobilityVirtualmachinesImportsConditionJsonWrapper)
+                return input.Equals((object)this);
             // Each member matches when both are null or when Equals holds. Message depends on
             // VapiStdLocalizableMessage's own Equals. LastTransitionTime compares nullable
             // DateTime values, which compare by ticks, so a UTC time and a local time with the

@@ -107,6 +107,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesMobilityVirtualmachinesImportsCreateSpecJsonWrapper)
+                return input.Equals((object)this);
             // SubnetMappings is compared with SequenceEqual, which walks the dictionary in
             // enumeration order. Two maps with the same entries inserted in a different order can
             // therefore compare unequal, and the values are compared with

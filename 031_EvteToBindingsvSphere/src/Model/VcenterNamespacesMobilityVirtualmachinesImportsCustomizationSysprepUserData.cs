@@ -118,6 +118,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesMobilityVirtualmachinesImportsCustomizationSysprepUserDataJsonWrapper)
+                return input.Equals((object)this);
 
             // Each string is compared by reference first and then by ordinal Equals, so two nulls
             // count as equal while a null and a value do not.

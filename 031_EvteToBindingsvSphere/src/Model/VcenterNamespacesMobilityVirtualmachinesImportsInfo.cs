@@ -171,6 +171,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesMobilityVirtualmachinesImportsInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Nullable string and object fields use a reference check first and then Equals. Spec
             // and Error therefore fall back to their own Equals, which for a Spec wrapper means

@@ -97,6 +97,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesMobilityVirtualmachinesImportsNetworkCustomizationJsonWrapper)
+                return input.Equals((object)this);
             // A null CustomizationSysprepUserData on both sides counts as equal; otherwise the
             // member's own Equals decides.
             return 

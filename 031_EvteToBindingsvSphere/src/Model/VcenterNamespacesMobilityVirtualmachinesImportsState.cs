@@ -113,6 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesMobilityVirtualmachinesImportsStateJsonWrapper)
+                return input.Equals((object)this);
             // Every member must match; two nulls count as equal for each.
             return 
                 (

@@ -67,6 +67,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespacesMobilityVirtualmachinesImportsSubnetInfo input) {
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesMobilityVirtualmachinesImportsSubnetInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each pair of fields matches when both are null or both are equal strings. A null on
             // only one side never matches.

@@ -97,6 +97,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespacesNamespaceSelfServiceActivateTemplateSpec input) {
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesNamespaceSelfServiceActivateTemplateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Scalar and object fields match when both are null or Equals holds. A null on one
             // side only fails.

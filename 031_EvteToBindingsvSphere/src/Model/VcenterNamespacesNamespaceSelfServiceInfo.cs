@@ -108,6 +108,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesNamespaceSelfServiceInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // All four declared fields must match, each being either the same reference or equal
             // by value. Two null Messages lists count as equal, while a null list never equals an

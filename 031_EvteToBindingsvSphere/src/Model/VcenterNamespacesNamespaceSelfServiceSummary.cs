@@ -98,6 +98,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesNamespaceSelfServiceSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Each field must be either the same reference or equal by value. Two null values
             // count as equal, while a null value never equals an empty string.

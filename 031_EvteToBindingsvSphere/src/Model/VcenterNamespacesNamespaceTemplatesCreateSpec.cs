@@ -150,6 +150,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespacesNamespaceTemplatesCreateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Lists are compared element by element and in order. Two null lists count as equal,
             // but a null list and an empty list do not.
             return 

@@ -156,6 +156,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespacesNamespaceTemplatesInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Lists are compared element by element and in order. Two null lists are equal, but
             // null and empty are not. Strings use ordinal, case-sensitive comparison.
             return 

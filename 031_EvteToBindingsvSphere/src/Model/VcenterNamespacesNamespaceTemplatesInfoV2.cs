@@ -148,6 +148,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespacesNamespaceTemplatesInfoV2JsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Strings and single objects compare by value; lists compare element by element in
             // order, so the same items in a different order are unequal. A null list equals only

@@ -115,6 +115,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespacesNamespaceTemplatesSubjectJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Strings compare by exact ordinal value, so the same domain or subject in different
             // letter case is unequal.

@@ -127,6 +127,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespacesNamespaceTemplatesSummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.Cluster == input.Cluster ||

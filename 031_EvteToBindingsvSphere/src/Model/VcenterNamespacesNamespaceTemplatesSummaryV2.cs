@@ -123,6 +123,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespacesNamespaceTemplatesSummaryV2JsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.Supervisor == input.Supervisor ||

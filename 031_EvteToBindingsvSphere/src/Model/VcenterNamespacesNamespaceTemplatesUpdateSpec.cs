@@ -131,6 +131,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespacesNamespaceTemplatesUpdateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each member counts as equal when both sides hold the same reference or both are
             // null. Lists are compared element by element in order, so the same items in a
             // different order are unequal. A null list and an empty list are unequal.

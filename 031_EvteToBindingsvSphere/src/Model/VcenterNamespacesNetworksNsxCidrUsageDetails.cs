@@ -92,6 +92,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespacesNetworksNsxCidrUsageDetailsJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Cidr is compared as an ordinal string. The ranges must match element by element in
             // the same order. A null list and an empty list differ.
             return 

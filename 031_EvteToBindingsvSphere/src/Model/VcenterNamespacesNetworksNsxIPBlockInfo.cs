@@ -172,6 +172,8 @@ public class VcenterNamespacesNetworksNsxIPBlockInfo : EvteTo.Binding.OpenApi.Mo
         // member is still compared.
         if (input == null)
             return false;
+        if (input is VcenterNamespacesNetworksNsxIPBlockInfoJsonWrapper)
+            return input.Equals((object)this);
         // Each member matches when both are the same reference or both are null. Scalars compare
         // by value, and lists compare element by element in order through SequenceEqual.
         return 

@@ -117,6 +117,8 @@ public class VcenterNamespacesNetworksNsxIPRange : EvteTo.Binding.OpenApi.Model.
     {
         if (input == null)
             return false;
+        if (input is VcenterNamespacesNetworksNsxIPRangeJsonWrapper)
+            return input.Equals((object)this);
         // Count compares by value and Address by string equality, so null equals null.
         return 
         (

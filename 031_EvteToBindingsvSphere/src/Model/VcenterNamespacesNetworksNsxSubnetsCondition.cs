@@ -133,6 +133,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesNetworksNsxSubnetsConditionJsonWrapper)
+                return input.Equals((object)this);
 
             // Each string is equal when both are null or when ordinal Equals matches, so null and
             // empty string differ.

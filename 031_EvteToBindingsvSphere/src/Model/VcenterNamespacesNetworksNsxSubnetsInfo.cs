@@ -142,6 +142,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesNetworksNsxSubnetsInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings compare by ordinal Equals, with two nulls counted as equal.
             return

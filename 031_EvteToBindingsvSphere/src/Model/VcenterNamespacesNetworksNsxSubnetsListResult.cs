@@ -56,6 +56,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespacesNetworksNsxSubnetsListResultJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Two null lists count as equal. Otherwise the items are compared in order using their
             // own Equals.
             return (Subnets == input.Subnets || Subnets != null && input.Subnets != null && System.Linq.Enumerable.SequenceEqual(Subnets, input.Subnets)) &&  (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));

@@ -82,6 +82,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespacesNetworksNsxVpcConnectivityProfileInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Null strings and null lists equal only null. Lists are compared item by item in
             // order.
             return 

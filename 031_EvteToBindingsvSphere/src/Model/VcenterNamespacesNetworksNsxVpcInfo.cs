@@ -117,6 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespacesNetworksNsxVpcInfoJsonWrapper)
+                return input.Equals((object)this);
             // Each member matches when both sides are null or when the values are equal.
             // PrivateCidrs must hold the same elements in the same order, and a null list does not
             // match an empty one.

@@ -214,6 +214,10 @@ namespace EvteTo.Bindings.vSphere.Model
         // Returning here keeps the property accesses below from dereferencing a null input.
         return false;
       }
+      if (input is VcenterNamespacesResourceQuotaOptionsV1JsonWrapper)
+      {
+        return input.Equals((object)this);
+      }
       // Nullable long compares by value, so two unset fields are equal and an unset field never
       // equals a set one, including a set zero.
       return 

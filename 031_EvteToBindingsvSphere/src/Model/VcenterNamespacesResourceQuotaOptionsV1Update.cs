@@ -369,6 +369,10 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Returning before reading any property avoids a NullReferenceException on input.
                 return false;
             }
+            if (input is VcenterNamespacesResourceQuotaOptionsV1UpdateJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each field is compared with Nullable semantics. Two nulls are equal, null and a
             // value are not, and two values compare by value. Every one of the 36 properties must
             // match, so a value of 0 and a null are different requests.

@@ -90,6 +90,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespacesUserInstancesFilterSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Username is compared by value, and two null names count as equal.
             return 
                 (

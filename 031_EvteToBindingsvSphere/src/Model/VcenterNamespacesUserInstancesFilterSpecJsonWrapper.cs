@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         
         /// <summary>
         /// Both accessors throw. Any code that reads Username on a filter spec fails when handed
-        /// this wrapper, including the base class's Equals and GetHashCode.
+        /// this wrapper, including the base class's GetHashCode.
         /// </summary>
         public override string Username {
             get {

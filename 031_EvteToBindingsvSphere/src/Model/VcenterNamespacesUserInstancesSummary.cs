@@ -95,6 +95,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterNamespacesUserInstancesSummaryJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // The string fields are compared by value, with null equal to null.
             return 
                 (

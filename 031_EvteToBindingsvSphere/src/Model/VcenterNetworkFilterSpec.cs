@@ -138,6 +138,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNetworkFilterSpecJsonWrapper)
+                return input.Equals((object)this);
     
             // An unset list and an empty list are not equal here. Order matters because
             // SequenceEqual compares items position by position, so ["a","b"] differs from

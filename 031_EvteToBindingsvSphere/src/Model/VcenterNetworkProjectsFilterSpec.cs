@@ -120,6 +120,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNetworkProjectsFilterSpecJsonWrapper)
+                return input.Equals((object)this);
     
             // Null and empty lists differ here, and item order counts. For example, Ids ["x","y"]
             // does not equal ["y","x"].

@@ -68,6 +68,8 @@ public class VcenterNetworkProjectsInfo : EvteTo.Binding.OpenApi.Model.IExtensio
     {
         if (input == null)
             return false;
+        if (input is VcenterNetworkProjectsInfoJsonWrapper)
+            return input.Equals((object)this);
 
         // Project matches when both sides hold the same reference, including both null, or when
         // this side's Project reports equality with the other.

@@ -65,6 +65,8 @@ public class VcenterNetworkProjectsListResult : EvteTo.Binding.OpenApi.Model.IEx
     {
         if (input == null)
             return false;
+        if (input is VcenterNetworkProjectsListResultJsonWrapper)
+            return input.Equals((object)this);
 
         // Two lists match when they are the same reference, or when both are non-null and hold
         // equal projects in the same order. Two empty lists match. A null list on only one side

@@ -75,6 +75,8 @@ public class VcenterNetworkProjectsProjectInfo : EvteTo.Binding.OpenApi.Model.IE
     {
         if (input == null)
             return false;
+        if (input is VcenterNetworkProjectsProjectInfoJsonWrapper)
+            return input.Equals((object)this);
 
         // Each of the three strings must match exactly, using an ordinal, case-sensitive
         // comparison. Each one also matches when both sides are null. A null on only one side

@@ -92,6 +92,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     public bool Equals(VcenterNetworkProjectsVpcsFilterSpec input) {
       if (input == null)
         return false;
+      if (input is VcenterNetworkProjectsVpcsFilterSpecJsonWrapper)
+        return input.Equals((object)this);
 
       // Lists match only with the same items in the same order: ["a","b"] does not equal
       // ["b","a"]. Two null lists match, but a null list does not match an empty one.

@@ -80,6 +80,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     public bool Equals(VcenterNetworkProjectsVpcsInfo input) {
       if (input == null)
         return false;
+      if (input is VcenterNetworkProjectsVpcsInfoJsonWrapper)
+        return input.Equals((object)this);
 
       // Vpc and Project use their own Equals. Both null match, and a null on this side does not
       // match a non-null input.

@@ -78,6 +78,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     public bool Equals(VcenterNetworkProjectsVpcsListResult input) {
       if (input == null)
         return false;
+      if (input is VcenterNetworkProjectsVpcsListResultJsonWrapper)
+        return input.Equals((object)this);
 
       // Each element is compared through VcenterNetworkProjectsVpcsInfo equality, so lists match
       // only with equal items in the same order. Two null lists match; a null list does not match

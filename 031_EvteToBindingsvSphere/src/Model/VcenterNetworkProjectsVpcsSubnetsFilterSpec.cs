@@ -66,6 +66,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 			    return false;
+			if (input is VcenterNetworkProjectsVpcsSubnetsFilterSpecJsonWrapper)
+			    return input.Equals((object)this);
 			// Lists match when both are null, the same instance, or equal element by element in
 			// order; a null list never equals an empty one.
 			return 

@@ -65,6 +65,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 			    return false;
+			if (input is VcenterNetworkProjectsVpcsSubnetsInfoJsonWrapper)
+			    return input.Equals((object)this);
 			// Each part is equal when both are null or the same instance, or when this side is
 			// non-null and its Equals accepts the other.
 			return 

@@ -79,6 +79,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     public bool Equals(VcenterNetworkProjectsVpcsSubnetsListResult input) {
       if (input == null)
         return false;
+      if (input is VcenterNetworkProjectsVpcsSubnetsListResultJsonWrapper)
+        return input.Equals((object)this);
 
       return
         (

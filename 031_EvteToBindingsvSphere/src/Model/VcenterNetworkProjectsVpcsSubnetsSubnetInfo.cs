@@ -90,6 +90,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     public bool Equals(VcenterNetworkProjectsVpcsSubnetsSubnetInfo input) {
       if (input == null)
         return false;
+      if (input is VcenterNetworkProjectsVpcsSubnetsSubnetInfoJsonWrapper)
+        return input.Equals((object)this);
 
       return
         (

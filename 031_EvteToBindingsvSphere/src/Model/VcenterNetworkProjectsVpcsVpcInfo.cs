@@ -91,6 +91,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     public bool Equals(VcenterNetworkProjectsVpcsVpcInfo input) {
       if (input == null)
         return false;
+      if (input is VcenterNetworkProjectsVpcsVpcInfoJsonWrapper)
+        return input.Equals((object)this);
 
       return
         (

@@ -124,8 +124,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // A wrapper passed here is compared field by field, and reading its properties throws
-            // NotSupportedException.
+            // A wrapper passed here is compared through its own Equals.
             return this.Equals(input as VcenterNetworkSummary);
         }
 
@@ -138,6 +137,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         {
             if (input == null)
                 return false;
+            if (input is VcenterNetworkSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Two nulls are equal through the == branch. String Equals is ordinal and
             // case-sensitive.

@@ -289,8 +289,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // A wrapper passed here is compared field by field, and reading its properties throws
-            // NotSupportedException.
+            // A wrapper passed here is compared through its own Equals.
             return this.Equals(input as VcenterOvfCertificateParams);
         }
 
@@ -303,6 +302,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         {
             if (input == null)
                 return false;
+            if (input is VcenterOvfCertificateParamsJsonWrapper)
+                return input.Equals((object)this);
 
             // Nullable bools compare by value, so null equals only null. Strings compare ordinally
             // and case-sensitively.

@@ -124,6 +124,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is VcenterOvfDeploymentOptionJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each field counts as equal when both sides are null or the values match by Equals,
             // so null equals null but null never equals a value.
             return 

@@ -112,6 +112,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is VcenterOvfDeploymentOptionParamsJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.Type == input.Type ||

@@ -85,6 +85,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is VcenterOvfExportFlagInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.Option == input.Option ||

@@ -116,6 +116,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterOvfExtraConfigJsonWrapper)
+                return input.Equals((object)this);
 
             // Each string uses ordinal equality and two nulls count as equal, for example Key null
             // on both sides matches.

@@ -127,6 +127,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterOvfExtraConfigParamsJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists are equal when both are null, the same instance, or hold equal items in the
             // same order. A null list never equals an empty one.

@@ -102,6 +102,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterOvfLibraryItemCreateRequestJsonWrapper)
+                return input.Equals((object)this);
 
             // Each nested object is compared with its own Equals, and two nulls count as equal.
             return 

@@ -123,6 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterOvfLibraryItemCreateResultJsonWrapper)
+                return input.Equals((object)this);
             // Each reference field counts as equal when both values are null or Equals holds.
             return 
                 (

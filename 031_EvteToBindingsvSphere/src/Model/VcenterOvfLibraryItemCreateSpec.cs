@@ -135,6 +135,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterOvfLibraryItemCreateSpecJsonWrapper)
+                return input.Equals((object)this);
             // Flags must hold the same strings in the same order: ["a","b"] is not equal to
             // ["b","a"]. Two null lists are equal, but null is not equal to an empty list.
             return 

@@ -96,6 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterOvfLibraryItemCreateTargetJsonWrapper)
+                return input.Equals((object)this);
 
             // Two nulls are equal through the reference check.
             return

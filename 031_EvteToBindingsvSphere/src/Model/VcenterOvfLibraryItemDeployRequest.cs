@@ -93,6 +93,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterOvfLibraryItemDeployRequestJsonWrapper)
+                return input.Equals((object)this);
 
             // Nested objects compare through their own Equals.
             return

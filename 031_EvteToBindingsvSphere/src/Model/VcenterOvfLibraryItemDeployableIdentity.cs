@@ -91,6 +91,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterOvfLibraryItemDeployableIdentityJsonWrapper)
+                return input.Equals((object)this);
 
             // Type and Id are compared case-sensitively with ordinal rules.
             return

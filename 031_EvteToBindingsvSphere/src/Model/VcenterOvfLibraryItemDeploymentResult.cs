@@ -101,6 +101,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterOvfLibraryItemDeploymentResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Properties that reference the same object, or are both null, count as equal.
             // Otherwise the value on this side must be non-null and must report equality.

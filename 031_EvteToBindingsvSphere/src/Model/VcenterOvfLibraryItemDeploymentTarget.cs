@@ -100,6 +100,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterOvfLibraryItemDeploymentTargetJsonWrapper)
+                return input.Equals((object)this);
 
             // Each identifier is compared as an ordinal string. References that are both null, or
             // that are the same object, count as equal.

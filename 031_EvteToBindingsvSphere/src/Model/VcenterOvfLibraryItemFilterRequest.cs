@@ -85,6 +85,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterOvfLibraryItemFilterRequestJsonWrapper)
+                return input.Equals((object)this);
 
             // Target equality defers to the target's own Equals, so a target holding wrapped JSON
             // compares by its text.

@@ -121,6 +121,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterOvfLibraryItemOvfSummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             return (this.AdditionalParams == input.AdditionalParams ||
                     this.AdditionalParams != null && input.AdditionalParams != null && this.AdditionalParams.SequenceEqual(input.AdditionalParams)) &&

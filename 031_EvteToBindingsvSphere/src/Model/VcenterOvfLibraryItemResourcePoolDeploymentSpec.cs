@@ -170,6 +170,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterOvfLibraryItemResourcePoolDeploymentSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             return (this.StorageProvisioning == input.StorageProvisioning ||
                     this.StorageProvisioning != null && this.StorageProvisioning.Equals(input.StorageProvisioning)) &&

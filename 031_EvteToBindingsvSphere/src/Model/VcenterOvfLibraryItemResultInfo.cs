@@ -133,6 +133,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterOvfLibraryItemResultInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Lists are equal when both are null, when they are the same reference, or when they
             // hold equal items in the same order. One null and one empty list are unequal.
             return

@@ -126,6 +126,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterOvfLibraryItemStorageGroupMappingJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // String fields match by ordinal, case-sensitive value, and null equals only null:
             // "Thin" and "thin" compare unequal.
             return 

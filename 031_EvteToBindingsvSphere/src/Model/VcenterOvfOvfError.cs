@@ -204,6 +204,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterOvfOvfErrorJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Strings are compared by value and nested models through their own Equals. Issues
             // must match element by element in the same order; one null list and one empty list
             // are unequal.

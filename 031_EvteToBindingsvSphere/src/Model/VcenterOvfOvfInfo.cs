@@ -87,6 +87,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterOvfOvfInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Messages must match element by element in the same order, using each message's
             // Equals; a null list and an empty list are unequal.
             return

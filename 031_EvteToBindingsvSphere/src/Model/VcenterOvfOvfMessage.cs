@@ -128,6 +128,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterOvfOvfMessageJsonWrapper)
+                return input.Equals((object)this);
 
             // Each reference field is equal when both are null or when Equals on the left side
             // says so; Error and Message rely on their own types' Equals.

@@ -24,8 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Because the base Equals and GetHashCode read these properties, calling them
-        /// with a wrapper as the argument throws NotSupportedException.
+        /// The base Equals and GetHashCode read these properties.
         /// </summary>
         public override string Category
         {

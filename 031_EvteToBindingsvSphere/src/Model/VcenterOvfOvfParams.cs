@@ -92,6 +92,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterOvfOvfParamsJsonWrapper)
+                return input.Equals((object)this);
 
             // Type is equal when both are null or when string equality matches, which is
             // case-sensitive.

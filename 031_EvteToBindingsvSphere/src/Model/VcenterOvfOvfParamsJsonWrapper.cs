@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Reading or writing Type throws; the base Equals and GetHashCode read Type, so they throw
-        /// when given a wrapper.
+        /// when run on a wrapper.
         /// </summary>
         public override string Type
         {

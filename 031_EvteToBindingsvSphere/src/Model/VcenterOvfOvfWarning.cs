@@ -132,6 +132,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterOvfOvfWarningJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // String, Error and Message fields are equal when both are null or when Equals holds;
             // Issues is compared item by item with SequenceEqual, so order matters.
             return

@@ -124,6 +124,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterOvfParseIssueJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // LineNumber and ColumnNumber are value types, so their second check repeats the
             // first; zero is a real value and compares like any other.
             return

@@ -113,6 +113,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterOvfPropertyJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each string field counts as equal when both sides are null or both hold the same
             // ordinal text.
             return

@@ -82,6 +82,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterOvfPropertyParamsJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Properties match when both lists are the same reference, both null, or equal element
             // by element in order using VcenterOvfProperty.Equals.
             return

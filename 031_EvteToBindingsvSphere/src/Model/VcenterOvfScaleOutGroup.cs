@@ -123,6 +123,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterOvfScaleOutGroupJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each field matches when both sides are null or both hold equal values. The counts
             // are long? and compare by value.
             return

@@ -103,6 +103,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterOvfScaleOutParamsJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Type compares by string value. Groups match when both lists are the same reference
             // or, when neither is null, hold equal groups in the same order, using
             // VcenterOvfScaleOutGroup equality.

@@ -114,6 +114,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is VcenterOvfSizeParamsJsonWrapper) {
+                return input.Equals((object)this);
+            }
 
             // Each field matches when both sides are null or the values are equal.
             return (this.Type == input.Type ||

@@ -93,6 +93,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is VcenterOvfTagNameSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
 
             // A name matches when both are null or the strings are equal ordinally and
             // case-sensitively.
@@ -324,6 +327,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null) {
                 return false;
+            }
+            if (input is VcenterOvfTagParamsJsonWrapper) {
+                return input.Equals((object)this);
             }
 
             // The lists match when they are the same reference, or when both are non-null and

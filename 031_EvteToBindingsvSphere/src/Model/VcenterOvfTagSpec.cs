@@ -108,6 +108,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterOvfTagSpecJsonWrapper)
+                return input.Equals((object)this);
             // Nulls on both sides count as equal.
             return 
                 (

@@ -98,6 +98,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterOvfUnknownSectionJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     this.Tag == input.Tag ||

@@ -97,6 +97,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterOvfUnknownSectionParamsJsonWrapper)
+                return input.Equals((object)this);
             // Lists are equal when both are null or hold equal items in the same order; a null
             // list never equals an empty one.
             return 

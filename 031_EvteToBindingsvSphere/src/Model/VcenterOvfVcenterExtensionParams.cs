@@ -77,6 +77,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterOvfVcenterExtensionParamsJsonWrapper)
+                return input.Equals((object)this);
             // Nullable values compare by value, and two nulls count as equal.
             return 
                 (

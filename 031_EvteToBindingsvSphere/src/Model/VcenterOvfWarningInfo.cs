@@ -75,6 +75,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterOvfWarningInfoJsonWrapper)
+                return input.Equals((object)this);
             // Type and Message compare by value, with two nulls equal; Message uses its own
             // Equals.
             return 

@@ -62,6 +62,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterOvfsDatastoreInfoJsonWrapper)
+                return input.Equals((object)this);
             // Datastore compares by ordinal string equality; two nulls count as equal.
             return 
                 (

@@ -92,6 +92,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterOvfsDeployResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings are compared by ordinal value; a null counts as equal only to another null.
             return 

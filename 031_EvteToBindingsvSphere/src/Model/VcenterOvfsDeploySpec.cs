@@ -175,6 +175,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterOvfsDeploySpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings and nullable booleans are compared by value, with null equal only to null.
             return 

@@ -105,6 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterOvfsNetworkInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Null-safe ordinal comparison: two null NetType values are equal, null against
             // non-null is not.

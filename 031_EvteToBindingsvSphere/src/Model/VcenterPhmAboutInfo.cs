@@ -106,6 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterPhmAboutInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Both versions are compared as exact ordinal strings, so "1.0.0" and "1.0" are
             // different values.

@@ -111,6 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     public bool Equals(VcenterPhmHardwareSupportManagersCreateSpec input) {
       if (input == null)
         return false;
+      if (input is VcenterPhmHardwareSupportManagersCreateSpecJsonWrapper)
+        return input.Equals((object)this);
       // Fields are compared by value. The config list is compared element by element and in order,
       // so the same configs in a different order are not equal. Two null lists count as equal.
       return

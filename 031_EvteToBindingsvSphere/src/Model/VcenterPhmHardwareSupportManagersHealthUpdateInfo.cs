@@ -123,6 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     public bool Equals(VcenterPhmHardwareSupportManagersHealthUpdateInfo input) {
       if (input == null)
         return false;
+      if (input is VcenterPhmHardwareSupportManagersHealthUpdateInfoJsonWrapper)
+        return input.Equals((object)this);
       // All five string fields are compared by value with ordinal, case-sensitive string equality,
       // so "ERROR" and "error" differ. Two nulls on the same field count as equal.
       return

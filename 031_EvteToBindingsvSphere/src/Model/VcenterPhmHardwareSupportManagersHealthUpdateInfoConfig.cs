@@ -95,6 +95,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterPhmHardwareSupportManagersHealthUpdateInfoConfigJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // For HealthUpdateInfo, null on both sides counts as equal. Null on only one side
             // fails the check.

@@ -100,6 +100,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterPhmHardwareSupportManagersInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // For strings, null on both sides counts as equal. The config lists must match element
             // by element in the same order, using each config's own Equals. Two null lists are

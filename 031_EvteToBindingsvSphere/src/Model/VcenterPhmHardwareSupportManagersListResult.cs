@@ -88,6 +88,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterPhmHardwareSupportManagersListResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Keys must match in the same order, using ordinal string equality. For example,
             // ["a","b"] and ["b","a"] are not equal. Two null lists are equal, but a null list and

@@ -71,6 +71,10 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                 return false;
                 }
+            if (input is VcenterPhmHardwareSupportManagersManagedHostsListResultJsonWrapper)
+                {
+                return input.Equals((object)this);
+                }
             // Lists compare element by element in order, so the same hosts in a different order
             // are unequal; both null counts as equal.
             return 

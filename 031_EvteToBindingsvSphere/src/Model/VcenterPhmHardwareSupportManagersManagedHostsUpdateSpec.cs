@@ -75,6 +75,10 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                 return false;
                 }
+            if (input is VcenterPhmHardwareSupportManagersManagedHostsUpdateSpecJsonWrapper)
+                {
+                return input.Equals((object)this);
+                }
             // Each list compares in order, so the same hosts listed differently are unequal; null
             // equals only null.
             return 

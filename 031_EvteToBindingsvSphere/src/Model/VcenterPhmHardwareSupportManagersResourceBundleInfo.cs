@@ -69,6 +69,10 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                 return false;
                 }
+            if (input is VcenterPhmHardwareSupportManagersResourceBundleInfoJsonWrapper)
+                {
+                return input.Equals((object)this);
+                }
             // Element-wise in order using each resource info's own Equals; null equals only null.
             return 
                 (

@@ -84,6 +84,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterPhmHardwareSupportManagersResourceBundleResourceInfo input) {
             if (input == null)
                 return false;
+            if (input is VcenterPhmHardwareSupportManagersResourceBundleResourceInfoJsonWrapper)
+                return input.Equals((object)this);
             // Locale is compared by ordinal string equality, so "en-US" and "en-us" count as
             // different locales.
             return 

@@ -69,6 +69,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterPhmHardwareSupportManagersResourceBundleUpdateSpec input) {
             if (input == null)
                 return false;
+            if (input is VcenterPhmHardwareSupportManagersResourceBundleUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     this.BundleToChange == input.BundleToChange ||

@@ -102,6 +102,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterPhmHardwareSupportManagersSetSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings compare by value and the list compares element by element. Null matches only
             // null.

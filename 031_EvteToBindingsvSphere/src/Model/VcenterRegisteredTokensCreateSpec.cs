@@ -88,6 +88,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterRegisteredTokensCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // The token compares by ordinal string value. The additional properties compare by
             // reference only.

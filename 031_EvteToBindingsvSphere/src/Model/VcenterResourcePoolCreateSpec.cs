@@ -105,6 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterResourcePoolCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // The allocations compare through their own Equals and the strings by value. Null
             // matches only null. The additional properties are compared by reference.

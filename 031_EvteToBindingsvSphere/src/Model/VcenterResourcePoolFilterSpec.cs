@@ -113,6 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterResourcePoolFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists compare by element and in order, so the same items in a different order are
             // not equal; two nulls are equal, null and empty are not.

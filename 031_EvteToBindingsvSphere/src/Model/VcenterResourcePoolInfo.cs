@@ -98,6 +98,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterResourcePoolInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Allocations and name compare with their own Equals after a reference check, so a
             // null on this side only matches a null on the other.

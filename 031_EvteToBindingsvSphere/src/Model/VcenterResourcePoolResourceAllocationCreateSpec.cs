@@ -120,6 +120,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // above) is never equal.
             if (input == null)
                 return false;
+            if (input is VcenterResourcePoolResourceAllocationCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each nullable field counts as equal when both sides are null or both hold the same
             // value.

@@ -115,6 +115,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterResourcePoolResourceAllocationInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Fields here are non-nullable, so the second check in each value group adds nothing
             // to the first.

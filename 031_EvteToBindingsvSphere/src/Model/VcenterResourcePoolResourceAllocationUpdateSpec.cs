@@ -124,6 +124,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterResourcePoolResourceAllocationUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
             return
                 (
                     ExpandableReservation == input.ExpandableReservation ||

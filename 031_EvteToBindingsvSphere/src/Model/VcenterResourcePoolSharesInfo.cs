@@ -103,6 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterResourcePoolSharesInfoJsonWrapper)
+                return input.Equals((object)this);
             return
                 (
                     Shares == input.Shares ||

@@ -93,6 +93,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterResourcePoolSummaryJsonWrapper)
+                return input.Equals((object)this);
             return
                 (
                     ResourcePool == input.ResourcePool ||

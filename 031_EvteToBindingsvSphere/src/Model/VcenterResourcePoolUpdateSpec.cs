@@ -69,6 +69,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterResourcePoolUpdateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Null-safe comparison per member: two nulls are equal, a null and a value are not.
             return

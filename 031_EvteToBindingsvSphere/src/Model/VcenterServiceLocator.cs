@@ -78,6 +78,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterServiceLocatorJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Null-safe comparison per member: two nulls are equal, a null and a value are not.
             // String members compare ordinally and case-sensitively.

@@ -160,6 +160,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterServicesServiceInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Each member counts as equal when both sides are null or both hold equal values.
             // String members use ordinal, case-sensitive string equality.

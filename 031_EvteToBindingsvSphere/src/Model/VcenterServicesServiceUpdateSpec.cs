@@ -98,6 +98,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterServicesServiceUpdateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // StartupType counts as equal when both are null or when the strings match ordinally
             // and case-sensitively.

@@ -98,6 +98,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterStoragePoliciesCheckCompatibilityRequestJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Datastores must hold the same identifiers in the same order. For example, ["a","b"]
             // and ["b","a"] are not equal. Two null lists count as equal.

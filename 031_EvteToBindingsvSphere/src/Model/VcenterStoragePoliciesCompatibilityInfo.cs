@@ -96,6 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterStoragePoliciesCompatibilityInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists match only when they hold equal items in the same order, so the same
             // datastores in a different order count as different.

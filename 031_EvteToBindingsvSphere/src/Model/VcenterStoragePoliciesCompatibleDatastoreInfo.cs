@@ -94,6 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterStoragePoliciesCompatibleDatastoreInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Datastore names are compared ordinally and case-sensitively; two null names count as
             // equal.

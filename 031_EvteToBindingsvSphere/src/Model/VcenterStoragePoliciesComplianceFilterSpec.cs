@@ -94,6 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterStoragePoliciesComplianceFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Status lists are compared in order, so the same statuses listed differently make two
             // filters unequal.

@@ -106,6 +106,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterStoragePoliciesComplianceSummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Each field check is null-safe. Disks match only when their entries enumerate in the
             // same order; VmHome and Vm use ordinal string equality.

@@ -98,6 +98,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterStoragePoliciesComplianceVMFilterSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Lists match element by element in order, so ["a","b"] and ["b","a"] are unequal. Two
             // null lists are equal; null and empty are not.

@@ -102,6 +102,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterStoragePoliciesComplianceVMInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
 
             // Disks entries are compared in enumeration order with SequenceEqual. VmHome uses
             // ordinal string equality. Two nulls count as equal.

@@ -90,6 +90,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterStoragePoliciesFilterSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Policies are compared element by element in list order. A list with the same ids in
             // a different order counts as unequal.
             return 

@@ -94,6 +94,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterStoragePoliciesSummaryJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each string uses ordinal equality, and two nulls count as equal.
             return
                 (

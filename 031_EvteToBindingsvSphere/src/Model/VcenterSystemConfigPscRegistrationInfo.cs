@@ -104,6 +104,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterSystemConfigPscRegistrationInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.HttpsPort == input.HttpsPort ||

@@ -89,6 +89,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterSystemHelloResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.ApiRelease == input.ApiRelease ||

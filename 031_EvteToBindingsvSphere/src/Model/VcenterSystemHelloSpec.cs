@@ -88,6 +88,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterSystemHelloSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // The lists are compared element by element in order, so ["a","b"] and ["b","a"] are
             // unequal. A null list equals only another null list, and an empty list is not equal
             // to null.

@@ -102,6 +102,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterTaggingAssociationsIterationSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // The null-safe string checks make two null markers equal.
             return 

@@ -128,6 +128,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterTaggingAssociationsListResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Associations compare element by element in order, so the same items in a different
             // order are not equal.

@@ -125,6 +125,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterTaggingAssociationsResultItemJsonWrapper)
+                return input.Equals((object)this);
 
             // TagCategoryNameInfo uses that type's own Equals. Strings use ordinal, case-sensitive
             // equality, and two nulls match.

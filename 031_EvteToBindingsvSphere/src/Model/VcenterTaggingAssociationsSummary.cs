@@ -121,6 +121,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Null never equals an instance.
             if (input == null)
                 return false;
+            if (input is VcenterTaggingAssociationsSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member matches when both are null or when the left one is non-null and equal.
             return

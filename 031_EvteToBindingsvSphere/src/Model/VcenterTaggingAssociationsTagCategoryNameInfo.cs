@@ -120,6 +120,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument is never equal.
             if (input == null)
                 return false;
+            if (input is VcenterTaggingAssociationsTagCategoryNameInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Both names must match, with two nulls counting as equal.
             return

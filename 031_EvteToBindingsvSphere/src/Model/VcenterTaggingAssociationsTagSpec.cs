@@ -126,6 +126,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Null never equals an instance.
             if (input == null)
                 return false;
+            if (input is VcenterTaggingAssociationsTagSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // TagId and Operation compare as strings. TagCategoryNameInfo compares by its own
             // value equality. Two nulls match in each case.

@@ -120,6 +120,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // equals null.
             if (input == null)
                 return false;
+            if (input is VcenterTaggingAssociationsUpdateResultJsonWrapper)
+                return input.Equals((object)this);
 
             // The lists compare element by element, so order counts and both elements types need
             // value equality; two null lists are equal, but a null list never equals an empty one.

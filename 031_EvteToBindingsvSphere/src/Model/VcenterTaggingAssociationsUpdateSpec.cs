@@ -109,6 +109,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Returning false for null keeps the Equals contract.
             if (input == null)
                 return false;
+            if (input is VcenterTaggingAssociationsUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // TagSpecList compares in order, element by element; Object relies on
             // VapiStdDynamicID's own Equals. A null list never equals an empty one.

@@ -102,6 +102,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Returning false for null keeps the Equals contract.
             if (input == null)
                 return false;
+            if (input is VcenterTaggingCategoriesFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Names compare in order and with case-sensitive string equality; two null lists are
             // equal, but a null list differs from an empty one.

@@ -111,6 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterTaggingCategoriesInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists compare element by element in order; a null list equals only another null
             // list.

@@ -95,6 +95,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterTaggingCategoriesIterationSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Nullable page sizes compare by value; two nulls are equal.
             return 

@@ -125,6 +125,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
+			if (input is VcenterTaggingCategoriesListItemJsonWrapper)
+			{
+				return input.Equals((object)this);
+			}
 			// Null-safe comparison of each field: two nulls count as equal, and otherwise the
 			// value's own Equals decides.
 			return 

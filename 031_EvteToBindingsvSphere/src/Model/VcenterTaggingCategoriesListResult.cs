@@ -122,6 +122,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
+			if (input is VcenterTaggingCategoriesListResultJsonWrapper)
+			{
+				return input.Equals((object)this);
+			}
 			// A null Marker equals only a null Marker. Items compare element by element in order,
 			// using each item's Equals.
 			return 

@@ -109,6 +109,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
+			if (input is VcenterTaggingTagsFilterSpecJsonWrapper)
+			{
+				return input.Equals((object)this);
+			}
 			// Names compare in order, so the same names in a different order are unequal. A null
 			// list and an empty list are unequal.
 			return 

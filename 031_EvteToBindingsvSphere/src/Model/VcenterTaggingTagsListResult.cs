@@ -100,6 +100,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // Null never equals an instance.
             if (input == null)
                 return false;
+            if (input is VcenterTaggingTagsListResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Two null Markers, or two null Items lists, count as equal. Items must match element
             // by element and in the same order.

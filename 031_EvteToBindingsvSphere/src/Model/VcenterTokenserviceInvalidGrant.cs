@@ -102,6 +102,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // Null never equals an instance.
             if (input == null)
                 return false;
+            if (input is VcenterTokenserviceInvalidGrantJsonWrapper)
+                return input.Equals((object)this);
 
             // Data is compared with its own Equals. Two null Data values or two null Messages
             // lists count as equal. Messages must match element by element and in the same order.

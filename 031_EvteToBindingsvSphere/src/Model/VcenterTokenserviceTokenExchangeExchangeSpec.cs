@@ -148,6 +148,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterTokenserviceTokenExchangeExchangeSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each string is compared with ordinal, case-sensitive equality, and two nulls count
             // as equal. Token text must match exactly, including case.

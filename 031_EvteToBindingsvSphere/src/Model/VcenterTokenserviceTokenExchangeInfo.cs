@@ -189,6 +189,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is VcenterTokenserviceTokenExchangeInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
 
             // Each property matches when both are null or when the values are equal. Strings
             // compare ordinally and case-sensitively.

@@ -96,6 +96,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is VcenterTopologyNodesFilterSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
 
             // Lists match when they are the same reference, or when both are non-null with equal
             // items in the same order. ["a","b"] does not equal ["b","a"], and an empty list does

@@ -110,6 +110,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterTopologyNodesInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.Domain == input.Domain ||

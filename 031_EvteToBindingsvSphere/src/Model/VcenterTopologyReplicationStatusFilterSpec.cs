@@ -88,6 +88,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterTopologyReplicationStatusFilterSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Nodes must hold the same names in the same order; a null list is not equal to an
             // empty one.
             return 

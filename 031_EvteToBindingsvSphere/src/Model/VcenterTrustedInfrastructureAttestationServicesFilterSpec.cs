@@ -140,6 +140,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureAttestationServicesFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each list matches when both are the same reference or both are null, or when both
             // hold equal elements in the same order; the same values in a different order do not

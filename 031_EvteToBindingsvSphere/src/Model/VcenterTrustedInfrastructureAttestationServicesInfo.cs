@@ -137,6 +137,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureAttestationServicesInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member matches when both are the same reference or when this side is non-null
             // and its Equals accepts the other. Address and TrustedCA depend on their own Equals

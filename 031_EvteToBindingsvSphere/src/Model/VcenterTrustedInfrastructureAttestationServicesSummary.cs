@@ -86,6 +86,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterTrustedInfrastructureAttestationServicesSummary input) {
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureAttestationServicesSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Each field matches when both sides are null or when the values are equal. Address
             // uses its own Equals.

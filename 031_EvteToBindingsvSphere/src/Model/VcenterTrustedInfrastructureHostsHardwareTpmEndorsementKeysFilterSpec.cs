@@ -60,6 +60,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysFilterSpec input) {
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // The lists match when both are null, the same instance, or hold equal items in the
             // same order. For example, ["A","B"] differs from ["B","A"].

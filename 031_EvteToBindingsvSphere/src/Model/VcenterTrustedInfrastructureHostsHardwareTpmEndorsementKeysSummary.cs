@@ -114,6 +114,10 @@ namespace  EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysSummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each string member matches when both sides are null, or when this side is non-null
             // and ordinal string equality holds.
             return

@@ -126,6 +126,10 @@ namespace  EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysUnsealSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each member matches when both sides refer to the same value, or when this side is
             // non-null and its Equals returns true. For the byte[] members that Equals call is the
             // array's own, and PolicyPcr uses its type's Equals.

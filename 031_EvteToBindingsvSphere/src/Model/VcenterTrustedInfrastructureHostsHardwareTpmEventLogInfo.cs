@@ -124,6 +124,10 @@ namespace  EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureHostsHardwareTpmEventLogInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Type and Data use the null-aware pattern. Truncated is a value type, so it is
             // compared directly.
             return

@@ -77,6 +77,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureHostsHardwareTpmFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Active is a nullable bool, so two nulls count as equal.
             return 

@@ -126,6 +126,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureHostsHardwareTpmInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // MinorVersion and MajorVersion are Int64 and Active is a bool, so their null checks
             // never apply. Banks must match item by item, and a null list equals only another null

@@ -88,6 +88,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureHostsHardwareTpmSummaryJsonWrapper) {
+                return input.Equals((object)this);
+            }
 
             return
                 (

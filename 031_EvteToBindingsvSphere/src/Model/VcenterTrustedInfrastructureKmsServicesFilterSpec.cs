@@ -117,6 +117,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureKmsServicesFilterSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each list matches if both references are the same, including both null, or both are
             // non-null with equal elements in the same order; a null list never equals an empty
             // one.

@@ -114,6 +114,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureKmsServicesInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each field matches if both are null, are the same reference, or the left value's
             // Equals accepts the right one, so Address and TrustedCA depend on how those types
             // define Equals.

@@ -107,6 +107,8 @@ namespace EvteTo.Bindings.vSphere.Model
                         {
                                 if (input == null)
                                         return false;
+                                if (input is VcenterTrustedInfrastructureNetworkAddressJsonWrapper)
+                                        return input.Equals((object)this);
 
                                 // Port is a nullable long: two nulls are equal, and a null never
                                 // equals a set value.

@@ -117,6 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model
                         {
                                 if (input == null)
                                         return false;
+                                if (input is VcenterTrustedInfrastructurePrincipalInfoJsonWrapper)
+                                        return input.Equals((object)this);
 
                                 // Principal is compared by its own Equals; Issuer and Name are
                                 // compared by value.

@@ -57,6 +57,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureStsPrincipalJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return
                 (
                     this.Id == input.Id ||

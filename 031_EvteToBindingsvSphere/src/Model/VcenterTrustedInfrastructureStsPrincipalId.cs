@@ -56,6 +56,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureStsPrincipalIdJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return
                 (
                     this.Name == input.Name ||

@@ -106,6 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Two null strings count as equal.
             return

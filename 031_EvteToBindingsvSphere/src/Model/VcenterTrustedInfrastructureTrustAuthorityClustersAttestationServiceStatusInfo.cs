@@ -94,6 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersAttestationServiceStatusInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Details are equal when both are the same list, or when both are non-null with equal
             // elements in the same order. A null list never equals an empty one.

@@ -95,6 +95,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             return
                 (

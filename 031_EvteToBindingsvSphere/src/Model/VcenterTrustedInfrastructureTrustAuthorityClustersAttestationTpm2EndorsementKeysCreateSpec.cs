@@ -96,6 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysCreateSpecJsonWrapper)
+                return input.Equals((object)this);
             // A reference match covers two nulls; a null on this side with a value on the other
             // gives false without a call on null.
             return

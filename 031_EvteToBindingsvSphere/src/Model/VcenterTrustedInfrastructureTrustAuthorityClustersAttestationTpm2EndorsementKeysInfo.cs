@@ -87,6 +87,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysInfoJsonWrapper)
+                return input.Equals((object)this);
             // Details must match element by element, in the same order, using each message's own
             // Equals.
             return

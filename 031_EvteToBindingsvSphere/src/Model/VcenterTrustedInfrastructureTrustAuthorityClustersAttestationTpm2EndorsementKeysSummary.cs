@@ -84,6 +84,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysSummaryJsonWrapper)
+                return input.Equals((object)this);
             return
                 (
                     this.Health == input.Health ||

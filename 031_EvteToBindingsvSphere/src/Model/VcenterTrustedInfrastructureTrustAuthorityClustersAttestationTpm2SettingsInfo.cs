@@ -103,6 +103,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2SettingsInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Value fields compare by value. Health compares by ordinal string equality. Details
             // must hold equal elements in the same order. A null list equals only another null
             // list.

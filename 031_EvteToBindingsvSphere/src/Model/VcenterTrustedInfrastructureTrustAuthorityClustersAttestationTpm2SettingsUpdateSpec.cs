@@ -86,6 +86,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2SettingsUpdateSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Two null values count as equal. A null value never equals a set value, because
             // Equals on the nullable returns false when it has no value.
             return 

@@ -119,6 +119,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each property counts as equal when both sides hold the same reference (both null
             // included) or when the values match. Certificates is compared element by element in

@@ -108,6 +108,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists match when both are the same reference (both null included) or hold equal
             // items in the same order. A null list and an empty list are unequal, although a

@@ -170,6 +170,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // For each member, two nulls count as equal and a null against a non-null counts as
             // unequal. Every member must match for the result to be true.

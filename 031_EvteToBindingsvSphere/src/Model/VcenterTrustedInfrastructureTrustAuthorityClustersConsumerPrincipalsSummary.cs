@@ -140,6 +140,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsSummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // For each member, two nulls count as equal and a null against a non-null counts as
             // unequal. The members are checked in declaration order.

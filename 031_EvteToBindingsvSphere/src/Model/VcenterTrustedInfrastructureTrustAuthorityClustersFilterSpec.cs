@@ -115,6 +115,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersFilterSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Lists compare by element order, so ["a","b"] and ["b","a"] are unequal; a null list
             // equals only another null list, never an empty one.
             return

@@ -113,6 +113,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // String fields compare by ordinal value; a null field equals only another null field.
             return
                 (

@@ -106,6 +106,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateCsrInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Csr compares as an exact ordinal string, so a difference in line endings or
             // whitespace makes two requests unequal.
             return

@@ -105,6 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
             // Both strings are compared by value, with either side allowed to be null.
             return 
                 (

@@ -127,6 +127,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCreateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each string or object member matches when both sides are null or when Equals agrees.
             return 
                 ( 

@@ -107,6 +107,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCurrentPeerCertificatesFilterSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Nullable bools compare by value through the lifted == operator, so null equals only
             // null.
             return 

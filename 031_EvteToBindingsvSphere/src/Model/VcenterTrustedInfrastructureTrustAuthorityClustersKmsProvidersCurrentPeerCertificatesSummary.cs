@@ -129,6 +129,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCurrentPeerCertificatesSummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Trusted is a plain bool and is compared by value. ErrorMessages match when they are
             // the same list or both non-null and SequenceEqual, which uses each message's own
             // Equals element by element. A null list never equals an empty one.

@@ -117,6 +117,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             
             // Each member counts as equal when both sides are null or when Equals on the left-hand
             // value holds.

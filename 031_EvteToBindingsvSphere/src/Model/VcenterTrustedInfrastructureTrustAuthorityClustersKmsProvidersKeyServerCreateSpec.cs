@@ -118,6 +118,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerCreateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             
             // Nullable equality: two nulls are equal, and a null value never equals a value that
             // is present.

@@ -126,6 +126,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument is never equal, even to an instance whose fields are all null.
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // A field matches when both sides hold the same reference or equal values, and a null
             // here matches only a null there. Two separate "KMIP" strings match through

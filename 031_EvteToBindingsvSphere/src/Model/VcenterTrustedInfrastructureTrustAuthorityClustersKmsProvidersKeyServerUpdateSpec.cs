@@ -125,6 +125,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument is never equal, even to a spec whose fields are all null.
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // A field matches when both sides hold the same reference or equal values, and a null
             // here matches only a null there. ConnectionTimeout 5000 against 5000 matches by

@@ -122,6 +122,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // No instance equals null.
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Two null usernames count as equal. Two null server lists are also equal, but a null
             // list never equals an empty one. Lists must match element by element in the same

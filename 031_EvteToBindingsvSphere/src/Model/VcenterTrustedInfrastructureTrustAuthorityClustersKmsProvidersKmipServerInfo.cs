@@ -120,6 +120,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // No instance equals null.
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Null usernames match each other. A null server list equals only another null list,
             // not an empty one; otherwise the lists are compared element by element in order.

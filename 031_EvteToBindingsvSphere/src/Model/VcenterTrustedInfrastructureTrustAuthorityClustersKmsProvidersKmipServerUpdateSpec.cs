@@ -121,6 +121,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // No instance equals null.
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Null usernames are equal to each other. A null list differs from an empty one, and
             // non-null lists must hold equal elements in the same order.

@@ -95,6 +95,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersServerJsonWrapper)
+				return input.Equals((object)this);
 
 			// Name and Address match when both are null or when Equals agrees; Address relies on
 			// its own Equals override.

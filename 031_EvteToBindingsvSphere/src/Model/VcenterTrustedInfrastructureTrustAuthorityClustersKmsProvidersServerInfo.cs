@@ -114,6 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersServerInfoJsonWrapper)
+				return input.Equals((object)this);
 
 			// Details matches when both lists are null or the same instance, or when both hold
 			// equal items in the same order; a null list never equals an empty one.

@@ -104,6 +104,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersStatusJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Lists compare element by element in order, so the same items in another order make
             // the objects unequal. Two null lists count as equal.
             return 

@@ -90,6 +90,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersSummaryJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Strings compare by ordinal and case-sensitive value. Two null fields count as a
             // match.
             return 

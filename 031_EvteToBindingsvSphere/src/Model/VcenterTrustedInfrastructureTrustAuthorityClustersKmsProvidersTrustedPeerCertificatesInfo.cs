@@ -89,6 +89,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersTrustedPeerCertificatesInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Certificate order matters: the same certificates in another order are unequal. An
             // empty list and a null list are also unequal.
             return 

@@ -83,6 +83,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersTrustedPeerCertificatesUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
                 
             // Two null lists count as equal; otherwise both must be non-null and hold the same
             // strings in the same order, so reordering the certificates makes specs unequal.

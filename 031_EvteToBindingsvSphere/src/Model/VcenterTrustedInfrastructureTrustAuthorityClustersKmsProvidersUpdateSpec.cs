@@ -90,6 +90,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
                 
             // Each member matches when both are null or when Equals holds; KeyServer equality is
             // defined by its own type.

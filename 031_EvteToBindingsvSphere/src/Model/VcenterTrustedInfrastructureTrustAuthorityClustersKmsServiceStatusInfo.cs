@@ -95,6 +95,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersKmsServiceStatusInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Health is compared by ordinal string equality, and two nulls count as equal.
             return 
                 (

@@ -87,6 +87,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersSummaryJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Both strings use ordinal equality; two nulls count as equal.
             return 
                 (

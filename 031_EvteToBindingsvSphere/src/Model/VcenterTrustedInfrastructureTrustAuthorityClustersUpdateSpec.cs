@@ -80,6 +80,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureTrustAuthorityClustersUpdateSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.State == input.State ||

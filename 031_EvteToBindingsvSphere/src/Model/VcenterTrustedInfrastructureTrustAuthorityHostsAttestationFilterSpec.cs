@@ -125,6 +125,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureTrustAuthorityHostsAttestationFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // The lists count as equal when both are null, or when both hold the same items in the
             // same order. A null list and an empty list differ, and so do [a, b] and [b, a].

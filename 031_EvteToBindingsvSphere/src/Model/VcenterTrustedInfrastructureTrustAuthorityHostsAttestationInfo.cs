@@ -127,6 +127,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureTrustAuthorityHostsAttestationInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Members are compared with their own Equals. Both null counts as equal, and null
             // against a value does not.

@@ -127,6 +127,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureTrustAuthorityHostsAttestationSummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return
                 (
                     Address == input.Address ||

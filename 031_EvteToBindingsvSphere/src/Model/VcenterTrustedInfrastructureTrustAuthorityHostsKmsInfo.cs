@@ -137,6 +137,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is VcenterTrustedInfrastructureTrustAuthorityHostsKmsInfoJsonWrapper)
+				return input.Equals((object)this);
 			// Each field matches when both are null or the same reference, or when this side's
 			// value reports Equals; a null here against a non-null input is unequal.
 			return 

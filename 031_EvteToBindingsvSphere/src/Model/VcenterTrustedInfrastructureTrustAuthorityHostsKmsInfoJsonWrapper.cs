@@ -123,8 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				return false;
 			// The input's JSON is compared: for a plain instance that is indented Newtonsoft
 			// output, which matches only if the stored text has the same layout. Comparing a
-			// plain instance with a wrapper calls the plain Equals, which reads the wrapper's
-			// throwing properties.
+			// plain instance with a wrapper calls the plain Equals, which defers to this one.
 			return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		

@@ -145,6 +145,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is VcenterTrustedInfrastructureTrustAuthorityHostsKmsSummaryJsonWrapper)
+				return input.Equals((object)this);
 			// Only SummaryType is marked required, yet every field, including nulls, takes part
 			// the same way: both null or both equal. A null here against a non-null input is
 			// unequal.

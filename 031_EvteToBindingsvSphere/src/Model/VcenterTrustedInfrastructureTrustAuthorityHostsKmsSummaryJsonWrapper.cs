@@ -135,8 +135,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
-			// The reverse direction, a plain instance's Equals given a wrapper, reads the
-			// wrapper's throwing properties.
 			return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		

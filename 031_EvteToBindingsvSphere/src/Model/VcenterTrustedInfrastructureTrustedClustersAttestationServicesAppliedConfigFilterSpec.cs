@@ -100,6 +100,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigFilterSpec input) {
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each list matches if both are null, if both are the same instance, or if both have
             // the same elements in the same order. A null list never equals an empty list.

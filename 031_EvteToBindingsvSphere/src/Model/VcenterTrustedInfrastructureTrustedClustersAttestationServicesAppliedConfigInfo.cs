@@ -118,6 +118,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigInfo input) {
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists compare by element order. A null list never equals an empty one. Address,
             // Service and Health use their own Equals, and Health matches case-sensitively.

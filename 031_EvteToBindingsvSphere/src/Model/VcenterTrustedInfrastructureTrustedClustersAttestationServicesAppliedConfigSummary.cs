@@ -125,6 +125,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // clause.
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Each clause treats two nulls, or the same reference, as a match before falling back
             // to the member's own Equals. The clauses must stay in step with GetHashCode, so equal

@@ -123,6 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureTrustedClustersAttestationServicesCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each clause treats two nulls, or the same reference, as a match before using ordinal
             // string Equals. The clauses must stay in step with GetHashCode.

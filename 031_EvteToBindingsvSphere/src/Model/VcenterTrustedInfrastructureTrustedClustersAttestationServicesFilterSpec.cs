@@ -127,6 +127,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureTrustedClustersAttestationServicesFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists match when they are the same reference, both null, or equal element by element
             // in the same order. For example, ["a","b"] differs from ["b","a"], and an empty list

@@ -131,6 +131,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 		public bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesInfo input) {
 			if (input == null)
 				return false;
+			if (input is VcenterTrustedInfrastructureTrustedClustersAttestationServicesInfoJsonWrapper)
+				return input.Equals((object)this);
 			// Each field is equal if both references match or the left side's Equals accepts the
 			// right, so two nulls count as equal.
 			return 

@@ -102,6 +102,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigFilterSpec input) {
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists compare element by element, so the same items in a different order are
             // unequal; two null lists are equal, null against empty is not.

@@ -133,6 +133,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigInfo input) {
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists compare element by element and order-sensitively, so the same certificate
             // chains or groups in another order are unequal. Address, Service and Health use their

@@ -118,6 +118,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigSummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Two nulls count as equal for each field, and strings compare ordinally.
             return 
                 (

@@ -111,6 +111,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureTrustedClustersKmsServicesCreateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Two nulls count as equal for each field, and strings compare ordinally.
             return 
                 (

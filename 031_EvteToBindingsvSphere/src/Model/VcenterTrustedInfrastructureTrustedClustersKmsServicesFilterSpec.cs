@@ -116,6 +116,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureTrustedClustersKmsServicesFilterSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // The lists must match element by element in the same order. ["a","b"] does not equal
             // ["b","a"], and duplicate entries count. A null list equals only another null list,
             // never an empty one.

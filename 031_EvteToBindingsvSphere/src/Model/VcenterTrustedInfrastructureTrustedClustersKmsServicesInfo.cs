@@ -141,6 +141,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureTrustedClustersKmsServicesInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each field counts as equal when both sides are null, or when the left side is
             // non-null and its Equals accepts the right side.

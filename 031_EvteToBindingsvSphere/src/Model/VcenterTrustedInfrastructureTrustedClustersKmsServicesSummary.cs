@@ -137,6 +137,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterTrustedInfrastructureTrustedClustersKmsServicesSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Fields compare equal when both are null, or when the left side is non-null and its
             // Equals accepts the right side.

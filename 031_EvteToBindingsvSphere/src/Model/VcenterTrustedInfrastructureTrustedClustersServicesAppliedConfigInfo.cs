@@ -97,6 +97,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Details are compared item by item in list order. The same messages in a different
             // order are not equal.
             return (

@@ -91,6 +91,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureX509CertChainJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // The order of certificates is significant: the SSL certificate comes first and the
             // root CA last. The same certificates in a different order compare unequal.
             return 

@@ -90,6 +90,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterUsernamePasswordJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // String Equals is ordinal and case-sensitive, so user names that differ only in case
             // are not equal.
             return (

@@ -107,6 +107,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterUtilizationConnectionsFilterSpecJsonWrapper)
+                return input.Equals((object)this);
             
             // Two lists match when both are null or hold the same items in the same order, so [80,
             // 443] does not equal [443, 80].

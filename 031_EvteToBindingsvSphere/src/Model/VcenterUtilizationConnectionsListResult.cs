@@ -103,6 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterUtilizationConnectionsListResultJsonWrapper)
+                return input.Equals((object)this);
             
             // Criteria are compared with the filter's Equals. Servers must match item by item in
             // order, using each server's Equals.

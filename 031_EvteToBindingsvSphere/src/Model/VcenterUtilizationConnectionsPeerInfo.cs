@@ -109,6 +109,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterUtilizationConnectionsPeerInfoJsonWrapper)
+                return input.Equals((object)this);
             
             // Port is a value type, so it compares by value. The strings use ordinal,
             // case-sensitive Equals, and a null matches only null.

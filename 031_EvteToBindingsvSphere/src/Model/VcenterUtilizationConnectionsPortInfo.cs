@@ -125,6 +125,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterUtilizationConnectionsPortInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Port and OpenConnections are value types, so the Equals after == adds nothing; for
             // Name and Description, == on strings already compares content.

@@ -118,6 +118,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterUtilizationConnectionsServerInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // For Service, == on strings already compares content; ConnectionLimit matches when
             // both are null or when both hold the same number.

@@ -115,6 +115,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterUtilizationProxiesBackpressureInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // activeRequests (long)
             if (this.ActiveRequests != input.ActiveRequests && !this.ActiveRequests.Equals(input.ActiveRequests))

@@ -100,6 +100,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterUtilizationProxiesFilterSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // services (List<string>)
             if (this.Services != input.Services && (this.Services == null || input.Services == null || !this.Services.SequenceEqual(input.Services)))

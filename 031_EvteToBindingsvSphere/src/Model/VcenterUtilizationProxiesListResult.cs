@@ -117,6 +117,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterUtilizationProxiesListResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // proxies (List<VcenterUtilizationProxiesProxyInfo>)
             if (this.Proxies != input.Proxies && (this.Proxies == null || input.Proxies == null || !this.Proxies.SequenceEqual(input.Proxies)))

@@ -98,6 +98,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterUtilizationProxiesProxyInfoJsonWrapper)
+                return input.Equals((object)this);
             // Upstreams are compared element by element and in order, using each UpstreamInfo's
             // Equals. A null list equals only another null list, and an empty list is not equal to
             // null.

@@ -94,6 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterUtilizationProxiesRouteInfoJsonWrapper)
+                return input.Equals((object)this);
             // Peers are compared in order by their PeerInfo equality, so equal peers in another
             // order make the routes unequal. Null matches only null.
             return 

@@ -132,6 +132,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterUtilizationProxiesUpstreamInfoJsonWrapper)
+                return input.Equals((object)this);
             // Each member is equal when both are the same reference (including both null) or the
             // left one is non-null and equals the right.
             return 

@@ -190,6 +190,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVMClonePlacementSpecJsonWrapper)
+                return input.Equals((object)this);
             // Each string pair is equal when both are null or ordinally equal; comparison is
             // case-sensitive.
             return 

@@ -152,6 +152,8 @@ public override bool Equals(object input)
             // equal.
             if (input == null)
                 return false;
+            if (input is VcenterVMCloneSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings and the nullable flag compare by value. The dictionary and list compare
             // element by element in enumeration order, so two equal maps with different insertion

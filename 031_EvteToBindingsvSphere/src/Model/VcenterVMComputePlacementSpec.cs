@@ -123,6 +123,8 @@ public override bool Equals(object input)
             // A null argument is never equal. Two instances with all members null compare equal.
             if (input == null)
                 return false;
+            if (input is VcenterVMComputePlacementSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // The three identifiers compare by ordinal string value.
             return 

@@ -118,6 +118,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVMDiskCloneSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Datastore is compared ordinally and case-sensitively. Two null values count as
             // equal.

@@ -147,6 +147,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVMFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each list matches when both are null, both are the same instance, or both hold the
             // same strings in the same order with case counted. A null list never equals an empty

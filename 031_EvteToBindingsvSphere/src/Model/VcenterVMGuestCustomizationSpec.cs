@@ -84,6 +84,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVMGuestCustomizationSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             return (Name == input.Name || (Name != null && Name.Equals(input.Name))) 
                 && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);

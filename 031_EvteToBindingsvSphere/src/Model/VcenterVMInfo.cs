@@ -231,6 +231,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // checks below.
             if (input == null)
                 return false;
+            if (input is VcenterVMInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member matches when both sides hold the same reference (including both null),
             // or when both are set and compare equal. Collections use SequenceEqual, so

@@ -80,6 +80,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterVMInstantClonePlacementSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
 
             return
                 (

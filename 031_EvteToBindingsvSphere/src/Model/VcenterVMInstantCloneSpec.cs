@@ -107,6 +107,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterVMInstantCloneSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
 
             return
                 (

@@ -104,6 +104,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVMInventoryPlacementSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // The == test covers both values being null; Equals is called only when this side is
             // non-null.

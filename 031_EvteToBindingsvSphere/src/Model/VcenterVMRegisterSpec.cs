@@ -118,6 +118,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVMRegisterSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each field matches when both are null or string-equal; Placement uses its own
             // Equals, so a wrapper placement compares by its JSON text.
             return

@@ -120,6 +120,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVMRelocatePlacementSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Strings are compared ordinally and case-sensitively; a field matches when both sides
             // are null or the text is equal.
             return

@@ -122,6 +122,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterVMRelocateSpec input) {
             if (input == null)
                 return false;
+            if (input is VcenterVMRelocateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Disks counts as equal when both references match, including both null, or when both
             // hold the same key/value pairs in the same enumeration order. A null on only one side

@@ -116,6 +116,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterVMStoragePlacementSpec input) {
             if (input == null)
                 return false;
+            if (input is VcenterVMStoragePlacementSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Datastore identifiers match only by ordinal string equality. Both null counts as
             // equal, and null on one side only does not.

@@ -108,6 +108,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterVMStoragePolicySpec input) {
             if (input == null)
                 return false;
+            if (input is VcenterVMStoragePolicySpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Policy identifiers match only by ordinal string equality. Both null counts as equal,
             // and null on one side only does not.

@@ -122,6 +122,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVMSummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             return
                 (

@@ -100,6 +100,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVchaCertificateInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             return
                 (

@@ -98,6 +98,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVchaClusterActiveGetRequestJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             return
                 (

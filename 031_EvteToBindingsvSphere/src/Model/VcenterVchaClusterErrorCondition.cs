@@ -115,6 +115,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVchaClusterErrorConditionJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Null-on-both-sides counts as a match, and each message's own Equals decides
             // otherwise.
             return

@@ -113,6 +113,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVchaClusterFailoverTaskRequestJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // The two checks on Planned are equivalent for a bool.
             return
                 (

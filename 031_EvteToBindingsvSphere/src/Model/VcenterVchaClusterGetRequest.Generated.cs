@@ -109,6 +109,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVchaClusterGetRequestJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // VcSpec equality depends on VcenterVchaCredentialsSpec.Equals. Partial, as a bool?,
             // matches when both are null or both hold the same value.
             return

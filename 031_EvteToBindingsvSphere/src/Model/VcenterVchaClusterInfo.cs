@@ -235,6 +235,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVchaClusterInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // For each field, the first test is true when both sides are null or the same
             // reference. The second test falls back to value equality and needs only the left side
             // to be non-null.

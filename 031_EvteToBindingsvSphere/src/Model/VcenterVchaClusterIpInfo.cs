@@ -135,6 +135,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVchaClusterIpInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each field counts as equal when both are null, are the same reference, or the left
             // side's Equals says so.
             return 

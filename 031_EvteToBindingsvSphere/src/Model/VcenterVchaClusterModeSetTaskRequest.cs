@@ -100,6 +100,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVchaClusterModeSetTaskRequestJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Mode is compared by value.
             return 
                 (

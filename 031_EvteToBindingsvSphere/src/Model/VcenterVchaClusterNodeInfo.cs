@@ -115,6 +115,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVchaClusterNodeInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each member counts as equal when both sides are null or its Equals returns true.
             return 
                 (

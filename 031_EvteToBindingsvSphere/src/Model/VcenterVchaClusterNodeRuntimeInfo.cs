@@ -114,6 +114,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVchaClusterNodeRuntimeInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // State and Role are compared as ordinal, case-sensitive strings, and Placement
             // through its own Equals.
             return 

@@ -96,6 +96,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
+            if (input is VcenterVchaClusterNodeVmInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Strings compare by ordinal value; two nulls count as equal.
             return 
                 (

@@ -90,6 +90,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
+            if (input is VcenterVchaClusterPassiveCheckResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // The lists compare element by element in order, using each message's own Equals; the
             // same messages in a different order are not equal. Two null lists are equal; a null
             // list and an empty list are not.

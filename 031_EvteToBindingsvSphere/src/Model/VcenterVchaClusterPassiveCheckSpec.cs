@@ -92,6 +92,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
+            if (input is VcenterVchaClusterPassiveCheckSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Both nested specs compare with their own Equals, so value equality here holds only
             // as far as theirs does. Two null members count as equal.
             return 

@@ -115,6 +115,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // Null input is never equal. This check also covers the failed cast in Equals(object).
             if (input == null)
                 return false;
+            if (input is VcenterVchaClusterPassiveRedeploySpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member matches when both sides are the same reference or both null, or when the
             // left side's Equals agrees.

@@ -109,6 +109,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // Null input is never equal.
             if (input == null)
                 return false;
+            if (input is VcenterVchaClusterPassiveSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Members are equal when both are null, the same reference, or when the left side's
             // Equals returns true.

@@ -109,6 +109,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // Null input never matches.
             if (input == null)
                 return false;
+            if (input is VcenterVchaClusterUndeploySpecJsonWrapper)
+                return input.Equals((object)this);
 
             // ForceDelete is a nullable bool, so == already handles null on either side.
             return

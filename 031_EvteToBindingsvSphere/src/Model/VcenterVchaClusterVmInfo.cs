@@ -117,6 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVchaClusterVmInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each pair matches when both are null or Equals agrees.
             return

@@ -115,6 +115,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVchaClusterWitnessCheckResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Lists are equal when both are null or they hold equal messages in the same order. A
             // null list never equals an empty one.

@@ -121,6 +121,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVchaClusterWitnessCheckSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Null-safe member comparison; both null counts as equal.
             return

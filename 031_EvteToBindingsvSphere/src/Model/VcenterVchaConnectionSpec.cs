@@ -140,6 +140,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVchaConnectionSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings are compared ordinally and with case sensitivity, and two nulls count as
             // equal.

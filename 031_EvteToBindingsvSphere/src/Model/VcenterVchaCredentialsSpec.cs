@@ -102,6 +102,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVchaCredentialsSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // ActiveLocation is compared through VcenterVchaConnectionSpec.Equals, so every field,
             // including Password, has to match.

@@ -89,6 +89,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterVchaDiskInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each string pair matches when both are null or both equal ordinally; null and
             // non-null never match.
             return (

@@ -80,6 +80,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterVchaDiskSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Datastore is optional here, so null is a valid state; null equals only null.
             return (
                 this.Datastore == input.Datastore || 

@@ -96,6 +96,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterVchaIpSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Nested specs compare through their own Equals, and DnsServers compares element by
             // element in order, so the same servers in another order are unequal.
             return (

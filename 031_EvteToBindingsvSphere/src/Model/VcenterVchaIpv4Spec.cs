@@ -94,6 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVchaIpv4SpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each field counts as equal when both sides are null or when the values match.
             return 

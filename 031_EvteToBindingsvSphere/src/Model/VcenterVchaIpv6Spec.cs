@@ -81,6 +81,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVchaIpv6SpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Prefix is a non-nullable long, so it needs no null check and defaults to 0 when it
             // was never set.

@@ -80,6 +80,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVchaOperationsInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // The lists count as equal when both are the same reference or both are null, or when
             // they hold the same items in the same order. The same names in a different order make

@@ -208,6 +208,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument is never equal to this instance.
             if (input == null)
                 return false;
+            if (input is VcenterVchaPlacementInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member matches when both sides are the same reference or both null, or when the
             // left value is non-null and its Equals agrees. Strings compare by ordinal value.

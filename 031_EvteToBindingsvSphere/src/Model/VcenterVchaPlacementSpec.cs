@@ -152,6 +152,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVchaPlacementSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member matches when both sides are null or the same reference, or when the left
             // value is non-null and its Equals agrees.

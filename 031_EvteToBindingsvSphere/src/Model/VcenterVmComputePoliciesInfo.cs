@@ -70,6 +70,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmComputePoliciesInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Status compares with ordinal, case-sensitive string equality; two null statuses
             // count as equal.

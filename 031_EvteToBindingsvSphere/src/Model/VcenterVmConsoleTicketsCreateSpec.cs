@@ -70,6 +70,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmConsoleTicketsCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Type is compared ordinally and case-sensitively; two null values count as equal.
             return

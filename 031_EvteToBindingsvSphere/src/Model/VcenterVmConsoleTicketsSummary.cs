@@ -69,6 +69,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmConsoleTicketsSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Ticket uses ordinal, case-sensitive equality, with two nulls treated as equal.
             return

@@ -100,6 +100,10 @@ namespace EvteTo.Bindings.vSphere.Model
       {
         return false;
       }
+      if (input is VcenterVmDataSetsCreateSpecJsonWrapper)
+      {
+        return input.Equals((object)this);
+      }
       // Null-safe per property: two nulls match, and a null never matches a non-null value.
       return
       (

@@ -102,6 +102,10 @@ namespace EvteTo.Bindings.vSphere.Model
       {
         return false;
       }
+      if (input is VcenterVmDataSetsInfoJsonWrapper)
+      {
+        return input.Equals((object)this);
+      }
       // Value-type fields are compared directly; strings are null-safe, where two nulls match.
       return
       (

@@ -103,6 +103,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterVmDataSetsSummaryJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.DataSet == input.DataSet ||

@@ -112,6 +112,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterVmDataSetsUpdateSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each field matches when both are null or the values are equal; the string
             // comparisons are ordinal and case-sensitive.
             return 

@@ -84,6 +84,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterVmEvcModeInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // EvcMode is compared through its own Equals; a null on both sides counts as a match.
             return 
                 (

@@ -94,6 +94,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is VcenterVmEvcModeSetSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.EvcMode == input.EvcMode ||

@@ -113,6 +113,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is VcenterVmGuestCredentialsJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // String fields use ordinal, case-sensitive equality, and two nulls count as equal.
             return 
                 (

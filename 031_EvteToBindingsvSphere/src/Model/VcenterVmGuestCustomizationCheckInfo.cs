@@ -105,6 +105,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is VcenterVmGuestCustomizationCheckInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Nullable bools compare by value, and two nulls are equal.
             return 
                 (

@@ -125,6 +125,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVmGuestCustomizationInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each typed member matches when both sides are null or the values are equal. Strings
             // compare ordinally and case-sensitively, and nullable timestamps compare by value.
             return 

@@ -118,6 +118,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVmGuestCustomizationLiveGuestAuthenticationJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // UserName and Password compare ordinally and case-sensitively. Two nulls count as
             // equal, but a null never equals a non-null value.
             return 

@@ -116,6 +116,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmGuestCustomizationLiveInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member matches if both sides are null or hold equal values.
             return 

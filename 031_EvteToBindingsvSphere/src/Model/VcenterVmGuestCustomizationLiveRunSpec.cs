@@ -108,6 +108,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmGuestCustomizationLiveRunSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member matches when both are null or equal. Spec and Auth rely on their own
             // Equals, so nested parts compare only as deeply as those types allow.

@@ -101,6 +101,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmGuestCustomizationSetSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Members match when both are null or equal. Spec uses its own Equals, so how deeply
             // it compares is up to that type.

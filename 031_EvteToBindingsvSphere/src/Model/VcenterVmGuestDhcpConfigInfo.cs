@@ -82,6 +82,10 @@ namespace EvteTo.Bindings.vSphere.Model
 	      {
 	        return false;
 	      }
+	      if (input is VcenterVmGuestDhcpConfigInfoJsonWrapper)
+	      {
+	        return input.Equals((object)this);
+	      }
 	        
 	      return 
             (

@@ -73,6 +73,10 @@ namespace EvteTo.Bindings.vSphere.Model
 	      {
 	        return false;
 	      }
+	      if (input is VcenterVmGuestDnsAssignedValuesJsonWrapper)
+	      {
+	        return input.Equals((object)this);
+	      }
 	        
 	      return 
             (

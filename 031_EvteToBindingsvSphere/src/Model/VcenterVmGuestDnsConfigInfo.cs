@@ -76,6 +76,10 @@ namespace EvteTo.Bindings.vSphere.Model
 	      {
 	        return false;
 	      }
+	      if (input is VcenterVmGuestDnsConfigInfoJsonWrapper)
+	      {
+	        return input.Equals((object)this);
+	      }
 	        
 	      // Lists must match element by element in the same order; two null lists are equal, but
 	      // null and an empty list are not.

@@ -98,6 +98,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVmGuestEnvironmentGetRequestJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             return
                 (

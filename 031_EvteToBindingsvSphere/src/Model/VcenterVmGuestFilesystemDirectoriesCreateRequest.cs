@@ -111,6 +111,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVmGuestFilesystemDirectoriesCreateRequestJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             return
                 (

@@ -103,6 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmGuestFilesystemDirectoriesDeleteRequestJsonWrapper)
+                return input.Equals((object)this);
             
             // Declared fields are compared by value with null equal to null. Recursive compares as
             // a nullable bool, so unset differs from false.

@@ -86,6 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterVmGuestFilesystemDirectoriesMoveRequest input)
         {
             if (input == null) return false;
+            if (input is VcenterVmGuestFilesystemDirectoriesMoveRequestJsonWrapper) return input.Equals((object)this);
             return (
                 this.Path == input.Path ||
                     (this.Path != null && this.Path.Equals(input.Path))

@@ -79,6 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterVmGuestFilesystemFileErrorDetails input)
         {
             if (input == null) return false;
+            if (input is VcenterVmGuestFilesystemFileErrorDetailsJsonWrapper) return input.Equals((object)this);
             return (
                 this.FilePath == input.FilePath ||
                     (this.FilePath != null && this.FilePath.Equals(input.FilePath))

@@ -90,6 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterVmGuestFilesystemFilesCreateTemporaryRequest input)
         {
             if (input == null) return false;
+            if (input is VcenterVmGuestFilesystemFilesCreateTemporaryRequestJsonWrapper) return input.Equals((object)this);
             return (
                 this.Prefix == input.Prefix ||
                     (this.Prefix != null && this.Prefix.Equals(input.Prefix))

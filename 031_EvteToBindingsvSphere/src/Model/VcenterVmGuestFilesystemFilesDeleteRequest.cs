@@ -105,6 +105,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVmGuestFilesystemFilesDeleteRequestJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             return
                 (Credentials == input.Credentials ||

@@ -157,6 +157,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVmGuestFilesystemFilesFileAttributesInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // The DateTime checks are null-free because the values cannot be null.
             return

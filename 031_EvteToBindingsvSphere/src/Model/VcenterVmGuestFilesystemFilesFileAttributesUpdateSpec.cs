@@ -138,6 +138,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // below.
             if (input == null)
                 return false;
+            if (input is VcenterVmGuestFilesystemFilesFileAttributesUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
  
             // Each member is equal when both are null or when Equals on the left value agrees; a
             // null left with a non-null right is unequal.

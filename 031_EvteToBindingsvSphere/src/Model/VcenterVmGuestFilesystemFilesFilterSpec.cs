@@ -104,6 +104,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterVmGuestFilesystemFilesFilterSpec input) {
             if (input == null)
                 return false;
+            if (input is VcenterVmGuestFilesystemFilesFilterSpecJsonWrapper)
+                return input.Equals((object)this);
  
             // A null and an empty pattern are not equal here, although both mean that no entries
             // are removed.

@@ -109,6 +109,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterVmGuestFilesystemFilesGetRequest input) {
             if (input == null)
                 return false;
+            if (input is VcenterVmGuestFilesystemFilesGetRequestJsonWrapper)
+                return input.Equals((object)this);
  
             // Credentials are compared through their own Equals; a null left with a non-null right
             // is unequal.

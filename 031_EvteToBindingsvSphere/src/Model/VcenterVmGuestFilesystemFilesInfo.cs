@@ -121,6 +121,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is VcenterVmGuestFilesystemFilesInfoJsonWrapper)
+				return input.Equals((object)this);
 
 			// Type and Attributes count as equal when both are null; a null on only one side makes
 			// them unequal.

@@ -104,6 +104,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
+			if (input is VcenterVmGuestFilesystemFilesIterationSpecJsonWrapper)
+				return input.Equals((object)this);
 
 			// Nullable values compare by value, and two nulls count as equal.
 			return 

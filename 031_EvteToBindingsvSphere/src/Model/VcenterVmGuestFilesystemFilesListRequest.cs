@@ -98,6 +98,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmGuestFilesystemFilesListRequestJsonWrapper)
+                return input.Equals((object)this);
 
             // Each property counts as equal when both sides are null or when it compares equal by
             // value.

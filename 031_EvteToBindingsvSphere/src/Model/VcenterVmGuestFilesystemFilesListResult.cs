@@ -104,6 +104,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmGuestFilesystemFilesListResultJsonWrapper)
+                return input.Equals((object)this);
 
             // Files is compared element by element with SequenceEqual, so order matters and each
             // summary's own Equals decides, while the other members compare by value.

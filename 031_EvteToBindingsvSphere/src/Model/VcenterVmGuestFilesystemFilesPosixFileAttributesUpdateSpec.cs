@@ -91,6 +91,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmGuestFilesystemFilesPosixFileAttributesUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     GroupId == input.GroupId ||

@@ -122,6 +122,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmGuestFilesystemFilesUpdateRequestJsonWrapper)
+                return input.Equals((object)this);
 
             return 
                 (

@@ -122,9 +122,11 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterVmGuestFilesystemFilesWindowsFileAttributesInfo input)
         {
             // Null never equals an instance. The virtual properties below are read on both sides,
-            // so comparing against a JSON wrapper throws NotSupportedException.
+            // so a JSON wrapper is first handed to its own Equals.
             if (input == null)
                 return false;
+            if (input is VcenterVmGuestFilesystemFilesWindowsFileAttributesInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Value types cannot be null, so each pair needs only the == test. The Equals fallback
             // repeats the same check.

@@ -108,10 +108,11 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public bool Equals(VcenterVmGuestFilesystemFilesWindowsFileAttributesUpdateSpec input)
         {
-            // Null input is never equal. Comparing against a wrapper throws because its properties
-            // throw.
+            // Null input is never equal. A wrapper is compared through its own Equals.
             if (input == null)
                 return false;
+            if (input is VcenterVmGuestFilesystemFilesWindowsFileAttributesUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Lifted == on nullable bool is true when both are null, so "leave unchanged" on both
             // sides counts as equal.

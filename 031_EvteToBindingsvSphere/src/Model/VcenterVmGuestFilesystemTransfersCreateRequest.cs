@@ -111,6 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Null is never equal. Both members are reference types and are null-checked below.
             if (input == null)
                 return false;
+            if (input is VcenterVmGuestFilesystemTransfersCreateRequestJsonWrapper)
+                return input.Equals((object)this);
 
             // Both null counts as equal. Otherwise the member's own Equals decides.
             return

@@ -147,6 +147,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVmGuestFilesystemTransfersFileCreationAttributesJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Size is a non-nullable long, so 0 cannot be told apart from an unset size.
             return

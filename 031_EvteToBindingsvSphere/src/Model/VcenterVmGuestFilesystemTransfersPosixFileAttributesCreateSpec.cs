@@ -102,6 +102,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmGuestFilesystemTransfersPosixFileAttributesCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             return
                 (

@@ -94,6 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmGuestFilesystemTransfersWindowsFileAttributesCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Null and a value are unequal, but two nulls are equal.
             return

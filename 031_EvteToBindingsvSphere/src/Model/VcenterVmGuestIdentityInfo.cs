@@ -112,6 +112,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmGuestIdentityInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // FullName is compared through its own Equals, whose behaviour is defined by its type.
             return

@@ -96,6 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of VcenterVmGuestLocalFilesystemInfo to be compared</param>
         /// <returns>Boolean</returns>
         public bool Equals(VcenterVmGuestLocalFilesystemInfo input) => (input == null) ? false : 
+        (input is VcenterVmGuestLocalFilesystemInfoJsonWrapper) ? input.Equals((object)this) :
         (
                 (
               this.Mappings == input.Mappings ||

@@ -77,6 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of VcenterVmGuestLocalFilesystemVirtualDiskMapping to be compared</param>
         /// <returns>Boolean</returns>
         public bool Equals(VcenterVmGuestLocalFilesystemVirtualDiskMapping input) => (input == null) ? false : 
+        (input is VcenterVmGuestLocalFilesystemVirtualDiskMappingJsonWrapper) ? input.Equals((object)this) :
         (
                 (
               this.Disk == input.Disk ||

@@ -103,6 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmGuestNetworkingInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Null-safe check for each member: both null counts as equal, and otherwise Equals is
             // called on this side.

@@ -109,6 +109,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmGuestNetworkingInterfacesInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // WinsServers is compared by content and order with SequenceEqual, so ["a","b"] does
             // not equal ["b","a"], and null equals only null. Strings use ordinal, case-sensitive

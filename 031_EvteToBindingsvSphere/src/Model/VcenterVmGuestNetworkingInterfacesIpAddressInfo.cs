@@ -103,6 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmGuestNetworkingInterfacesIpAddressInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // PrefixLength is a value type, so no null check is needed. The "==" test already
             // decides the result, and the Equals call gives the same answer.

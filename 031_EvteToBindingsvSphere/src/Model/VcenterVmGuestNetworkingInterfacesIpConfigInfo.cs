@@ -103,6 +103,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVmGuestNetworkingInterfacesIpConfigInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Null Dhcp on both sides counts as equal; the address lists must match element by
             // element and in the same order.
             return 

@@ -115,6 +115,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVmGuestNetworkingRoutesInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each nullable member counts as equal when both are null; InterfaceIndex compares by
             // value when set.
             return 

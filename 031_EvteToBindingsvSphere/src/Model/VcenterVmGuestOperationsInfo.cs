@@ -116,6 +116,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVmGuestOperationsInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return
                 (
                     InteractiveGuestOperationsReady == input.InteractiveGuestOperationsReady ||

@@ -115,6 +115,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVmGuestPowerInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // A null State equals only another null State; the string comparison is ordinal and
             // case-sensitive, and the extra-member bags must be the same reference.
             return

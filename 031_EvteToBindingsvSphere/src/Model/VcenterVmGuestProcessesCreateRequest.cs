@@ -114,6 +114,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVmGuestProcessesCreateRequestJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Spec and Credentials are compared through their own Equals, and null matches only
             // null; the extra-member bag is compared by reference only.
             return

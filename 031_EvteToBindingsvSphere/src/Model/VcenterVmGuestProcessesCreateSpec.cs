@@ -53,6 +53,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmGuestProcessesCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Two null strings compare equal via ==; a null on one side only falls to the Equals
             // branch, which gives false.

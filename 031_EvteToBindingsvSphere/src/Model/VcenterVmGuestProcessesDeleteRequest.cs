@@ -46,6 +46,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmGuestProcessesDeleteRequestJsonWrapper)
+                return input.Equals((object)this);
 
             return 
                 (

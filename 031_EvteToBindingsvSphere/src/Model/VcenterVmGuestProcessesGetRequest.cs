@@ -39,6 +39,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmGuestProcessesGetRequestJsonWrapper)
+                return input.Equals((object)this);
 
             return 
                 (

@@ -108,6 +108,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmGuestProcessesInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Started is a non-nullable DateTime, so its null check always passes.
             return ((this.Finished == input.Finished || (this.Finished != null && this.Finished.Equals(input.Finished))) && (this.ExitCode == input.ExitCode || (this.ExitCode != null && this.ExitCode.Equals(input.ExitCode))) && (this.Started == input.Started || (this.Started != null && this.Started.Equals(input.Started))) && (this.Name == input.Name || (this.Name != null && this.Name.Equals(input.Name))) && (this.Command == input.Command || (this.Command != null && this.Command.Equals(input.Command))) && (this.Owner == input.Owner || (this.Owner != null && this.Owner.Equals(input.Owner))) && (this.AdditionalProperties == input.AdditionalProperties || (this.AdditionalProperties != null && Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))));

@@ -73,6 +73,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmGuestProcessesListRequestJsonWrapper)
+                return input.Equals((object)this);
 
             return (this.Credentials == input.Credentials || (this.Credentials != null && this.Credentials.Equals(input.Credentials))) && (this.AdditionalProperties == input.AdditionalProperties || (this.AdditionalProperties != null && Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
         }

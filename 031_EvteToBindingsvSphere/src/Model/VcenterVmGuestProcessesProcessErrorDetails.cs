@@ -100,6 +100,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // The value-type Pid cannot be null, so only the reference needs checking.
             if (input == null)
                 return false;
+            if (input is VcenterVmGuestProcessesProcessErrorDetailsJsonWrapper)
+                return input.Equals((object)this);
 
             return (
                 Pid == input.Pid ||

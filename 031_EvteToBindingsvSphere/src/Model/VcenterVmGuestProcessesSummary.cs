@@ -122,6 +122,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmGuestProcessesSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Value-type fields use Equals directly. Reference fields first try ==, so two nulls
             // match, then guard against null before calling Equals.

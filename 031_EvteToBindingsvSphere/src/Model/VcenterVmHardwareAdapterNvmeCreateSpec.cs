@@ -105,6 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // the == on lifted values.
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareAdapterNvmeCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // For long? the == on its own already decides equality, including nulls. The Equals
             // branch repeats that result.

@@ -109,6 +109,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVmHardwareAdapterNvmeInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Compares field by field; the "==" checks first cover both-null and identical
             // references.
             return

@@ -93,6 +93,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVmHardwareAdapterNvmeSummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Covers a null Adapter on both sides, then value equality of the string.
             return
                 (

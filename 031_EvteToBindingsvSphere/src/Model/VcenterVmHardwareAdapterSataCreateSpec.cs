@@ -112,6 +112,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // A null argument is never equal. Other nulls are handled per property below.
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareAdapterSataCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Two null values count as equal through the == branch. For the nullable longs, ==
             // already compares by value, so the Equals branch adds nothing for them.

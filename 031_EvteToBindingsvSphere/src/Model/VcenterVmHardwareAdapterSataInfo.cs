@@ -112,6 +112,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // counts as equal.
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareAdapterSataInfoJsonWrapper)
+                return input.Equals((object)this);
 
             return 
                 (

@@ -87,6 +87,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // A null argument is never equal. Two null Adapter values count as equal below.
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareAdapterSataSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             return 
                 (

@@ -110,6 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareAdapterScsiCreateSpecJsonWrapper)
+                return input.Equals((object)this);
             // Each string field counts as equal when both are null or when their contents match
             // under ordinal comparison.
             return

@@ -102,6 +102,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // to null above.
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareAdapterScsiSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member is equal when both sides are null, or when it matches by Equals.
             return 

@@ -101,6 +101,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Null input is never equal to an instance.
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareAdapterScsiUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Sharing matches when both values are null or when they are equal by string Equals,
             // which is case-sensitive.

@@ -135,6 +135,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument always gives false.
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareBootCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each nullable member is equal when both are null or the values match. String members
             // compare case-sensitively.

@@ -78,6 +78,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareBootDeviceEntryJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings compare ordinally and disks by element order, so the same disks in another
             // order are unequal; a null list equals only another null list.

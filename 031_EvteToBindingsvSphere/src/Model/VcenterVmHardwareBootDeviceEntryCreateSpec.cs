@@ -66,6 +66,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareBootDeviceEntryCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Type compares ordinally and case-sensitively; additional properties count as equal
             // only when both are null or the same cached object.

@@ -77,6 +77,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterVmHardwareBootDeviceSetRequest input) {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareBootDeviceSetRequestJsonWrapper)
+                return input.Equals((object)this);
 
             // Devices must match element by element and in order, so the same entries in a
             // different order are unequal. Two null lists are equal, but null and an empty list

@@ -27,8 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Both accessors throw, so anything that reads Devices fails on a wrapper. This includes
-        /// a plain model's Equals that is given a wrapper.
+        /// Both accessors throw, so anything that reads Devices fails on a wrapper.
         /// </summary>
         public override List<VcenterVmHardwareBootDeviceEntry> Devices {
             get {

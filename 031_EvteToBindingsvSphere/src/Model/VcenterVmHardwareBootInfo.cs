@@ -102,6 +102,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterVmHardwareBootInfo input) {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareBootInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // The string members use ordinal, case-sensitive Equals, so a Type of "EFI" does not
             // equal "efi". A null EfiLegacyBoot equals only another null. For the value-type

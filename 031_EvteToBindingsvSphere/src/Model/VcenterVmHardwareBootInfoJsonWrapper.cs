@@ -27,9 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Every one of the seven properties throws on get and set. A
-        /// plain model's Equals therefore throws when the argument is a wrapper.
-        /// Call Equals on the wrapper instead.
+        /// Every one of the seven properties throws on get and set.
         /// </summary>
         public override bool? EfiLegacyBoot {
             get {

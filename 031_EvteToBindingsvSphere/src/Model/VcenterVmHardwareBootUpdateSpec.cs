@@ -140,6 +140,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareBootUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             return 
                 (

@@ -118,6 +118,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // the object overload.
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareCdromBackingSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings compare by ordinal value, and two null fields count as equal.
             return

@@ -124,6 +124,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // gives false.
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareCdromCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Nested specs compare through their own Equals, so Backing equality depends on the
             // backing spec's field and reference rules.

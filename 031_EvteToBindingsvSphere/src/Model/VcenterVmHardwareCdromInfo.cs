@@ -182,6 +182,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareCdromInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Properties are compared in declaration order and the first mismatch ends the check;
             // two null references count as equal, while null against non-null does not.

@@ -140,6 +140,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareCdromUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // For the bool? members, == on two nulls is true, so two specs that leave both flags
             // unset compare equal on them.

@@ -110,6 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument is never equal, even when both flags on this instance are null.
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareConnectionUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each nullable flag matches when both are null or both hold the same value. Null and
             // false count as different, which keeps "leave unchanged" apart from "set to false".

@@ -65,6 +65,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterVmHardwareConnectionCreateSpec input)
         {
             if (input == null) { return false; }
+            if (input is VcenterVmHardwareConnectionCreateSpecJsonWrapper) { return input.Equals((object)this); }
 
             // Nullable flags are equal when both are null or both hold the same value.
             return

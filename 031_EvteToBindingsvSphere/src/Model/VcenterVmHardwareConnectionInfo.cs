@@ -73,6 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterVmHardwareConnectionInfo input)
         {
             if (input == null) { return false; }
+            if (input is VcenterVmHardwareConnectionInfoJsonWrapper) { return input.Equals((object)this); }
 
             return
                 (StartConnected == input.StartConnected ||

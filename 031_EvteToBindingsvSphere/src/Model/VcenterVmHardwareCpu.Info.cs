@@ -138,6 +138,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument is always unequal.
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareCpuInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // All four members are non-nullable, so each comparison is a plain value comparison.
             // An unset number reads as 0 and an unset flag as false.

@@ -141,6 +141,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument is always unequal, even for a spec with every member null.
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareCpuUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each nullable member matches when both are null or both hold the same value. Null
             // and 0 or false stay distinct, because null means "leave unchanged" rather than a

@@ -85,6 +85,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterVmHardwareDiskBackingInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each string check treats two nulls as equal and otherwise uses ordinal,
             // case-sensitive string equality.
             return

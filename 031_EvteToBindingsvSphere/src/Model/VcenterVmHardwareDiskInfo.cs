@@ -139,6 +139,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareDiskInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each member matches when both sides are the same reference (including both null) or
             // when Equals holds on a non-null left side.

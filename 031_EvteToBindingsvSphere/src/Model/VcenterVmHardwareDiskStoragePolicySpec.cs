@@ -95,6 +95,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument is never equal, so the equality is not symmetric with null.
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareDiskStoragePolicySpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Policy matches when both values are null or both strings are equal ordinally.
             return 

@@ -92,6 +92,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareDiskSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Disk matches when both are null or both strings are equal ordinally.
             return 

@@ -92,6 +92,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareDiskUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Backing matches when both are null, or through Backing's own Equals.
             return 

@@ -128,10 +128,11 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareEthernetBackingSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // The strings are compared ordinally and case-sensitively, and two nulls count as
-            // equal. If input is a JsonWrapper, reading its properties throws
-            // NotSupportedException.
+            // equal. A JsonWrapper input is compared through its own Equals.
             return
                 (
                     this.Network == input.Network ||

@@ -183,10 +183,11 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareEthernetCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Nullable members compare equal when both are unset. Backing uses the backing spec's
-            // own value equality. If input is a JsonWrapper, reading its properties throws
-            // NotSupportedException.
+            // own value equality. A JsonWrapper input is compared through its own Equals.
             return
                 (
                     this.AllowGuestControl == input.AllowGuestControl ||

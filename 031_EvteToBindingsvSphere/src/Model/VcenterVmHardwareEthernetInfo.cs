@@ -171,6 +171,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // input equals null
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareEthernetInfoJsonWrapper)
+                return input.Equals((object)this);
 
 
             // Each clause accepts either operator equality or Equals when the left side is

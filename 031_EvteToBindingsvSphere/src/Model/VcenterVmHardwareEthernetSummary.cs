@@ -95,6 +95,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // input equals null
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareEthernetSummaryJsonWrapper)
+                return input.Equals((object)this);
 
 
             // Two null Nic values count as equal. The extra-property objects must both be non-null

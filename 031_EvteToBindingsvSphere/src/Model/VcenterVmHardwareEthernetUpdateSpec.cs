@@ -176,6 +176,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareEthernetUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
             // Each pair is equal when both are null or both hold equal values; the first == also
             // catches reference-equal objects.
             return 

@@ -132,6 +132,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareFloppyBackingInfoJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     this.Type == input.Type ||

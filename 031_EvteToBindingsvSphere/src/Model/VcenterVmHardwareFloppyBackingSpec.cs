@@ -110,6 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareFloppyBackingSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Only the three declared strings are compared by value.
             return 

@@ -99,6 +99,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareFloppyCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             return 
                 (

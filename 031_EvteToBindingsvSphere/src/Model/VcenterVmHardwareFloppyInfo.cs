@@ -115,6 +115,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareFloppyInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // The bool fields need no null guard. Label and State are compared ordinally by string
             // Equals.

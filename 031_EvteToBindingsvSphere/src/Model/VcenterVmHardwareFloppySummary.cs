@@ -99,6 +99,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterVmHardwareFloppySummaryJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Floppy matches when both are null or the strings are equal by ordinal,
             // case-sensitive comparison.
             return

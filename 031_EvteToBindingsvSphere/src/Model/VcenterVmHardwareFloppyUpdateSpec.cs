@@ -111,6 +111,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterVmHardwareFloppyUpdateSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // The nullable flags compare equal when both are null or both hold the same value. A
             // null and a false are treated as different.
             return

@@ -90,6 +90,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterVmHardwareIdeAddressSpec input) {            
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareIdeAddressSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // A null and a set flag differ, and two nulls are equal.
             return 

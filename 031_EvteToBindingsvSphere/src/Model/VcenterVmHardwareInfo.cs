@@ -114,6 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterVmHardwareInfo input) {            
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings compare by value, but UpgradeError is an object and uses its own Equals,
             // which may be reference equality for deserialized values.

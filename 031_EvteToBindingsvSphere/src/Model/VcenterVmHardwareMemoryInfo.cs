@@ -133,6 +133,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareMemoryInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // For the nullable members, == already covers both being null. The null check before
             // Equals keeps a null left side from reaching Equals.

@@ -113,6 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareMemoryUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Both members are nullable. == already covers both being null, and the null check
             // keeps a null left side from calling Equals.

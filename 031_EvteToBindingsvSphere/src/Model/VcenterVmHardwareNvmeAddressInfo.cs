@@ -108,6 +108,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareNvmeAddressInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Bus and Unit are non-nullable, so == alone decides each term. The Equals branch only
             // repeats it.

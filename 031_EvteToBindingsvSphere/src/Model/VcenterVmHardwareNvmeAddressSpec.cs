@@ -93,6 +93,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareNvmeAddressSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Bus is a non-nullable long, so the equality operator already covers it and the
             // Equals call adds nothing.

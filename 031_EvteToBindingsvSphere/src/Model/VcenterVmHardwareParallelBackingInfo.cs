@@ -106,6 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareParallelBackingInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each field counts as equal when both sides are null or the values match; string
             // comparison here is ordinal and case-sensitive, unlike the wrapper's comparison.

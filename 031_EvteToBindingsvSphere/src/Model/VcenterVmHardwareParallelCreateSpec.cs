@@ -97,6 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterVmHardwareParallelCreateSpec input)
         {
             if (input == null) return false;
+            if (input is VcenterVmHardwareParallelCreateSpecJsonWrapper) return input.Equals((object)this);
             // Nullable flags are equal when both are null or both hold the same value.
             return 
                 (

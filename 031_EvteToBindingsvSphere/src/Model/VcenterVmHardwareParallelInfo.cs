@@ -107,6 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterVmHardwareParallelInfo input)
         {
             if (input == null) return false;
+            if (input is VcenterVmHardwareParallelInfoJsonWrapper) return input.Equals((object)this);
             // The bool flags compare by value. Label and State compare ordinally, with two nulls
             // counted as equal.
             return 

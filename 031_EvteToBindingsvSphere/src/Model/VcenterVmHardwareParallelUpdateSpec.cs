@@ -89,6 +89,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterVmHardwareParallelUpdateSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     StartConnected == input.StartConnected ||

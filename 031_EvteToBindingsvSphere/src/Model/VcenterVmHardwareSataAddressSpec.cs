@@ -99,6 +99,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareSataAddressSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Bus is compared by value. A null Unit equals only another null Unit, and a null on
             // one side alone makes them unequal.

@@ -99,6 +99,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareScsiAddressInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Bus and Unit are both non-nullable here, so each is a plain value comparison with no
             // null case.

@@ -99,6 +99,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareScsiAddressSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Bus is compared by value. A null Unit matches only another null Unit, and a null on
             // just one side makes them unequal.

@@ -137,6 +137,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument is not equal. Each field check below treats two nulls as equal.
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareSerialBackingInfoJsonWrapper)
+                return input.Equals((object)this);
 
             return 
             (

@@ -132,6 +132,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument is not equal. Each field check below treats two nulls as equal.
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareSerialBackingSpecJsonWrapper)
+                return input.Equals((object)this);
 
             return 
             (

@@ -123,6 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareSerialCreateSpecJsonWrapper)
+                return input.Equals((object)this);
             // Comparing the bool? values with == already covers null on both sides, so the Equals
             // fallback that follows only repeats that result.
             return

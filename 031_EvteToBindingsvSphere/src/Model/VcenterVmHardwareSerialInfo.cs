@@ -129,6 +129,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareSerialInfoJsonWrapper)
+                return input.Equals((object)this);
             // The non-nullable bools make the == and Equals branches equivalent. The reference
             // members use null-safe Equals.
             return

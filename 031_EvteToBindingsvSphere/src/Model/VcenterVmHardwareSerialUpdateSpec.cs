@@ -109,6 +109,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareSerialUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             return
                 (

@@ -89,6 +89,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVmHardwareUpgradeRequestJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Version is compared with string equality, which is ordinal and case-sensitive; two
             // nulls count as equal.
             return

@@ -103,6 +103,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVmIdentityInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // All three identifiers must match exactly, case-sensitively; a member that is null on
             // both sides counts as equal.
             return

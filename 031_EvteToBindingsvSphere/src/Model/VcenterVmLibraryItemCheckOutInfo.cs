@@ -88,6 +88,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVmLibraryItemCheckOutInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // LibraryItem is compared case-sensitively; null on both sides is equal.
             return
                 (

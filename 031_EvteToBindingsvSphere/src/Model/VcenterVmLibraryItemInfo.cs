@@ -91,6 +91,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is VcenterVmLibraryItemInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             
             // Two null CheckOut values count as equal; otherwise the check is delegated to
             // CheckOut.Equals.

@@ -85,6 +85,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is VcenterVmPowerInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             
             // For State and CleanPowerOff, two nulls count as equal. A nullable bool compared with
             // == is equal when both are null or both hold the same value.

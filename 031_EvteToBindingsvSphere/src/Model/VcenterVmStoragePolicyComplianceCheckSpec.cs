@@ -85,6 +85,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is VcenterVmStoragePolicyComplianceCheckSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             
             // Lists are compared element by element and in order, so
             // ["VirtualDisk:1","VirtualDisk:2"] differs from the reversed list. A null list and an

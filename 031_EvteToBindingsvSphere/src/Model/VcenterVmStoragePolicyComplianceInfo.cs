@@ -103,6 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmStoragePolicyComplianceInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // The string members use value equality. Disks uses SequenceEqual over key/value pairs
             // in enumeration order, so two dictionaries with the same entries added in a different

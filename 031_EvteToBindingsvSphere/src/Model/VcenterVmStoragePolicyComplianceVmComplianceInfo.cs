@@ -115,6 +115,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmStoragePolicyComplianceVmComplianceInfoJsonWrapper)
+                return input.Equals((object)this);
 
             return 
                 (

@@ -91,6 +91,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmStoragePolicyDiskPolicySpecJsonWrapper)
+                return input.Equals((object)this);
             
             // Each string property matches when both are null or both hold equal strings under
             // ordinal comparison.

@@ -85,6 +85,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmStoragePolicyInfoJsonWrapper)
+                return input.Equals((object)this);
             
             // Disks match when both refer to the same dictionary, or both are non-null and yield
             // the same key/value pairs in the same enumeration order. Dictionaries with equal

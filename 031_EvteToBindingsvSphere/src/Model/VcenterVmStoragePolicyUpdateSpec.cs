@@ -85,6 +85,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmStoragePolicyUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
             
             // Disks are compared pair by pair in enumeration order. VmHome is compared through
             // its own Equals when it is non-null.

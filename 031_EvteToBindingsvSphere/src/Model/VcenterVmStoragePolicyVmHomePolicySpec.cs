@@ -99,6 +99,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmStoragePolicyVmHomePolicySpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Two null strings count as equal.
             return 

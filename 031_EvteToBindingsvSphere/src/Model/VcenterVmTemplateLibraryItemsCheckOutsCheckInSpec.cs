@@ -97,6 +97,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmTemplateLibraryItemsCheckOutsCheckInSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Two null messages count as equal.
             return 

@@ -111,6 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmTemplateLibraryItemsCheckOutsCheckOutSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Placement equality relies on that type's own Equals.
             return 

@@ -107,6 +107,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmTemplateLibraryItemsCheckOutsInfoJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     this.Time == input.Time ||

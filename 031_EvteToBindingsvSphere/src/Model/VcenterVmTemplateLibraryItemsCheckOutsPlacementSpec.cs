@@ -122,6 +122,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmTemplateLibraryItemsCheckOutsPlacementSpecJsonWrapper)
+                return input.Equals((object)this);
             // All four placement strings are compared by ordinal, case-sensitive value, and a null
             // matches only another null.
             return 

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override bool Equals(object input)
         {
             // A JSON wrapper passed in here is a subclass, so the cast succeeds and the typed
-            // Equals then reads its properties, which throw.
+            // Equals then hands it to its own Equals.
             return this.Equals(input as VcenterVmTemplateLibraryItemsCreatePlacementSpec);
         }
 
@@ -127,6 +127,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmTemplateLibraryItemsCreatePlacementSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings compare by ordinal value.
             return

@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override bool Equals(object input)
         {
             // A JSON wrapper passed in here is a subclass, so the cast succeeds and the typed
-            // Equals then reads its properties, which throw.
+            // Equals then hands it to its own Equals.
             return this.Equals(input as VcenterVmTemplateLibraryItemsCreateSpec);
         }
 
@@ -156,6 +156,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmTemplateLibraryItemsCreateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // SequenceEqual on the dictionary compares entries in enumeration order. Two maps with
             // the same pairs inserted in a different order can therefore be unequal. A null map

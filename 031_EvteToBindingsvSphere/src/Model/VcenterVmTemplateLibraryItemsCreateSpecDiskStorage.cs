@@ -93,6 +93,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmTemplateLibraryItemsCreateSpecDiskStorageJsonWrapper)
+                return input.Equals((object)this);
             // StoragePolicy is compared with its own Equals, so nested policies compare by value.
             // Datastore is compared with ordinal, case-sensitive string equality.
             return 

@@ -91,6 +91,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmTemplateLibraryItemsCreateSpecDiskStoragePolicyJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     Type == input.Type || (Type != null && Type.Equals(input.Type))

@@ -90,6 +90,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmTemplateLibraryItemsCreateSpecVmHomeStorageJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     StoragePolicy == input.StoragePolicy || (StoragePolicy != null && StoragePolicy.Equals(input.StoragePolicy))

@@ -140,6 +140,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is VcenterVmTemplateLibraryItemsCreateSpecVmHomeStoragePolicyJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // The == test covers two nulls and the same reference; Equals is called only when the
             // left side is non-null.
             return 

@@ -148,6 +148,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
+            if (input is VcenterVmTemplateLibraryItemsDeployPlacementSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Each string is equal when both are null or when the values match with ordinal
             // comparison.
             return 

@@ -96,6 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmTemplateLibraryItemsDeploySpecDiskStoragePolicyJsonWrapper)
+                return input.Equals((object)this);
 
             // Strings compare by ordinal value; two nulls count as equal, a null and a non-null do
             // not.

@@ -93,6 +93,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmTemplateLibraryItemsDeploySpecVmHomeStorageJsonWrapper)
+                return input.Equals((object)this);
 
             // StoragePolicy compares through its own value Equals, so two separate policy objects
             // with equal fields match; two nulls are equal.

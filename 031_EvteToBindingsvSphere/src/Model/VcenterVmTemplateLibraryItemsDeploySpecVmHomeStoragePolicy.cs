@@ -92,6 +92,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmTemplateLibraryItemsDeploySpecVmHomeStoragePolicyJsonWrapper)
+                return input.Equals((object)this);
 
             // Ordinal string comparison; two nulls are equal, null and non-null are not.
             return 

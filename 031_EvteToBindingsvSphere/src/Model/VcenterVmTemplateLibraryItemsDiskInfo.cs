@@ -98,6 +98,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmTemplateLibraryItemsDiskInfoJsonWrapper)
+                return input.Equals((object)this);
             // Null fields match only when both are null. Capacity is a nullable long, so null and
             // 0 differ.
             return 

@@ -96,6 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmTemplateLibraryItemsDiskStorageInfoJsonWrapper)
+                return input.Equals((object)this);
             // Strings compare ordinally and case sensitively here, unlike the wrapper comparison.
             // A null field matches only another null.
             return 

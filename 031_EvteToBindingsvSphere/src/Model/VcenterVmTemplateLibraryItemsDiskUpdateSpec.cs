@@ -89,6 +89,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmTemplateLibraryItemsDiskUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
             // Capacity is a non-nullable long and is required, so an unset value serializes as 0
             // instead of being left out.
             return 

@@ -105,8 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // A wrapper passed in becomes this type after the cast, but its overridden properties
-            // throw when read below.
+            // A wrapper passed in becomes this type after the cast, and is handed to its own Equals
+            // below.
             return this.Equals(input as VcenterVmTemplateLibraryItemsEthernetInfo);
         }
     
@@ -119,6 +119,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmTemplateLibraryItemsEthernetInfoJsonWrapper)
+                return input.Equals((object)this);
     
             // Strings compare ordinally and case-sensitively; two nulls count as equal.
             return

@@ -38,8 +38,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string Network
         {
-                 // Throwing here also breaks
-                 // the base Equals if this object is passed to it.
                  get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
                  set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

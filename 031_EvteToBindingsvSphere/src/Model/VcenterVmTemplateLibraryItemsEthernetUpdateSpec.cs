@@ -113,6 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmTemplateLibraryItemsEthernetUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
     
             // Ordinal, case-sensitive string equality with null-safe handling.
             return

@@ -100,6 +100,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmTemplateLibraryItemsGuestCustomizationSpecJsonWrapper)
+                return input.Equals((object)this);
     
             // Name compares ordinally and case-sensitively, and two nulls are equal.
             return

@@ -93,6 +93,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmTemplateLibraryItemsMemoryInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // SizeMiB is a non-nullable long, so both checks in this group come to plain value
             // equality.

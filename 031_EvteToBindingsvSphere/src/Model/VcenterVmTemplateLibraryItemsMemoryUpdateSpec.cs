@@ -86,6 +86,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmTemplateLibraryItemsMemoryUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Two null Memory values compare equal through the first ==, and the null check keeps
             // Equals from being called on an empty value.

@@ -98,6 +98,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmTemplateLibraryItemsTagNameSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // String comparison is ordinal and case-sensitive, and two null names count as equal.
             return 

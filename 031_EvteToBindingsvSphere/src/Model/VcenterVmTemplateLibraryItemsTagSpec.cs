@@ -98,6 +98,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVmTemplateLibraryItemsTagSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Two nulls count as equal through ==, and a one-sided null fails the null check.
             return

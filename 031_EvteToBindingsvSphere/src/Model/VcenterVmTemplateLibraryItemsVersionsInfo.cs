@@ -98,6 +98,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVmTemplateLibraryItemsVersionsInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // The strings compare ordinally and with case.
             return 

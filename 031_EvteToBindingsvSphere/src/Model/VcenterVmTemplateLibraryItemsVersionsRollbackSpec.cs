@@ -95,6 +95,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVmTemplateLibraryItemsVersionsRollbackSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Null on both sides counts as a match through ==.
             return 

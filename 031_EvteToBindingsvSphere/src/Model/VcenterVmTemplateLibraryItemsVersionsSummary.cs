@@ -121,6 +121,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVmTemplateLibraryItemsVersionsSummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Strings are compared by ordinal value, and two nulls count as equal.
             return 

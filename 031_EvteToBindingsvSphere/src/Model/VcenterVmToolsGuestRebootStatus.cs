@@ -157,6 +157,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVmToolsGuestRebootStatusJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // A field matches when both sides hold the same reference, both are null, or the
             // values are equal. The component list is compared item by item in order, so the same
             // components in another order are unequal.

@@ -234,6 +234,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVmToolsInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each field matches when both sides share a reference, both are null, or the values
             // are equal. Error is an object, so it uses whatever Equals the deserialized value
             // has. GuestRebootStatus uses the Equals of this side's runtime type, so a wrapper

@@ -92,6 +92,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVmToolsInstallerInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     this.IsConnected == input.IsConnected ||

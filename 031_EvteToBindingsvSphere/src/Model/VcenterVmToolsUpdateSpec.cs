@@ -96,6 +96,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterVmToolsUpdateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // The string comparison is ordinal and case-sensitive; two null policies count as
             // equal through the first test.
             return 

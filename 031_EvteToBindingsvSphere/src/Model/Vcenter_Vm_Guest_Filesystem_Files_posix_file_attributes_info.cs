@@ -93,6 +93,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
+            if (input is VcenterVmGuestFilesystemFilesPosixFileAttributesInfoJsonWrapper)
+                return input.Equals((object)this);
             // Owner and Group are non-nullable longs, so their null checks are always true and the
             // values are compared directly.
             return 

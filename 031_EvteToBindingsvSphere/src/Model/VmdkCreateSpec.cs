@@ -96,6 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterVmHardwareDiskVmdkCreateSpec input) {
             if (input == null)
                 return false;
+            if (input is VcenterVmHardwareDiskVmdkCreateSpecJsonWrapper)
+                return input.Equals((object)this);
             return 
                 (
                     this.Name == input.Name ||

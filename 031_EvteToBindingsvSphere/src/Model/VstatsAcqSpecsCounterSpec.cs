@@ -71,6 +71,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
+            if (input is VstatsAcqSpecsCounterSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             
             // Each field matches when both sides are null or when the values are equal.
             return

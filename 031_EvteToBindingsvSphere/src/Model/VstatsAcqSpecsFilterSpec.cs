@@ -69,6 +69,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
+            if (input is VstatsAcqSpecsFilterSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             
             return
                 (

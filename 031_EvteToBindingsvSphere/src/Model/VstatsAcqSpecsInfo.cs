@@ -123,6 +123,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VstatsAcqSpecsInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each field matches when both sides are null or the values are equal; lists are
             // compared element by element, so order matters and one null list never equals an
             // empty list.

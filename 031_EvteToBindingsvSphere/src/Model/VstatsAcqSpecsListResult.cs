@@ -89,6 +89,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VstatsAcqSpecsListResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Next matches when both are null or equal; AcqSpecs are compared in order with each
             // Info's Equals, so one null list never equals an empty one.
             return 

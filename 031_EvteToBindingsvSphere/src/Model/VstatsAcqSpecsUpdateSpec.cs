@@ -136,6 +136,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VstatsAcqSpecsUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
             // A null property equals only a null property; two nulls count as equal.
             return 
                 (

@@ -109,6 +109,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VstatsCidMidJsonWrapper)
+                return input.Equals((object)this);
             // Cid and Mid compare with ordinal, case-sensitive string equality; two nulls count as
             // equal.
             return 

@@ -101,6 +101,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VstatsCounterMetadataFilterSpecJsonWrapper)
+                return input.Equals((object)this);
             // A Status of null matches only null; otherwise it is an ordinal, case-sensitive
             // string match.
             return 

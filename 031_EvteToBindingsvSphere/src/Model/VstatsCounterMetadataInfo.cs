@@ -128,6 +128,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VstatsCounterMetadataInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Each string field counts as equal when both values are null or hold the same ordinal
             // text.

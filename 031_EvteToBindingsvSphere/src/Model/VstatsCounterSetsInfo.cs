@@ -87,6 +87,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VstatsCounterSetsInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Counters must match element by element and in order through SequenceEqual. Two null
             // lists are equal; one null list and one non-null list are not. The other fields are

@@ -104,6 +104,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VstatsCountersFilterSpecJsonWrapper)
+                return input.Equals((object)this);
             return
                 (Cid == input.Cid ||
                     (Cid != null &&

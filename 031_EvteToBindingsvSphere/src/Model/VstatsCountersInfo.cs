@@ -108,6 +108,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VstatsCountersInfoJsonWrapper)
+                return input.Equals((object)this);
             // IsRequired on the members is enforced only by the serializer, not here, so null
             // fields compare as equal.
             return

@@ -122,6 +122,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VstatsDataDataPointJsonWrapper)
+                return input.Equals((object)this);
             // Val and Ts are value types, so the null checks are always true and these reduce to
             // plain comparisons. Val uses double ==, so NaN values never match each other.
             return

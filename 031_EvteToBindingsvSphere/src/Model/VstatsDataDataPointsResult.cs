@@ -120,6 +120,8 @@ namespace EvteTo.Bindings.vSphere.Model
     {
       if (input == null)
         return false;
+      if (input is VstatsDataDataPointsResultJsonWrapper)
+        return input.Equals((object)this);
       // Lists are compared item by item in order, using each point's Equals. Two null lists count
       // as equal.
       return 

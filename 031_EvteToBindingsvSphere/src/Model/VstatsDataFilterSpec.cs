@@ -169,6 +169,8 @@ namespace EvteTo.Bindings.vSphere.Model
     {
       if (input == null)
         return false;
+      if (input is VstatsDataFilterSpecJsonWrapper)
+        return input.Equals((object)this);
       // Strings are compared ordinally and case-sensitively, and nullable longs by value.
       return 
           (

@@ -118,6 +118,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
+			if (input is VstatsResourceAddressSchemasResourceIdDefinitionJsonWrapper)
+			{
+				return input.Equals((object)this);
+			}
 			
 			// Null-safe string comparison, so two null fields count as equal.
 			return 

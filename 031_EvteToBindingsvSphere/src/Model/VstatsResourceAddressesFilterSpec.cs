@@ -103,6 +103,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
+			if (input is VstatsResourceAddressesFilterSpecJsonWrapper)
+			{
+				return input.Equals((object)this);
+			}
 			
 			return 
 				(

@@ -105,6 +105,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
+			if (input is VstatsResourceAddressesInfoJsonWrapper)
+			{
+				return input.Equals((object)this);
+			}
 			
 			// Resource ID lists match element by element in order via SequenceEqual, so the same
 			// IDs in another order are unequal; a null list only equals a null list.

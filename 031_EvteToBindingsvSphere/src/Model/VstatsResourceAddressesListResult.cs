@@ -104,6 +104,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VstatsResourceAddressesListResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // RsrcAddrs compares element by element in order, so the same addresses in another
             // order are unequal.
             return

@@ -91,6 +91,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VstatsResourceTypesSummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Type compares ordinally and case-sensitively, unlike the wrappers, which ignore
             // case.
             return

@@ -177,6 +177,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VstatsRsrcIdJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each string field needs the same null state and ordinal, case-sensitive contents;
             // all five must match.
             return

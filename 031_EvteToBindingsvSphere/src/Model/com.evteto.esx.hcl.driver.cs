@@ -122,6 +122,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(EsxHclDriver input) {
             if (input == null)
                 return false;
+            if (input is EsxHclDriverJsonWrapper)
+                return input.Equals((object)this);
 
             // Each string matches when both sides are null or both are ordinally equal. Comparison
             // is case-sensitive.

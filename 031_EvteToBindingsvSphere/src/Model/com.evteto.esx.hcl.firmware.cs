@@ -111,6 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(EsxHclFirmware input) {
             if (input == null)
                 return false;
+            if (input is EsxHclFirmwareJsonWrapper)
+                return input.Equals((object)this);
 
             // Each string matches when both sides are null or both are ordinally equal, which is
             // case-sensitive.

@@ -121,6 +121,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(EsxHclHostsCompatibilityReleasesEsxiCompatibilityReleases input) {
             if (input == null)
                 return false;
+            if (input is EsxHclHostsCompatibilityReleasesEsxiCompatibilityReleasesJsonWrapper)
+                return input.Equals((object)this);
 
             // The lists match when both are null or both are non-null with equal strings in the
             // same order. For example, ["a","b"] does not equal ["b","a"]. Notifications uses its

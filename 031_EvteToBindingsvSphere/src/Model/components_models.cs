@@ -303,6 +303,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsDepotContentComponentsFilterSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // The reference check first covers the case where both values are null. Only then is
             // Equals called, and only on a non-null left side, so a null MinVersion never throws
@@ -612,6 +616,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
             {
                 return false;
+            }
+            if (input is EsxSettingsDepotContentComponentsSummaryJsonWrapper)
+            {
+                return input.Equals((object)this);
             }
 
             // Versions are compared element by element with SequenceEqual, in order. Each

@@ -98,6 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(EsxSettingsInventoryCheckEntitiesResult input)
         {
             if (input == null) return false;
+            if (input is EsxSettingsInventoryCheckEntitiesResultJsonWrapper) return input.Equals((object)this);
 
             // Maps compare by SequenceEqual, which follows enumeration order, so two maps with the
             // same entries in a different order may be unequal.

@@ -89,6 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(EsxSettingsInventoryCheckEntityResult input)
         {
             if (input == null) return false;
+            if (input is EsxSettingsInventoryCheckEntityResultJsonWrapper) return input.Equals((object)this);
 
             // A null Status equals only a null Status; string equality here is ordinal and
             // case-sensitive.

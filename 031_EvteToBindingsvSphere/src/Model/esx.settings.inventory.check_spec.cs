@@ -91,6 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(EsxSettingsInventoryCheckSpec input)
         {
             if (input == null) return false;
+            if (input is EsxSettingsInventoryCheckSpecJsonWrapper) return input.Equals((object)this);
 
             // Entities is compared through its own Equals, so the result depends on how that type
             // defines equality.

@@ -104,6 +104,8 @@ public class EsxSettingsDepotsOfflineCreateSpec : IExtensionData, IEquatable<Esx
     /// <param name="input">Another EsxSettingsDepotsOfflineCreateSpec object</param>
     /// <returns>true if this object is equal to the other object</returns>
 	public bool Equals(EsxSettingsDepotsOfflineCreateSpec input) {
+		if (input is EsxSettingsDepotsOfflineCreateSpecJsonWrapper)
+			return input.Equals((object)this);
 		// Each property counts as equal when both sides are null or the values are equal.
 		return input != null &&
 		(

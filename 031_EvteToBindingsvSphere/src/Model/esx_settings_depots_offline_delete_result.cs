@@ -70,6 +70,8 @@ public class EsxSettingsDepotsOfflineDeleteResult : IExtensionData, IEquatable<E
     /// <param name="input">Another EsxSettingsDepotsOfflineDeleteResult object</param>
     /// <returns>true if this object is equal to the other object</returns>
 	public bool Equals(EsxSettingsDepotsOfflineDeleteResult input) {
+		if (input is EsxSettingsDepotsOfflineDeleteResultJsonWrapper)
+			return input.Equals((object)this);
 		// Notifications match when both are null or Equals holds.
 		return input != null &&
 		(

@@ -125,6 +125,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsInventoryReportsSummaryClustersStageResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each clause treats two nulls as equal, and otherwise falls back to the value's own
             // Equals.
             return

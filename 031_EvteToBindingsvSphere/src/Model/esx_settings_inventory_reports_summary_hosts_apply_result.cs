@@ -124,6 +124,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsInventoryReportsSummaryHostsApplyResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Two nulls count as equal in each clause.
             return
                 (

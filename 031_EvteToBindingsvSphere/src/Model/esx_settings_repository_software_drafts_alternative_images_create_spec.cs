@@ -112,6 +112,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsRepositorySoftwareDraftsAlternativeImagesCreateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // DisplayName is compared with ordinal, case-sensitive string equality, and two null
             // names count as equal.
             return

@@ -110,6 +110,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Names are compared ordinally and with case; two nulls count as equal.
             return
                 (

@@ -117,6 +117,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Whether the the given object is the same as the current instance.</returns>
         public bool Equals(ApplianceRecoveryRestoreJobReturnResult input)
         {    
+            if (input is ApplianceRecoveryRestoreJobReturnResultJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Status is compared with ordinal string equality; Messages element by element in
             // order, so the same messages in another order are unequal, and a null list equals
             // only a null list.

@@ -206,6 +206,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksCreateSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each string is equal when both are null or when the ordinal values match.
             return 
                 (
@@ -515,6 +519,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
             {
                 return false;
+            }
+            if (input is VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksGetParamsJsonWrapper)
+            {
+                return input.Equals((object)this);
             }
             // Strings match when both are null or equal ordinally.
             return 

@@ -70,6 +70,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VstatsMetricsSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Metric is compared ordinally and case-sensitively, and two null values count as
             // equal.

@@ -195,6 +195,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsClustersVmsSolutionsHostSolutionsApplyFilterSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Lists are compared element by element in order, so the same hosts in a different
             // order are unequal. Two null lists are equal, one null and one empty are not.
@@ -474,6 +478,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
             {
                 return false;
+            }
+            if (input is EsxSettingsClustersVmsSolutionsHostSolutionsApplyStatusJsonWrapper)
+            {
+                return input.Equals((object)this);
             }
 
             return

@@ -99,6 +99,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementClustersMessage input) {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementClustersMessageJsonWrapper)
+                return input.Equals((object)this);
             
             return 
                 (
@@ -444,6 +446,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementClustersNCPClusterNetworkEnableSpec input) {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementClustersNCPClusterNetworkEnableSpecJsonWrapper)
+                return input.Equals((object)this);
             
             return 
                 (

@@ -214,6 +214,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterLcmUpdatePrecheckReportReportJsonWrapper)
+                return input.Equals((object)this);
 
             // Null-safe field-by-field comparison; two nulls count as equal. DateTime compares by
             // ticks only, so values differing only in Kind are equal.
@@ -445,6 +447,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterLcmUpdatePrecheckReportReportSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Both counts are value types and never null, so the second test in each pair gives
             // the same result as the first.

@@ -132,6 +132,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VstatsProvidersSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Every string field is compared ordinally and case-sensitively, and a pair of nulls
             // counts as equal. All six fields must match, along with the additional properties.

@@ -84,6 +84,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(EsxSettingsDepotContentAddOnsVersionsRemovedComponentInfo input){
             if (input == null)
                 return false;
+            if (input is EsxSettingsDepotContentAddOnsVersionsRemovedComponentInfoJsonWrapper)
+                return input.Equals((object)this);
             // Both names must match, with two nulls counting as equal; comparison is ordinal and
             // case-sensitive.
             return 

@@ -82,6 +82,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VstatsResourceAddressSchemasInfoJsonWrapper)
+                return input.Equals((object)this);
 
             // Id is compared ordinally and case-sensitively, and two null values count as equal.
             return 

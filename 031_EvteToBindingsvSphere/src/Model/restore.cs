@@ -114,6 +114,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Whether the the given object is the same as the current instance.</returns>
         public bool Equals(ApplianceRecoveryRestoreLocalizableMessage input)
         {    
+            if (input is ApplianceRecoveryRestoreLocalizableMessageJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Args are compared element by element in order, so the same arguments in another
             // order make the messages unequal; a null list equals only a null list.
             return input != null && 
@@ -448,6 +452,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Whether the the given object is the same as the current instance.</returns>
         public bool Equals(ApplianceRecoveryRestoreMetadata input)
         {    
+            if (input is ApplianceRecoveryRestoreMetadataJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Messages and Parts must match in order; a null list equals only a null list.
             // SsoLoginRequired is nullable, so null equals only null. Timestamp uses DateTime
             // equality, which compares ticks and ignores Kind.

@@ -63,6 +63,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(CisTasksGetSpec input) {
             if (input == null)
                 return false;
+            if (input is CisTasksGetSpecJsonWrapper)
+                return input.Equals((object)this);
             return (
                 this.ReturnAll == input.ReturnAll ||
                 (this.ReturnAll != null &&
@@ -246,6 +248,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(CisTasksListRequest input) {
             if (input == null)
                 return false;
+            if (input is CisTasksListRequestJsonWrapper)
+                return input.Equals((object)this);
             return (
                 this.FilterSpec == input.FilterSpec ||
                 (this.FilterSpec != null &&

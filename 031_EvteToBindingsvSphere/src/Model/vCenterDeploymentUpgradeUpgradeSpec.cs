@@ -193,6 +193,8 @@ public class VcenterDeploymentUpgradeUpgradeSpec : IExtensionData, IEquatable<Vc
     {
         if (input == null)
             return false;
+        if (input is VcenterDeploymentUpgradeUpgradeSpecJsonWrapper)
+            return input.Equals((object)this);
 
         // Each clause counts two nulls as a match and otherwise uses the member's own Equals.
         return 

@@ -95,6 +95,8 @@ public class VcenterDeploymentUpgradeVcsaEmbeddedSpec : IExtensionData, IEquatab
     {
         if (input == null)
             return false;
+        if (input is VcenterDeploymentUpgradeVcsaEmbeddedSpecJsonWrapper)
+            return input.Equals((object)this);
 
         // The null tests on CeipEnabled always compare a bool with null, so only the first
         // equality decides.

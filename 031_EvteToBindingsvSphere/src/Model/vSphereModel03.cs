@@ -214,6 +214,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsDepotsOnlineDeleteResultJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Notifications are equal when both are null or when Equals reports them equal.
             return 
                 (
@@ -426,6 +429,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is EsxSettingsDepotsOnlineDeleteSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             return 
                 (
                     Force == input.Force ||
@@ -617,6 +623,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         public new bool Equals(EsxSettingsDepotsOnlineFlushResult input) {
             if (input == null) {
                 return false;
+            }
+            if (input is EsxSettingsDepotsOnlineFlushResultJsonWrapper) {
+                return input.Equals((object)this);
             }
             // Notifications are equal when both are null or when Equals reports them equal.
             return 

@@ -95,6 +95,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsSupportBundlesCreateResultJsonWrapper)
+                return input.Equals((object)this);
 
             return 
                 (
@@ -381,6 +383,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsSupportBundlesTokenJsonWrapper)
+                return input.Equals((object)this);
 
             return 
                 (
@@ -668,6 +672,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSupervisorsTopologyInfoJsonWrapper)
+                return input.Equals((object)this);
 
             return 
                 (

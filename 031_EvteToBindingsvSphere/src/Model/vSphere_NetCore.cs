@@ -199,6 +199,9 @@ namespace EvteTo.Bindings.vSphere.Model
 			if (input == null) {
                 return false;
             }
+			if (input is VcenterGuestIpv6JsonWrapper) {
+                return input.Equals((object)this);
+            }
 
 			// Type matches when both sides are null or the strings are equal. The lists must both
 			// be null or hold equal elements in the same order, so an empty list and a null list
@@ -448,6 +451,9 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterGuestIpv6Address input) {
 			if (input == null) {
                 return false;
+            }
+			if (input is VcenterGuestIpv6AddressJsonWrapper) {
+                return input.Equals((object)this);
             }
 
 			// Prefix is compared by value. IpAddress must be null on both sides or be an equal

@@ -105,6 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementLoadBalancersAviConfigSetSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Each field matches when both sides are null, are the same reference, or compare
             // equal by value.

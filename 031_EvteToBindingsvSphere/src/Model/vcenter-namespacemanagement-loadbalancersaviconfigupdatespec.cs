@@ -92,6 +92,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementLoadBalancersAviConfigUpdateSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Matches a field when both are null, are the same reference, or compare equal.
             return 

@@ -100,6 +100,8 @@ public class EsxSettingsClustersVmsOvfResource : EvteTo.Binding.OpenApi.Model.IE
   {
       if (input == null)
           return false;
+      if (input is EsxSettingsClustersVmsOvfResourceJsonWrapper)
+          return input.Equals((object)this);
 
       // Each string field counts as equal when both are null or when they are equal under ordinal
       // string comparison.

@@ -147,6 +147,8 @@ public class EsxSettingsClustersVmsSolutionSpec : EvteTo.Binding.OpenApi.Model.I
   {
       if (input == null)
           return false;
+      if (input is EsxSettingsClustersVmsSolutionSpecJsonWrapper)
+          return input.Equals((object)this);
 
       return 
       (

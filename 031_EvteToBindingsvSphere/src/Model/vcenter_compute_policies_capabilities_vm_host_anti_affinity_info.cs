@@ -89,9 +89,11 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterComputePoliciesCapabilitiesVmHostAntiAffinityInfoJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // Null members count as equal only to null. Non-null strings use ordinal,
-            // case-sensitive string.Equals. A wrapper passed in as input would throw here, because
-            // its properties throw on read.
+            // case-sensitive string.Equals.
             return base.Equals(input) && 
                 (
                     this.VmTag == input.VmTag ||

@@ -72,6 +72,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
+            if (input is VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsCreateSpecJsonWrapper) {
+                return input.Equals((object)this);
+            }
             // The VmTag check uses ordinal, case-sensitive comparison, and null equals only null.
             return base.Equals(input) && 
                 (

@@ -261,6 +261,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterNamespaceManagementClustersSetSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Each clause treats two nulls, or the same reference, as equal via ==. Otherwise it
             // requires this side to be non-null and delegates to that value's Equals. List clauses
             // additionally require both sides non-null and compare element by element in order, so

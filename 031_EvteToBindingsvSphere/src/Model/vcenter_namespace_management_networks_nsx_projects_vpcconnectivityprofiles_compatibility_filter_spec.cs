@@ -110,6 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilityFilterSpecJsonWrapper)
+                return input.Equals((object)this);
 
             // Cluster matches when both are null or both hold the same ordinal string. The null
             // check comes first so Equals is never called on null.

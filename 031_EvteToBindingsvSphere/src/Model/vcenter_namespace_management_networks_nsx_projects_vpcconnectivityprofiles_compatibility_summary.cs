@@ -132,6 +132,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilitySummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Reasons match when both lists are the same reference, or when both are non-null and
             // hold equal elements in the same order. A null list and an empty list differ.

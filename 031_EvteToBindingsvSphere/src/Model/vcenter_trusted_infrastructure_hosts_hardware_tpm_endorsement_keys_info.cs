@@ -190,6 +190,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Each member matches when both sides are the same reference, both are null, or the
             // left value's Equals accepts the right value. All members must match.

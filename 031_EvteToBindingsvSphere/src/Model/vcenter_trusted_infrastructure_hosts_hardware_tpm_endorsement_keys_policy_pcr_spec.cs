@@ -128,6 +128,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysPolicyPcrSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // Each member matches when both sides are the same reference, both are null, or the
             // left value's Equals accepts the right value.

@@ -100,6 +100,9 @@ namespace EvteTo.Bindings.vSphere.Model {
 			if (input == null) {
 				return false;
 			}
+			if (input is VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesCreateSpecJsonWrapper) {
+				return input.Equals((object)this);
+			}
 			// Each property matches when both are null or when both hold equal values; a null on
 			// one side only gives false.
 			return 

@@ -127,6 +127,9 @@ namespace EvteTo.Bindings.vSphere.Model {
 			if (input == null) {
 				return false;
 			}
+			if (input is VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesInfoJsonWrapper) {
+				return input.Equals((object)this);
+			}
 			// Properties are compared with the rule that both sides null, or both sides equal,
 			// counts as a match.
 			return 

@@ -127,8 +127,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns> Boolean </returns>
         public override bool Equals(object input) {
             // A null or an object of another type becomes null through the cast and so compares
-            // unequal; a wrapper instance passes the cast and is compared field by field through
-            // its overridden properties.
+            // unequal; a wrapper instance passes the cast and is compared through
+            // its own Equals.
             return this.Equals(input as EsxSettingsDepotContentAddOnsVersionsInfo);
         }
 
@@ -142,6 +142,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // overload above.
             if (input == null)
                 return false;
+            if (input is EsxSettingsDepotContentAddOnsVersionsInfoJsonWrapper)
+                return input.Equals((object)this);
             // String fields match when both are null or both hold equal text; list fields compare
             // element by element in order, so the same components in another order are unequal,
             // and a null list never equals an empty one.

@@ -118,6 +118,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesNsxVpcDefaultsJsonWrapper)
+                return input.Equals((object)this);
 
             // Each reference field is equal when both sides are null or when Equals on this side's
             // value agrees.

@@ -160,6 +160,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
+            if (input is VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesSummaryJsonWrapper)
+                return input.Equals((object)this);
 
             // Reference fields are equal when both are null or when Equals agrees. The long fields
             // are compared by value, where the second test repeats the first.

@@ -92,6 +92,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
+            if (input is EsxSettingsBaseImageSpecJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
 
             // If both values are null, the == test makes them equal. Otherwise Equals runs only
             // when this side is non-null, so a null on this side never throws.
@@ -379,6 +383,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
             {
                 return false;
+            }
+            if (input is EsxSettingsBaseImageInfoJsonWrapper)
+            {
+                return input.Equals((object)this);
             }
 
             // Details uses its own Equals, so nested comparison follows that type's rules. A pair
@@ -682,6 +690,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
             {
                 return false;
+            }
+            if (input is EsxSettingsCheckDescriptionJsonWrapper)
+            {
+                return input.Equals((object)this);
             }
 
             // Name and Description compare through their own Equals. A null on both sides counts
