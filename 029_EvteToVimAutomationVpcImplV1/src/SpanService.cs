@@ -612,15 +612,10 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
             try
             {
                 // Only a not found answer is reported as false; other errors are thrown.
-                return CreateApiProxy(client).ReadNetworkSpan(spanId) != null;
+                return GetSpan(spanId) != null;
             }
-            catch (EvteTo.Binding.OpenApi.Client.ApiException e)
-            {
-                if (e.ErrorCode == 404)
-                    return false;
-                string[] message = { spanId };
-                throw e.ToApiException("Vpc.Impl.SpanService.GetSpan.Error", message);
-            }
+            catch (Exception e) when ((e.InnerException as EvteTo.Binding.OpenApi.Client.ApiException)?.ErrorCode == 404)
+            { return false; }
         }
 
         /// <summary>

@@ -84,7 +84,7 @@ namespace EvteTo.Sdk.OpenApi.Cmdlets
 					int nextSlashIndex = StringUtils.IsRegex(pathFilter) || pathFilter.Length > o.Path.Length ?
 						-1 :
 						o.Path.IndexOf('/', pathFilter.Length);
-					return StringUtils.IsRegex(pathFilter) || nextSlashIndex < 0 ?
+					return nextSlashIndex < 0 ?
 						o.Path :
 						o.Path.Substring(0, nextSlashIndex);
 				})
