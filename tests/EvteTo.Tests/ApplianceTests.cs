@@ -51,11 +51,12 @@ namespace EvteTo.Tests
                 "$job = New-ApplianceBackupJob -BackupServer 127.0.0.1 -BackupServerPort 2121 -BackupServerType FTP -BackupServerUsername backup -FolderPath '/backups/vc' -OptionalBackupParts $parts -Confirm:$false\n" +
                 "$parts.Id\n$job.State\n" +
                 "$done = $job | Wait-ApplianceBackupJob\n$done.State\n" +
-                "$read = Get-ApplianceBackupJob -Id $job.Id\n$read.State\n$read.Location\n$read.LocationUser\n$read.Progress");
+                "$read = Get-ApplianceBackupJob -Id $job.Id\n$read.State\n$read.Location\n$read.LocationUser\n$read.Progress\n" +
+                "(Invoke-ListBackupJobDetails -Confirm:$false)[$job.Id].ToString().Contains('LocationUser: backup')");
 
             Assert.Empty(result.Errors);
             Assert.Null(result.Terminating);
-            Assert.Equal(new[] { "seat", "InProgress", "Succeeded", "Succeeded", "ftp://127.0.0.1:2121/backups/vc", "backup", "100" },
+            Assert.Equal(new[] { "seat", "InProgress", "Succeeded", "Succeeded", "ftp://127.0.0.1:2121/backups/vc", "backup", "100", "False" },
                 result.Values.Select(v => v.ToString()));
         }
 

@@ -423,9 +423,9 @@ namespace EvteTo.Bindings.vSphere.Model
             output.Append("Status: " + Status + ", ");
             output.Append("Service: " + Service + ", ");
             output.Append("StartTime: " + StartTime + ", ");
-            // LocationUser is printed as stored, which includes the encoded credentials described
-            // on the property.
-            output.Append("LocationUser: " + LocationUser + ", ");
+            // LocationUser holds the encoded credentials described on the property, so only a
+            // placeholder is printed when it is set.
+            output.Append("LocationUser: " + (LocationUser == null ? null : "***") + ", ");
             output.Append("EndTime: " + EndTime + ", ");
             output.Append("Duration: " + Duration + ", ");
             // The last field has no trailing separator. Extra JSON members are not printed.

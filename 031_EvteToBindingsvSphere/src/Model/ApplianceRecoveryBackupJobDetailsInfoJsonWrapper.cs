@@ -366,12 +366,13 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// String form of the object
+        /// String form of the object. The JSON holds the encoded location credentials, so only
+        /// the type name is given.
         /// </summary>
-        /// <returns>The wrapped Json string</returns>
+        /// <returns>The type name</returns>
         public override string ToString()
         {
-            return _jsonString;
+            return GetType().Name;
         }
 
         /// <summary>
