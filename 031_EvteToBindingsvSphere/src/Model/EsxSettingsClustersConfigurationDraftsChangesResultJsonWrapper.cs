@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		public override List<EsxSettingsClustersConfigurationDraftsChangedProperty> Deletes {
 			get {
 				// Every typed property throws on get or set, so this instance can be used only
-				// through ToJson, GetJson, Equals, GetHashCode and Validate.
+				// through ToJson, GetJson, ToString, Equals, GetHashCode and Validate.
 				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 
