@@ -295,6 +295,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             sb.Append("MaxDaysBetweenPasswordChange: ").Append(MaxDaysBetweenPasswordChange).Append(", ");
             sb.Append("DaysAfterPasswordExpiration: ").Append(DaysAfterPasswordExpiration).Append(", ");
@@ -355,7 +358,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             
             /// <summary>
             /// Both the getter and the setter throw, so code that sets or reads fields, including
-            /// the base Equals, GetHashCode and ToString, fails on this type.
+            /// the base Equals and GetHashCode, fails on this type. ToString gives the type name.
             /// </summary>
             public override long? MaxDaysBetweenPasswordChange {
                 get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  }

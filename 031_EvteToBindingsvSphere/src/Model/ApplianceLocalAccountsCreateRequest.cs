@@ -129,6 +129,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("Username: " + Username + ", ");
             sb.Append("Config: " + Config);

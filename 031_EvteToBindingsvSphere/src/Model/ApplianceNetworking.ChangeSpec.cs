@@ -229,6 +229,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String presentation of the object.</returns>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             var stringBuilder = new StringBuilder();
             stringBuilder.Append("Hostname: ").Append(this.Hostname).Append(", ");
             stringBuilder.Append("Ipv6: ").Append(this.Ipv6?.ToString()).Append(", ");

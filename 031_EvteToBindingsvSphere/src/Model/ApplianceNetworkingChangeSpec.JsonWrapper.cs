@@ -27,8 +27,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override string Hostname {
             get {
                 // This also throws on get, so anything that reads the properties fails for a
-                // wrapper, including the base ToString and reflection-based
-                // serializers.
+                // wrapper, including reflection-based serializers. The base ToString gives the
+                // wrapper's type name.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {

@@ -210,6 +210,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns> string representation</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // StringBuilder.Append(null) appends nothing, so a null field prints as an empty value
             // after its label.
             StringBuilder sb = new StringBuilder();

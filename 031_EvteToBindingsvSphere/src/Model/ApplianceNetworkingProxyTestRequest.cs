@@ -164,6 +164,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns> string representation</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             // Config is appended through its ToString, which prints its fields with labels.
             sb.Append("Config: ")

@@ -189,6 +189,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             
             sb.Append("Comment: " + Comment + ", "); 

@@ -343,6 +343,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override System.String ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             // Extra fields are not included, and Parts prints the list's type name.
             sb.Append("Comment: " + Comment + ", ");

@@ -179,6 +179,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             // Additional properties are left out of this text.
             var sb = new StringBuilder();
             sb.Append("LocationPassword: ").Append(LocationPassword == null ? null : "********").Append(", ");

@@ -30,9 +30,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <value>Do not use this property. This property is not used. Refer to constructor for construction</value>
         public override string LocationPassword {
-            // Both the getter and the setter throw. Any base-class member that reads the fields,
-            // such as ToString, therefore throws on a wrapper. Serializing a wrapper with
-            // JsonConvert throws too, so callers must use ToJson or GetJson.
+            // Both the getter and the setter throw. Any base-class member that reads the fields
+            // therefore throws on a wrapper; ToString gives the wrapper's type name. Serializing a
+            // wrapper with JsonConvert throws too, so callers must use ToJson or GetJson.
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

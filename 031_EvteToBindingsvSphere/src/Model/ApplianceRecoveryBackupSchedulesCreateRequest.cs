@@ -142,6 +142,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object.</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             // Spec is printed through its own ToString. A null Schedule or Spec prints as empty
             // text.

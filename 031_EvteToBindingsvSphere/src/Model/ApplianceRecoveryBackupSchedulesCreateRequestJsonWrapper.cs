@@ -28,8 +28,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
 
         /// <summary>
-        /// Any access throws, including the base class's own Equals or ToString when they are
-        /// called on a wrapper.
+        /// Any access throws, including the base class's own Equals when it is called on a
+        /// wrapper. ToString gives the wrapper's type name.
         /// </summary>
         public override System.String Schedule
         {

@@ -34,8 +34,9 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every typed property throws on get and on set. Code that might receive this
-                // wrapper must call ToJson instead of reading fields. The base Equals, GetHashCode
-                // and ToString also read these properties, so they would throw on a wrapper.
+                // wrapper must call ToJson instead of reading fields. The base Equals and
+                // GetHashCode also read these properties, so they would throw on a wrapper. The
+                // base ToString gives the wrapper's type name.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

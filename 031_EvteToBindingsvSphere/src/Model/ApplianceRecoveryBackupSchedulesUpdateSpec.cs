@@ -222,6 +222,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             sb.Append("RetentionInfo: ").Append(RetentionInfo?.ToString()).Append(", ");
             sb.Append("LocationUser: ").Append(LocationUser).Append(", ");

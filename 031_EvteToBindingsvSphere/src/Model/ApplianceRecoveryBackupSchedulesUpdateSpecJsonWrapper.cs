@@ -22,8 +22,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             this._jsonString = jsonString;
         }
         /// <summary>
-        /// Base Equals, GetHashCode and ToString read these properties, so they must stay
-        /// overridden here or those calls will throw.
+        /// Base Equals and GetHashCode read these properties, so they must stay overridden
+        /// here or those calls will throw. The base ToString gives the wrapper's type name.
         /// </summary>
         public override ApplianceRecoveryBackupSchedulesRetentionInfo RetentionInfo {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

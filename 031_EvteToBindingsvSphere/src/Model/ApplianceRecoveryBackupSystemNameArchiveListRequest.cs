@@ -168,6 +168,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             // Null-conditional calls leave a null spec as an empty value instead of throwing.
             sb.Append("LocSpec: ").Append(this.LocSpec?.ToString()).Append(", ");

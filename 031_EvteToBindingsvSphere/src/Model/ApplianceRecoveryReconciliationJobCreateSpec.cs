@@ -157,6 +157,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object.</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             sb.Append("IgnoreWarnings: " + IgnoreWarnings + ", ");
             sb.Append("SsoAdminUserPassword: " + (SsoAdminUserPassword == null ? null : "********") + ", ");

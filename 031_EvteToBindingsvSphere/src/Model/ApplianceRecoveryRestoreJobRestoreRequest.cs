@@ -246,6 +246,10 @@ namespace EvteTo.Bindings.vSphere.Model
             /// <returns>string</returns>
             public override string ToString()
             {
+                if (this is IJsonWrapper)
+                {
+                    return GetType().Name;
+                }
                 var sb = new StringBuilder();
                 sb.Append("LocationUser: ").Append(this.LocationUser).Append(", ");
                 sb.Append("SsoAdminUserName: ").Append(this.SsoAdminUserName).Append(", ");

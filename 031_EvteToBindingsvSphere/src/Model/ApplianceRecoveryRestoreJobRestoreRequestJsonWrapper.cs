@@ -26,8 +26,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>user name to access backup location.</value>
         public override string LocationUser
         {
-            // Every field accessor throws, so only ToJson, GetJson, Equals and GetHashCode can be
-            // used. Inherited ToString reads the properties and therefore throws.
+            // Every field accessor throws, so only ToJson, GetJson, Equals, GetHashCode and
+            // ToString can be used. Inherited ToString gives the wrapper's type name.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }

@@ -222,6 +222,10 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb  = new StringBuilder();
             sb.Append("Username: ").Append(Username).Append(", ");
             sb.Append("CustomURL: ").Append(CustomURL).Append(", ");

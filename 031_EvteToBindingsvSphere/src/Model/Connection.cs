@@ -173,6 +173,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String (JSON format) representation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("Host: ").Append(Host).Append(", ");
             // HostCredential is formatted through its own ToString, which lists all of its fields.

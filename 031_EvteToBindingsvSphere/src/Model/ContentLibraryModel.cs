@@ -232,6 +232,10 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         public override string ToString()
         {
+            if (this is EvteTo.Binding.OpenApi.Model.IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder stringBuilder = new StringBuilder();
             // Null values append nothing, leaving just the label. AdditionalProperties is not
             // printed.

@@ -43,7 +43,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public override DateTime? LastModifiedTime
         {
             // Reading or writing any typed member throws NotSupportedException, so code that walks
-            // the base class properties, such as a serializer or ToString, fails on this wrapper.
+            // the base class properties, such as a serializer, fails on this wrapper. The base
+            // ToString gives the wrapper's type name.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

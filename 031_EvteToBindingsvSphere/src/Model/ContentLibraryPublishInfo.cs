@@ -249,6 +249,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             sb.Append("Password: " + (Password == null ? null : "********") + ", ");
             sb.Append("AuthenticationMethod: " + AuthenticationMethod + ", ");

@@ -244,6 +244,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
 
             sb.Append("SslCertificate: ").Append(SslCertificate).Append(", ");

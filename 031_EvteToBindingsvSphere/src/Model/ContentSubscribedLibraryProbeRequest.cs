@@ -124,6 +124,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String (JSON format) object</returns>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             // A null SubscriptionInfo prints as an empty value rather than throwing.
             sb.Append("SubscriptionInfo: " + this.SubscriptionInfo?.ToString());

@@ -26,8 +26,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Throws on get and set, so the inherited ToString and the base field-by-field Equals
-        /// throw on a wrapper.
+        /// Throws on get and set, so the base field-by-field Equals throws on a wrapper. The
+        /// inherited ToString gives the wrapper's type name.
         /// </summary>
         public override ContentLibrarySubscriptionInfo SubscriptionInfo {
             get {

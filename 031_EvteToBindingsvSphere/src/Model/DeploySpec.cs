@@ -221,6 +221,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // Leaves out the extension bag and is not valid JSON; use ToJson for a serialized
             // form.
             var sb = new StringBuilder();
@@ -303,7 +307,8 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every typed member throws on both get and set. Code that reads members through
-                // the base type, such as the inherited ToString, fails on a wrapper.
+                // the base type fails on a wrapper. The inherited ToString gives the wrapper's
+                // type name.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -224,6 +224,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("PartnerHostname: ").Append(PartnerHostname).Append(", ");
             sb.Append("SsoAdminPassword: ").Append(SsoAdminPassword == null ? null : "********").Append(", ");

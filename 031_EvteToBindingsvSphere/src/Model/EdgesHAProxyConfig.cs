@@ -166,6 +166,9 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("CertificateAuthorityChain: ").Append(CertificateAuthorityChain).Append(", ");
             sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");

@@ -220,6 +220,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String (JSON format) representation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("SslCertificate: ").Append(SslCertificate).Append(", ");
             sb.Append("HostName: ").Append(HostName).Append(", ");

@@ -165,6 +165,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Only declared fields are listed; extension data is left out.
         /// </summary>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             sb.Append("Host: " + this.Host + ", ");
             sb.Append("HostCredential: " + this.HostCredential + ", ");

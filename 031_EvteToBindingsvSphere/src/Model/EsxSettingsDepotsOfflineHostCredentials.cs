@@ -227,6 +227,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             sb.Append("SslCertificate: " + this.SslCertificate + ", ");
             sb.Append("HostName: " + this.HostName + ", ");

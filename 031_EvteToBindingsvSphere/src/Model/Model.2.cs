@@ -724,6 +724,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>A string that represents the current object.</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("Type: ").Append(Type).Append(", ");
             sb.Append("RemotePsc: ").Append(RemotePsc);

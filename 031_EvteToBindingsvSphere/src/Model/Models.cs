@@ -173,6 +173,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String presentation of the object.</returns>
         public override string ToString() {
+            if (this is EvteTo.Binding.OpenApi.Model.IJsonWrapper) {
+                return GetType().Name;
+            }
             var sb = new System.Text.StringBuilder();
             // AdditionalProperties is left out of this text. A null member is appended as an empty
             // string.

@@ -151,6 +151,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             var sb = new System.Text.StringBuilder();
             sb.Append("HaIp: ").Append(HaIp?.ToString()).Append(", ");
             sb.Append("Placement: ").Append(Placement?.ToString()).Append(", ");

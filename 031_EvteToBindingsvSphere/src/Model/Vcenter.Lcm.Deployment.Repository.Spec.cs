@@ -189,6 +189,10 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+          if (this is EvteTo.Binding.OpenApi.Model.IJsonWrapper)
+          {
+              return GetType().Name;
+          }
           StringBuilder sb = new StringBuilder();
           sb.Append("Certificate: " + Certificate + ", ");
           // A null SslVerify prints as an empty value, not as "null".

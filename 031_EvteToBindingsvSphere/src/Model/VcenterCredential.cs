@@ -151,6 +151,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String</returns>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("Type: " + Type + ", ");
             // UsernamePassword is rendered through its own ToString, and a null value prints as

@@ -135,6 +135,10 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var stringBuilder = new StringBuilder();
             stringBuilder.Append("Provider: ").Append(this.Provider).Append(", ");
             // The password is masked so it never appears in logs; only whether it is null is

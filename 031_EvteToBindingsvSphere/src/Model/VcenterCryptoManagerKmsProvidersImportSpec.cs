@@ -183,6 +183,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String (JSON format) presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             // On a byte[], ToString returns the type name, so the contents of Config never show up
             // in this text.

@@ -145,6 +145,10 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
 
             sb.Append("AutoAnswer: " + AutoAnswer + ", ");
@@ -204,7 +208,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         public override Nullable<bool> AutoAnswer {
             // Both accessors throw, including the getter. Base members that read this property,
-            // such as ToString and the base Equals, therefore throw when called on a wrapper.
+            // such as the base Equals, therefore throw when called on a wrapper. The base ToString
+            // gives the wrapper's type name.
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

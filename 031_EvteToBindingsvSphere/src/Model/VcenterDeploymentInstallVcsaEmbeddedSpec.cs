@@ -160,6 +160,10 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
 
             sb.Append("Standalone: " + Standalone?.ToString() + ", ");
@@ -231,8 +235,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Reading CeipEnabled on a wrapper throws. The inherited ToString and GetHashCode that use
-        /// it are unusable on this type; the overridden ones below are the ones to use.
+        /// Reading CeipEnabled on a wrapper throws. The inherited GetHashCode that uses it is
+        /// unusable on this type; the overridden one below is the one to use. The inherited
+        /// ToString gives the wrapper's type name.
         /// </summary>
         public override bool CeipEnabled {
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -260,6 +260,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // Nested specs are rendered through their own ToString.
             var sb = new StringBuilder();
 

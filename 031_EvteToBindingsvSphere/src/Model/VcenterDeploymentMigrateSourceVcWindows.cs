@@ -145,6 +145,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("Hostname: ").Append(Hostname).Append(", ");

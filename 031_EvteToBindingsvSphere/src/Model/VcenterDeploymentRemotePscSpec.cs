@@ -209,6 +209,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             sb.Append("PscHostname: " + this.PscHostname + ", ");
             sb.Append("SsoAdminPassword: " + (this.SsoAdminPassword == null ? null : "********") + ", ");

@@ -30,9 +30,9 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>Vcenter SSO password.</value>
         public override string Password
         {
-            // Every typed member throws on both get and set, so only the JSON text methods work on
-            // this type, and base members such as ToString fail because they read these
-            // properties.
+            // Every typed member throws on both get and set, so only the JSON text methods and
+            // ToString, which gives the wrapper's type name, work on this type; base members that
+            // read these properties fail.
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -157,6 +157,10 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>String presentation of the object</returns>
 		public override string ToString()
 		{
+			if (this is IJsonWrapper)
+			{
+				return GetType().Name;
+			}
 			var sb = new StringBuilder();
 			sb.Append("SsoSiteName: ").Append(SsoSiteName).Append(", ");
 			sb.Append("SsoDomainName: ").Append(SsoDomainName).Append(", ");

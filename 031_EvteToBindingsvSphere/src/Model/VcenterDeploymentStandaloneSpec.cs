@@ -198,6 +198,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String </returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // The password is shown only as a fixed mask, or as empty text when it is null, so its
             // length and content never appear in text output.
             StringBuilder sb = new StringBuilder();
@@ -251,8 +255,8 @@ namespace EvteTo.Bindings.vSphere.Model
     }
     /// <summary>
     /// This wrapper carries raw JSON text in place of typed values. Every property accessor throws,
-    /// so only ToJson, GetJson, Equals, GetHashCode and Validate are usable. The inherited ToString
-    /// reads the properties and therefore throws on this type.
+    /// so only ToJson, GetJson, Equals, GetHashCode, Validate and ToString are usable. The
+    /// inherited ToString gives the wrapper's type name.
     /// </summary>
     public class VcenterDeploymentStandaloneSpecJsonWrapper : VcenterDeploymentStandaloneSpec, IJsonWrapper, IEquatable<VcenterDeploymentStandaloneSpec>
     {

@@ -264,6 +264,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("SshVerify: ").Append(SshVerify).Append(", ");
             sb.Append("RootPassword: ").Append(RootPassword == null ? null : "********").Append(", ");

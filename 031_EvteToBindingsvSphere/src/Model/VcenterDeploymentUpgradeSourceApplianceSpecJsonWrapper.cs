@@ -12,7 +12,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Holds raw JSON for a source appliance spec. Every typed property throws, so any code that
-    /// reads fields, including the base ToString, fails on this type.
+    /// reads fields fails on this type. The base ToString gives the wrapper's type name.
     /// </summary>
     public class VcenterDeploymentUpgradeSourceApplianceSpecJsonWrapper : VcenterDeploymentUpgradeSourceApplianceSpec, IJsonWrapper, IEquatable<VcenterDeploymentUpgradeSourceApplianceSpec> {
         private readonly string _jsonString;

@@ -38,9 +38,10 @@ public class VcenterDeploymentUpgradeUpgradeSpecJsonWrapper : VcenterDeploymentU
     {
         get
         {
-            // All typed members throw on both get and set. Any code that reads them, such as the
-            // base ToString or a serializer walking the properties, fails on a wrapper. ToJson,
-            // GetJson, Equals and GetHashCode are the members that work.
+            // All typed members throw on both get and set. Any code that reads them, such as a
+            // serializer walking the properties, fails on a wrapper. ToJson, GetJson, Equals,
+            // GetHashCode and ToString are the members that work; ToString gives the wrapper's
+            // type name.
             throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         set

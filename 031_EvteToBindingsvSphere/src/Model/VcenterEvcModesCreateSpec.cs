@@ -178,6 +178,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String</returns>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             var sb = new System.Text.StringBuilder();
             // List ToString prints the type name, not the elements.
             sb.Append("Sources: " + Sources?.ToString());

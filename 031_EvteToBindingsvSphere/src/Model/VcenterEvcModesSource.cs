@@ -202,6 +202,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String</returns>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             var sb = new System.Text.StringBuilder();
             sb.Append("ServiceLocator: " + ServiceLocator?.ToString() + ", ");
             // List ToString gives the type name rather than the identifiers.

@@ -144,6 +144,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// String presentation of the object
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // The key list prints as its type name, not its contents.
             var sb = new StringBuilder();
             sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");

@@ -154,6 +154,10 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <returns>String (JSON format)</returns>
       public override string ToString()
       {
+         if (this is IJsonWrapper)
+         {
+            return GetType().Name;
+         }
          var sb = new StringBuilder();
          sb.Append("Password: ").Append(this.Password == null ? null : "********");
          return sb.ToString();

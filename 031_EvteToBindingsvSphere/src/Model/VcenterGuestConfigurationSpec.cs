@@ -137,6 +137,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object.</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var output = new System.Text.StringBuilder();
             // A null config prints as an empty value after its label. AdditionalProperties is not
             // printed.

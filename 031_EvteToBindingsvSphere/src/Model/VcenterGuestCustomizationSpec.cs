@@ -140,6 +140,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object.</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var output = new System.Text.StringBuilder();
             // The list prints through its own ToString, not element by element. Null members print
             // as empty.

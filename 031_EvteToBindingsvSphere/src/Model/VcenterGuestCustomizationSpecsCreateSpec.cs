@@ -171,6 +171,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // AdditionalProperties is left out, so two instances that differ only in unmapped
             // fields print the same.
             var stringBuilder = new StringBuilder();
@@ -242,8 +246,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         
         /// <summary>
-        /// Throws on both get and set. Code that reads members, such as the base ToString, fails on
-        /// a wrapper.
+        /// Throws on both get and set. Code that reads members fails on a wrapper. The base
+        /// ToString gives the wrapper's type name.
         /// </summary>
         public override VcenterGuestCustomizationSpec Spec
         {

@@ -177,6 +177,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             // The DateTime is formatted with the current culture, so this text can differ between
             // machines.
@@ -230,8 +234,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Both typed properties throw on the wrapper. This also makes the base ToString
-                // throw, because it reads them.
+                // Both typed properties throw on the wrapper. The base ToString does not read them
+                // on a wrapper and gives the wrapper's type name.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -146,6 +146,10 @@ namespace EvteTo.Bindings.vSphere.Model
         
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             sb.Append("AutoLogonCount: " + this.AutoLogonCount.ToString() + ", ");
             sb.Append("Password: " + (this.Password == null ? null : "********") + ", ");

@@ -138,6 +138,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns></returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // For display only. Sysprep prints through its own ToString, and the extra fields are
             // not shown.
             var sb = new StringBuilder();

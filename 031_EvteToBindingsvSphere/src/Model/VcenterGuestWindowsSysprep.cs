@@ -184,6 +184,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             sb.Append("Domain: ").Append(Domain).Append(", ");
             // StringBuilder appends the list's type name here, not the commands themselves.

@@ -254,6 +254,10 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		public override string ToString()
 		{
+			if (this is IJsonWrapper)
+			{
+				return GetType().Name;
+			}
 			var sb = new System.Text.StringBuilder();
 			sb.Append("ForceAdd: ").Append(this.ForceAdd).Append(", ");
 			sb.Append("Hostname: ").Append(this.Hostname).Append(", ");

@@ -36,8 +36,8 @@ namespace EvteTo.Bindings.vSphere.Model
 			get
 			{
 				// Every typed property throws on get and set. Base-class code that reads members,
-				// such as the base Equals, ToString or serializing the object itself, fails on a
-				// wrapper.
+				// such as the base Equals or serializing the object itself, fails on a wrapper. The
+				// base ToString gives the wrapper's type name.
 				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set

@@ -282,6 +282,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {   
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             // AdditionalProperties are left out of this text.
             sb.Append("PscHostname: ").Append(PscHostname).Append(", ");

@@ -135,6 +135,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // A null field appends as empty text after its label.
             StringBuilder sb = new StringBuilder();
             sb.Append("UserName: ").Append(UserName).Append(", ");

@@ -229,6 +229,10 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             // CertChain and ServerEndpoints are appended through their own ToString, and
             // additional properties are left out.

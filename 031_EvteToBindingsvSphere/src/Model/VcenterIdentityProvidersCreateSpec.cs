@@ -320,6 +320,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("Oauth2: " + Oauth2?.ToString() + ", ");
             sb.Append("Name: " + Name + ", ");

@@ -38,7 +38,8 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Any code that reads a typed member, including the base class's field-by-field
-                // Equals or ToString, fails with this exception.
+                // Equals, fails with this exception. The base ToString gives the wrapper's type
+                // name.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -246,6 +246,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             sb.Append("PublicKeyUri: " + PublicKeyUri + ", ");
             sb.Append("TokenEndpoint: " + TokenEndpoint + ", ");

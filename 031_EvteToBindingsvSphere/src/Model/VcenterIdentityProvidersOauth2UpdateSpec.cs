@@ -242,6 +242,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // Lists the typed properties only; extra fields are left out. Dictionaries print as
             // their type name, not their contents.
             var sb = new StringBuilder();

@@ -29,8 +29,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Typed access throws on get and set, so anything that reads properties (the base
-        /// ToString, for one) fails on this wrapper.
+        /// Typed access throws on get and set, so anything that reads properties fails on this
+        /// wrapper. The base ToString gives the wrapper's type name.
         /// </summary>
         public override string PublicKeyUri
         {

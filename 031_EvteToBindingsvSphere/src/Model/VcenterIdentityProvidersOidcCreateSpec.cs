@@ -164,6 +164,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("DiscoveryEndpoint: ").Append(DiscoveryEndpoint).Append(", ");
             sb.Append("ClientId: ").Append(ClientId).Append(", ");

@@ -321,6 +321,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             sb.Append("Issuer: ").Append(Issuer).Append(", ");
             sb.Append("PublicKeyUri: ").Append(PublicKeyUri).Append(", ");

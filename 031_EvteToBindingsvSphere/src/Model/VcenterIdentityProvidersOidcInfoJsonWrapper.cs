@@ -34,8 +34,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         public override string Issuer {
             get {
-                // Base-class members that read properties, such as ToString and the base Equals,
-                // would throw on this type.
+                // Base-class members that read properties, such as the base Equals, would throw on
+                // this type. The base ToString gives the wrapper's type name.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {

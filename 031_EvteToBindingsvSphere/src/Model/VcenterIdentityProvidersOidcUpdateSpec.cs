@@ -172,6 +172,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             sb.Append("DiscoveryEndpoint: ").Append(DiscoveryEndpoint).Append(", ");
             sb.Append("ClientId: ").Append(ClientId).Append(", ");
@@ -218,8 +221,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Getters throw too, so the inherited ToString and JsonConvert serialization fail on a
-        /// wrapper.
+        /// Getters throw too, so JsonConvert serialization fails on a wrapper. The inherited
+        /// ToString gives the wrapper's type name.
         /// </summary>
         public override string DiscoveryEndpoint {
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -340,6 +340,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // Collections and nested specs print through their own ToString, so lists show the
             // type name rather than the items.
             var sb = new StringBuilder();

@@ -28,9 +28,9 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every overridden property throws on both get and set. Any code that reads this object as
-        /// an ordinary spec (a serializer walking its properties, ToString, field-by-field
-        /// equality) fails with NotSupportedException, so callers must take the body from ToJson or
-        /// GetJson instead.
+        /// an ordinary spec (a serializer walking its properties, field-by-field equality)
+        /// fails with NotSupportedException, so callers must take the body from ToJson or GetJson
+        /// instead. ToString gives the wrapper's type name.
         /// </summary>
         public override VcenterIdentityProvidersOauth2UpdateSpec Oauth2 { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         /// <summary>

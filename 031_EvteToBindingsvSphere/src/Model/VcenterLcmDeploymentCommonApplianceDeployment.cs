@@ -307,6 +307,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object.</returns>
         public override string ToString()
         {
+            if (this is EvteTo.Binding.OpenApi.Model.IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             sb.Append("DiskSize: ").Append(DiskSize).Append(", ");
             sb.Append("OvaInfo: ").Append(OvaInfo).Append(", ");

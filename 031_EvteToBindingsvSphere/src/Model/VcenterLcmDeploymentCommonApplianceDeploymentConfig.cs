@@ -168,6 +168,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // AdditionalProperties is left out of the text form, and null members print as empty.
             StringBuilder sb = new StringBuilder();
             sb.Append("Location: ").Append(Location?.ToString()).Append(", ");

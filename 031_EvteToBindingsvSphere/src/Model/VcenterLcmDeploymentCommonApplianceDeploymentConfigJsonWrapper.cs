@@ -28,8 +28,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         #region Unused properties. All the properties are only to serve IEquatable interface and are not expected to be used.
         /// <summary>
-        /// Each property throws on any access, which also covers the base Equals and ToString,
-        /// since those read these properties.
+        /// Each property throws on any access, which also covers the base Equals, since it
+        /// reads these properties. The base ToString gives the wrapper's type name.
         /// </summary>
         public override VcenterLcmDeploymentCommonLocation Location 
         { 

@@ -187,6 +187,9 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("Username: ").Append(Username).Append(", ");

@@ -155,6 +155,10 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// </summary>
   public override string ToString()
   {
+      if (this is IJsonWrapper)
+      {
+          return GetType().Name;
+      }
       var sb = new StringBuilder();
       // Null members appear as an empty value after the label; AdditionalProperties is not listed.
       sb.Append("PlacementConfig: ").Append(this.PlacementConfig?.ToString()).Append(", ");

@@ -30,8 +30,8 @@ public class VcenterLcmDeploymentCommonEsxJsonWrapper : VcenterLcmDeploymentComm
     /// </summary>
     public override VcenterLcmDeploymentCommonEsxPlacementConfig PlacementConfig
     { 
-        // Every property access throws, so only ToJson, GetJson, Equals and GetHashCode can be
-        // used; any code that reads members, such as the base ToString, fails.
+        // Every property access throws, so only ToJson, GetJson, Equals, GetHashCode and ToString
+        // can be used; any code that reads members fails. ToString gives the wrapper's type name.
         get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
     }

@@ -151,9 +151,13 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// </summary>
   public override string ToString()
   {
+      if (this is IJsonWrapper)
+      {
+          return GetType().Name;
+      }
       var sb = new StringBuilder();
-      // Calls the nested ToString, which throws if Esx is a JSON wrapper, because the wrapper's
-      // typed properties throw.
+      // Calls the nested ToString, which gives the wrapper's type name if Esx is a JSON
+      // wrapper.
       sb.Append("Vcenter: ").Append(this.Vcenter?.ToString()).Append(", ");
       sb.Append("Esx: ").Append(this.Esx?.ToString());
       return sb.ToString();

@@ -142,6 +142,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Object string presentation</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             // The null-conditional turns a missing nested object into an empty value instead of
             // throwing.

@@ -208,6 +208,9 @@ public class VcenterLcmDeploymentMigrationUpgradeInitSpec : IExtensionData, IEqu
     /// </summary>
     /// <returns>String</returns>
     public override string ToString() {
+        if (this is IJsonWrapper) {
+            return GetType().Name;
+        }
         var sb = new StringBuilder();
         sb.Append("Version: " + this.Version + ", ");
         sb.Append("VchaSpec: " + this.VchaSpec + ", ");

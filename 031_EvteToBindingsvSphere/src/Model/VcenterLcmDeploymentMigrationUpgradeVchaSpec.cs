@@ -204,6 +204,10 @@ using System = global::System;
         /// </returns>
         public override string ToString() 
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             sb.Append("WitnessNodeContainer: " + WitnessNodeContainer?.ToString() + ", ");
             sb.Append("PassiveNodeContainer: " + PassiveNodeContainer?.ToString());

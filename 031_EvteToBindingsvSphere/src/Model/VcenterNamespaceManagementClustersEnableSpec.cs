@@ -560,6 +560,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String pretty print</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // Null members are appended as empty text, so "Count: , " shows an unset count. Lists
             // and nested specs appear as whatever their own ToString returns.
             var sb = new StringBuilder();

@@ -216,6 +216,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns></returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             // A List prints as its type name rather than its items, and a null list prints as an
             // empty string.

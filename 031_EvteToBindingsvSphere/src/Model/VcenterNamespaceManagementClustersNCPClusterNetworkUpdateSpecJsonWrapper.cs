@@ -40,7 +40,8 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every overridden property throws on read or write. Code that touches PodCidrs or
-                // the other fields, including the base ToString, fails on this type.
+                // the other fields fails on this type. The base ToString gives the wrapper's
+                // type name.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

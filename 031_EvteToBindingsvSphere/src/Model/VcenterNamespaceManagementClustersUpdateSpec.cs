@@ -561,6 +561,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("WorkloadNtpServers: ").Append(WorkloadNtpServers).Append(", ");
             sb.Append("TlsEndpointCertificate: ").Append(TlsEndpointCertificate).Append(", ");

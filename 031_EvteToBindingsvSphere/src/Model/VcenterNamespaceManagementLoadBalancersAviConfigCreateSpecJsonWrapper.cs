@@ -30,8 +30,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Every property on this wrapper throws on get and set, so the base ToString and
-        /// property-based hashing also fail for a wrapper.
+        /// Every property on this wrapper throws on get and set, so property-based hashing also
+        /// fails for a wrapper. The base ToString gives the wrapper's type name.
         /// </summary>
         public override string CloudName
         {

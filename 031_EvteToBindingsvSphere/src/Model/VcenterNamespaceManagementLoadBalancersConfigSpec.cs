@@ -207,6 +207,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Formatted string.
         public override string ToString()
         {
+            if (this is EvteTo.Binding.OpenApi.Model.IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new System.Text.StringBuilder();
             // The list and nested specs are printed with their own ToString, so the list shows its
             // type name rather than its items.

@@ -33,9 +33,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // All typed properties throw on read and write, so the base Equals, GetHashCode
-                // and ToString would throw if they were reached; this class overrides the first
-                // two, but ToString is not overridden and still reaches these getters.
+                // All typed properties throw on read and write, so the base Equals and GetHashCode
+                // would throw if they were reached; this class overrides them. The base ToString
+                // gives the wrapper's type name without reaching these getters.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

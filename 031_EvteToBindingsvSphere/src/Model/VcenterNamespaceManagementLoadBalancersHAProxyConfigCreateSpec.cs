@@ -182,6 +182,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Formatted string.
         public override string ToString()
         {
+            if (this is EvteTo.Binding.OpenApi.Model.IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new System.Text.StringBuilder();
             sb.Append("CertificateAuthorityChain: ").Append(CertificateAuthorityChain).Append(", ");
             sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");

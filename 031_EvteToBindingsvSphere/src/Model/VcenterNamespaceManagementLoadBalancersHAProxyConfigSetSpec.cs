@@ -154,6 +154,10 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             sb.Append("CertificateAuthorityChain: ").Append(CertificateAuthorityChain).Append(", ");
             sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
@@ -210,9 +214,9 @@ namespace EvteTo.Bindings.vSphere.Model
         public VcenterNamespaceManagementLoadBalancersHAProxyConfigSetSpecJsonWrapper(string jsonString) => _jsonString = jsonString;
 
         /// <summary>
-        /// Every property throws on both get and set, so only ToJson, GetJson, Equals and
-        /// GetHashCode are usable on a wrapper. ToString is inherited and reads the properties, so
-        /// it throws as well.
+        /// Every property throws on both get and set, so only ToJson, GetJson, Equals,
+        /// GetHashCode and ToString are usable on a wrapper. ToString is inherited and gives the
+        /// wrapper's type name.
         /// </summary>
         public override string CertificateAuthorityChain {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -387,6 +391,10 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             sb.Append("CertificateAuthorityChain: ").Append(CertificateAuthorityChain).Append(", ");
             sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
@@ -434,9 +442,9 @@ namespace EvteTo.Bindings.vSphere.Model
         public VcenterNamespaceManagementLoadBalancersHAProxyConfigUpdateSpecJsonWrapper(string jsonString) => _jsonString = jsonString;
 
         /// <summary>
-        /// Every property throws on both get and set, so only ToJson, GetJson, Equals and
-        /// GetHashCode are usable on a wrapper. ToString is inherited and reads the properties, so
-        /// it throws as well.
+        /// Every property throws on both get and set, so only ToJson, GetJson, Equals,
+        /// GetHashCode and ToString are usable on a wrapper. ToString is inherited and gives the
+        /// wrapper's type name.
         /// </summary>
         public override string CertificateAuthorityChain {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -206,6 +206,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String (JSON format)</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // Unknown fields are left out of this text.
             var sb = new StringBuilder();
             sb.Append("HaProxyConfigSetSpec: ").Append(HaProxyConfigSetSpec?.ToString()).Append(", ");

@@ -26,7 +26,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc />
         public override VcenterNamespaceManagementLoadBalancersHAProxyConfigSetSpec HaProxyConfigSetSpec 
         { 
-            // Any code that reads typed members, such as the base ToString, throws on a wrapper.
+            // Any code that reads typed members throws on a wrapper. The base ToString gives the
+            // wrapper's type name.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
         }

@@ -198,6 +198,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String (JSON format)</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("AviConfigUpdateSpec: ").Append(AviConfigUpdateSpec?.ToString()).Append(", ");
             sb.Append("Provider: ").Append(Provider).Append(", ");

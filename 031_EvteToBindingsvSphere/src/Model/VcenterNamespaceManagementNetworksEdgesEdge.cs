@@ -235,6 +235,10 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>String (JSON format)</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             sb.Append("Foundation: ").Append(this.Foundation?.ToString()).Append(", ");
             sb.Append("Provider: ").Append(this.Provider).Append(", ");
@@ -301,9 +305,9 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         public override VcenterNamespaceManagementNetworksEdgesVsphereFoundationConfig Foundation
         { 
-            // Every mapped property throws on get and set, so the base Equals, GetHashCode,
-            // ToString and JsonConvert serialization of this wrapper all throw. Use ToJson or
-            // GetJson instead.
+            // Every mapped property throws on get and set, so the base Equals, GetHashCode and
+            // JsonConvert serialization of this wrapper all throw. Use ToJson or GetJson instead.
+            // The base ToString gives the wrapper's type name.
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

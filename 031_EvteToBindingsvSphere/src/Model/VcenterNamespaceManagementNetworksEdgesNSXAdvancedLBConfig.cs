@@ -212,6 +212,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder output = new StringBuilder();
             output.Append("CloudName: ").Append(CloudName).Append(", ");
             output.Append("CertificateAuthorityChain: ").Append(CertificateAuthorityChain).Append(", ");

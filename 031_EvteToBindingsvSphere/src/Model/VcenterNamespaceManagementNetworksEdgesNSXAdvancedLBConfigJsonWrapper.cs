@@ -23,8 +23,9 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Every mapped property throws on both get and set, so base-class Equals, GetHashCode and
-        /// ToString cannot be used on a wrapper. Only the overrides below are safe to call.
+        /// Every mapped property throws on both get and set, so base-class Equals and GetHashCode
+        /// cannot be used on a wrapper. Only the overrides below, and ToString, which gives the
+        /// wrapper's type name, are safe to call.
         /// </summary>
         public override string CloudName
         {

@@ -173,6 +173,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // Lists the three declared properties in declaration order. Extra properties are left
             // out.
             var sb = new StringBuilder();
@@ -239,8 +243,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string TlsEndpointCertificate
         {
-            // All properties throw, so only ToJson, GetJson, Equals and GetHashCode are usable on
-            // a wrapper. The inherited ToString throws.
+            // All properties throw, so only ToJson, GetJson, Equals, GetHashCode and ToString are
+            // usable on a wrapper. The inherited ToString gives the wrapper's type name.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

@@ -156,6 +156,10 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </remarks>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("ImageRegistry: ").Append(ImageRegistry?.ToString()).Append(", ");
             // A null DefaultRegistry appends nothing, so the output ends with "DefaultRegistry: ,

@@ -34,8 +34,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			get
 			{
-				// All three typed properties throw on get and set, including the base ToString and
-				// GetHashCode paths that read them.
+				// All three typed properties throw on get and set, including the base GetHashCode
+				// path that reads them. The base ToString gives the wrapper's type name.
 				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set

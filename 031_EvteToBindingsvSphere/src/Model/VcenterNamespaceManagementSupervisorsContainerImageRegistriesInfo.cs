@@ -170,6 +170,10 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </remarks>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("ImageRegistry: ").Append(ImageRegistry?.ToString()).Append(", ");
             // The bool prints as True or False.

@@ -231,6 +231,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is EvteTo.Binding.OpenApi.Model.IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder builder = new StringBuilder();
             // Null values append nothing, so an unset field appears as an empty value after its
             // label.

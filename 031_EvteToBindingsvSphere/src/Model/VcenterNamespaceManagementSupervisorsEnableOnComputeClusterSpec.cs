@@ -185,6 +185,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             sb.Append("Zone: ").Append(Zone).Append(", ");
             sb.Append("ControlPlane: ").Append(ControlPlane).Append(", ");

@@ -40,8 +40,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Gets or Sets Zone
         /// </summary>
         public override string Zone {
-            // Throws on any access. Any base member that reads Zone, such as Equals, GetHashCode
-            // or ToString inherited for the typed type, would throw if it ran on this wrapper.
+            // Throws on any access. Any base member that reads Zone, such as Equals or GetHashCode
+            // inherited for the typed type, would throw if it ran on this wrapper. The inherited
+            // ToString gives the wrapper's type name.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -79,8 +80,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public override string ToJson() {
-            // Replaces the base serialization. The base ToString still reads the properties and so
-            // throws on this type.
+            // Replaces the base serialization. The base ToString gives the wrapper's type name
+            // without reading the properties.
             return _jsonString;
         }
 

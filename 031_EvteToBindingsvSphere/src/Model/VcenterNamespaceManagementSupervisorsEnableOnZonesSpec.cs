@@ -184,6 +184,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             // StringBuilder writes the list's type name, not its elements.
             sb.Append("Zones: ").Append(Zones).Append(", ");

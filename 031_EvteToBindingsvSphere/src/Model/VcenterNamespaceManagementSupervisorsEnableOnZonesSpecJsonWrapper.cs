@@ -41,8 +41,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <value>vSphere Zones in which to enable vSphere with Tanzu. </value>
         public override List<string> Zones {
-            // Throws on get and set, including from the base Equals and ToString if they were ever
-            // used with this type.
+            // Throws on get and set, including from the base Equals if it were ever used with this
+            // type. The base ToString gives the wrapper's type name.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -296,6 +296,10 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>String (JSON format)</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // Lists every declared member as "Name: value", separated by commas. Null members
             // appear as an empty value after the colon. AdditionalProperties is not included.
             var sb = new StringBuilder();
@@ -372,8 +376,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override System.Collections.Generic.Dictionary<string, string> AdditionalAuthorizeParameters
         {
             // Both the getter and the setter throw. Any code that reads or writes properties on
-            // the wrapper, including base-class Equals, GetHashCode and ToString, fails with
-            // NotSupportedException.
+            // the wrapper, including base-class Equals and GetHashCode, fails with
+            // NotSupportedException. The base ToString gives the wrapper's type name.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

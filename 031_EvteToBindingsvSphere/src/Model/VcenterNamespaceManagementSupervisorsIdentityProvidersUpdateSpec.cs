@@ -373,6 +373,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // The output lists the sixteen declared fields in a fixed order and leaves out
             // extension data. Null values append nothing, so an unset field appears as "Name: "
             // followed directly by the separator.

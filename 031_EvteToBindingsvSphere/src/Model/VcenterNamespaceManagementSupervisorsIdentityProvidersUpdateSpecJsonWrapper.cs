@@ -51,8 +51,9 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string CertificateAuthorityData
         {
             // Any code that reads or writes a typed property on a wrapper fails. This includes the
-            // base class's Equals, GetHashCode and ToString, and a direct
-            // JsonConvert.SerializeObject call on the wrapper.
+            // base class's Equals and GetHashCode, and a direct
+            // JsonConvert.SerializeObject call on the wrapper. The base ToString gives the
+            // wrapper's type name.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -183,6 +183,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("Port: ").Append(Port).Append(", ");
             sb.Append("Hostname: ").Append(Hostname).Append(", ");

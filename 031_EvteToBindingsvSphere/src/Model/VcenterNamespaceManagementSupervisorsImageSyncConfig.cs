@@ -165,6 +165,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("Repository: ").Append(Repository).Append(", ");
             sb.Append("KubernetesContentLibrary: ").Append(KubernetesContentLibrary).Append(", ");

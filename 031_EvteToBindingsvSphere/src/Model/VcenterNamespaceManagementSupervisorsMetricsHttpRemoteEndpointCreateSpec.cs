@@ -172,6 +172,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String (JSON format) object.</returns>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             var sb = new System.Text.StringBuilder();
             sb.Append("Url: ").Append(Url).Append(", ");
             // Null parts print as empty text.

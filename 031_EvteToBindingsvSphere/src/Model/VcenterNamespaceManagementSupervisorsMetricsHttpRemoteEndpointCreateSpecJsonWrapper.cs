@@ -12,8 +12,8 @@ using System.Collections.Generic;
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Carries a caller-supplied JSON text for an endpoint create request; the typed Url,
-    /// TlsClientConfig and HttpHeaders all throw, so the base Equals, GetHashCode and ToString must
-    /// not run on an instance.
+    /// TlsClientConfig and HttpHeaders all throw, so the base Equals and GetHashCode must not
+    /// run on an instance. The base ToString gives the wrapper's type name.
     /// </summary>
     public class VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointCreateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointCreateSpec> {
         private readonly String _jsonString;
@@ -37,7 +37,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// NOT SUPPORTED
         /// </summary>
         public override VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigCreateSpec TlsClientConfig {
-            // Throws on read and write, including reads from the base ToString.
+            // Throws on read and write. The base ToString gives the wrapper's type name without
+            // reading it.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

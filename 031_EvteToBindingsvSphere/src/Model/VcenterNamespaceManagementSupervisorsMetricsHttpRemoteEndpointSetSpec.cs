@@ -227,6 +227,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var output = new StringBuilder();
             output.Append("Url: ").Append(this.Url).Append(", ");
             output.Append("TlsClientConfig: ").Append(this.TlsClientConfig?.ToString()).Append(", ");

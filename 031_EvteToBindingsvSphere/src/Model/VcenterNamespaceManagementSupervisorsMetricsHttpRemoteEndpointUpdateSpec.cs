@@ -183,6 +183,9 @@ public class VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointUpdat
     /// </summary>
     /// <returns>String presentation of the object</returns>
     public override string ToString() {
+        if (this is IJsonWrapper) {
+            return GetType().Name;
+        }
         // AdditionalProperties are left out, so two objects that print alike may still differ in
         // extension fields.
         StringBuilder sb = new StringBuilder();

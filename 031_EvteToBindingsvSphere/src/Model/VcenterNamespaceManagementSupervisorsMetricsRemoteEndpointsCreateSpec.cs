@@ -199,6 +199,9 @@ public class VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSp
     /// </summary>
     /// <returns>String presentation of the object</returns>
     public override string ToString() {
+        if (this is IJsonWrapper) {
+            return GetType().Name;
+        }
         // Extension fields are not printed, so this text is not a complete view of the object.
         StringBuilder sb = new StringBuilder();
         sb.Append("HttpRemoteEndpoint: ").Append(HttpRemoteEndpoint).Append(", ");
@@ -260,8 +263,8 @@ public class VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSp
     /// Intentional left this blank Since this is a json string wrapper class.
     /// </summary>
     public override VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointCreateSpec HttpRemoteEndpoint {
-         // All four properties throw on get and set, so any caller that reads or assigns fields,
-         // including the base ToString path, fails when given a wrapper.
+         // All four properties throw on get and set, so any caller that reads or assigns fields
+         // fails when given a wrapper. The base ToString gives the wrapper's type name.
          get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
          set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }

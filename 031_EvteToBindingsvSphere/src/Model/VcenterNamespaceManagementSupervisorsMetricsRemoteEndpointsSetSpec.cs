@@ -160,6 +160,10 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override string ToString()
         {
+            if (this is EvteTo.Binding.OpenApi.Model.IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("HttpRemoteEndpoint: ").Append(HttpRemoteEndpoint?.ToString()).Append(", ");
             sb.Append("RemoteEndpointType: ").Append(RemoteEndpointType).Append(", ");

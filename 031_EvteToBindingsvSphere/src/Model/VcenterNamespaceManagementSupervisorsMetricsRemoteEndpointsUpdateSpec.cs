@@ -184,6 +184,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             // The nested endpoint is printed through its own ToString.
             sb.Append($"HttpRemoteEndpoint: {HttpRemoteEndpoint}, ");

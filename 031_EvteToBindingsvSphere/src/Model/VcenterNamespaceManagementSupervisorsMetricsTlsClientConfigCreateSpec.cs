@@ -155,6 +155,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("ClientCertificate: ").Append(ClientCertificate).Append(", ");
             sb.Append("CertificateAuthorityChain: ").Append(CertificateAuthorityChain).Append(", ");

@@ -183,6 +183,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // Builds a labelled, comma-separated line of the three fields, for example
             // "ClientCertificate: A, CertificateAuthorityChain: B, ClientPrivateKey: C". A null
             // field prints as empty text.

@@ -129,6 +129,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// AdditionalProperties is left out of the text. A null nested spec prints as empty.
         /// </summary>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             var toStringOutput = new StringBuilder();
             toStringOutput.Append("Provider: " + Provider + ", ");
             toStringOutput.Append("Avi: " + Avi?.ToString() + ", ");

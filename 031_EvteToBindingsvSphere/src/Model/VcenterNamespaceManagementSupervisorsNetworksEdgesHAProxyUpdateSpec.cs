@@ -153,6 +153,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("AddressRanges: " + AddressRanges + ", ");
             // Prints "***" whenever a password is set, including an empty one. Null prints as

@@ -149,6 +149,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             sb.Append("DefaultIngressTlsPrivateKey: " + (DefaultIngressTlsPrivateKey == null ? null : "********") + ", ");
             sb.Append("DefaultIngressTlsCertificate: " + DefaultIngressTlsCertificate);

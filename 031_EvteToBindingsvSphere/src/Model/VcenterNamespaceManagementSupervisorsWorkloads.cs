@@ -170,6 +170,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Extra properties are left out, so two objects that print the same can still differ.
         /// </summary>
         public override string ToString() { 
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             var sb = new StringBuilder(); 
             sb.Append("Network: " + this.Network?.ToString() + ", ");
             sb.Append("Images: " + this.Images?.ToString() + ", ");

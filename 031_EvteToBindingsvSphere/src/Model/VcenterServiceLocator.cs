@@ -151,6 +151,10 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             sb.Append("SslThumbprint: " + SslThumbprint + ", ");
             sb.Append("Url: " + Url + ", ");

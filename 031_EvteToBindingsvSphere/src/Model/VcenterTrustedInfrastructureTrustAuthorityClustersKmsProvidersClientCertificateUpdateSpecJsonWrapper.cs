@@ -41,9 +41,9 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Private key for the certificate.
         /// </summary>
         public override string PrivateKey {
-            // Reading or writing the key throws. This also makes the base class's Equals,
-            // GetHashCode and ToString throw if they ever run on a wrapper, but those three are
-            // overridden here.
+            // Reading or writing the key throws. This also makes the base class's Equals and
+            // GetHashCode throw if they ever run on a wrapper, but those two are overridden here.
+            // The base ToString gives the wrapper's type name.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -133,6 +133,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String</returns>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("UserName: ").Append(this.UserName).Append(", ");
             // Prints a fixed mask instead of the password, so the text is kept out of logs. The

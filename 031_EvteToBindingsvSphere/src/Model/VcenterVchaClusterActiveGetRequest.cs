@@ -151,6 +151,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             // The null-conditional call lets a missing VcSpec print as empty instead of throwing.
             sb.Append("VcSpec: ").Append(this.VcSpec?.ToString()).Append(", ");

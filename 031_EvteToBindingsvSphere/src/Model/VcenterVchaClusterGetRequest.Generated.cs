@@ -157,6 +157,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             // A null VcSpec prints as an empty value after "VcSpec: ".
             sb.Append("VcSpec: " + VcSpec + ", ");

@@ -142,6 +142,10 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>String (JSON format) object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
       var sb = new StringBuilder();
             // Uses each nested spec's own ToString; a null member prints as empty text.
             sb.Append("VcSpec: " + VcSpec + ", ");

@@ -29,8 +29,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Instance data for VcSpec.
         /// </summary>
         public override VcenterVchaCredentialsSpec VcSpec { get {
-	// Any code that reads typed fields, including the base Equals, GetHashCode and ToString,
-	// throws when it runs on a wrapper.
+	// Any code that reads typed fields, including the base Equals and GetHashCode, throws
+	// when it runs on a wrapper. The base ToString gives the wrapper's type name.
 	throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 	} set {
 	throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}}

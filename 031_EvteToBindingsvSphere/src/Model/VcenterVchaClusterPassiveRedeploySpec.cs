@@ -188,6 +188,10 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // A debug text of the typed members. AdditionalProperties is not included.
             var sb = new StringBuilder();
             // A null member prints as an empty value, because ?. yields null and concatenation

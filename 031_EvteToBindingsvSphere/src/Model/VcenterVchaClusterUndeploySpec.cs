@@ -170,6 +170,10 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // Prints typed members only.
             var sb = new StringBuilder();
             // A null ForceDelete concatenates as an empty value.

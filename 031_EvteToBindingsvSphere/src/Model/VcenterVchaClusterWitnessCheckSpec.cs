@@ -169,6 +169,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             // Prints whatever VcSpec.ToString returns, which may include the credential fields.
             sb.Append("VcSpec: ").Append(VcSpec).Append(", ");

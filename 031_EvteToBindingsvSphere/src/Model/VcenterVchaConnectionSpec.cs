@@ -222,6 +222,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             // The text includes SslCertificate in full.
             sb.Append("Password: " + (Password == null ? null : "********") + ", ");

@@ -39,8 +39,9 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every accessor throws, including for Password, Hostname and the obsolete
-                // SslThumbprint. Base-class members that read properties, such as ToString and the
-                // base typed Equals, therefore throw on this wrapper.
+                // SslThumbprint. Base-class members that read properties, such as the base typed
+                // Equals, therefore throw on this wrapper. The base ToString gives the wrapper's
+                // type name.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -147,6 +147,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             // A null ActiveLocation gives "ActiveLocation: " with nothing after it. A non-null one
             // adds its ToString output, which includes the password.

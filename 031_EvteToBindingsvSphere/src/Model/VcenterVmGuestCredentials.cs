@@ -191,6 +191,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             // SamlToken appears verbatim in this text. Unknown properties do not appear.
             sb.Append("Type: ").Append(Type).Append(", ");

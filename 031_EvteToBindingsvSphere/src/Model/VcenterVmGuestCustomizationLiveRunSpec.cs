@@ -184,6 +184,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // Auth's own text form is embedded as is, so whatever it prints ends up in logs that
             // use this string.
             var sb = new StringBuilder();

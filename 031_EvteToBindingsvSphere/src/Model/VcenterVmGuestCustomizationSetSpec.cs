@@ -169,6 +169,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // Extra properties are not printed, so unequal objects can produce the same text.
             var sb = new StringBuilder();
             sb.Append("Spec: ").Append(Spec).Append(", ");

@@ -144,6 +144,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <return>String presentation of the object</return>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             // Extension data is left out of this text.
             sb.Append("Credentials: " + this.Credentials?.ToString());

@@ -28,8 +28,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Throws on get and set, so base Equals, GetHashCode and ToString, which read Credentials,
-        /// must not reach this path.
+        /// Throws on get and set, so base Equals and GetHashCode, which read Credentials, must
+        /// not reach this path. The base ToString gives the wrapper's type name.
         /// </summary>
         public override VcenterVmGuestCredentials Credentials
         {

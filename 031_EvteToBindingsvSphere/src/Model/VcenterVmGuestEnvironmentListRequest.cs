@@ -158,6 +158,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <return>String presentation of the object</return>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("Credentials: " + this.Credentials?.ToString() + ", ");
             // List ToString prints the type name, not the names themselves.

@@ -172,6 +172,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <return>String presentation of the object</return>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("Path: " + this.Path + ", ");
             sb.Append("Credentials: " + this.Credentials?.ToString() + ", ");

@@ -172,6 +172,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // Leaves out AdditionalProperties, and prints Credentials through its own ToString, so
             // this text may include whatever that type exposes.
             var sb = new System.Text.StringBuilder();

@@ -158,6 +158,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // AdditionalProperties is not part of this text. Recursive prints as empty when it is
             // null.
             var sb = new System.Text.StringBuilder();

@@ -135,6 +135,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns a string that represents this instance.
         override public string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // Credentials is written through its own ToString and becomes empty when null;
             // AdditionalProperties is left out of the text.
             StringBuilder sb = new StringBuilder();
@@ -209,8 +213,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Every overridden member throws, so code that reads the base properties, such as the base
-        /// ToString, fails on a wrapper instance.
+        /// Every overridden member throws, so code that reads the base properties fails on a
+        /// wrapper instance. The base ToString gives the wrapper's type name.
         /// </summary>
         public override string Path
         {

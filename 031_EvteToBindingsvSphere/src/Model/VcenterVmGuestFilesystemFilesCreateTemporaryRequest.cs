@@ -148,6 +148,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns a string that represents this instance.
         override public string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             sb.Append("Prefix: ").Append(Prefix).Append(", ");
             sb.Append("Credentials: ").Append(Credentials?.ToString()).Append(", ");

@@ -149,6 +149,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new System.Text.StringBuilder();
             // Only Credentials is printed; overflow fields are left out.
             sb.Append("Credentials: " + Credentials?.ToString());

@@ -147,6 +147,10 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>String (JSON format)</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             // Includes the text that Credentials gives from its own ToString.
             sb.Append("Credentials: " + this.Credentials?.ToString());

@@ -170,6 +170,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // Credentials prints through its own ToString, and AdditionalProperties is left out.
             var sb = new StringBuilder();
             sb.Append("Path: ").Append(Path).Append(", ");

@@ -179,6 +179,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             sb.Append("Path: ").Append(Path).Append(", ");
             // Appends the Credentials object's ToString result, so whatever that type prints ends

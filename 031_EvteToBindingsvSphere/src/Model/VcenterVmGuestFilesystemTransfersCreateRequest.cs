@@ -158,6 +158,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object </returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             // The member's ToString decides what appears, including for Credentials.
             sb.Append("Spec: ").Append(Spec).Append(", ");

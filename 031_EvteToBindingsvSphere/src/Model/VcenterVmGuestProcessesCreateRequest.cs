@@ -168,6 +168,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns> string </returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             // Null-conditional calls keep this from throwing when Spec or Credentials is unset; a
             // missing member prints as an empty value.

@@ -76,6 +76,10 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             // Credentials are printed with their own ToString, so whatever that emits ends up in
             // this string.

@@ -69,6 +69,10 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             // Prints whatever the credentials type's ToString returns.
             sb.Append("Credentials: " + Credentials);

@@ -103,6 +103,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is EvteTo.Binding.OpenApi.Model.IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             // Prints only the credentials; a null value yields an empty text after the label.
             sb.Append("Credentials: " + Credentials?.ToString());

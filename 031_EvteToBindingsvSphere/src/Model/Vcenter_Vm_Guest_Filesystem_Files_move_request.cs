@@ -159,6 +159,10 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             // Credentials is appended through its own ToString. AdditionalProperties is left out
             // of this text.

@@ -291,6 +291,10 @@ public class VcenterDeploymentUpgradeUpgradeSpec : IExtensionData, IEquatable<Vc
     /// <returns>String presentation of the object</returns>
     public override string ToString()
     {
+        if (this is IJsonWrapper)
+        {
+            return GetType().Name;
+        }
         var sb = new StringBuilder();
         // Null members print as empty text because the concatenation turns null into "", for
         // example "History: , ".

@@ -164,6 +164,10 @@ namespace EvteTo.Bindings.vSphere.Model
         #region Methods
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
 
             sb.Append("CertificateAuthorityChain: " + CertificateAuthorityChain + ", ");
@@ -235,7 +239,7 @@ namespace EvteTo.Bindings.vSphere.Model
         #region Properties
         /// <summary>
         /// Every property on the wrapper throws on both get and set, so code that reads fields
-        /// (including the base ToString) must not receive a wrapper.
+        /// must not receive a wrapper. The base ToString gives the wrapper's type name.
         /// </summary>
         public override string CertificateAuthorityChain
         {

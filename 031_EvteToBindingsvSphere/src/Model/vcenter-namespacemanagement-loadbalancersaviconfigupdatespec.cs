@@ -141,6 +141,10 @@ namespace EvteTo.Bindings.vSphere.Model
         #region Methods
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
 
             sb.Append("CertificateAuthorityChain: " + CertificateAuthorityChain + ", ");
