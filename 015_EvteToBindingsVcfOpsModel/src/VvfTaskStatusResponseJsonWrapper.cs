@@ -53,6 +53,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             return _jsonString;
         }
 
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
         public string GetJson()
         {
             return _jsonString;

@@ -147,6 +147,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return _jsonString;
         }
 
+        override public string ToString()
+        {
+            return _jsonString;
+        }
+
         /// <summary>
         /// Returns the json string presentation of the object
         /// </summary>

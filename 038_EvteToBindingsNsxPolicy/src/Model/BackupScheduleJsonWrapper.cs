@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         /// <summary>
         /// Overrides the virtual property, so ResourceType throws even when reached through a
-        /// BackupSchedule reference, including from the base Equals, GetHashCode and ToString.
+        /// BackupSchedule reference, including from the base Equals and GetHashCode.
         /// </summary>
         override public BackupSchedule.ResourceTypeEnum ResourceType {
             get {
@@ -34,6 +34,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// was supplied.
         /// </summary>
         public override string ToJson() {
+            return _jsonString;
+        }
+
+        public override string ToString() {
             return _jsonString;
         }
 

@@ -85,6 +85,10 @@ private readonly string _jsonString;
 	    return _jsonString;
 	}
 
+	public override string ToString() {
+	    return _jsonString;
+	}
+
     public string GetJson() {
 	    return _jsonString;
 	}

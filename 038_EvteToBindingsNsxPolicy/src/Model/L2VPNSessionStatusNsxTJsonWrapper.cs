@@ -63,6 +63,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             return _jsonString;
         }
 
+        public override string ToString() {
+            return _jsonString;
+        }
+
         public string GetJson() {
             return _jsonString;
         }

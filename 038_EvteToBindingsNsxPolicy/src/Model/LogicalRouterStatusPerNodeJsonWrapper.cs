@@ -94,6 +94,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return _jsonString;
         }
 
+        public override string ToString()
+        {
+            return _jsonString;
+        }
+
         /// <summary>
         /// Returns the JSON string presentation of the object
         /// </summary>

@@ -77,6 +77,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return _jsonString;
         }
 
+        public override string ToString() {
+            return _jsonString;
+        }
+
         public String GetJson() {
             return _jsonString;
         }

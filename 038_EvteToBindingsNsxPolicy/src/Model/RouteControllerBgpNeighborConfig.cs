@@ -437,6 +437,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         ///<returns>The string presentation of the object.</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // Fields are printed in a fixed order. A List prints through its default ToString, so
             // the contents of SourceAddresses, GatewayIps and RouteFiltering do not appear.
             var sb = new StringBuilder();

@@ -527,6 +527,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             return _jsonString;
         }
 
+        public override string ToString() {
+            return _jsonString;
+        }
+
         /// <summary>
         /// Returns the JSON string presentation of the object
         /// </summary>

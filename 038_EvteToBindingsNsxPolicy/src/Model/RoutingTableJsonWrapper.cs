@@ -118,6 +118,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return _jsonString;
         }
 
+        override public string ToString()
+        {
+            return _jsonString;
+        }
+
         public string GetJson()
         {
             return _jsonString;

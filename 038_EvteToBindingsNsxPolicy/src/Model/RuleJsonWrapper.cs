@@ -49,6 +49,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             return this._jsonString;
         }
 
+        override public string ToString()
+        {
+            return _jsonString;
+        }
+
         public string GetJson()
         {
             return this._jsonString;
