@@ -115,8 +115,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return input.Equals((object)this);
             }
 
-            // Components compares key/value pairs in enumeration order, and each value list by
-            // reference, so equal content in separate list instances does not match.
+            // Components matches its pairs by key, in any order, and compares each value list
+            // element by element, so equal content in separate list instances matches.
             return 
                 (
                     this.Components == input.Components ||
@@ -157,8 +157,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 if (this.Components != null)
-                    foreach (var item in this.Components)
-                        hashCode = hashCode * 59 + item.GetHashCode();
+                    hashCode = hashCode * 59 + this.Components.Count.GetHashCode();
                 if (this.Partition != null)
                     hashCode = hashCode * 59 + this.Partition.GetHashCode();
                 if (this.ContentType != null)

@@ -290,8 +290,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.OrphanedVibs != null)
                 {
-                    foreach (var item in this.OrphanedVibs)
-                        hashCode = hashCode * 59 + item.GetHashCode();
+                    hashCode = hashCode * 59 + this.OrphanedVibs.Count.GetHashCode();
                 }
 
                 if (this.Status != null)

@@ -184,8 +184,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.HostImpact != null)
                 {
-                    foreach (var item in this.HostImpact)
-                        hashCode = (hashCode * 59) + item.GetHashCode();
+                    hashCode = (hashCode * 59) + this.HostImpact.Count.GetHashCode();
                 }
                 if (this.AdditionalProperties != null)
                 {

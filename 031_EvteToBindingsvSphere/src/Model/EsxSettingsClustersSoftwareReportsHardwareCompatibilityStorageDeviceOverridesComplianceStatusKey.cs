@@ -225,8 +225,7 @@ namespace EvteTo.Bindings.vSphere.Model {
           hashCode = (hashCode * 59) + this.Vendor.GetHashCode();
         }
         if (this.ValidatedFeaturesInUse != null) {
-          foreach (var item in this.ValidatedFeaturesInUse)
-              hashCode = (hashCode * 59) + item.GetHashCode();
+          hashCode = (hashCode * 59) + this.ValidatedFeaturesInUse.Count.GetHashCode();
         }
         if (this.PartNumber != null) {
           hashCode = (hashCode * 59) + this.PartNumber.GetHashCode();

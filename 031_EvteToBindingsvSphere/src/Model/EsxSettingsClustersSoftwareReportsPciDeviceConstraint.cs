@@ -167,8 +167,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // A null member is skipped rather than hashed, so nulls in different positions can
                 // give the same code.
                 if (this.SupportedFeatures != null)
-                    foreach (var item in this.SupportedFeatures)
-                        hashCode = hashCode * 59 + item.GetHashCode();
+                    hashCode = hashCode * 59 + this.SupportedFeatures.Count.GetHashCode();
                 if (this.DriverName != null)
                     hashCode = hashCode * 59 + this.DriverName.GetHashCode();
                 if (this.DriverVersion != null)

@@ -270,8 +270,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                                                         (this.UsedByVsan.Equals(input.UsedByVsan)
                                                         )
                                                     ) {
-                                                        // The dictionaries are compared as sequences of
-                                                        // key/value pairs in enumeration order. Equal
+                                                        // AlternativeImageHostDetails is compared as a sequence
+                                                        // of key/value pairs in enumeration order. Equal
                                                         // contents inserted in a different order may
                                                         // therefore compare unequal.
                                                         if (this.AlternativeImageHostDetails == input.AlternativeImageHostDetails ||
@@ -281,9 +281,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                                                             )
                                                         ) {
                                                             // Each pair holds a List of strings as its value.
-                                                            // SequenceEqual compares pairs through KeyValuePair
-                                                            // equality, which compares those lists with their
-                                                            // default Equals.
+                                                            // Pairs are matched by key, in any order, and the
+                                                            // lists are compared element by element.
                                                             if (this.ValidatedFeaturesInUse == input.ValidatedFeaturesInUse ||
                                                                 (this.ValidatedFeaturesInUse != null &&
                                                                  input.ValidatedFeaturesInUse != null &&
@@ -293,8 +292,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                                                                 )
                                                             ) {
                                                                 // Host info is keyed by string and compared as an
-                                                                // ordered sequence of pairs, like the other
-                                                                // dictionaries.
+                                                                // ordered sequence of pairs, like
+                                                                // AlternativeImageHostDetails.
                                                                 if (this.HostInfo == input.HostInfo ||
                                                                     (this.HostInfo != null &&
                                                                      input.HostInfo != null &&
@@ -359,8 +358,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 				foreach (var item in this.AlternativeImageHostDetails)
 					h = (h * 59) + item.GetHashCode();
 			if (this.ValidatedFeaturesInUse != null)
-				foreach (var item in this.ValidatedFeaturesInUse)
-					h = (h * 59) + item.GetHashCode();
+				h = (h * 59) + this.ValidatedFeaturesInUse.Count.GetHashCode();
 			if (this.HostInfo != null)
 				foreach (var item in this.HostInfo)
 					h = (h * 59) + item.GetHashCode();

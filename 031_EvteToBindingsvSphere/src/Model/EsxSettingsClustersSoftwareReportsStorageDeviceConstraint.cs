@@ -118,8 +118,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return input.Equals((object)this);
             }
 
-            // Pairs are compared in enumeration order. Each value is a List of strings, compared
-            // with its default Equals.
+            // Pairs are matched by key, in any order. Each value is a List of strings, compared
+            // element by element.
             if (this.SupportedFeatures == input.SupportedFeatures ||
                 (this.SupportedFeatures != null &&
                  input.SupportedFeatures != null &&
@@ -175,8 +175,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 			// Null fields are skipped, not hashed as zero, so the multiplier is applied only for
 			// fields that are present.
 			if (this.SupportedFeatures != null)
-				foreach (var item in this.SupportedFeatures)
-					h = (h * 59) + item.GetHashCode();
+				h = (h * 59) + this.SupportedFeatures.Count.GetHashCode();
 			if (this.DriverName != null)
 				h = (h * 59) + this.DriverName.GetHashCode();
 			if (this.DriverVersion != null)

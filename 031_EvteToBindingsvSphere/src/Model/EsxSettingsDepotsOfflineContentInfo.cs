@@ -71,8 +71,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input is EsxSettingsDepotsOfflineContentInfoJsonWrapper) {
                 return input.Equals((object)this);
             }
-            // SequenceEqual walks the dictionary pairs in enumeration order and compares each list
-            // by reference, so maps with the same content but separate lists do not match.
+            // The dictionary pairs are matched by key, in any order, and each list is compared
+            // element by element, so maps with the same content but separate lists match.
             return
                 (
                     this.MetadataBundles == input.MetadataBundles ||
@@ -90,8 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode() {
             int hashCode = 41;
             if (this.MetadataBundles != null) {
-                foreach (var item in this.MetadataBundles)
-                    hashCode = (hashCode * 59) + item.GetHashCode();
+                hashCode = (hashCode * 59) + this.MetadataBundles.Count.GetHashCode();
             }
             if (this.AdditionalProperties != null) {
                 hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);

@@ -123,10 +123,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return input.Equals((object)this);
             }
-            // SequenceEqual walks both dictionaries in enumeration order and compares each
-            // key/value pair. The List values are compared by reference, so lists with equal
-            // content but separate instances are unequal. The same keys inserted in a different
-            // order can also compare unequal.
+            // The dictionaries match when they have the same count and each key of one is found in
+            // the other. The List values are compared element by element, so lists with equal
+            // content but separate instances are equal. The same keys inserted in a different
+            // order also compare equal.
             return 
                 (
                     this.MetadataBundles == input.MetadataBundles ||
@@ -154,8 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 var hashCode = 41;
                 if (this.MetadataBundles != null)
                 {
-                    foreach (var item in this.MetadataBundles)
-                        hashCode = (hashCode * 59) + item.GetHashCode();
+                    hashCode = (hashCode * 59) + this.MetadataBundles.Count.GetHashCode();
                 }
                 if (this.AdditionalProperties != null)
                 {

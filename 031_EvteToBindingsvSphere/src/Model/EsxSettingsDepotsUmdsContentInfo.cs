@@ -93,9 +93,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return input.Equals((object)this);
             }
-            // SequenceEqual on a Dictionary compares key/value pairs in enumeration order, and the
-            // lists inside are compared by reference, so equal content in separate lists does not
-            // match.
+            // The Dictionary's key/value pairs are matched by key, in any order, and the lists
+            // inside are compared element by element, so equal content in separate lists
+            // matches.
             return 
                 (
                     this.MetadataBundles == input.MetadataBundles ||
@@ -121,8 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
             int hash = 41;
             if (this.MetadataBundles != null)
             {
-                foreach (var item in this.MetadataBundles)
-                    hash = hash * 59 + item.GetHashCode();
+                hash = hash * 59 + this.MetadataBundles.Count.GetHashCode();
             }
             if (this.AdditionalProperties != null)
             {

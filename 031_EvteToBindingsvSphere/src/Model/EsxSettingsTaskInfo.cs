@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (Subtasks != null) foreach (var item in Subtasks) hashCode = hashCode * 59 + item.GetHashCode();
                 if (Parent != null) hashCode = hashCode * 59 + Parent.GetHashCode();
-                if (SubtaskSummaries != null) foreach (var item in SubtaskSummaries) hashCode = hashCode * 59 + item.GetHashCode();
+                if (SubtaskSummaries != null) hashCode = hashCode * 59 + SubtaskSummaries.Count.GetHashCode();
                 if (Target != null) hashCode = hashCode * 59 + Target.GetHashCode();
                 if (Status != null) hashCode = hashCode * 59 + Status.GetHashCode();
                 hashCode = hashCode * 59 + Cancelable.GetHashCode();

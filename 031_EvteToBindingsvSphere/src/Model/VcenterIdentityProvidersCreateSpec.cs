@@ -175,8 +175,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input is VcenterIdentityProvidersCreateSpecJsonWrapper)
                 return input.Equals((object)this);
 
-            // Each clause treats two nulls as equal; lists and AuthQueryParams compare element by
-            // element in order, so the same items in a different order are unequal.
+            // Each clause treats two nulls as equal; lists compare element by element in order, so
+            // the same items in a different order are unequal. AuthQueryParams matches by key.
             return 
                 (
                     this.Oauth2 == input.Oauth2 ||
@@ -300,8 +300,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ConfigTag != null)
                     hashCode = hashCode * 59 + this.ConfigTag.GetHashCode();
                 if (this.AuthQueryParams != null)
-                    foreach (var item in this.AuthQueryParams)
-                        hashCode = hashCode * 59 + item.GetHashCode();
+                    hashCode = hashCode * 59 + this.AuthQueryParams.Count.GetHashCode();
                 if (this.Oidc != null)
                     hashCode = hashCode * 59 + this.Oidc.GetHashCode();
                 if (this.FederationType != null)

@@ -300,8 +300,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ConfigTag != null)
                     hashCode = hashCode * 59 + this.ConfigTag.GetHashCode();
                 if (this.AuthQueryParams != null)
-                    foreach (var item in this.AuthQueryParams)
-                        hashCode = hashCode * 59 + item.GetHashCode();
+                    hashCode = hashCode * 59 + this.AuthQueryParams.Count.GetHashCode();
                 if (this.Oidc != null)
                     hashCode = hashCode * 59 + this.Oidc.GetHashCode();
                 if (this.FederationType != null)

@@ -143,9 +143,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return input.Equals((object)this);
             }
-            // Strings compare by value. ClaimMap's pairs match only when they hold the same inner
-            // dictionary instances, and AuthQueryParams' pairs match only with the same list
-            // instances.
+            // Strings compare by value. ClaimMap and AuthQueryParams match their pairs by key, in
+            // any order; ClaimMap's inner dictionaries compare pair by pair in order, and
+            // AuthQueryParams' lists element by element.
             return 
                 (
                     this.PublicKeyUri == input.PublicKeyUri ||
@@ -225,13 +225,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ClientSecret != null)
                     hashCode = hashCode * 59 + this.ClientSecret.GetHashCode();
                 if (this.ClaimMap != null)
-                    foreach (var item in this.ClaimMap)
-                        hashCode = hashCode * 59 + item.GetHashCode();
+                    hashCode = hashCode * 59 + this.ClaimMap.Count.GetHashCode();
                 if (this.AuthEndpoint != null)
                     hashCode = hashCode * 59 + this.AuthEndpoint.GetHashCode();
                 if (this.AuthQueryParams != null)
-                    foreach (var item in this.AuthQueryParams)
-                        hashCode = hashCode * 59 + item.GetHashCode();
+                    hashCode = hashCode * 59 + this.AuthQueryParams.Count.GetHashCode();
                 if (this.Issuer != null)
                     hashCode = hashCode * 59 + this.Issuer.GetHashCode();
                     if (this.AdditionalProperties != null)

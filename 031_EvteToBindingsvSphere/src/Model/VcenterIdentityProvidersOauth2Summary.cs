@@ -238,8 +238,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.AuthenticationHeader != null)
                 hashCode = hashCode * 59 + this.AuthenticationHeader.GetHashCode();
             if (this.AuthQueryParams != null)
-                foreach (var item in this.AuthQueryParams)
-                    hashCode = hashCode * 59 + item.GetHashCode();
+                hashCode = hashCode * 59 + this.AuthQueryParams.Count.GetHashCode();
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;

@@ -221,13 +221,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ClientSecret != null)
                     hashCode = hashCode * 59 + this.ClientSecret.GetHashCode();
                 if (this.ClaimMap != null)
-                    foreach (var item in this.ClaimMap)
-                        hashCode = hashCode * 59 + item.GetHashCode();
+                    hashCode = hashCode * 59 + this.ClaimMap.Count.GetHashCode();
                 if (this.AuthEndpoint != null)
                     hashCode = hashCode * 59 + this.AuthEndpoint.GetHashCode();
                 if (this.AuthQueryParams != null)
-                    foreach (var item in this.AuthQueryParams)
-                        hashCode = hashCode * 59 + item.GetHashCode();
+                    hashCode = hashCode * 59 + this.AuthQueryParams.Count.GetHashCode();
                 if (this.Issuer != null)
                     hashCode = hashCode * 59 + this.Issuer.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -103,8 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input is VcenterIdentityProvidersOidcCreateSpecJsonWrapper)
                 return input.Equals((object)this);
 
-            // Strings compare by value with null treated as equal to null. ClaimMap compares its
-            // top-level entries in order, with the inner dictionaries compared by reference.
+            // Strings compare by value with null treated as equal to null. ClaimMap matches its
+            // top-level entries by key, in any order, and the inner dictionaries pair by pair.
             return 
                 (
                     this.DiscoveryEndpoint == input.DiscoveryEndpoint ||
@@ -148,8 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ClientId != null)
                     hashCode = hashCode * 59 + this.ClientId.GetHashCode();
                 if (this.ClaimMap != null)
-                    foreach (var item in this.ClaimMap)
-                        hashCode = hashCode * 59 + item.GetHashCode();
+                    hashCode = hashCode * 59 + this.ClaimMap.Count.GetHashCode();
                 if (this.ClientSecret != null)
                     hashCode = hashCode * 59 + this.ClientSecret.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -292,8 +292,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = (hashCode * 59) + this.ClientSecret.GetHashCode();
             }
             if (this.ClaimMap != null) {
-                foreach (var item in this.ClaimMap)
-                    hashCode = (hashCode * 59) + item.GetHashCode();
+                hashCode = (hashCode * 59) + this.ClaimMap.Count.GetHashCode();
             }
             if (this.DiscoveryEndpoint != null) {
                 hashCode = (hashCode * 59) + this.DiscoveryEndpoint.GetHashCode();
@@ -302,8 +301,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = (hashCode * 59) + this.AuthEndpoint.GetHashCode();
             }
             if (this.AuthQueryParams != null) {
-                foreach (var item in this.AuthQueryParams)
-                    hashCode = (hashCode * 59) + item.GetHashCode();
+                hashCode = (hashCode * 59) + this.AuthQueryParams.Count.GetHashCode();
             }
             if (this.LogoutEndpoint != null) {
                 hashCode = (hashCode * 59) + this.LogoutEndpoint.GetHashCode();

@@ -192,8 +192,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.AuthEndpoint != null)
                     hashCode = hashCode * 59 + this.AuthEndpoint.GetHashCode();
                 if (this.AuthQueryParams != null)
-                    foreach (var item in this.AuthQueryParams)
-                        hashCode = hashCode * 59 + item.GetHashCode();
+                    hashCode = hashCode * 59 + this.AuthQueryParams.Count.GetHashCode();
                 if (this.LogoutEndpoint != null)
                     hashCode = hashCode * 59 + this.LogoutEndpoint.GetHashCode();
                 if (this.AdditionalProperties != null)

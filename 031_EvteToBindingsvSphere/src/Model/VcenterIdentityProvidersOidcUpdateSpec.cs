@@ -148,8 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.ClientId != null)
                     hashCode = hashCode * 59 + this.ClientId.GetHashCode();
                 if (this.ClaimMap != null)
-                    foreach (var item in this.ClaimMap)
-                        hashCode = hashCode * 59 + item.GetHashCode();
+                    hashCode = hashCode * 59 + this.ClaimMap.Count.GetHashCode();
                 if (this.ClientSecret != null)
                     hashCode = hashCode * 59 + this.ClientSecret.GetHashCode();
                 if (this.AdditionalProperties != null)

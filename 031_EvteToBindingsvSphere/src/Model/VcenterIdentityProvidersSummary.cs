@@ -150,8 +150,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return input.Equals((object)this);
 
             // Each clause treats two nulls, or the same reference, as equal before comparing
-            // contents; lists and the query map compare element by element in order, so the same
-            // items in another order are unequal.
+            // contents; lists compare element by element in order, so the same items in another
+            // order are unequal, while the query map matches its entries by key.
             return 
                 (
                     this.AuthQueryParams == input.AuthQueryParams ||
@@ -219,8 +219,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // 41 * 59 + 0 = 2419.
                 int hashCode = 41;
                 if (this.AuthQueryParams != null)
-                    foreach (var item in this.AuthQueryParams)
-                        hashCode = hashCode * 59 + item.GetHashCode();
+                    hashCode = hashCode * 59 + this.AuthQueryParams.Count.GetHashCode();
                 if (this.Provider != null)
                     hashCode = hashCode * 59 + this.Provider.GetHashCode();
                 if (this.FederationType != null)

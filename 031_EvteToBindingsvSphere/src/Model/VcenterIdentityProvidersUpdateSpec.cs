@@ -188,8 +188,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input is VcenterIdentityProvidersUpdateSpecJsonWrapper)
                 return input.Equals((object)this);
 
-            // Each clause accepts two nulls or the same reference first; lists and the query map
-            // are compared item by item in order, so reordering makes two specs unequal. Nullable
+            // Each clause accepts two nulls or the same reference first; lists are compared item
+            // by item in order, so reordering makes two specs unequal, while the query map matches
+            // its entries by key. Nullable
             // flags compare by value, so null and false differ.
             return 
                 (
@@ -321,8 +322,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ConfigTag != null)
                     hashCode = hashCode * 59 + this.ConfigTag.GetHashCode();
                 if (this.AuthQueryParams != null)
-                    foreach (var item in this.AuthQueryParams)
-                        hashCode = hashCode * 59 + item.GetHashCode();
+                    hashCode = hashCode * 59 + this.AuthQueryParams.Count.GetHashCode();
                 hashCode = hashCode * 59 + this.ResetGroupsClaim.GetHashCode();
                 if (this.Oidc != null)
                     hashCode = hashCode * 59 + this.Oidc.GetHashCode();
