@@ -235,8 +235,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Errors != null)
                 {
-                    // Uses the list object's own GetHashCode, not a hash built from its elements.
-                    hashCode = (hashCode * 59) + this.Errors.GetHashCode();
+                    // Folds in each element's hash in order, as SequenceEqual compares them.
+                    foreach (var item in this.Errors)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.Notifications != null)
@@ -246,7 +247,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.DriftReviews != null)
                 {
-                    hashCode = (hashCode * 59) + this.DriftReviews.GetHashCode();
+                    foreach (var item in this.DriftReviews)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.DisplayName != null)
@@ -256,7 +258,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.HostComplianceInfo != null)
                 {
-                    hashCode = (hashCode * 59) + this.HostComplianceInfo.GetHashCode();
+                    foreach (var item in this.HostComplianceInfo)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
 
                 if (this.ComplianceInfo != null)

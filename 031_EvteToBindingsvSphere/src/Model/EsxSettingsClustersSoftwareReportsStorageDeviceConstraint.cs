@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                                  this.FirmwareVersion.Equals(input.FirmwareVersion)
                                 )
                             ) {
-                                // Reading them may build each view.
+                                // Compares the raw extension data; no AdditionalProperties view is built.
                                 return (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
                             }
                         }

@@ -241,8 +241,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 int hashCode = 41;
                 if (this.Version != null)
                     hashCode = (hashCode * 59) + this.Version.GetHashCode();
-                // The dictionary and list add their own object hash, not one built from their
-                // contents.
+                // The dictionary and list add the hashes of their entries in order, as SequenceEqual
+                // compares them.
                 if (this.QuickPatchCompatibleVersions != null)
                     foreach (var item in this.QuickPatchCompatibleVersions)
                         hashCode = (hashCode * 59) + item.GetHashCode();

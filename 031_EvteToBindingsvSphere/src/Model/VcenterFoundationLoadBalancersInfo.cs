@@ -382,7 +382,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     foreach (var item in this.LoadBalancerControllers)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NodeInfoMap != null)
-                    hashCode = hashCode * 59 + this.NodeInfoMap.GetHashCode();
+                    foreach (var item in this.NodeInfoMap)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.LogConfigSpec != null)
                     hashCode = hashCode * 59 + this.LogConfigSpec.GetHashCode();
                 if (this.SystemTrustedCas != null)

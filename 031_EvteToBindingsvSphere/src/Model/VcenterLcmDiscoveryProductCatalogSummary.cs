@@ -116,7 +116,8 @@ public virtual string Name { get; set; }
             // Name set this gives 41 * 59 + Name.GetHashCode().
             int hashCode = 41;
             if (Versions != null)
-                hashCode = hashCode * 59 + this.Versions.GetHashCode();
+                foreach (var item in this.Versions)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (Name != null)
                 hashCode = hashCode * 59 + this.Name.GetHashCode();
                         if (this.AdditionalProperties != null)

@@ -243,17 +243,18 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash uses the list references and not their contents, so two models that Equals
-            // treats as equal can still hash differently. Do not rely on these objects as
-            // dictionary keys.
+            // The lists are hashed element by element in order, as Equals compares them, so two
+            // models that Equals treats as equal hash alike.
             int hashCode = 41;
             if (this.ExternalIPv4Blocks != null) {
                 // Integer overflow wraps around here, because the project compiles unchecked by
                 // default.
-                hashCode = (hashCode * 59) + this.ExternalIPv4Blocks.GetHashCode();
+                foreach (var item in this.ExternalIPv4Blocks)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.VpcConnectivityProfiles != null) {
-                hashCode = (hashCode * 59) + this.VpcConnectivityProfiles.GetHashCode();
+                foreach (var item in this.VpcConnectivityProfiles)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.NsxPath != null) {
                 hashCode = (hashCode * 59) + this.NsxPath.GetHashCode();
@@ -267,13 +268,15 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.Description.GetHashCode();
             }
             if (this.Gateways != null) {
-                hashCode = (hashCode * 59) + this.Gateways.GetHashCode();
+                foreach (var item in this.Gateways)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.Project != null) {
                 hashCode = (hashCode * 59) + this.Project.GetHashCode();
             }
             if (this.EdgeClusters != null) {
-                hashCode = (hashCode * 59) + this.EdgeClusters.GetHashCode();
+                foreach (var item in this.EdgeClusters)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null) {
                 hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);

@@ -121,9 +121,9 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode() {
             int hashCode = 41;
             if (this.Projects != null) {
-                // Uses the list reference and not its contents, so models with equal contents can
-                // hash differently.
-                hashCode = (hashCode * 59) + this.Projects.GetHashCode();
+                // Folds in each element's hash in order, so models with equal contents hash alike.
+                foreach (var item in this.Projects)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null) {
                 hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
