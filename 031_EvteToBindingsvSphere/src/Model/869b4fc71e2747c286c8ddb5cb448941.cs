@@ -195,8 +195,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override object Data
         { 
-            // Every property access throws, so the content can only be read through ToJson or
-            // GetJson.
+            // Every property access throws, so the content can only be read through ToJson, GetJson
+            // or ToString.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
         }

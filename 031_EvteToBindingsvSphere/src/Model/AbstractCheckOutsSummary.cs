@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <summary>
         /// Every property access throws, so code that reads the model's fields cannot take a
-        /// wrapper. Only ToJson, GetJson, Equals and GetHashCode give access to the data.
+        /// wrapper. Only ToJson, GetJson, Equals, GetHashCode and ToString give access to the data.
         /// </summary>
         public override string Vm {
             get{

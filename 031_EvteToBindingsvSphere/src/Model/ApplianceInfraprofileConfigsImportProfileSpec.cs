@@ -146,9 +146,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.ConfigSpec.GetHashCode();
                 if (this.ProfileSpec != null)
                     hashCode = hashCode * 59 + this.ProfileSpec.GetHashCode();
-                // Reading AdditionalProperties here builds the cached expando as a side effect,
-                // and its hash is a reference hash, so equal-looking objects with unknown fields
-                // can hash differently.
+                // Reading AdditionalProperties here builds the cached expando as a side effect;
+                // the unknown fields are hashed by content.
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
 { 
     /// <summary>
     /// Wraps raw JSON in place of a typed config. Every property the base class declares throws, so
-    /// only ToJson, GetJson and ToString work.
+    /// only ToJson, GetJson, Equals, GetHashCode and ToString work.
     /// </summary>
     public class ApplianceLoggingLiagentLogCollectionConfigJsonWrapper : ApplianceLoggingLiagentLogCollectionConfig, IJsonWrapper, IEquatable<ApplianceLoggingLiagentLogCollectionConfig>
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Wraps raw JSON text so it can stand in for the base type without being parsed. Every typed
-    /// property throws, so callers may only read the text back through ToJson or GetJson.
+    /// property throws, so callers may only read the text back through ToJson, GetJson or ToString.
     /// </summary>
     public class ApplianceLoggingLiagentLogCollectionServerErrorJsonWrapper : ApplianceLoggingLiagentLogCollectionServerError, IJsonWrapper, IEquatable<ApplianceLoggingLiagentLogCollectionServerError>
     {

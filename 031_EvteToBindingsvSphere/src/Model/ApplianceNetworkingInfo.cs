@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 			// Dns uses its own Equals. Interfaces are compared as key-value pairs in enumeration
 			// order, with each entry value compared by
 			// ApplianceNetworkingInterfacesInterfaceInfo.Equals. Additional properties are
-			// compared by reference only.
+			// compared by content.
 			return 
 				(
 					this.Dns == input.Dns ||

@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 			unchecked {
 				int hashCode = 41;
 				// The string hashes follow Equals, because both are case-sensitive. Additional
-				// properties hash by reference, matching the reference comparison in Equals.
+				// properties hash by content, matching the deep comparison in Equals.
 				if (this.Mac != null)
 					hashCode = hashCode * 59 + this.Mac.GetHashCode();
 				if (this.Ipv6 != null)

@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
     /// <summary>
     /// Wraps raw JSON for this result type. Every typed property throws on get and set, so only
-    /// ToJson, GetJson, equality and ToString are usable.
+    /// ToJson, GetJson, equality, hashing and ToString are usable.
     /// </summary>
     public class ApplianceNtpTestRunStatusJsonWrapper :
         ApplianceNtpTestRunStatus, IJsonWrapper, IEquatable<ApplianceNtpTestRunStatus>

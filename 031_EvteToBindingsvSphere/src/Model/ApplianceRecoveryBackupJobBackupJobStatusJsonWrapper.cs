@@ -11,8 +11,8 @@ using System.Dynamic;
 namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
-    /// Stands in for a job status whose JSON is already known. Only ToJson, GetJson and ToString are usable;
-    /// every property accessor throws.
+    /// Stands in for a job status whose JSON is already known. Only ToJson, GetJson, Equals, GetHashCode
+    /// and ToString are usable; every property accessor throws.
     /// </summary>
     public class ApplianceRecoveryBackupJobBackupJobStatusJsonWrapper : ApplianceRecoveryBackupJobBackupJobStatus, IJsonWrapper
     {

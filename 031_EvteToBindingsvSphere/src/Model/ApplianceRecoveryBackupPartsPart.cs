@@ -188,9 +188,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = (hashCode * 59) + this.Optional.GetHashCode();
                 if (this.Id != null)
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();
-                // This calls LocalizableMessage.GetHashCode, which hashes the Args list by
-                // reference. Two parts that are equal by content can therefore still hash
-                // differently.
+                // This calls LocalizableMessage.GetHashCode, which hashes the Args list element by
+                // element.
                 if (this.Name != null)
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
                 if (this.Description != null)

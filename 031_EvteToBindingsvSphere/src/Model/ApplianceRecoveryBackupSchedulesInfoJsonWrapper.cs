@@ -31,7 +31,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // All typed members throw, so only ToJson and GetJson give access to the data.
+                // All typed members throw, so only ToJson, GetJson and ToString give access to the
+                // data.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

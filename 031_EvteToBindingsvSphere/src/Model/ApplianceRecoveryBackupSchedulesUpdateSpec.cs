@@ -95,8 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     // Get ExpandoObject containing additional properties
                     _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
                 }
-                // Repeated reads return the same cached instance, which Equals relies on when
-                // comparing by reference.
+                // Repeated reads return the same cached instance.
                 return _jsonExtensionExpandoObject;
             }
         }

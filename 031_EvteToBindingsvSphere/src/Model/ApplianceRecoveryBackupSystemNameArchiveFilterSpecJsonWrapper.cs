@@ -9,8 +9,8 @@ using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
-    /// Carries the filter as raw JSON text; every typed accessor throws, so ToJson and GetJson are
-    /// the only ways to read it.
+    /// Carries the filter as raw JSON text; every typed accessor throws, so ToJson, GetJson and
+    /// ToString are the only ways to read it.
     /// </summary>
     public class ApplianceRecoveryBackupSystemNameArchiveFilterSpecJsonWrapper : ApplianceRecoveryBackupSystemNameArchiveFilterSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ApplianceRecoveryBackupSystemNameArchiveFilterSpec> {
         private readonly string _jsonString;

@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public virtual string ToJson()
         {
             // Indented output; the wrapper subclass compares its raw string against this text
-            // ignoring case, so formatting changes affect that equality.
+            // ordinally, so formatting changes affect that equality.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
         

@@ -227,7 +227,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>JSON string representation</returns>
         public virtual string ToJson()
         {
-            // Indented output. JsonWrapper equality matches this text case-insensitively, so
+            // Indented output. JsonWrapper equality matches this text ordinally, so
             // formatting changes alter those results.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Holds a raw JSON string in place of typed values. Every typed property throws, so consumers
-    /// may only read it through ToJson or GetJson.
+    /// may only read it through ToJson, GetJson or ToString.
     /// </summary>
     public class ApplianceSupportBundleIterationSpecJsonWrapper : ApplianceSupportBundleIterationSpec, IJsonWrapper, IEquatable<ApplianceSupportBundleIterationSpec>
     {

@@ -64,8 +64,6 @@ namespace EvteTo.Bindings.vSphere.Model
                    // retried on each read.
                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
                 }
-                // Equals compares this by reference, so two specs that each carry extension data
-                // never compare equal.
                 return _jsonExtensionExpandoObject;
             }
         }

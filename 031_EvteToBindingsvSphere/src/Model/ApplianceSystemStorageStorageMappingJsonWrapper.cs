@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Returns true if ApplianceSystemStorageStorageMappingJsonWrapper instances are equal with any JSON string casing
+        /// Returns true if ApplianceSystemStorageStorageMappingJsonWrapper instances are equal
         /// </summary>
         /// <param name="input">Json string to compare to</param>
         /// <returns>Boolean</returns>
@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Returns true if ApplianceSystemStorageStorageMappingJsonWrapper instances are equal with any JSON string casing
+        /// Returns true if ApplianceSystemStorageStorageMappingJsonWrapper instances are equal
         /// </summary>
         /// <param name="input">Json string to compare to</param>
         /// <returns>Boolean</returns>

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Returns true if ApplianceSystemTimeSystemTimeStructJsonWrapper instances are equal with any JSON string casing
+        /// Returns true if ApplianceSystemTimeSystemTimeStructJsonWrapper instances are equal
         /// </summary>
         /// <param name="input">Json string to compare to</param>
         /// <returns>Boolean</returns>
@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Returns true if ApplianceSystemTimeSystemTimeStructJsonWrapper instances are equal with any JSON string casing
+        /// Returns true if ApplianceSystemTimeSystemTimeStructJsonWrapper instances are equal
         /// </summary>
         /// <param name="input">Json string to compare to</param>
         /// <returns>Boolean</returns>

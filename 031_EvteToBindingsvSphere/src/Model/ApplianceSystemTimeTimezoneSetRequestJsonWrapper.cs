@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Returns true if ApplianceSystemTimeTimezoneSetRequestJsonWrapper instances are equal with any JSON string casing
+        /// Returns true if ApplianceSystemTimeTimezoneSetRequestJsonWrapper instances are equal
         /// </summary>
         /// <param name="input">Json string to compare to</param>
         /// <returns>Boolean</returns>
@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Returns true if ApplianceSystemTimeTimezoneSetRequestJsonWrapper instances are equal with any JSON string casing
+        /// Returns true if ApplianceSystemTimeTimezoneSetRequestJsonWrapper instances are equal
         /// </summary>
         /// <param name="input">Json string to compare to</param>
         /// <returns>Boolean</returns>

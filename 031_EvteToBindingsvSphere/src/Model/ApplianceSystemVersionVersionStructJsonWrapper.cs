@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Returns true if the JSON strings are equal, ignoring case
+        /// Returns true if the JSON strings are equal
         /// </summary>
         /// <returns>bool</returns>
         public bool Equals(ApplianceSystemVersionVersionStruct input)

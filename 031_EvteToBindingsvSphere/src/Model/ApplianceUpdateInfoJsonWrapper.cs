@@ -97,8 +97,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public override String Version { // generated.property_declaration
             get
             {
-                // Same rule as the other members. Only ToJson and GetJson give access to the
-                // content.
+                // Same rule as the other members. Only ToJson, GetJson and ToString give access to
+                // the content.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

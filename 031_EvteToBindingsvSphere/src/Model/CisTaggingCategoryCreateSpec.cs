@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 int hashCode = 41;
                 if (this.CategoryId != null)
                     hashCode = hashCode * 59 + this.CategoryId.GetHashCode();
-                // The list's hash here comes from List<T>, which does not look at the elements.
+                // The list's hash here is built from its elements.
                 if (this.AssociableTypes != null)
                     foreach (var item in this.AssociableTypes)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());

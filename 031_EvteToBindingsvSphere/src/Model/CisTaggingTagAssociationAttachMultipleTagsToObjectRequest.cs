@@ -193,8 +193,8 @@ namespace EvteTo.Bindings.vSphere.Model
     }
 
     /// <summary>
-    /// Raw-JSON variant of the request. Both typed properties throw, so only ToJson and GetJson
-    /// give its content.
+    /// Raw-JSON variant of the request. Both typed properties throw, so only ToJson, GetJson and
+    /// ToString give its content.
     /// </summary>
     public class CisTaggingTagAssociationAttachMultipleTagsToObjectRequestJsonWrapper : CisTaggingTagAssociationAttachMultipleTagsToObjectRequest, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<CisTaggingTagAssociationAttachMultipleTagsToObjectRequest>
     {

@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Each present field adds one step of hash * 59 + fieldHash.
                 int hashCode = 41;
                 if (this.ObjectIds != null) {
-                    // This uses the list's own hash code, not one built from its elements.
+                    // This builds the hash from the list's elements, in order.
                     foreach (var item in this.ObjectIds)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }

@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // to 1, giving 41 * 59 + 1 = 2420 before the other fields are added.
                 hashCode = (hashCode * 59) + this.Success.GetHashCode();
                 if (this.ErrorMessages != null) {
-                    // This uses the list's own hash code, not one built from its elements.
+                    // This builds the hash from the list's elements, in order.
                     foreach (var item in this.ErrorMessages)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }

@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.ObjectId.GetHashCode();
                 }
                 if (this.TagIds != null) {
-                    // This uses the list's own hash code, not one built from the tag strings.
+                    // This builds the hash from the tag strings, in order.
                     foreach (var item in this.TagIds)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }

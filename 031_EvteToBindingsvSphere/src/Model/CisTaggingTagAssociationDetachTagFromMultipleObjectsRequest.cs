@@ -121,8 +121,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Integer containing the hash code.</returns>
         public override int GetHashCode()
         {
-            // Overflow is allowed to wrap; for example, with only ObjectIds set the result is 2419
-            // plus the list's hash.
+            // Overflow is allowed to wrap; for example, with only ObjectIds set to one id the result
+            // is 2419 plus that id's hash.
             unchecked {
                 int hashCode = 41;
                 if (this.ObjectIds != null) {

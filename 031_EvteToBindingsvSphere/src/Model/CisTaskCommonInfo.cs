@@ -346,7 +346,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
     /// <summary>
     /// Carries a raw JSON string in place of a parsed CisTaskCommonInfo. Every data property
-    /// throws, and only ToJson, GetJson, Equals and GetHashCode use the stored text.
+    /// throws, and only ToJson, GetJson, Equals, GetHashCode and ToString use the stored text.
     /// </summary>
     public class CisTaskCommonInfoJsonWrapper : CisTaskCommonInfo, IJsonWrapper, IEquatable<CisTaskCommonInfo>
     {

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
 		/// <summary>
 		/// Start at 41 and multiply by 59 for each field. Arithmetic is unchecked, so it wraps on
-		/// overflow. Null members are skipped. The list's reference hash is used for Constraints.
+		/// overflow. Null members are skipped. Constraints is hashed element by element.
 		/// </summary>
 		public override int GetHashCode()
 		{

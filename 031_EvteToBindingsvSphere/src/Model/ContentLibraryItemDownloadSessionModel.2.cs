@@ -40,7 +40,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Id
         {
             // Every property accessor throws, so any code that reads or writes typed fields must
-            // never receive a wrapper instance; only ToJson and GetJson carry the data.
+            // never receive a wrapper instance; only ToJson, GetJson and ToString carry the data.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Wraps a raw JSON string in place of typed members. Typed properties throw, so the payload is
-    /// available only through ToJson or GetJson.
+    /// available only through ToJson, GetJson or ToString.
     /// </summary>
     public class ContentLibraryItemUpdatesessionFileInfoJsonWrapper : ContentLibraryItemUpdatesessionFileInfo, IJsonWrapper, IEquatable<ContentLibraryItemUpdatesessionFileInfo>
     {

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>Gets or Sets SourceLibrary</value>
         public override string SourceLibrary {
             get {
-                // Typed access always throws, so only ToJson or GetJson return content.
+                // Typed access always throws, so only ToJson, GetJson or ToString return content.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
 
         public ContentLibrarySubscriptionInfoJsonWrapper(string jsonString) {
-            // Kept unparsed. Equals then always returns false.
+            // Kept unparsed.
             _jsonString = jsonString;
         }
 

@@ -341,7 +341,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
 
             // Compares the raw texts ordinally. A typed instance's ToJson is indented, so it
-            // matches only text with the same layout. In this comparison it equals only a null
+            // matches only text with the same layout. A null wrapped string equals only a null
             // result.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

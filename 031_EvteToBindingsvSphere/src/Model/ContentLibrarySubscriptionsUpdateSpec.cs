@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode()
         {
             // The hash starts at 41, and each non-null member folds in as hash * 59 + memberHash,
-            // wrapping on overflow. The nested hashes include their own extra-field references.
+            // wrapping on overflow. The nested hashes include their own extra-field contents.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;

@@ -140,8 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String</returns>
         public override string ToString()
         {
-            // AdditionalProperties is left out of the text. On the JSON wrapper this method
-            // throws, because it reads properties that the wrapper overrides to throw.
+            // AdditionalProperties is left out of the text.
             StringBuilder sb = new StringBuilder();
 
             sb.Append("HttpsPort: " + HttpsPort + ", ");

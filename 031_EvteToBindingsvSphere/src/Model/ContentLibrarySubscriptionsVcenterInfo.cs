@@ -158,8 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String</returns>
         public override string ToString()
         {
-            // Lists only the three declared fields. On the wrapper subclass this throws, because
-            // the property getters throw.
+            // Lists only the three declared fields.
             StringBuilder sb = new StringBuilder();
 
             sb.Append("ServerGuid: " + ServerGuid + ", ");

@@ -45,7 +45,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string SslThumbprint
         {
             // Throwing on read means code that reads the typed properties must never receive a
-            // wrapper. Only ToJson and GetJson give access to the content.
+            // wrapper. Only ToJson, GetJson and ToString give access to the content.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -8,8 +8,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
-    /// Wraps raw content type JSON; all six typed properties throw, so ToJson and GetJson are the
-    /// only ways to read the data.
+    /// Wraps raw content type JSON; all six typed properties throw, so ToJson, GetJson and ToString
+    /// are the only ways to read the data.
     /// </summary>
     public class ContentTypeInfoJsonWrapper : ContentTypeInfo, IJsonWrapper, IEquatable<ContentTypeInfo>
     {

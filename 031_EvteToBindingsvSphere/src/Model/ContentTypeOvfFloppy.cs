@@ -82,8 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public virtual string ToJson()
         {
-            // The output is indented. The floppy JSON wrapper compares against this exact text,
-            // apart from letter case.
+            // The output is indented. The floppy JSON wrapper compares against this exact text.
             return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 

@@ -9,8 +9,8 @@ using EvteTo.Binding.OpenApi.Model;
 namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
-    /// Carries raw JSON text for a USB controller; typed members throw, so only ToJson and GetJson
-    /// give the content.
+    /// Carries raw JSON text for a USB controller; typed members throw, so only ToJson, GetJson and
+    /// ToString give the content.
     /// </summary>
     public class ContentTypeOvfUSBControllerJsonWrapper : ContentTypeOvfUSBController, IJsonWrapper, IEquatable<ContentTypeOvfUSBController>
     {

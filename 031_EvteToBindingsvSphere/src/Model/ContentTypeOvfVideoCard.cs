@@ -227,8 +227,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string ToString()
         {
             // Only the six declared properties are listed, and extra members are left out. Null
-            // values print as empty text. On the JSON wrapper this throws, because its property
-            // getters throw.
+            // values print as empty text.
             StringBuilder sb = new StringBuilder();
             sb.Append("Enable3d: " + Enable3d + ", ");
             sb.Append("GraphicsMemorySize: " + GraphicsMemorySize + ", ");

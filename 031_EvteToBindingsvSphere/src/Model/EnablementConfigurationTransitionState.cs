@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     public class EsxSettingsClustersEnablementConfigurationTransitionStateJsonWrapper : EsxSettingsClustersEnablementConfigurationTransitionState, IJsonWrapper, IEquatable<EsxSettingsClustersEnablementConfigurationTransitionState> {
         /// <summary>
         /// Holds the response text exactly as received; every typed property below throws, so read
-        /// the content only through ToJson or GetJson.
+        /// the content only through ToJson, GetJson or ToString.
         /// </summary>
         private readonly string _jsonString;
         /// <summary>

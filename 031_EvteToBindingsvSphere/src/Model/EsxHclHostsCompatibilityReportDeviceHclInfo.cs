@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // value unchanged.
                 if (this.DeviceConstraints != null)
                 {
-                    // Uses the list object's own hash code, not one computed from its elements.
+                    // Uses the hashes of the list's elements, in order.
                     foreach (var item in this.DeviceConstraints)
                         result = (result * 59) + (item == null ? 0 : item.GetHashCode());
                 }

@@ -62,8 +62,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // Compares raw text against the other side's ToJson; equal data formatted differently
-            // compares unequal, and the relation need not be symmetric with the base type's
-            // Equals.
+            // compares unequal.
             return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 

@@ -10,8 +10,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
-    /// Holds raw JSON text in place of typed members; ToJson, GetJson, Equals and GetHashCode work
-    /// from that text only.
+    /// Holds raw JSON text in place of typed members; ToJson, GetJson, Equals, GetHashCode and
+    /// ToString work from that text only.
     /// </summary>
     public class EsxHclReportsLocationJsonWrapper : EsxHclReportsLocation, IJsonWrapper, IEquatable<EsxHclReportsLocation>
     {

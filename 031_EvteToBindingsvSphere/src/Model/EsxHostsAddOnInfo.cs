@@ -212,8 +212,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + Vendor.GetHashCode();
                 }
 
-                // Uses the reference hash of the cached object, keeping the hash in line with the
-                // reference check in Equals.
+                // Hashes the extension data by content, keeping the hash in line with the deep
+                // comparison in Equals.
                 if (AdditionalProperties != null)
                 {
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);

@@ -36,8 +36,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Every property of the wrapper throws on get and on set, so only ToJson and
-                // GetJson carry data; code that reads the base properties must not receive a
+                // Every property of the wrapper throws on get and on set, so only ToJson, GetJson
+                // and ToString carry data; code that reads the base properties must not receive a
                 // wrapper.
                 throw new System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -172,8 +172,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Compares the raw text against the other side's ToJson. A plain instance serializes
-            // indented, so it matches only text with exactly that layout. Equality is not
-            // symmetric, since the base Equals reads properties that throw here.
+            // indented, so it matches only text with exactly that layout.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

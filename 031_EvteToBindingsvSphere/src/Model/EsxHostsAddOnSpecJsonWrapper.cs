@@ -115,7 +115,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Not symmetric with the base Equals, which reads properties that throw here.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

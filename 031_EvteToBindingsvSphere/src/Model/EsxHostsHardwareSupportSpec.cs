@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked
             {
-                // Packages contributes the dictionary's own hash, not a hash of its entries.
+                // Packages contributes the hashes of its entries, in enumeration order.
                 // Starting from 41, each non-null part folds in as hash * 59 + partHash.
                 var hashCode = 41;
                 if (this.Packages != null)

@@ -165,7 +165,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Dictionary and set lookups can then miss.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

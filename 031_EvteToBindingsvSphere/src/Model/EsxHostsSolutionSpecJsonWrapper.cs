@@ -21,8 +21,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Both property overrides throw on get and set, so only ToJson, GetJson and the overridden
-        /// equality and hash are usable.
+        /// Both property overrides throw on get and set, so only ToJson, GetJson, ToString and the
+        /// overridden equality and hash are usable.
         /// </summary>
         public override List<EsxHostsSolutionComponentSpec> Components
         {

@@ -17,8 +17,8 @@ namespace EvteTo.Bindings.vSphere.Model
 public class EsxSettingsAlternativeImageSpecJsonWrapper : EsxSettingsAlternativeImageSpec, IJsonWrapper, IEquatable<EsxSettingsAlternativeImageSpec>
 {
     /// <summary>
-    /// Set once in the constructor; ToJson, GetJson, Equals and GetHashCode all read only this
-    /// string.
+    /// Set once in the constructor; ToJson, GetJson, Equals, GetHashCode and ToString all read only
+    /// this string.
     /// </summary>
     private readonly string _jsonString;
     public EsxSettingsAlternativeImageSpecJsonWrapper(string jsonString)

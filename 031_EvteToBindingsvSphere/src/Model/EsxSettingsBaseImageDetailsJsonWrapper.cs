@@ -11,7 +11,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.vSphere.Model
 {
 /// <summary>
-/// Carries base image details as raw JSON text and exposes them only through ToJson and GetJson.
+/// Carries base image details as raw JSON text and exposes them only through ToJson, GetJson and
+/// ToString.
 /// </summary>
 public class EsxSettingsBaseImageDetailsJsonWrapper : EsxSettingsBaseImageDetails, IJsonWrapper, IEquatable<EsxSettingsBaseImageDetails>
 {

@@ -197,8 +197,8 @@ namespace EvteTo.Bindings.vSphere.Model
 	}
 
 	/// <summary>
-	/// Holds JSON text received as-is. The typed properties are unusable, and only ToJson and
-	/// GetJson return data.
+	/// Holds JSON text received as-is. The typed properties are unusable, and only ToJson, GetJson
+	/// and ToString return data.
 	/// </summary>
 	public class EsxSettingsCheckStatusJsonWrapper : EsxSettingsCheckStatus, IJsonWrapper
 	{

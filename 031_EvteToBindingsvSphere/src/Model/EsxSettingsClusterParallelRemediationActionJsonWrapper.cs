@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Returns true if objects are equal, the string comparison is case insensitive 
+        /// Returns true if objects are equal, the string comparison is ordinal 
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Returns true if EsxSettingsClusterParallelRemediationAction instances are equal, the string comparison is case insensitive 
+        /// Returns true if EsxSettingsClusterParallelRemediationAction instances are equal, the string comparison is ordinal 
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClusterParallelRemediationAction to be compared</param>
         /// <returns>Boolean</returns>

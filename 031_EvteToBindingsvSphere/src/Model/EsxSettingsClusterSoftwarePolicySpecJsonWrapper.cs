@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Returns true if objects are equal, the string comparison is case insensitive 
+        /// Returns true if objects are equal, the string comparison is ordinal 
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Returns true if EsxSettingsClusterSoftwarePolicySpec instances are equal, the string comparison is case insensitive 
+        /// Returns true if EsxSettingsClusterSoftwarePolicySpec instances are equal, the string comparison is ordinal 
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClusterSoftwarePolicySpec to be compared</param>
         /// <returns>Boolean</returns>

@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         /// <summary>
         /// Every data property of the base class throws on get or set; read the result through
-        /// GetJson or ToJson only.
+        /// GetJson, ToJson or ToString only.
         /// </summary>
         public override System.Collections.Generic.List<string> SkippedHosts {get {throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} set{throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}}
         public override string Commit {get {throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} set{throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}}

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
       public override Dictionary<string, EsxSettingsClustersConfigurationAvailableValuesPathInfo> Results
       {
           // Every model property throws, so code that reads the fields of a wrapped instance
-          // fails; only ToJson and GetJson give the data.
+          // fails; only ToJson, GetJson and ToString give the data.
           get{ throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
           set{ throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
       }

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Wraps raw compliance JSON. The three list properties throw NotSupportedException on any
-    /// access, so only ToJson and GetJson expose the content.
+    /// access, so only ToJson, GetJson and ToString expose the content.
     /// </summary>
     public class EsxSettingsClustersConfigurationComplianceInfoJsonWrapper: EsxSettingsClustersConfigurationComplianceInfo, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationComplianceInfo>
     {

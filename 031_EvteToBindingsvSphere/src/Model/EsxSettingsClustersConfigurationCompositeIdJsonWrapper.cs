@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Carries a raw composite-id JSON string. Identifiers throws on access, so the content is
-    /// reachable only through ToJson or GetJson.
+    /// reachable only through ToJson, GetJson or ToString.
     /// </summary>
     public class EsxSettingsClustersConfigurationCompositeIdJsonWrapper: EsxSettingsClustersConfigurationCompositeId, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationCompositeId>
     {

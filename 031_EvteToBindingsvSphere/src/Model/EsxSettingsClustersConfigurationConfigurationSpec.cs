@@ -263,7 +263,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // Ordinal text comparison, so "{\"spec\":\"A\"}" and "{\"SPEC\":\"a\"}" count as
-            // equal, while a plain model is compared through its indented ToJson output.
+            // unequal, while a plain model is compared through its indented ToJson output.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (DisplayPath != null)
                 {
-                    // Uses the hash of the list object itself, not of its elements.
+                    // Uses the hashes of the list's elements, in order.
                     foreach (var item in this.DisplayPath)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }

@@ -150,8 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // The nullable members compare by value, and null equals null. Strings compare
-            // ordinally and case-sensitively, unlike the wrapper's case-insensitive text
-            // comparison.
+            // ordinally and case-sensitively, as in the wrapper's text comparison.
             return
                 (
                     this.Name == input.Name ||

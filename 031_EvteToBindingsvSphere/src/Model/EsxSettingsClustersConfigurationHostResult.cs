@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         public virtual string ToJson() {
             // Serializes with indentation, so the output's whitespace differs from compact JSON.
-            // This matters for the case-insensitive text comparison the JSON wrappers use.
+            // This matters for the ordinal text comparison the JSON wrappers use.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
 

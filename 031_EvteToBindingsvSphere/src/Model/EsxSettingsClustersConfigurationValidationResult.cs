@@ -231,7 +231,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <return>errors in original JSON string</return>
         public override List<EsxSettingsClustersConfigurationValidationError> Errors
         {
-            // Every access throws, so the content can only be read through ToJson or GetJson.
+            // Every access throws, so the content can only be read through ToJson, GetJson or
+            // ToString.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

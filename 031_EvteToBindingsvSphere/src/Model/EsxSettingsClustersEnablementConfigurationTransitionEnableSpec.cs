@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
    }
    /// <summary>
    /// Carries a raw JSON enable spec in place of a typed one; DriftReviews always throws, so only
-   /// ToJson and GetJson give access to the content.
+   /// ToJson, GetJson and ToString give access to the content.
    /// </summary>
    public class EsxSettingsClustersEnablementConfigurationTransitionEnableSpecJsonWrapper : EsxSettingsClustersEnablementConfigurationTransitionEnableSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsClustersEnablementConfigurationTransitionEnableSpec>
    {

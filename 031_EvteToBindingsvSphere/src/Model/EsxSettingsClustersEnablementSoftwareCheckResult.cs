@@ -106,8 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             // Overflow wraps by design under unchecked.
             unchecked // Overflow is fine, just wrap
             {
-                // With only Notifications set the result is 41 * 59 + the dictionary's own hash.
-                // That hash belongs to the dictionary object, not to its entries.
+                // With only Notifications set, each entry's hash is folded in turn onto 41.
                 var hashCode = 41;
                 if (this.Notifications != null)
                     foreach (var item in this.Notifications)

@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 public override List<string> ChecksToSkip 
         { 
             // Touching ChecksToSkip throws NotSupportedException. The content is reachable only
-            // through ToJson or GetJson.
+            // through ToJson, GetJson or ToString.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
         }

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Wraps a raw JSON string for the image-categories model. All four typed properties throw, so
-    /// only ToJson or GetJson expose the content.
+    /// only ToJson, GetJson or ToString expose the content.
     /// </summary>
     public class EsxSettingsClustersInstalledImagesImageCategoriesJsonWrapper : EsxSettingsClustersInstalledImagesImageCategories, IJsonWrapper, IEquatable<EsxSettingsClustersInstalledImagesImageCategories>
     {

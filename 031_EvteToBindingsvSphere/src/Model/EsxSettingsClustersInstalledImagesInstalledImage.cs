@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // Starts at 41 and multiplies by 59 before adding each non-null field. For example, a
-            // HostList hash of 7 with the other fields null gives 41*59+7 = 2426.
+            // HostList of one host hashing to 7, with the other fields null, gives 41*59+7 = 2426.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every typed member throws, including during serialization, so the JSON text is reached
-        /// only through ToJson or GetJson.
+        /// only through ToJson, GetJson or ToString.
         /// </summary>
         public override List<string> Owners {
             get

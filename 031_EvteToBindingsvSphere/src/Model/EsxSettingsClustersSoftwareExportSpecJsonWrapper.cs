@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
     /// <summary>
     /// Holds raw JSON text in place of typed values. Every typed property throws, so callers can
-    /// only use ToJson, GetJson or ToString.
+    /// only use ToJson, GetJson, Equals, GetHashCode or ToString.
     /// </summary>
     public class EsxSettingsClustersSoftwareExportSpecJsonWrapper : Model.EsxSettingsClustersSoftwareExportSpec, IJsonWrapper, IEquatable<Model.EsxSettingsClustersSoftwareExportSpec>
     {

@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return input.Equals((object)this);
                 
             // Display names compare ordinally and case-sensitively. Additional properties compare
-            // by reference only.
+            // by content.
             return 
                 (
                     DisplayName == input.DisplayName ||

@@ -127,8 +127,8 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked
             {
                 int hashCode = 41;
-                // A null Hosts leaves the seed 41 untouched. A populated list adds the list's own
-                // hash, not its elements' hashes.
+                // A null Hosts leaves the seed 41 untouched. A populated list adds its elements'
+                // hashes in order.
                 if (this.Hosts != null)
                 {
                     foreach (var item in this.Hosts)

@@ -120,8 +120,8 @@ public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOve
             var sb = new StringBuilder();
 
             sb.Append("VcgProduct: ").Append(VcgProduct).Append(", ");
-            // Append(object) calls Target.ToString; on a Key JsonWrapper this is the inherited
-            // override.
+            // Append(object) calls Target.ToString; on a Key JsonWrapper this returns the raw
+            // JSON.
             sb.Append("Target: ").Append(Target);           
             return sb.ToString();
         }

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Return true if the json of the input is the same string as current instance has, ignoring case
+        /// Return true if the json of the input is the same string as current instance has
         /// </summary>
         /// <param name="input">Object input</param>
         /// <returns>Boolean</returns>

@@ -17,13 +17,13 @@ namespace  EvteTo.Bindings.vSphere.Model
     public class EsxSettingsClustersSoftwareReportsLastCheckResultCheckStatusJsonWrapper : EsxSettingsClustersSoftwareReportsLastCheckResultCheckStatus, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareReportsLastCheckResultCheckStatus>
     {
         /// <summary>
-        /// Stores the JSON text unparsed; only ToJson, GetJson, Equals and GetHashCode use it.
+        /// Stores the JSON text unparsed; only ToJson, GetJson, Equals, GetHashCode and ToString
+        /// use it.
         /// </summary>
         private readonly String _jsonString;
 
         /// <summary>
-        /// No parsing happens here. A null argument leads to a NullReferenceException in
-        /// GetHashCode.
+        /// No parsing happens here. A null argument hashes to 0 in GetHashCode.
         /// </summary>
         public EsxSettingsClustersSoftwareReportsLastCheckResultCheckStatusJsonWrapper(String jsonString)
         {

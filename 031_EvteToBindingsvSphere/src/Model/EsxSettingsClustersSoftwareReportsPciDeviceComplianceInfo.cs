@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns></returns>
         public virtual string ToJson()
         {
-            // Indented output, so the wrapper's case-insensitive Equals matches a parsed instance
+            // Indented output, so the wrapper's ordinal Equals matches a parsed instance
             // only against text in this same layout.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public virtual string ToJson()
         {
             // Indented output, so the text carries line breaks and spacing that matter to the
-            // case-insensitive text comparison in the wrappers.
+            // ordinal text comparison in the wrappers.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
         /// <summary>

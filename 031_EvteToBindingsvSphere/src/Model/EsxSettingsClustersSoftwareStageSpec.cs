@@ -224,8 +224,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Commit { 
             get
             {
-                // Every typed property throws on access, so only ToJson, GetJson and ToString can be used on
-                // a wrapper.
+                // Every typed property throws on access, so only ToJson, GetJson, Equals, GetHashCode and
+                // ToString can be used on a wrapper.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -223,7 +223,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Typed access is unsupported; only ToJson, GetJson and ToString are usable on this wrapper.
+                // Typed access is unsupported; only ToJson, GetJson, Equals, GetHashCode and ToString are
+                // usable on this wrapper.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         /// <summary>
         /// Nested config is compared and hashed through its own Equals and GetHashCode, so its
-        /// reference comparison of unknown properties carries over here.
+        /// content comparison of unknown properties carries over here.
         /// </summary>
         [DataMember(Name = "configuration", IsRequired = true, EmitDefaultValue = true)]
         public virtual EsxSettingsClustersVmsLifecycleHookConfig Configuration

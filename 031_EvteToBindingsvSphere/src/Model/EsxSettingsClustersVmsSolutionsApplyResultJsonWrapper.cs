@@ -14,7 +14,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Carries an apply result as a raw JSON string passed on unchanged. The typed status
-    /// properties all throw, so the content is reachable only through ToJson or GetJson.
+    /// properties all throw, so the content is reachable only through ToJson, GetJson or ToString.
     /// </summary>
     public class EsxSettingsClustersVmsSolutionsApplyResultJsonWrapper : EsxSettingsClustersVmsSolutionsApplyResult, IJsonWrapper, IEquatable<EsxSettingsClustersVmsSolutionsApplyResult> {
         private readonly string _jsonString; 

@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every data property throws, so code that reads fields off the base type fails on this
-        /// wrapper; only ToJson and GetJson give access to the content.
+        /// wrapper; only ToJson, GetJson and ToString give access to the content.
         /// </summary>
         public override EsxSettingsClustersVmsSolutionsClusterSolutionsCompliance ClusterSolutionsStatus
         {

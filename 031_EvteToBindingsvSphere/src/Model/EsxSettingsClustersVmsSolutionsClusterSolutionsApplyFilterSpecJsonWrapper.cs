@@ -24,7 +24,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         ///<inheritdoc/>
         public override List<string> Solutions {
-            // Both list accessors throw; only ToJson, GetJson and ToString are usable on a wrapper.
+            // Both list accessors throw; only ToJson, GetJson, Equals, GetHashCode and ToString are
+            // usable on a wrapper.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }

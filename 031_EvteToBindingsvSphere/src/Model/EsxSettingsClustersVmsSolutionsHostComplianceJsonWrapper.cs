@@ -53,7 +53,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
         }
         /// <summary>
-        /// Throws for the same reason as Status. Only ToJson and GetJson carry data.
+        /// Throws for the same reason as Status. Only ToJson, GetJson and ToString carry data.
         /// </summary>
         public override Dictionary<string, EsxSettingsClustersVmsSolutionsDeploymentCompliance> Compliances
         {

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
         /// <summary>
-        /// Returns true if input equals to the object mapping to jsonstring. Uses case insensitive comparison.
+        /// Returns true if input equals to the object mapping to jsonstring. Uses ordinal comparison.
         /// </summary>
         /// param name=&quot;input&quot; an object of type &lt;see cref=&quot;object&quot;/&gt; to compare with.
         /// <returns>true if the jsonstring of input == jsonstring, false otherwise</returns>
@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsComponentInfo);
         }
         /// <summary>
-        /// Returns true if input equals to the object mapping to jsonstring. Uses case insensitive comparison.
+        /// Returns true if input equals to the object mapping to jsonstring. Uses ordinal comparison.
         /// </summary>
         /// param name=&quot;input&quot; an object of type &lt;see cref=&quot;EsxSettingsComponentInfo&quot;/&gt; to compare with.
         /// <returns>true if the jsonstring of input == jsonstring, false otherwise.</returns>

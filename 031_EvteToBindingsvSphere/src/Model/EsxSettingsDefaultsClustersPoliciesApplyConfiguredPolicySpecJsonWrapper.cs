@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Returns true if the JSON presentations of both objects are equal, ignoring case.
+        /// Returns true if the JSON presentations of both objects are equal.
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
@@ -243,7 +243,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Returns true if the JSON presentations of both objects are equal, ignoring case.
+        /// Returns true if the JSON presentations of both objects are equal.
         /// </summary>
         /// <param name="input">EsxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec instance to be compared</param>
         /// <returns>Boolean</returns>

@@ -125,8 +125,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             if (input is EsxSettingsDefaultsClustersPoliciesApplyFailureActionJsonWrapper)
                 return input.Equals((object)this);
-            // String equality here is ordinal and case-sensitive, unlike the case-insensitive text
-            // comparison used by the wrapper.
+            // String equality here is ordinal and case-sensitive, like the text comparison used by
+            // the wrapper.
             return 
                 (
                     this.Action == input.Action ||

@@ -9,8 +9,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     public class EsxSettingsDepotContentBaseImagesVersionsComponentVersionInfoJsonWrapper : EsxSettingsDepotContentBaseImagesVersionsComponentVersionInfo, IJsonWrapper, System.IEquatable<EsxSettingsDepotContentBaseImagesVersionsComponentVersionInfo> {
         /// <summary>
-        /// Raw JSON text that stands in for every typed field; ToJson, GetJson, Equals and
-        /// GetHashCode all read only this.
+        /// Raw JSON text that stands in for every typed field; ToJson, GetJson, Equals, GetHashCode
+        /// and ToString all read only this.
         /// </summary>
         private readonly string _jsonString;
 

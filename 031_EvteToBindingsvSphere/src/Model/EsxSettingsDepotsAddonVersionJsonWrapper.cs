@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Holds raw JSON text in place of parsed fields; every typed property throws, so read only
-    /// ToJson or GetJson.
+    /// ToJson, GetJson or ToString.
     /// </summary>
     public class EsxSettingsDepotsAddonVersionJsonWrapper : EsxSettingsDepotsAddonVersion, IJsonWrapper, IEquatable<EsxSettingsDepotsAddonVersion> {
 

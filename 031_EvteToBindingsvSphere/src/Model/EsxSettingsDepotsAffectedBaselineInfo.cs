@@ -79,9 +79,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// The dictionary contributes its reference hash, not its contents, so equal objects
-        /// holding separate dictionaries usually hash differently. Id is always mixed in, even when
-        /// zero.
+        /// The dictionary is hashed entry by entry in enumeration order. Id is always mixed in,
+        /// even when zero.
         /// </summary>
         public override int GetHashCode() {
             unchecked

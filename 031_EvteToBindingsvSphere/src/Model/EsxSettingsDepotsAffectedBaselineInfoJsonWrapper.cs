@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Holds raw JSON text in place of parsed fields; Baseline, AffectedUpdates and Id all throw,
-    /// so read only ToJson or GetJson.
+    /// so read only ToJson, GetJson or ToString.
     /// </summary>
     public class EsxSettingsDepotsAffectedBaselineInfoJsonWrapper : EsxSettingsDepotsAffectedBaselineInfo, IJsonWrapper, IEquatable<EsxSettingsDepotsAffectedBaselineInfo> {
 

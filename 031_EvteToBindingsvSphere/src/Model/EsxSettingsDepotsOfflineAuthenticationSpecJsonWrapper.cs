@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get 
             {
                 // Every typed property throws on both get and set. The data is reachable only as
-                // text through ToJson or GetJson.
+                // text through ToJson, GetJson or ToString.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 

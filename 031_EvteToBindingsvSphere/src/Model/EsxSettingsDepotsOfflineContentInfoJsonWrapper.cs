@@ -27,7 +27,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// The metadata bundles available in a depot.
         /// </summary>
         public override Dictionary<string, List<EsxSettingsDepotsMetadataInfo>> MetadataBundles {
-            // Both accessors throw, so the text is available only through ToJson or GetJson.
+            // Both accessors throw, so the text is available only through ToJson, GetJson or
+            // ToString.
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

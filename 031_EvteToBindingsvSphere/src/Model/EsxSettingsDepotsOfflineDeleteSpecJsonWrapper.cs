@@ -44,8 +44,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public override bool? Force { 
             get 
             {
-            // Every property access throws, so callers must treat this wrapper only through ToJson
-            // or GetJson, never through its typed members.
+            // Every property access throws, so callers must treat this wrapper only through ToJson,
+            // GetJson or ToString, never through its typed members.
             throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             } 
             set

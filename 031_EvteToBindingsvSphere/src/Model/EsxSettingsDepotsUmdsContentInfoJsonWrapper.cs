@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Model
         { 
          
             // Reading or writing MetadataBundles on the wrapper always throws; consumers get the
-            // data only through GetJson or ToJson.
+            // data only through GetJson, ToJson or ToString.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} 
         }

@@ -50,8 +50,8 @@ namespace EvteTo.Bindings.vSphere.Model
         { 
             get
             {
-                // The typed lists are blocked for reading and writing; only ToJson and GetJson
-                // give access to the content.
+                // The typed lists are blocked for reading and writing; only ToJson, GetJson and
+                // ToString give access to the content.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <summary>
         /// Every typed property throws, so code that reads fields of the base type must not receive
-        /// a wrapper. Only ToJson and GetJson give access to the content.
+        /// a wrapper. Only ToJson, GetJson and ToString give access to the content.
         /// </summary>
         public override bool? Enabled {
             get {

@@ -34,8 +34,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Reading or writing Summary always throws; the content is reachable only through ToJson
-        /// or GetJson.
+        /// Reading or writing Summary always throws; the content is reachable only through ToJson,
+        /// GetJson or ToString.
         /// </summary>
         public override string Summary {
             get {

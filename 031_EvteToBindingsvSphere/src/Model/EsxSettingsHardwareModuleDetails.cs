@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
 
                 // Reading AdditionalProperties here builds and caches the expando on first use;
-                // its hash is per instance, matching the reference test in Equals.
+                // the content hash matches the deep comparison in Equals.
                 if(this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 

@@ -191,8 +191,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
 
-                // The first read here builds and caches the expando; its hash is per instance,
-                // matching the reference test in Equals.
+                // The first read here builds and caches the expando; the content hash matches the
+                // deep comparison in Equals.
                 if(this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 

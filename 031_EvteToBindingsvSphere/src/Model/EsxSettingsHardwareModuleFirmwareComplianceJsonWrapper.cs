@@ -38,7 +38,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public override EsxSettingsHardwareModuleFirmwareInfo Current
         {
             // Every typed accessor throws in both directions, so the data is reachable only as
-            // text through ToJson or GetJson, and serializing this object as a typed model fails.
+            // text through ToJson, GetJson or ToString, and serializing this object as a typed
+            // model fails.
             get
             {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

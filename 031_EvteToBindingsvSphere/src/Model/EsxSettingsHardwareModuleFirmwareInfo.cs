@@ -124,8 +124,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Version != null)
                     hashCode = hashCode * 59 + this.Version.GetHashCode();
 
-                // The first read here builds and caches the expando; its per-instance hash agrees
-                // with the reference test in Equals.
+                // The first read here builds and caches the expando; the content hash agrees
+                // with the deep comparison in Equals.
                 if(this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 

@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <value>Available packages. The key is  the unique identifier (string) which identifies a package. The key in the returned  HardwareSupportPackagesInfo.packages map is this identifier. The same identifier  can be used to retrieve detailed information about the package using the method  HardwareSupport.Packages#get and can also be used as a value of the PackageSpec.package  pair of the HardwareSupport.Packages#create method to  apply the package to the host.</value>
 		override public Dictionary<string, EsxSettingsHardwareSupportPackageInfo> Packages {
 			// Reading or writing Packages always throws, so the payload is reached only through
-			// ToJson or GetJson.
+			// ToJson, GetJson or ToString.
 			get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Json string for this object</returns>
         public virtual string ToJson()
         {
-            // Indented output. Wrapper equality compares against this exact text, ignoring case.
+            // Indented output. Wrapper equality compares against this exact text.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
 

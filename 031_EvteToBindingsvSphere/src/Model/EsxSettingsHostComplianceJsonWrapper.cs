@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// The text is stored without parsing or validation. Malformed JSON, an empty string or
-        /// null are all accepted here and are only returned by ToJson and GetJson.
+        /// null are all accepted here and are only returned by ToJson, GetJson and ToString.
         /// </summary>
         public EsxSettingsHostComplianceJsonWrapper(string jsonString) : base()
         {

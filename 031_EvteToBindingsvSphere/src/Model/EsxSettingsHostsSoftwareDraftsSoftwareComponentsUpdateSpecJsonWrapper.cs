@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
     /// <summary>
     /// Wraps a raw JSON update request. The typed collections throw, so the content is available
-    /// only through ToJson or GetJson.
+    /// only through ToJson, GetJson or ToString.
     /// </summary>
     public class EsxSettingsHostsSoftwareDraftsSoftwareComponentsUpdateSpecJsonWrapper : EsxSettingsHostsSoftwareDraftsSoftwareComponentsUpdateSpec, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareDraftsSoftwareComponentsUpdateSpec>
     {

@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.ExportSoftwareSpec.GetHashCode();
                 hashCode = (hashCode * 59) + this.ExportOfflineBundle.GetHashCode();
                 // The unknown-field container is mixed in only when present. Its hash comes from
-                // the container object, not from its contents.
+                // its contents.
                 if (this.AdditionalProperties != null)
                 hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;

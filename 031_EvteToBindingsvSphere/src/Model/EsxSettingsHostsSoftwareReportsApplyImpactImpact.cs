@@ -177,8 +177,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
     /// <summary>
     /// Class for wrapping JSON string. Non of the properties can be used in anyway. You can
-    /// only call ToJson() to get the wrapped string or Equals() to compare with wrapped
-    /// string.
+    /// only call ToJson() or ToString() to get the wrapped string or Equals() to compare with
+    /// wrapped string.
     /// </summary>
     public class EsxSettingsHostsSoftwareReportsApplyImpactImpactJsonWrapper: EsxSettingsHostsSoftwareReportsApplyImpactImpact, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareReportsApplyImpactImpact>
     {
@@ -473,8 +473,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
     /// <summary>
     /// Class for wrapping JSON string. Non of the properties can be used in anyway. You can
-    /// only call ToJson() to get the wrapped string or Equals() to compare with wrapped
-    /// string.
+    /// only call ToJson() or ToString() to get the wrapped string or Equals() to compare with
+    /// wrapped string.
     /// </summary>
     public class EsxSettingsHostsSoftwareReportsLastApplyResultApplyResultJsonWrapper: EsxSettingsHostsSoftwareReportsLastApplyResultApplyResult, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareReportsLastApplyResultApplyResult>
     {

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Both accessors throw, so any code that reads or sets Commit on a wrapper fails at run
-        /// time; only ToJson and GetJson carry the content.
+        /// time; only ToJson, GetJson and ToString carry the content.
         /// </summary>
         public override string Commit
         {

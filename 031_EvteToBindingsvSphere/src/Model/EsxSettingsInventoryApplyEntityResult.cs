@@ -313,7 +313,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Compare with another object by its JSON string. JSON Strings are compared with a case-insensitive comparator.
+        /// Compare with another object by its JSON string. JSON Strings are compared with an ordinal comparator.
         /// It performs a comparison based on the type EsxSettingsInventoryApplyEntityResult, all the subclasses will be
         /// compared using this method as well.
         /// </summary>
@@ -327,7 +327,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Compare with another object by its JSON string. JSON Strings are compared with a case-insensitive comparator.
+        /// Compare with another object by its JSON string. JSON Strings are compared with an ordinal comparator.
         /// It performs a comparison based on the type EsxSettingsInventoryApplyEntityResult, all the subclasses will be
         /// compared using this method as well.
         /// </summary>

@@ -8,7 +8,7 @@ using System.Collections.Generic;
 
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
-    /// Holds a raw JSON per-entity result and exposes it only through ToJson and GetJson.
+    /// Holds a raw JSON per-entity result and exposes it only through ToJson, GetJson and ToString.
     /// </summary>
     public class EsxSettingsInventoryAssignEntityResultJsonWrapper : EsxSettingsInventoryAssignEntityResult, IJsonWrapper, IEquatable<EsxSettingsInventoryAssignEntityResult> { 
 

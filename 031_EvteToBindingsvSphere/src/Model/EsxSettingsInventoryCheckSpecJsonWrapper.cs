@@ -39,7 +39,8 @@ namespace EvteTo.Bindings.vSphere.Model
             get 
             {
                 // Every member of the base type throws here, so code that reads model properties
-                // must not be handed this wrapper; only ToJson and GetJson carry the content.
+                // must not be handed this wrapper; only ToJson, GetJson and ToString carry the
+                // content.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 

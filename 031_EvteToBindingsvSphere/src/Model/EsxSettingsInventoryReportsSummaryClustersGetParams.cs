@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Both accessors throw, so the JSON can be read only through ToJson or GetJson.
+        /// Both accessors throw, so the JSON can be read only through ToJson, GetJson or ToString.
         /// </summary>
         public override string Type
         {

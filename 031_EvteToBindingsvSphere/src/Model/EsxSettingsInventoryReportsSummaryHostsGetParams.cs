@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 var hashCode = 41;
                     if (this.Type != null)
                         hashCode = hashCode * 59 + this.Type.GetHashCode();
-                // A reference-based hash, consistent with the reference check in Equals.
+                // A content hash, consistent with the deep comparison in Equals.
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;

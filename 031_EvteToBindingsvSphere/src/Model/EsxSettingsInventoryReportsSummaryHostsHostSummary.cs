@@ -176,8 +176,7 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 var hashCode = 41;
-                    // Calling GetHashCode on a wrapper child uses its raw string, and that throws
-                    // if the wrapper was built from null.
+                    // Calling GetHashCode on a wrapper child uses its raw string.
                     if (this.ComplianceSummary != null)
                         hashCode = hashCode * 59 + this.ComplianceSummary.GetHashCode();
                     if (this.PrecheckSummary != null)

@@ -37,8 +37,8 @@ namespace EvteTo.Bindings.vSphere.Model
         { 
             get
             {
-                // Every typed property throws, so the wrapper must only be handled through ToJson
-                // or GetJson, never through its fields.
+                // Every typed property throws, so the wrapper must only be handled through ToJson,
+                // GetJson or ToString, never through its fields.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

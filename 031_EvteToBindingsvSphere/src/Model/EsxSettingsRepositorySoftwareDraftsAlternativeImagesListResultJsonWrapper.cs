@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Returns true if model matches the current one.<br></br>
         /// Since there is no other property in this class, this is effectively doing a json string compare
-        /// in a string insensitive way.
+        /// in a case-sensitive way.
         /// </summary>
         /// <param name="input">Model to be compared</param>
         /// <returns>Boolean</returns>

@@ -132,8 +132,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input is EsxSettingsRepositorySoftwareDraftsImportSpecJsonWrapper) {
                 return input.Equals((object)this);
             }
-            // Strings compare ordinally and case-sensitively here, unlike the wrapper, which
-            // ignores case on the whole JSON text.
+            // Strings compare ordinally and case-sensitively here, as the wrapper does on the
+            // whole JSON text.
             return
                 (
                     FileId == input.FileId ||
@@ -242,7 +242,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
     /// <summary>
     /// Sends a caller-supplied JSON import request as is; every typed property throws, so the
-    /// request can only be read through ToJson or GetJson.
+    /// request can only be read through ToJson, GetJson or ToString.
     /// </summary>
     public class EsxSettingsRepositorySoftwareDraftsImportSpecJsonWrapper : EsxSettingsRepositorySoftwareDraftsImportSpec, IJsonWrapper, IEquatable<EsxSettingsRepositorySoftwareDraftsImportSpec>{
         private readonly string _jsonString;

@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
     /// <summary>
     /// This type carries a JSON string in place of typed data. Every typed property throws, so only
-    /// ToJson, GetJson, Equals and GetHashCode may be used. Passing it to code that reads
+    /// ToJson, GetJson, Equals, GetHashCode and ToString may be used. Passing it to code that reads
     /// properties fails at run time.
     /// </summary>
     public class EsxSettingsRepositorySoftwareMatchResultJsonWrapper : EsxSettingsRepositorySoftwareMatchResult, IJsonWrapper, IEquatable<EsxSettingsRepositorySoftwareMatchResult>

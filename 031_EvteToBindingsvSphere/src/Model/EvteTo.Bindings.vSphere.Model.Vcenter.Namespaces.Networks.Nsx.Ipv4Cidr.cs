@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
      /// <summary>
      /// Carries a raw JSON string in place of typed fields. Every property accessor throws, so only
-     /// ToJson, GetJson, Equals and GetHashCode may be used.
+     /// ToJson, GetJson, Equals, GetHashCode and ToString may be used.
      /// </summary>
      public class VcenterNamespacesNetworksNsxIpv4CidrJsonWrapper  : VcenterNamespacesNetworksNsxIpv4Cidr , IJsonWrapper, IEquatable<VcenterNamespacesNetworksNsxIpv4Cidr>  {
          public VcenterNamespacesNetworksNsxIpv4CidrJsonWrapper(string jsonString) 

@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
     /// <summary>
     /// Holds raw JSON text in place of typed values. Every property accessor throws, and ToJson,
-    /// equality and hashing work on the stored text only.
+    /// equality, hashing and ToString work on the stored text only.
     /// </summary>
     public class VcenterStoragePoliciesVMInfoJsonWrapper : VcenterStoragePoliciesVMInfo, IJsonWrapper, IEquatable<VcenterStoragePoliciesVMInfo>
     {

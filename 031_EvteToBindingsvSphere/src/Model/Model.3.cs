@@ -206,8 +206,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		public override int GetHashCode()
 		{
 			// This starts at 41, then for each non-null member multiplies by 59 and adds that
-			// member's hash, wrapping on overflow. For example, with only Nics set, the result is
-			// 41*59 + h = 2419 + h.
+			// member's hash, wrapping on overflow. For example, with only Nics set, holding one entry
+			// of hash h, the result is 41*59 + h = 2419 + h.
 			unchecked // Overflow is fine, just wrap
 			{
 				int hashCode = 41;
@@ -453,7 +453,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				return input.Equals((object)this);
 
 			// Same comparison rules as the hardware spec: collections compare by order, strings
-			// use ordinal Equals, and additional properties compare by reference.
+			// use ordinal Equals, and additional properties compare by content.
 			return 
 				(
 					this.Nics == input.Nics ||
@@ -499,8 +499,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
 		/// <summary>
 		/// The hash is combined in the same order as the members are declared in Equals, using seed
-		/// 41 and factor 59. Collections hash by reference, so the hash does not follow content
-		/// equality.
+		/// 41 and factor 59. Collections hash entry by entry.
 		/// </summary>
 		public override int GetHashCode()
 		{

@@ -77,8 +77,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             get {
                 if (_jsonExtensionExpandoObject == null) {
                     // ToObject builds a new ExpandoObject each time it runs, so the result is
-                    // cached here; later reads return the same instance, and Equals depends on
-                    // that. When no unknown JSON fields were read, _jsonExtensionData is null, the
+                    // cached here; later reads return the same instance.
+                    // When no unknown JSON fields were read, _jsonExtensionData is null, the
                     // result stays null, and this conversion is retried on every read.
                     _jsonExtensionExpandoObject = ((Newtonsoft.Json.Linq.JToken) _jsonExtensionData)?.ToObject<System.Dynamic.ExpandoObject>();
                 }
@@ -419,8 +419,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             get {
                 if (_jsonExtensionExpandoObject == null) {
                     // This follows the same caching rule as in the enable spec. The result is null
-                    // when no unknown fields were read, and the first non-null result is the
-                    // instance that Equals compares by reference.
+                    // when no unknown fields were read.
                     _jsonExtensionExpandoObject = ((Newtonsoft.Json.Linq.JToken) _jsonExtensionData)?.ToObject<System.Dynamic.ExpandoObject>();
                 }
 
@@ -576,7 +575,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override string Domain {
             get {
                 // The typed properties always throw, so the content is available only through
-                // ToJson or GetJson.
+                // ToJson, GetJson or ToString.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {

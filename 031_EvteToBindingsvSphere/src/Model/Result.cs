@@ -204,8 +204,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
 
 		/// <summary>
-		/// Every declared property throws on get and set. That is why ToJson, Equals and
-		/// GetHashCode below are overridden to use only the stored text.
+		/// Every declared property throws on get and set. That is why ToJson, Equals, GetHashCode
+		/// and ToString below are overridden to use only the stored text.
 		/// </summary>
 		public override string Res
 		{

@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public virtual string ToJson()
         {
             // Indented output matters because the wrapper subclass compares its raw string against
-            // this text case-insensitively but otherwise exactly, so whitespace differences make
+            // this text ordinally, so whitespace differences make
             // two equal models unequal.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }

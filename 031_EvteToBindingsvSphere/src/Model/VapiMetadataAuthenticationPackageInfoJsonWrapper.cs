@@ -57,7 +57,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Services throws the same way. The wrapper exposes its content only through
-                // ToJson and GetJson.
+                // ToJson, GetJson and ToString.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

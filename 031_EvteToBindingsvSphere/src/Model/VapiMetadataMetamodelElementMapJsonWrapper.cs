@@ -14,8 +14,8 @@ namespace EvteTo.Bindings.vSphere.Model
 	public partial class VapiMetadataMetamodelElementMapJsonWrapper : VapiMetadataMetamodelElementMap, IJsonWrapper, System.IEquatable<VapiMetadataMetamodelElementMap>
     {
         /// <summary>
-        /// The wrapped text is stored as given, with no parsing; equality, hashing and ToJson read
-        /// only this field.
+        /// The wrapped text is stored as given, with no parsing; equality, hashing, ToJson and
+        /// ToString read only this field.
         /// </summary>
         private readonly string _jsonString; 
         public VapiMetadataMetamodelElementMapJsonWrapper(string jsonString)

@@ -252,8 +252,8 @@ namespace EvteTo.Bindings.vSphere.Model
     {
         /// <summary>
         /// Stands for raw JSON text instead of the model's members. Every property override throws
-        /// NotSupportedException on get and set, so ToJson, Equals, GetHashCode and Validate use
-        /// only the text.
+        /// NotSupportedException on get and set, so ToJson, Equals, GetHashCode, Validate and
+        /// ToString use only the text.
         /// </summary>
         private readonly string _jsonString;
 

@@ -78,13 +78,13 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
 
-        /// <returns>true, if inputs' raw JSON strings are same (case-insensitive).</returns>
+        /// <returns>true, if inputs' raw JSON strings are same (case-sensitive).</returns>
         public override bool Equals(object input)
         {
             return this.Equals(input as VapiMetadataAuthenticationServiceInfo);
         }
 
-        /// <returns>true, if inputs' raw JSON strings are same (case-insensitive).</returns>
+        /// <returns>true, if inputs' raw JSON strings are same (case-sensitive).</returns>
         public bool Equals(VapiMetadataAuthenticationServiceInfo input)
         {
             if (input == null)

@@ -160,8 +160,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + this.RemoveTask.GetHashCode();
                 if (this.Cluster != null)
                     hashCode = (hashCode * 59) + this.Cluster.GetHashCode();
-                // Reading this property builds and caches the ExpandoObject, and its
-                // reference-based hash goes into the result.
+                // Reading this property builds and caches the ExpandoObject; the extension data's
+                // content hash goes into the result.
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;

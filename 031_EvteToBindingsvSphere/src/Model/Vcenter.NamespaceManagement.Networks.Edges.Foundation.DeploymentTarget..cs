@@ -246,8 +246,8 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterNamespaceManagementNetworksEdgesFoundationDeploymentTargetJsonWrapper : VcenterNamespaceManagementNetworksEdgesFoundationDeploymentTarget, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksEdgesFoundationDeploymentTarget>
     {
         /// <summary>
-        /// This wrapper carries raw JSON verbatim. ToJson, GetJson, Equals and GetHashCode all
-        /// depend only on this string.
+        /// This wrapper carries raw JSON verbatim. ToJson, GetJson, Equals, GetHashCode and
+        /// ToString all depend only on this string.
         /// </summary>
         private readonly string _jsonString;
 

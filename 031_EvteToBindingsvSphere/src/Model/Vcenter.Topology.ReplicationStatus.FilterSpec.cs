@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         /// <summary>
         /// Every access throws, so serializers or callers that read Nodes on a wrapper fail; only
-        /// ToJson and GetJson give the content.
+        /// ToJson, GetJson and ToString give the content.
         /// </summary>
         public override List<string> Nodes
         {

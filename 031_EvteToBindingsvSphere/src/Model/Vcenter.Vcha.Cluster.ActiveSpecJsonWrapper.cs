@@ -36,8 +36,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // All three model properties throw on both get and set, so only ToJson and GetJson
-                // give access to the content.
+                // All three model properties throw on both get and set, so only ToJson, GetJson and
+                // ToString give access to the content.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input is VcenterAuthorizationPermissionsFilterSpecJsonWrapper) return input.Equals((object)this);
             // Each list matches when both are null or hold the same items in the same order, so
             // reordered roles or objects differ. IsPropagating null equals only null. The
-            // extra-field views must be the same reference.
+            // extra fields compare by content.
             return 
                 ( 
                     this.Roles == input.Roles ||

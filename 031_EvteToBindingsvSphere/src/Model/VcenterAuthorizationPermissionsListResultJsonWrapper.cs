@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Marker
         {
             // Reading or writing a typed member throws, so the content is available only as text
-            // through ToJson or GetJson.
+            // through ToJson, GetJson or ToString.
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

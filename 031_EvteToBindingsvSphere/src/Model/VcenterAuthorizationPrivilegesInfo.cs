@@ -256,8 +256,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Every model property on this wrapper throws on get and set, so only ToJson and GetJson
-        /// expose its content.
+        /// Every model property on this wrapper throws on get and set, so only ToJson, GetJson and
+        /// ToString expose its content.
         /// </summary>
         public override long Version
         {

@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Both accessors throw, so a paging spec held in this wrapper can only be read through
-        /// ToJson or GetJson.
+        /// ToJson, GetJson or ToString.
         /// </summary>
         public override long? PageSize
         {

@@ -231,8 +231,8 @@ namespace EvteTo.Bindings.vSphere.Model
     }
 
     /// <summary>
-    /// Wrapper around raw JSON text for a role. All four typed properties throw, so only ToJson and
-    /// GetJson carry data.
+    /// Wrapper around raw JSON text for a role. All four typed properties throw, so only ToJson,
+    /// GetJson and ToString carry data.
     /// </summary>
     public class VcenterAuthorizationRolesInfoJsonWrapper : VcenterAuthorizationRolesInfo, IJsonWrapper, IEquatable<VcenterAuthorizationRolesInfo>
     {

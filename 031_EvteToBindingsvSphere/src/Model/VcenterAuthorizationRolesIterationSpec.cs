@@ -194,8 +194,8 @@ namespace EvteTo.Bindings.vSphere.Model
     }
 
     /// <summary>
-    /// Wrapper holding a paging spec as raw JSON. PageSize and Marker throw, so only ToJson, GetJson and
-    /// ToString are usable.
+    /// Wrapper holding a paging spec as raw JSON. PageSize and Marker throw, so only ToJson, GetJson,
+    /// Equals, GetHashCode and ToString are usable.
     /// </summary>
     public class VcenterAuthorizationRolesIterationSpecJsonWrapper : VcenterAuthorizationRolesIterationSpec, IJsonWrapper, IEquatable<VcenterAuthorizationRolesIterationSpec>
     {

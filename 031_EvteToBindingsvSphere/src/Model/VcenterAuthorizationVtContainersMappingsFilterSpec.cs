@@ -143,8 +143,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // The multiply-and-add may overflow; unchecked lets it wrap.
             unchecked // Overflow is fine, just wrap
             {
-                // With nothing set the result is 41. With only Vtcontainers set it is 41 * 59 + h
-                // = 2419 + h, where h is the list object's own GetHashCode.
+                // With nothing set the result is 41. With only Vtcontainers set to one container of
+                // hash h it is 41 * 59 + h = 2419 + h.
                 int hashCode = 41;
                 if (this.Vtcontainers != null)
                     foreach (var item in this.Vtcontainers)

@@ -29,8 +29,8 @@ namespace EvteTo.Bindings.vSphere.Model
 			/// </summary>
 			get
 			{
-				// Every typed member throws. The content is reachable only through ToJson or
-				// GetJson.
+				// Every typed member throws. The content is reachable only through ToJson, GetJson
+				// or ToString.
 				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 

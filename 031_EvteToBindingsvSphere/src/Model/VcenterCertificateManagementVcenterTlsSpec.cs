@@ -204,7 +204,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 		}
 
 		/// <summary>
-		/// All properties throw, so only ToJson, GetJson and ToString are usable on a wrapper.
+		/// All properties throw, so only ToJson, GetJson, Equals, GetHashCode and ToString are usable on
+		/// a wrapper.
 		/// </summary>
 		public override string Cert {
 			get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

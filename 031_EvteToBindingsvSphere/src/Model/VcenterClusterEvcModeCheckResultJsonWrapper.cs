@@ -12,8 +12,8 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterClusterEvcModeCheckResultJsonWrapper : VcenterClusterEvcModeCheckResult, IJsonWrapper, IEquatable<VcenterClusterEvcModeCheckResult>
     {
         /// <summary>
-        /// Holds the JSON exactly as it was passed in; ToJson, GetJson, Equals and GetHashCode all
-        /// read only this string.
+        /// Holds the JSON exactly as it was passed in; ToJson, GetJson, Equals, GetHashCode and
+        /// ToString all read only this string.
         /// </summary>
         private readonly string _jsonString;
 

@@ -12,8 +12,8 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterClusterEvcModeInfoJsonWrapper : VcenterClusterEvcModeInfo, IJsonWrapper, IEquatable<VcenterClusterEvcModeInfo>
     {
         /// <summary>
-        /// Holds the JSON exactly as it was passed in; ToJson, GetJson, Equals and GetHashCode use
-        /// only this string.
+        /// Holds the JSON exactly as it was passed in; ToJson, GetJson, Equals, GetHashCode and
+        /// ToString use only this string.
         /// </summary>
         private readonly string _jsonString;
 

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterComputePoliciesCapabilitiesDisableDrsVmotionInfoJsonWrapper(string jsonString): base()
         {
-            // Leaves every model property unset; a null string makes GetHashCode throw.
+            // Leaves every model property unset; a null string hashes to 0.
             _jsonString = jsonString;
         }
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Raw-JSON wrapper for the best-effort restart create spec. Its typed members throw, and the
-    /// content is available only through ToJson and GetJson.
+    /// content is available only through ToJson, GetJson and ToString.
     /// </summary>
     public class VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartCreateSpecJsonWrapper : VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartCreateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartCreateSpec> {
         private readonly string _jsonString;

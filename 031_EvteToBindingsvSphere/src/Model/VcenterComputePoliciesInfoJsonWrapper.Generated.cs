@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Wraps a raw JSON text as a VcenterComputePoliciesInfo so it can be passed where that type is
     /// expected without being parsed. Every field property throws, so callers may only read the
-    /// text back through ToJson or GetJson.
+    /// text back through ToJson, GetJson or ToString.
     /// </summary>
     public class VcenterComputePoliciesInfoJsonWrapper : VcenterComputePoliciesInfo, IJsonWrapper, IEquatable<VcenterComputePoliciesInfo> {
         private readonly String _jsonString;

@@ -25,7 +25,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Both properties throw on get and set; only ToJson, GetJson and ToString are usable.
+        /// Both properties throw on get and set; only ToJson, GetJson, Equals, GetHashCode and
+        /// ToString are usable.
         /// </summary>
         public override VcenterComputePoliciesManagedBy ManagedBy { get => throw new NotSupportedException(
             "This object is only used to wrap Json string. Non of the properties are used in anyway");

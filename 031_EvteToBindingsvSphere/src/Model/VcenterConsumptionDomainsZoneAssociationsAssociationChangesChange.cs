@@ -182,8 +182,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.Cluster.GetHashCode();
                 }
 
-                // Reading AdditionalProperties here may build the cached ExpandoObject, whose
-                // reference hash matches the reference comparison in Equals.
+                // Reading AdditionalProperties here may build the cached ExpandoObject; the content
+                // hash matches the deep comparison in Equals.
                 if (this.AdditionalProperties != null)
                 {
                     hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);

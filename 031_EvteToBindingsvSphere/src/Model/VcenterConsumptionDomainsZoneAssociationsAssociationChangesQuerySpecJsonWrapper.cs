@@ -4,7 +4,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Stands in for a query spec when only raw JSON text is at hand; the typed members throw, so
-    /// only ToJson and GetJson yield content.
+    /// only ToJson, GetJson and ToString yield content.
     /// </summary>
     public class VcenterConsumptionDomainsZoneAssociationsAssociationChangesQuerySpecJsonWrapper : VcenterConsumptionDomainsZoneAssociationsAssociationChangesQuerySpec, IJsonWrapper, System.IEquatable<VcenterConsumptionDomainsZoneAssociationsAssociationChangesQuerySpec> {
         private readonly string _jsonString;

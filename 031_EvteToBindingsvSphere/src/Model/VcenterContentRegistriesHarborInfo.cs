@@ -294,7 +294,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
     /// <summary>
     /// Holds raw JSON text in place of typed members. Every typed property throws, so read only
-    /// ToJson or GetJson.
+    /// ToJson, GetJson or ToString.
     /// </summary>
     public class VcenterContentRegistriesHarborInfoJsonWrapper : VcenterContentRegistriesHarborInfo, IJsonWrapper, IEquatable<VcenterContentRegistriesHarborInfo> {
         /// <summary>

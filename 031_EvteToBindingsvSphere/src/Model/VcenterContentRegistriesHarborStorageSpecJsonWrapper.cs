@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Typed access always fails on a wrapper; the data is reachable only as text
-                // through ToJson or GetJson.
+                // through ToJson, GetJson or ToString.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

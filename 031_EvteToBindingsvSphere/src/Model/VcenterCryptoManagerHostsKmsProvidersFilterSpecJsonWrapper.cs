@@ -9,8 +9,8 @@ using System.Dynamic;
 namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
-    /// Wraps an unparsed JSON filter spec. Types, Providers and Health all throw, so only ToJson
-    /// and GetJson give access to the content.
+    /// Wraps an unparsed JSON filter spec. Types, Providers and Health all throw, so only ToJson,
+    /// GetJson and ToString give access to the content.
     /// </summary>
     public class VcenterCryptoManagerHostsKmsProvidersFilterSpecJsonWrapper : VcenterCryptoManagerHostsKmsProvidersFilterSpec, IJsonWrapper, System.IEquatable<VcenterCryptoManagerHostsKmsProvidersFilterSpec>
     {

@@ -6,8 +6,8 @@ namespace EvteTo.Bindings.vSphere.Model {
   using EvteTo.Binding.OpenApi.Model.Validation;
 
   /// <summary>
-  /// Holds raw JSON for a token. The string is stored as given, and only ToJson and GetJson expose
-  /// it.
+  /// Holds raw JSON for a token. The string is stored as given, and only ToJson, GetJson and
+  /// ToString expose it.
   /// </summary>
   public class VcenterCryptoManagerKmsProvidersTokenJsonWrapper : VcenterCryptoManagerKmsProvidersToken, IJsonWrapper, System.IEquatable<VcenterCryptoManagerKmsProvidersToken> {
     private readonly string _jsonString;

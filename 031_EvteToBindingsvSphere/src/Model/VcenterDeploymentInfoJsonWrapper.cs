@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// The string is stored as given, without parsing; a null string leaves ToJson returning
-        /// null and makes GetHashCode throw.
+        /// null and GetHashCode returning 0.
         /// </summary>
         public VcenterDeploymentInfoJsonWrapper(string jsonString)
         {

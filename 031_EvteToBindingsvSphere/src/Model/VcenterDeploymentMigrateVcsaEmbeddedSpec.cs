@@ -222,8 +222,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         public override bool CeipEnabled { 
             get {
-                // Every property access on the wrapper throws, so only code that calls ToJson or
-                // GetJson can use it.
+                // Every property access on the wrapper throws, so only code that calls ToJson,
+                // GetJson or ToString can use it.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             } 
             set {

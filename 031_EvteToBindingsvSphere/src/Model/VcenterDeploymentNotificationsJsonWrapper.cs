@@ -24,8 +24,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Every property throws NotSupportedException on get and set; only ToJson and GetJson
-        /// expose the content.
+        /// Every property throws NotSupportedException on get and set; only ToJson, GetJson and
+        /// ToString expose the content.
         /// </summary>
         public override List<VcenterDeploymentNotification> Info {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

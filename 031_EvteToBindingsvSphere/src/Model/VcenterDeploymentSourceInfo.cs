@@ -344,7 +344,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		
         /// <summary>
         /// Every typed member throws on get and on set, so any code reaching this object as a
-        /// VcenterDeploymentSourceInfo must use only ToJson, GetJson, Equals or GetHashCode.
+        /// VcenterDeploymentSourceInfo must use only ToJson, GetJson, Equals, GetHashCode or
+        /// ToString.
         /// </summary>
         public override string Version
 		{

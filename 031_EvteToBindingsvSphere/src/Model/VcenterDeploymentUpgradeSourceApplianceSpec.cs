@@ -251,7 +251,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 }
                     // A HttpsPort of null and one of 0 hash alike.
                     hashCode = (hashCode * 59) + this.HttpsPort.GetHashCode();
-                // This hashes by reference, which matches the reference check in Equals.
+                // This hashes by content, which matches the deep comparison in Equals.
                 if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }

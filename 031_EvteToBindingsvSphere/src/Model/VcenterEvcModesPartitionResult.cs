@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     }
     /// <summary>
     /// Wraps a partition result's JSON text; its mode accessors throw, so content is reached only
-    /// through ToJson or GetJson.
+    /// through ToJson, GetJson or ToString.
     /// </summary>
     public class VcenterEvcModesPartitionResultJsonWrapper : VcenterEvcModesPartitionResult, IJsonWrapper, IEquatable<VcenterEvcModesPartitionResult> {
         private readonly string _jsonString;

@@ -22,7 +22,8 @@ namespace EvteTo.Bindings.vSphere.Model
         #region Overrides of VcenterFoundationLoadBalancersLoadBalancerController
 
         /// <summary>
-        /// Both properties throw on any access, so only ToJson and GetJson give usable output.
+        /// Both properties throw on any access, so only ToJson, GetJson and ToString give usable
+        /// output.
         /// </summary>
         public override long Port 
         {

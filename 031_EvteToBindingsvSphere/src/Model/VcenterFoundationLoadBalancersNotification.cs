@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return input.Equals((object)this);
          }
          // Each field matches when both sides are null or equal by value; strings compare
-         // ordinally and case-sensitively, and additional properties compare by reference only.
+         // ordinally and case-sensitively, and additional properties compare by content.
          return
              (
                  this.Time == input.Time ||

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return input.Equals((object)this);
          }
          // Passwords match when both are null or equal ordinally and case-sensitively; additional
-         // properties compare by reference only.
+         // properties compare by content.
          return
              (
                  this.Password == input.Password ||

@@ -191,7 +191,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                     hashCode = (hashCode * 59) + this.OperationStatus.GetHashCode();
                 }
-                // This uses the hash of the list object itself, not of its elements.
+                // This uses the hashes of the list's elements, in order.
                 if (this.OperationNotifications != null)
                 {
                     foreach (var item in this.OperationNotifications)

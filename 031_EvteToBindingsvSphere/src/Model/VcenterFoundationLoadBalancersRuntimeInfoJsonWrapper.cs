@@ -20,8 +20,8 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// All five typed properties throw, so the only way to reach the content is through ToJson
-        /// or GetJson.
+        /// All five typed properties throw, so the only way to reach the content is through ToJson,
+        /// GetJson or ToString.
         /// </summary>
         public VcenterFoundationLoadBalancersRuntimeInfoJsonWrapper(string jsonString)
         {

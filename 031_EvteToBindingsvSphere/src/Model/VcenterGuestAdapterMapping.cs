@@ -149,8 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + Adapter.GetHashCode();
                 if (MacAddress != null)
                     hashCode = (hashCode * 59) + MacAddress.GetHashCode();
-                // Uses the reference hash of the cached object, matching the reference check in
-                // Equals.
+                // Hashes the extension data by content, matching the deep comparison in Equals.
                 if (AdditionalProperties != null)
                     hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 

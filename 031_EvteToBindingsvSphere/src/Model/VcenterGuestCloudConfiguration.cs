@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + Type.GetHashCode();
                 if (Cloudinit != null)
                     hashCode = (hashCode * 59) + Cloudinit.GetHashCode();
-                // Reference hash of the cached object, in line with the reference check in Equals.
+                // Content hash of the extension data, in line with the deep comparison in Equals.
                 if (AdditionalProperties != null)
                     hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 

@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + Metadata.GetHashCode();
                 if (Userdata != null)
                     hashCode = (hashCode * 59) + Userdata.GetHashCode();
-                // Reference hash of the cached object, in line with Equals.
+                // Content hash of the extension data, in line with Equals.
                 if (AdditionalProperties != null)
                     hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 

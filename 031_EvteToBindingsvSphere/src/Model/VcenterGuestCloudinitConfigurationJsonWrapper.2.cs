@@ -11,8 +11,8 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterGuestCloudinitConfigurationJsonWrapper : VcenterGuestCloudinitConfiguration, IJsonWrapper, IEquatable<VcenterGuestCloudinitConfiguration>
     {
         /// <summary>
-        /// Raw JSON text kept exactly as passed in. ToJson, GetJson, Equals and GetHashCode read
-        /// only this field.
+        /// Raw JSON text kept exactly as passed in. ToJson, GetJson, Equals, GetHashCode and
+        /// ToString read only this field.
         /// </summary>
         private readonly string _jsonString;
 

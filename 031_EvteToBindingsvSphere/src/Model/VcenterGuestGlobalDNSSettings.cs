@@ -85,9 +85,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         
         /// <summary>
-        /// The lists compare element by element in order, but AdditionalProperties compares by
-        /// reference, so two separately deserialized objects with the same unknown fields are
-        /// unequal.
+        /// The lists compare element by element in order, and AdditionalProperties compares by
+        /// content.
         /// </summary>
         public bool Equals(VcenterGuestGlobalDNSSettings input)
         {
@@ -114,8 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         
         /// <summary>
-        /// The lists hash by reference, so equal instances can give different hash codes; do not
-        /// rely on this in hashed collections.
+        /// The lists hash element by element, in order.
         /// </summary>
         public override int GetHashCode()
         {

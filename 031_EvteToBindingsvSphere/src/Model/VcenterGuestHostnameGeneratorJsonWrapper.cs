@@ -35,8 +35,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string Type
         {
-            // Every typed property throws on both get and set. Only ToJson, GetJson, Equals and
-            // GetHashCode carry the data for this wrapper.
+            // Every typed property throws on both get and set. Only ToJson, GetJson, Equals,
+            // GetHashCode and ToString carry the data for this wrapper.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string."

@@ -229,7 +229,7 @@ namespace EvteTo.Bindings.vSphere.Model
     }
     /// <summary>
     /// Holds a raw JSON string in place of typed values. Reading or writing any typed property
-    /// throws, so the text is only available through ToJson or GetJson.
+    /// throws, so the text is only available through ToJson, GetJson or ToString.
     /// </summary>
     public class VcenterGuestLinuxConfigurationJsonWrapper : VcenterGuestLinuxConfiguration, IJsonWrapper, IEquatable<VcenterGuestLinuxConfiguration>
     {

@@ -42,8 +42,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get 
             { 
-                // Reading or writing any typed property throws; ToJson and GetJson are the only
-                // ways to get at the content.
+                // Reading or writing any typed property throws; ToJson, GetJson and ToString are
+                // the only ways to get at the content.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
             set 

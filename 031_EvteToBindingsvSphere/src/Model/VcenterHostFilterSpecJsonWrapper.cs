@@ -34,8 +34,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Any property access throws, so callers must only use ToJson or GetJson on this
-                // type.
+                // Any property access throws, so callers must only use ToJson, GetJson, Equals,
+                // GetHashCode or ToString on this type.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

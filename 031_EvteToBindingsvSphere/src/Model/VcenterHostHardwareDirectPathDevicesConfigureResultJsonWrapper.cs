@@ -32,8 +32,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Any access to ConfigureImpacts throws, so callers must only use ToJson or
-                // GetJson on this type.
+                // Any access to ConfigureImpacts throws, so callers must only use ToJson, GetJson,
+                // Equals, GetHashCode or ToString on this type.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

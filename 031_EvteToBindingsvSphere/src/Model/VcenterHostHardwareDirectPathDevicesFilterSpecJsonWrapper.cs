@@ -20,8 +20,8 @@ public class VcenterHostHardwareDirectPathDevicesFilterSpecJsonWrapper : Vcenter
     }
 
     /// <summary>
-    /// Throws on both get and set, so any code that reads Devices from this type fails; only ToJson
-    /// and GetJson give access to the content.
+    /// Throws on both get and set, so any code that reads Devices from this type fails; only
+    /// ToJson, GetJson and ToString give access to the content.
     /// </summary>
     public override List<string> Devices {
         get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -9,8 +9,8 @@ using System.Dynamic;
 
 namespace EvteTo.Bindings.vSphere.Model {
 /// <summary>
-/// Raw-JSON subclass of the Info model: every data property throws, and only ToJson and GetJson
-/// expose the stored text.
+/// Raw-JSON subclass of the Info model: every data property throws, and only ToJson, GetJson and
+/// ToString expose the stored text.
 /// </summary>
 public class VcenterHostHardwareDirectPathDevicesInfoJsonWrapper : VcenterHostHardwareDirectPathDevicesInfo, IJsonWrapper, IEquatable<VcenterHostHardwareDirectPathDevicesInfo> {
     private readonly string _jsonString;

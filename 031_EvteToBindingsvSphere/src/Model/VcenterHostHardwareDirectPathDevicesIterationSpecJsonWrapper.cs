@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model
 { 
     /// <summary>
     /// Carries a ready-made JSON text for this iteration spec so it can be sent unchanged; every
-    /// typed property throws, so only ToJson, GetJson, equality and hashing may be used.
+    /// typed property throws, so only ToJson, GetJson, equality, hashing and ToString may be used.
     /// </summary>
     public class VcenterHostHardwareDirectPathDevicesIterationSpecJsonWrapper : VcenterHostHardwareDirectPathDevicesIterationSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterHostHardwareDirectPathDevicesIterationSpec>      {
         

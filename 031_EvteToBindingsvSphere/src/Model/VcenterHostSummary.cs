@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // A member matches when both sides are null or Equals holds, and strings compare
-            // ordinally and case-sensitively. Additional properties go through object.Equals, so
+            // ordinally and case-sensitively. Additional properties compare by content, so
             // two nulls match.
             return 
                 (

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Wraps summary JSON text without parsing it. Link and DisplayName both throw, so the text is
-    /// reachable only through ToJson or GetJson.
+    /// reachable only through ToJson, GetJson or ToString.
     /// </summary>
     public class VcenterHvcLinksSummaryJsonWrapper : VcenterHvcLinksSummary, IJsonWrapper, IEquatable<VcenterHvcLinksSummary>
     {

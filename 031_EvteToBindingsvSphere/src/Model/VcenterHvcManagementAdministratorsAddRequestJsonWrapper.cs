@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Sends an add request body that is already JSON. GroupName throws, so the text is reachable
-    /// only through ToJson or GetJson.
+    /// only through ToJson, GetJson or ToString.
     /// </summary>
     public class VcenterHvcManagementAdministratorsAddRequestJsonWrapper : VcenterHvcManagementAdministratorsAddRequest, IJsonWrapper, IEquatable<VcenterHvcManagementAdministratorsAddRequest>
     {

@@ -7,8 +7,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
-    /// Holds a remove request body as raw JSON. GroupName throws, so only ToJson and GetJson expose
-    /// the content.
+    /// Holds a remove request body as raw JSON. GroupName throws, so only ToJson, GetJson and
+    /// ToString expose the content.
     /// </summary>
     public class VcenterHvcManagementAdministratorsRemoveRequestJsonWrapper : VcenterHvcManagementAdministratorsRemoveRequest, IJsonWrapper, IEquatable<VcenterHvcManagementAdministratorsRemoveRequest>
     {

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Two null ExpiresIn values match, and a null never equals a value. Strings compare
-            // ordinally and case-sensitively, and additional properties use object.Equals.
+            // ordinally and case-sensitively, and additional properties compare by content.
             return 
                 (
                     this.ExpiresIn == input.ExpiresIn ||

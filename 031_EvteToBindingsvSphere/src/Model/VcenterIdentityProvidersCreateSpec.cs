@@ -305,8 +305,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Oidc.GetHashCode();
                 if (this.FederationType != null)
                     hashCode = hashCode * 59 + this.FederationType.GetHashCode();
-                // Reading this property builds and caches the ExpandoObject, and its hash is a
-                // reference hash.
+                // Reading this property builds and caches the ExpandoObject; the extension data is
+                // hashed by content.
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;

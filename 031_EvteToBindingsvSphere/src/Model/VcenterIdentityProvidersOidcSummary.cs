@@ -256,7 +256,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
     /// <summary>
     /// Holds a raw JSON string in place of parsed members. Every typed property throws, so it is
-    /// only usable through ToJson, GetJson, Equals and GetHashCode.
+    /// only usable through ToJson, GetJson, Equals, GetHashCode and ToString.
     /// </summary>
     public class VcenterIdentityProvidersOidcSummaryJsonWrapper : VcenterIdentityProvidersOidcSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterIdentityProvidersOidcSummary> {
         private readonly string _jsonString;

@@ -106,8 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // A null wrapped string equals a null ToJson result. Equality is not symmetric with a
-            // plain spec, whose own Equals compares properties and AdditionalProperties.
+            // A null wrapped string equals a null ToJson result.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

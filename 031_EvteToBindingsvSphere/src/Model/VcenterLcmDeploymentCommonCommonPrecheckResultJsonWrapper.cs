@@ -32,8 +32,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override VcenterLcmNotifications Notifications
         {
-            // Reading or setting any property throws, so only ToJson, GetJson and ToString are usable on
-            // this type.
+            // Reading or setting any property throws, so only ToJson, GetJson, Equals, GetHashCode and
+            // ToString are usable on this type.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         public virtual string ToJson()
         {
-            // The wrapper's case-insensitive Equals compares against this indented form.
+            // The wrapper's ordinal Equals compares against this indented form.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
         public override bool Equals(object input)
@@ -161,8 +161,8 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterLcmDeploymentMigrationUpgradeApplySpecJsonWrapper : VcenterLcmDeploymentMigrationUpgradeApplySpec, IJsonWrapper, IEquatable<VcenterLcmDeploymentMigrationUpgradeApplySpec>
     {
         /// <summary>
-        /// The raw JSON is held in place of the typed fields; only ToJson, GetJson, Equals and
-        /// GetHashCode use it.
+        /// The raw JSON is held in place of the typed fields; only ToJson, GetJson, Equals,
+        /// GetHashCode and ToString use it.
         /// </summary>
         private readonly string _jsonString;
         /// <summary>

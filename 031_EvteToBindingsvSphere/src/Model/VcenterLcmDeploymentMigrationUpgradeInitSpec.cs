@@ -44,8 +44,8 @@ public class VcenterLcmDeploymentMigrationUpgradeInitSpec : IExtensionData, IEqu
     public virtual string SourceShutdownPolicy { get; set; }
 
     /// <summary>
-    /// Optional, and compared with the cancellation policy's own Equals, which inherits its
-    /// reference check on extension data.
+    /// Optional, and compared with the cancellation policy's own Equals, which compares
+    /// extension data by content.
     /// </summary>
     [DataMember(Name = "cancellation_policy", EmitDefaultValue = true)]
     public virtual VcenterLcmDeploymentMigrationUpgradeCancellationPolicy CancellationPolicy { get; set; }

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
 	/// <summary>
 	/// Wraps ready-made planned downtime JSON text. Reading or writing Expected throws, so only
-	/// ToJson, GetJson and ToString are usable.
+	/// ToJson, GetJson, Equals, GetHashCode and ToString are usable.
 	/// </summary>
 	public class VcenterLcmDeploymentMigrationUpgradePlannedDowntimeInfoJsonWrapper : VcenterLcmDeploymentMigrationUpgradePlannedDowntimeInfo, IJsonWrapper, IEquatable<VcenterLcmDeploymentMigrationUpgradePlannedDowntimeInfo>
 	{

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override byte[] Data 
         {
             // Data throws on both get and set; the payload is reachable only as text through
-            // ToJson or GetJson.
+            // ToJson, GetJson or ToString.
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

@@ -102,8 +102,8 @@ public class VcenterNamespaceManagementClusterCompatibilityFilterSpecV2 : IExten
         if (input is VcenterNamespaceManagementClusterCompatibilityFilterSpecV2JsonWrapper)
             return input.Equals((object)this);
         
-        // Fields match when both are null or equal; additional properties are compared as object
-        // references, not by content.
+        // Fields match when both are null or equal; additional properties are compared by
+        // content.
         return 
                 (
                     this.NetworkProvider == input.NetworkProvider ||

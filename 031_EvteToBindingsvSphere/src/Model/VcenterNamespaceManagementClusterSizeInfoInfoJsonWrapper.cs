@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Wraps a raw JSON string as size info; all six properties throw, and only ToJson, GetJson,
-    /// equality and hash work.
+    /// equality, hash and ToString work.
     /// </summary>
     public class VcenterNamespaceManagementClusterSizeInfoInfoJsonWrapper : VcenterNamespaceManagementClusterSizeInfoInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementClusterSizeInfoInfo>
     {

@@ -907,8 +907,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + NcpClusterNetworkInfo.GetHashCode();
                 }
                 // Reading AdditionalProperties here can build and cache the ExpandoObject as a
-                // side effect. The cached object's reference hash then stays stable for later
-                // calls.
+                // side effect.
                 if (AdditionalProperties != null)
                 {
                     hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);

@@ -183,7 +183,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
     /// <summary>
     /// The output leaves out extension data and reads the properties through virtual getters. On a
-    /// JSON wrapper those getters throw, so this method throws too.
+    /// JSON wrapper those getters throw, so the wrapper overrides this method.
     /// </summary>
     public override string ToString()
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Carries a cluster update request as raw JSON text in place of a typed spec. Every overridden
     /// property throws NotSupportedException on get and set, so callers must read the payload only
-    /// through ToJson or GetJson.
+    /// through ToJson, GetJson or ToString.
     /// </summary>
     public class VcenterNamespaceManagementClustersSetSpecJsonWrapper : VcenterNamespaceManagementClustersSetSpec, OpenApiModel.IJsonWrapper, IEquatable<VcenterNamespaceManagementClustersSetSpec>
     {

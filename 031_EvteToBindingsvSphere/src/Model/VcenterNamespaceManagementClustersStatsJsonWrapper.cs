@@ -6,7 +6,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Carries cluster statistics as raw JSON text. All six numeric properties throw on get and
-    /// set, so the data can be read only through ToJson or GetJson.
+    /// set, so the data can be read only through ToJson, GetJson or ToString.
     /// </summary>
     public class VcenterNamespaceManagementClustersStatsJsonWrapper : VcenterNamespaceManagementClustersStats, OpenApiModel.IJsonWrapper, IEquatable<VcenterNamespaceManagementClustersStats>
     {

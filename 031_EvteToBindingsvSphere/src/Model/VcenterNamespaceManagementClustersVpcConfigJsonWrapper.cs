@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <summary>
         /// Returns true if model instances are equal.
-        /// Two model objects are equal if wrapped Json strings are equal excluding case.
+        /// Two model objects are equal if wrapped Json strings are equal.
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClustersVpcConfig to be compared</param>
         /// <returns>Boolean</returns>

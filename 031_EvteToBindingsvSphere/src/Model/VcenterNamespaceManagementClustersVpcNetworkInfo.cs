@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return input.Equals((object)this);
 
             // The nested VpcConfig.Equals compares its CIDR lists by order. The unknown-field
-            // objects are compared by reference, so they are equal only when both are absent.
+            // objects are compared by content.
             return 
                 (
                     this.VpcConfig == input.VpcConfig ||
@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 int hash = 41;
                 // A wrapper VpcConfig hashes by its raw string. A typed one's hash includes its
-                // list reference, so it varies between equal instances.
+                // list's elements.
                 if (this.VpcConfig != null)
                     hash = hash * 59 + this.VpcConfig.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override VcenterNamespaceManagementClustersVpcConfig VpcConfig
         {
             get {
-                // Reading throws; the raw JSON is reached only through ToJson or GetJson.
+                // Reading throws; the raw JSON is reached only through ToJson, GetJson or ToString.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {
@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <summary>
         /// Returns true if model instances are equal.
-        /// Two model objects are equal if wrapped Json strings are equal excluding case.
+        /// Two model objects are equal if wrapped Json strings are equal.
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClustersVpcNetworkInfo to be compared</param>
         /// <returns>Boolean</returns>

@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked
             {
                 // Starts at 41 and folds each non-null member in with a multiplier of 59. For
-                // example, with only NetworkList set, the hash is 41 * 59 + the list's hash.
+                // example, with only NetworkList set to one network of hash h, the hash is 41 * 59 + h.
                 int hashCode = 41;
                 if (this.SupervisorPrimaryWorkloadNetwork != null)
                 {
@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.NetworkList != null)
                 {
-                    // This uses the list instance's own hash, not the hashes of its elements.
+                    // This uses the hashes of the list's elements, in order.
                     foreach (var item in this.NetworkList)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }

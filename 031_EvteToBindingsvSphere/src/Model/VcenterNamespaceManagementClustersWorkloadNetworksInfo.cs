@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.NetworkList != null)
                 {
-                    // This uses the list object's hash, not the hashes of its elements.
+                    // This uses the hashes of the list's elements, in order.
                     foreach (var item in this.NetworkList)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }

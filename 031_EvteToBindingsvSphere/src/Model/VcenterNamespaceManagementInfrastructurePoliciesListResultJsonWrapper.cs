@@ -23,8 +23,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Reading or writing Items throws; the content is reachable only through GetJson or
-        /// ToJson. JsonIgnore keeps the serializer away from this property.
+        /// Reading or writing Items throws; the content is reachable only through GetJson, ToJson
+        /// or ToString. JsonIgnore keeps the serializer away from this property.
         /// </summary>
         [Newtonsoft.Json.JsonIgnoreAttribute]
         public override List<VcenterNamespaceManagementInfrastructurePoliciesSummary> Items

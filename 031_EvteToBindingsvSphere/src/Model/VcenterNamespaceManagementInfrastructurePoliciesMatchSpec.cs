@@ -95,9 +95,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
         /// <summary>
-        /// Hashes Match by list reference while Equals compares its contents, so two equal specs
-        /// with distinct lists can hash differently. Null members are skipped, not mixed in as
-        /// zero.
+        /// Hashes Match element by element, as Equals compares its contents. Null members are
+        /// skipped, not mixed in as zero.
         /// </summary>
         public override int GetHashCode() {
             unchecked {

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		}
 		/// <summary>
 		/// Every typed member throws, so code that reads fields must not receive a wrapper; only
-		/// ToJson and GetJson give the content.
+		/// ToJson, GetJson and ToString give the content.
 		/// </summary>
 		public override List<VcenterNamespaceManagementInfrastructurePoliciesMatchSpec> Match {
 			get {

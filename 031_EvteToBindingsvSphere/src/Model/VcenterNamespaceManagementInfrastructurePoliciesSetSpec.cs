@@ -107,8 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
         /// <summary>
         /// Seed 41 and multiplier 59 mix members in a fixed order; unchecked lets the product wrap
-        /// instead of throwing on overflow. Match contributes its own hash, inheriting its
-        /// list-reference behaviour.
+        /// instead of throwing on overflow. Match contributes its own hash.
         /// </summary>
         public override int GetHashCode() {
             unchecked {

@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                 if (this.Tier0Gateway != null)
                     hashCode = hashCode * 59 + this.Tier0Gateway.GetHashCode();
-                // Hash of the cached object, consistent with the reference equality used in
+                // Content hash of the extension data, consistent with the deep comparison used in
                 // Equals.
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);

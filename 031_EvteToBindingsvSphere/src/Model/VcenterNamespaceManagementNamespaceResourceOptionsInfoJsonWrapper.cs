@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
   /// <summary>
   /// Carries a raw JSON string in place of typed fields. Every typed property throws, so only
-  /// ToJson, GetJson, Equals, GetHashCode and Validate may be used.
+  /// ToJson, GetJson, Equals, GetHashCode, Validate and ToString may be used.
   /// </summary>
   public class VcenterNamespaceManagementNamespaceResourceOptionsInfoJsonWrapper : VcenterNamespaceManagementNamespaceResourceOptionsInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementNamespaceResourceOptionsInfo>
   {

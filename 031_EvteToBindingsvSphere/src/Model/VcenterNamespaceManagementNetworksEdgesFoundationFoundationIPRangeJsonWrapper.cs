@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
         /// <summary>
         /// Stands in for an IP range when only raw JSON text is at hand; every typed property
-        /// throws, so only ToJson, GetJson, Equals, GetHashCode and Validate may be used.
+        /// throws, so only ToJson, GetJson, Equals, GetHashCode, Validate and ToString may be used.
         /// </summary>
         public class VcenterNamespaceManagementNetworksEdgesFoundationFoundationIPRangeJsonWrapper : VcenterNamespaceManagementNetworksEdgesFoundationFoundationIPRange, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksEdgesFoundationFoundationIPRange>
         {

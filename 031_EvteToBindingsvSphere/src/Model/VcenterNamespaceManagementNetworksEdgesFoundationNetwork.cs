@@ -138,8 +138,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 hashCode = hashCode * 59 + this.NetworkType.GetHashCode();
             }
-            // Reading AdditionalProperties here builds and caches the expando as a side effect,
-            // and its hash is reference-based like the comparison in Equals.
+            // Reading AdditionalProperties here builds and caches the expando as a side effect;
+            // the content hash matches the deep comparison in Equals.
             if (this.AdditionalProperties != null)
             {
                  hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData); 

@@ -153,8 +153,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 hashCode = hashCode * 59 + this.Dns.GetHashCode();
             }
-            // Reading AdditionalProperties builds and caches the expando as a side effect, and its
-            // reference-based hash matches the reference comparison in Equals.
+            // Reading AdditionalProperties builds and caches the expando as a side effect; the
+            // content hash matches the deep comparison in Equals.
             if (this.AdditionalProperties != null)
             {
                  hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData); 

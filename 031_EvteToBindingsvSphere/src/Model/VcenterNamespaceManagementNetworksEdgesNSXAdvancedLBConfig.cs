@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            // Indented output means the wrapper's case-insensitive string comparison is only equal
+            // Indented output means the wrapper's ordinal string comparison is only equal
             // to this text when the wrapped JSON uses the same layout and member order.
             return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }

@@ -21,8 +21,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         override public List<VcenterNamespaceManagementNetworksIPAssignment> IpAssignments {
             get {
-                // Every property access throws, so this type is used only through ToJson or
-                // GetJson.
+                // Every property access throws, so this type is used only through ToJson, GetJson
+                // or ToString.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hash = hash * 59 + this.Count.GetHashCode();
                 if (this.Address != null)
                     hash = hash * 59 + this.Address.GetHashCode();
-                // The dynamic object hashes by reference, so this part differs between instances.
+                // The dynamic object hashes by content, so equal data hashes alike.
                 if (this.AdditionalProperties != null)
                     hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash;

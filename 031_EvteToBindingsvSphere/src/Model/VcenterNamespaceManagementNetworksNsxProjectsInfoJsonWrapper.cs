@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     
     /// <summary>
     /// Holds raw JSON text in place of parsed fields. Every typed property throws, so code must
-    /// read this object through ToJson or GetJson only.
+    /// read this object through ToJson, GetJson or ToString only.
     /// </summary>
     public class VcenterNamespaceManagementNetworksNsxProjectsInfoJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsInfo, IJsonWrapper {
         

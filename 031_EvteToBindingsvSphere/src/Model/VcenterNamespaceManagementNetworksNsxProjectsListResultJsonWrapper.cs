@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     
     /// <summary>
     /// Wraps raw JSON text for a project list. The Projects property throws, so the content is
-    /// reachable only through ToJson or GetJson.
+    /// reachable only through ToJson, GetJson or ToString.
     /// </summary>
     public class VcenterNamespaceManagementNetworksNsxProjectsListResultJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsListResult, IJsonWrapper {
         

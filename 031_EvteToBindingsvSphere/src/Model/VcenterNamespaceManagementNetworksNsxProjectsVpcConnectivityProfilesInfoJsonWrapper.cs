@@ -17,8 +17,8 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesInfoJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesInfo>
    {
         /// <summary>
-        /// The wrapped text is this object's whole state. ToJson, GetJson, Equals and GetHashCode
-        /// read only this.
+        /// The wrapped text is this object's whole state. ToJson, GetJson, Equals, GetHashCode and
+        /// ToString read only this.
         /// </summary>
         private readonly string _jsonString;
 

@@ -57,7 +57,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		}
 		/// <summary>
 		/// Returns true if instances of this class are equal. Two instances of this class are
-		/// equal if the strings contained in those wrappers are exactly same except for case.
+		/// equal if the strings contained in those wrappers are exactly same.
 		/// </summary>
 		/// <param name="input"></param>
 		/// <returns>Boolean</returns>
@@ -78,8 +78,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		}
 
 		/// <summary>
-		/// Both list properties throw, so only ToJson or GetJson may be used to read a wrapper's
-		/// content.
+		/// Both list properties throw, so only ToJson, GetJson or ToString may be used to read a
+		/// wrapper's content.
 		/// </summary>
 		public override List<string> SearchDomains
 		{

@@ -57,7 +57,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		}
 		/// <summary>
 		/// Returns true if instances of this class are equal. Two instances of this class are
-		/// equal if the strings contained in those wrappers are exactly same except for case.
+		/// equal if the strings contained in those wrappers are exactly same.
 		/// </summary>
 		/// <param name="input"></param>
 		/// <returns>Boolean</returns>

@@ -143,8 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// List hashes come from the list references, not their items, so two instances that are
-        /// equal by SequenceEqual can still hash differently.
+        /// List hashes come from their items, in order.
         /// </summary>
         public override int GetHashCode()
         {

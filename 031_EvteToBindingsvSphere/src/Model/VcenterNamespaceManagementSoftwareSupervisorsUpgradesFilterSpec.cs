@@ -137,8 +137,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             // Unchecked arithmetic wraps on overflow instead of throwing, even in a checked build.
-            // Null fields are skipped and add nothing. For example, with only Supervisors set and
-            // a list hash of h, the result is 41 * 59 + h = 2419 + h.
+            // Null fields are skipped and add nothing. For example, with only Supervisors set to
+            // one element of hash h, the result is 41 * 59 + h = 2419 + h.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;

@@ -12,7 +12,8 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Holds raw JSON text in place of typed fields. Any read or write of a typed property throws,
-    /// so code that touches this object must use only ToJson, GetJson, Equals and GetHashCode.
+    /// so code that touches this object must use only ToJson, GetJson, Equals, GetHashCode and
+    /// ToString.
     /// </summary>
     public class VcenterNamespaceManagementSoftwareSupervisorsUpgradesSummaryJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsUpgradesSummary, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsUpgradesSummary>
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Wraps unparsed JSON text. The typed properties throw on any access, so the text can be
-    /// reached only through ToJson and GetJson.
+    /// reached only through ToJson, GetJson and ToString.
     /// </summary>
     public class VcenterNamespaceManagementSoftwareSupervisorsVersionsCapabilityJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsCapability, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsVersionsCapability>
     {

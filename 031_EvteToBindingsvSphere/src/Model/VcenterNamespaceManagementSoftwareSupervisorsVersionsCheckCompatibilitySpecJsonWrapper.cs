@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every property access throws, so callers must read the content only through
-                // ToJson or GetJson.
+                // ToJson, GetJson or ToString.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // A plain text comparison that ignores only case, so whitespace or key order alone
+            // A plain ordinal text comparison, so whitespace or key order alone
             // makes two wrappers unequal.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

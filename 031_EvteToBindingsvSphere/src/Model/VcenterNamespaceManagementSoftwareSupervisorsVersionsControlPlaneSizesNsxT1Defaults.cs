@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return input.Equals((object)this);
 
             // Each CIDR field is compared through its own Equals. When that field is a wrapper,
-            // the comparison becomes a case-insensitive match on its JSON text.
+            // the comparison becomes an ordinal match on its JSON text.
             return
 
                 (

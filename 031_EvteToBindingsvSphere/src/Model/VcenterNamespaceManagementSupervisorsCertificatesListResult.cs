@@ -127,8 +127,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			unchecked // Overflow is fine, just wrap
 			{
-				// Seed 41 and multiplier 59. With a non-null list the result is 2419 plus the
-				// list's own hash code.
+				// Seed 41 and multiplier 59. A non-null list folds in each element's hash in
+				// turn.
 				int hashCode = 41;
 				if (this.Certificates != null)
 				{

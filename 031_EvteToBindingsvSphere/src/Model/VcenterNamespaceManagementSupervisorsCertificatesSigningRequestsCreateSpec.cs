@@ -493,7 +493,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // For a plain model, input.ToJson() gives the indented serialization. For another
             // wrapper, it gives that wrapper's raw text. The texts must match character for
-            // character, ignoring only case, so whitespace and member order both count.
+            // character, so whitespace and member order both count.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -34,8 +34,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>String descriptor identifying the type of condition group.</value>
         public override string Type
         {
-            // Every typed member throws NotSupportedException, so only ToJson, GetJson, Equals and ToString
-            // work on this object.
+            // Every typed member throws NotSupportedException, so only ToJson, GetJson, Equals, GetHashCode
+            // and ToString work on this object.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -37,8 +37,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public override DateTime? LastTransitionTime
         {
             // Every typed member throws NotSupportedException, so a wrapper can only be used
-            // through ToJson, GetJson and ToString. Code that reads properties, including the base Equals,
-            // fails on a wrapper.
+            // through ToJson, GetJson, Equals, GetHashCode and ToString. Code that reads properties,
+            // including the base Equals, fails on a wrapper.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -103,8 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Nested spec hashes through its own GetHashCode, which uses list references, so equal
-        /// specs may hash differently.
+        /// Nested spec hashes through its own GetHashCode, which hashes its lists by element.
         /// </summary>
         public override int GetHashCode()
         {

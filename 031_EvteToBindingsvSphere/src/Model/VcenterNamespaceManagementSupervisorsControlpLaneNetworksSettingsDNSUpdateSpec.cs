@@ -164,7 +164,7 @@ namespace  EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 // Seed 41 and factor 59 fold each non-null member in turn: with only ServersToAdd
-                // set to a list hashing to h, the result is 41 * 59 + h = 2419 + h.
+                // set to one server hashing to h, the result is 41 * 59 + h = 2419 + h.
                 int hashCode = 41;
                 
                 // Null members are skipped, so they leave the running value unchanged rather than

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Stands in for a provider Info when only its raw JSON text is held. Every typed property
-    /// throws, so use only ToJson, GetJson, Equals, GetHashCode and Validate.
+    /// throws, so use only ToJson, GetJson, Equals, GetHashCode, Validate and ToString.
     /// </summary>
     public class VcenterNamespaceManagementSupervisorsIdentityProvidersInfoJsonWrapper : VcenterNamespaceManagementSupervisorsIdentityProvidersInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsIdentityProvidersInfo>
     {

@@ -7,8 +7,8 @@ using Newtonsoft.Json;
 namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
-    /// Holds a logs info result as raw server JSON; Configurations throws, so only ToJson and
-    /// GetJson give access to the data.
+    /// Holds a logs info result as raw server JSON; Configurations throws, so only ToJson, GetJson
+    /// and ToString give access to the data.
     /// </summary>
     public class VcenterNamespaceManagementSupervisorsLogsInfoJsonWrapper: VcenterNamespaceManagementSupervisorsLogsInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsLogsInfo>
     {

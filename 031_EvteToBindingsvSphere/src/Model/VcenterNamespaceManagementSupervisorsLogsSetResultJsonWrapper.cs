@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Wraps a set result as raw server JSON; Configurations throws, so read the data only through
-    /// ToJson or GetJson.
+    /// ToJson, GetJson or ToString.
     /// </summary>
     public class VcenterNamespaceManagementSupervisorsLogsSetResultJsonWrapper: VcenterNamespaceManagementSupervisorsLogsSetResult, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsLogsSetResult>
     {

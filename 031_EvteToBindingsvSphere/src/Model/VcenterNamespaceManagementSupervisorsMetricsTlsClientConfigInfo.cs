@@ -30,8 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private JObject _jsonExtensionData;
 
         /// <summary>
-        /// Caches the dynamic view so that AdditionalProperties keeps returning one instance and
-        /// the equality check compares that same reference.
+        /// Caches the dynamic view so that AdditionalProperties keeps returning one instance.
         /// </summary>
         private ExpandoObject _jsonExtensionExpandoObject;
 

@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked {
                 // Seed 41 and multiplier 59 mix the fields in order; a null field is skipped.
-                // Example: with only VipSubnets set to a list hashing to h, the result is 41*59+h
+                // Example: with only VipSubnets set to one subnet hashing to h, the result is 41*59+h
                 // = 2419+h, wrapping on overflow.
                 int hashCode = 41;
                 if (this.VipSubnets != null)

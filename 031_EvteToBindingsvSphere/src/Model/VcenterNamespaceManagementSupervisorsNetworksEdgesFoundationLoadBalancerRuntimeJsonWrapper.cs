@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Stands in for a runtime whose content is only raw JSON text. The typed properties throw, so
-    /// only ToJson, GetJson and ToString are usable.
+    /// only ToJson, GetJson, Equals, GetHashCode and ToString are usable.
     /// </summary>
     public class VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerRuntimeJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerRuntime, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerRuntime>
     {

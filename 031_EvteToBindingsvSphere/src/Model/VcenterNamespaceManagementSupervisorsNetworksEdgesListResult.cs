@@ -194,8 +194,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override List<VcenterNamespaceManagementSupervisorsNetworksEdgesInfo> Edges
         {
-            // The typed property throws on both get and set, so only ToJson, GetJson, Equals and ToString
-            // are usable on a wrapper.
+            // The typed property throws on both get and set, so only ToJson, GetJson, Equals, GetHashCode
+            // and ToString are usable on a wrapper.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

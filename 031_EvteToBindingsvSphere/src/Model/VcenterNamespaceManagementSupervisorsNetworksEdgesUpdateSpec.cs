@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            // Indented output is the reference form that wrappers compare against, ignoring case.
+            // Indented output is the reference form that wrappers compare against.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
 
@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Nested specs add their own hash; a nested wrapper hashes its raw text with case,
+                // Nested specs add their own hash; a nested wrapper hashes its raw text,
                 // which can split specs that Equals treats as equal.
                 if (this.Nsx != null)
                     hashCode = (hashCode * 59) + this.Nsx.GetHashCode();

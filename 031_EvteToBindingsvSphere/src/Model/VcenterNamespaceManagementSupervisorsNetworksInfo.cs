@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     public class VcenterNamespaceManagementSupervisorsNetworksInfoJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksInfo> {
         /// <summary>
         /// Keeps the unparsed text. Every property getter and setter below throws, so ToJson,
-        /// GetJson, Equals and GetHashCode only use this string.
+        /// GetJson, Equals, GetHashCode and ToString only use this string.
         /// </summary>
         private readonly string _jsonString;
 

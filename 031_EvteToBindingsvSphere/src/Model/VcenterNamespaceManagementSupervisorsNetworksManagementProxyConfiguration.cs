@@ -59,8 +59,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         
         /// <summary>
-        /// Equality compares this list element by element and in order. The hash, however, uses the
-        /// List reference, so two equal instances with separate lists can hash differently.
+        /// Equality compares this list element by element and in order, and the hash follows its
+        /// elements too.
         /// </summary>
         [DataMember(Name = "no_proxy_config", EmitDefaultValue = true)]
         public virtual System.Collections.Generic.List<string> NoProxyConfig

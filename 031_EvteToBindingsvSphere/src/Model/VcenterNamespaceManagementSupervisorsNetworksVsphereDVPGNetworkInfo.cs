@@ -145,8 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         /// <summary>
         /// Hash seeded with 41 and folded with 59, skipping null members. AddressRanges hashes by
-        /// list reference while Equals compares contents, so equal objects with separate lists can
-        /// hash differently.
+        /// element, as Equals compares contents.
         /// </summary>
         public override int GetHashCode()
         {

@@ -132,8 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 );
         }
         /// <summary>
-        /// Null members are skipped. The list hash is by reference, which can break the Equals and
-        /// hash contract for equal content.
+        /// Null members are skipped. The list is hashed element by element, in order.
         /// </summary>
         public override int GetHashCode()
         {

@@ -116,8 +116,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public bool Equals(VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesInfo input)
         {
-            // Strings compare ordinally and case-sensitively here, unlike the wrapper's
-            // case-insensitive text comparison.
+            // Strings compare ordinally and case-sensitively here, as in the wrapper's text
+            // comparison.
             if (input == null)
                 return false;
             if (input is VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesInfoJsonWrapper)

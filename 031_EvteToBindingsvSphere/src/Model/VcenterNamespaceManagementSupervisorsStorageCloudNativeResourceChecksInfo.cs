@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksInfoJsonWrapper(string jsonString) 
         {
-            // A null string is stored as is; GetHashCode will then throw NullReferenceException.
+            // A null string is stored as is; GetHashCode then returns 0.
             _jsonString = jsonString;
         }
         /// <summary>

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return input.Equals((object)this);
             }
             // Each field matches when both are null or equal by value; strings are compared
-            // case-sensitively, unlike the wrapper's case-insensitive text compare.
+            // case-sensitively, as in the wrapper's text compare.
             return 
                 (
                     this.Details == input.Details ||

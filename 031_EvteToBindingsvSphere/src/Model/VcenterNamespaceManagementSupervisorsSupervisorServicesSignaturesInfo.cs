@@ -70,8 +70,8 @@ namespace EvteTo.Bindings.vSphere.Model
         [DataMember(Name="supervisor_name", IsRequired=true, EmitDefaultValue=true)]
         public virtual string SupervisorName
         {
-            // String equality here is ordinal and case-sensitive, unlike the wrapper's
-            // case-insensitive comparison of JSON text.
+            // String equality here is ordinal and case-sensitive, as in the wrapper's
+            // comparison of JSON text.
             get; set;
         }
         /// <summary>
@@ -312,8 +312,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Every typed member throws on both get and set, so code may use only ToJson, GetJson or
-                // ToString on a wrapper, never the properties.
+                // Every typed member throws on both get and set, so code may use only ToJson, GetJson,
+                // Equals, GetHashCode or ToString on a wrapper, never the properties.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     
     /// <summary>
     /// Carries a raw JSON string as a signature summary. All typed properties throw, and the text
-    /// is only reachable through ToJson or GetJson.
+    /// is only reachable through ToJson, GetJson or ToString.
     /// </summary>
     public class VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesSummaryJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesSummary, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesSummary>
     {

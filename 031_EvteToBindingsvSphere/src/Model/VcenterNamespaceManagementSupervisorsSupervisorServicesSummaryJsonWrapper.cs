@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     
     /// <summary>
     /// Stands in for a service summary as raw JSON text. The typed properties always throw, so only
-    /// ToJson and GetJson give the content.
+    /// ToJson, GetJson and ToString give the content.
     /// </summary>
     public class VcenterNamespaceManagementSupervisorsSupervisorServicesSummaryJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServicesSummary, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsSupervisorServicesSummary>
     {

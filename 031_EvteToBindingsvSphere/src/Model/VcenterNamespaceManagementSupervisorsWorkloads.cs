@@ -101,8 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <summary>
         /// Compares each member by value, with null equal only to null. Extra properties are
-        /// compared by reference, so two objects read separately from identical JSON that carried
-        /// unknown members are not equal.
+        /// compared by content.
         /// </summary>
         public bool Equals(VcenterNamespaceManagementSupervisorsWorkloads input) {
             if (input == null)

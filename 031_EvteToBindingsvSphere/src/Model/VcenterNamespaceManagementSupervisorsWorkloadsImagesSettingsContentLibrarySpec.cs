@@ -114,8 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// The list adds its reference hash, so two lists with the same items usually hash
-        /// differently.
+        /// The list adds the hashes of its items, in order.
         /// </summary>
         public override int GetHashCode() {
             unchecked { 

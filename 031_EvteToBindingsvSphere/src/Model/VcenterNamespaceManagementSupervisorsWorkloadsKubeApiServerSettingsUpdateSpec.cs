@@ -129,8 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.NamespaceApiFairnessEnabled.GetHashCode();
                 if (this.CertificateDnsNamesToAddList != null)
                 {
-                    // Hashes the list instance, so equal contents in separate lists seldom give
-                    // the same hash, while Equals would match them.
+                    // Hashes the list's elements in order, as Equals compares them.
                     foreach (var item in this.CertificateDnsNamesToAddList)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());    
                 }

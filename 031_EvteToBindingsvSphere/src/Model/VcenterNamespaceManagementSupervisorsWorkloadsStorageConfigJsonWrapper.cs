@@ -62,8 +62,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string EphemeralStoragePolicy 
         {
-            // The typed members always throw, so the JSON is reachable only through ToJson and
-            // GetJson.
+            // The typed members always throw, so the JSON is reachable only through ToJson, GetJson
+            // and ToString.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
             // Setting is refused, so the wrapped string remains the only state.
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -118,8 +118,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // For example, with only the list non-null and a list hash of h, the result is 41
-                // * 59 + h = 2419 + h.
+                // For example, with only the list non-null, holding one element of hash h, the
+                // result is 41 * 59 + h = 2419 + h.
                 int hashCode = 41;
                 // VmReservations (List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassAllocationSpec>) maybe null
                 if (this.VmReservations != null)

@@ -100,9 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
                 
             // Against a plain instance it compares with that instance's indented ToJson output,
-            // so the same data with different whitespace or member order is not equal. Equality
-            // is also not symmetric: the base Equals compares fields and would call the throwing
-            // overrides.
+            // so the same data with different whitespace or member order is not equal.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Throws on get and set; the body is available only through ToJson or GetJson.
+        /// Throws on get and set; the body is available only through ToJson, GetJson or ToString.
         /// </summary>
         public override VcenterNamespaceManagementSupportBundleToken WcpSupportBundleToken
         {

@@ -134,8 +134,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             unchecked // Overflow is fine
             {
                 int hashCode = 41;
-                // Null properties are skipped. With Volumes set, the value becomes 41 * 59 plus
-                // the list's hash, which is 2419 plus that hash.
+                // Null properties are skipped. With Volumes set to one volume of hash h, the value
+                // becomes 41 * 59 plus h, which is 2419 plus h.
                 if (this.Volumes != null)
                     foreach (var item in this.Volumes)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every property accessor throws, so any code that reads or sets fields on this object
-        /// fails at run time; only ToJson and GetJson return content.
+        /// fails at run time; only ToJson, GetJson and ToString return content.
         /// </summary>
         public override VcenterNamespacesInstancesAviCreateSpec Avi {
             get

@@ -24,8 +24,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Every property accessor throws, so only ToJson, GetJson and ToString can be used to reach the
-        /// content.
+        /// Every property accessor throws, so only ToJson, GetJson, Equals, GetHashCode and ToString can
+        /// be used to reach the content.
         /// </summary>
         public override VcenterNamespacesInstancesAviInfo Avi {
             get

@@ -24,7 +24,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Every property accessor throws, so only ToJson and GetJson give access to the content.
+        /// Every property accessor throws, so only ToJson, GetJson and ToString give access to the
+        /// content.
         /// </summary>
         public override VcenterNamespacesInstancesAviSetSpec Avi {
             get

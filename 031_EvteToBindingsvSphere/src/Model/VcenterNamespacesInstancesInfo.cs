@@ -366,8 +366,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // Cluster.GetHashCode(). The 0 is the unconditional step for SelfServiceNamespace.
                 // A null property adds nothing.
                 int hashCode = 41;
-                // List hashes come from List<T>.GetHashCode, which is per instance and ignores the
-                // list's contents.
+                // List hashes are built from the lists' elements, in order.
                 if (this.StorageSpecs != null) {
                     foreach (var item in this.StorageSpecs)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());

@@ -18,8 +18,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Every typed property throws on get and set. Only ToJson and GetJson can read this
-        /// object's content.
+        /// Every typed property throws on get and set. Only ToJson, GetJson and ToString can read
+        /// this object's content.
         /// </summary>
         public override VcenterNamespacesInstancesVpcNetworkSetSpec VpcConfig
         {

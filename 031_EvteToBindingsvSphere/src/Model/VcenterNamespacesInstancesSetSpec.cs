@@ -217,7 +217,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked
             {
-                // Lists contribute the hash of the list object rather than of their items.
+                // Lists contribute the hashes of their items, in order.
                 // Starting from 41, each non-null field gives hash = hash * 59 + fieldHash; with
                 // all fields null the result is 41.
                 int hashCode = 41;

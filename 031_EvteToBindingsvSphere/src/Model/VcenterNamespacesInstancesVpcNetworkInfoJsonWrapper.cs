@@ -80,7 +80,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>The VPC. This is a read-only property.</value>
         public override string Vpc
         {
-            // This throws like every other property, so only ToJson and GetJson give the content.
+            // This throws like every other property, so only ToJson, GetJson and ToString give the
+            // content.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Namespaces may refer to these subnets by name to attach to them.</value>
         public override List<VcenterNamespacesInstancesSharedSubnet> SharedSubnets
         {
-            // Only ToJson and GetJson give the content.
+            // Only ToJson, GetJson and ToString give the content.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

@@ -223,8 +223,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Each property throws on both get and set. Only ToJson and GetJson give access to the
-        /// content.
+        /// Each property throws on both get and set. Only ToJson, GetJson and ToString give access
+        /// to the content.
         /// </summary>
         public override string AccessGrant
         {

@@ -64,8 +64,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Get a JSON string representing this object
         /// </summary>
         public virtual string ToJson() {
-            // Indented output, which the wrapper equality compares against character by character,
-            // ignoring case only.
+            // Indented output, which the wrapper equality compares against character by character.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
         /// <inheritdoc/>

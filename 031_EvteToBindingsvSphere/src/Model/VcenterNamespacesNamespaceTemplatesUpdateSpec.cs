@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.VmServiceSpec != null)
                     hashCode = hashCode * 59 + this.VmServiceSpec.GetHashCode();
-                // This uses the hash of the list object itself, not of its elements.
+                // This uses the hashes of the list's elements, in order.
                 if (this.StorageSpecs != null)
                     foreach (var item in this.StorageSpecs)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());

@@ -99,7 +99,7 @@ public class VcenterNamespacesNetworksNsxIPRange : EvteTo.Binding.OpenApi.Model.
     public virtual string ToJson()
     {
         // Serializes through the DataMember names with indentation. A JSON wrapper compares
-        // against this text case-insensitively.
+        // against this text ordinally.
         return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
     }
 

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Stands in for a subnet info by holding JSON text as given. Every typed property throws, so
-    /// callers may only read the text back through ToJson or GetJson.
+    /// callers may only read the text back through ToJson, GetJson or ToString.
     /// </summary>
     public class VcenterNamespacesNetworksNsxSubnetsInfoJsonWrapper : VcenterNamespacesNetworksNsxSubnetsInfo, IJsonWrapper, System.IEquatable<VcenterNamespacesNetworksNsxSubnetsInfo> {
         private readonly string _jsonString;

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Holds a list result as raw JSON text. Reading or setting Subnets throws, so the text is
-    /// reachable only through ToJson and GetJson.
+    /// reachable only through ToJson, GetJson and ToString.
     /// </summary>
     public class VcenterNamespacesNetworksNsxSubnetsListResultJsonWrapper : VcenterNamespacesNetworksNsxSubnetsListResult, IJsonWrapper, System.IEquatable<VcenterNamespacesNetworksNsxSubnetsListResult> {
         private readonly string _jsonString;

@@ -15,7 +15,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Carries an already-serialized resource-quota update as raw JSON, so the request body can be
     /// sent exactly as supplied. Every typed quota property of the base class is overridden to
-    /// throw, so the only usable content is the stored string returned by ToJson and GetJson.
+    /// throw, so the only usable content is the stored string returned by ToJson, GetJson and
+    /// ToString.
     /// </summary>
     public class VcenterNamespacesResourceQuotaOptionsV1UpdateJsonWrapper : VcenterNamespacesResourceQuotaOptionsV1Update, IJsonWrapper, IEquatable<VcenterNamespacesResourceQuotaOptionsV1Update> {
         private readonly string _jsonString;

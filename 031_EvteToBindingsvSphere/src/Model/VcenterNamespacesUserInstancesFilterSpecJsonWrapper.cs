@@ -14,7 +14,7 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Holds a filter spec as raw JSON to pass through unchanged. Username is made inaccessible, so
-    /// only ToJson and GetJson expose content.
+    /// only ToJson, GetJson and ToString expose content.
     /// </summary>
     public class VcenterNamespacesUserInstancesFilterSpecJsonWrapper : VcenterNamespacesUserInstancesFilterSpec, IJsonWrapper, IEquatable<VcenterNamespacesUserInstancesFilterSpec> {
         private readonly string _jsonString;

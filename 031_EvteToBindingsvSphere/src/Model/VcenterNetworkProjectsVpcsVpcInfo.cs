@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model {
           hashCode = hashCode * 59 + this.Id.GetHashCode();
         }
         if (this.AdditionalProperties != null) {
-          // Reference hash, consistent with the reference check in Equals.
+          // Content hash, consistent with the deep comparison in Equals.
           hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
 

@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string OvfLibraryItemId {
             get { 
 				// Reading OvfLibraryItemId always throws. Callers get at the wrapped content only
-				// through ToJson or GetJson.
+				// through ToJson, GetJson or ToString.
 				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set { 

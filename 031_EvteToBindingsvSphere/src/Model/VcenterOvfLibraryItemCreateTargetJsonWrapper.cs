@@ -119,8 +119,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             // This is a ordinal comparison of the raw texts. Text that differs only in
             // whitespace or key order from a plain instance's indented output does not match.
-            // Because the base class's equality checks the other object's fields, this
-            // comparison is not symmetric.
             return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 

@@ -12,8 +12,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
-    /// Carries raw JSON for the parameter group unchanged; typed members throw, so only ToJson, GetJson and
-    /// ToString are usable.
+    /// Carries raw JSON for the parameter group unchanged; typed members throw, so only ToJson, GetJson,
+    /// Equals, GetHashCode and ToString are usable.
     /// </summary>
     public class VcenterOvfPropertyParamsJsonWrapper : VcenterOvfPropertyParams, IJsonWrapper, IEquatable<VcenterOvfPropertyParams> {
                 

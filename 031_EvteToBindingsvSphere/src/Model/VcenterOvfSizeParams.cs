@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public virtual String ToJson()
         {
-            // Indented output is what the JSON wrapper compares against case-insensitively, so a
+            // Indented output is what the JSON wrapper compares against ordinally, so a
             // wrapper equals a plain instance only when its stored text matches this layout.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }

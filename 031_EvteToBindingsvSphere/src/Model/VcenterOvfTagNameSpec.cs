@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public virtual String ToJson()
         {
-            // Produces indented JSON. The wrapper's case-insensitive Equals compares its text
+            // Produces indented JSON. The wrapper's ordinal Equals compares its text
             // against this exact layout.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }

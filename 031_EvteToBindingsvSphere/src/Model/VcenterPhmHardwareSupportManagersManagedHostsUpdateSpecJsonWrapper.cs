@@ -25,8 +25,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override List<string> HostsToRemove
             {
-            // Reading or writing either list throws, so the wrapper is usable only through ToJson
-            // or GetJson.
+            // Reading or writing either list throws, so the wrapper is usable only through ToJson,
+            // GetJson, Equals, GetHashCode or ToString.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             }

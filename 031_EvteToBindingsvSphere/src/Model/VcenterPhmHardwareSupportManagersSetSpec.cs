@@ -220,9 +220,9 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Every typed property throws, so only the text from ToJson and GetJson can be read.
-        /// Members that use these properties, such as the base ToString, must be overridden before
-        /// they can work on a wrapper.
+        /// Every typed property throws, so only the text from ToJson, GetJson and ToString can be
+        /// read. Members that use these properties, such as the base ToString, must be overridden
+        /// before they can work on a wrapper.
         /// </summary>
         public override string BaseUrl
         {

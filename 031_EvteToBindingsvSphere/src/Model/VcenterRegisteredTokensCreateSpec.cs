@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return input.Equals((object)this);
 
             // The token compares by ordinal string value. The additional properties compare by
-            // reference only.
+            // content.
             return 
             (
                 this.ExpandedAccessToken == input.ExpandedAccessToken ||

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return input.Equals((object)this);
 
             // The allocations compare through their own Equals and the strings by value. Null
-            // matches only null. The additional properties are compared by reference.
+            // matches only null. The additional properties are compared by content.
             return 
             (
                 this.MemoryAllocation == input.MemoryAllocation ||

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Carries a prebuilt filter as raw JSON; the typed list properties all throw, and only ToJson,
-    /// GetJson, equality and ToString are usable.
+    /// GetJson, equality, hashing and ToString are usable.
     /// </summary>
     public class VcenterResourcePoolFilterSpecJsonWrapper : VcenterResourcePoolFilterSpec, IJsonWrapper, IEquatable<VcenterResourcePoolFilterSpec>
     {

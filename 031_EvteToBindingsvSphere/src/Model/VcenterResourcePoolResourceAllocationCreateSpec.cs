@@ -72,9 +72,6 @@ namespace EvteTo.Bindings.vSphere.Model
             // Returns null when no extra members were present.
             get
             {
-                // Caching matters for equality: Equals compares this property by reference, so
-                // returning a fresh expando on each read would make two reads of the same instance
-                // unequal.
                 return _jsonExtensionExpandoObject ?? (_jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>());
             }
         }

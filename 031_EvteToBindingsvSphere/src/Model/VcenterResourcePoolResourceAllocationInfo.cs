@@ -71,8 +71,6 @@ namespace EvteTo.Bindings.vSphere.Model
             // were none.
             get
             {
-                // The cached instance is what Equals compares by reference, so it must not be
-                // rebuilt on each read.
                 return _jsonExtensionExpandoObject ?? (_jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>());
             }
         }

@@ -52,9 +52,9 @@ namespace EvteTo.Bindings.vSphere.Model
         public override bool ExpandableReservation { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
 
         /// <summary>
-        /// All typed accessors throw, so this object is usable only through ToJson, GetJson, Equals
-        /// and GetHashCode. The Newtonsoft.Json serializer would hit these throws, which is why
-        /// ToJson returns the stored text instead.
+        /// All typed accessors throw, so this object is usable only through ToJson, GetJson, Equals,
+        /// GetHashCode and ToString. The Newtonsoft.Json serializer would hit these throws, which
+        /// is why ToJson returns the stored text instead.
         /// </summary>
         public override long Limit { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
 

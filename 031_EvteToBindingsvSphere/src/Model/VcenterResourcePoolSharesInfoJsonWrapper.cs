@@ -31,8 +31,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override long? Shares
         {
-            // Any typed access throws, so callers must treat wrappers through GetJson or ToJson
-            // only.
+            // Any typed access throws, so callers must treat wrappers through GetJson, ToJson or
+            // ToString only.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

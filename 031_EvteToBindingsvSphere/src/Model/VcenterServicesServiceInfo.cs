@@ -478,11 +478,11 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Checks equality of the underlying Json strings with case insensitive comparison.
+        /// Checks equality of the underlying Json strings with ordinal comparison.
         /// No built-in comparer is used for comparing Json strings.
-        /// Underlying comparison is as follows: string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+        /// Underlying comparison is as follows: string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
         /// </summary>
-        /// <param name="input">Object to be compared with case insensitive</param>
+        /// <param name="input">Object to be compared</param>
         /// <returns>Boolean to compare Json strings</returns>
         public override bool Equals(System.Object input)
         {
@@ -491,11 +491,11 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Checks equality of the underlying Json strings with case insensitive comparison.
+        /// Checks equality of the underlying Json strings with ordinal comparison.
         /// No built-in comparer is used for comparing Json strings.
-        /// Underlying comparison is as follows: string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+        /// Underlying comparison is as follows: string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
         /// </summary>
-        /// <param name="input">Object to be compared with case insensitive</param>
+        /// <param name="input">Object to be compared</param>
         /// <returns>Boolean to compare Json strings</returns>
         public bool Equals(VcenterServicesServiceInfo input)
         {
@@ -503,8 +503,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // For example, {"state":"RUNNING"} equals {"state":"running"}, while a difference only
-            // in whitespace makes the two unequal.
+            // For example, {"state":"RUNNING"} does not equal {"state":"running"}, and a difference
+            // only in whitespace also makes the two unequal.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -267,11 +267,11 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Checks equality of the underlying Json strings with case insensitive comparison.
+        /// Checks equality of the underlying Json strings with ordinal comparison.
         /// No built-in comparer is used for comparing Json strings.
-        /// Underlying comparison is as follows: string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+        /// Underlying comparison is as follows: string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
         /// </summary>
-        /// <param name="input">Object to be compared with case insensitive</param>
+        /// <param name="input">Object to be compared</param>
         /// <returns>Boolean to compare Json strings</returns>
         public override bool Equals(System.Object input)
         {
@@ -279,11 +279,11 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Checks equality of the underlying Json strings with case insensitive comparison.
+        /// Checks equality of the underlying Json strings with ordinal comparison.
         /// No built-in comparer is used for comparing Json strings.
-        /// Underlying comparison is as follows: string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+        /// Underlying comparison is as follows: string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
         /// </summary>
-        /// <param name="input">Object to be compared with case insensitive</param>
+        /// <param name="input">Object to be compared</param>
         /// <returns>Boolean to compare Json strings</returns>
         public bool Equals(VcenterServicesServiceUpdateSpec input)
         {

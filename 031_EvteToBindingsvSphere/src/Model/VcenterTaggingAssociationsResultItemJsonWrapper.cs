@@ -38,8 +38,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Every typed property throws; only ToJson and GetJson give access to the wrapped
-                // content.
+                // Every typed property throws; only ToJson, GetJson and ToString give access to the
+                // wrapped content.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
             set

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
 		/// <summary>
 		/// Returns a value indicating whether this object is equal to a specified object.
-		///  The wrapped Json string is compared with the Json of the input, ignoring case
+		///  The wrapped Json string is compared with the Json of the input
 		/// </summary>
 		/// <returns>
 		///  true if the current object is equal to the input object.Otherwise, false.

@@ -231,8 +231,8 @@ namespace EvteTo.Bindings.vSphere.Model
         // Store the original json string that this object is based on
         private readonly string _jsonString;
         /// <summary>
-        /// Holds raw JSON of an unknown shape; every typed property below throws, so only GetJson
-        /// and ToJson give access.
+        /// Holds raw JSON of an unknown shape; every typed property below throws, so only GetJson,
+        /// ToJson and ToString give access.
         /// </summary>
         public VcenterTopologyNodesSummaryJsonWrapper(string jsonString)
         {

@@ -15,7 +15,8 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Stands in for a filter spec whose JSON is already built: the raw string is kept unchanged
-    /// and every typed property throws, so only ToJson, GetJson or ToString are usable.
+    /// and every typed property throws, so only ToJson, GetJson, Equals, GetHashCode or ToString
+    /// are usable.
     /// </summary>
     public class VcenterTrustedInfrastructureKmsServicesFilterSpecJsonWrapper : VcenterTrustedInfrastructureKmsServicesFilterSpec, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureKmsServicesFilterSpec>
     {

@@ -35,8 +35,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         override public string Health
         {
-            // All three properties throw on get and set, so only ToJson or GetJson give access to
-            // the content.
+            // All three properties throw on get and set, so only ToJson, GetJson or ToString give
+            // access to the content.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

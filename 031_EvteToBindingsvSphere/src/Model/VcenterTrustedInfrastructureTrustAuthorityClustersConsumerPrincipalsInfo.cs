@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // skipped, so adding or reordering checks changes every resulting value.
                 if (this.IssuerAlias != null)
                     hashCode = hashCode * 59 + this.IssuerAlias.GetHashCode();
-                // This uses the hash of the List object itself, not the hashes of its chains.
+                // This uses the hashes of the list's chains, in order.
                 if (this.Certificates != null)
                     foreach (var item in this.Certificates)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());

@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.Username != null)
                 hashCode = hashCode * 59 + this.Username.GetHashCode();
                
-            // This hashes the list object itself, not its elements.
+            // This hashes the list's elements, in order.
             if (this.Servers != null)
                 foreach (var item in this.Servers)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());

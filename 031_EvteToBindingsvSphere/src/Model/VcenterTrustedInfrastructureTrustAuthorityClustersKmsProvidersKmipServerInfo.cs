@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.Username != null)
                 hashCode = hashCode * 59 + this.Username.GetHashCode();
                
-            // This uses the list's own hash, not the hashes of its elements.
+            // This uses the hashes of the list's elements, in order.
             if (this.Servers != null)
                 foreach (var item in this.Servers)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());

@@ -48,7 +48,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		public override VcenterTrustedInfrastructureNetworkAddress Address
 		{
-			// Address also throws on both accessors; only ToJson and GetJson expose the content.
+			// Address also throws on both accessors; only ToJson, GetJson and ToString expose the content.
 			get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 			set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 		}

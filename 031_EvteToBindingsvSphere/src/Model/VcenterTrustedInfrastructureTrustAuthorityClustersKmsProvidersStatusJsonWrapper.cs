@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
         /// <summary>
-        /// Evaluate if the objects are equal (Case insensitive)
+        /// Evaluate if the objects are equal (Case sensitive)
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Evaluate if the objects are equal (Case insensitive)
+        /// Evaluate if the objects are equal (Case sensitive)
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersStatus to be compared</param>
         /// <returns>Boolean</returns>

@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
         /// <summary>
-        /// Evaluate if the objects are equal (Case insensitive)
+        /// Evaluate if the objects are equal (Case sensitive)
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Evaluate if the objects are equal (Case insensitive)
+        /// Evaluate if the objects are equal (Case sensitive)
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersSummary to be compared</param>
         /// <returns>Boolean</returns>

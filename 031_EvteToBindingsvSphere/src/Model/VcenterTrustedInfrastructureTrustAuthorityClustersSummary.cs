@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override string State {
             get {
                 // Every property access on the wrapper throws, so code that holds it through the
-                // base type must use only ToJson or GetJson.
+                // base type must use only ToJson, GetJson, Equals, GetHashCode or ToString.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {

@@ -148,8 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Lists are hashed by reference, not by content, so two specs that Equals reports equal
-        /// can still hash differently when their lists are separate instances.
+        /// Lists are hashed element by element, in order.
         /// </summary>
         public override int GetHashCode()
         {

@@ -173,8 +173,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41 with multiplier 59. Each non-null list contributes the list object's own
-                // GetHashCode, not a value built from its elements.
+                // Seed 41 with multiplier 59. Each non-null list contributes its elements' hashes, in
+                // order.
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                     if (this.Services != null)

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
 	/// <summary>
 	/// Passes a caller-supplied JSON string through unchanged; every typed property throws, so only
-	/// ToJson and GetJson give access to the content.
+	/// ToJson, GetJson and ToString give access to the content.
 	/// </summary>
 	public class VcenterTrustedInfrastructureTrustedClustersAttestationServicesSummaryJsonWrapper : VcenterTrustedInfrastructureTrustedClustersAttestationServicesSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustedClustersAttestationServicesSummary>  {
 		/// <summary>

@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
     /// <summary>
     /// Carries a raw JSON string in place of a populated object; every typed property throws, so
-    /// only ToJson, GetJson, equality and hashing may be used.
+    /// only ToJson, GetJson, equality, hashing and ToString may be used.
     /// </summary>
     public class VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigFilterSpecJsonWrapper : VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigFilterSpec, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigFilterSpec> {
         private readonly string _jsonString;

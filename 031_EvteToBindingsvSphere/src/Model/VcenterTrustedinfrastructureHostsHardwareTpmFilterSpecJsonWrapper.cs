@@ -33,8 +33,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Reading or writing Active throws, so this wrapper is only usable through ToJson or
-        /// GetJson.
+        /// Reading or writing Active throws, so this wrapper is only usable through ToJson, GetJson,
+        /// Equals, GetHashCode or ToString.
         /// </summary>
         public override System.Nullable<System.Boolean> Active
         {

@@ -126,8 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Address != null)
                     hashCode = (hashCode * 59) + this.Address.GetHashCode();
                 // Reading AdditionalProperties here may build the cached ExpandoObject as a side
-                // effect, and its hash is reference-based, matching the reference comparison in
-                // Equals.
+                // effect; the content hash matches the deep comparison in Equals.
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;

@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             int hashCode = 41;
-                // The list hash is per list object, which is not consistent with the content-based
+                // The list hash is built from its elements, consistent with the content-based
                 // Equals above.
                 if (this.Peers != null)
                     foreach (var item in this.Peers)

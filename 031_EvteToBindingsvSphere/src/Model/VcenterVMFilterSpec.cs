@@ -224,8 +224,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // The multiply-add below wraps on overflow instead of throwing.
             unchecked 
             {
-                // Lists that are null are skipped. Example: with only Clusters set and a list hash
-                // of h, the result is 41 * 59 + h = 2419 + h.
+                // Lists that are null are skipped. Example: with only Clusters set to one cluster
+                // of hash h, the result is 41 * 59 + h = 2419 + h.
                 int hashCode = 41;
                 if (this.Clusters != null)
                     foreach (var item in this.Clusters)

@@ -153,8 +153,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Dictionaries contribute their reference hash, so equal instances holding distinct but
-        /// equal dictionaries usually hash differently.
+        /// Dictionaries contribute the hashes of their entries, in enumeration order.
         /// </summary>
         public override int GetHashCode() {
             int hashCode = 41;

@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every typed property throws on get and set; the wrapper's content is reachable only
-        /// through ToJson or GetJson.
+        /// through ToJson, GetJson or ToString.
         /// </summary>
         public override string Folder { 
             get {

@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Both properties throw on any access; this wrapper is useful only through ToJson,
-        /// GetJson, Equals and GetHashCode.
+        /// GetJson, Equals, GetHashCode and ToString.
         /// </summary>
         public override string SslCertificate { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 

@@ -429,7 +429,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
     /// <summary>
     /// This stands in for a VcenterVchaClusterInfo when only its JSON text is at hand. It is used
-    /// through ToJson and GetJson only.
+    /// through ToJson, GetJson, Equals, GetHashCode and ToString only.
     /// </summary>
     public class VcenterVchaClusterInfoJsonWrapper : VcenterVchaClusterInfo, IJsonWrapper, IEquatable<VcenterVchaClusterInfo>
     {

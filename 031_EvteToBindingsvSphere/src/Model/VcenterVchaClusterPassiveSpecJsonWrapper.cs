@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <summary>
         /// Returns true if VcenterVchaClusterPassiveSpec instances are equal.
-        /// Internaly it's a simple string comparaison of the Json string representations ignoring case.
+        /// Internaly it's a simple string comparaison of the Json string representations.
         /// </summary>
         /// <param name="input">Other object to compare </param>
         /// <returns>Boolean</returns>

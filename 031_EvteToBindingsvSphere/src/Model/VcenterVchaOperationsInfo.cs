@@ -105,9 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// The lists are hashed by reference, not by their contents. Two objects that Equals treats
-        /// as the same, through SequenceEqual on separate list instances, will usually hash
-        /// differently, so hashed collections will not find them as matches.
+        /// The lists are hashed element by element, in order.
         /// </summary>
         public override int GetHashCode()
         {

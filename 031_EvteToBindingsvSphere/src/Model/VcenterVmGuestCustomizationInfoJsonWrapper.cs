@@ -15,8 +15,8 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterVmGuestCustomizationInfoJsonWrapper: VcenterVmGuestCustomizationInfo, IJsonWrapper, IEquatable<VcenterVmGuestCustomizationInfo>
     {
         /// <summary>
-        /// Holds the raw JSON exactly as given. ToJson, GetJson, Equals and GetHashCode all read
-        /// only this string.
+        /// Holds the raw JSON exactly as given. ToJson, GetJson, Equals, GetHashCode and ToString
+        /// all read only this string.
         /// </summary>
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Holds raw JSON text in place of typed values; every typed property throws, so only ToJson,
-    /// GetJson, Equals and GetHashCode may be used.
+    /// GetJson, Equals, GetHashCode and ToString may be used.
     /// </summary>
     public class VcenterVmGuestFilesystemFilesFileAttributesUpdateSpecJsonWrapper : VcenterVmGuestFilesystemFilesFileAttributesUpdateSpec, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemFilesFileAttributesUpdateSpec>
     {

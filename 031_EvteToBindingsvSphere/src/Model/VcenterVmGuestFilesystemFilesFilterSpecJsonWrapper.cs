@@ -12,8 +12,8 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
-    /// Holds raw JSON text; the MatchPattern accessors throw, so only ToJson, GetJson, Equals and
-    /// GetHashCode may be used.
+    /// Holds raw JSON text; the MatchPattern accessors throw, so only ToJson, GetJson, Equals,
+    /// GetHashCode and ToString may be used.
     /// </summary>
     public class VcenterVmGuestFilesystemFilesFilterSpecJsonWrapper : VcenterVmGuestFilesystemFilesFilterSpec, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemFilesFilterSpec>
     {

@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Returns true if VcenterVmGuestFilesystemFilesPosixFileAttributesUpdateSpec instances are equal
-        /// For Json model, we will just compare string return from ToJson() using StringComparison.OrdinalIgnoreCase
+        /// For Json model, we will just compare string return from ToJson() using StringComparison.Ordinal
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemFilesPosixFileAttributesUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>

@@ -339,7 +339,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Returns true if VcenterVmGuestFilesystemFilesSummary instances are equal
-        /// For Json model, we will just compare string return from ToJson() using StringComparison.OrdinalIgnoreCase
+        /// For Json model, we will just compare string return from ToJson() using StringComparison.Ordinal
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemFilesSummary to be compared</param>
         /// <returns>Boolean</returns>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Wraps a raw local-filesystem JSON string. The typed fields inherited from the base class all
-    /// throw, so its data is reachable only through ToJson or GetJson.
+    /// throw, so its data is reachable only through ToJson, GetJson or ToString.
     /// </summary>
     public class VcenterVmGuestLocalFilesystemInfoJsonWrapper : VcenterVmGuestLocalFilesystemInfo, IJsonWrapper, IEquatable<VcenterVmGuestLocalFilesystemInfo>
     {

@@ -11,8 +11,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
-    /// Holds the mapping as the raw JSON string. The Disk property throws, so only ToJson and
-    /// GetJson give access to its content.
+    /// Holds the mapping as the raw JSON string. The Disk property throws, so only ToJson, GetJson
+    /// and ToString give access to its content.
     /// </summary>
     public class VcenterVmGuestLocalFilesystemVirtualDiskMappingJsonWrapper : VcenterVmGuestLocalFilesystemVirtualDiskMapping, IJsonWrapper, IEquatable<VcenterVmGuestLocalFilesystemVirtualDiskMapping>
     {

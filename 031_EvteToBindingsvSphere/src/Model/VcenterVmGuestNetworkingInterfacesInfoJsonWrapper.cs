@@ -10,8 +10,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
-    /// Carries raw JSON for interface info. Every typed member throws, and only ToJson, GetJson and ToString
-    /// are usable.
+    /// Carries raw JSON for interface info. Every typed member throws, and only ToJson, GetJson, Equals,
+    /// GetHashCode and ToString are usable.
     /// </summary>
     public class VcenterVmGuestNetworkingInterfacesInfoJsonWrapper :  VcenterVmGuestNetworkingInterfacesInfo, IJsonWrapper, IEquatable<VcenterVmGuestNetworkingInterfacesInfo>
     {

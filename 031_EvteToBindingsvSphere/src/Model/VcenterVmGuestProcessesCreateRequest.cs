@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return input.Equals((object)this);
             }
             // Spec and Credentials are compared through their own Equals, and null matches only
-            // null; the extra-member bag is compared by reference only.
+            // null; the extra-member bag is compared by content.
             return
                 (
                     Spec == input.Spec ||

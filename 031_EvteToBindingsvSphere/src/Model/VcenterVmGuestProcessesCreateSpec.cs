@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
     /// <summary>
     /// Stands in for the spec with raw JSON text that is passed through as is. Every typed property
-    /// throws, so read the text only through ToJson or GetJson.
+    /// throws, so read the text only through ToJson, GetJson or ToString.
     /// </summary>
     public class VcenterVmGuestProcessesCreateSpecJsonWrapper : VcenterVmGuestProcessesCreateSpec, IJsonWrapper, System.IEquatable<VcenterVmGuestProcessesCreateSpec>
     {

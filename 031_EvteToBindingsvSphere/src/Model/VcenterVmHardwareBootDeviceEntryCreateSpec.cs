@@ -69,8 +69,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input is VcenterVmHardwareBootDeviceEntryCreateSpecJsonWrapper)
                 return input.Equals((object)this);
 
-            // Type compares ordinally and case-sensitively; additional properties count as equal
-            // only when both are null or the same cached object.
+            // Type compares ordinally and case-sensitively; additional properties compare by
+            // content.
             return 
                 (
                     this.Type == input.Type ||

@@ -309,8 +309,8 @@ namespace EvteTo.Bindings.vSphere.Model
             _jsonString = jsonString;
         }
         /// <summary>
-        /// Every typed property throws on get and set, so only ToJson, GetJson, Equals and
-        /// GetHashCode may be used on a wrapper.
+        /// Every typed property throws on get and set, so only ToJson, GetJson, Equals, GetHashCode
+        /// and ToString may be used on a wrapper.
         /// </summary>
         public override string State { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
 

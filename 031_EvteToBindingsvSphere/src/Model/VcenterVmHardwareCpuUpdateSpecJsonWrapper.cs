@@ -13,8 +13,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     ///The <seealso cref="VcenterVmHardwareCpuUpdateSpecJsonWrapper"/> class provides a JSON wrapper to represent a given JSON string as <seealso cref="VcenterVmHardwareCpuUpdateSpec"/> object.</summary>
     public class VcenterVmHardwareCpuUpdateSpecJsonWrapper : VcenterVmHardwareCpuUpdateSpec, IJsonWrapper, IEquatable<VcenterVmHardwareCpuUpdateSpec> {
         /// <summary>
-        /// The wrapped text is the whole state of this object; ToJson, equality and hashing all
-        /// read only this field.
+        /// The wrapped text is the whole state of this object; ToJson, equality, hashing and
+        /// ToString all read only this field.
         /// </summary>
         private readonly String _jsonString;
 

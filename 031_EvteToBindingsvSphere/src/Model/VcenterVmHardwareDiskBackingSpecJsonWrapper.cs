@@ -14,8 +14,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     ///<seealso cref="VcenterVmHardwareDiskBackingSpec"/> object.</summary>
     public class VcenterVmHardwareDiskBackingSpecJsonWrapper : VcenterVmHardwareDiskBackingSpec, IJsonWrapper, IEquatable<VcenterVmHardwareDiskBackingSpec> {
         /// <summary>
-        /// The wrapped text is the whole state of this object; ToJson, equality and hashing read
-        /// only this field.
+        /// The wrapped text is the whole state of this object; ToJson, equality, hashing and
+        /// ToString read only this field.
         /// </summary>
         private readonly String _jsonString;
 

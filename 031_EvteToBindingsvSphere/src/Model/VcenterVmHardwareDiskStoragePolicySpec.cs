@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public virtual string ToJson()
         {
             // Indented output, so the text has line breaks and spaces. Compared with a wrapper's
-            // JSON, this text must match character for character, apart from letter case.
+            // JSON, this text must match character for character.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
 

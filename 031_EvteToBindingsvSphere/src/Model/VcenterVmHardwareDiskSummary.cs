@@ -72,8 +72,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public virtual string ToJson()
         {
-            // Indented text. When a wrapper compares against this object, only letter case may
-            // differ.
+            // Indented text. When a wrapper compares against this object, the texts must match
+            // exactly.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
 

@@ -262,8 +262,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.AllowGuestControl.GetHashCode();
                 hashCode = hashCode * 59 + this.UptV2CompatibilityEnabled.GetHashCode();
                 hashCode = hashCode * 59 + this.PciSlotNumber.GetHashCode();
-                // Backing.GetHashCode throws here when Backing is a wrapper built from a null
-                // string.
                 if (this.Backing != null)
                     hashCode = hashCode * 59 + this.Backing.GetHashCode();
                 if (this.MacAddress != null)

@@ -35,8 +35,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         ///  Flag indicating whether this controller is used as a master or slave.
         /// </value>
         public override bool? Master { 
-            // Every property access throws; the payload is only reachable through ToJson or
-            // GetJson.
+            // Every property access throws; the payload is only reachable through ToJson, GetJson
+            // or ToString.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input is VcenterVmHardwareParallelBackingInfoJsonWrapper)
                 return input.Equals((object)this);
 
-            // Each field counts as equal when both sides are null or the values match; string
+            // comparison here is ordinal and case-sensitive, as is the wrapper's comparison.
             // comparison here is ordinal and case-sensitive, unlike the wrapper's comparison.
             return 
                 (

@@ -104,8 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) return false;
             if (input is VcenterVmHardwareParallelBackingSpecJsonWrapper) return input.Equals((object)this);
             // Strings compare ordinally, and two nulls count as equal. The extra-field objects
-            // compare by reference, so they only match when both are null or are the same
-            // instance.
+            // compare by content.
             return 
                 (
                     Type == input.Type ||

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Bus and Unit throw NotSupportedException on both get and set. This type only carries
-        /// text, so callers must read it through ToJson or GetJson.
+        /// text, so callers must read it through ToJson, GetJson or ToString.
         /// </summary>
         public override long Bus
         {

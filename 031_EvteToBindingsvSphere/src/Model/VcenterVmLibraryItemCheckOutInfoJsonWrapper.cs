@@ -12,8 +12,8 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterVmLibraryItemCheckOutInfoJsonWrapper : VcenterVmLibraryItemCheckOutInfo, IJsonWrapper, System.IEquatable<VcenterVmLibraryItemCheckOutInfo> 
     {
         /// <summary>
-        /// Holds the raw JSON text in place of typed values; ToJson, GetJson, equality and hashing
-        /// all read only this string.
+        /// Holds the raw JSON text in place of typed values; ToJson, GetJson, equality, hashing and
+        /// ToString all read only this string.
         /// </summary>
         private readonly string _jsonString;
 

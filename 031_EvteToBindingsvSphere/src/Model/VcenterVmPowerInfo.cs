@@ -44,8 +44,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // The ExpandoObject is created once on first read and reused afterwards, which
-                // keeps the reference comparison in Equals stable for a single instance.
+                // The ExpandoObject is created once on first read and reused afterwards.
                 if (_jsonExtensionExpandoObject == null && _jsonExtensionData != null) {
                     _jsonExtensionExpandoObject = _jsonExtensionData.ToObject<System.Dynamic.ExpandoObject>();;
                 }

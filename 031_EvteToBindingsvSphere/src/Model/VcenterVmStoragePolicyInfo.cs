@@ -176,8 +176,8 @@ namespace EvteTo.Bindings.vSphere.Model
     }
 
     /// <summary>
-    /// Wraps a raw JSON string. The typed properties throw on both get and set, so only ToJson and
-    /// GetJson give access to the content.
+    /// Wraps a raw JSON string. The typed properties throw on both get and set, so only ToJson,
+    /// GetJson and ToString give access to the content.
     /// </summary>
     public class VcenterVmStoragePolicyInfoJsonWrapper : VcenterVmStoragePolicyInfo, IJsonWrapper, IEquatable<VcenterVmStoragePolicyInfo>
     {

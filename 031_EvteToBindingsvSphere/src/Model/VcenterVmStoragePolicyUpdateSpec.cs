@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Disks is hashed by reference, so content-equal instances can hash differently.
+                // Disks is hashed entry by entry, in enumeration order.
                 // Each non-null member multiplies the running value by 59 before being added,
                 // starting from 41.
                 int hashCode = 41;

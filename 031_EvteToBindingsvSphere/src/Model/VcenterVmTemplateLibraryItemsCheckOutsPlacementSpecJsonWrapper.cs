@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Folder
         { 
             // Any code that reads placement fields through the base type fails on this wrapper, so
-            // only ToJson and GetJson give its content.
+            // only ToJson, GetJson and ToString give its content.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
         }

@@ -234,8 +234,6 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.DiskStorage.GetHashCode();
                 if (this.Description != null)
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
-                // Placement adds its own field-based hash here, so a wrapper set as Placement
-                // makes this throw.
                 if (this.Placement != null)
                     hashCode = hashCode * 59 + this.Placement.GetHashCode();
                 if (this.VmHomeStorage != null)

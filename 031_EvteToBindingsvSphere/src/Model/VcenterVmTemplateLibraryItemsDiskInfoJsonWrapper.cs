@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Carries a raw JSON string in place of a disk info model; Capacity and DiskStorage always
-    /// throw, and only ToJson and GetJson give the data.
+    /// throw, and only ToJson, GetJson and ToString give the data.
     /// </summary>
     public class VcenterVmTemplateLibraryItemsDiskInfoJsonWrapper : VcenterVmTemplateLibraryItemsDiskInfo, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsDiskInfo>
     {

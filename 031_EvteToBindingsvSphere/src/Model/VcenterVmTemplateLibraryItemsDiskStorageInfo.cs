@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             if (input is VcenterVmTemplateLibraryItemsDiskStorageInfoJsonWrapper)
                 return input.Equals((object)this);
-            // Strings compare ordinally and case sensitively here, unlike the wrapper comparison.
+            // Strings compare ordinally and case sensitively here, like the wrapper comparison.
             // A null field matches only another null.
             return 
                 (

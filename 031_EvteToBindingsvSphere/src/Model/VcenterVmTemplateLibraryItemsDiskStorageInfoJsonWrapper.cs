@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Carries a raw JSON string in place of a disk storage info model. StoragePolicy and Datastore
-    /// always throw, so only ToJson and GetJson expose the content.
+    /// always throw, so only ToJson, GetJson and ToString expose the content.
     /// </summary>
     public class VcenterVmTemplateLibraryItemsDiskStorageInfoJsonWrapper : VcenterVmTemplateLibraryItemsDiskStorageInfo, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsDiskStorageInfo>
     {

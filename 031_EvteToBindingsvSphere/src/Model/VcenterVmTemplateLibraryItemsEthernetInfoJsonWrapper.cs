@@ -58,8 +58,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string BackingType
         {
-                 // BackingType throws the same way, so only ToJson and GetJson give access to the
-                 // data.
+                 // BackingType throws the same way, so only ToJson, GetJson and ToString give
+                 // access to the data.
                  get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
                  set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every property throws, so anything that reads fields fails
-        /// on this wrapper; only ToJson and GetJson give the content.
+        /// on this wrapper; only ToJson, GetJson and ToString give the content.
         /// </summary>
         public override string CategoryName
         {

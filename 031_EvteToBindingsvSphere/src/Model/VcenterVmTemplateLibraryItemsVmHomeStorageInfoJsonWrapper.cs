@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Returns true if Json Wrapper instances are equal. Returns true if both are pointing
-        /// to same raw json string as case-insensitive
+        /// to same raw json string
         /// </summary>
         /// <param name="input">Instance of VcenterVmTemplateLibraryItemsVmHomeStorageInfo to be compared</param>
         /// <returns>Boolean</returns>

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Null is not rejected; GetHashCode would then throw.
+        /// Null is not rejected; GetHashCode then returns 0.
         /// </summary>
         public VstatsCountersInfoJsonWrapper(string jsonString)
             : base()

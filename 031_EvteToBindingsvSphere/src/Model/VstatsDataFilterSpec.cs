@@ -243,8 +243,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         if (this.AdditionalProperties != null)
         {
-          // Reading this builds the cached extras object as a side effect, and it hashes by
-          // reference.
+          // Reading this builds the cached extras object as a side effect; the extension data
+          // hashes by content.
           hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
         return hashCode;

@@ -95,8 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return input.Equals((object)this);
             }
-            // Type compares ordinally and case-sensitively, unlike the wrappers, which ignore
-            // case.
+            // Type compares ordinally and case-sensitively, like the wrappers.
             return
                 (
                     this.Type == input.Type ||

@@ -13,7 +13,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
         /// <summary>
         /// Every model property throws in both getter and setter, so any code that reads fields
-        /// from a wrapper fails at run time; only ToJson and GetJson give access to the data.
+        /// from a wrapper fails at run time; only ToJson, GetJson and ToString give access to the
+        /// data.
         /// </summary>
         public override string Type {
             get {

@@ -660,7 +660,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             int hashCode = 41;
 
-            // Uses the list object's own hash rather than the hashes of its elements.
+            // Uses the hashes of the list's elements, in order.
             if (this.Versions != null)
             {
                 foreach (var item in this.Versions)

@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Model
        /// </param>
        public VcenterVmTemplateLibraryItemsDeployPlacementSpecJsonWrapper(string jsonString)
        {
-           // Accepts null without a check; GetHashCode would then throw.
+           // Accepts null without a check; GetHashCode then returns 0.
            _jsonString = jsonString;
        }
     

@@ -306,7 +306,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
     /// <summary>
     /// Same raw-JSON pattern as the host solution info wrapper: Solutions and Hosts throw, and only
-    /// ToJson/GetJson carry data.
+    /// ToJson/GetJson/ToString carry data.
     /// </summary>
     public class EsxSettingsClustersVmsSolutionsHostSolutionsApplyFilterSpecJsonWrapper : EsxSettingsClustersVmsSolutionsHostSolutionsApplyFilterSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<EsxSettingsClustersVmsSolutionsHostSolutionsApplyFilterSpec>
     {

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
-                // This hashes the list object itself, not the items it contains.
+                // This hashes the items the list contains, in order.
                 if (this.Schema != null)
                     foreach (var item in this.Schema)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());

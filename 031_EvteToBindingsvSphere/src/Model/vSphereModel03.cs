@@ -297,8 +297,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Carries a delete result as a raw JSON string in place of
-    /// EsxSettingsDepotsOnlineDeleteResult. The Notifications property throws, so only ToJson and
-    /// GetJson give access to the content.
+    /// EsxSettingsDepotsOnlineDeleteResult. The Notifications property throws, so only ToJson,
+    /// GetJson and ToString give access to the content.
     /// </summary>
     public class EsxSettingsDepotsOnlineDeleteResultJsonWrapper : EsxSettingsDepotsOnlineDeleteResult, IJsonWrapper, IEquatable<EsxSettingsDepotsOnlineDeleteResult> {
 
@@ -493,7 +493,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Carries a delete spec as a raw JSON string in place of EsxSettingsDepotsOnlineDeleteSpec.
-    /// The Force property throws, so only ToJson and GetJson give access to the content.
+    /// The Force property throws, so only ToJson, GetJson and ToString give access to the content.
     /// </summary>
     public class EsxSettingsDepotsOnlineDeleteSpecJsonWrapper : EsxSettingsDepotsOnlineDeleteSpec, IJsonWrapper, IEquatable<EsxSettingsDepotsOnlineDeleteSpec> {
 

@@ -4,8 +4,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     using System.Collections.Generic;
 
     /// <summary>
-    /// Carries update-spec JSON as text; typed properties all throw, so only ToJson, GetJson and ToString are
-    /// usable.
+    /// Carries update-spec JSON as text; typed properties all throw, so only ToJson, GetJson, Equals,
+    /// GetHashCode and ToString are usable.
     /// </summary>
     public class VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNetworkSegmentsUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNetworkSegmentsUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNetworkSegmentsUpdateSpec>
     {

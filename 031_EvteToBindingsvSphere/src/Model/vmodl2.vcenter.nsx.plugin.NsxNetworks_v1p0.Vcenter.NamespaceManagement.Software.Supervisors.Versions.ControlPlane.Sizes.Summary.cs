@@ -51,7 +51,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Nested object; its equality and hash rely on the NsxVpcDefaults overrides, including
-        /// their reference-based treatment of unknown members.
+        /// their content-based treatment of unknown members.
         /// </summary>
         [DataMember(Name="nsx_vpc_defaults", EmitDefaultValue=true, IsRequired=true)]
         public virtual VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesNsxVpcDefaults NsxVpcDefaults { get; set; }
