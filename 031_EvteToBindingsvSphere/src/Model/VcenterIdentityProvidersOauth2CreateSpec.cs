@@ -75,8 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public virtual string ClientSecret { get; set; }
 
         /// <summary>
-        /// Two-level map ending in lists of values. The inner dictionaries are compared by
-        /// reference during equality, not by content.
+        /// Two-level map ending in lists of values. Equality compares it by content, at both levels.
         /// </summary>
         [DataMember(Name="claim_map", IsRequired=true, EmitDefaultValue=true)]
             
@@ -144,8 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return input.Equals((object)this);
             }
             // Strings compare by value. ClaimMap and AuthQueryParams match their pairs by key, in
-            // any order; ClaimMap's inner dictionaries compare pair by pair in order, and
-            // AuthQueryParams' lists element by element.
+            // any order, ClaimMap's inner dictionaries too, and the lists element by element.
             return 
                 (
                     this.PublicKeyUri == input.PublicKeyUri ||
@@ -178,7 +176,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     input.ClaimMap != null &&
                     this.ClaimMap.Count == input.ClaimMap.Count &&
                     this.ClaimMap.All(kv => input.ClaimMap.TryGetValue(kv.Key, out var other) &&
-                        (kv.Value == other || kv.Value != null && other != null && kv.Value.SequenceEqual(other))))
+                        (kv.Value == other || kv.Value != null && other != null && kv.Value.Count == other.Count &&
+                            kv.Value.All(inner => other.TryGetValue(inner.Key, out var list) &&
+                                (inner.Value == list || inner.Value != null && list != null && inner.Value.SequenceEqual(list))))))
                 ) && 
                 (
                     this.AuthEndpoint == input.AuthEndpoint ||

@@ -173,7 +173,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     input.ClaimMap != null &&
                     this.ClaimMap.Count == input.ClaimMap.Count &&
                     this.ClaimMap.All(kv => input.ClaimMap.TryGetValue(kv.Key, out var other) &&
-                        (kv.Value == other || kv.Value != null && other != null && kv.Value.SequenceEqual(other))))
+                        (kv.Value == other || kv.Value != null && other != null && kv.Value.Count == other.Count &&
+                            kv.Value.All(inner => other.TryGetValue(inner.Key, out var list) &&
+                                (inner.Value == list || inner.Value != null && list != null && inner.Value.SequenceEqual(list))))))
                 ) && 
                 (
                     this.AuthEndpoint == input.AuthEndpoint ||

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return input.Equals((object)this);
 
             // Strings compare by value with null treated as equal to null. ClaimMap matches its
-            // top-level entries by key, in any order, and the inner dictionaries pair by pair.
+            // entries by key, in any order, at both levels, and the lists element by element.
             return 
                 (
                     this.DiscoveryEndpoint == input.DiscoveryEndpoint ||
@@ -122,7 +122,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     input.ClaimMap != null &&
                     this.ClaimMap.Count == input.ClaimMap.Count &&
                     this.ClaimMap.All(kv => input.ClaimMap.TryGetValue(kv.Key, out var other) &&
-                        (kv.Value == other || kv.Value != null && other != null && kv.Value.SequenceEqual(other))))
+                        (kv.Value == other || kv.Value != null && other != null && kv.Value.Count == other.Count &&
+                            kv.Value.All(inner => other.TryGetValue(inner.Key, out var list) &&
+                                (inner.Value == list || inner.Value != null && list != null && inner.Value.SequenceEqual(list))))))
                 ) && 
                 (
                     this.ClientSecret == input.ClientSecret ||
