@@ -193,8 +193,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                 if (this.InputSpecUrl != null)
                     hashCode = hashCode * 59 + this.InputSpecUrl.GetHashCode();
                 if (this.SddcHotPatchInfo != null)
-                    foreach (var item in this.SddcHotPatchInfo)
-                        hashCode = hashCode * 59 + item.GetHashCode();
+                    hashCode = hashCode * 59 + this.SddcHotPatchInfo.Count.GetHashCode();
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(_jsonExtensionData);
                 return hashCode;

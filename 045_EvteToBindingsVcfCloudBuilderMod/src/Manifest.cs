@@ -335,11 +335,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
                     foreach (var item in this.SddcManagerReleases)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AsyncPatches != null)
-                    foreach (var item in this.AsyncPatches)
-                        hashCode = (hashCode * 59) + item.GetHashCode();
+                    hashCode = (hashCode * 59) + this.AsyncPatches.Count.GetHashCode();
                 if (this.VvsMappings != null)
-                    foreach (var item in this.VvsMappings)
-                        hashCode = (hashCode * 59) + item.GetHashCode();
+                    hashCode = (hashCode * 59) + this.VvsMappings.Count.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;

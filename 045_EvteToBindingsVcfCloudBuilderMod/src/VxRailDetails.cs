@@ -432,11 +432,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
                 if (this.NicProfile != null)
                     hashCode = hashCode * 59 + this.NicProfile.GetHashCode();
                 if (this.ContextWithKeyValuePair != null)
-                    foreach (var item in this.ContextWithKeyValuePair)
-                        hashCode = hashCode * 59 + item.GetHashCode();
+                    hashCode = hashCode * 59 + this.ContextWithKeyValuePair.Count.GetHashCode();
                 if (this.ArrayContextWithKeyValuePair != null)
-                    foreach (var item in this.ArrayContextWithKeyValuePair)
-                        hashCode = hashCode * 59 + item.GetHashCode();
+                    hashCode = hashCode * 59 + this.ArrayContextWithKeyValuePair.Count.GetHashCode();
                 // Reading AdditionalProperties here triggers and caches the lazy conversion as a
                 // side effect.
                 if (this.AdditionalProperties != null)

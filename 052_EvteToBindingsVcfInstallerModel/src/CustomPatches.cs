@@ -157,10 +157,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 int hashCode = 41;
                 if (this.ReleaseVersion != null)
                     hashCode = hashCode * 59 + this.ReleaseVersion.GetHashCode();
-                // Each entry is folded in, matching the entry-wise comparison in Equals.
+                // The entry count is folded in, as Equals matches the entries by key, in any order.
                 if (this.Patches != null)
-                    foreach (var item in this.Patches)
-                        hashCode = hashCode * 59 + item.GetHashCode();
+                    hashCode = hashCode * 59 + this.Patches.Count.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;

@@ -224,8 +224,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 }
                 if (this.DvsNameToPortgroupSpecs != null)
                 {
-                    foreach (var item in this.DvsNameToPortgroupSpecs)
-                        hashCode = (hashCode * 59) + item.GetHashCode();
+                    hashCode = (hashCode * 59) + this.DvsNameToPortgroupSpecs.Count.GetHashCode();
                 }
                 if (this.AdditionalProperties != null)
                 {

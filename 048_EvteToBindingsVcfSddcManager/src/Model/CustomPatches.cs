@@ -158,8 +158,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (this.ReleaseVersion != null)
                     hashCode = hashCode * 59 + this.ReleaseVersion.GetHashCode();
                 if (this.Patches != null)
-                    foreach (var item in this.Patches)
-                        hashCode = hashCode * 59 + item.GetHashCode();
+                    hashCode = hashCode * 59 + this.Patches.Count.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;

@@ -237,8 +237,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 }
                 if (this.Patches != null)
                 {
-                    foreach (var item in this.Patches)
-                        hashCode = hashCode * 59 + item.GetHashCode();
+                    hashCode = hashCode * 59 + this.Patches.Count.GetHashCode();
                 }
                 if (this.AdditionalProperties != null)
                 {
