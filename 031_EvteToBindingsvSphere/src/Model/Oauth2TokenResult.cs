@@ -215,11 +215,14 @@ public class Oauth2TokenResult : IExtensionData , IEquatable<Oauth2TokenResult>,
     /// </summary>
     /// <returns>String (JSON format)</returns>
     public override string ToString() {
+        if (this is IJsonWrapper) {
+            return GetType().Name;
+        }
         var sb = new StringBuilder();
         sb.Append("IssuedTokenType: " + IssuedTokenType + ", ");
         sb.Append("TokenType: " + TokenType + ", ");
-        sb.Append("AccessToken: " + AccessToken + ", ");
-        sb.Append("RefreshToken: " + RefreshToken + ", ");
+        sb.Append("AccessToken: " + (AccessToken == null ? null : "********") + ", ");
+        sb.Append("RefreshToken: " + (RefreshToken == null ? null : "********") + ", ");
         sb.Append("ExpiresIn: " + ExpiresIn + ", ");
         sb.Append("Scope: " + Scope);
         return sb.ToString();
