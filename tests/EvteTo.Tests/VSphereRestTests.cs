@@ -20,11 +20,13 @@ namespace EvteTo.Tests
         public void AnInvokeAfterConnectVIServerCreatesALibraryThatTheNextOneReadsBack()
         {
             using var host = TestStandIn.Start();
-            var result = PowerShellHost.Run(Connect(host) + CreateLibrary + "$id\nInvoke-GetLibraryIdContentLocalLibrary -LibraryId $id");
+            var result = PowerShellHost.Run(Connect(host) + CreateLibrary + "$id\nInvoke-GetLibraryIdContentLocalLibrary -LibraryId $id\n" +
+                "\"$(Initialize-VcenterCredential -Type SAML_BEARER_TOKEN -SamlToken 'saml-1')\"");
 
             Assert.Empty(result.Errors);
             Assert.Null(result.Terminating);
-            Assert.Equal(2, result.Output.Count);
+            Assert.Equal(3, result.Output.Count);
+            Assert.Equal("Type: SAML_BEARER_TOKEN, UsernamePassword: , SamlToken: ********", result.Values[2]);
             var library = result.Output[1];
             Assert.Equal(result.Values[0], library.Properties["Id"].Value);
             Assert.Equal("iso", library.Properties["Name"].Value);

@@ -159,9 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             // UsernamePassword is rendered through its own ToString, and a null value prints as
             // empty text.
             sb.Append("UsernamePassword: " + UsernamePassword?.ToString() + ", ");
-            // The token is written out as plain text, so any log that records this string contains
-            // the credential.
-            sb.Append("SamlToken: " + SamlToken);
+            sb.Append("SamlToken: " + (SamlToken == null ? null : "********"));
             return sb.ToString();
         }
         
