@@ -112,13 +112,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return input.Equals((object)this);
 
             // Reference members match when both are null or when the left side's Equals returns
-            // true. DryRun is compared as a nullable value, so null equals null and true equals
-            // true.
+            // true; Config matches when its bytes are the same. DryRun is compared as a nullable
+            // value, so null equals null and true equals true.
             return 
                 (
                     this.Config == input.Config ||
-                    (this.Config != null &&
-                    this.Config.Equals(input.Config))
+                    (this.Config != null && input.Config != null &&
+                    this.Config.SequenceEqual(input.Config))
                 ) && 
                 (
                     this.Password == input.Password ||
@@ -156,7 +156,10 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Config != null)
                 {
-                    hashCode = (hashCode * 59) + this.Config.GetHashCode();
+                    foreach (var item in this.Config)
+                    {
+                        hashCode = (hashCode * 59) + item.GetHashCode();
+                    }
                 }
                 if (this.Password != null)
                 {
