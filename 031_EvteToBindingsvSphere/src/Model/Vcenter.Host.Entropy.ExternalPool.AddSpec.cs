@@ -103,8 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model
             return 
                 (
                     this.Data == input.Data ||
-                    (this.Data != null &&
-                    this.Data.Equals(input.Data))
+                    (this.Data != null && input.Data != null &&
+                    this.Data.SequenceEqual(input.Data))
                 ) && (
                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
@@ -120,7 +120,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // The hash starts at 41 and multiplies by 59 for each field, skipping null fields.
                 int hashCode = 41;
                 if (this.Data != null)
-                    hashCode = hashCode * 59 + this.Data.GetHashCode();
+                    foreach (var item in this.Data)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;

@@ -82,8 +82,8 @@ public virtual byte[] Data { get; set; }
             return 
                 (
                     this.Data == input.Data ||
-                    (this.Data != null &&
-                    this.Data.Equals(input.Data))
+                    (this.Data != null && input.Data != null &&
+                    this.Data.SequenceEqual(input.Data))
                 ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
@@ -94,10 +94,11 @@ public virtual byte[] Data { get; set; }
         public override int GetHashCode()
         {
             // Starts at 41 and folds each non-null member as hash * 59 + member hash; the array
-            // hash is per reference.
+            // folds in each byte.
             int hashCode = 41;
             if (Data != null)
-                hashCode = hashCode * 59 + this.Data.GetHashCode();
+                foreach (var item in this.Data)
+                    hashCode = hashCode * 59 + item.GetHashCode();
                         if (this.AdditionalProperties != null)
                         {
                 hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);

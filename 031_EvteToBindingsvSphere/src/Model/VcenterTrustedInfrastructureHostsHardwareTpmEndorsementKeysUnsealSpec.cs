@@ -131,13 +131,13 @@ namespace  EvteTo.Bindings.vSphere.Model
                 return input.Equals((object)this);
             }
             // Each member matches when both sides refer to the same value, or when this side is
-            // non-null and its Equals returns true. For the byte[] members that Equals call is the
-            // array's own, and PolicyPcr uses its type's Equals.
+            // non-null and its Equals returns true. The byte[] members match when their bytes are
+            // the same, and PolicyPcr uses its type's Equals.
             return
                 (
                     this.PublicArea == input.PublicArea ||
-                    (this.PublicArea != null &&
-                    this.PublicArea.Equals(input.PublicArea))
+                    (this.PublicArea != null && input.PublicArea != null &&
+                    this.PublicArea.SequenceEqual(input.PublicArea))
                 )
 &&
                 (
@@ -148,14 +148,14 @@ namespace  EvteTo.Bindings.vSphere.Model
 &&
                 (
                     this.PrivateArea == input.PrivateArea ||
-                    (this.PrivateArea != null &&
-                    this.PrivateArea.Equals(input.PrivateArea))
+                    (this.PrivateArea != null && input.PrivateArea != null &&
+                    this.PrivateArea.SequenceEqual(input.PrivateArea))
                 )
 &&
                 (
                     this.Seed == input.Seed ||
-                    (this.Seed != null &&
-                    this.Seed.Equals(input.Seed))
+                    (this.Seed != null && input.Seed != null &&
+                    this.Seed.SequenceEqual(input.Seed))
                 )
 &&
                 (
@@ -177,9 +177,8 @@ namespace  EvteTo.Bindings.vSphere.Model
 
             if(this.PublicArea !=null)
             {
-                // This uses the array's own GetHashCode, the same method that Equals pairs with
-                // for this member.
-                hashCode = (hashCode * 59) + this.PublicArea.GetHashCode();
+                foreach (var item in this.PublicArea)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             }
 
             if(this.PolicyPcr !=null)
@@ -189,12 +188,14 @@ namespace  EvteTo.Bindings.vSphere.Model
 
             if(this.PrivateArea !=null)
             {
-                hashCode = (hashCode * 59) + this.PrivateArea.GetHashCode();
+                foreach (var item in this.PrivateArea)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             }
 
             if(this.Seed !=null)
             {
-                hashCode = (hashCode * 59) + this.Seed.GetHashCode();
+                foreach (var item in this.Seed)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             }
 
             // Reading AdditionalProperties here can trigger its lazy conversion from the JSON

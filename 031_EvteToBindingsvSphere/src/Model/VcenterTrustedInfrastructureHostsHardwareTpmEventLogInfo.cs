@@ -139,8 +139,8 @@ namespace  EvteTo.Bindings.vSphere.Model
 &&
                 (
                     this.Data == input.Data ||
-                    (this.Data != null &&
-                    this.Data.Equals(input.Data))
+                    (this.Data != null && input.Data != null &&
+                    this.Data.SequenceEqual(input.Data))
                 )
 &&
                 (
@@ -182,7 +182,8 @@ namespace  EvteTo.Bindings.vSphere.Model
 
             if(this.Data !=null)
             {
-                hashCode = (hashCode * 59) + this.Data.GetHashCode();
+                foreach (var item in this.Data)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             }
 
                 hashCode = (hashCode * 59) + this.Truncated.GetHashCode();
