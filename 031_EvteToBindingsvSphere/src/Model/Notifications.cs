@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 // Null lists are skipped rather than mixed in. For example, with only Info set to
-                // a list with hash h, the result is 41 * 59 + h = 2419 + h.
+                // a one-item list whose item hashes to h, the result is 41 * 59 + h = 2419 + h.
                 int hashCode = 41;
 
                 if (Info != null)

@@ -106,8 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41 with multiplier 59. For example, with only Operations set, the result is
-                // 41 * 59 + hash(Operations) = 2419 + hash(Operations).
+                // Seed 41 with multiplier 59; each Operations entry folds in as hash * 59 + its hash.
                 int hashCode = 41;
                 if (this.Operations != null)
                     foreach (var item in this.Operations)

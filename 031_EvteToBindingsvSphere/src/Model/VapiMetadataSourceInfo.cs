@@ -263,7 +263,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VapiMetadataSourceInfoJsonWrapper(string jsonString)
         {
-            // Kept exactly as passed, with no parsing. GetHashCode requires it to be non-null.
+            // Kept exactly as passed, with no parsing.
             _jsonString = jsonString;
         }
 

@@ -140,8 +140,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // 41 is the seed and 59 the multiplier. For example, with only Names set, the hash is
-            // 41*59 + Names.GetHashCode(). A null field is skipped rather than mixed in as zero.
+            // 41 is the seed and 59 the multiplier. For example, with only Names set to one name of
+            // hash h, the hash is 41*59 + h. A null field is skipped rather than mixed in as zero.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;

@@ -369,7 +369,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
     
-            // This compares the raw text with ordinal ignore-case rules against the other object's
+            // This compares the raw text with ordinal rules against the other object's
             // ToJson. For a plain model, that is its indented serialization, so equality depends
             // on exact formatting and member order.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
