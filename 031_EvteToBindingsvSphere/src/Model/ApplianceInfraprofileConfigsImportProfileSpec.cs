@@ -162,8 +162,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             StringBuilder sb = new StringBuilder();
             sb.Append("ConfigSpec: ").Append(this.ConfigSpec).Append(", ");
-            // ProfileSpec is appended through its own ToString, which prints the encryption key in
-            // plain text; AdditionalProperties is left out of the output.
+            // ProfileSpec is appended through its own ToString; AdditionalProperties is left out of
+            // the output.
             sb.Append("ProfileSpec: ").Append(ProfileSpec).Append("");
             return sb.ToString();
         }

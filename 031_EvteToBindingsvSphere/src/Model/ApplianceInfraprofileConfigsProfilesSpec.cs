@@ -174,8 +174,7 @@ namespace EvteTo.Bindings.vSphere.Model
             StringBuilder sb = new StringBuilder();
             // A List prints as its type name, not its items, and a null list prints as empty text.
             sb.Append("Profiles: ").Append(Profiles).Append(", ");
-            // The encryption key is written in plain text, so logging this object exposes it.
-            sb.Append("EncryptionKey: ").Append(this.EncryptionKey).Append(", ");
+            sb.Append("EncryptionKey: ").Append(this.EncryptionKey == null ? null : "********").Append(", ");
             sb.Append("Description: ").Append(this.Description).Append("");
             return sb.ToString();
         }

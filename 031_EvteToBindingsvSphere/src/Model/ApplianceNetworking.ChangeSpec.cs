@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             stringBuilder.Append("Ipv6: ").Append(this.Ipv6?.ToString()).Append(", ");
             // The password is masked so it never appears in logs. The mask appears only when a
             // password is set, so it still shows whether one was given.
-            stringBuilder.Append("SSOPassword: ").Append(this.SSOPassword != null ? "***" : null).Append(", ");
+            stringBuilder.Append("SSOPassword: ").Append(this.SSOPassword == null ? null : "********").Append(", ");
             stringBuilder.Append("Ipv4: ").Append(this.Ipv4?.ToString()).Append(", ");
             stringBuilder.Append("SSOUser: ").Append(this.SSOUser).Append(", ");
             stringBuilder.Append("Dns: ").Append(this.Dns?.ToString());

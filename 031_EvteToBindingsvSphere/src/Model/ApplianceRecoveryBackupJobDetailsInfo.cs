@@ -425,7 +425,7 @@ namespace EvteTo.Bindings.vSphere.Model
             output.Append("StartTime: " + StartTime + ", ");
             // LocationUser holds the encoded credentials described on the property, so only a
             // placeholder is printed when it is set.
-            output.Append("LocationUser: " + (LocationUser == null ? null : "***") + ", ");
+            output.Append("LocationUser: " + (LocationUser == null ? null : "********") + ", ");
             output.Append("EndTime: " + EndTime + ", ");
             output.Append("Duration: " + Duration + ", ");
             // The last field has no trailing separator. Extra JSON members are not printed.

@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
             var sb = new StringBuilder();
             // Expiry is formatted with the current culture's default date format.
             sb.Append("Expiry: ").Append(this.Expiry).Append(", ");
-            sb.Append("Token: ").Append(this.Token);
+            sb.Append("Token: ").Append(this.Token == null ? null : "********");
             return sb.ToString();
         }
 

@@ -177,12 +177,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
-            // AuthenticationValue goes into this text in full, so the returned string contains
-            // whatever credential value it holds.
             var sb = new System.Text.StringBuilder();
             sb.Append("AuthenticationKey: " + AuthenticationKey + ", ");
             sb.Append("Method: " + Method + ", ");
-            sb.Append("AuthenticationValue: " + AuthenticationValue);
+            sb.Append("AuthenticationValue: " + (AuthenticationValue == null ? null : "********"));
             return sb.ToString();
         }
 

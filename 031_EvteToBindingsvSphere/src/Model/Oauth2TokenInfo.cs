@@ -218,8 +218,8 @@ public class Oauth2TokenInfo : IExtensionData , IEquatable<Oauth2TokenInfo>, IVa
         var sb = new StringBuilder();
         sb.Append("IssuedTokenType: " + IssuedTokenType + ", ");
         sb.Append("TokenType: " + TokenType + ", ");
-        sb.Append("AccessToken: " + AccessToken + ", ");
-        sb.Append("RefreshToken: " + RefreshToken + ", ");
+        sb.Append("AccessToken: " + (AccessToken == null ? null : "********") + ", ");
+        sb.Append("RefreshToken: " + (RefreshToken == null ? null : "********") + ", ");
         sb.Append("ExpiresIn: " + ExpiresIn + ", ");
         sb.Append("Scope: " + Scope);
         return sb.ToString();

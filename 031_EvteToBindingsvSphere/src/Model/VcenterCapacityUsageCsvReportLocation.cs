@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string ToString()
         {
             var sb = new StringBuilder();
-            sb.Append("AuthToken: ").Append(AuthToken).Append(", ");
+            sb.Append("AuthToken: ").Append(AuthToken == null ? null : "********").Append(", ");
             sb.Append("Uri: ").Append(Uri);
             return sb.ToString();
         }

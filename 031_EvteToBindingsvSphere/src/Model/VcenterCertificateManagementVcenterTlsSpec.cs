@@ -152,10 +152,10 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// </summary>
 		/// <returns>String (JSON format)</returns>
 		public override string ToString() {
-			// This output is not JSON, and it includes Key as written.
+			// This output is not JSON.
 			var sb = new StringBuilder();
 			sb.Append("Cert: ").Append(Cert).Append(", ");
-			sb.Append("Key: ").Append(Key).Append(", ");
+			sb.Append("Key: ").Append(Key == null ? null : "********").Append(", ");
 			sb.Append("RootCert: ").Append(RootCert);
 			return sb.ToString();
 		}

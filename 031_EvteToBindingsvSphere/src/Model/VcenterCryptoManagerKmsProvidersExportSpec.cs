@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
             stringBuilder.Append("Provider: ").Append(this.Provider).Append(", ");
             // The password is masked so it never appears in logs; only whether it is null is
             // shown.
-            stringBuilder.Append("Password: ").Append(this.Password == null ? null : "*****");
+            stringBuilder.Append("Password: ").Append(this.Password == null ? null : "********");
             return stringBuilder.ToString();
         }
 

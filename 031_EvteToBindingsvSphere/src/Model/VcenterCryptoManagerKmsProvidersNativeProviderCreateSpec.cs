@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // The text lists both members by name, with null values shown as empty. Unknown fields
             // are not shown.
             var sb = new StringBuilder();
-            sb.Append("KeyDerivationKey: " + KeyDerivationKey + ", ");
+            sb.Append("KeyDerivationKey: " + (KeyDerivationKey == null ? null : "********") + ", ");
             sb.Append("KeyId: " + KeyId);
             return sb.ToString();
         }

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     public override string ToString() {
       var builder = new StringBuilder();
       builder.Append("Expiry: " + Expiry + ", ");
-      builder.Append("Token: " + Token);
+      builder.Append("Token: " + (Token == null ? null : "********"));
 
       return builder.ToString();
     }

@@ -205,7 +205,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // The password is shown only as a fixed mask, or as empty text when it is null, so its
             // length and content never appear in text output.
             StringBuilder sb = new StringBuilder();
-            sb.Append("SsoAdminPassword: " + (SsoAdminPassword is null ? "" : "********") + ", ");
+            sb.Append("SsoAdminPassword: " + (SsoAdminPassword == null ? null : "********") + ", ");
             sb.Append("SsoDomainName: " + SsoDomainName);
             return sb.ToString();
         }

@@ -139,8 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             // The null-conditional call prints an empty value when TrustedCa is absent instead of
             // throwing.
             sb.Append("TrustedCa: ").Append(TrustedCa?.ToString()).Append(", ");
-            // The Jwt value is written into this text unmasked.
-            sb.Append("Jwt: ").Append(Jwt);
+            sb.Append("Jwt: ").Append(Jwt == null ? null : "********");
             return sb.ToString();
         }
 

@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.vSphere.Model
             var sb = new StringBuilder();
             // A null ExpiresIn appends nothing after its label.
             sb.Append("ExpiresIn: ").Append(ExpiresIn).Append(", ");
-            sb.Append("AccessToken: ").Append(AccessToken).Append(", ");
+            sb.Append("AccessToken: ").Append(AccessToken == null ? null : "********").Append(", ");
             sb.Append("TokenType: ").Append(TokenType);
             return sb.ToString();
         }

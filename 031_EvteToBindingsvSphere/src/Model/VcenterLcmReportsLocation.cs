@@ -130,8 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			var sb = new System.Text.StringBuilder();
 			sb.Append("Uri: " + this.Uri).Append(", ");
-			// The token goes into the text through its ToString, so anything that text shows may
-			// end up in logs.
+			// The token goes into the text through its own ToString.
 			sb.Append("DownloadFileToken: " + this.DownloadFileToken);
 			return sb.ToString();
 		}		

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		{
 			var strBuilder= new StringBuilder();			
 			strBuilder.Append("Expiry: " + Expiry + ", ");
-			strBuilder.Append("Token: " + Token);
+			strBuilder.Append("Token: " + (Token == null ? null : "********"));
 			return strBuilder.ToString();
 		}
 

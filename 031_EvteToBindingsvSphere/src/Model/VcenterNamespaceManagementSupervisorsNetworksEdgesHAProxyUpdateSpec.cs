@@ -158,9 +158,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             }
             var sb = new StringBuilder();
             sb.Append("AddressRanges: " + AddressRanges + ", ");
-            // Prints "***" whenever a password is set, including an empty one. Null prints as
+            // Prints "********" whenever a password is set, including an empty one. Null prints as
             // empty.
-            sb.Append("Password: " + (Password == null ? null : "***") + ", ");
+            sb.Append("Password: " + (Password == null ? null : "********") + ", ");
             sb.Append("CertificateAuthorityChain: " + CertificateAuthorityChain + ", ");
             sb.Append("Username: " + Username);
             return sb.ToString();

@@ -148,9 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             var sb = new StringBuilder();
             sb.Append("Expiry: " + this.Expiry + ", ");
-            // The token text is written out in full, so this string carries the credential
-            // wherever it is logged.
-            sb.Append("Token: " + this.Token);
+            sb.Append("Token: " + (this.Token == null ? null : "********"));
             return sb.ToString();
         }
 

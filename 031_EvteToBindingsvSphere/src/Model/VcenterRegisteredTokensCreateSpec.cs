@@ -139,8 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string ToString()
         {
             var sb = new StringBuilder();
-            // Writes the token value in plain text.
-            sb.Append("ExpandedAccessToken: " + ExpandedAccessToken);
+            sb.Append("ExpandedAccessToken: " + (ExpandedAccessToken == null ? null : "********"));
             return sb.ToString();
         }
 

@@ -253,13 +253,12 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override string ToString()
         {
-            // Every field is printed as is, including SubjectToken and ActorToken. A null field
-            // prints as an empty value after its label.
+            // A null field prints as an empty value after its label.
             var sb = new StringBuilder();
             sb.Append("Resource: " + Resource + ", ");
             sb.Append("SubjectTokenType: " + SubjectTokenType + ", ");
-            sb.Append("ActorToken: " + ActorToken + ", ");
-            sb.Append("SubjectToken: " + SubjectToken + ", ");
+            sb.Append("ActorToken: " + (ActorToken == null ? null : "********") + ", ");
+            sb.Append("SubjectToken: " + (SubjectToken == null ? null : "********") + ", ");
             sb.Append("RequestedTokenType: " + RequestedTokenType + ", ");
             sb.Append("GrantType: " + GrantType + ", ");
             sb.Append("Audience: " + Audience + ", ");

@@ -260,13 +260,12 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            // AdditionalProperties is left out. AccessToken and RefreshToken appear in full in the
-            // output.
+            // AdditionalProperties is left out.
             StringBuilder sb = new StringBuilder();
             sb.Append("IssuedTokenType: ").Append(IssuedTokenType).Append(", ");
             sb.Append("TokenType: ").Append(TokenType).Append(", ");
-            sb.Append("AccessToken: ").Append(AccessToken).Append(", ");
-            sb.Append("RefreshToken: ").Append(RefreshToken).Append(", ");
+            sb.Append("AccessToken: ").Append(AccessToken == null ? null : "********").Append(", ");
+            sb.Append("RefreshToken: ").Append(RefreshToken == null ? null : "********").Append(", ");
             sb.Append("ExpiresIn: ").Append(ExpiresIn).Append(", ");
             sb.Append("Scope: ").Append(Scope);
             return sb.ToString();

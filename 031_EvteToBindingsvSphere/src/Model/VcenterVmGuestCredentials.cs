@@ -196,12 +196,12 @@ namespace EvteTo.Bindings.vSphere.Model
                 return GetType().Name;
             }
             var sb = new StringBuilder();
-            // SamlToken appears verbatim in this text. Unknown properties do not appear.
+            // Unknown properties do not appear.
             sb.Append("Type: ").Append(Type).Append(", ");
             sb.Append("InteractiveSession: ").Append(InteractiveSession).Append(", ");
             sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("UserName: ").Append(UserName).Append(", ");
-            sb.Append("SamlToken: ").Append(SamlToken);
+            sb.Append("SamlToken: ").Append(SamlToken == null ? null : "********");
             return sb.ToString();
         }
 

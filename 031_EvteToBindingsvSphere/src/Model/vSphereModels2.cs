@@ -145,8 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             StringBuilder sb = new StringBuilder();
             sb.Append("Url: ").Append(Url).Append(", ");
-            // The token is written through its own ToString, so this shows its expiry and token
-            // text. The extra fields are left out.
+            // The token is written through its own ToString. The extra fields are left out.
             sb.Append("SupportBundleToken: ").Append(SupportBundleToken).Append("");
             return sb.ToString();
         }
@@ -433,7 +432,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // The expiry is formatted with the current culture, so the text varies by machine
             // settings.
             sb.Append("Expiry: ").Append(Expiry).Append(", ");
-            sb.Append("Token: ").Append(Token).Append("");
+            sb.Append("Token: ").Append(Token == null ? null : "********").Append("");
             return sb.ToString();
         }
 
