@@ -205,7 +205,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             var sb = new System.Text.StringBuilder();
             // AdditionalProperties is not included, so two instances that print the same text can
             // still be unequal.
-            sb.Append("AccessToken: ").Append(AccessToken).Append(", ");
+            sb.Append("AccessToken: ").Append(AccessToken == null ? null : "********").Append(", ");
             sb.Append("TokenExpiresAt: ").Append(TokenExpiresAt);
             return sb.ToString();
         }

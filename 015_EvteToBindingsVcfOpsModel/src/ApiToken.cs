@@ -571,8 +571,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             sb.Append("OidcIssuerUrl: ").Append(OidcIssuerUrl).Append(", ");
             sb.Append("PrincipalName: ").Append(PrincipalName).Append(", ");
             sb.Append("PrincipalStatus: ").Append(PrincipalStatus).Append(", ");
-            // The full Token value is included in this text.
-            sb.Append("Token: ").Append(Token).Append(", ");
+            sb.Append("Token: ").Append(Token == null ? null : "********").Append(", ");
             sb.Append("TokenDescription: ").Append(TokenDescription).Append(", ");
             sb.Append("TokenEndpointUrl: ").Append(TokenEndpointUrl).Append(", ");
             sb.Append("TokenLastChars: ").Append(TokenLastChars).Append(", ");

@@ -267,9 +267,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // A List has no overridden ToString, so this appends the type name and not the role
             // ids.
             sb.Append("Roles: ").Append(Roles).Append(", ");
-            // The full token text goes into the output, so anything that logs this string also
-            // records the token.
-            sb.Append("Token: ").Append(Token).Append(", ");
+            sb.Append("Token: ").Append(Token == null ? null : "********").Append(", ");
             sb.Append("Validity: ").Append(Validity);
             return sb.ToString();
         }

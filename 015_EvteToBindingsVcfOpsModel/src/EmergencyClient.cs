@@ -555,9 +555,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public override string ToString()
         {
             StringBuilder sb = new StringBuilder();
-            // Every member is printed whether set or not, and null prints as empty text. The
-            // access token appears in full.
-            sb.Append("AccessToken: ").Append(AccessToken).Append(", ");
+            // Every member is printed whether set or not, and null prints as empty text.
+            sb.Append("AccessToken: ").Append(AccessToken == null ? null : "********").Append(", ");
             sb.Append("AccessTokenExpirationDate: ").Append(AccessTokenExpirationDate).Append(", ");
             sb.Append("AccessTokenStatus: ").Append(AccessTokenStatus).Append(", ");
             sb.Append("AccessTokenTtl: ").Append(AccessTokenTtl).Append(", ");

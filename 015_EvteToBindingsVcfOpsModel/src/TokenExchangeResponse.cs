@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         public override string ToString()
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append("JwtToken: ").Append(this.JwtToken).Append(", ");
+            sb.Append("JwtToken: ").Append(this.JwtToken == null ? null : "********").Append(", ");
             sb.Append("Services: ").Append(Services?.ToString());
             return sb.ToString();
         }
