@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.Srm.Model
         {
             var sb = new StringBuilder();
             // A null SessionId prints as "SessionId: " with nothing after it.
-            sb.Append("SessionId: " + SessionId);
+            sb.Append("SessionId: " + (SessionId == null ? null : "********"));
             return sb.ToString();
         }
 
