@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.Vr.Model
             StringBuilder sb = new StringBuilder();
             // A null SessionId prints as "SessionId: " with nothing after it. Unknown fields are
             // not printed.
-            sb.Append("SessionId: ").Append(SessionId);
+            sb.Append("SessionId: ").Append(SessionId == null ? null : "********");
             return sb.ToString();
         }
 
