@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             var sb = new StringBuilder();
             // Null properties print as empty text, because string concatenation treats null as
             // empty.
-            sb.Append("Token: " + Token + ", ");
+            sb.Append("Token: " + (Token == null ? null : "********") + ", ");
             sb.Append("Username: " + Username + ", ");
             sb.Append("Hours: " + Hours + ", ");
             sb.Append("ExpiresAt: " + ExpiresAt);

@@ -254,7 +254,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             var sb = new StringBuilder();
             // Only a masked marker is printed for a non-null password, so the secret never reaches
             // logs through ToString. An empty text means the password is null.
-            sb.Append("Password: " + (this.Password == null ? "" : "********") + ", ");
+            sb.Append("Password: " + (this.Password == null ? null : "********") + ", ");
             sb.Append("Username: " + this.Username + ", ");
             sb.Append("NodeIp: " + this.NodeIp + ", ");
             sb.Append("ControllerId: " + this.ControllerId + ", ");

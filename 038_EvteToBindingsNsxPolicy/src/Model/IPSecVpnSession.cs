@@ -607,8 +607,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             sb.Append("ResourceType: ").Append(ResourceType).Append(", ");
             sb.Append("LocalEndpointPath: ").Append(LocalEndpointPath).Append(", ");
             sb.Append("AuthenticationMode: ").Append(AuthenticationMode).Append(", ");
-            // The pre-shared key is written in plain form into the string output.
-            sb.Append("Psk: ").Append(Psk).Append(", ");
+            sb.Append("Psk: ").Append(Psk == null ? null : "********").Append(", ");
             sb.Append("ConnectionInitiationMode: ").Append(ConnectionInitiationMode).Append(", ");
             sb.Append("IkeProfilePath: ").Append(IkeProfilePath).Append(", ");
             sb.Append("Enabled: ").Append(Enabled).Append(", ");

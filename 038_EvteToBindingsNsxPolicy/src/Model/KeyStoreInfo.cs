@@ -252,9 +252,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             stringBuilder.Append("Keystore: " + this.Keystore + ", ");
             stringBuilder.Append("KeystoreAlias: " + this.KeystoreAlias + ", ");
             stringBuilder.Append("Truststore: " + this.Truststore + ", ");
-            // The password is included in the text, so anything that logs ToString output also
-            // records it.
-            stringBuilder.Append("KeystorePhrase: " + this.KeystorePhrase);
+            stringBuilder.Append("KeystorePhrase: " + (this.KeystorePhrase == null ? null : "********"));
             return stringBuilder.ToString();
         }
 

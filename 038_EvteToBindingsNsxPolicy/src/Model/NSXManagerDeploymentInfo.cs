@@ -256,9 +256,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             sb.Append("Version: ").Append(Version).Append(", ");
             sb.Append("ManagedBy: ").Append(ManagedBy).Append(", ");
             sb.Append("InstanceId: ").Append(InstanceId).Append(", ");
-            // The log token is written out in plain text here, so this string carries it wherever
-            // it is logged.
-            sb.Append("LogToken: ").Append(LogToken).Append(", ");
+            sb.Append("LogToken: ").Append(LogToken == null ? null : "********").Append(", ");
             sb.Append("DeployedBy: ").Append(DeployedBy).Append("");
             return sb.ToString();
         }

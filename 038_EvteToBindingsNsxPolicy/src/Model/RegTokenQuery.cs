@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 		/// <returns>String presentation of the object</returns>
 		public override string ToString() {
 			var sb = new System.Text.StringBuilder();
-			sb.Append("Token: ").Append(Token);
+			sb.Append("Token: ").Append(Token == null ? null : "********");
 			return sb.ToString();
 		}
 

@@ -208,9 +208,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
             var output = new System.Text.StringBuilder();
-            // Prints the token value in plain text. Roles appear as the list object rather than
-            // its entries.
-            output.Append("Token: " + this.Token + ", ");
+            // Roles appear as the list object rather than its entries.
+            output.Append("Token: " + (this.Token == null ? null : "********") + ", ");
             output.Append("User: " + this.User + ", ");
             output.Append("Roles: " + this.Roles);
             return output.ToString();
