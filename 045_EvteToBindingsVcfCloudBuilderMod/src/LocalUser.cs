@@ -149,8 +149,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         public virtual string ApiKey
         {
             get { return _ApiKey;} 
-            // The API key is kept as plain text here, and ToString prints it as well, so logging a
-            // LocalUser exposes the key.
             set { _ApiKey = value; _flagApiKey = true; }
         }
 
@@ -362,7 +360,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             sb.Append("Name: " + Name + ", ");
             sb.Append("Domain: " + Domain + ", ");
             sb.Append("Type: " + Type + ", ");
-            sb.Append("ApiKey: " + ApiKey + ", ");
+            sb.Append("ApiKey: " + (ApiKey == null ? null : "********") + ", ");
             sb.Append("Role: " + Role?.ToString() + ", ");
             sb.Append("CreationTimestamp: " + CreationTimestamp);
 

@@ -141,8 +141,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         public override string ToString()
         {
             var sb = new StringBuilder();
-            // The full Id value is written into the string output.
-            sb.Append("Id: ").Append(Id);
+            sb.Append("Id: ").Append(Id == null ? null : "********");
             return sb.ToString();
         }        
 

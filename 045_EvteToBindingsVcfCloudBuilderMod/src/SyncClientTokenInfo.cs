@@ -180,8 +180,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             StringBuilder sb = new StringBuilder();
             sb.Append("ExpireIn: ").Append(ExpireIn).Append(", ");
             sb.Append("ExpireAt: ").Append(ExpireAt).Append(", ");
-            // The token appears in plain text in the ToString output.
-            sb.Append("Token: ").Append(Token).Append(", ");
+            sb.Append("Token: ").Append(Token == null ? null : "********").Append(", ");
             sb.Append("ScimUrl: ").Append(ScimUrl);
             return sb.ToString();
         }
