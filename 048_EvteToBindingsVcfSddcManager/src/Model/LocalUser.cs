@@ -449,7 +449,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            // Includes ApiKey and all set values, so the result carries whatever the object holds.
             var sb = new StringBuilder();
             sb.Append("IsConfigured: ").Append(IsConfigured).Append(", ");
             sb.Append("ModificationTimestamp: ").Append(ModificationTimestamp).Append(", ");
@@ -460,7 +459,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             sb.Append("Name: ").Append(Name).Append(", ");
             sb.Append("Domain: ").Append(Domain).Append(", ");
             sb.Append("Type: ").Append(Type).Append(", ");
-            sb.Append("ApiKey: ").Append(ApiKey).Append(", ");
+            sb.Append("ApiKey: ").Append(ApiKey == null ? null : "********").Append(", ");
             sb.Append("Role: ").Append(Role).Append(", ");
             sb.Append("CreationTimestamp: ").Append(CreationTimestamp);
 

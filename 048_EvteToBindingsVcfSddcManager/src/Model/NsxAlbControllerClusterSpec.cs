@@ -278,9 +278,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
       sb.Append("ClusterFqdn: ").Append(ClusterFqdn).Append(", ");
       sb.Append("ClusterIpAddress: ").Append(ClusterIpAddress).Append(", ");
       sb.Append("FormFactor: ").Append(FormFactor).Append(", ");
-      // The password is masked with five asterisks whatever its length. Null still prints as
+      // The password is masked with eight asterisks whatever its length. Null still prints as
       // empty, so a missing password stays distinguishable.
-      sb.Append("AdminPassword: ").Append(AdminPassword == null ? null : "*****").Append(", ");
+      sb.Append("AdminPassword: ").Append(AdminPassword == null ? null : "********").Append(", ");
       sb.Append("Nodes: ").Append(Nodes?.ToString()).Append(", ");
       sb.Append("BundleId: ").Append(BundleId);
       return sb.ToString();

@@ -192,9 +192,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public override string ToString() {
             var sb = new StringBuilder();
             sb.Append("ClientId: " + ClientId + ", ");
-            // The secret is shown only as five asterisks when it is present, so its value and
+            // The secret is shown only as eight asterisks when it is present, so its value and
             // length never appear in this text; a null secret shows as empty.
-            sb.Append("ClientSecret: " + (ClientSecret == null ? null : "*****") + ", ");
+            sb.Append("ClientSecret: " + (ClientSecret == null ? null : "********") + ", ");
             sb.Append("DiscoveryEndpoint: " + DiscoveryEndpoint);
             return sb.ToString();
         }

@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public override string ToString()
         {
             var sb = new StringBuilder();
-            sb.Append("Id: ").Append(Id);
+            sb.Append("Id: ").Append(Id == null ? null : "********");
             return sb.ToString();
         }
     

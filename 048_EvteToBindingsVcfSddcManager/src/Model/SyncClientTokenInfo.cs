@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>false (boolean)</returns>
         public bool ShouldSerializeToken()
         {
-            // The token is never written by ToJson, though ToString includes it in plain text.
+            // The token is never written by ToJson.
             return false;
         }
         /// <summary>
@@ -205,11 +205,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public override string ToString()
         {
             var sb = new StringBuilder();
-            // The output includes Token and ScimUrl verbatim, so anywhere this string is logged
-            // receives the raw token.
             sb.Append("ExpireIn: ").Append(ExpireIn).Append(", ");
             sb.Append("ExpireAt: ").Append(ExpireAt).Append(", ");
-            sb.Append("Token: ").Append(Token).Append(", ");
+            sb.Append("Token: ").Append(Token == null ? null : "********").Append(", ");
             sb.Append("ScimUrl: ").Append(ScimUrl);
             return sb.ToString();
         }

@@ -197,9 +197,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public override string ToString()
         {
             StringBuilder sb = new StringBuilder();
-            // The access token is written out in plain text, so this string should not go into
-            // logs as it is.
-            sb.Append("AccessToken: ").Append(AccessToken).Append(", ");
+            sb.Append("AccessToken: ").Append(AccessToken == null ? null : "********").Append(", ");
             sb.Append("RefreshToken: ").Append(RefreshToken);
             return sb.ToString();
         }

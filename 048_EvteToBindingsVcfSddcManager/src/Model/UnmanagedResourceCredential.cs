@@ -232,7 +232,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             sb.Append("Username: ").Append(Username).Append(", ");
             // The password value is masked here so it never reaches logs through ToString; null
             // stays empty.
-            sb.Append("Password: ").Append(Password != null ? "********" : null);
+            sb.Append("Password: ").Append(Password == null ? null : "********");
             return sb.ToString();
         }
 

@@ -300,7 +300,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         }
 
         /// <summary>
-        /// The output includes ApiKey in plain text.
+        /// Returns the string presentation of the object.
         /// </summary>
         public override string ToString()
         {
@@ -309,8 +309,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             sb.Append("Name: ").Append(Name).Append(", ");
             sb.Append("Domain: ").Append(Domain).Append(", ");
             sb.Append("Type: ").Append(Type).Append(", ");
-            // The API key appears here in plain text, as does anything that logs this string.
-            sb.Append("ApiKey: ").Append(ApiKey).Append(", ");
+            sb.Append("ApiKey: ").Append(ApiKey == null ? null : "********").Append(", ");
             sb.Append("Role: ").Append(Role).Append(", ");
             sb.Append("CreationTimestamp: ").Append(CreationTimestamp);
             return sb.ToString();
