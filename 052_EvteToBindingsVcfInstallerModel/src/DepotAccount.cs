@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
             sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("Status: ").Append(Status).Append(", ");
             sb.Append("Message: ").Append(Message).Append(", ");
-            sb.Append("DownloadToken: ").Append(DownloadToken).Append(", ");
+            sb.Append("DownloadToken: ").Append(DownloadToken == null ? null : "********").Append(", ");
             sb.Append("DownloadActivationCode: ").Append(DownloadActivationCode).Append("");            
             return sb.ToString();
         }

@@ -163,8 +163,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         public override string ToString()
         {
             var sb = new StringBuilder();
-            // Prints the token Id in clear text.
-            sb.Append("Id: ").Append(Id);
+            sb.Append("Id: ").Append(Id == null ? null : "********");
             return sb.ToString();
         }
         

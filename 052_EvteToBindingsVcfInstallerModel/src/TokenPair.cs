@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         {
             var sb = new StringBuilder();
             
-            sb.Append("AccessToken: ").Append(AccessToken).Append(", ");
+            sb.Append("AccessToken: ").Append(AccessToken == null ? null : "********").Append(", ");
             // RefreshToken appears through its own ToString.
             sb.Append("RefreshToken: ").Append(RefreshToken);
             return sb.ToString();
