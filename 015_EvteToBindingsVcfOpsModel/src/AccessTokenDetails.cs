@@ -202,6 +202,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new System.Text.StringBuilder();
             // AdditionalProperties is not included, so two instances that print the same text can
             // still be unequal.

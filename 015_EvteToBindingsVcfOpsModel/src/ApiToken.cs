@@ -559,6 +559,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             // Extension data is not part of this text; null values print as empty.
             sb.Append("AccessTokenTtl: ").Append(AccessTokenTtl).Append(", ");

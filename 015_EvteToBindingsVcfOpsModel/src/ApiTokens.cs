@@ -177,6 +177,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("_ApiTokens: ").Append(_ApiTokens).Append(", ");
             sb.Append("Links: ").Append(Links).Append(", ");

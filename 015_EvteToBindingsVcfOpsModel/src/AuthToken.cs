@@ -262,6 +262,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("ExpiresAt: ").Append(ExpiresAt).Append(", ");
             // A List has no overridden ToString, so this appends the type name and not the role

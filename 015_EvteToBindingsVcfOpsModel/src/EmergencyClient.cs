@@ -554,6 +554,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             // Every member is printed whether set or not, and null prints as empty text.
             sb.Append("AccessToken: ").Append(AccessToken == null ? null : "********").Append(", ");

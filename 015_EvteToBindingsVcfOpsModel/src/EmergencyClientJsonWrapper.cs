@@ -47,8 +47,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         }
 
 	/// <summary>
-	/// Hidden with "new", not overridden. The base ToJson and ToString still read the base fields,
-	/// which stay unset.
+	/// Hidden with "new", not overridden. Reads through the base type see the base fields, which
+	/// stay unset.
 	/// </summary>
 	public new String AccessToken
 	{

@@ -159,6 +159,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             // Prints the List type name, not the clients it contains.
             sb.Append("_EmergencyClients: ").Append(_EmergencyClients);

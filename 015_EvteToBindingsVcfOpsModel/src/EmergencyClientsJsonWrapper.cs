@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         }
 
 	/// <summary>
-	/// Hidden with "new", so base members such as ToString still see the base field, which is null.
+	/// Hidden with "new", so reads through the base type see the base field, which is null.
 	/// </summary>
 	public new List<EmergencyClient> _EmergencyClients
 	{

@@ -179,6 +179,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("AccessTokenDetails: ").Append(AccessTokenDetails).Append(", ");
             // A nested object is printed through its own ToString, and a null one prints as empty.

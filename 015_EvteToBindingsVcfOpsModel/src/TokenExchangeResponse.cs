@@ -150,6 +150,10 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             sb.Append("JwtToken: ").Append(this.JwtToken == null ? null : "********").Append(", ");
             sb.Append("Services: ").Append(Services?.ToString());

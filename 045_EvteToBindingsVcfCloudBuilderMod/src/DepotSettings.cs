@@ -254,6 +254,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             // This relies on each nested object's ToString output.
             sb.Append("EvtetoAccount: ").Append(EvtetoAccount).Append(", ");

@@ -281,6 +281,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             // Nested models are appended through their own ToString, and unknown fields are not
             // included.
             StringBuilder sb = new StringBuilder();

@@ -353,6 +353,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
 
             sb.Append("IsConfigured: " + IsConfigured + ", ");

@@ -184,6 +184,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// <returns>String (JSON format) object.</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             // List ToString prints the type name and not the items.
             sb.Append("Elements: " + this.Elements?.ToString() + ", ");

@@ -171,6 +171,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             // List concatenation prints the type name, not the items.
             sb.Append("Elements: " + Elements + ", ");

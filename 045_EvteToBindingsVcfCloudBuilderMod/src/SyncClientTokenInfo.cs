@@ -177,6 +177,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         // <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             sb.Append("ExpireIn: ").Append(ExpireIn).Append(", ");
             sb.Append("ExpireAt: ").Append(ExpireAt).Append(", ");

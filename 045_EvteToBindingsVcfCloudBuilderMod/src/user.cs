@@ -304,6 +304,10 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         public override string ToString()
         {
+            if (this is global::EvteTo.Binding.OpenApi.Model.IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new global::System.Text.StringBuilder();
             sb.Append("Id: ").Append(Id).Append(", ");
             sb.Append("Name: ").Append(Name).Append(", ");

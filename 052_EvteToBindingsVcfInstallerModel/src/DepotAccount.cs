@@ -266,6 +266,9 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("Username: ").Append(Username).Append(", ");
             sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");

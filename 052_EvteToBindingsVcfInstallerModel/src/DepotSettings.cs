@@ -208,6 +208,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// </summary>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new global::System.Text.StringBuilder();
             sb.Append("EvtetoAccount: ").Append(EvtetoAccount).Append(", ");
             sb.Append("OfflineAccount: ").Append(OfflineAccount).Append(", ");

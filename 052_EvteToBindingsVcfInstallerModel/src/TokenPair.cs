@@ -174,6 +174,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             
             sb.Append("AccessToken: ").Append(AccessToken == null ? null : "********").Append(", ");

@@ -160,6 +160,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             sb.Append("ConfigSpec: ").Append(this.ConfigSpec).Append(", ");
             // ProfileSpec is appended through its own ToString; AdditionalProperties is left out of

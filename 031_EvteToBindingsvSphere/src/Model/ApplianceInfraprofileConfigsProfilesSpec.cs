@@ -171,6 +171,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             // A List prints as its type name, not its items, and a null list prints as empty text.
             sb.Append("Profiles: ").Append(Profiles).Append(", ");

@@ -94,15 +94,6 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// String form of the object
-        /// </summary>
-        /// <returns>The wrapped Json string</returns>
-        public override string ToString()
-        {
-            return this._jsonString;
-        }
-
-        /// <summary>
         /// Returns true if objects are equal.
         /// </summary>
         public override bool Equals(object input)

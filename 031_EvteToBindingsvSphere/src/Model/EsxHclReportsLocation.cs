@@ -152,6 +152,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("Url: ").Append(this.Url).Append(", ");
             // Null-conditional, so a missing token prints as an empty value instead of throwing.

@@ -10,8 +10,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
-    /// Holds raw JSON text in place of typed members; ToJson, GetJson, Equals, GetHashCode and
-    /// ToString work from that text only.
+    /// Holds raw JSON text in place of typed members; ToJson, GetJson, Equals and GetHashCode
+    /// work from that text only, and ToString gives the type name.
     /// </summary>
     public class EsxHclReportsLocationJsonWrapper : EsxHclReportsLocation, IJsonWrapper, IEquatable<EsxHclReportsLocation>
     {
@@ -47,15 +47,6 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
-        {
-            return this._jsonString;
-        }
-
-        /// <summary>
-        /// String form of the object
-        /// </summary>
-        /// <returns>The wrapped Json string</returns>
-        public override string ToString()
         {
             return this._jsonString;
         }

@@ -146,6 +146,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             // Expiry is formatted with the current culture's default date format.
             sb.Append("Expiry: ").Append(this.Expiry).Append(", ");

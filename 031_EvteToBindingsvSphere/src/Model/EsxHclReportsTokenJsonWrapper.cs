@@ -48,15 +48,6 @@ namespace EvteTo.Bindings.vSphere.Model
             return this._jsonString;
         }
 
-        /// <summary>
-        /// String form of the object
-        /// </summary>
-        /// <returns>The wrapped Json string</returns>
-        public override string ToString()
-        {
-            return this._jsonString;
-        }
-
         public override bool Equals(object input)
         {
             return Equals(input as EsxHclReportsToken);

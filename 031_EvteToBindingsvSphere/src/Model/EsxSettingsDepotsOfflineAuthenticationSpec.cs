@@ -177,6 +177,9 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             var sb = new System.Text.StringBuilder();
             sb.Append("AuthenticationKey: " + AuthenticationKey + ", ");
             sb.Append("Method: " + Method + ", ");

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get 
             {
                 // Every typed property throws on both get and set. The data is reachable only as
-                // text through ToJson, GetJson or ToString.
+                // text through ToJson or GetJson.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
@@ -92,14 +92,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>json</returns>
         public string GetJson() {
-            return _jsonString;
-        }
-
-        /// <summary>
-        /// String form of the object
-        /// </summary>
-        /// <returns>The wrapped Json string</returns>
-        public override string ToString() {
             return _jsonString;
         }
 

@@ -215,6 +215,9 @@ public class Oauth2TokenInfo : IExtensionData , IEquatable<Oauth2TokenInfo>, IVa
     /// </summary>
     /// <returns>String (JSON format)</returns>
     public override string ToString() {
+        if (this is IJsonWrapper) {
+            return GetType().Name;
+        }
         var sb = new StringBuilder();
         sb.Append("IssuedTokenType: " + IssuedTokenType + ", ");
         sb.Append("TokenType: " + TokenType + ", ");

@@ -142,14 +142,6 @@ public class Oauth2TokenInfoJsonWrapper : Oauth2TokenInfo, IJsonWrapper, IEquata
     }
 
     /// <summary>
-    /// String form of the object
-    /// </summary>
-    /// <returns>The wrapped Json string</returns>
-    public override string ToString() {
-        return this._jsonString;
-    }
-
-    /// <summary>
     /// Returns true if objects are equal
     /// </summary>
     /// <param name="input">Object to be compared</param>

@@ -146,6 +146,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("AuthToken: ").Append(AuthToken == null ? null : "********").Append(", ");
             sb.Append("Uri: ").Append(Uri);

@@ -215,6 +215,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String presentation of the object.</returns>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("Version: ").Append(Version).Append(", ");
             sb.Append("Error: ").Append(Error?.ToString()).Append(", ");

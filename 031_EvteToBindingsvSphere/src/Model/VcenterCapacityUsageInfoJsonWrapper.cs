@@ -74,13 +74,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             return _jsonString;
         }
         /// <summary>
-        /// String form of the object
-        /// </summary>
-        /// <returns>The wrapped Json string</returns>
-        public override string ToString() {
-            return _jsonString;
-        }
-        /// <summary>
         /// Returns true if objects are equal.
         /// </summary>
         /// <param name="input">Object to be compared.</param>

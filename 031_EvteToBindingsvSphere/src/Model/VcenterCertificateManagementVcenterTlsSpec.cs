@@ -152,6 +152,9 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// </summary>
 		/// <returns>String (JSON format)</returns>
 		public override string ToString() {
+			if (this is IJsonWrapper) {
+				return GetType().Name;
+			}
 			// This output is not JSON.
 			var sb = new StringBuilder();
 			sb.Append("Cert: ").Append(Cert).Append(", ");
@@ -225,14 +228,6 @@ namespace EvteTo.Bindings.vSphere.Model {
 		}
 
 		public String GetJson() {
-			return _jsonString;
-		}
-
-		/// <summary>
-		/// String form of the object
-		/// </summary>
-		/// <returns>The wrapped Json string</returns>
-		public override String ToString() {
 			return _jsonString;
 		}
 

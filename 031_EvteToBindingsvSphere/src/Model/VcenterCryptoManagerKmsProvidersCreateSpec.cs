@@ -123,6 +123,10 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             // Nested specs appear through their own ToString.
             sb.Append("NativeSpec: " + NativeSpec + ", ");

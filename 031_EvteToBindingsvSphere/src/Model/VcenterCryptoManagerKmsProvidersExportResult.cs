@@ -107,6 +107,10 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("Type: " + Type + ", ");
             sb.Append("Location: " + Location);

@@ -84,15 +84,6 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// String form of the object
-        /// </summary>
-        /// <returns>The wrapped Json string</returns>
-        public override string ToString()
-        {
-            return this._jsonString;
-        }
-
-        /// <summary>
         /// This should not be called for this object. This is supposed to be used by the custom create
         /// json wrapper method in Test Namespace
         /// </summary>

@@ -167,6 +167,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object.</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // Only Url and DownloadToken appear in this text. Unknown fields are not shown, and a
             // null token prints as empty text.
             var sb = new StringBuilder();
@@ -244,15 +248,6 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public String GetJson()
-        {
-            return _jsonString;
-        }
-
-        /// <summary>
-        /// String form of the object
-        /// </summary>
-        /// <returns>The wrapped Json string</returns>
-        public override String ToString()
         {
             return _jsonString;
         }

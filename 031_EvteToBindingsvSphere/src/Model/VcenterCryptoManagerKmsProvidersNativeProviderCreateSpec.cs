@@ -167,6 +167,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object.</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // The text lists both members by name, with null values shown as empty. Unknown fields
             // are not shown.
             var sb = new StringBuilder();

@@ -86,6 +86,9 @@ namespace EvteTo.Bindings.vSphere.Model {
     }
 
     public override string ToString() {
+      if (this is IJsonWrapper) {
+        return GetType().Name;
+      }
       var builder = new StringBuilder();
       builder.Append("Expiry: " + Expiry + ", ");
       builder.Append("Token: " + (Token == null ? null : "********"));

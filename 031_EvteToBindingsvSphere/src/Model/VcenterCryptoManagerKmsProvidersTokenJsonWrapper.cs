@@ -6,8 +6,8 @@ namespace EvteTo.Bindings.vSphere.Model {
   using EvteTo.Binding.OpenApi.Model.Validation;
 
   /// <summary>
-  /// Holds raw JSON for a token. The string is stored as given, and only ToJson, GetJson and
-  /// ToString expose it.
+  /// Holds raw JSON for a token. The string is stored as given, and only ToJson and GetJson
+  /// expose it.
   /// </summary>
   public class VcenterCryptoManagerKmsProvidersTokenJsonWrapper : VcenterCryptoManagerKmsProvidersToken, IJsonWrapper, System.IEquatable<VcenterCryptoManagerKmsProvidersToken> {
     private readonly string _jsonString;
@@ -32,12 +32,6 @@ namespace EvteTo.Bindings.vSphere.Model {
     public override string ToJson() => _jsonString;
 
     public string GetJson() => _jsonString;
-
-    /// <summary>
-    /// String form of the object
-    /// </summary>
-    /// <returns>The wrapped Json string</returns>
-    public override string ToString() => _jsonString;
 
     public override bool Equals(object input) => Equals(input as VcenterCryptoManagerKmsProvidersToken);
 

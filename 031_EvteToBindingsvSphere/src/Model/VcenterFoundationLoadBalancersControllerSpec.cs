@@ -135,6 +135,10 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         public override string ToString() 
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             // The null-conditional call prints an empty value when TrustedCa is absent instead of
             // throwing.

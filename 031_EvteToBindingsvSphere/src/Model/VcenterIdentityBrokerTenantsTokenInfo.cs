@@ -174,6 +174,10 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             // A null ExpiresIn appends nothing after its label.
             sb.Append("ExpiresIn: ").Append(ExpiresIn).Append(", ");

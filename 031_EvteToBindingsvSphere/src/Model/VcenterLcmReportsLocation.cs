@@ -128,6 +128,10 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>String presentation of the object</returns>
 		public override string ToString()
 		{
+			if (this is EvteTo.Binding.OpenApi.Model.IJsonWrapper)
+			{
+				return GetType().Name;
+			}
 			var sb = new System.Text.StringBuilder();
 			sb.Append("Uri: " + this.Uri).Append(", ");
 			// The token goes into the text through its own ToString.

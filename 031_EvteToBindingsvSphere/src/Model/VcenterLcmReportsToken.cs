@@ -94,6 +94,10 @@ namespace EvteTo.Bindings.vSphere.Model {
 
 		public override string ToString()
 		{
+			if (this is IJsonWrapper)
+			{
+				return GetType().Name;
+			}
 			var strBuilder= new StringBuilder();			
 			strBuilder.Append("Expiry: " + Expiry + ", ");
 			strBuilder.Append("Token: " + (Token == null ? null : "********"));

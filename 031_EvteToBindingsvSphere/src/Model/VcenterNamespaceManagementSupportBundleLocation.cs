@@ -153,6 +153,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             // A null token prints as an empty value after the label, not as the word null.
             sb.Append("WcpSupportBundleToken: " + this.WcpSupportBundleToken?.ToString() + ", ");

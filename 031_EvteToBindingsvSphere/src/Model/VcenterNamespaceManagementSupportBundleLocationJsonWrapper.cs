@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Throws on get and set; the body is available only through ToJson, GetJson or ToString.
+        /// Throws on get and set; the body is available only through ToJson or GetJson.
         /// </summary>
         public override VcenterNamespaceManagementSupportBundleToken WcpSupportBundleToken
         {
@@ -60,15 +60,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>string</returns>
         public string GetJson()
-        {
-            return _jsonString;
-        }
-
-        /// <summary>
-        /// String form of the object
-        /// </summary>
-        /// <returns>The wrapped Json string</returns>
-        public override string ToString()
         {
             return _jsonString;
         }

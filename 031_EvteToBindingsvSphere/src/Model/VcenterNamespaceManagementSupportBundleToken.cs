@@ -146,6 +146,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("Expiry: " + this.Expiry + ", ");
             sb.Append("Token: " + (this.Token == null ? null : "********"));

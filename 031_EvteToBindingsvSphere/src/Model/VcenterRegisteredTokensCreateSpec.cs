@@ -138,6 +138,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("ExpandedAccessToken: " + (ExpandedAccessToken == null ? null : "********"));
             return sb.ToString();
@@ -200,15 +204,6 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
-        {
-            return _jsonString;
-        }
-
-        /// <summary>
-        /// String form of the object
-        /// </summary>
-        /// <returns>The wrapped Json string</returns>
-        public override string ToString()
         {
             return _jsonString;
         }

@@ -253,6 +253,10 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // A null field prints as an empty value after its label.
             var sb = new StringBuilder();
             sb.Append("Resource: " + Resource + ", ");

@@ -157,15 +157,6 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// String form of the object
-        /// </summary>
-        /// <returns>The wrapped Json string</returns>
-        public override string ToString()
-        {
-            return _jsonString;
-        }
-
-        /// <summary>
         /// Accepts any spec, including a plain one, and compares it by its JSON text. Any other
         /// type becomes null and yields false.
         /// </summary>

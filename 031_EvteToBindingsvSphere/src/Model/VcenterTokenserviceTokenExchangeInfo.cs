@@ -260,6 +260,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // AdditionalProperties is left out.
             StringBuilder sb = new StringBuilder();
             sb.Append("IssuedTokenType: ").Append(IssuedTokenType).Append(", ");

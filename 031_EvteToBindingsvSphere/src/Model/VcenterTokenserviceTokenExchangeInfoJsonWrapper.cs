@@ -39,8 +39,9 @@ namespace EvteTo.Bindings.vSphere.Model
         //       Properties defined in this class are never used.
         public override string IssuedTokenType {
             get {
-                // The base Equals, GetHashCode and ToString read these properties, so calling them
-                // on a wrapper would throw. This class overrides all three.
+                // The base Equals and GetHashCode read these properties, so calling them on a
+                // wrapper would throw. This class overrides both; the base ToString gives the type
+                // name.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {
@@ -114,15 +115,6 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public string GetJson()
-        {
-            return _jsonString;
-        }
-
-        /// <summary>
-        /// String form of the object
-        /// </summary>
-        /// <returns>The wrapped Json string</returns>
-        public override string ToString()
         {
             return _jsonString;
         }

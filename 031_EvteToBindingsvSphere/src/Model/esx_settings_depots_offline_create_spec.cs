@@ -184,6 +184,9 @@ public class EsxSettingsDepotsOfflineCreateSpec : IExtensionData, IEquatable<Esx
 	/// </summary>
 	/// <returns>String presentation of the object</returns>
 	public override string ToString() {
+		if (this is IJsonWrapper) {
+			return GetType().Name;
+		}
 		// AdditionalProperties is left out here. Null members append nothing, for example "FileId:
 		// , Ownerdata: ...".
 		StringBuilder sb = new StringBuilder();
@@ -281,13 +284,6 @@ public class EsxSettingsDepotsOfflineCreateSpecJsonWrapper : EsxSettingsDepotsOf
 		return this._jsonString;
 	}
 	public string GetJson() {
-		return this._jsonString;
-	}
-	/// <summary>
-	/// String form of the object
-	/// </summary>
-	/// <returns>The wrapped Json string</returns>
-	public override string ToString() {
 		return this._jsonString;
 	}
     /// <summary>

@@ -143,6 +143,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             sb.Append("Url: ").Append(Url).Append(", ");
             // The token is written through its own ToString. The extra fields are left out.
@@ -205,9 +209,9 @@ namespace EvteTo.Bindings.vSphere.Model
             set
             { 
                 // Every property of the wrapper throws on both get and set, so any code reading
-                // fields such as Equals, GetHashCode or ToString in the base class cannot be used
-                // on it. This is why the wrapper overrides those members to work from the stored
-                // JSON text only.
+                // fields such as Equals or GetHashCode in the base class cannot be used on it.
+                // This is why the wrapper overrides those members to work from the stored JSON
+                // text only; the base ToString gives the type name.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             get
@@ -242,15 +246,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Wrapped JSON string</returns>
         public string GetJson()
-        {
-            return _jsonString;
-        }
-
-        /// <summary>
-        /// String form of the object
-        /// </summary>
-        /// <returns>The wrapped Json string</returns>
-        public override string ToString()
         {
             return _jsonString;
         }
@@ -428,6 +423,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             // The expiry is formatted with the current culture, so the text varies by machine
             // settings.
@@ -531,15 +530,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Wrapped JSON string</returns>
         public string GetJson()
-        {
-            return _jsonString;
-        }
-
-        /// <summary>
-        /// String form of the object
-        /// </summary>
-        /// <returns>The wrapped Json string</returns>
-        public override string ToString()
         {
             return _jsonString;
         }

@@ -170,6 +170,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             // Null properties print as empty text, because string concatenation treats null as
             // empty.

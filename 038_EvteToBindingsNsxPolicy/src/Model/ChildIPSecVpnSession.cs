@@ -151,6 +151,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <returns>String presentation of the object</returns>
     public override string ToString()
     {
+      if (this is EvteTo.Binding.OpenApi.Model.IJsonWrapper)
+      {
+        return GetType().Name;
+      }
       var sb = new StringBuilder();
       // Only the session is shown; inherited and unknown fields are omitted.
       sb.Append("IPSecVpnSession: ").Append(this.IPSecVpnSession?.ToString());

@@ -199,6 +199,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("Urls: ").Append(Urls).Append(", ");
             sb.Append("KeystoreInfo: ").Append(KeystoreInfo).Append(", ");

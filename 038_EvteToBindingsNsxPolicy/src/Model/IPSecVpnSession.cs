@@ -597,6 +597,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("PeerId: ").Append(PeerId).Append(", ");
             sb.Append("TunnelProfilePath: ").Append(TunnelProfilePath).Append(", ");
@@ -663,9 +667,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public new ResourceTypeEnum ResourceType 
         { 
-            // Every member of this wrapper throws, so only ToJson, GetJson, Equals, GetHashCode
-            // and Validate are usable. The wrapper stands in for a session whose content exists
-            // only as the JSON text passed to the constructor.
+            // Every member of this wrapper throws, so only ToJson, GetJson, Equals, GetHashCode,
+            // Validate and ToString, which gives the type name, are usable. The wrapper stands in
+            // for a session whose content exists only as the JSON text passed to the constructor.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

@@ -156,6 +156,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <returns>String presentation of the object.</returns>
     public override string ToString()
     {
+        if (this is IJsonWrapper)
+        {
+            return GetType().Name;
+        }
         StringBuilder sb = new StringBuilder();
         // List.ToString prints only the type name, not the sessions in it.
         sb.Append("Results: " + Results?.ToString());

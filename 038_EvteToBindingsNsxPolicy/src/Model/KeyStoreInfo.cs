@@ -248,6 +248,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>string</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var stringBuilder = new StringBuilder();
             stringBuilder.Append("Keystore: " + this.Keystore + ", ");
             stringBuilder.Append("KeystoreAlias: " + this.KeystoreAlias + ", ");

@@ -252,6 +252,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             sb.Append("Version: ").Append(Version).Append(", ");
             sb.Append("ManagedBy: ").Append(ManagedBy).Append(", ");

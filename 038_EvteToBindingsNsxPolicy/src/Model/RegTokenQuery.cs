@@ -132,6 +132,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 		/// </summary>
 		/// <returns>String presentation of the object</returns>
 		public override string ToString() {
+			if (this is IJsonWrapper) {
+				return GetType().Name;
+			}
 			var sb = new System.Text.StringBuilder();
 			sb.Append("Token: ").Append(Token == null ? null : "********");
 			return sb.ToString();

@@ -207,6 +207,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
+            if (this is IJsonWrapper) {
+                return GetType().Name;
+            }
             var output = new System.Text.StringBuilder();
             // Roles appear as the list object rather than its entries.
             output.Append("Token: " + (this.Token == null ? null : "********") + ", ");

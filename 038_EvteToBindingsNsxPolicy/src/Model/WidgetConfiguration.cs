@@ -785,6 +785,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             // Output is a single line of "Name: value, " pairs in a fixed order. It does not
             // include AdditionalProperties.
             var sb = new StringBuilder();

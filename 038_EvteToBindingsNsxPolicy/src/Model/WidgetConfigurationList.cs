@@ -115,6 +115,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             // List<T>.ToString prints the type name, not the items.
             sb.Append("Widgetconfigurations: " + Widgetconfigurations?.ToString());

@@ -391,6 +391,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// </summary>
     /// <returns>String presentation of the object</returns>
     public override string ToString() {
+      if (this is EvteTo.Binding.OpenApi.Model.IJsonWrapper) {
+        return GetType().Name;
+      }
       StringBuilder sb = new StringBuilder();
       sb.Append("Id: ").Append(Id).Append(", ");
       sb.Append("Name: ").Append(Name).Append(", ");

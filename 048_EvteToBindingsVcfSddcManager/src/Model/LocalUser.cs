@@ -449,6 +449,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("IsConfigured: ").Append(IsConfigured).Append(", ");
             sb.Append("ModificationTimestamp: ").Append(ModificationTimestamp).Append(", ");

@@ -170,6 +170,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             // List concatenation prints the type name, not the items.
             sb.Append("Elements: " + Elements + ", ");

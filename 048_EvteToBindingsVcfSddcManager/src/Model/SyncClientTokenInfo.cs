@@ -204,6 +204,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             var sb = new StringBuilder();
             sb.Append("ExpireIn: ").Append(ExpireIn).Append(", ");
             sb.Append("ExpireAt: ").Append(ExpireAt).Append(", ");

@@ -196,6 +196,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
+            if (this is EvteTo.Binding.OpenApi.Model.IJsonWrapper)
+            {
+                return GetType().Name;
+            }
             StringBuilder sb = new StringBuilder();
             sb.Append("AccessToken: ").Append(AccessToken == null ? null : "********").Append(", ");
             sb.Append("RefreshToken: ").Append(RefreshToken);
