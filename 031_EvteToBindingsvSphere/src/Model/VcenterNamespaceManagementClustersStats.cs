@@ -12,7 +12,8 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Cluster usage figures as returned by the service. CPU is in MHz, while memory and storage
-    /// are in bytes. Every statistic is a non-nullable long, so a missing key deserializes to 0.
+    /// are in bytes. Every statistic is a non-nullable long. Only storage_used is optional, and
+    /// deserializes to 0 when its key is missing; a missing key of any other statistic throws.
     /// </summary>
     [DataContract(Name = "Vcenter.NamespaceManagement.Clusters.Stats")]
     public class VcenterNamespaceManagementClustersStats : OpenApiModel.IExtensionData, IEquatable<VcenterNamespaceManagementClustersStats>, OpenApiModel.Validation.IValidatableObject
@@ -59,7 +60,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Storage space usage in bytes. Calculation of used storage. This is computed with: Storage space usage &#x3D; capacity - free_space - unshared_storage Optional property: Values will be populated only when SummaryStats associated with Stats is requested with valid query
         /// </summary>
         /// <value>Storage space usage in bytes. Calculation of used storage. This is computed with: Storage space usage &#x3D; capacity - free_space - unshared_storage Optional property: Values will be populated only when SummaryStats associated with Stats is requested with valid query</value>
-        [DataMember(Name="storage_used", IsRequired = true, EmitDefaultValue=true)]
+        [DataMember(Name="storage_used", IsRequired = false, EmitDefaultValue=true)]
         public virtual long StorageUsed { get; set; }
 
         /// <summary>
