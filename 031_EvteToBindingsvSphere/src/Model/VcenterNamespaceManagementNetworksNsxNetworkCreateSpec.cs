@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxNetworkCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxNetworkCreateSpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementNetworksNsxNetworkCreateSpec input) {
             if (input == null) { 
                 return false; 
             }
@@ -413,7 +413,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxNetworkCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxNetworkCreateSpec input) {
+        public override bool Equals(VcenterNamespaceManagementNetworksNsxNetworkCreateSpec input) {
             // A plain spec's ToJson gives indented serializer output, so it usually differs from
             // received raw text even when the data is the same.
             if (input == null) { 
