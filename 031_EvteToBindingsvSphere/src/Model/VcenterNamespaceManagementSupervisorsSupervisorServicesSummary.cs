@@ -60,7 +60,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// The version of the Supervisor Service is expected to be installed on the cluster. This attribute is absent if Supervisor Services information has not been synched. 
         /// </summary>
         /// <value>The version of the Supervisor Service is expected to be installed on the cluster. This attribute is absent if Supervisor Services information has not been synched. </value>
-        [DataMember(Name = "desired_version", IsRequired = true, EmitDefaultValue = true)]
+        [DataMember(Name = "desired_version", EmitDefaultValue = true)]
         public virtual string DesiredVersion {
             get;
             set;
