@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.vSphere
             /// <return>
             /// <code>true</code> if an instance of <see cref="EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesFilterSpec"/> is equals to the input instance other instance. Otherwise, it returns <code>false</code>.
             /// </return>
-            public bool Equals(EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesFilterSpec input)
+            public virtual bool Equals(EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesFilterSpec input)
             {
                 if (input == null)
                     return false;
@@ -441,7 +441,7 @@ namespace EvteTo.Bindings.vSphere
             /// <return>
             /// <code>true</code> if an instance of <see cref="EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesFilterSpec"/> is equals to the input instance other instance. Otherwise, it returns <code>false</code>.
             /// </return>
-            public bool Equals(EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesFilterSpec input)
+            public override bool Equals(EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesFilterSpec input)
             {
                 if (input == null)
                     return false;

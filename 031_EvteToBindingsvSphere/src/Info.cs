@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.vSphere
             /// <return>
             /// <code>true</code> if an instance of <see cref="EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesInfo"/> is equals to the input instance other instance. Otherwise, it returns <code>false</code>.
             /// </return>
-            public bool Equals(EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesInfo input)
+            public virtual bool Equals(EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesInfo input)
             {
                 if (input == null)
                     return false;
@@ -474,7 +474,7 @@ namespace EvteTo.Bindings.vSphere
             /// <return>
             /// <code>true</code> if an instance of <see cref="EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesInfo"/> is equals to the input instance other instance. Otherwise, it returns <code>false</code>.
             /// </return>
-            public bool Equals(EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesInfo input)
+            public override bool Equals(EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesInfo input)
             {
                 if (input == null)
                     return false;

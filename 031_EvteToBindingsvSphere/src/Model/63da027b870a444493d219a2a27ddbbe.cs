@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterTokenserviceInvalidScope);
         }
 
-        public bool Equals(VcenterTokenserviceInvalidScope input)
+        public virtual bool Equals(VcenterTokenserviceInvalidScope input)
         {
             if (input == null)
                 return false;
@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterTokenserviceInvalidScope);
         }
 
-        public new bool Equals(VcenterTokenserviceInvalidScope input)
+        public override bool Equals(VcenterTokenserviceInvalidScope input)
         {
             if (input == null)
                 return false;

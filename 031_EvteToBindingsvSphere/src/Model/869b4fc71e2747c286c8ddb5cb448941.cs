@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterTokenserviceInvalidRequest);
         }
 
-        public bool Equals(VcenterTokenserviceInvalidRequest input)
+        public virtual bool Equals(VcenterTokenserviceInvalidRequest input)
         {
             if (input == null)
                 return false;
@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterTokenserviceInvalidRequest);
         }
 
-        public new bool Equals(VcenterTokenserviceInvalidRequest input)
+        public override bool Equals(VcenterTokenserviceInvalidRequest input)
         {
             if (input == null)
                 return false;

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmTemplateLibraryItemsCheckOutsSummary to be compared.</param>
         /// <returns><c>true</c> if instances are equal, otherwise <c>false</c>.</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsCheckOutsSummary input) {
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsCheckOutsSummary input) {
             if (input == null) {
                 return false;
             }
@@ -248,7 +248,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmTemplateLibraryItemsCheckOutsSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsCheckOutsSummary input)
+        public override bool Equals(VcenterVmTemplateLibraryItemsCheckOutsSummary input)
         {
             if (input == null)
                 return false;

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmTemplateLibraryItemsCpuInfo to be compared.</param>
         /// <returns><c>true</c> if instances are equal, otherwise <c>false</c>.</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsCpuInfo input) {
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsCpuInfo input) {
             if (input == null) {
                 return false;
             }
@@ -260,7 +260,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmTemplateLibraryItemsCpuInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsCpuInfo input)
+        public override bool Equals(VcenterVmTemplateLibraryItemsCpuInfo input)
         {
             if (input == null)
                 return false;

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmTemplateLibraryItemsCpuUpdateSpec to be compared.</param>
         /// <returns><c>true</c> if instances are equal, otherwise <c>false</c>.</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsCpuUpdateSpec input) {
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsCpuUpdateSpec input) {
             if (input == null) {
                 return false;
             }
@@ -265,7 +265,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmTemplateLibraryItemsCpuUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsCpuUpdateSpec input)
+        public override bool Equals(VcenterVmTemplateLibraryItemsCpuUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VapiStdErrorsAlreadyExists to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiStdErrorsAlreadyExists input)
+        public virtual bool Equals(VapiStdErrorsAlreadyExists input)
         {
             if (input == null)
             {
@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VapiStdErrorsAlreadyExists to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiStdErrorsAlreadyExists input)
+        public override bool Equals(VapiStdErrorsAlreadyExists input)
         {
             if (input == null)
             {

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VapiStdErrorsAlreadyInDesiredState to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiStdErrorsAlreadyInDesiredState input)
+        public virtual bool Equals(VapiStdErrorsAlreadyInDesiredState input)
         {
             if (input == null)
             {
@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VapiStdErrorsAlreadyInDesiredState to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiStdErrorsAlreadyInDesiredState input)
+        public override bool Equals(VapiStdErrorsAlreadyInDesiredState input)
         {
             if (input == null)
             {

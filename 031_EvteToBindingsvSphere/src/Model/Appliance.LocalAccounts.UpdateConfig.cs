@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ApplianceLocalAccountsUpdateConfig to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceLocalAccountsUpdateConfig input) {
+        public virtual bool Equals(ApplianceLocalAccountsUpdateConfig input) {
             // Each clause below treats two nulls as equal through the == check, and only calls
             // Equals when the left side is non-null, so no clause throws on missing values.
             if (input == null)
@@ -458,7 +458,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             /// </summary>
             /// <param name="input">Instance of ApplianceLocalAccountsUpdateConfig to be compared</param>
             /// <returns>Boolean</returns>
-            public bool Equals(ApplianceLocalAccountsUpdateConfig input) {
+            public override bool Equals(ApplianceLocalAccountsUpdateConfig input) {
                 if (input == null) {
                     return false;
                 }

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ApplianceLoggingForwardingConfig to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceLoggingForwardingConfig input) {
+        public virtual bool Equals(ApplianceLoggingForwardingConfig input) {
             if (input == null)
                 return false;
             if (input is ApplianceLoggingForwardingConfigJsonWrapper)

@@ -157,7 +157,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <exclude/>
-        public bool Equals(ApplianceSystemCryptoHashInfo input)
+        public override bool Equals(ApplianceSystemCryptoHashInfo input)
         {
             if (input == null) {
                 return false;

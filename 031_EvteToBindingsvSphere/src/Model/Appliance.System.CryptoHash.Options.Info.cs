@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <exclude/>
-        public bool Equals(ApplianceSystemCryptoHashOptionsInfo input)
+        public virtual bool Equals(ApplianceSystemCryptoHashOptionsInfo input)
         {
             if (input == null) {
                 return false;

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <exclude/>
-        public bool Equals(ApplianceSystemCryptoHashOptionsListResult input)
+        public virtual bool Equals(ApplianceSystemCryptoHashOptionsListResult input)
         {
             if (input == null) {
                 return false;

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <exclude/>
-        public bool Equals(ApplianceSystemSecurityGlobalFipsInfo input)
+        public virtual bool Equals(ApplianceSystemSecurityGlobalFipsInfo input)
         {
             if (input == null) {
                 return false;

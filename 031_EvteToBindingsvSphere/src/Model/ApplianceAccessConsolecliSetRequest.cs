@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Returns true if input object is equal to current object.
         /// </summary>
-        public bool Equals(ApplianceAccessConsolecliSetRequest input) {
+        public virtual bool Equals(ApplianceAccessConsolecliSetRequest input) {
             if (input == null) {
                 return false;
             }

@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Returns true if input object is equal to current object.
         /// </summary>
-        public bool Equals(ApplianceAccessConsolecliSetRequest input) {
+        public override bool Equals(ApplianceAccessConsolecliSetRequest input) {
             if (input == null) {
                 return false;
             }

@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Returns true if input object is equal to current object.
         /// </summary>
-        public bool Equals(ApplianceAccessDcuiSetRequest input) {
+        public virtual bool Equals(ApplianceAccessDcuiSetRequest input) {
             if (input == null) {
                 return false;
             }

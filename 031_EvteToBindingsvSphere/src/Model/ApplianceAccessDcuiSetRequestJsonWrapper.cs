@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Returns true if input object is equal to current object.
         /// </summary>
-        public bool Equals(ApplianceAccessDcuiSetRequest input) {
+        public override bool Equals(ApplianceAccessDcuiSetRequest input) {
             if (input == null) {
                 return false;
             }

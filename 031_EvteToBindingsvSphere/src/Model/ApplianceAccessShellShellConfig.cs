@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Returns true if input object is equal to current object.
         /// </summary>
-        public bool Equals(ApplianceAccessShellShellConfig input) {
+        public virtual bool Equals(ApplianceAccessShellShellConfig input) {
             if (input == null) {
                 return false;
             }

@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Returns true if input object is equal to current object.
         /// </summary>
-        public bool Equals(ApplianceAccessShellShellConfig input) {
+        public override bool Equals(ApplianceAccessShellShellConfig input) {
             if (input == null) {
                 return false;
             }

@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ApplianceAccessSshSetRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceAccessSshSetRequest input) {
+        public virtual bool Equals(ApplianceAccessSshSetRequest input) {
             if (input == null)
                 return false;
             if (input is ApplianceAccessSshSetRequestJsonWrapper)
@@ -205,7 +205,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ApplianceAccessSshSetRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceAccessSshSetRequest input) {
+        public override bool Equals(ApplianceAccessSshSetRequest input) {
             if (input == null)
                 return false;
 

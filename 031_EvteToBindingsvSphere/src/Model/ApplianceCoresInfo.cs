@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ApplianceCoresInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceCoresInfo input) {
+        public virtual bool Equals(ApplianceCoresInfo input) {
             if (input == null)
                 return false;
             if (input is ApplianceCoresInfoJsonWrapper)
@@ -254,7 +254,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ApplianceCoresInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceCoresInfo input) {
+        public override bool Equals(ApplianceCoresInfo input) {
             if (input == null)
                 return false;
 

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ApplianceHealthCheckSettingsSettingSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceHealthCheckSettingsSettingSpec input) {
+        public virtual bool Equals(ApplianceHealthCheckSettingsSettingSpec input) {
             if (input == null)
                 return false;
             if (input is ApplianceHealthCheckSettingsSettingSpecJsonWrapper)
@@ -228,7 +228,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ApplianceHealthCheckSettingsSettingSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceHealthCheckSettingsSettingSpec input) {
+        public override bool Equals(ApplianceHealthCheckSettingsSettingSpec input) {
             if (input == null)
                 return false;
 

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ApplianceHealthCheckSettingsUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceHealthCheckSettingsUpdateSpec input) {
+        public virtual bool Equals(ApplianceHealthCheckSettingsUpdateSpec input) {
             if (input == null)
                 return false;
             if (input is ApplianceHealthCheckSettingsUpdateSpecJsonWrapper)
@@ -294,7 +294,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// </summary>
       /// <param name="input">Instance of ApplianceHealthCheckSettingsUpdateSpec to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(ApplianceHealthCheckSettingsUpdateSpec input) {
+      public override bool Equals(ApplianceHealthCheckSettingsUpdateSpec input) {
         if (input == null)
         return false;
         // A plain instance serializes indented, so it matches only if the wrapped text has the

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ApplianceHealthDatabaseInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceHealthDatabaseInfo input) {
+        public virtual bool Equals(ApplianceHealthDatabaseInfo input) {
             if (input == null)
                 return false;
             if (input is ApplianceHealthDatabaseInfoJsonWrapper)
@@ -291,7 +291,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// </summary>
       /// <param name="input">Instance of ApplianceHealthDatabaseInfo to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(ApplianceHealthDatabaseInfo input) {
+      public override bool Equals(ApplianceHealthDatabaseInfo input) {
         if (input == null)
         return false;
         // Comparing with a plain instance depends on its indented output matching this text

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ApplianceHealthDatabaseMessage to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceHealthDatabaseMessage input) {
+        public virtual bool Equals(ApplianceHealthDatabaseMessage input) {
             if (input == null)
                 return false;
             if (input is ApplianceHealthDatabaseMessageJsonWrapper)
@@ -290,7 +290,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// </summary>
       /// <param name="input">Instance of ApplianceHealthDatabaseMessage to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(ApplianceHealthDatabaseMessage input) {
+      public override bool Equals(ApplianceHealthDatabaseMessage input) {
         if (input == null)
         return false;
         // A null _jsonString equals only an input whose ToJson is also null.

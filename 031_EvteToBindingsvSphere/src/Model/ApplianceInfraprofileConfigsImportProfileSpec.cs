@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="other">Instance of ApplianceInfraprofileConfigsImportProfileSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceInfraprofileConfigsImportProfileSpec other)
+        public virtual bool Equals(ApplianceInfraprofileConfigsImportProfileSpec other)
         {
             if (other == null)
                 return false;

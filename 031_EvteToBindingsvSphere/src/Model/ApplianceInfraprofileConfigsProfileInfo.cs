@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="other">Instance of ApplianceInfraprofileConfigsProfileInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceInfraprofileConfigsProfileInfo other)
+        public virtual bool Equals(ApplianceInfraprofileConfigsProfileInfo other)
         {
             if (other == null)
                 return false;

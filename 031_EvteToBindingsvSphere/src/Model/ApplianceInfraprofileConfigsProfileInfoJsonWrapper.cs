@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="other">Instance of ApplianceInfraprofileConfigsProfileInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceInfraprofileConfigsProfileInfo other)
+        public override bool Equals(ApplianceInfraprofileConfigsProfileInfo other)
         {
             if (other == null) {
                 return false;

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="other">Instance of ApplianceInfraprofileConfigsProfilesSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceInfraprofileConfigsProfilesSpec other)
+        public virtual bool Equals(ApplianceInfraprofileConfigsProfilesSpec other)
         {
             if (other == null)
                 return false;

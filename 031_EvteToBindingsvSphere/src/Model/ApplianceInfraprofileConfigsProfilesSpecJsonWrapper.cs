@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if objects are equal.
         /// </summary>
-        public bool Equals(ApplianceInfraprofileConfigsProfilesSpec input)
+        public override bool Equals(ApplianceInfraprofileConfigsProfilesSpec input)
         {
             if (input == null)
             {

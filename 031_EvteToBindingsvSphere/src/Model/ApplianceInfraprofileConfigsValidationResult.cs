@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceInfraprofileConfigsValidationResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceInfraprofileConfigsValidationResult input)
+        public virtual bool Equals(ApplianceInfraprofileConfigsValidationResult input)
         {
             if (input == null)
                 return false;

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if objects are equal.
         /// </summary>
-        public bool Equals(ApplianceInfraprofileConfigsValidationResult input)
+        public override bool Equals(ApplianceInfraprofileConfigsValidationResult input)
         {
             if (input == null)
             {

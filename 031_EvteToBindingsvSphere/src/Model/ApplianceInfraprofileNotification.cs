@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceInfraprofileNotification to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceInfraprofileNotification input)
+        public virtual bool Equals(ApplianceInfraprofileNotification input)
         {
             if (input == null)
                 return false;

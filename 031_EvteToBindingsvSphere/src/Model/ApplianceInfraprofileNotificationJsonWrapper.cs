@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if objects are equal.
         /// </summary>
-        public bool Equals(ApplianceInfraprofileNotification input)
+        public override bool Equals(ApplianceInfraprofileNotification input)
         {
             if (input == null)
             {

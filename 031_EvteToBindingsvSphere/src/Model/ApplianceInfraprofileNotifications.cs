@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         ///</summary>
         ///<param name="input">Instance of ApplianceInfraprofileNotifications to be compared</param>
         ///<returns>Boolean</returns>
-        public bool Equals(ApplianceInfraprofileNotifications input)
+        public virtual bool Equals(ApplianceInfraprofileNotifications input)
         {
             // A null argument, or one that is not this type (the object overload passes null via
             // "as"), is never equal.

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         ///</summary>
         ///<param name="input">Instance of ApplianceInfraprofileNotifications to be compared</param>
         ///<returns>Boolean</returns>
-        public bool Equals(ApplianceInfraprofileNotifications input)
+        public override bool Equals(ApplianceInfraprofileNotifications input)
         {
             // Null, or an object that is not the base type, is never equal.
             if (input == null)

@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model
         ///</summary>
         ///<param name="input">Instance of ApplianceInfraprofileTaskInfo to be compared</param>
         ///<returns>Boolean</returns>
-        public bool Equals(ApplianceInfraprofileTaskInfo input)
+        public virtual bool Equals(ApplianceInfraprofileTaskInfo input)
         {
             // A null argument, or one of another type (the object overload passes null via "as"),
             // is never equal.

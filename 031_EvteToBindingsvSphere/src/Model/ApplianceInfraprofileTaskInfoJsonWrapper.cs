@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.vSphere.Model
         ///</summary>
         ///<param name="input">Instance of ApplianceInfraprofileTaskInfo to be compared</param>
         ///<returns>Boolean</returns>
-        public bool Equals(ApplianceInfraprofileTaskInfo input)
+        public override bool Equals(ApplianceInfraprofileTaskInfo input)
         {
             // Null, or an object that is not an ApplianceInfraprofileTaskInfo, is never equal.
             if (input == null)

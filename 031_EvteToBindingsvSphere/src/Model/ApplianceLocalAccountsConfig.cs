@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean value indicating if this object is equal to the other object.</returns>
-        public bool Equals(ApplianceLocalAccountsConfig input)
+        public virtual bool Equals(ApplianceLocalAccountsConfig input)
         {
             if (input == null)
                 return false;

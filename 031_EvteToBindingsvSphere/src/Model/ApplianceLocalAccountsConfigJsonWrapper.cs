@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as ApplianceLocalAccountsConfig);
         }
 
-        public bool Equals(ApplianceLocalAccountsConfig input)
+        public override bool Equals(ApplianceLocalAccountsConfig input)
         {
             if (input == null)
                 return false;

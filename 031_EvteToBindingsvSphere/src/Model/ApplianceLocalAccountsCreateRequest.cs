@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean value indicating if this object is equal to the other object.</returns>
-        public bool Equals(ApplianceLocalAccountsCreateRequest input)
+        public virtual bool Equals(ApplianceLocalAccountsCreateRequest input)
         {
             if (input == null)
                 return false;

@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as ApplianceLocalAccountsCreateRequest);
         }
 
-        public bool Equals(ApplianceLocalAccountsCreateRequest input)
+        public override bool Equals(ApplianceLocalAccountsCreateRequest input)
         {
             if (input == null)
                 return false;

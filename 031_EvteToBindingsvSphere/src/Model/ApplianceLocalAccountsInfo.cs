@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary> Returns true if ApplianceLocalAccountsInfo instances are equal. </summary>
-        public bool Equals(ApplianceLocalAccountsInfo input)
+        public virtual bool Equals(ApplianceLocalAccountsInfo input)
         {
             // Null never equals an instance; the check also keeps the member accesses below from
             // throwing.

@@ -200,7 +200,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceLocalAccountsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceLocalAccountsInfo input)
+        public override bool Equals(ApplianceLocalAccountsInfo input)
         {
             // A null argument never counts as equal.
             if (input == null)

@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		return Equals(input as ApplianceLocalAccountsPolicyInfo);
 	  }
 	 
-	  public bool Equals(ApplianceLocalAccountsPolicyInfo input)
+	  public virtual bool Equals(ApplianceLocalAccountsPolicyInfo input)
 	  {
 		// Null is never equal, which keeps the typed overload usable from the object overload
 		// above.

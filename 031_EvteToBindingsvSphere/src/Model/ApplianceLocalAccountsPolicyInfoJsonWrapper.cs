@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		return Equals(input as ApplianceLocalAccountsPolicyInfo);
       }
 
-      public bool Equals(ApplianceLocalAccountsPolicyInfo input) {
+      public override bool Equals(ApplianceLocalAccountsPolicyInfo input) {
         if (input == null)
           return false;
         // The other side is turned into JSON through ToJson. A plain instance gives indented

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// To check whether the objects are Equal
 		/// </summary>
 		/// <param name="input">object to compare</param>
-		public bool Equals(ApplianceLoggingForwardingConfig input)
+		public override bool Equals(ApplianceLoggingForwardingConfig input)
 		{
 			if (input == null)
 			{

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <summary>
 		/// To check whether the objects are Equal.
 		/// </summary>
-		public bool Equals(ApplianceLoggingForwardingConnectionStatus input)
+		public virtual bool Equals(ApplianceLoggingForwardingConnectionStatus input)
 		{
 			if (input == null)
 				return false;

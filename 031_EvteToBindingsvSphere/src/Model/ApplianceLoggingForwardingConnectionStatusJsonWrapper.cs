@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// To check whether the objects are Equal
 		/// </summary>
 		/// <param name="input">object to compare</param>
-		public bool Equals(ApplianceLoggingForwardingConnectionStatus input)
+		public override bool Equals(ApplianceLoggingForwardingConnectionStatus input)
 		{
 			if (input == null)
 			{

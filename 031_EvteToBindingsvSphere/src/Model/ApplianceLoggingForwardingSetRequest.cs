@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <summary>
 		/// To check whether the objects are Equal.
 		/// </summary>
-		public bool Equals(ApplianceLoggingForwardingSetRequest input)
+		public virtual bool Equals(ApplianceLoggingForwardingSetRequest input)
 		{
 			if (input == null)
 				return false;

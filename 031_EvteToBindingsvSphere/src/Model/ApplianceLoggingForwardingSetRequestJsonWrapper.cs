@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// To check whether the objects are Equal
 		/// </summary>
 		/// <param name="input">object to compare</param>
-		public bool Equals(ApplianceLoggingForwardingSetRequest input)
+		public override bool Equals(ApplianceLoggingForwardingSetRequest input)
 		{
 			if (input == null)
 			{

@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public bool Equals(ApplianceLoggingForwardingTestRequest input)
+        public override bool Equals(ApplianceLoggingForwardingTestRequest input)
         {
             if (input == null)
             {

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceLoggingLiagentLogCollectionClientError to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceLoggingLiagentLogCollectionClientError input)
+        public virtual bool Equals(ApplianceLoggingLiagentLogCollectionClientError input)
         {
             if (input == null)
             {

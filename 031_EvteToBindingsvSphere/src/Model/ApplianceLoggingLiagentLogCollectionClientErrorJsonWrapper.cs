@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public bool Equals(ApplianceLoggingLiagentLogCollectionClientError input)
+        public override bool Equals(ApplianceLoggingLiagentLogCollectionClientError input)
         {
             if (input == null)
             {

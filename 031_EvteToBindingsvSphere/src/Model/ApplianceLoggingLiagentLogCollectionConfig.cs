@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceLoggingLiagentLogCollectionConfig to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceLoggingLiagentLogCollectionConfig input)
+        public virtual bool Equals(ApplianceLoggingLiagentLogCollectionConfig input)
         {
             if (input == null)
             {

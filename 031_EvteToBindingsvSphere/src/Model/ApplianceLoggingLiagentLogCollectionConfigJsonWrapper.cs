@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public bool Equals(ApplianceLoggingLiagentLogCollectionConfig input)
+        public override bool Equals(ApplianceLoggingLiagentLogCollectionConfig input)
         {
             if (input == null)
             {

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ApplianceLoggingLiagentLogCollectionInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceLoggingLiagentLogCollectionInfo input) {
+        public virtual bool Equals(ApplianceLoggingLiagentLogCollectionInfo input) {
             if (input == null)
                 return false;
             if (input is ApplianceLoggingLiagentLogCollectionInfoJsonWrapper)
@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ApplianceLoggingLiagentLogCollectionInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceLoggingLiagentLogCollectionInfo input) {
+        public override bool Equals(ApplianceLoggingLiagentLogCollectionInfo input) {
             if (input == null)
                 return false;
 

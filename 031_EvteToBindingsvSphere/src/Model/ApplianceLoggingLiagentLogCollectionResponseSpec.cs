@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ApplianceLoggingLiagentLogCollectionResponseSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceLoggingLiagentLogCollectionResponseSpec input) {
+        public virtual bool Equals(ApplianceLoggingLiagentLogCollectionResponseSpec input) {
             if (input == null)
                 return false;
             if (input is ApplianceLoggingLiagentLogCollectionResponseSpecJsonWrapper)
@@ -357,7 +357,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ApplianceLoggingLiagentLogCollectionResponseSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceLoggingLiagentLogCollectionResponseSpec input) {
+        public override bool Equals(ApplianceLoggingLiagentLogCollectionResponseSpec input) {
             if (input == null)
                 return false;
 

@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ApplianceLoggingLiagentLogCollectionServerError to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceLoggingLiagentLogCollectionServerError input) {
+        public virtual bool Equals(ApplianceLoggingLiagentLogCollectionServerError input) {
             if (input == null)
                 return false;
             if (input is ApplianceLoggingLiagentLogCollectionServerErrorJsonWrapper)

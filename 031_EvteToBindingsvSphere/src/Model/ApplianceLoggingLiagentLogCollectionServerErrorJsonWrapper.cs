@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Appliance.Logging.Liagent.LogCollection.ServerError to be compared against.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceLoggingLiagentLogCollectionServerError input)
+        public override bool Equals(ApplianceLoggingLiagentLogCollectionServerError input)
         {
             if (input == null)
                 return false;

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceLoggingLiagentLogCollectionSetResult to be compared against.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceLoggingLiagentLogCollectionSetResult input)
+        public virtual bool Equals(ApplianceLoggingLiagentLogCollectionSetResult input)
         {
             if (input == null)
                 return false;

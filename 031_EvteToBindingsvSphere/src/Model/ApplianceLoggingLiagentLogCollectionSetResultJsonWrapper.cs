@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Appliance.Logging.Liagent.LogCollection.SetResult to be compared against.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceLoggingLiagentLogCollectionSetResult input)
+        public override bool Equals(ApplianceLoggingLiagentLogCollectionSetResult input)
         {
             if (input == null)
                 return false;

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceLoggingLiagentLogCollectionSetSpec to be compared against.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceLoggingLiagentLogCollectionSetSpec input)
+        public virtual bool Equals(ApplianceLoggingLiagentLogCollectionSetSpec input)
         {
             if (input == null)
                 return false;

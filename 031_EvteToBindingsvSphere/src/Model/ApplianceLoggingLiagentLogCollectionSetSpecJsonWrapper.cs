@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Appliance.Logging.Liagent.LogCollection.SetSpec to be compared against.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceLoggingLiagentLogCollectionSetSpec input)
+        public override bool Equals(ApplianceLoggingLiagentLogCollectionSetSpec input)
         {
             if (input == null)
                 return false;

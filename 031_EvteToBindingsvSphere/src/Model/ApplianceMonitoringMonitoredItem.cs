@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceMonitoringMonitoredItem to be compared against.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceMonitoringMonitoredItem input)
+        public virtual bool Equals(ApplianceMonitoringMonitoredItem input)
         {
             if (input == null)
                 return false;

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Two null strings or lists count as equal; a null on only one side makes them unequal.
         /// </summary>
-        public bool Equals(ApplianceMonitoringMonitoredItemData input) {
+        public virtual bool Equals(ApplianceMonitoringMonitoredItemData input) {
             if (input == null) return false;
             if (input is ApplianceMonitoringMonitoredItemDataJsonWrapper) return input.Equals((object)this);
             return 

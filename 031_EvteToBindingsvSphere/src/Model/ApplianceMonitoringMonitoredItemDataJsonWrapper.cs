@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         public override bool Equals(object input) => this.Equals(input as ApplianceMonitoringMonitoredItemData);
 
-        public bool Equals(ApplianceMonitoringMonitoredItemData input) {
+        public override bool Equals(ApplianceMonitoringMonitoredItemData input) {
             if (input == null) return false;
             return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }

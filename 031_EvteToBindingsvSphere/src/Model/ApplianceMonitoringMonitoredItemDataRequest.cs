@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Two null strings count as equal; a null on only one side makes them unequal.
         /// </summary>
-        public bool Equals(ApplianceMonitoringMonitoredItemDataRequest input) {
+        public virtual bool Equals(ApplianceMonitoringMonitoredItemDataRequest input) {
             if (input == null) return false;
             if (input is ApplianceMonitoringMonitoredItemDataRequestJsonWrapper) return input.Equals((object)this);
             return 

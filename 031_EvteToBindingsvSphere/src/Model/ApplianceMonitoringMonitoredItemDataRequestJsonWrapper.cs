@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         public override bool Equals(object input) => this.Equals(input as ApplianceMonitoringMonitoredItemDataRequest);
 
-        public bool Equals(ApplianceMonitoringMonitoredItemDataRequest input) {
+        public override bool Equals(ApplianceMonitoringMonitoredItemDataRequest input) {
             if (input == null) return false;
             return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }

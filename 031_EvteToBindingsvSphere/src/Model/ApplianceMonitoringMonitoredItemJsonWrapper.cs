@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         public override bool Equals(object input) => this.Equals(input as ApplianceMonitoringMonitoredItem);
 
-        public bool Equals(ApplianceMonitoringMonitoredItem input) {
+        public override bool Equals(ApplianceMonitoringMonitoredItem input) {
             if (input == null) return false;
             return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }

@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <param name="input">Instance of ApplianceNetworkingChangeSpec to be compared.</param>
         /// <returns>Boolean value indicating whether the input instance is equal to
         /// the current object.</returns>
-        public bool Equals(ApplianceNetworkingChangeSpec input) {
+        public virtual bool Equals(ApplianceNetworkingChangeSpec input) {
             if (input == null) {
                 return false;
             }

@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingChangeSpec to be compared.</param>
         /// <returns>Boolean value indicating whether the input instance is equal to the current object.</returns>
-        public bool Equals(ApplianceNetworkingChangeSpec input) {
+        public override bool Equals(ApplianceNetworkingChangeSpec input) {
             if (input == null) {
                 return false;
             }

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingDnsDomainsAddRequest to be compared.</param>
         /// <returns>Boolean value indicating whether the input instance is equal to the current object.</returns>
-        public bool Equals(ApplianceNetworkingDnsDomainsAddRequest input)
+        public virtual bool Equals(ApplianceNetworkingDnsDomainsAddRequest input)
         {
             if (input == null)
                 return false;

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingDnsDomainsSetRequest to be compared.</param>
         /// <returns>Boolean value indicating whether the input instance is equal to the current object.</returns>
-        public bool Equals(ApplianceNetworkingDnsDomainsSetRequest input)
+        public virtual bool Equals(ApplianceNetworkingDnsDomainsSetRequest input)
         {
             if (input == null)
                 return false;

@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingDnsDomainsSetRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingDnsDomainsSetRequest input)
+        public override bool Equals(ApplianceNetworkingDnsDomainsSetRequest input)
         {
             if (input == null)
             {

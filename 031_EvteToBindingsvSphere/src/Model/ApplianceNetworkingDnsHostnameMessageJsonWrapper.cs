@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingDnsHostnameMessage to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingDnsHostnameMessage input)
+        public override bool Equals(ApplianceNetworkingDnsHostnameMessage input)
         {
             if (input == null)
             {

@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingDnsHostnameSetRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingDnsHostnameSetRequest input)
+        public virtual bool Equals(ApplianceNetworkingDnsHostnameSetRequest input)
         {
             if (input == null)
             {

@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingDnsHostnameSetRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingDnsHostnameSetRequest input)
+        public override bool Equals(ApplianceNetworkingDnsHostnameSetRequest input)
         {
             if (input == null)
             {

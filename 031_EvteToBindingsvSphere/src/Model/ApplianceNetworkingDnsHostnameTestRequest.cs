@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingDnsHostnameTestRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingDnsHostnameTestRequest input)
+        public virtual bool Equals(ApplianceNetworkingDnsHostnameTestRequest input)
         {
             if (input == null)
             {

@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingDnsHostnameTestRequest input)
+        public override bool Equals(ApplianceNetworkingDnsHostnameTestRequest input)
         {
             if (input == null)
                 return false;

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Appliance_Networking_DnsHostname_TestStatusInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingDnsHostnameTestStatusInfo input)
+        public virtual bool Equals(ApplianceNetworkingDnsHostnameTestStatusInfo input)
         {
             if (input == null)
                 return false;

@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Appliance_Networking_DnsHostname_TestStatusInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingDnsHostnameTestStatusInfo input)
+        public override bool Equals(ApplianceNetworkingDnsHostnameTestStatusInfo input)
         {
             // Ordinal text match: {"a":1} differs from { "a": 1 }, but "OK" equals "ok".
             if (input == null)

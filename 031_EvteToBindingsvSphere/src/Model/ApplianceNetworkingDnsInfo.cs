@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Appliance_Networking_DnsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingDnsInfo input)
+        public virtual bool Equals(ApplianceNetworkingDnsInfo input)
         {
             if (input == null)
                 return false;

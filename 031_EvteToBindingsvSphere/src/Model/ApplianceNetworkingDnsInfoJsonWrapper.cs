@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Appliance_Networking_DnsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingDnsInfo input)
+        public override bool Equals(ApplianceNetworkingDnsInfo input)
         {
             // Compares the exact text with ordinal matching, so the other side's ToJson formatting
             // must line up character for character.

@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Appliance_Networking_Dns_ServersAddRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingDnsServersAddRequest input)
+        public virtual bool Equals(ApplianceNetworkingDnsServersAddRequest input)
         {
             if (input == null)
                 return false;

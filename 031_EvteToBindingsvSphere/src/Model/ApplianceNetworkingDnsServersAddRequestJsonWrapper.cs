@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingDnsServersAddRequest input)
+        public override bool Equals(ApplianceNetworkingDnsServersAddRequest input)
         {
             if (input == null)
                 return false;

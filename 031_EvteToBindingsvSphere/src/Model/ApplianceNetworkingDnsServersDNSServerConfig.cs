@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingDnsServersDNSServerConfig to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingDnsServersDNSServerConfig input)
+        public virtual bool Equals(ApplianceNetworkingDnsServersDNSServerConfig input)
         {
             if (input == null)
                 return false;

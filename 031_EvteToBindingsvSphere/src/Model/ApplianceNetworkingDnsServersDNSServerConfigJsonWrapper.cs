@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingDnsServersDNSServerConfig input)
+        public override bool Equals(ApplianceNetworkingDnsServersDNSServerConfig input)
         {
             if (input == null)
                 return false;

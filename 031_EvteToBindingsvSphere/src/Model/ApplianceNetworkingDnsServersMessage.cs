@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingDnsServersMessage to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingDnsServersMessage input)
+        public virtual bool Equals(ApplianceNetworkingDnsServersMessage input)
         {
             if (input == null)
                 return false;

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingDnsServersMessage input)
+        public override bool Equals(ApplianceNetworkingDnsServersMessage input)
         {
             if (input == null)
                 return false;

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingDnsServersTestRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingDnsServersTestRequest input)
+        public virtual bool Equals(ApplianceNetworkingDnsServersTestRequest input)
         {
             if (input == null)
                 return false;

@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingDnsServersTestRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingDnsServersTestRequest input) {
+        public override bool Equals(ApplianceNetworkingDnsServersTestRequest input) {
             if (input == null) {
                 return false;
             }

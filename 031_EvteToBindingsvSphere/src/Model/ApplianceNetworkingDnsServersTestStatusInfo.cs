@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// </summary>
       /// <param name="input">Instance of ApplianceNetworkingDnsServersTestStatusInfo to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(ApplianceNetworkingDnsServersTestStatusInfo input) {
+      public virtual bool Equals(ApplianceNetworkingDnsServersTestStatusInfo input) {
         if (input == null)
           return false;
         if (input is ApplianceNetworkingDnsServersTestStatusInfoJsonWrapper)

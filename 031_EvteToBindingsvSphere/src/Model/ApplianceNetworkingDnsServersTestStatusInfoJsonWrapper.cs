@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingDnsServersTestStatusInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingDnsServersTestStatusInfo input) {
+        public override bool Equals(ApplianceNetworkingDnsServersTestStatusInfo input) {
             if (input == null) {
                 return false;
             }

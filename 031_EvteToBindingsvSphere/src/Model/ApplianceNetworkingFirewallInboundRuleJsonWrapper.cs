@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingFirewallInboundRule to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingFirewallInboundRule input) {
+        public override bool Equals(ApplianceNetworkingFirewallInboundRule input) {
             if (input == null) {
                 return false;
             }

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// </summary>
 		/// <param name="input">Instance of ApplianceNetworkingFirewallInboundSetRequest to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(ApplianceNetworkingFirewallInboundSetRequest input) {
+		public virtual bool Equals(ApplianceNetworkingFirewallInboundSetRequest input) {
 			if (input == null)
 				return false;
 			if (input is ApplianceNetworkingFirewallInboundSetRequestJsonWrapper)

@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// </summary>
 		/// <param name="input">Instance of ApplianceNetworkingFirewallInboundSetRequest to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(ApplianceNetworkingFirewallInboundSetRequest input) {
+		public override bool Equals(ApplianceNetworkingFirewallInboundSetRequest input) {
 			if (input == null)
 				return false;
 			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

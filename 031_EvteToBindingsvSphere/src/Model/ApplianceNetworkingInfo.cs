@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// </summary>
 		/// <param name="input">Instance of ApplianceNetworkingInfo to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(ApplianceNetworkingInfo input) {
+		public virtual bool Equals(ApplianceNetworkingInfo input) {
 			if (input == null)
 				return false;
 			if (input is ApplianceNetworkingInfoJsonWrapper)

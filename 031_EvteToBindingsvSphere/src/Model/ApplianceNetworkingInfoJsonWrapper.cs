@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// </summary>
 		/// <param name="input">Instance of ApplianceNetworkingInfo to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(ApplianceNetworkingInfo input) {
+		public override bool Equals(ApplianceNetworkingInfo input) {
 			if (input == null)
 				return false;
 			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// </summary>
 		/// <param name="input">Instance of ApplianceNetworkingInterfacesInterfaceInfo to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(ApplianceNetworkingInterfacesInterfaceInfo input) {
+		public virtual bool Equals(ApplianceNetworkingInterfacesInterfaceInfo input) {
 			if (input == null)
 				return false;
 			if (input is ApplianceNetworkingInterfacesInterfaceInfoJsonWrapper)

@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingInterfacesInterfaceInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(Model.ApplianceNetworkingInterfacesInterfaceInfo input)
+        public override bool Equals(Model.ApplianceNetworkingInterfacesInterfaceInfo input)
         {
             if (input == null)
             {

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingInterfacesIpv4Config to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingInterfacesIpv4Config input)
+        public virtual bool Equals(ApplianceNetworkingInterfacesIpv4Config input)
         {
             if (input == null)
                 return false;

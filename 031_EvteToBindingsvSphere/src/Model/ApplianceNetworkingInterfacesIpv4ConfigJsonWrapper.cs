@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingInterfacesIpv4Config to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(Model.ApplianceNetworkingInterfacesIpv4Config input)
+        public override bool Equals(Model.ApplianceNetworkingInterfacesIpv4Config input)
         {
             if (input == null)
             {

@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingInterfacesIpv4Info to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingInterfacesIpv4Info input)
+        public virtual bool Equals(ApplianceNetworkingInterfacesIpv4Info input)
         {
             if (input == null)
                 return false;

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingInterfacesIpv4Info to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(Model.ApplianceNetworkingInterfacesIpv4Info input)
+        public override bool Equals(Model.ApplianceNetworkingInterfacesIpv4Info input)
         {
             if (input == null)
             {

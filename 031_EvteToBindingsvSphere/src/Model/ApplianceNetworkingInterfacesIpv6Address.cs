@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingInterfacesIpv6Address to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingInterfacesIpv6Address input)
+        public virtual bool Equals(ApplianceNetworkingInterfacesIpv6Address input)
         {
             // A null input is never equal; a wrapper passed in here is compared through
             // its own Equals.
@@ -281,7 +281,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingInterfacesIpv6Address to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingInterfacesIpv6Address input)
+        public override bool Equals(ApplianceNetworkingInterfacesIpv6Address input)
         {
             if (input == null)
                 return false;

@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingInterfacesIpv6AddressInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingInterfacesIpv6AddressInfo input)
+        public virtual bool Equals(ApplianceNetworkingInterfacesIpv6AddressInfo input)
         {
             // A null input is never equal; a wrapper passed in here is compared through
             // its own Equals.
@@ -330,7 +330,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingInterfacesIpv6AddressInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingInterfacesIpv6AddressInfo input)
+        public override bool Equals(ApplianceNetworkingInterfacesIpv6AddressInfo input)
         {
             if (input == null)
                 return false;

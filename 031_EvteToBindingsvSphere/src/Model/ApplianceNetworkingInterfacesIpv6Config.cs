@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingInterfacesIpv6Config to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingInterfacesIpv6Config input)
+        public virtual bool Equals(ApplianceNetworkingInterfacesIpv6Config input)
         {
             // A null input is never equal.
             if (input == null) return false;

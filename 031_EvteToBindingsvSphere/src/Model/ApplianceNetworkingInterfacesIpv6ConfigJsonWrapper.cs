@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingInterfacesIpv6Config to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingInterfacesIpv6Config input)
+        public override bool Equals(ApplianceNetworkingInterfacesIpv6Config input)
         {
             if (input == null)
                 return false;

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingInterfacesIpv6Info to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingInterfacesIpv6Info input)
+        public virtual bool Equals(ApplianceNetworkingInterfacesIpv6Info input)
         {
             if (input == null)
                 return false;

@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingInterfacesIpv6Info to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingInterfacesIpv6Info input)
+        public override bool Equals(ApplianceNetworkingInterfacesIpv6Info input)
         {
             if (input == null)
                 return false;

@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingNoProxySetRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingNoProxySetRequest input)
+        public virtual bool Equals(ApplianceNetworkingNoProxySetRequest input)
         {
             if (input == null)
                 return false;

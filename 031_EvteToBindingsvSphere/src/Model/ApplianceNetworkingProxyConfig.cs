@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingProxyConfig to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingProxyConfig input)
+        public virtual bool Equals(ApplianceNetworkingProxyConfig input)
         {
             // Null input is never equal. This also covers a failed cast in Equals(object).
             if (input == null)

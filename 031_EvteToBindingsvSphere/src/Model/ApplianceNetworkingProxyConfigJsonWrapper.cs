@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingProxyConfigJsonWrapper to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingProxyConfig input)
+        public override bool Equals(ApplianceNetworkingProxyConfig input)
         {
             if (input == null)
             {

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingProxyTestRequest to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingProxyTestRequest input)
+        public virtual bool Equals(ApplianceNetworkingProxyTestRequest input)
         {
             // Null input is never equal, and neither is an object that is not of this type.
             if (input == null)

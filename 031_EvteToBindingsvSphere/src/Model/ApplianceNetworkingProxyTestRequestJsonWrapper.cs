@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingProxyTestRequestJsonWrapper to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingProxyTestRequest input)
+        public override bool Equals(ApplianceNetworkingProxyTestRequest input)
         {
             if (input == null)
             {

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceNetworkingProxyTestResult to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingProxyTestResult input)
+        public virtual bool Equals(ApplianceNetworkingProxyTestResult input)
         {
             // Null input, or input of another type, is never equal.
             if (input == null)

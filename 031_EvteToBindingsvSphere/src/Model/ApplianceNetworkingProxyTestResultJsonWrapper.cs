@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Object to be compared.</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(ApplianceNetworkingProxyTestResult input)
+		public override bool Equals(ApplianceNetworkingProxyTestResult input)
 		{
 			if (input == null)
 			{

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNetworkingUpdateSpec input)
+        public virtual bool Equals(ApplianceNetworkingUpdateSpec input)
         {
             if (input == null) return false;
             if (input is ApplianceNetworkingUpdateSpecJsonWrapper) return input.Equals((object)this);

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Object to be compared.</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(ApplianceNetworkingUpdateSpec input)
+		public override bool Equals(ApplianceNetworkingUpdateSpec input)
 		{
 			if (input == null)
 			{

@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceNotification input)
+        public virtual bool Equals(ApplianceNotification input)
         {
             if (input == null) return false;
             if (input is ApplianceNotificationJsonWrapper) return input.Equals((object)this);

@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Object to be compared.</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(ApplianceNotification input)
+		public override bool Equals(ApplianceNotification input)
 		{
 			if (input == null)
 			{

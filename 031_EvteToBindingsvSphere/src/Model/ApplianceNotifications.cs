@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>true if equal false otherwise</returns>
         /// <param name="input">ApplianceNotifications instance to compare with</param>
-        public bool Equals(ApplianceNotifications input)
+        public virtual bool Equals(ApplianceNotifications input)
         {
             if (input == null)
             {

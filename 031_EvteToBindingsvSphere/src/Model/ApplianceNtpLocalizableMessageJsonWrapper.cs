@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>true if equal false otherwise</returns>
         /// <param name="input">ApplianceNtpLocalizableMessage instance to compare with</param>
-        public bool Equals(ApplianceNtpLocalizableMessage input)
+        public override bool Equals(ApplianceNtpLocalizableMessage input)
         {
             if (input == null)
             {

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>true if equal false otherwise</returns>
         /// <param name="input">ApplianceNtpSetRequest instance to compare with</param>
-        public bool Equals(ApplianceNtpSetRequest input)
+        public virtual bool Equals(ApplianceNtpSetRequest input)
         {
             if (input == null)
             {

@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as ApplianceNtpTestRequest);
         }
         
-        public bool Equals(ApplianceNtpTestRequest input)
+        public virtual bool Equals(ApplianceNtpTestRequest input)
         {
             if (input == null)
                 return false;
@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override bool Equals(object input) => this.Equals(input as ApplianceNtpTestRequest);
 
-        public bool Equals(ApplianceNtpTestRequest input)
+        public override bool Equals(ApplianceNtpTestRequest input)
         {
             if (input == null)
                 return false;

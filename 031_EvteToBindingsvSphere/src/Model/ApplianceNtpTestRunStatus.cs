@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as ApplianceNtpTestRunStatus);
         }
         
-        public bool Equals(ApplianceNtpTestRunStatus input)
+        public virtual bool Equals(ApplianceNtpTestRunStatus input)
         {
             if (input == null)
                 return false;
@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override bool Equals(object input) => this.Equals(input as ApplianceNtpTestRunStatus);
 
-        public bool Equals(ApplianceNtpTestRunStatus input)
+        public override bool Equals(ApplianceNtpTestRunStatus input)
         {
             if (input == null)
                 return false;

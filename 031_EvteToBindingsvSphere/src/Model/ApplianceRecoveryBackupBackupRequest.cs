@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as ApplianceRecoveryBackupBackupRequest);
         }
         
-        public bool Equals(ApplianceRecoveryBackupBackupRequest input)
+        public virtual bool Equals(ApplianceRecoveryBackupBackupRequest input)
         {
             if (input == null)
                 return false;

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns true if Json strings of the both objects are equal.
         /// </summary>
         /// <returns>Boolean true if translation of both object to Json strings returns same string</returns>
-        public System.Boolean Equals(ApplianceRecoveryBackupBackupRequest input)
+        public override System.Boolean Equals(ApplianceRecoveryBackupBackupRequest input)
         {
             if (input == null)
                 return false;

@@ -222,7 +222,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceRecoveryBackupJobBackupJobStatus to be compared</param>
         /// <returns>Boolean</returns>
-        public System.Boolean Equals(ApplianceRecoveryBackupJobBackupJobStatus input)
+        public virtual System.Boolean Equals(ApplianceRecoveryBackupJobBackupJobStatus input)
         {
             if (input == null)
                 return false;

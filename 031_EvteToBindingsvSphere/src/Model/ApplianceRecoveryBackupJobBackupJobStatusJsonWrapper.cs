@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns true if Json strings of the both objects are equal.
         /// </summary>
         /// <returns>Boolean true if translation of both object to Json strings returns same string</returns>
-        public System.Boolean Equals(ApplianceRecoveryBackupJobBackupJobStatus input)
+        public override System.Boolean Equals(ApplianceRecoveryBackupJobBackupJobStatus input)
         {
             if (input == null)
                 return false;

@@ -246,7 +246,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceRecoveryBackupJobBackupRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public System.Boolean Equals(ApplianceRecoveryBackupJobBackupRequest input)
+        public virtual System.Boolean Equals(ApplianceRecoveryBackupJobBackupRequest input)
         {
             if (input == null)
                 return false;

@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as ApplianceRecoveryBackupJobBackupRequest);
         }
 
-        public bool Equals(ApplianceRecoveryBackupJobBackupRequest input)
+        public override bool Equals(ApplianceRecoveryBackupJobBackupRequest input)
         {
             if (input == null)
             {

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceRecoveryBackupJobDetailsBuildInfo to be compared.</param>
         /// <returns>Boolean.</returns>
-        public bool Equals(ApplianceRecoveryBackupJobDetailsBuildInfo input)
+        public virtual bool Equals(ApplianceRecoveryBackupJobDetailsBuildInfo input)
         {
             if (input == null)
             {

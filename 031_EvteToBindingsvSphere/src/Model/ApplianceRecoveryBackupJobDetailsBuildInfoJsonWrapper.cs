@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as ApplianceRecoveryBackupJobDetailsBuildInfo);
         }
 
-        public bool Equals(ApplianceRecoveryBackupJobDetailsBuildInfo input)
+        public override bool Equals(ApplianceRecoveryBackupJobDetailsBuildInfo input)
         {
             if (input == null)
             {

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceRecoveryBackupJobDetailsFilterSpec to be compared.</param>
         /// <returns>Boolean.</returns>
-        public bool Equals(ApplianceRecoveryBackupJobDetailsFilterSpec input)
+        public virtual bool Equals(ApplianceRecoveryBackupJobDetailsFilterSpec input)
         {
             if (input == null)
             {

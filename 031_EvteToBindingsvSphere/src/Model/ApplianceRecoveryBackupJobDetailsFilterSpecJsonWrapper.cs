@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as ApplianceRecoveryBackupJobDetailsFilterSpec);
         }
 
-        public bool Equals(ApplianceRecoveryBackupJobDetailsFilterSpec input)
+        public override bool Equals(ApplianceRecoveryBackupJobDetailsFilterSpec input)
         {
             if (input == null)
             {

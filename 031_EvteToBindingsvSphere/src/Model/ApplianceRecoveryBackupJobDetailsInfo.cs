@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as ApplianceRecoveryBackupJobDetailsInfo);
         }
 
-        public bool Equals(ApplianceRecoveryBackupJobDetailsInfo input)
+        public virtual bool Equals(ApplianceRecoveryBackupJobDetailsInfo input)
         {
             if (input == null)
             {

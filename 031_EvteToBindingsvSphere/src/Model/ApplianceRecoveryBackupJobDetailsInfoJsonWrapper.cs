@@ -384,7 +384,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as ApplianceRecoveryBackupJobDetailsInfo);
         }
 
-        public bool Equals(ApplianceRecoveryBackupJobDetailsInfo input)
+        public override bool Equals(ApplianceRecoveryBackupJobDetailsInfo input)
         {
             if (input == null)
             {

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as ApplianceRecoveryBackupJobLocalizableMessage);
         }
 
-        public bool Equals(ApplianceRecoveryBackupJobLocalizableMessage input)
+        public virtual bool Equals(ApplianceRecoveryBackupJobLocalizableMessage input)
         {
             if (input == null)
             {

@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Any non-message object, or null, becomes null through the cast and compares unequal.
             return Equals(input as ApplianceRecoveryBackupJobLocalizableMessage);
         }
-        public bool Equals(ApplianceRecoveryBackupJobLocalizableMessage input)
+        public override bool Equals(ApplianceRecoveryBackupJobLocalizableMessage input)
         {
             if (input == null)
                 return false;

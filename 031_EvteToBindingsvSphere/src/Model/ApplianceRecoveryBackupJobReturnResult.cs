@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if ApplianceRecoveryBackupJobReturnResult instances are equal
         /// </summary>
-        public bool Equals(ApplianceRecoveryBackupJobReturnResult input)
+        public virtual bool Equals(ApplianceRecoveryBackupJobReturnResult input)
         {
             if (input == null)
                 return false;

@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return Equals(input as ApplianceRecoveryBackupJobReturnResult);
         }
-        public bool Equals(ApplianceRecoveryBackupJobReturnResult input)
+        public override bool Equals(ApplianceRecoveryBackupJobReturnResult input)
         {
             if (input == null)
                 return false;

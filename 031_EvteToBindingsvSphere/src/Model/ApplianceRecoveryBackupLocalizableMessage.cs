@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if ApplianceRecoveryBackupLocalizableMessage instances are equal
         /// </summary>
-        public bool Equals(ApplianceRecoveryBackupLocalizableMessage input)
+        public virtual bool Equals(ApplianceRecoveryBackupLocalizableMessage input)
         {
             if (input == null)
                 return false;

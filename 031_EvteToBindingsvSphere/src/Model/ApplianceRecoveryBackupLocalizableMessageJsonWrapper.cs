@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Null and non-message inputs become null through the cast and return false.
             return Equals(input as ApplianceRecoveryBackupLocalizableMessage);
         }
-        public bool Equals(ApplianceRecoveryBackupLocalizableMessage input)
+        public override bool Equals(ApplianceRecoveryBackupLocalizableMessage input)
         {
             if (input == null)
                 return false;

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ApplianceRecoveryBackupLocationSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryBackupLocationSpec input) {
+        public virtual bool Equals(ApplianceRecoveryBackupLocationSpec input) {
             // Null is never equal. Reference equality with this is not short-circuited, so an
             // instance is always compared field by field, even against itself.
             if (input == null) {

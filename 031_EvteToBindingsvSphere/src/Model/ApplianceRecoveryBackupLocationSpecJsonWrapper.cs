@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ApplianceRecoveryBackupLocationSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryBackupLocationSpec input) {
+        public override bool Equals(ApplianceRecoveryBackupLocationSpec input) {
             if (input == null) {
                 return false;
             }

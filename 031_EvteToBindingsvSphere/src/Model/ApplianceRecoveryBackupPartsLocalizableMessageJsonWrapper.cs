@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ApplianceRecoveryBackupPartsLocalizableMessage to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryBackupPartsLocalizableMessage input) {
+        public override bool Equals(ApplianceRecoveryBackupPartsLocalizableMessage input) {
             if (input == null) {
                 return false;
             }

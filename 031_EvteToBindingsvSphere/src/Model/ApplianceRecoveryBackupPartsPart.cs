@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ApplianceRecoveryBackupPartsPart to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryBackupPartsPart input) {
+        public virtual bool Equals(ApplianceRecoveryBackupPartsPart input) {
             // Null gives false, and no reference shortcut is taken.
             if (input == null) {
                 return false;

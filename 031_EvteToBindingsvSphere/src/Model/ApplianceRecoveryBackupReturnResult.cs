@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of object to be compared.</param>
         /// <returns>Boolean value indicating if objects are equal or not.</returns>
-        public bool Equals(EvteTo.Bindings.vSphere.Model.ApplianceRecoveryBackupReturnResult input)
+        public virtual bool Equals(EvteTo.Bindings.vSphere.Model.ApplianceRecoveryBackupReturnResult input)
         {
             if (input == null)
                 return false;

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of object to be compared.</param>
         /// <returns>Boolean value indicating if objects are equal or not.</returns>
-        public bool Equals(EvteTo.Bindings.vSphere.Model.ApplianceRecoveryBackupSchedulesCreateRequest input)
+        public virtual bool Equals(EvteTo.Bindings.vSphere.Model.ApplianceRecoveryBackupSchedulesCreateRequest input)
         {
             if (input == null)
                 return false;

@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceRecoveryBackupSchedulesCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryBackupSchedulesCreateSpec input)
+        public virtual bool Equals(ApplianceRecoveryBackupSchedulesCreateSpec input)
         {
             // Each property counts as equal when both sides hold the same reference, including
             // both null, or when the values are equal.

@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceRecoveryBackupSchedulesCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryBackupSchedulesCreateSpec input)
+        public override bool Equals(ApplianceRecoveryBackupSchedulesCreateSpec input)
         {
             if (input == null)
                 return false;

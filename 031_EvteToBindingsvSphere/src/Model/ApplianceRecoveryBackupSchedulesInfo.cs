@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceRecoveryBackupSchedulesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryBackupSchedulesInfo input)
+        public virtual bool Equals(ApplianceRecoveryBackupSchedulesInfo input)
         {
             if (input == null)
                 return false;

@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceRecoveryBackupSchedulesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryBackupSchedulesInfo input)
+        public override bool Equals(ApplianceRecoveryBackupSchedulesInfo input)
         {
             if (input == null)
                 return false;

@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryBackupSchedulesRecurrenceInfo input)
+        public virtual bool Equals(ApplianceRecoveryBackupSchedulesRecurrenceInfo input)
         {
             if (input == null)
                 return false;
@@ -320,7 +320,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryBackupSchedulesRecurrenceInfo input)
+        public override bool Equals(ApplianceRecoveryBackupSchedulesRecurrenceInfo input)
         {
             if (input == null)
                 return false;

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryBackupSchedulesRunRequest input)
+        public virtual bool Equals(ApplianceRecoveryBackupSchedulesRunRequest input)
         {
             if (input == null)
                 return false;
@@ -253,7 +253,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryBackupSchedulesRunRequest input)
+        public override bool Equals(ApplianceRecoveryBackupSchedulesRunRequest input)
         {
             if (input == null)
                 return false;

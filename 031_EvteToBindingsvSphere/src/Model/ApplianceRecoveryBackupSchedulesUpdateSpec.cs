@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of <see cref="ApplianceRecoveryBackupSchedulesUpdateSpec" /> to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryBackupSchedulesUpdateSpec input) {
+        public virtual bool Equals(ApplianceRecoveryBackupSchedulesUpdateSpec input) {
             // Comparison is one-sided: a null input is unequal, but this instance's own null
             // fields still match null fields on the input.
             if (input == null)

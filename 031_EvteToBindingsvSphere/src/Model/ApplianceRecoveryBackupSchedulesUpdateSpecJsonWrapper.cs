@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of <see cref="ApplianceRecoveryBackupSchedulesUpdateSpec" /> to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryBackupSchedulesUpdateSpec input) {
+        public override bool Equals(ApplianceRecoveryBackupSchedulesUpdateSpec input) {
             if (input == null)
                 return false;
             return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;

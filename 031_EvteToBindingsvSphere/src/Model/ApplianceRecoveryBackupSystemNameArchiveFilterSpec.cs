@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of <see cref="ApplianceRecoveryBackupSystemNameArchiveFilterSpec" /> to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryBackupSystemNameArchiveFilterSpec input) {
+        public virtual bool Equals(ApplianceRecoveryBackupSystemNameArchiveFilterSpec input) {
             if (input == null)
                 return false;
             if (input is ApplianceRecoveryBackupSystemNameArchiveFilterSpecJsonWrapper)

@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of <see cref="ApplianceRecoveryBackupSystemNameArchiveFilterSpec" /> to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryBackupSystemNameArchiveFilterSpec input) {
+        public override bool Equals(ApplianceRecoveryBackupSystemNameArchiveFilterSpec input) {
             if (input == null)
                 return false;
             // Compares the JSON text, so different whitespace or key order counts as unequal.

@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">ApplianceRecoveryBackupSystemNameArchiveInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryBackupSystemNameArchiveInfo input)
+        public virtual bool Equals(ApplianceRecoveryBackupSystemNameArchiveInfo input)
         {
             // A null argument is never equal, even to an instance with every property unset.
             if (input == null)

@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">ApplianceRecoveryBackupSystemNameArchiveInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryBackupSystemNameArchiveInfo input)
+        public override bool Equals(ApplianceRecoveryBackupSystemNameArchiveInfo input)
         {
             if (input == null)
                 return false;

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">ApplianceRecoveryBackupSystemNameArchiveListRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryBackupSystemNameArchiveListRequest input)
+        public virtual bool Equals(ApplianceRecoveryBackupSystemNameArchiveListRequest input)
         {
             // Null never matches, even an instance whose properties are all unset.
             if (input == null)

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">ApplianceRecoveryBackupSystemNameArchiveListRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryBackupSystemNameArchiveListRequest input)
+        public override bool Equals(ApplianceRecoveryBackupSystemNameArchiveListRequest input)
         {
             if (input == null)
                 return false;

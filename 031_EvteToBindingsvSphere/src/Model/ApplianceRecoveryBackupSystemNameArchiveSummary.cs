@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">ApplianceRecoveryBackupSystemNameArchiveSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryBackupSystemNameArchiveSummary input)
+        public virtual bool Equals(ApplianceRecoveryBackupSystemNameArchiveSummary input)
         {
             // A null argument is always unequal.
             if (input == null)

@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Object to be compared</param>
         /// <return>Boolean value indicating the result of the equality
         /// operation</return>
-        public bool Equals(ApplianceRecoveryBackupSystemNameArchiveSummary input)
+        public override bool Equals(ApplianceRecoveryBackupSystemNameArchiveSummary input)
         {
             if (input == null) return false;
             // Text that differs only in whitespace or key order still counts as different.

@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of ApplianceRecoveryInfo to be
         /// compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryInfo input)
+        public virtual bool Equals(ApplianceRecoveryInfo input)
         {
             if (input == null)
                 return false;

@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of ApplianceRecoveryInfo to be
         /// compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryInfo input)
+        public override bool Equals(ApplianceRecoveryInfo input)
         {
             if (input == null)
                 return false;

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of
         /// ApplianceRecoveryReconciliationJobCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryReconciliationJobCreateSpec input)
+        public virtual bool Equals(ApplianceRecoveryReconciliationJobCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of
         /// ApplianceRecoveryReconciliationJobCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryReconciliationJobCreateSpec input)
+        public override bool Equals(ApplianceRecoveryReconciliationJobCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceRecoveryReconciliationJobInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryReconciliationJobInfo input)
+        public virtual bool Equals(ApplianceRecoveryReconciliationJobInfo input)
         {
             if (input == null)
                 return false;
@@ -496,7 +496,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceRecoveryReconciliationJobInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryReconciliationJobInfo input)
+        public override bool Equals(ApplianceRecoveryReconciliationJobInfo input)
         {
             if (input == null)
                 return false;

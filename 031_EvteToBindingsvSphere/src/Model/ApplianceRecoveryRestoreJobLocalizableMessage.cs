@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceRecoveryRestoreJobLocalizableMessage to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryRestoreJobLocalizableMessage input)
+        public virtual bool Equals(ApplianceRecoveryRestoreJobLocalizableMessage input)
         {
             if (input == null)
                 return false;
@@ -286,7 +286,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceRecoveryRestoreJobLocalizableMessage to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryRestoreJobLocalizableMessage input)
+        public override bool Equals(ApplianceRecoveryRestoreJobLocalizableMessage input)
         {
             if (input == null)
                 return false;

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
             /// </summary>
             /// <param name="input">Instance of ApplianceRecoveryRestoreJobRestoreJobStatus to be compared</param>
             /// <returns>Boolean</returns>
-            public bool Equals(ApplianceRecoveryRestoreJobRestoreJobStatus input)
+            public virtual bool Equals(ApplianceRecoveryRestoreJobRestoreJobStatus input)
             {
                 if (input == null)
                     return false;

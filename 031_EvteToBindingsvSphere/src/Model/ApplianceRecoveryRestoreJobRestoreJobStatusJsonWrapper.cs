@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceRecoveryRestoreJobRestoreJobStatus to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryRestoreJobRestoreJobStatus input)
+        public override bool Equals(ApplianceRecoveryRestoreJobRestoreJobStatus input)
         {
             if (input == null)
                 return false;

@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
             /// </summary>
             /// <param name="input">Instance of ApplianceRecoveryRestoreJobRestoreRequest to be compared</param>
             /// <returns>Boolean</returns>
-            public bool Equals(ApplianceRecoveryRestoreJobRestoreRequest input)
+            public virtual bool Equals(ApplianceRecoveryRestoreJobRestoreRequest input)
             {
                 if (input == null)
                     return false;

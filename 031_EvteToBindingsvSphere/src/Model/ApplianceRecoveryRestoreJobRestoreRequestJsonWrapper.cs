@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceRecoveryRestoreJobRestoreRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceRecoveryRestoreJobRestoreRequest input)
+        public override bool Equals(ApplianceRecoveryRestoreJobRestoreRequest input)
         {
             if (input == null)
                 return false;

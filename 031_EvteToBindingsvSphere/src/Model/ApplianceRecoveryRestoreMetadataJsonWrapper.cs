@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of ApplianceRecoveryRestoreMetadata to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(ApplianceRecoveryRestoreMetadata input)
+		public override bool Equals(ApplianceRecoveryRestoreMetadata input)
 		{
 			if (input == null)
 				return false;

@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of ApplianceRecoveryRestoreRestoreRequest to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(ApplianceRecoveryRestoreRestoreRequest input)
+		public virtual bool Equals(ApplianceRecoveryRestoreRestoreRequest input)
 		{
 			if (input == null)
 				return false;

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of ApplianceServicesInfo to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(ApplianceServicesInfo input)
+		public virtual bool Equals(ApplianceServicesInfo input)
 		{
 			if (input == null)
 				return false;

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of ApplianceServicesInfo to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(ApplianceServicesInfo input)
+		public override bool Equals(ApplianceServicesInfo input)
 		{
 			if (input == null)
 				return false;

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceShutdownPoweroffRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceShutdownPoweroffRequest input)
+        public virtual bool Equals(ApplianceShutdownPoweroffRequest input)
         {
             if (input == null)
             {

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceShutdownRebootRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceShutdownRebootRequest input)
+        public virtual bool Equals(ApplianceShutdownRebootRequest input)
         {
             if (input == null)
             {

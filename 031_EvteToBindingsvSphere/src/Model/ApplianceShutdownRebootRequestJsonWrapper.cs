@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceShutdownRebootRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceShutdownRebootRequest input)
+        public override bool Equals(ApplianceShutdownRebootRequest input)
         {
             if (input == null)
             {

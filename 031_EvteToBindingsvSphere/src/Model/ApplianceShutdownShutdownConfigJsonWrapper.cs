@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceShutdownShutdownConfig to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceShutdownShutdownConfig input)
+        public override bool Equals(ApplianceShutdownShutdownConfig input)
         {
             if (input == null)
             {

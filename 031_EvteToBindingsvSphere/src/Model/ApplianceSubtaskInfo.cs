@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceSubtaskInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceSubtaskInfo input)
+        public virtual bool Equals(ApplianceSubtaskInfo input)
         {
             // A null argument is never equal, which keeps Equals(null) false without touching any
             // property.

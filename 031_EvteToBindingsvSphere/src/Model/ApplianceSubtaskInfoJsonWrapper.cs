@@ -300,7 +300,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceSubtaskInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(ApplianceSubtaskInfo input)
+        public override bool Equals(ApplianceSubtaskInfo input)
         {
             // A null argument compares unequal before the stored string is used.
             if (input == null)

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceSupportBundleCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceSupportBundleCreateSpec input)
+        public virtual bool Equals(ApplianceSupportBundleCreateSpec input)
         {
             if (input == null)
             {

@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceSupportBundleCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(ApplianceSupportBundleCreateSpec input)
+        public override bool Equals(ApplianceSupportBundleCreateSpec input)
         {
             // Null is unequal before the stored string is read.
             if (input == null)

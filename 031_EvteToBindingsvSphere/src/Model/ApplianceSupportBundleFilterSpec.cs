@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceSupportBundleFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceSupportBundleFilterSpec input)
+        public virtual bool Equals(ApplianceSupportBundleFilterSpec input)
         {
             if (input == null)
                 return false;

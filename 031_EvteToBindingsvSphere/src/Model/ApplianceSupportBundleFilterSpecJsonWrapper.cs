@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceSupportBundleFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(ApplianceSupportBundleFilterSpec input)
+        public override bool Equals(ApplianceSupportBundleFilterSpec input)
         {
             // A null input is unequal. A non-null _jsonString is never compared with a missing
             // value.

@@ -248,7 +248,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceSupportBundleInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceSupportBundleInfo input)
+        public virtual bool Equals(ApplianceSupportBundleInfo input)
         {
             if (input == null)
                 return false;

@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceSupportBundleInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(ApplianceSupportBundleInfo input)
+        public override bool Equals(ApplianceSupportBundleInfo input)
         {
             // Null input is unequal.
             if (input == null)

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceSupportBundleIterationSpec to be compared.</param>
         /// <returns>Boolean.</returns>
-        public bool Equals(ApplianceSupportBundleIterationSpec input)
+        public override bool Equals(ApplianceSupportBundleIterationSpec input)
         {
             if (input == null)
             {

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceSupportBundleListResult to be compared.</param>
         /// <returns>Boolean.</returns>
-        public bool Equals(ApplianceSupportBundleListResult input)
+        public virtual bool Equals(ApplianceSupportBundleListResult input)
         {
             if (input == null)
             {

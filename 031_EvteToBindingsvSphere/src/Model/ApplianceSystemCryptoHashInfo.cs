@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceSystemCryptoHashInfo to be compared.</param>
         /// <returns>Boolean.</returns>
-        public bool Equals(ApplianceSystemCryptoHashInfo input)
+        public virtual bool Equals(ApplianceSystemCryptoHashInfo input)
         {
             if (input == null)
             {

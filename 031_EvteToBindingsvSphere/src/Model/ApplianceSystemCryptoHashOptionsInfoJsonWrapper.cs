@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <exclude/>
-        public bool Equals(ApplianceSystemCryptoHashOptionsInfo input)
+        public override bool Equals(ApplianceSystemCryptoHashOptionsInfo input)
         {
             if (input == null) {
                 return false;

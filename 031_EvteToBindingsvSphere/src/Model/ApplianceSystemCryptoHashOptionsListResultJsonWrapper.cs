@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <exclude/>
-        public bool Equals(ApplianceSystemCryptoHashOptionsListResult input)
+        public override bool Equals(ApplianceSystemCryptoHashOptionsListResult input)
         {
             if (input == null) {
                 return false;

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceSystemSecurityGlobalFipsInfoJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceSystemSecurityGlobalFipsInfo input)
+        public override bool Equals(ApplianceSystemSecurityGlobalFipsInfo input)
         {
             if (input == null)
                 return false;

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceSystemSecurityGlobalFipsUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceSystemSecurityGlobalFipsUpdateSpec input)
+        public virtual bool Equals(ApplianceSystemSecurityGlobalFipsUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceSystemSecurityGlobalFipsUpdateSpecJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceSystemSecurityGlobalFipsUpdateSpec input)
+        public override bool Equals(ApplianceSystemSecurityGlobalFipsUpdateSpec input)
         {
             if (input == null)
                 return false;

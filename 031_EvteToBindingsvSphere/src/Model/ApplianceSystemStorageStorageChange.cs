@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceSystemStorageStorageChange to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceSystemStorageStorageChange input)
+        public virtual bool Equals(ApplianceSystemStorageStorageChange input)
         {
             if (input == null)
                 return false;

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceSystemStorageStorageChangeJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceSystemStorageStorageChange input)
+        public override bool Equals(ApplianceSystemStorageStorageChange input)
         {
             if (input == null)
                 return false;

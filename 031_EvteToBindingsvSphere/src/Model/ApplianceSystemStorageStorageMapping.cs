@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceSystemStorageStorageMapping to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceSystemStorageStorageMapping input)
+        public virtual bool Equals(ApplianceSystemStorageStorageMapping input)
         {
             if (input == null)
                 return false;

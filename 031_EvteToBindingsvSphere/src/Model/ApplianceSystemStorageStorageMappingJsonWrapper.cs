@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Json string to compare to</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceSystemStorageStorageMapping input)
+        public override bool Equals(ApplianceSystemStorageStorageMapping input)
         {
             // Compares JSON text ordinally, so "{"Disk":"a"}" equals "{"disk":"A"}", but differing
             // whitespace or key order makes two equivalent documents unequal. Calling ToJson on a

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceSystemTimeSystemTimeStruct to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceSystemTimeSystemTimeStruct input)
+        public virtual bool Equals(ApplianceSystemTimeSystemTimeStruct input)
         {
             if (input == null)
                 return false;

@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Json string to compare to</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceSystemTimeSystemTimeStruct input)
+        public override bool Equals(ApplianceSystemTimeSystemTimeStruct input)
         {
             // Ordinal comparison; whitespace and member order still count.
             return input == null ? false : string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

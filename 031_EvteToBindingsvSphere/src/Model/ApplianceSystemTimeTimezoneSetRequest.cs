@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceSystemTimeTimezoneSetRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceSystemTimeTimezoneSetRequest input)
+        public virtual bool Equals(ApplianceSystemTimeTimezoneSetRequest input)
         {
             if (input == null)
                 return false;

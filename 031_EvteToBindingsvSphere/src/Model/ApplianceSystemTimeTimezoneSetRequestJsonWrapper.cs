@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Json string to compare to</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceSystemTimeTimezoneSetRequest input)
+        public override bool Equals(ApplianceSystemTimeTimezoneSetRequest input)
         {
             return input == null ? false : string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceSystemVersionVersionStruct to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceSystemVersionVersionStruct input)
+        public virtual bool Equals(ApplianceSystemVersionVersionStruct input)
         {
             // Each string pair matches when both are null or both hold the same ordinal text.
             if (input == null)

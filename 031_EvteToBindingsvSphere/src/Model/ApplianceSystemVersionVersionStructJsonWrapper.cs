@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns true if the JSON strings are equal
         /// </summary>
         /// <returns>bool</returns>
-        public bool Equals(ApplianceSystemVersionVersionStruct input)
+        public override bool Equals(ApplianceSystemVersionVersionStruct input)
         {
             // A null argument is never equal.
             if (input == null)

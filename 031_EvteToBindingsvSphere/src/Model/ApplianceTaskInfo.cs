@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceTaskInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceTaskInfo input)
+        public virtual bool Equals(ApplianceTaskInfo input)
         {
             // Collections use SequenceEqual. For Subtasks this walks the dictionaries in
             // enumeration order and compares key and value pairs. For SubtaskOrder it is element

@@ -243,7 +243,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as ApplianceTaskInfo);
         }
 
-        public bool Equals(ApplianceTaskInfo input)
+        public override bool Equals(ApplianceTaskInfo input)
         {
             if (input == null)
             {

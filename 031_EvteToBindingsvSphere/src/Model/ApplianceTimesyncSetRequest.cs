@@ -67,7 +67,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
 
-        public bool Equals(ApplianceTimesyncSetRequest input)
+        public virtual bool Equals(ApplianceTimesyncSetRequest input)
         {
             if (input == null)
             {

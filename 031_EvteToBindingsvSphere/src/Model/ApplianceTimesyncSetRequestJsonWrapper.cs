@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as ApplianceTimesyncSetRequest);
         }
 
-        public bool Equals(ApplianceTimesyncSetRequest input)
+        public override bool Equals(ApplianceTimesyncSetRequest input)
         {
             if (input == null)
             {

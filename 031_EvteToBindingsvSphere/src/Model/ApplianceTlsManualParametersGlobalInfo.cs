@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as ApplianceTlsManualParametersGlobalInfo);
         }
 
-        public bool Equals(ApplianceTlsManualParametersGlobalInfo input)
+        public virtual bool Equals(ApplianceTlsManualParametersGlobalInfo input)
         {
             if (input == null)
             {

@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as ApplianceTlsManualParametersGlobalInfo);
         }
 
-        public bool Equals(ApplianceTlsManualParametersGlobalInfo input)
+        public override bool Equals(ApplianceTlsManualParametersGlobalInfo input)
         {
             if (input == null)
             {

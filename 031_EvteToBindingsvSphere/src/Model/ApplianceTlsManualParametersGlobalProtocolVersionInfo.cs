@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceTlsManualParametersGlobalProtocolVersionInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceTlsManualParametersGlobalProtocolVersionInfo input) {
+        public virtual bool Equals(ApplianceTlsManualParametersGlobalProtocolVersionInfo input) {
             // A null input is never equal, even when this instance has null members.
             if (input == null)
                 return false;

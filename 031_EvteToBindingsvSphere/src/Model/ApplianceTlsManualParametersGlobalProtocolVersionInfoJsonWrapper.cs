@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceTlsManualParametersGlobalProtocolVersionInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceTlsManualParametersGlobalProtocolVersionInfo input) {
+        public override bool Equals(ApplianceTlsManualParametersGlobalProtocolVersionInfo input) {
             if (input == null)
                 return false;
 

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceTlsManualParametersGlobalSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceTlsManualParametersGlobalSetSpec input) {
+        public virtual bool Equals(ApplianceTlsManualParametersGlobalSetSpec input) {
             if (input == null)
                 return false;
             if (input is ApplianceTlsManualParametersGlobalSetSpecJsonWrapper)

@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceTlsManualParametersGlobalSetSpecEx to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceTlsManualParametersGlobalSetSpecEx input) {
+        public virtual bool Equals(ApplianceTlsManualParametersGlobalSetSpecEx input) {
             if (input == null)
                 return false;
             if (input is ApplianceTlsManualParametersGlobalSetSpecExJsonWrapper)

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// A null input returns false. Otherwise it compares the stored text with the other
         /// object's ToJson, which may be a typed spec or another wrapper.
         /// </summary>
-        public bool Equals(ApplianceTlsManualParametersGlobalSetSpecEx input)
+        public override bool Equals(ApplianceTlsManualParametersGlobalSetSpecEx input)
         {
             if (input == null)
             {

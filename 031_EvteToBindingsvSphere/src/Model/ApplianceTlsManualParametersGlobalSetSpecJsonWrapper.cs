@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceTlsManualParametersGlobalSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceTlsManualParametersGlobalSetSpec input) {
+        public override bool Equals(ApplianceTlsManualParametersGlobalSetSpec input) {
             if (input == null)
                 return false;
 

@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceTlsManualParametersGlobalSetTaskRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceTlsManualParametersGlobalSetTaskRequest input)
+        public virtual bool Equals(ApplianceTlsManualParametersGlobalSetTaskRequest input)
         {
             // A null input is never equal. Spec is compared by reference first, so two null specs
             // count as equal.

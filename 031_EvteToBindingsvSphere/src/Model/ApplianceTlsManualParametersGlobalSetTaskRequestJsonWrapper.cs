@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// A null input returns false. Otherwise equality is decided by the stored text against the
         /// other object's ToJson output.
         /// </summary>
-        public bool Equals(ApplianceTlsManualParametersGlobalSetTaskRequest input)
+        public override bool Equals(ApplianceTlsManualParametersGlobalSetTaskRequest input)
         {
             if (input == null)
             {

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceTlsManualParametersServicesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceTlsManualParametersServicesInfo input)
+        public virtual bool Equals(ApplianceTlsManualParametersServicesInfo input)
         {
             // A null input is never equal. Both lists are compared element by element in order, so
             // the same curves in a different order are not equal.

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// A null input returns false. Otherwise the stored text is compared with the other
         /// object's ToJson, so a typed info object is measured by its indented serialization.
         /// </summary>
-        public bool Equals(ApplianceTlsManualParametersServicesInfo input)
+        public override bool Equals(ApplianceTlsManualParametersServicesInfo input)
         {
             if (input == null)
             {

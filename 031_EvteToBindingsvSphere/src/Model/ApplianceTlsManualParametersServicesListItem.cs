@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceTlsManualParametersServicesListItem to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceTlsManualParametersServicesListItem input)
+        public virtual bool Equals(ApplianceTlsManualParametersServicesListItem input)
         {
             // A null input is never equal. Service uses string equality, which is ordinal and
             // case-sensitive, and a null Service matches only another null Service.

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as ApplianceTlsManualParametersServicesListItem);
         }
         /// <inheritdoc  cref="ApplianceTlsManualParametersServicesListItem" />
-        public bool Equals(ApplianceTlsManualParametersServicesListItem input)
+        public override bool Equals(ApplianceTlsManualParametersServicesListItem input)
         {
             if (input == null)
                 return false;

@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc  cref="ApplianceTlsManualParametersServicesListResult" />
-        public bool Equals(ApplianceTlsManualParametersServicesListResult input)
+        public virtual bool Equals(ApplianceTlsManualParametersServicesListResult input)
         {
             if (input == null)
                 return false;

@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as ApplianceTlsManualParametersServicesListResult);
         }
         /// <inheritdoc  cref="ApplianceTlsManualParametersServicesListResult" />
-        public bool Equals(ApplianceTlsManualParametersServicesListResult input)
+        public override bool Equals(ApplianceTlsManualParametersServicesListResult input)
         {
             if (input == null)
                 return false;

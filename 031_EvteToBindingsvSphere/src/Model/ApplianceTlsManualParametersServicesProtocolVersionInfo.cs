@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc  cref="ApplianceTlsManualParametersServicesProtocolVersionInfo" />
-        public bool Equals(ApplianceTlsManualParametersServicesProtocolVersionInfo input)
+        public virtual bool Equals(ApplianceTlsManualParametersServicesProtocolVersionInfo input)
         {
             if (input == null)
                 return false;

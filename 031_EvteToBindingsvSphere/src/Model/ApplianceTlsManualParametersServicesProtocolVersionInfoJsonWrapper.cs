@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as ApplianceTlsManualParametersServicesProtocolVersionInfo);
         }
         /// <inheritdoc  cref="ApplianceTlsManualParametersServicesProtocolVersionInfo" />
-        public bool Equals(ApplianceTlsManualParametersServicesProtocolVersionInfo input)
+        public override bool Equals(ApplianceTlsManualParametersServicesProtocolVersionInfo input)
         {
             if (input == null)
                 return false;

@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc  cref="ApplianceTlsManualParametersServicesSetSpec" />
-        public bool Equals(ApplianceTlsManualParametersServicesSetSpec input)
+        public virtual bool Equals(ApplianceTlsManualParametersServicesSetSpec input)
         {
             if (input == null)
                 return false;

@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Appliance_Tls_ManualParameters_Services_setSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceTlsManualParametersServicesSetSpec input)
+        public override bool Equals(ApplianceTlsManualParametersServicesSetSpec input)
         {
             if (input == null)
             {

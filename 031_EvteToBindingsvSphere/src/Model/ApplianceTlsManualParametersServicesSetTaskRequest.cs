@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Appliance_Tls_ManualParameters_Services_set_Task_request to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceTlsManualParametersServicesSetTaskRequest input)
+        public virtual bool Equals(ApplianceTlsManualParametersServicesSetTaskRequest input)
         {
             if (input == null)
             {

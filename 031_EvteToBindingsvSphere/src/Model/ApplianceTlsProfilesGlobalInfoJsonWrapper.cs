@@ -56,7 +56,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Appliance_Tls_Profiles_Global_Info to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceTlsProfilesGlobalInfo input)
+        public override bool Equals(ApplianceTlsProfilesGlobalInfo input)
         {
             if (input == null)
             {

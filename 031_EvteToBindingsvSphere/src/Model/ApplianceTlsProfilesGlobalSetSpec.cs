@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Appliance_Tls_Profiles_Global_SetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceTlsProfilesGlobalSetSpec input)
+        public virtual bool Equals(ApplianceTlsProfilesGlobalSetSpec input)
         {
             if (input == null)
             {

@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as ApplianceTlsProfilesGlobalSetSpec);
         }
 
-        public bool Equals(ApplianceTlsProfilesGlobalSetSpec input)
+        public override bool Equals(ApplianceTlsProfilesGlobalSetSpec input)
         {
             if (input == null)
                 return false;

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ApplianceTlsProfilesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceTlsProfilesInfo input)
+        public virtual bool Equals(ApplianceTlsProfilesInfo input)
         {
             if (input == null)
                 return false;

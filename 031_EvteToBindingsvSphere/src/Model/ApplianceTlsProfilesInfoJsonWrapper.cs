@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as ApplianceTlsProfilesInfo);
         }
 
-        public bool Equals(ApplianceTlsProfilesInfo input)
+        public override bool Equals(ApplianceTlsProfilesInfo input)
         {
             if (input == null)
                 return false;

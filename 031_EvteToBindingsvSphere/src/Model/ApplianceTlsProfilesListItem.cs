@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ApplianceTlsProfilesListItem to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceTlsProfilesListItem input)
+        public virtual bool Equals(ApplianceTlsProfilesListItem input)
         {
             if (input == null)
                 return false;

@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as ApplianceTlsProfilesListItem);
         }
 
-        public bool Equals(ApplianceTlsProfilesListItem input)
+        public override bool Equals(ApplianceTlsProfilesListItem input)
         {
             if (input == null)
                 return false;

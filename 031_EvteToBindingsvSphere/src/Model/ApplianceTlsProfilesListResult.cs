@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ApplianceTlsProfilesListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceTlsProfilesListResult input)
+        public virtual bool Equals(ApplianceTlsProfilesListResult input)
         {
             if (input == null)
                 return false;

@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceTlsProfilesListResultJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceTlsProfilesListResult input)
+        public override bool Equals(ApplianceTlsProfilesListResult input)
         {
             if (input == null)
             {

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceTlsProfilesProtocolVersionInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceTlsProfilesProtocolVersionInfo input)
+        public virtual bool Equals(ApplianceTlsProfilesProtocolVersionInfo input)
         {
             if (input == null)
             {

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceTlsProfilesProtocolVersionInfoJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceTlsProfilesProtocolVersionInfo input)
+        public override bool Equals(ApplianceTlsProfilesProtocolVersionInfo input)
         {
             if (input == null)
             {

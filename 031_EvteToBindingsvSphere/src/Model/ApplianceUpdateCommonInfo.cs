@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceUpdateCommonInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceUpdateCommonInfo input)
+        public virtual bool Equals(ApplianceUpdateCommonInfo input)
         {
             if (input == null)
             {

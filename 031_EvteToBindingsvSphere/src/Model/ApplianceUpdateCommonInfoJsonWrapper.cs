@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceUpdateCommonInfoJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceUpdateCommonInfo input)
+        public override bool Equals(ApplianceUpdateCommonInfo input)
         {
             if (input == null)
             {

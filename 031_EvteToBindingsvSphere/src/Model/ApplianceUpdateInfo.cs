@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceUpdateInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceUpdateInfo input) // generated.method_declaration.abstract_class.Equals
+        public virtual bool Equals(ApplianceUpdateInfo input) // generated.method_declaration.abstract_class.Equals
         {
             // A null argument is never equal, even when this instance has all members null.
             if (input == null)

@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceUpdateInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceUpdateInfo input) // generated.method_declaration.class.Equals
+        public override bool Equals(ApplianceUpdateInfo input) // generated.method_declaration.class.Equals
         {
             // A null argument is never equal, as in the base class.
             if (input == null)

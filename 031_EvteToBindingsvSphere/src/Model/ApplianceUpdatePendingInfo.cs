@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceUpdatePendingInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceUpdatePendingInfo input) // generated.method_declaration.abstract_class.Equals
+        public virtual bool Equals(ApplianceUpdatePendingInfo input) // generated.method_declaration.abstract_class.Equals
         {
             // Null is never equal, even when this instance has every member at its default.
             if (input == null)

@@ -263,7 +263,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Compares the raw string with the other side's ToJson. A typed instance serializes
         /// indented, so it matches only if the wrapped text has the same layout.
         /// </summary>
-        public bool Equals(ApplianceUpdatePendingInfo input)
+        public override bool Equals(ApplianceUpdatePendingInfo input)
         {
             if (input == null)
                 return false;

@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceUpdatePendingInstallRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceUpdatePendingInstallRequest input)
+        public virtual bool Equals(ApplianceUpdatePendingInstallRequest input)
         {
             if (input == null)
                 return false;

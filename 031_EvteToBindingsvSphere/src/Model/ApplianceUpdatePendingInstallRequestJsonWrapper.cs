@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as ApplianceUpdatePendingInstallRequest);
         }
 
-        public bool Equals(ApplianceUpdatePendingInstallRequest input)
+        public override bool Equals(ApplianceUpdatePendingInstallRequest input)
         {
             if (input == null)
                 return false;

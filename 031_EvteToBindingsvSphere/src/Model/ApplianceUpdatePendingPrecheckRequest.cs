@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceUpdatePendingPrecheckRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceUpdatePendingPrecheckRequest input)
+        public virtual bool Equals(ApplianceUpdatePendingPrecheckRequest input)
         {
             if (input == null)
                 return false;

@@ -58,7 +58,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as ApplianceUpdatePendingPrecheckRequest);
         }
 
-        public bool Equals(ApplianceUpdatePendingPrecheckRequest input)
+        public override bool Equals(ApplianceUpdatePendingPrecheckRequest input)
         {
             if (input == null)
                 return false;

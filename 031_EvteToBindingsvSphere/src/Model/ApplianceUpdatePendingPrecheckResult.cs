@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceUpdatePendingPrecheckResult to be compared.</param>
         /// <return>Boolean value specifying if the instances are equal or not.</return>
-        public bool Equals(ApplianceUpdatePendingPrecheckResult input)
+        public virtual bool Equals(ApplianceUpdatePendingPrecheckResult input)
         {
             if (input == null)
             {
@@ -360,7 +360,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceUpdatePendingPrecheckResult to be compared.</param>
         /// <returns>Boolean value specifying if the instances are equal or not.</returns>
-        public bool Equals(ApplianceUpdatePendingPrecheckResult input)
+        public override bool Equals(ApplianceUpdatePendingPrecheckResult input)
         {
             if (input == null)
             {

@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceUpdatePendingQuestion to be compared.</param>
         /// <return>Boolean value specifying if the instances are equal or not.</return>
-        public bool Equals(ApplianceUpdatePendingQuestion input)
+        public virtual bool Equals(ApplianceUpdatePendingQuestion input)
         {
             if (input == null)
             {
@@ -396,7 +396,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceUpdatePendingQuestion to be compared.</param>
         /// <returns>Boolean value specifying if the instances are equal or not.</returns>
-        public bool Equals(ApplianceUpdatePendingQuestion input)
+        public override bool Equals(ApplianceUpdatePendingQuestion input)
         {
             if (input == null)
             {

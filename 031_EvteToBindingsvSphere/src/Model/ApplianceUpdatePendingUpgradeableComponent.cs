@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceUpdatePendingUpgradeableComponent to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceUpdatePendingUpgradeableComponent input)
+        public virtual bool Equals(ApplianceUpdatePendingUpgradeableComponent input)
         {
             if (input == null)
             {

@@ -274,7 +274,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceUpdatePendingUpgradeableComponent input)
+        public override bool Equals(ApplianceUpdatePendingUpgradeableComponent input)
         {
             // Null input, or input of another type that the cast turned into null, is never equal.
             if (input == null)

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <param name="input">Instance of ApplianceUpdatePendingValidateRequest
         /// to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceUpdatePendingValidateRequest input) {
+        public virtual bool Equals(ApplianceUpdatePendingValidateRequest input) {
             if (input == null)
             {
                 return false;

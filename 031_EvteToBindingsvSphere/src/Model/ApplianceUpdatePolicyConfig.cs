@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <param name="input">Instance of ApplianceUpdatePolicyConfig to be
         /// compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceUpdatePolicyConfig input) {
+        public virtual bool Equals(ApplianceUpdatePolicyConfig input) {
             if (input == null)
             {
                 return false;

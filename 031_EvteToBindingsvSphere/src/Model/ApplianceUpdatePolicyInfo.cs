@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceUpdatePolicyInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceUpdatePolicyInfo input)
+        public virtual bool Equals(ApplianceUpdatePolicyInfo input)
         {
             if (input == null)
                 return false;

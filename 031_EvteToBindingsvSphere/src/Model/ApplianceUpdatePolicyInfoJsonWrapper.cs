@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as ApplianceUpdatePolicyInfo);
         }
 
-        public bool Equals(ApplianceUpdatePolicyInfo input)
+        public override bool Equals(ApplianceUpdatePolicyInfo input)
         {
             if (input == null)
                 return false;

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceUpdatePolicyTime to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceUpdatePolicyTime input)
+        public virtual bool Equals(ApplianceUpdatePolicyTime input)
         {
             if (input == null)
                 return false;

@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as ApplianceUpdatePolicyTime);
         }
 
-        public bool Equals(ApplianceUpdatePolicyTime input)
+        public override bool Equals(ApplianceUpdatePolicyTime input)
         {
             if (input == null)
                 return false;

@@ -57,7 +57,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// So for now we live with this method and not Equals(object)
 
-        public bool Equals(ApplianceUpdateServiceInfo input)
+        public override bool Equals(ApplianceUpdateServiceInfo input)
         {
             if (input == null)
 

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceUpdateServiceInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceUpdateServiceInfo input)
+        public virtual bool Equals(ApplianceUpdateServiceInfo input)
         {
             if (input == null)
                 return false;

@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// So for now we live with this method and not Equals(object)
 
-        public bool Equals(ApplianceUpdateStagedInfo input)
+        public override bool Equals(ApplianceUpdateStagedInfo input)
         {
             if (input == null)
 

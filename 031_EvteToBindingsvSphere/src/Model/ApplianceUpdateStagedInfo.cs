@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Field-by-field value equality, including AdditionalProperties.
         /// </summary>
-        public bool Equals(ApplianceUpdateStagedInfo input)
+        public virtual bool Equals(ApplianceUpdateStagedInfo input)
         {
             if (input == null)
                 return false;

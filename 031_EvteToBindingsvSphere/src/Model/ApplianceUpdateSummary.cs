@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Field-by-field value equality in declaration order.
         /// </summary>
-        public bool Equals(ApplianceUpdateSummary input)
+        public virtual bool Equals(ApplianceUpdateSummary input)
         {
             if (input == null)
                 return false;

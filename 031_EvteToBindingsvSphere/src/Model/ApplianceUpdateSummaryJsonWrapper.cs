@@ -259,7 +259,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceUpdateSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceUpdateSummary input)
+        public override bool Equals(ApplianceUpdateSummary input)
         {
             if (input == null)
             {

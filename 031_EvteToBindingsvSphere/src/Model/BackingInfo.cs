@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Every member takes part. A member counts as equal when both sides are null or Equals
         /// holds. A null on only one side gives false.
         /// </summary>
-        public bool Equals(VcenterVmHardwareEthernetBackingInfo input) {
+        public virtual bool Equals(VcenterVmHardwareEthernetBackingInfo input) {
             if (input == null)
                 return false;
             if (input is VcenterVmHardwareEthernetBackingInfoJsonWrapper)
@@ -379,7 +379,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Compares the stored text with the other object's ToJson by ordinal comparison.
         /// </summary>
-        public bool Equals(VcenterVmHardwareEthernetBackingInfo input) {
+        public override bool Equals(VcenterVmHardwareEthernetBackingInfo input) {
             if (input == null)
                 return false;
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Session to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CisSessionInfo input)
+        public virtual bool Equals(CisSessionInfo input)
         {
             if (input == null)
                 return false;

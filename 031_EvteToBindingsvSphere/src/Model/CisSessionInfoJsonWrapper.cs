@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of CisSessionInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CisSessionInfo input)
+        public override bool Equals(CisSessionInfo input)
         {
             if (input == null)
             {

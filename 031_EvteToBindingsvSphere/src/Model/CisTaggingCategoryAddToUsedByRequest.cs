@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of CategoryAddToUsedByRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CisTaggingCategoryAddToUsedByRequest input)
+        public virtual bool Equals(CisTaggingCategoryAddToUsedByRequest input)
         {
             if (input == null)
                 return false;

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of CisTaggingCategoryAddToUsedByRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CisTaggingCategoryAddToUsedByRequest input)
+        public override bool Equals(CisTaggingCategoryAddToUsedByRequest input)
         {
             if (input == null)
             {

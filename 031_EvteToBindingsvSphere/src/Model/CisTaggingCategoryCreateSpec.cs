@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of CisTaggingCategoryCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CisTaggingCategoryCreateSpec input) {
+        public virtual bool Equals(CisTaggingCategoryCreateSpec input) {
             if (input == null)
                 return false;
             if (input is CisTaggingCategoryCreateSpecJsonWrapper)

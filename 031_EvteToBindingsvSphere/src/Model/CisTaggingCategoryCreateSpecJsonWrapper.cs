@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// </summary>
       /// <param name="input">Instance of CisTaggingCategoryCreateSpec to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(CisTaggingCategoryCreateSpec input) {
+      public override bool Equals(CisTaggingCategoryCreateSpec input) {
          if (input == null)
                 return false;
          // The comparison is on text, not on JSON structure.

@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of CisTaggingCategoryListUsedCategoriesRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CisTaggingCategoryListUsedCategoriesRequest input) {
+        public virtual bool Equals(CisTaggingCategoryListUsedCategoriesRequest input) {
             if (input == null)
                 return false;
             if (input is CisTaggingCategoryListUsedCategoriesRequestJsonWrapper)

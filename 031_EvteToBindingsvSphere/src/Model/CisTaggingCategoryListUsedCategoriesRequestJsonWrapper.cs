@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// </summary>
       /// <param name="input">Instance of CisTaggingCategoryListUsedCategoriesRequest to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(CisTaggingCategoryListUsedCategoriesRequest input) {
+      public override bool Equals(CisTaggingCategoryListUsedCategoriesRequest input) {
          if (input == null)
                 return false;
          // The match is on text. Whitespace or key order that differs from the serializer's

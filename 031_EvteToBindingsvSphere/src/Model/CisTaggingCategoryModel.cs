@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of CisTaggingCategoryModel to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CisTaggingCategoryModel input) {
+        public virtual bool Equals(CisTaggingCategoryModel input) {
             if (input == null)
                 return false;
             if (input is CisTaggingCategoryModelJsonWrapper)

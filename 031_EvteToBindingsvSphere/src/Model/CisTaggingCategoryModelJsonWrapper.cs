@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc/>
-        public bool Equals(CisTaggingCategoryModel input)
+        public override bool Equals(CisTaggingCategoryModel input)
         {
             if (input == null)
             {

@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc/>
-        public bool Equals(CisTaggingCategoryRemoveFromUsedByRequest input)
+        public virtual bool Equals(CisTaggingCategoryRemoveFromUsedByRequest input)
         {
             if (input == null)
             {

@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc/>
-        public bool Equals(CisTaggingCategoryRemoveFromUsedByRequest input)
+        public override bool Equals(CisTaggingCategoryRemoveFromUsedByRequest input)
         {
             if (input == null)
             {

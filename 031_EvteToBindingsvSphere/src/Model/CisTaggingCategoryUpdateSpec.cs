@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc/>
-        public bool Equals(CisTaggingCategoryUpdateSpec input)
+        public virtual bool Equals(CisTaggingCategoryUpdateSpec input)
         {
             if (input == null)
             {

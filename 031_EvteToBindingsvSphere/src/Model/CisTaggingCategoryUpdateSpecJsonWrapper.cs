@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc/>
-        public bool Equals(CisTaggingCategoryUpdateSpec input)
+        public override bool Equals(CisTaggingCategoryUpdateSpec input)
         {
             if (input == null)
             {

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of CisTaggingTagAddToUsedByRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CisTaggingTagAddToUsedByRequest input)
+        public virtual bool Equals(CisTaggingTagAddToUsedByRequest input)
         {
             if (input == null)
                 return false;
@@ -249,7 +249,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of CisTaggingTagAddToUsedByRequestJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CisTaggingTagAddToUsedByRequest input)
+        public override bool Equals(CisTaggingTagAddToUsedByRequest input)
         {
             if (input == null)
                 return false;

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of CisTaggingTagAssociationAttachMultipleTagsToObjectRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CisTaggingTagAssociationAttachMultipleTagsToObjectRequest input)
+        public virtual bool Equals(CisTaggingTagAssociationAttachMultipleTagsToObjectRequest input)
         {
             if (input == null)
                 return false;
@@ -262,7 +262,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of CisTaggingTagAssociationAttachMultipleTagsToObjectRequestJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CisTaggingTagAssociationAttachMultipleTagsToObjectRequest input)
+        public override bool Equals(CisTaggingTagAssociationAttachMultipleTagsToObjectRequest input)
         {
             if (input == null)
                 return false;

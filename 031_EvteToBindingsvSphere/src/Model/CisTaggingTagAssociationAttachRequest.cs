@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of CisTaggingTagAssociationAttachRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CisTaggingTagAssociationAttachRequest input)
+        public virtual bool Equals(CisTaggingTagAssociationAttachRequest input)
         {
             if (input == null)
                 return false;
@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of CisTaggingTagAssociationAttachRequestJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CisTaggingTagAssociationAttachRequest input)
+        public override bool Equals(CisTaggingTagAssociationAttachRequest input)
         {
             if (input == null)
                 return false;

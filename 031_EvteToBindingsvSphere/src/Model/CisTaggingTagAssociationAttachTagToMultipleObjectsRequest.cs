@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">CisTaggingTagAssociationAttachTagToMultipleObjectsRequest instance to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CisTaggingTagAssociationAttachTagToMultipleObjectsRequest input)
+        public virtual bool Equals(CisTaggingTagAssociationAttachTagToMultipleObjectsRequest input)
         {
             // Null input is unequal. The typed overload is public, so it can be called with null
             // directly.
@@ -263,7 +263,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <param name="input">CisTaggingTagAssociationAttachTagToMultipleObjectsRequest instance to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(CisTaggingTagAssociationAttachTagToMultipleObjectsRequest input)
+      public override bool Equals(CisTaggingTagAssociationAttachTagToMultipleObjectsRequest input)
       {
          if (input == null) {
              return false;

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">CisTaggingTagAssociationBatchResult instance to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CisTaggingTagAssociationBatchResult input)
+        public virtual bool Equals(CisTaggingTagAssociationBatchResult input)
         {
             if (input == null) {
                 return false;
@@ -283,7 +283,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <param name="input">CisTaggingTagAssociationBatchResult instance to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(CisTaggingTagAssociationBatchResult input)
+      public override bool Equals(CisTaggingTagAssociationBatchResult input)
       {
          if (input == null) {
              return false;

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">CisTaggingTagAssociationDetachMultipleTagsFromObjectRequest instance to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CisTaggingTagAssociationDetachMultipleTagsFromObjectRequest input)
+        public virtual bool Equals(CisTaggingTagAssociationDetachMultipleTagsFromObjectRequest input)
         {
             if (input == null) {
                 return false;
@@ -289,7 +289,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <param name="input">CisTaggingTagAssociationDetachMultipleTagsFromObjectRequest instance to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(CisTaggingTagAssociationDetachMultipleTagsFromObjectRequest input)
+      public override bool Equals(CisTaggingTagAssociationDetachMultipleTagsFromObjectRequest input)
       {
          if (input == null) {
              return false;

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object of Cis_Tagging_TagAssociationDetachRequest to be compared.</param>
         /// <returns>Boolean value indicating if object is equal.</returns>
-        public bool Equals(CisTaggingTagAssociationDetachRequest input)
+        public virtual bool Equals(CisTaggingTagAssociationDetachRequest input)
         {
             if (input == null) {
                 return false;

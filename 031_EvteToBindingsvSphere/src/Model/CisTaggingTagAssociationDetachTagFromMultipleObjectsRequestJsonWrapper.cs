@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Object of
         /// Cis_Tagging_TagAssociationDetachTagFromMultipleObjectsRequest to be compared.</param>
         /// <returns>Boolean value indicating if object is equal.</returns>
-        public bool Equals(CisTaggingTagAssociationDetachTagFromMultipleObjectsRequest input)
+        public override bool Equals(CisTaggingTagAssociationDetachTagFromMultipleObjectsRequest input)
         {
             if (input == null) {
                 return false;

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Object of Cis_Tagging_TagAssociationListAttachableTagsRequest to be
         /// compared.</param>
         /// <returns>Boolean value indicating if object is equal.</returns>
-        public bool Equals(CisTaggingTagAssociationListAttachableTagsRequest input)
+        public virtual bool Equals(CisTaggingTagAssociationListAttachableTagsRequest input)
         {
             if (input == null) {
                 return false;

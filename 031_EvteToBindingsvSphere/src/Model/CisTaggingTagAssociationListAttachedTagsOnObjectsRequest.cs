@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// </summary>
       /// <param name="input">Input to be compared.</param>
       /// <returns>true if the current input is equal to the 'other' input, false otherwise.</returns>
-      public bool Equals(CisTaggingTagAssociationListAttachedTagsOnObjectsRequest input) {
+      public virtual bool Equals(CisTaggingTagAssociationListAttachedTagsOnObjectsRequest input) {
          if (input == null) {
             return false;
          }

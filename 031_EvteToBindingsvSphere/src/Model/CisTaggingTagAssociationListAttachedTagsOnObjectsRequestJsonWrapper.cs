@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// </summary>
       /// <param name="input">Input to be compared.</param>
       /// <returns> true if the current input is equal to the 'other' input, false otherwise. </returns>
-      public bool Equals(CisTaggingTagAssociationListAttachedTagsOnObjectsRequest input) {
+      public override bool Equals(CisTaggingTagAssociationListAttachedTagsOnObjectsRequest input) {
          if (input == null) {
             return false;
          }

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// </summary>
       /// <param name="input">Input to be compared.</param>
       /// <returns>true if the current input is equal to the 'other' input, false otherwise.</returns>
-      public bool Equals(CisTaggingTagAssociationListAttachedTagsRequest input) {
+      public virtual bool Equals(CisTaggingTagAssociationListAttachedTagsRequest input) {
          if (input == null) {
             return false;
          }

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of CisTaggingTagAssociationObjectToTags to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CisTaggingTagAssociationObjectToTags input)
+        public virtual bool Equals(CisTaggingTagAssociationObjectToTags input)
         {
             if (input == null)
             {
@@ -319,7 +319,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of CisTaggingTagAssociationObjectToTags to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CisTaggingTagAssociationObjectToTags input)
+        public override bool Equals(CisTaggingTagAssociationObjectToTags input)
         {
             if (input == null)
             {

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of CisTaggingTagAssociationTagToObjects to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CisTaggingTagAssociationTagToObjects input)
+        public virtual bool Equals(CisTaggingTagAssociationTagToObjects input)
         {
             if (input == null)
             {
@@ -315,7 +315,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of CisTaggingTagAssociationTagToObjects to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CisTaggingTagAssociationTagToObjects input)
+        public override bool Equals(CisTaggingTagAssociationTagToObjects input)
         {
             if (input == null)
             {

@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of CisTaggingTagCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CisTaggingTagCreateSpec input)
+        public virtual bool Equals(CisTaggingTagCreateSpec input)
         {
             if (input == null)
             {

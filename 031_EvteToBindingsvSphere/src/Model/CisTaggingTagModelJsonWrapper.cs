@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </remarks>
         /// <param name="input">Instance of CisTaggingTagModel to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CisTaggingTagModel input)
+        public override bool Equals(CisTaggingTagModel input)
         {
             if (input == null)
             {

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of CisTaggingTagRemoveFromUsedByRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CisTaggingTagRemoveFromUsedByRequest input)
+        public virtual bool Equals(CisTaggingTagRemoveFromUsedByRequest input)
         {
             if (input == null)
             {
@@ -274,7 +274,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </remarks>
         /// <param name="input">Instance of CisTaggingTagRemoveFromUsedByRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CisTaggingTagRemoveFromUsedByRequest input)
+        public override bool Equals(CisTaggingTagRemoveFromUsedByRequest input)
         {
             if (input == null)
             {

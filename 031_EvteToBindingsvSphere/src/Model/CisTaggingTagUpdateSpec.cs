@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of CisTaggingTagUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CisTaggingTagUpdateSpec input)
+        public virtual bool Equals(CisTaggingTagUpdateSpec input)
         {
             if (input == null)
             {
@@ -306,7 +306,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </remarks>
         /// <param name="input">Instance of CisTaggingTagUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CisTaggingTagUpdateSpec input)
+        public override bool Equals(CisTaggingTagUpdateSpec input)
         {
             if (input == null)
             {

@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean.</returns>
-        public bool Equals(CisTaskCommonInfo input) {
+        public virtual bool Equals(CisTaskCommonInfo input) {
             // A null input is never equal. The reverse check, this against null, is never reached
             // because this cannot be null.
             if (input == null) {
@@ -459,7 +459,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean.</returns>
-        public bool Equals(CisTaskCommonInfo input) {
+        public override bool Equals(CisTaskCommonInfo input) {
             if (input == null) {
                 return false;
             }

@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean.</returns>
-        public bool Equals(CisTaskInfo input) {
+        public virtual bool Equals(CisTaskInfo input) {
             // A null input is never equal.
             if (input == null) {
                 return false;

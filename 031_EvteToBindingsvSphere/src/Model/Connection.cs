@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHostsSoftwareConnectionSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHostsSoftwareConnectionSpec input)
+        public virtual bool Equals(EsxHostsSoftwareConnectionSpec input)
         {
             if (input == null)
             {
@@ -262,7 +262,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxHostsSoftwareConnectionSpec);
         }
 
-        public bool Equals(EsxHostsSoftwareConnectionSpec input)
+        public override bool Equals(EsxHostsSoftwareConnectionSpec input)
         {
             if (input == null)
             {

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of ContentLibraryItemUpdatesessionFileValidationError to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(ContentLibraryItemUpdatesessionFileValidationError input)
+		public virtual bool Equals(ContentLibraryItemUpdatesessionFileValidationError input)
 		{
 			if (input == null)
 			{

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibraryItemUpdatesessionFileValidationError to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryItemUpdatesessionFileValidationError input)
+        public override bool Equals(ContentLibraryItemUpdatesessionFileValidationError input)
         {
             if (input == null)
             {

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of ContentLibraryItemUpdatesessionFileValidationResult to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(ContentLibraryItemUpdatesessionFileValidationResult input)
+		public virtual bool Equals(ContentLibraryItemUpdatesessionFileValidationResult input)
 		{
 			if (input == null)
 			{

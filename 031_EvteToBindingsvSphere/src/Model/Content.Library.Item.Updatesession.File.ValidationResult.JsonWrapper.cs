@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibraryItemUpdatesessionFileValidationResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryItemUpdatesessionFileValidationResult input)
+        public override bool Equals(ContentLibraryItemUpdatesessionFileValidationResult input)
         {
             if (input == null)
             {

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of ContentLibraryItemUpdatesessionPreviewInfo to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(ContentLibraryItemUpdatesessionPreviewInfo input)
+		public virtual bool Equals(ContentLibraryItemUpdatesessionPreviewInfo input)
 		{
 			if (input == null)
 			{

@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance of ContentConfigurationModel to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(ContentConfigurationModel input) {
+    public virtual bool Equals(ContentConfigurationModel input) {
       // A null argument is never equal. The object overload routes any non-model argument here as
       // null, so it also returns false.
       if (input == null)

@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <summary>
 		/// Returns true if objects are equal
 		/// </summary>
-		public bool Equals(EvteTo.Bindings.vSphere.Model.ContentConfigurationModel input)
+		public override bool Equals(EvteTo.Bindings.vSphere.Model.ContentConfigurationModel input)
 		{
 			if (input == null)
 				return false;

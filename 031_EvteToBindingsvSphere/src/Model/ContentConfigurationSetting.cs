@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			return this.Equals(input as ContentConfigurationSetting);
 		}
 
-		public bool Equals(ContentConfigurationSetting input)
+		public virtual bool Equals(ContentConfigurationSetting input)
 		{
 			if (input == null)
 				return false;

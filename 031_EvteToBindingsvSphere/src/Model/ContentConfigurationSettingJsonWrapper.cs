@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// Compares the raw text, against the other object's ToJson output, so whitespace or
 		/// key order differences make objects unequal.
 		/// </summary>
-		public bool Equals(EvteTo.Bindings.vSphere.Model.ContentConfigurationSetting input)
+		public override bool Equals(EvteTo.Bindings.vSphere.Model.ContentConfigurationSetting input)
 		{
 			if (input == null)
 				return false;

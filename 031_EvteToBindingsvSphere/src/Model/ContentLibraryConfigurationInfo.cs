@@ -55,7 +55,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			return this.Equals(input as ContentLibraryConfigurationInfo);
 		}
 
-		public bool Equals(ContentLibraryConfigurationInfo input)
+		public virtual bool Equals(ContentLibraryConfigurationInfo input)
 		{
 			if (input == null)
 				return false;

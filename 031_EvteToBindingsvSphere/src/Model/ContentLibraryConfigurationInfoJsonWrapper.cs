@@ -55,7 +55,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// Text comparison against the other object's ToJson, so layout differences make objects
 		/// unequal.
 		/// </summary>
-		public bool Equals(EvteTo.Bindings.vSphere.Model.ContentLibraryConfigurationInfo input)
+		public override bool Equals(EvteTo.Bindings.vSphere.Model.ContentLibraryConfigurationInfo input)
 		{
 			if (input == null)
 				return false;

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibraryConversionSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryConversionSpec input)
+        public virtual bool Equals(ContentLibraryConversionSpec input)
         {
             if (input == null)
                 return false;
@@ -250,7 +250,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibraryConversionSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryConversionSpec input)
+        public override bool Equals(ContentLibraryConversionSpec input)
         {
             if (input == null)
                 return false;

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibraryFindSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryFindSpec input)
+        public virtual bool Equals(ContentLibraryFindSpec input)
         {
             if (input == null)
                 return false;
@@ -308,7 +308,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibraryFindSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryFindSpec input)
+        public override bool Equals(ContentLibraryFindSpec input)
         {
             if (input == null)
                 return false;

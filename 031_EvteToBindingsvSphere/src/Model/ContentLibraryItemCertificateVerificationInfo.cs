@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibraryItemCertificateVerificationInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryItemCertificateVerificationInfo input)
+        public virtual bool Equals(ContentLibraryItemCertificateVerificationInfo input)
         {
             if (input == null)
                 return false;
@@ -276,7 +276,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibraryItemCertificateVerificationInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryItemCertificateVerificationInfo input)
+        public override bool Equals(ContentLibraryItemCertificateVerificationInfo input)
         {
             if (input == null)
                 return false;

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Value equality over Message, Time and User. A null string matches only another null
         /// string.
         /// </summary>
-        public bool Equals(ContentLibraryItemChangesInfo input) {
+        public virtual bool Equals(ContentLibraryItemChangesInfo input) {
             if (input == null)
                 return false;
             if (input is ContentLibraryItemChangesInfoJsonWrapper)

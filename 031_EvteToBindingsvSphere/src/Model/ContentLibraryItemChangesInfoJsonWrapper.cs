@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibraryItemChangesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryItemChangesInfo input) {
+        public override bool Equals(ContentLibraryItemChangesInfo input) {
             if (input == null)
                 return false;
             // A plain base instance gives indented output, so whitespace has to match as well.

@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Value equality over ShortMessage, Version, Time and User. A null string equals only
         /// null.
         /// </summary>
-        public bool Equals(ContentLibraryItemChangesSummary input) {
+        public virtual bool Equals(ContentLibraryItemChangesSummary input) {
             if (input == null)
                 return false;
             if (input is ContentLibraryItemChangesSummaryJsonWrapper)

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibraryItemChangesSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryItemChangesSummary input) {
+        public override bool Equals(ContentLibraryItemChangesSummary input) {
             if (input == null)
                 return false;
             // Compares the stored text with the other object's ToJson, ordinally. A plain

@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Value equality on Subscription. A null Subscription equals only another null one.
         /// </summary>
-        public bool Equals(ContentLibraryItemDestinationSpec input) {
+        public virtual bool Equals(ContentLibraryItemDestinationSpec input) {
             if (input == null)
                 return false;
             if (input is ContentLibraryItemDestinationSpecJsonWrapper)

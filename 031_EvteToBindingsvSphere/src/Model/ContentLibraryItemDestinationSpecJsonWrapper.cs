@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibraryItemDestinationSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryItemDestinationSpec input) {
+        public override bool Equals(ContentLibraryItemDestinationSpec input) {
             if (input == null)
                 return false;
             // Ordinal comparison against the other object's ToJson. A plain base instance gives

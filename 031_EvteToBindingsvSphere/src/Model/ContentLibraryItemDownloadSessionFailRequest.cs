@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibraryItemDownloadSession_failRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryItemDownloadSessionFailRequest input)
+        public virtual bool Equals(ContentLibraryItemDownloadSessionFailRequest input)
         {
             if (input == null)
                 return false;

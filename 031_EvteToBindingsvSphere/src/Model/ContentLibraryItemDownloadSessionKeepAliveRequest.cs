@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibraryItemDownloadSession_keepAliveRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryItemDownloadSessionKeepAliveRequest input)
+        public virtual bool Equals(ContentLibraryItemDownloadSessionKeepAliveRequest input)
         {
             if (input == null)
                 return false;

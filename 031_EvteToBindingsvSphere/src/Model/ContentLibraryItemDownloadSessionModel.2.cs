@@ -148,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibraryItemDownloadSessionModel to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryItemDownloadSessionModel input)
+        public override bool Equals(ContentLibraryItemDownloadSessionModel input)
         {
             if (input == null)
             {

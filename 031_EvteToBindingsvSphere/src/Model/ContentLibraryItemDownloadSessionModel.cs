@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibraryItemDownloadSessionModel to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryItemDownloadSessionModel input)
+        public virtual bool Equals(ContentLibraryItemDownloadSessionModel input)
         {
             if (input == null)
                 return false;

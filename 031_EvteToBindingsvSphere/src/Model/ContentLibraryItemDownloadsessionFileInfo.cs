@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of ContentLibraryItemDownloadsessionFileInfo to be compared.</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(ContentLibraryItemDownloadsessionFileInfo input)
+		public virtual bool Equals(ContentLibraryItemDownloadsessionFileInfo input)
 		{
 			if (input == null)
 			{

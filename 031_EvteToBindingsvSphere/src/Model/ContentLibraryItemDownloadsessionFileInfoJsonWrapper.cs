@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibraryItemDownloadsessionFileInfo to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryItemDownloadsessionFileInfo input)
+        public override bool Equals(ContentLibraryItemDownloadsessionFileInfo input)
         {
             if (input == null)
             {

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of ContentLibraryItemDownloadsessionFilePrepareRequest to be compared.</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(ContentLibraryItemDownloadsessionFilePrepareRequest input)
+		public virtual bool Equals(ContentLibraryItemDownloadsessionFilePrepareRequest input)
 		{
 			if (input == null)
 			{

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibraryItemDownloadsessionFilePrepareRequest to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryItemDownloadsessionFilePrepareRequest input)
+        public override bool Equals(ContentLibraryItemDownloadsessionFilePrepareRequest input)
         {
             if (input == null)
             {

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">The <see cref="System.Object"/> to compare with this instance.</param>
         /// <returns>true if the specified <see cref="object"/> is equal to this instance; otherwise false</returns>
-        public bool Equals(ContentLibraryItemFileInfo input)
+        public override bool Equals(ContentLibraryItemFileInfo input)
         {
             if (input == null)
                 return false;

@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">The <see cref="System.Object"/> to compare with this instance.</param>
         /// <returns>true if the specified <see cref="object"/> is equal to this instance; otherwise false</returns>
-        public bool Equals(ContentLibraryItemFindSpec input)
+        public virtual bool Equals(ContentLibraryItemFindSpec input)
         {
             if (input == null)
                 return false;

@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if objects are equal
         /// </summary>
-        public bool Equals(ContentLibraryItemFindSpec input)
+        public override bool Equals(ContentLibraryItemFindSpec input)
         {
             if (input == null)
             {

@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Compares every declared property; two nulls count as equal, and a null on one side only
         /// counts as different.
         /// </summary>
-        public bool Equals(ContentLibraryItemModel input)
+        public virtual bool Equals(ContentLibraryItemModel input)
         {
             if (input == null)
             {

@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Compares the wrapped text with the other item's JSON; a plain item's ToJson output
         /// is indented, so its whitespace must match too.
         /// </summary>
-        public bool Equals(ContentLibraryItemModel input)
+        public override bool Equals(ContentLibraryItemModel input)
         {
             if (input == null)
             {

@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as ContentLibraryItemPublishRequest);
         }
 
-        public bool Equals(ContentLibraryItemPublishRequest input) {
+        public virtual bool Equals(ContentLibraryItemPublishRequest input) {
             if (input == null)
                 return false;
             if (input is ContentLibraryItemPublishRequestJsonWrapper)
@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as ContentLibraryItemPublishRequest);
         }
 
-        public bool Equals(ContentLibraryItemPublishRequest input) {
+        public override bool Equals(ContentLibraryItemPublishRequest input) {
             if (input == null) return false;
             // Compares this wrapper's text, with the other object's ToJson. Against a plain
             // instance that is its indented serialization, so whitespace and property order must

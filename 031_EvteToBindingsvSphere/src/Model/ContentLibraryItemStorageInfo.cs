@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as ContentLibraryItemStorageInfo);
         }
 
-        public bool Equals(ContentLibraryItemStorageInfo input) {
+        public virtual bool Equals(ContentLibraryItemStorageInfo input) {
             if (input == null)
                 return false;
             if (input is ContentLibraryItemStorageInfoJsonWrapper)
@@ -282,7 +282,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as ContentLibraryItemStorageInfo);
         }
 
-        public bool Equals(ContentLibraryItemStorageInfo input) {
+        public override bool Equals(ContentLibraryItemStorageInfo input) {
             if (input == null) return false;
             // A plain instance is compared through its indented serialization, so formatting
             // differences make the objects unequal.

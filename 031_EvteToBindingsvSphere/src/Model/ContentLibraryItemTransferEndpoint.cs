@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as ContentLibraryItemTransferEndpoint);
         }
 
-        public bool Equals(ContentLibraryItemTransferEndpoint input) {
+        public virtual bool Equals(ContentLibraryItemTransferEndpoint input) {
             if (input == null)
                 return false;
             if (input is ContentLibraryItemTransferEndpointJsonWrapper)

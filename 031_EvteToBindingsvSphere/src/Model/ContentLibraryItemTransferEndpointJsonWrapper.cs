@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibraryItemTransferEndpoint to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryItemTransferEndpoint input)
+        public override bool Equals(ContentLibraryItemTransferEndpoint input)
         {
             if (input == null)
                 return false;

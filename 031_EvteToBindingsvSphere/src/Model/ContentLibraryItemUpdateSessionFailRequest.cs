@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibraryItemUpdateSessionFailRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryItemUpdateSessionFailRequest input)
+        public virtual bool Equals(ContentLibraryItemUpdateSessionFailRequest input)
         {
             if (input == null)
                 return false;

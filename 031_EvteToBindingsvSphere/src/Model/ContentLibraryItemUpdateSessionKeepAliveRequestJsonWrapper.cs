@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibraryItemUpdateSessionKeepAliveRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryItemUpdateSessionKeepAliveRequest input)
+        public override bool Equals(ContentLibraryItemUpdateSessionKeepAliveRequest input)
         {
             if (input == null)
                 return false;

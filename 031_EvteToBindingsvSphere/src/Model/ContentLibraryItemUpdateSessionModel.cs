@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">ContentLibraryItemUpdateSessionModel instance to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryItemUpdateSessionModel input)
+        public virtual bool Equals(ContentLibraryItemUpdateSessionModel input)
         {
             if (input == null)
                 return false;
@@ -490,7 +490,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">JsonWrapperContentLibraryItemUpdateSessionModel instance to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(ContentLibraryItemUpdateSessionModel input)
+        public override bool Equals(ContentLibraryItemUpdateSessionModel input)
         {
             if (input == null)
                 return false;

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">ContentLibraryItemUpdatesessionCertificateInfo instance to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryItemUpdatesessionCertificateInfo input)
+        public virtual bool Equals(ContentLibraryItemUpdatesessionCertificateInfo input)
         {
             if (input == null)
                 return false;
@@ -326,7 +326,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">JsonWrapperContentLibraryItemUpdatesessionCertificateInfo instance to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(ContentLibraryItemUpdatesessionCertificateInfo input)
+        public override bool Equals(ContentLibraryItemUpdatesessionCertificateInfo input)
         {
             if (input == null)
                 return false;

@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of <see cref="ContentLibraryItemUpdatesessionFileAddSpec" /> to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryItemUpdatesessionFileAddSpec input)
+        public virtual bool Equals(ContentLibraryItemUpdatesessionFileAddSpec input)
         {
             // Each pair of members below matches when both are null or when this side's Equals
             // accepts the other. Reference equality covers the both-null case before Equals is

@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of <see cref="ContentLibraryItemUpdatesessionFileAddSpec" /> to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryItemUpdatesessionFileAddSpec input)
+        public override bool Equals(ContentLibraryItemUpdatesessionFileAddSpec input)
         {
             if (input == null)
                 return false;

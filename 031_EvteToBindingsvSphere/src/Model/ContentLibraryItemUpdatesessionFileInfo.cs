@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of <see cref="ContentLibraryItemUpdatesessionFileInfo" /> to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryItemUpdatesessionFileInfo input)
+        public virtual bool Equals(ContentLibraryItemUpdatesessionFileInfo input)
         {
             // Each pair of members matches when both are null or when this side's Equals accepts
             // the other side's value.

@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of <see cref="ContentLibraryItemUpdatesessionFileInfo" /> to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryItemUpdatesessionFileInfo input)
+        public override bool Equals(ContentLibraryItemUpdatesessionFileInfo input)
         {
             if (input == null)
                 return false;

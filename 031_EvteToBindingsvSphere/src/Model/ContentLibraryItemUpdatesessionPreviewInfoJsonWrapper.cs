@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     }
 
     
-    public bool Equals(ContentLibraryItemUpdatesessionPreviewInfo input) {
+    public override bool Equals(ContentLibraryItemUpdatesessionPreviewInfo input) {
       if (input == null)
         return false;
       return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     }
     
     
-    public bool Equals(ContentLibraryItemUpdatesessionPreviewWarningInfo input) {
+    public virtual bool Equals(ContentLibraryItemUpdatesessionPreviewWarningInfo input) {
       if (input == null)
         return false;
       if (input is ContentLibraryItemUpdatesessionPreviewWarningInfoJsonWrapper)

@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     }
 
     
-    public bool Equals(ContentLibraryItemUpdatesessionPreviewWarningInfo input) {
+    public override bool Equals(ContentLibraryItemUpdatesessionPreviewWarningInfo input) {
       if (input == null)
         return false;
       return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

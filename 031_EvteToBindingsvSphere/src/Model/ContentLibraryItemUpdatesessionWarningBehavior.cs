@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     }
     
     
-    public bool Equals(ContentLibraryItemUpdatesessionWarningBehavior input) {
+    public virtual bool Equals(ContentLibraryItemUpdatesessionWarningBehavior input) {
       if (input == null)
         return false;
       if (input is ContentLibraryItemUpdatesessionWarningBehaviorJsonWrapper)

@@ -52,7 +52,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     }
 
     
-    public bool Equals(ContentLibraryItemUpdatesessionWarningBehavior input) {
+    public override bool Equals(ContentLibraryItemUpdatesessionWarningBehavior input) {
       if (input == null)
         return false;
       // Equality is text comparison against the other side's JSON.

@@ -58,7 +58,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return Equals(input as ContentLibraryMigrateSpec);
         }
-        public bool Equals(ContentLibraryMigrateSpec input)
+        public virtual bool Equals(ContentLibraryMigrateSpec input)
         {
             if (input == null)
                 return false;
@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return Equals(input as ContentLibraryMigrateSpec);
         }
-        public new bool Equals(ContentLibraryMigrateSpec input)
+        public override bool Equals(ContentLibraryMigrateSpec input)
         {
             if (input == null)
                 return false;

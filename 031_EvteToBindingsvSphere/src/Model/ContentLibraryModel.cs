@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return Equals(input as ContentLibraryModel);
         }
-        public bool Equals(ContentLibraryModel input)
+        public virtual bool Equals(ContentLibraryModel input)
         {
             if (input == null)
                 return false;

@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name=\"input\">Instance of ContentLibraryModelJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryModel input)
+        public override bool Equals(ContentLibraryModel input)
         {
             // A non-model argument arrives here as null through the `as` cast and compares
             // unequal.

@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibraryOptimizationInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryOptimizationInfo input)
+        public virtual bool Equals(ContentLibraryOptimizationInfo input)
         {
             if (input == null)
             {

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name=\"input\">Instance of ContentLibraryOptimizationInfoJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryOptimizationInfo input)
+        public override bool Equals(ContentLibraryOptimizationInfo input)
         {
             if (input == null)
             {

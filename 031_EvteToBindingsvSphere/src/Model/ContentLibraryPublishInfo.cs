@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibraryPublishInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryPublishInfo input)
+        public virtual bool Equals(ContentLibraryPublishInfo input)
         {
             if (input == null)
             {

@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibraryPublishInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryPublishInfo input) {
+        public override bool Equals(ContentLibraryPublishInfo input) {
             if (input == null)
                 return false;
             // Compares the raw text against the other side's ToJson. A typed instance

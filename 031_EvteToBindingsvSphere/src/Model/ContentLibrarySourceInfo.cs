@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibrarySourceInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibrarySourceInfo input) {
+        public virtual bool Equals(ContentLibrarySourceInfo input) {
             if (input == null)
                 return false;
             if (input is ContentLibrarySourceInfoJsonWrapper)

@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibrarySourceInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibrarySourceInfo input) {
+        public override bool Equals(ContentLibrarySourceInfo input) {
             if (input == null)
                 return false;
             // Typed instances serialize indented, so differences in layout or key order

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibraryStateInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryStateInfo input) {
+        public virtual bool Equals(ContentLibraryStateInfo input) {
             if (input == null)
                 return false;
             if (input is ContentLibraryStateInfoJsonWrapper)

@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibraryStateInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryStateInfo input) {
+        public override bool Equals(ContentLibraryStateInfo input) {
             if (input == null)
                 return false;
             // Compares the raw text against the other side's ToJson. It matches a typed instance

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibraryStorageBacking to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryStorageBacking input) {
+        public virtual bool Equals(ContentLibraryStorageBacking input) {
             if (input == null)
                 return false;
             if (input is ContentLibraryStorageBackingJsonWrapper)

@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as ContentLibraryStorageBacking);
         }
 
-        public bool Equals(ContentLibraryStorageBacking input)
+        public override bool Equals(ContentLibraryStorageBacking input)
         {
             if (input == null)
             {

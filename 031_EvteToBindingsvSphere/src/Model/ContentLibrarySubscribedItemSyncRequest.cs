@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibrarySubscribedItemSyncRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibrarySubscribedItemSyncRequest input)
+        public virtual bool Equals(ContentLibrarySubscribedItemSyncRequest input)
         {
             if (input == null)
             {

@@ -61,7 +61,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as ContentLibrarySubscribedItemSyncRequest);
         }
 
-        public bool Equals(ContentLibrarySubscribedItemSyncRequest input)
+        public override bool Equals(ContentLibrarySubscribedItemSyncRequest input)
         {
             if (input == null)
             {

@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibrarySubscriptionInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibrarySubscriptionInfo input)
+        public virtual bool Equals(ContentLibrarySubscriptionInfo input)
         {
             if (input == null)
             {

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as ContentLibrarySubscriptionInfo);
         }
 
-        public bool Equals(ContentLibrarySubscriptionInfo input)
+        public override bool Equals(ContentLibrarySubscriptionInfo input)
         {
             if (input == null)
             {

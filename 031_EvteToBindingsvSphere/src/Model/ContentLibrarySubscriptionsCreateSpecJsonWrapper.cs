@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibrarySubscriptionsCreateSpec input) {
+        public override bool Equals(ContentLibrarySubscriptionsCreateSpec input) {
             if(input == null) {
                 return false;
             }

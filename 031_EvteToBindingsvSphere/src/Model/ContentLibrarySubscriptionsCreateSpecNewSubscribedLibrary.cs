@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibrarySubscriptionsCreateSpecNewSubscribedLibrary input) {
+        public virtual bool Equals(ContentLibrarySubscriptionsCreateSpecNewSubscribedLibrary input) {
             if(input == null) {
                 return false;
             }

@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibrarySubscriptionsCreateSpecNewSubscribedLibrary input) {
+        public override bool Equals(ContentLibrarySubscriptionsCreateSpecNewSubscribedLibrary input) {
             if(input == null) {
                 return false;
             }

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibrarySubscriptionsCreateSpecPlacement input) {
+        public virtual bool Equals(ContentLibrarySubscriptionsCreateSpecPlacement input) {
             if(input == null) {
                 return false;
             }

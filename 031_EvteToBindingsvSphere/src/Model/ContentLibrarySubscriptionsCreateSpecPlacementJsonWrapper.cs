@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc/>
-        public bool Equals(ContentLibrarySubscriptionsCreateSpecPlacement input)
+        public override bool Equals(ContentLibrarySubscriptionsCreateSpecPlacement input)
         {
             if (input == null)
                 return false;

@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibrarySubscriptionsCreateSpecSubscribedLibrary to be compared</param>
         /// <returns>Boolean indicating whether objects are equal</returns>
-        public bool Equals(ContentLibrarySubscriptionsCreateSpecSubscribedLibrary input)
+        public virtual bool Equals(ContentLibrarySubscriptionsCreateSpecSubscribedLibrary input)
         {
             if (input == null)
                 return false;

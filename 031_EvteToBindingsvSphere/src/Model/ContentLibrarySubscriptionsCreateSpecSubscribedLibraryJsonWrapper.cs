@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc/>
-        public bool Equals(ContentLibrarySubscriptionsCreateSpecSubscribedLibrary input)
+        public override bool Equals(ContentLibrarySubscriptionsCreateSpecSubscribedLibrary input)
         {
             if (input == null)
                 return false;

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibrarySubscriptionsCreateSpecVcenter to be compared</param>
         /// <returns>Boolean indicating whether objects are equal</returns>
-        public bool Equals(ContentLibrarySubscriptionsCreateSpecVcenter input)
+        public virtual bool Equals(ContentLibrarySubscriptionsCreateSpecVcenter input)
         {
             if (input == null)
                 return false;

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc/>
-        public bool Equals(ContentLibrarySubscriptionsCreateSpecVcenter input)
+        public override bool Equals(ContentLibrarySubscriptionsCreateSpecVcenter input)
         {
             if (input == null)
                 return false;

@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibrarySubscriptionsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibrarySubscriptionsInfo input)
+        public virtual bool Equals(ContentLibrarySubscriptionsInfo input)
         {
             if (input == null)
             {
@@ -410,7 +410,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibrarySubscriptionsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibrarySubscriptionsInfo input)
+        public override bool Equals(ContentLibrarySubscriptionsInfo input)
         {
             if (input == null)
             {

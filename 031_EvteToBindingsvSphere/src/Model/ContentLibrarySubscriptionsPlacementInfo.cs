@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibrarySubscriptionsPlacementInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibrarySubscriptionsPlacementInfo input)
+        public virtual bool Equals(ContentLibrarySubscriptionsPlacementInfo input)
         {
             if (input == null)
             {
@@ -410,7 +410,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibrarySubscriptionsPlacementInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibrarySubscriptionsPlacementInfo input)
+        public override bool Equals(ContentLibrarySubscriptionsPlacementInfo input)
         {
             if (input == null)
             {

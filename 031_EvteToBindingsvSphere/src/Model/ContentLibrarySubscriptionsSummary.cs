@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Check whether this object equals to input object
         /// </summary>
         /// <inheritdoc />
-        public bool Equals(ContentLibrarySubscriptionsSummary input)
+        public virtual bool Equals(ContentLibrarySubscriptionsSummary input)
         {
             // A null argument or one of another type is never equal. The object overload above
             // maps other types to null with "as".
@@ -335,7 +335,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <inheritdoc />
-        public bool Equals(ContentLibrarySubscriptionsSummary input)
+        public override bool Equals(ContentLibrarySubscriptionsSummary input)
         {
             if (input == null)
                 return false;

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Check whether this object equals to input object
         /// </summary>
         /// <inheritdoc />
-        public bool Equals(ContentLibrarySubscriptionsUpdateSpec input)
+        public virtual bool Equals(ContentLibrarySubscriptionsUpdateSpec input)
         {
             if (input == null)
                 return false;
@@ -266,7 +266,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <inheritdoc />
-        public bool Equals(ContentLibrarySubscriptionsUpdateSpec input)
+        public override bool Equals(ContentLibrarySubscriptionsUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Check whether this object equals to input object
         /// </summary>
         /// <inheritdoc />
-        public bool Equals(ContentLibrarySubscriptionsUpdateSpecPlacement input)
+        public virtual bool Equals(ContentLibrarySubscriptionsUpdateSpecPlacement input)
         {
             if (input == null)
                 return false;

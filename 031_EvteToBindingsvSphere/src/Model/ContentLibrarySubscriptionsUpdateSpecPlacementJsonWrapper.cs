@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// This hides the base Equals rather than overriding it. Equals(object) routes here, but a
         /// call made through a base-typed reference binds to the base method.
         /// </summary>
-        public new bool Equals(ContentLibrarySubscriptionsUpdateSpecPlacement input)
+        public override bool Equals(ContentLibrarySubscriptionsUpdateSpecPlacement input)
         {
             if (input == null)
             {

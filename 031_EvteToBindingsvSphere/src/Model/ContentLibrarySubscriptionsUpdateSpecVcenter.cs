@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Compares the fields one by one. Two nulls count as equal, and a null never equals a set
         /// value.
         /// </summary>
-        public bool Equals(ContentLibrarySubscriptionsUpdateSpecVcenter input)
+        public virtual bool Equals(ContentLibrarySubscriptionsUpdateSpecVcenter input)
         {
             if (input == null) 
             {
@@ -239,7 +239,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// This hides the base Equals. Equals(object) forwards here, but calls through the base
         /// type use field comparison, which throws on this wrapper.
         /// </summary>
-        public new bool Equals(ContentLibrarySubscriptionsUpdateSpecVcenter input)
+        public override bool Equals(ContentLibrarySubscriptionsUpdateSpecVcenter input)
         {
             if (input == null)
             {

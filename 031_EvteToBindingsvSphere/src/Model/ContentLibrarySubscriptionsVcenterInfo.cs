@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Compares ServerGuid, Hostname and HttpsPort in turn, treating two nulls as equal, then
         /// compares AdditionalProperties.
         /// </summary>
-        public bool Equals(ContentLibrarySubscriptionsVcenterInfo input)
+        public virtual bool Equals(ContentLibrarySubscriptionsVcenterInfo input)
         {
             if (input == null) 
             {
@@ -267,7 +267,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Hides the base Equals.
         /// </summary>
-        public new bool Equals(ContentLibrarySubscriptionsVcenterInfo input)
+        public override bool Equals(ContentLibrarySubscriptionsVcenterInfo input)
         {
             if (input == null)
             {

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ContentLibraryUsagesAddSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryUsagesAddSpec input) {
+        public virtual bool Equals(ContentLibraryUsagesAddSpec input) {
             if (input == null)
                 return false;
             if (input is ContentLibraryUsagesAddSpecJsonWrapper)

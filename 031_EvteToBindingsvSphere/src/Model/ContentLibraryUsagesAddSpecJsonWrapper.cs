@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ContentLibraryUsagesAddSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryUsagesAddSpec input) {
+        public override bool Equals(ContentLibraryUsagesAddSpec input) {
             if (input == null)
                 return false;
 

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ContentLibraryUsagesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryUsagesInfo input) {
+        public virtual bool Equals(ContentLibraryUsagesInfo input) {
             if (input == null)
                 return false;
             if (input is ContentLibraryUsagesInfoJsonWrapper)

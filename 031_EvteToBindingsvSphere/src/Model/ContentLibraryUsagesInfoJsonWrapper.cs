@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ContentLibraryUsagesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryUsagesInfo input) {
+        public override bool Equals(ContentLibraryUsagesInfo input) {
             if (input == null)
                 return false;
 

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ContentLibraryUsagesListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryUsagesListResult input) {
+        public virtual bool Equals(ContentLibraryUsagesListResult input) {
             if (input == null)
                 return false;
             if (input is ContentLibraryUsagesListResultJsonWrapper)

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibraryUsagesSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryUsagesSummary input)
+        public virtual bool Equals(ContentLibraryUsagesSummary input)
         {
             if (input == null)
             {
@@ -242,7 +242,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLibraryUsagesSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLibraryUsagesSummary input)
+        public override bool Equals(ContentLibraryUsagesSummary input)
         {
             if (input == null)
             {

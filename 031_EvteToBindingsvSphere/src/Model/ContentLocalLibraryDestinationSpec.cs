@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLocalLibraryDestinationSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLocalLibraryDestinationSpec input)
+        public virtual bool Equals(ContentLocalLibraryDestinationSpec input)
         {
             if (input == null)
             {
@@ -220,7 +220,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLocalLibraryDestinationSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLocalLibraryDestinationSpec input)
+        public override bool Equals(ContentLocalLibraryDestinationSpec input)
         {
             if (input == null)
             {

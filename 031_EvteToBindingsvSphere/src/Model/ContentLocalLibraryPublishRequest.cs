@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLocalLibraryPublishRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLocalLibraryPublishRequest input)
+        public virtual bool Equals(ContentLocalLibraryPublishRequest input)
         {
             if (input == null)
             {
@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentLocalLibraryPublishRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentLocalLibraryPublishRequest input)
+        public override bool Equals(ContentLocalLibraryPublishRequest input)
         {
             if (input == null)
             {

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Checks equality by comparing each attribute.
         /// </summary>
         /// <param name="input">Instance of ContentSecurityPoliciesInfo to be compared</param>
-        public bool Equals(ContentSecurityPoliciesInfo input) {
+        public virtual bool Equals(ContentSecurityPoliciesInfo input) {
             if (input == null)
                 return false;
             if (input is ContentSecurityPoliciesInfoJsonWrapper)

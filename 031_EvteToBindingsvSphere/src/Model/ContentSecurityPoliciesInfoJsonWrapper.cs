@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Checks equality by comparing JSON strings.
         /// </summary>
         /// <param name="input">Instance of ContentSecurityPoliciesInfo to be compared</param>
-        public bool Equals(ContentSecurityPoliciesInfo input) {
+        public override bool Equals(ContentSecurityPoliciesInfo input) {
             if (input == null)
                 return false;
             // The other side's ToJson is indented output unless it is also a wrapper, so equal

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Checks equality by comparing each attribute.
         /// </summary>
         /// <param name="input">Instance of ContentSubscribedLibraryProbeRequest to be compared</param>
-        public bool Equals(ContentSubscribedLibraryProbeRequest input) {
+        public virtual bool Equals(ContentSubscribedLibraryProbeRequest input) {
             if (input == null)
                 return false;
             if (input is ContentSubscribedLibraryProbeRequestJsonWrapper)

@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Checks equality by comparing JSON strings.
         /// </summary>
         /// <param name="input">Instance of ContentSubscribedLibraryProbeRequest to be compared</param>
-        public bool Equals(ContentSubscribedLibraryProbeRequest input) {
+        public override bool Equals(ContentSubscribedLibraryProbeRequest input) {
             if (input == null)
                 return false;
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

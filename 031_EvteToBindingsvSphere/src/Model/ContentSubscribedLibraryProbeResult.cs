@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Checks equality by comparing each attribute.
         /// </summary>
         /// <param name="input">Instance of ContentSubscribedLibraryProbeResult to be compared</param>
-        public bool Equals(ContentSubscribedLibraryProbeResult input) {
+        public virtual bool Equals(ContentSubscribedLibraryProbeResult input) {
             if (input == null)
                 return false;
             if (input is ContentSubscribedLibraryProbeResultJsonWrapper)

@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as ContentSubscribedLibraryProbeResult);
         }
 
-        public bool Equals(ContentSubscribedLibraryProbeResult input)
+        public override bool Equals(ContentSubscribedLibraryProbeResult input)
         {
             if (input == null)
                 return false;

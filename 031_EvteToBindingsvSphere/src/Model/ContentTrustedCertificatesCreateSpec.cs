@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentTrustedCertificatesCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentTrustedCertificatesCreateSpec input)
+        public virtual bool Equals(ContentTrustedCertificatesCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as ContentTrustedCertificatesCreateSpec);
         }
 
-        public bool Equals(ContentTrustedCertificatesCreateSpec input)
+        public override bool Equals(ContentTrustedCertificatesCreateSpec input)
         {
             if (input == null)
                 return false;

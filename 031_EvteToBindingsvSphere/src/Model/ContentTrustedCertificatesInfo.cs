@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentTrustedCertificatesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentTrustedCertificatesInfo input)
+        public virtual bool Equals(ContentTrustedCertificatesInfo input)
         {
             if (input == null)
                 return false;

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as ContentTrustedCertificatesInfo);
         }
 
-        public bool Equals(ContentTrustedCertificatesInfo input)
+        public override bool Equals(ContentTrustedCertificatesInfo input)
         {
             if (input == null)
                 return false;

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentTrustedCertificatesListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentTrustedCertificatesListResult input)
+        public override bool Equals(ContentTrustedCertificatesListResult input)
         {
             if (input == null)
                 return false;

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentTrustedCertificatesSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentTrustedCertificatesSummary input)
+        public override bool Equals(ContentTrustedCertificatesSummary input)
         {
             if (input == null)
                 return false;

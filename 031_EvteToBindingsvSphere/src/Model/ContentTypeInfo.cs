@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentTypeInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentTypeInfo input)
+        public virtual bool Equals(ContentTypeInfo input)
         {
             if (input == null)
                 return false;

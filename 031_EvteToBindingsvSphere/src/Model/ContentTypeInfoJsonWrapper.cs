@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentTypeInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentTypeInfo input)
+        public override bool Equals(ContentTypeInfo input)
         {
             if (input == null)
                 return false;

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <param name="input">Instance of ContentTypeOvfCpu to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(ContentTypeOvfCpu input)
+      public virtual bool Equals(ContentTypeOvfCpu input)
       {
          if (input == null)
             return false;

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
          return this.Equals(input as ContentTypeOvfCpu);
       }
 
-      public bool Equals(ContentTypeOvfCpu input)
+      public override bool Equals(ContentTypeOvfCpu input)
       {
          if (input == null)
             return false;

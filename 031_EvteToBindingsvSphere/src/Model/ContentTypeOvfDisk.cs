@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <param name="input">Instance of ContentTypeOvfDisk to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(ContentTypeOvfDisk input)
+      public virtual bool Equals(ContentTypeOvfDisk input)
       {
          if (input == null)
             return false;

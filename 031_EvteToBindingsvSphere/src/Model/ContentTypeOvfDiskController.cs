@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <param name="input">Instance of ContentTypeOvfDiskController to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(ContentTypeOvfDiskController input)
+      public virtual bool Equals(ContentTypeOvfDiskController input)
       {
          if (input == null)
             return false;

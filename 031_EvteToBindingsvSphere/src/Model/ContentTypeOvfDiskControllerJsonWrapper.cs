@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentTypeOvfDiskControllerJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentTypeOvfDiskController input)
+        public override bool Equals(ContentTypeOvfDiskController input)
         {
             if (input == null)
                 return false;

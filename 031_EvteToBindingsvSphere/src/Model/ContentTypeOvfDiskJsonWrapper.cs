@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
          return this.Equals(input as ContentTypeOvfDisk);
       }
 
-      public bool Equals(ContentTypeOvfDisk input)
+      public override bool Equals(ContentTypeOvfDisk input)
       {
          if (input == null)
             return false;

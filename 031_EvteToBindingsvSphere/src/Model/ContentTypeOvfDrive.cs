@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentTypeOvfDrive to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentTypeOvfDrive input)
+        public virtual bool Equals(ContentTypeOvfDrive input)
         {
             if (input == null)
                 return false;

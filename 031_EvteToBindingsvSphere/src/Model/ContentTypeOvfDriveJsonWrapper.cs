@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentTypeOvfDriveJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentTypeOvfDrive input)
+        public override bool Equals(ContentTypeOvfDrive input)
         {
             if (input == null)
                 return false;

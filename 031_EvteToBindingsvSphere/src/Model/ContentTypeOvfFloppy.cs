@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentTypeOvfFloppy to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentTypeOvfFloppy input)
+        public virtual bool Equals(ContentTypeOvfFloppy input)
         {
             if (input == null)
                 return false;

@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentTypeOvfFloppyJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentTypeOvfFloppy input)
+        public override bool Equals(ContentTypeOvfFloppy input)
         {
             if (input == null)
                 return false;

@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         ///<summary>Returns true if ContentTypeOvfMemory instances are equal</summary>
         ///<param name="input">Instance of ContentTypeOvfMemory to be compared</param>
         ///<returns>Boolean </returns>
-        public bool Equals(ContentTypeOvfMemory input) {
+        public virtual bool Equals(ContentTypeOvfMemory input) {
             if (input == null)
                 return false;
             if (input is ContentTypeOvfMemoryJsonWrapper)

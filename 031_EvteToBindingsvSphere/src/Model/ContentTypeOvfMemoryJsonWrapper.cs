@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         ///<summary>Returns true if ContentTypeOvfMemoryJsonWrapper instances are equal</summary>
         ///<param name="input">Instance of ContentTypeOvfMemoryJsonWrapper to be compared</param>
         ///<returns>Boolean </returns>
-        public bool Equals(ContentTypeOvfMemory input) {
+        public override bool Equals(ContentTypeOvfMemory input) {
             if (input == null)
                 return false;
 

@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         ///<summary>Returns true if ContentTypeOvfNetwork instances are equal</summary>
         ///<param name="input">Instance of ContentTypeOvfNetwork to be compared</param>
         ///<returns>Boolean </returns>
-        public bool Equals(ContentTypeOvfNetwork input) {
+        public virtual bool Equals(ContentTypeOvfNetwork input) {
             if (input == null)
                 return false;
             if (input is ContentTypeOvfNetworkJsonWrapper)

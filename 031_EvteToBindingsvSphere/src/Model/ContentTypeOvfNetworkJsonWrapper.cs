@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         ///<summary>Returns true if ContentTypeOvfNetworkJsonWrapper instances are equal</summary>
         ///<param name="input">Instance of ContentTypeOvfNetworkJsonWrapper to be compared</param>
         ///<returns>Boolean </returns>
-        public bool Equals(ContentTypeOvfNetwork input) {
+        public override bool Equals(ContentTypeOvfNetwork input) {
             if (input == null)
                 return false;
 

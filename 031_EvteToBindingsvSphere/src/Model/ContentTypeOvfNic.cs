@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         ///<summary>Returns true if ContentTypeOvfNic instances are equal</summary>
         ///<param name="input">Instance of ContentTypeOvfNic to be compared</param>
         ///<returns>Boolean </returns>
-        public bool Equals(ContentTypeOvfNic input) {
+        public virtual bool Equals(ContentTypeOvfNic input) {
             if (input == null)
                 return false;
             if (input is ContentTypeOvfNicJsonWrapper)

@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentTypeOvfNicJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentTypeOvfNic input)
+        public override bool Equals(ContentTypeOvfNic input)
         {
             if (input == null)
             {

@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentTypeOvfOvfTemplate to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentTypeOvfOvfTemplate input)
+        public virtual bool Equals(ContentTypeOvfOvfTemplate input)
         {
             if (input == null)
             {

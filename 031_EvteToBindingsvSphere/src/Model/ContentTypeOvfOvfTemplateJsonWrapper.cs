@@ -226,7 +226,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentTypeOvfOvfTemplateJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentTypeOvfOvfTemplate input)
+        public override bool Equals(ContentTypeOvfOvfTemplate input)
         {
             if (input == null)
             {

@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentTypeOvfPolicyStoragePolicy to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentTypeOvfPolicyStoragePolicy input)
+        public virtual bool Equals(ContentTypeOvfPolicyStoragePolicy input)
         {
             if (input == null)
             {

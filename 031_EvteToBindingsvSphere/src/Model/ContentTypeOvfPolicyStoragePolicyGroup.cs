@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentTypeOvfPolicyStoragePolicyGroup to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentTypeOvfPolicyStoragePolicyGroup input)
+        public virtual bool Equals(ContentTypeOvfPolicyStoragePolicyGroup input)
         {
             if (input == null)
             {

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentTypeOvfPolicyStoragePolicyGroup to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(ContentTypeOvfPolicyStoragePolicyGroup input)
+        public override bool Equals(ContentTypeOvfPolicyStoragePolicyGroup input)
         {
             if (input == null)
             {

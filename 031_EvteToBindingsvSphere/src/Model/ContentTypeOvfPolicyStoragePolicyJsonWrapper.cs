@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentTypeOvfPolicyStoragePolicyJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentTypeOvfPolicyStoragePolicy input)
+        public override bool Equals(ContentTypeOvfPolicyStoragePolicy input)
         {
             if (input == null)
             {

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentTypeOvfUSBController to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentTypeOvfUSBController input)
+        public virtual bool Equals(ContentTypeOvfUSBController input)
         {
             if (input == null)
             {

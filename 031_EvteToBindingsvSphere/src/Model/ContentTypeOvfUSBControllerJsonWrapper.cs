@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentTypeOvfUSBController to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(ContentTypeOvfUSBController input)
+        public override bool Equals(ContentTypeOvfUSBController input)
         {
             if (input == null)
             {

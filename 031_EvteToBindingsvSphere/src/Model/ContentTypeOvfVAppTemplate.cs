@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentTypeOvfVAppTemplate to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentTypeOvfVAppTemplate input)
+        public virtual bool Equals(ContentTypeOvfVAppTemplate input)
         {
             if (input == null)
             {

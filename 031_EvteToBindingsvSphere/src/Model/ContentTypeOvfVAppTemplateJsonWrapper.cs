@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentTypeOvfVAppTemplate to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentTypeOvfVAppTemplate input)
+        public override bool Equals(ContentTypeOvfVAppTemplate input)
         {
             if (input == null)
             {

@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of ContentTypeOvfVideoCard to be compared</param>
         /// <returns>Boolean</returns>
 
-        public bool Equals(ContentTypeOvfVideoCard input)
+        public virtual bool Equals(ContentTypeOvfVideoCard input)
         {
             if (input == null)
             {

@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentTypeOvfVideoCard to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentTypeOvfVideoCard input)
+        public override bool Equals(ContentTypeOvfVideoCard input)
         {
             if (input == null)
             {

@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ContentTypeOvfVmTemplate to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ContentTypeOvfVmTemplate input)
+        public virtual bool Equals(ContentTypeOvfVmTemplate input)
         {
             // Also handles a failed cast from Equals(object), which arrives here as null.
             if (input == null)
@@ -480,7 +480,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as ContentTypeOvfVmTemplate);
         }
 
-        public bool Equals(ContentTypeOvfVmTemplate input)
+        public override bool Equals(ContentTypeOvfVmTemplate input)
         {
             if (input == null)
                 return false;

@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Model to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterDeploySpec input)
+        public virtual bool Equals(VcenterVchaClusterDeploySpec input)
         {
             if (input == null)
             {
@@ -408,7 +408,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Model to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterDeploySpec input)
+        public override bool Equals(VcenterVchaClusterDeploySpec input)
         {
             // Whitespace and key order still have to match exactly, so an indented serialization
             // only equals identically formatted text.

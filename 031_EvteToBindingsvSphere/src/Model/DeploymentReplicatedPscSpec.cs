@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentReplicatedPscSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentReplicatedPscSpec input)
+        public virtual bool Equals(VcenterDeploymentReplicatedPscSpec input)
         {
             if (input == null)
             {
@@ -339,7 +339,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterDeploymentReplicatedPscSpec);
         }
 
-        public bool Equals(VcenterDeploymentReplicatedPscSpec input)
+        public override bool Equals(VcenterDeploymentReplicatedPscSpec input)
         {
             if (input == null)
             {

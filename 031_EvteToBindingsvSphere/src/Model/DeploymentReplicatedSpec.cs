@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentReplicatedSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentReplicatedSpec input)
+        public virtual bool Equals(VcenterDeploymentReplicatedSpec input)
         {
             if (input == null)
             {
@@ -316,7 +316,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterDeploymentReplicatedSpec);
         }
 
-        public bool Equals(VcenterDeploymentReplicatedSpec input)
+        public override bool Equals(VcenterDeploymentReplicatedSpec input)
         {
             if (input == null)
             {

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Model to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterDeploymentTypeInfo input)
+        public virtual bool Equals(VcenterVchaClusterDeploymentTypeInfo input)
         {
             if (input == null)
             {
@@ -279,7 +279,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Model to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterDeploymentTypeInfo input)
+        public override bool Equals(VcenterVchaClusterDeploymentTypeInfo input)
         {
             if (input == null)
             {

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VapiStdDynamicID to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiStdDynamicID input)
+        public virtual bool Equals(VapiStdDynamicID input)
         {
             if (input == null)
             {
@@ -267,7 +267,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VapiStdDynamicID to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiStdDynamicID input)
+        public override bool Equals(VapiStdDynamicID input)
         {
             if (input == null)
             {

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksEdgesFoundationSyslog to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationSyslog input) {
+        public virtual bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationSyslog input) {
             if (input == null) {
                 return false;
             }
@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksEdgesFoundationSyslog to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationSyslog input) {
+        public override bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationSyslog input) {
             if (input == null)
                 return false;
             // Compares against input.ToJson(), which for a plain model is indented serializer

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksEdgesHAProxyConfig to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksEdgesHAProxyConfig input) {
+        public virtual bool Equals(VcenterNamespaceManagementNetworksEdgesHAProxyConfig input) {
             if (input == null) {
                 return false;
             }
@@ -282,7 +282,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksEdgesHAProxyConfig to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksEdgesHAProxyConfig input) {
+        public override bool Equals(VcenterNamespaceManagementNetworksEdgesHAProxyConfig input) {
             if (input == null)
                 return false;
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

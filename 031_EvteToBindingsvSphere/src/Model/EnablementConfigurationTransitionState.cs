@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersEnablementConfigurationTransitionState to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersEnablementConfigurationTransitionState input) {
+        public virtual bool Equals(EsxSettingsClustersEnablementConfigurationTransitionState input) {
             if (input == null) {
                 return false;
             }
@@ -352,7 +352,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersEnablementConfigurationTransitionState to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(EsxSettingsClustersEnablementConfigurationTransitionState input) {
+        public override bool Equals(EsxSettingsClustersEnablementConfigurationTransitionState input) {
             if (input == null) {
                 return false;
             }

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersEnablementConfigurationTransitionValidateResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersEnablementConfigurationTransitionValidateResult input) {
+        public virtual bool Equals(EsxSettingsClustersEnablementConfigurationTransitionValidateResult input) {
             if (input == null) {
                 return false;
             }
@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersEnablementConfigurationTransitionValidateResult to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(EsxSettingsClustersEnablementConfigurationTransitionValidateResult input) {
+        public override bool Equals(EsxSettingsClustersEnablementConfigurationTransitionValidateResult input) {
             if (input == null) {
                 return false;
             }

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHostsSoftwareInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public  bool Equals(EsxHostsSoftwareInfo input)
+        public virtual bool Equals(EsxHostsSoftwareInfo input)
         {
             if (input == null)
             {

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHostsSoftwareInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public  bool Equals(EsxHostsSoftwareInfo input)
+        public override bool Equals(EsxHostsSoftwareInfo input)
         {
             if (input == null)
             {

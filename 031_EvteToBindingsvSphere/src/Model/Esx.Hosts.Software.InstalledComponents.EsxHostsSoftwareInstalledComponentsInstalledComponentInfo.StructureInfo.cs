@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHostsSoftwareInstalledComponentsInstalledComponentInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public  bool Equals(EsxHostsSoftwareInstalledComponentsInstalledComponentInfo input)
+        public virtual bool Equals(EsxHostsSoftwareInstalledComponentsInstalledComponentInfo input)
         {
             if (input == null)
             {

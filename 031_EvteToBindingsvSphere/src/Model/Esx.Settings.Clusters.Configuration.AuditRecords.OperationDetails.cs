@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">An object to compare with this object</param>
         /// <returns>A value indicating whether the current EsxSettingsClustersConfigurationAuditRecordsOperationDetails is equal to another EsxSettingsClustersConfigurationAuditRecordsOperationDetails</returns>
-        public bool Equals(EsxSettingsClustersConfigurationAuditRecordsOperationDetails input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationAuditRecordsOperationDetails input)
         {
             if (input == null)
                 return false;
@@ -274,7 +274,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsClustersConfigurationAuditRecordsOperationDetails);
         }
 
-        public bool Equals(EsxSettingsClustersConfigurationAuditRecordsOperationDetails input)
+        public override bool Equals(EsxSettingsClustersConfigurationAuditRecordsOperationDetails input)
         {
             if (input == null)
                 return false;

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">An object to compare with this object</param>
         /// <returns>A value indicating whether the current EsxSettingsClustersConfigurationAuditRecordsTimePeriod is equal to another EsxSettingsClustersConfigurationAuditRecordsTimePeriod</returns>
-        public bool Equals(EsxSettingsClustersConfigurationAuditRecordsTimePeriod input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationAuditRecordsTimePeriod input)
         {
             if (input == null)
                 return false;
@@ -226,7 +226,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsClustersConfigurationAuditRecordsTimePeriod);
         }
 
-        public bool Equals(EsxSettingsClustersConfigurationAuditRecordsTimePeriod input)
+        public override bool Equals(EsxSettingsClustersConfigurationAuditRecordsTimePeriod input)
         {
             if (input == null)
                 return false;

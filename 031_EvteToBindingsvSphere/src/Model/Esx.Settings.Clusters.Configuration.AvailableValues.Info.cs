@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">An object to compare with this object</param>
         /// <returns>A value indicating whether the current EsxSettingsClustersConfigurationAvailableValuesInfo is equal to another EsxSettingsClustersConfigurationAvailableValuesInfo</returns>
-        public bool Equals(EsxSettingsClustersConfigurationAvailableValuesInfo input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationAvailableValuesInfo input)
         {
             if (input == null)
                 return false;

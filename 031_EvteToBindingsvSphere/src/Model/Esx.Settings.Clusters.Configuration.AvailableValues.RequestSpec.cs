@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationAvailableValuesRequestSpec input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationAvailableValuesRequestSpec input)
         {
             if (input == null)
                 return false;
@@ -243,7 +243,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsClustersConfigurationAvailableValuesRequestSpec);
         }
 
-        public bool Equals(EsxSettingsClustersConfigurationAvailableValuesRequestSpec input)
+        public override bool Equals(EsxSettingsClustersConfigurationAvailableValuesRequestSpec input)
         {
             if (input == null)
                 return false;

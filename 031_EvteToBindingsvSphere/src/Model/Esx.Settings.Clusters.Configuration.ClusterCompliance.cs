@@ -256,7 +256,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationClusterCompliance input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationClusterCompliance input)
         {
             if (input == null)
                 return false;

@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationDetailedValidationError to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationDetailedValidationError input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationDetailedValidationError input)
         {
             // A null input is never equal, even to an instance whose properties are all null.
             if (input == null) {

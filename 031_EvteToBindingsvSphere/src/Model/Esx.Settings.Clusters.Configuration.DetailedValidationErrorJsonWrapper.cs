@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsClustersConfigurationDetailedValidationError);
         }
 
-        public bool Equals(EsxSettingsClustersConfigurationDetailedValidationError input)
+        public override bool Equals(EsxSettingsClustersConfigurationDetailedValidationError input)
         {
             if (input == null) {
                 return false;

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationDraftImportResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationDraftImportResult input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationDraftImportResult input)
         {
             if (input == null) {
                 return false;

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Compares raw text, not fields: two bodies with the same data but different whitespace or
         /// key order are unequal.
         /// </summary>
-        public bool Equals(EsxSettingsClustersSoftwareReportsApplyImpactImpact input)
+        public override bool Equals(EsxSettingsClustersSoftwareReportsApplyImpactImpact input)
         {
             if (input == null)
             {

@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// plain model is serialized with indentation, so it will only match stored text in exactly
         /// that layout.
         /// </summary>
-        public bool Equals(EsxSettingsClustersSoftwareReportsCheckResult input)
+        public override bool Equals(EsxSettingsClustersSoftwareReportsCheckResult input)
         {
             if (input == null)
             {

@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareReportsCheckResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareReportsCheckResult input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareReportsCheckResult input)
         {
             if (input == null)
                 return false;

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareReportsDriverFirmwareVersion to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareReportsDriverFirmwareVersion input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareReportsDriverFirmwareVersion input)
         {
             if (input == null)
                 return false;

@@ -197,7 +197,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsSolutionsSolutionInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsSolutionInfo input)
+        public virtual bool Equals(EsxSettingsClustersVmsSolutionsSolutionInfo input)
         {
             // A non-null instance never equals null. The null-on-both-sides case is handled per
             // property below through reference equality.
@@ -559,7 +559,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsSolutionsSolutionInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(EsxSettingsClustersVmsSolutionsSolutionInfo input)
+        public override bool Equals(EsxSettingsClustersVmsSolutionsSolutionInfo input)
         {
             // Null gives false, as in the base class.
             if (input == null)

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsSolutionsValidateResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsValidateResult input)
+        public virtual bool Equals(EsxSettingsClustersVmsSolutionsValidateResult input)
         {
             if (input == null)
             {

@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDefaultsClustersPoliciesApplyEffectiveEffectivePolicySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDefaultsClustersPoliciesApplyEffectiveEffectivePolicySpec input)
+        public virtual bool Equals(EsxSettingsDefaultsClustersPoliciesApplyEffectiveEffectivePolicySpec input)
         {
             if (input == null)
             {
@@ -507,7 +507,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDefaultsClustersPoliciesApplyEffectiveEffectivePolicySpec to be compared</param>
         /// <returns>Boolean to indicate whether two objects are equal.</returns>
-        public bool Equals(EsxSettingsDefaultsClustersPoliciesApplyEffectiveEffectivePolicySpec input)
+        public override bool Equals(EsxSettingsDefaultsClustersPoliciesApplyEffectiveEffectivePolicySpec input)
         {
             if (input == null)
             {

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDefaultsClustersPoliciesApplyEffectiveFailureAction to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDefaultsClustersPoliciesApplyEffectiveFailureAction input)
+        public virtual bool Equals(EsxSettingsDefaultsClustersPoliciesApplyEffectiveFailureAction input)
         {
             if (input == null)
             {

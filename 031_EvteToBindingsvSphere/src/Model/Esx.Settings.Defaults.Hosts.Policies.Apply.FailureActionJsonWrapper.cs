@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDefaultsHostsPoliciesApplyFailureAction to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDefaultsHostsPoliciesApplyFailureAction input)
+        public override bool Equals(EsxSettingsDefaultsHostsPoliciesApplyFailureAction input)
         {
             if (input == null )
                 return false;

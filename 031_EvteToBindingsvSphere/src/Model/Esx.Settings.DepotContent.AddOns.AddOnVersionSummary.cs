@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotContentAddOnsAddOnVersionSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotContentAddOnsAddOnVersionSummary input)
+        public virtual bool Equals(EsxSettingsDepotContentAddOnsAddOnVersionSummary input)
         {
             if (input == null)
                 return false;

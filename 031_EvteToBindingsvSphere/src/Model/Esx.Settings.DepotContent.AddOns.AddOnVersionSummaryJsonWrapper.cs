@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotContentAddOnsAddOnVersionSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotContentAddOnsAddOnVersionSummary input)
+        public override bool Equals(EsxSettingsDepotContentAddOnsAddOnVersionSummary input)
         {
             if (input == null )
                 return false;

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotContentAddOnsFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotContentAddOnsFilterSpec input)
+        public virtual bool Equals(EsxSettingsDepotContentAddOnsFilterSpec input)
         {
             if (input == null)
                 return false;

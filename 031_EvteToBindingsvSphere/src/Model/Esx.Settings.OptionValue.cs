@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsOptionValue to be compared with</param>
         /// <returns>Boolean to indicate if both instances are equal</returns>
-        public bool Equals(EsxSettingsOptionValue input)
+        public virtual bool Equals(EsxSettingsOptionValue input)
         {
             // A null argument is never equal. This check also keeps the member accesses below from
             // throwing.

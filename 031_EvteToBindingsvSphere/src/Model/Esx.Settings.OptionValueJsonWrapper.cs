@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         
         /// <inheritdoc/>
-        public bool Equals(EsxSettingsOptionValue input) {
+        public override bool Equals(EsxSettingsOptionValue input) {
             if (input == null)
                 return false;
 

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsOrchestratorInfo to be compared with</param>
         /// <returns>Boolean to indicate if both instances are equal</returns>
-        public bool Equals(EsxSettingsOrchestratorInfo input)
+        public virtual bool Equals(EsxSettingsOrchestratorInfo input)
         {
             // A null argument is never equal. This check also keeps the member accesses below from
             // throwing.

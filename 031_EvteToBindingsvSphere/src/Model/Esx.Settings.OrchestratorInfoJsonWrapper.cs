@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         
         /// <inheritdoc/>
-        public bool Equals(EsxSettingsOrchestratorInfo input) {
+        public override bool Equals(EsxSettingsOrchestratorInfo input) {
             if (input == null)
                 return false;
 

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsOrchestratorSpec to be compared with</param>
         /// <returns>Boolean to indicate if both instances are equal</returns>
-        public bool Equals(EsxSettingsOrchestratorSpec input)
+        public virtual bool Equals(EsxSettingsOrchestratorSpec input)
         {
             // A null argument is never equal. This check also keeps the member accesses below from
             // throwing.

@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         
         /// <inheritdoc/>
-        public bool Equals(EsxSettingsOrchestratorSpec input) {
+        public override bool Equals(EsxSettingsOrchestratorSpec input) {
             if (input == null)
                 return false;
 

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Esx.Settings.Depots.Online.Summary to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsOnlineSummary input)
+        public virtual bool Equals(EsxSettingsDepotsOnlineSummary input)
         {
             if (input == null)
                 return false;
@@ -285,7 +285,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return _jsonString;
         }
-        public bool Equals(EsxSettingsDepotsOnlineSummary input)
+        public override bool Equals(EsxSettingsDepotsOnlineSummary input)
         {
             if (input == null)
             {
@@ -359,7 +359,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Esx.Settings.Depots.Online.UpdateSpec to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsOnlineUpdateSpec input)
+        public virtual bool Equals(EsxSettingsDepotsOnlineUpdateSpec input)
         {
             if (input == null)
                 return false;
@@ -489,7 +489,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return _jsonString;
         }
-        public bool Equals(EsxSettingsDepotsOnlineUpdateSpec input)
+        public override bool Equals(EsxSettingsDepotsOnlineUpdateSpec input)
         {
             if (input == null)
             {
@@ -570,7 +570,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Esx.Settings.Depots.SolutionComponentSummary to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsSolutionComponentSummary input)
+        public virtual bool Equals(EsxSettingsDepotsSolutionComponentSummary input)
         {
             if (input == null)
                 return false;

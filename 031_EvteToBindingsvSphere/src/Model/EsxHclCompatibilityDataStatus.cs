@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHclCompatibilityDataStatus to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHclCompatibilityDataStatus input)
+        public virtual bool Equals(EsxHclCompatibilityDataStatus input)
         {
             if (input == null)
                 return false;
@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxHclCompatibilityDataStatus);
         }
 
-        public bool Equals(EsxHclCompatibilityDataStatus input)
+        public override bool Equals(EsxHclCompatibilityDataStatus input)
         {
             if (input == null)
                 return false;

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         // This will mean that the underlying raw string gets compared rather than the serialized object of this wrapper class
-        public bool Equals(EsxHclHostsCompatibilityReleasesEsxiCompatibilityReleases input)
+        public override bool Equals(EsxHclHostsCompatibilityReleasesEsxiCompatibilityReleases input)
         {
             // A null input, or an object that is not this base type, is never equal.
             if (input == null)

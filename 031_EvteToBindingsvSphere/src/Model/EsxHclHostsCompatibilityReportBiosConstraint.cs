@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of <code>EsxHclHostsCompatibilityReportBiosConstraint</code> to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHclHostsCompatibilityReportBiosConstraint input)
+        public virtual bool Equals(EsxHclHostsCompatibilityReportBiosConstraint input)
         {
             // Null, or an object of another type passed through Equals(object), is never equal.
             if (input == null)

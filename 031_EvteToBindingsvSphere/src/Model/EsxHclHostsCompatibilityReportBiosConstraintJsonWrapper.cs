@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         // This will mean that the underlying raw string gets compared rather than the serialized object of this wrapper class
-        public bool Equals(EsxHclHostsCompatibilityReportBiosConstraint input)
+        public override bool Equals(EsxHclHostsCompatibilityReportBiosConstraint input)
         {
             if (input == null)
             {

@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of <code>EsxHclHostsCompatibilityReportDeviceConstraint</code> to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHclHostsCompatibilityReportDeviceConstraint input)
+        public virtual bool Equals(EsxHclHostsCompatibilityReportDeviceConstraint input)
         {
             // Null, or a value of another type, is never equal.
             if (input == null)

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         // This will mean that the underlying raw string gets compared rather than the serialized object of this wrapper class
-        public bool Equals(EsxHclHostsCompatibilityReportDeviceConstraint input)
+        public override bool Equals(EsxHclHostsCompatibilityReportDeviceConstraint input)
         {
             if (input == null)
             {

@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHclHostsCompatibilityReportDeviceHclInfo to be compared.</param>
         /// <returns>Boolean value of the comparison result.</returns>
-        public bool Equals(EsxHclHostsCompatibilityReportDeviceHclInfo input)
+        public virtual bool Equals(EsxHclHostsCompatibilityReportDeviceHclInfo input)
         {
             if (input == null)
             {

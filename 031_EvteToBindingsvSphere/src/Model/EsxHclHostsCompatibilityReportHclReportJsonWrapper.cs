@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHclHostsCompatibilityReportHclReport to be compared.</param>
         /// <returns>Boolean value of the comparison result.</returns>
-        public bool Equals(EsxHclHostsCompatibilityReportHclReport input)
+        public override bool Equals(EsxHclHostsCompatibilityReportHclReport input)
         {
             if (input == null)
             {

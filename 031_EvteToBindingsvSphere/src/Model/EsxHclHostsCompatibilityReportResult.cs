@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// compared.</param>
         /// <returns>Boolean true if EsxHclHostsCompatibilityReportResult instances are
         /// equal.</returns>
-        public bool Equals(EsxHclHostsCompatibilityReportResult input) {
+        public virtual bool Equals(EsxHclHostsCompatibilityReportResult input) {
             if (input == null) {
                 return false;
             }

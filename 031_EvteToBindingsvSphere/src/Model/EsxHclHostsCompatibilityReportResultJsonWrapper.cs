@@ -57,7 +57,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as EsxHclHostsCompatibilityReportResult);
         }
 
-        public bool Equals(EsxHclHostsCompatibilityReportResult input) {
+        public override bool Equals(EsxHclHostsCompatibilityReportResult input) {
             if (input == null) {
                 return false;
             }

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// to be compared.</param>
         /// <returns>Boolean true if EsxHclHostsCompatibilityReportServerCompatibility
         /// instances are equal.</returns>
-        public bool Equals(EsxHclHostsCompatibilityReportServerCompatibility input) {
+        public virtual bool Equals(EsxHclHostsCompatibilityReportServerCompatibility input) {
             if (input == null) {
                 return false;
             }

@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as EsxHclHostsCompatibilityReportServerCompatibility);
         }
 
-        public bool Equals(EsxHclHostsCompatibilityReportServerCompatibility input) {
+        public override bool Equals(EsxHclHostsCompatibilityReportServerCompatibility input) {
             if (input == null) {
                 return false;
             }

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// EsxHclHostsCompatibilityReportServerHclInfo to be compared.</param>
         /// <returns>Boolean true if EsxHclHostsCompatibilityReportServerHclInfo
         /// instances are equal.</returns>
-        public bool Equals(EsxHclHostsCompatibilityReportServerHclInfo input) {
+        public virtual bool Equals(EsxHclHostsCompatibilityReportServerHclInfo input) {
             if (input == null) {
                 return false;
             }

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public bool Equals(EsxHclHostsCompatibilityReportServerHclInfo input)
+        public override bool Equals(EsxHclHostsCompatibilityReportServerHclInfo input)
         {
             if (input == null)
             {

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object instance to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHclHostsCompatibilityReportSpec input)
+        public virtual bool Equals(EsxHclHostsCompatibilityReportSpec input)
         {
             if (input == null)
             {

@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public bool Equals(EsxHclHostsCompatibilityReportSpec input)
+        public override bool Equals(EsxHclHostsCompatibilityReportSpec input)
         {
             if (input == null)
             {

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object instance to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHclNotification input)
+        public virtual bool Equals(EsxHclNotification input)
         {
             if (input == null)
             {

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public bool Equals(EsxHclNotification input)
+        public override bool Equals(EsxHclNotification input)
         {
             if (input == null)
             {

@@ -138,7 +138,7 @@ using EvteTo.Binding.OpenApi.Model;
         /// </summary>
         /// <param name="input">Instance of EsxHclNotifications to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHclNotifications input) {
+        public virtual bool Equals(EsxHclNotifications input) {
             if (input == null) {
                 return false;
             }

@@ -64,7 +64,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         /// </summary>
         /// <param name="input">Instance of EsxHclNotifications to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHclNotifications input) {
+        public override bool Equals(EsxHclNotifications input) {
             if (input == null) {
                 return false;
             }

@@ -248,7 +248,7 @@ using EvteTo.Binding.OpenApi.Model;
         /// </summary>
         /// <param name="input">Instance of EsxHclPCIDevice to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHclPCIDevice input) {
+        public virtual bool Equals(EsxHclPCIDevice input) {
             if (input == null) {
                 return false;
             }

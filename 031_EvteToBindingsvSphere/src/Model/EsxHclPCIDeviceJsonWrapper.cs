@@ -64,7 +64,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         /// </summary>
         /// <param name="input">Instance of EsxHclPCIDevice to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHclPCIDevice input) {
+        public override bool Equals(EsxHclPCIDevice input) {
             if (input == null) {
                 return false;
             }

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHclReportsLocation to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHclReportsLocation input)
+        public virtual bool Equals(EsxHclReportsLocation input)
         {
             // Also covers the case where Equals(object) was given another type, since the "as"
             // cast yields null.

@@ -56,7 +56,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxHclReportsLocation);
         }
 
-        public bool Equals(EsxHclReportsLocation input)
+        public override bool Equals(EsxHclReportsLocation input)
         {
             if (input == null)
             {

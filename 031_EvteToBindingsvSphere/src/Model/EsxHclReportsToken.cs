@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHclReportsToken to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHclReportsToken input)
+        public virtual bool Equals(EsxHclReportsToken input)
         {
             // Also covers a non-token argument passed to Equals(object), since the "as" cast
             // yields null.

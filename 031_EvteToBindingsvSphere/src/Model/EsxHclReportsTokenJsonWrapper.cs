@@ -53,7 +53,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxHclReportsToken);
         }
 
-        public bool Equals(EsxHclReportsToken input)
+        public override bool Equals(EsxHclReportsToken input)
         {
             if (input == null)
             {

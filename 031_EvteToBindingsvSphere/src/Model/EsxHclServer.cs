@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHclServer to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHclServer input)
+        public virtual bool Equals(EsxHclServer input)
         {
             // Also covers a non-server argument passed to Equals(object), since the "as" cast
             // yields null.

@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxHclServer);
         }
 
-        public bool Equals(EsxHclServer input)
+        public override bool Equals(EsxHclServer input)
         {
             if (input == null)
             {

@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of AddOnInfo to be compared</param>
         /// <returns>Boolean</returns> 
-        public bool Equals(EsxHostsAddOnInfo input)
+        public virtual bool Equals(EsxHostsAddOnInfo input)
         {
             if (input == null)
             {

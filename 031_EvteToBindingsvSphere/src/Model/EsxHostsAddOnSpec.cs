@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of AddOnSpec to be compared</param>
         /// <returns>Boolean</returns> 
-        public bool Equals(EsxHostsAddOnSpec input)
+        public virtual bool Equals(EsxHostsAddOnSpec input)
         {
             if (input == null)
             {

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of AddOnSpec to be compared</param>
         /// <returns>Boolean</returns> 
-        public bool Equals(EsxHostsAddOnSpec input)
+        public override bool Equals(EsxHostsAddOnSpec input)
         {
             if (input == null)
             {

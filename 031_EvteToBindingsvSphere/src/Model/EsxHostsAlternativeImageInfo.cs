@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHostsAlternativeImageInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHostsAlternativeImageInfo input)
+        public virtual bool Equals(EsxHostsAlternativeImageInfo input)
         {
             if (input == null)
                 return false;

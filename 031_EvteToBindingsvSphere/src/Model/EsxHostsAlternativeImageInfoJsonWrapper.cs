@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// This hides the base Equals(EsxHostsAlternativeImageInfo), so which overload runs depends
         /// on the static type of the receiver.
         /// </summary>
-        public bool Equals(EsxHostsAlternativeImageInfo input)
+        public override bool Equals(EsxHostsAlternativeImageInfo input)
         {
             if (input == null)
                 return false;

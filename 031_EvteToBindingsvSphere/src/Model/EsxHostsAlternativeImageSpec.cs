@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHostsAlternativeImageSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHostsAlternativeImageSpec input)
+        public virtual bool Equals(EsxHostsAlternativeImageSpec input)
         {
             if (input == null)
                 return false;

@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHostsAlternativeImageSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHostsAlternativeImageSpec input)
+        public override bool Equals(EsxHostsAlternativeImageSpec input)
         {
             // Wrapped json string has been given to the constructor so we cannot compare that its content is exactly equal to its source json string
             // We must instead use the overridden ToJson() and compare with the JSON string content not the JSON wrapper

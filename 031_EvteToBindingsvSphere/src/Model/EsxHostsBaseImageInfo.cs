@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHostsBaseImageInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHostsBaseImageInfo input)
+        public virtual bool Equals(EsxHostsBaseImageInfo input)
         {
             if (input == null)
             {

@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHostsBaseImageInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHostsBaseImageInfo input)
+        public override bool Equals(EsxHostsBaseImageInfo input)
         {
             // Wrapped json string has been given to the constructor so we cannot compare that its content is exactly equal to its source json string
             // We must instead use the overridden ToJson() and compare with the JSON string content not the JSON wrapper

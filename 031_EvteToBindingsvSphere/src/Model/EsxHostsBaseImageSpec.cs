@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHostsBaseImageSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHostsBaseImageSpec input)
+        public virtual bool Equals(EsxHostsBaseImageSpec input)
         {
             if (input == null)
             {

@@ -73,7 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHostsBaseImageSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHostsBaseImageSpec input)
+        public override bool Equals(EsxHostsBaseImageSpec input)
         {
             // Wrapped json string has been given to the constructor so we cannot compare that its content is exactly equal to its source json string
             // We must instead use the overridden ToJson() and compare with the JSON string content not the JSON wrapper

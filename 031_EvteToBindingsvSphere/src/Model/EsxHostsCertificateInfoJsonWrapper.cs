@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHostsCertificateInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHostsCertificateInfo input)
+        public override bool Equals(EsxHostsCertificateInfo input)
         {
             if (input == null)
                 return false;

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHostsComponentInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHostsComponentInfo input)
+        public virtual bool Equals(EsxHostsComponentInfo input)
         {
             if (input == null)
                 return false;

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHostsComponentInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHostsComponentInfo input)
+        public override bool Equals(EsxHostsComponentInfo input)
         {
             if (input == null)
                 return false;

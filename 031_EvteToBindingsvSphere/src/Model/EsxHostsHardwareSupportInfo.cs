@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHostsHardwareSupportInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHostsHardwareSupportInfo input)
+        public virtual bool Equals(EsxHostsHardwareSupportInfo input)
         {
             if (input == null)
                 return false;

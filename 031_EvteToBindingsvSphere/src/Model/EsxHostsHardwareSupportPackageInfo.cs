@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHostsHardwareSupportPackageInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHostsHardwareSupportPackageInfo input)
+        public virtual bool Equals(EsxHostsHardwareSupportPackageInfo input)
         {
             // A null argument, or an object of another type cast to null by the overload above, is
             // never equal.
@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxHostsHardwareSupportPackageInfo);
         }
 
-        public bool Equals(EsxHostsHardwareSupportPackageInfo input)
+        public override bool Equals(EsxHostsHardwareSupportPackageInfo input)
         {
             if (input == null)
                 return false;

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHostsHardwareSupportPackageSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHostsHardwareSupportPackageSpec input)
+        public virtual bool Equals(EsxHostsHardwareSupportPackageSpec input)
         {
             // A null argument is never equal.
             if (input == null)
@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxHostsHardwareSupportPackageSpec);
         }
 
-        public bool Equals(EsxHostsHardwareSupportPackageSpec input)
+        public override bool Equals(EsxHostsHardwareSupportPackageSpec input)
         {
             if (input == null)
                 return false;

@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHostsHardwareSupportSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHostsHardwareSupportSpec input)
+        public virtual bool Equals(EsxHostsHardwareSupportSpec input)
         {
             if (input == null)
                 return false;
@@ -219,7 +219,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxHostsHardwareSupportSpec);
         }
 
-        public bool Equals(EsxHostsHardwareSupportSpec input)
+        public override bool Equals(EsxHostsHardwareSupportSpec input)
         {
             if (input == null)
                 return false;

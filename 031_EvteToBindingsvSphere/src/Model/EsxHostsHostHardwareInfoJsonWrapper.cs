@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHostsHostHardwareInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHostsHostHardwareInfo input)
+        public override bool Equals(EsxHostsHostHardwareInfo input)
         {
             if (input == null)
                 return false;

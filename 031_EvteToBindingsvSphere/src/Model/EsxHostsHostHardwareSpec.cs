@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHostsHostHardwareSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHostsHostHardwareSpec input)
+        public virtual bool Equals(EsxHostsHostHardwareSpec input)
         {
             // A null argument, or one of another type cast to null by Equals(object), is never
             // equal.

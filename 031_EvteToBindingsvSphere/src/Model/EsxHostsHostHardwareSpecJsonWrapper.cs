@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHostsHostHardwareSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHostsHostHardwareSpec input)
+        public override bool Equals(EsxHostsHostHardwareSpec input)
         {
             if (input == null)
                 return false;

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHostsImageSelectionInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHostsImageSelectionInfo input)
+        public virtual bool Equals(EsxHostsImageSelectionInfo input)
         {
             // A null argument, or one of another type cast to null by Equals(object), is never
             // equal.

@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc/> 
-        public bool Equals(EsxHostsImageSelectionInfo input)
+        public override bool Equals(EsxHostsImageSelectionInfo input)
         {
             if (input == null)
                 return false;

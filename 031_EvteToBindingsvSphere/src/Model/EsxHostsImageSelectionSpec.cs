@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHostsImageSelectionSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHostsImageSelectionSpec input)
+        public virtual bool Equals(EsxHostsImageSelectionSpec input)
         {
             if (input == null)
                 return false;

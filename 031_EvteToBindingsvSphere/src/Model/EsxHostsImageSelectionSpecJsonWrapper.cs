@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc/> 
-        public bool Equals(EsxHostsImageSelectionSpec input)
+        public override bool Equals(EsxHostsImageSelectionSpec input)
         {
             if (input == null)
                 return false;

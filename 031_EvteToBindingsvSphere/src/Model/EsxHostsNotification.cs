@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHostsNotification to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHostsNotification input)
+        public virtual bool Equals(EsxHostsNotification input)
         {
             if (input == null)
                 return false;

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc/> 
-        public bool Equals(EsxHostsNotification input)
+        public override bool Equals(EsxHostsNotification input)
         {
             if (input == null)
                 return false;

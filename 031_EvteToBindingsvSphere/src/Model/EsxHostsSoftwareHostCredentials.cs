@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHostsSoftwareHostCredentials to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHostsSoftwareHostCredentials input)
+        public virtual bool Equals(EsxHostsSoftwareHostCredentials input)
         {
             if (input == null)
             {

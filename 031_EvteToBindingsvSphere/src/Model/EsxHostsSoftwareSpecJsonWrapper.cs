@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHostsSoftwareSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHostsSoftwareSpec input)
+        public override bool Equals(EsxHostsSoftwareSpec input)
         {
             if (input == null)
                 return false;

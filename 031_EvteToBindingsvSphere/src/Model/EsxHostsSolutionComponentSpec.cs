@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <param name="input">Instance of EsxHostsSolutionComponentSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(EsxHostsSolutionComponentSpec input)
+    public virtual bool Equals(EsxHostsSolutionComponentSpec input)
     {
       if (input == null)
         return false;

@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHostsSolutionComponentSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHostsSolutionComponentSpec input)
+        public override bool Equals(EsxHostsSolutionComponentSpec input)
         {
             if (input == null)
                 return false;

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <param name="input">Instance of EsxHostsSolutionInfo to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(EsxHostsSolutionInfo input)
+    public virtual bool Equals(EsxHostsSolutionInfo input)
     {
       if (input == null)
         return false;

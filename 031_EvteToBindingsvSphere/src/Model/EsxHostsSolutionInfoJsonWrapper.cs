@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxHostsSolutionInfo);
         }
 
-        public bool Equals(EsxHostsSolutionInfo input)
+        public override bool Equals(EsxHostsSolutionInfo input)
         {
             if (input == null)
             {

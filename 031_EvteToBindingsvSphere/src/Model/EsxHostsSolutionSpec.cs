@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHostsSolutionSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHostsSolutionSpec input)
+        public virtual bool Equals(EsxHostsSolutionSpec input)
         {
             if (input == null)
             {

@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxHostsSolutionSpec);
         }
 
-        public bool Equals(EsxHostsSolutionSpec input)
+        public override bool Equals(EsxHostsSolutionSpec input)
         {
             if (input == null)
             {

@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsAddOnCompliance to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsAddOnCompliance input)
+        public virtual bool Equals(EsxSettingsAddOnCompliance input)
         {
             if (input == null)
             {

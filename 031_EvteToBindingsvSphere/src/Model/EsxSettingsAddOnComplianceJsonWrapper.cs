@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsAddOnCompliance);
         }
 
-        public bool Equals(EsxSettingsAddOnCompliance input)
+        public override bool Equals(EsxSettingsAddOnCompliance input)
         {
             if (input == null)
             {

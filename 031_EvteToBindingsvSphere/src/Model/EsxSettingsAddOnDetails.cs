@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean value whether the object is same as the caller object or not.</returns>
-        public bool Equals(EsxSettingsAddOnDetails input)
+        public virtual bool Equals(EsxSettingsAddOnDetails input)
         {
             // A null argument is never equal, even though two null references would compare equal
             // with ==.
@@ -326,7 +326,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean value whether the object is same as the caller object or not.</returns>
-        public bool Equals(EsxSettingsAddOnDetails input)
+        public override bool Equals(EsxSettingsAddOnDetails input)
         {
             if (input == null)
             {

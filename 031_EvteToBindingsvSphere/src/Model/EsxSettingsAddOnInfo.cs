@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean value whether the object is same as the caller object or not.</returns>
-        public bool Equals(EsxSettingsAddOnInfo input)
+        public virtual bool Equals(EsxSettingsAddOnInfo input)
         {
             if (input == null)
             {
@@ -316,7 +316,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean value whether the object is same as the caller object or not.</returns>
-        public bool Equals(EsxSettingsAddOnInfo input)
+        public override bool Equals(EsxSettingsAddOnInfo input)
         {
             if (input == null)
             {

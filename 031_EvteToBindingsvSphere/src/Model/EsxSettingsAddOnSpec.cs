@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean value whether the object is same as the caller object or not.</returns>
-        public bool Equals(EsxSettingsAddOnSpec input)
+        public virtual bool Equals(EsxSettingsAddOnSpec input)
         {
             if (input == null)
             {
@@ -280,7 +280,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean value whether the object is same as the caller object or not.</returns>
-        public bool Equals(EsxSettingsAddOnSpec input)
+        public override bool Equals(EsxSettingsAddOnSpec input)
         {
             if (input == null)
             {

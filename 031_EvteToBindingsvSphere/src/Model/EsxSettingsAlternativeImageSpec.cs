@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsAlternativeImageSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsAlternativeImageSpec input)
+        public virtual bool Equals(EsxSettingsAlternativeImageSpec input)
         {
             if (input == null)
                 return false;

@@ -116,7 +116,7 @@ public class EsxSettingsAlternativeImageSpecJsonWrapper : EsxSettingsAlternative
     {
         return this.Equals(input as EsxSettingsAlternativeImageSpec);
     }
-    public bool Equals(EsxSettingsAlternativeImageSpec input)
+    public override bool Equals(EsxSettingsAlternativeImageSpec input)
     {
         if (input == null)
         {

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsBaseImageCompliance to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsBaseImageCompliance input)
+        public virtual bool Equals(EsxSettingsBaseImageCompliance input)
         {
             if (input == null)
             {

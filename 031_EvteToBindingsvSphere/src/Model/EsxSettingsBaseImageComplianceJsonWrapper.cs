@@ -86,7 +86,7 @@ public class EsxSettingsBaseImageComplianceJsonWrapper : EsxSettingsBaseImageCom
     {
         return this.Equals(input as EsxSettingsBaseImageCompliance);
     }
-    public bool Equals(EsxSettingsBaseImageCompliance input)
+    public override bool Equals(EsxSettingsBaseImageCompliance input)
     {
         if (input == null)
         {

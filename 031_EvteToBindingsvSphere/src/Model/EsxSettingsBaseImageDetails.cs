@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsBaseImageDetails to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsBaseImageDetails input)
+        public virtual bool Equals(EsxSettingsBaseImageDetails input)
         {
             if (input == null)
             {

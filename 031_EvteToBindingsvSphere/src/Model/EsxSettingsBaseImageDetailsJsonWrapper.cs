@@ -77,7 +77,7 @@ public class EsxSettingsBaseImageDetailsJsonWrapper : EsxSettingsBaseImageDetail
     {
         return this.Equals(input as EsxSettingsBaseImageDetails);
     }
-    public bool Equals(EsxSettingsBaseImageDetails input)
+    public override bool Equals(EsxSettingsBaseImageDetails input)
     {
         if (input == null)
         {

@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of EsxSettingsCheckError to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals (EsxSettingsCheckError input)
+		public virtual bool Equals (EsxSettingsCheckError input)
 		{
 			if (input == null)
 				return false;
@@ -228,7 +228,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of EsxSettingsCheckError to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals (EsxSettingsCheckError input)
+		public override bool Equals (EsxSettingsCheckError input)
 		{
 			if (input == null)
 				return false;

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of EsxSettingsCheckStatus to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals (EsxSettingsCheckStatus input)
+		public virtual bool Equals (EsxSettingsCheckStatus input)
 		{
 			if (input == null)
 				return false;
@@ -266,7 +266,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of EsxSettingsCheckStatus to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals (EsxSettingsCheckStatus input)
+		public override bool Equals (EsxSettingsCheckStatus input)
 		{
 			if (input == null)
 				return false;

@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClusterCompliance to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClusterCompliance input)
+        public virtual bool Equals(EsxSettingsClusterCompliance input)
         {
             if (input == null)
                 return false;
@@ -438,7 +438,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClusterCompliance to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClusterCompliance input)
+        public override bool Equals(EsxSettingsClusterCompliance input)
         {
             if (input == null)
                 return false;

@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClusterLivePatchAction to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClusterLivePatchAction input)
+        public virtual bool Equals(EsxSettingsClusterLivePatchAction input)
         {
             if (input == null)
                 return false;
@@ -227,7 +227,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClusterLivePatchAction to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClusterLivePatchAction input)
+        public override bool Equals(EsxSettingsClusterLivePatchAction input)
         {
             if (input == null)
                 return false;

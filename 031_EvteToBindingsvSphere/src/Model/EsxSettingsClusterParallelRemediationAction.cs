@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClusterParallelRemediationAction to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClusterParallelRemediationAction input)
+        public virtual bool Equals(EsxSettingsClusterParallelRemediationAction input)
         {
             // A null argument is never equal, even though the rest of the method would otherwise
             // read its properties.

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClusterParallelRemediationAction to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClusterParallelRemediationAction input)
+        public override bool Equals(EsxSettingsClusterParallelRemediationAction input)
         {
             if (input == null)
                 return false;

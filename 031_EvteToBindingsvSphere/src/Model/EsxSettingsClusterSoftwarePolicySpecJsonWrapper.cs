@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClusterSoftwarePolicySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClusterSoftwarePolicySpec input)
+        public override bool Equals(EsxSettingsClusterSoftwarePolicySpec input)
         {
             // A null argument is never equal.
             if (input == null)

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClusterSoftwarePolicySpecResetInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClusterSoftwarePolicySpecResetInfo input)
+        public virtual bool Equals(EsxSettingsClusterSoftwarePolicySpecResetInfo input)
         {
             // A null argument is never equal.
             if (input == null)

@@ -53,7 +53,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return this.Equals(input as EsxSettingsClusterSoftwarePolicySpecResetInfo);
         }
-        public bool Equals(EsxSettingsClusterSoftwarePolicySpecResetInfo input)
+        public override bool Equals(EsxSettingsClusterSoftwarePolicySpecResetInfo input)
         {
             if (input == null)
                 return false;

@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationApplyResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationApplyResult input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationApplyResult input)
         {
             // Each group below treats two nulls or the same reference as equal; lists and
             // dictionaries compare element by element in order.

@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Any ApplyResult, wrapped or not, is compared through its ToJson text.
             return this.Equals(input as EsxSettingsClustersConfigurationApplyResult);
         }
-        public bool Equals(EsxSettingsClustersConfigurationApplyResult input)
+        public override bool Equals(EsxSettingsClustersConfigurationApplyResult input)
         {
             if (input == null)
                 return false;

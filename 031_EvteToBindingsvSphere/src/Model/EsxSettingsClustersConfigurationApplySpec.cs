@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationApplySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationApplySpec input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationApplySpec input)
         {
             // Null on both sides or the same reference counts as equal for each member; lists
             // compare by content in order.

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <param name="input">Instance of EsxSettingsClustersConfigurationApplySpec to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(EsxSettingsClustersConfigurationApplySpec input)
+      public override bool Equals(EsxSettingsClustersConfigurationApplySpec input)
       {
          if (input == null)
          {

@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <param name="input">Instance of EsxSettingsClustersConfigurationAuditRecordsFilterSpec to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(EsxSettingsClustersConfigurationAuditRecordsFilterSpec input)
+      public override bool Equals(EsxSettingsClustersConfigurationAuditRecordsFilterSpec input)
       {
          if (input == null)
          {

@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <param name="input">Instance of EsxSettingsClustersConfigurationAuditRecordsInfo to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(EsxSettingsClustersConfigurationAuditRecordsInfo input)
+      public virtual bool Equals(EsxSettingsClustersConfigurationAuditRecordsInfo input)
       {
          if (input == null)
          {

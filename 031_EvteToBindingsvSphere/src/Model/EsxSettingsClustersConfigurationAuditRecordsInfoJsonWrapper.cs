@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <param name="input">Instance of EsxSettingsClustersConfigurationAuditRecordsInfo to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(EsxSettingsClustersConfigurationAuditRecordsInfo input)
+      public override bool Equals(EsxSettingsClustersConfigurationAuditRecordsInfo input)
       {
          if (input == null)
          {

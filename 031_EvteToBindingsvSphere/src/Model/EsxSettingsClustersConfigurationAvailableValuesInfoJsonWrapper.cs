@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
       }
   
       /// <remarks> This object is only used to wrap Json string. Non of the properties are used in any way </remarks>
-      public bool Equals(EsxSettingsClustersConfigurationAvailableValuesInfo input)
+      public override bool Equals(EsxSettingsClustersConfigurationAvailableValuesInfo input)
       {
         if (input == null)
           return false;

@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of EsxSettingsClustersConfigurationAvailableValuesPathInfo to be compared</param>
         /// <remarks> Equals does not take extension data into account. This will be removed soon </remarks>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationAvailableValuesPathInfo input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationAvailableValuesPathInfo input)
         {
             if (input == null)
                 return false;

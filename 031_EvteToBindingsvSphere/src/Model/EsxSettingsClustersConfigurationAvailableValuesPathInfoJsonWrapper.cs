@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
       }
   
       /// <remarks> This object is only used to wrap Json string. Non of the properties are used in any way </remarks>
-      public bool Equals(EsxSettingsClustersConfigurationAvailableValuesPathInfo input)
+      public override bool Equals(EsxSettingsClustersConfigurationAvailableValuesPathInfo input)
       {
         if (input == null)
           return false;

@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of EsxSettingsClustersConfigurationAvailableValuesPathSpec to be compared</param>
         /// <remarks> Equals does not take extension data into account. This will be removed soon </remarks>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationAvailableValuesPathSpec input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationAvailableValuesPathSpec input)
         {
             if (input == null)
                 return false;

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
       }
   
       /// <remarks> This object is only used to wrap Json string. Non of the properties are used in any way </remarks>
-      public bool Equals(EsxSettingsClustersConfigurationAvailableValuesPathSpec input)
+      public override bool Equals(EsxSettingsClustersConfigurationAvailableValuesPathSpec input)
       {
         if (input == null)
           return false;

@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsClustersConfigurationClusterCompliance);
         }
 
-        public bool Equals(EsxSettingsClustersConfigurationClusterCompliance input)
+        public override bool Equals(EsxSettingsClustersConfigurationClusterCompliance input)
         {
             if (input == null)
                 return false;

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			return Equals(input as EsxSettingsClustersConfigurationClusterPrecheckResult);
 		}
 
-		public bool Equals(EsxSettingsClustersConfigurationClusterPrecheckResult input)
+		public virtual bool Equals(EsxSettingsClustersConfigurationClusterPrecheckResult input)
 		{
 			if (input == null)
 			{

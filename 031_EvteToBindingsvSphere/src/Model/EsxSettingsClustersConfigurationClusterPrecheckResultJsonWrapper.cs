@@ -226,7 +226,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // and compares unequal.
             return this.Equals(input as EsxSettingsClustersConfigurationClusterPrecheckResult);
         }
-        public bool Equals(EsxSettingsClustersConfigurationClusterPrecheckResult input)
+        public override bool Equals(EsxSettingsClustersConfigurationClusterPrecheckResult input)
         {
             if (input == null)
             {

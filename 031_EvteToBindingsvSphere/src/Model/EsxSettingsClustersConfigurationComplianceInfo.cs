@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsClustersConfigurationComplianceInfo);
         }
 
-        public bool Equals(EsxSettingsClustersConfigurationComplianceInfo input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationComplianceInfo input)
         {
             if (input == null)
             {

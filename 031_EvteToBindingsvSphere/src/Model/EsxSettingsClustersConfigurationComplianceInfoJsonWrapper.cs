@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// A plain model on the other side is compared through its indented serialized output, so
         /// any difference in formatting makes the two unequal.
         /// </summary>
-        public bool Equals(EsxSettingsClustersConfigurationComplianceInfo input)
+        public override bool Equals(EsxSettingsClustersConfigurationComplianceInfo input)
         {
             if (input == null)
             {

@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsClustersConfigurationCompositeId);
         }
 
-        public bool Equals(EsxSettingsClustersConfigurationCompositeId input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationCompositeId input)
         {
             if (input == null)
             {

@@ -52,7 +52,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return this.Equals(input as EsxSettingsClustersConfigurationCompositeId);
         }
-        public bool Equals(EsxSettingsClustersConfigurationCompositeId input)
+        public override bool Equals(EsxSettingsClustersConfigurationCompositeId input)
         {
             if (input == null)
             {

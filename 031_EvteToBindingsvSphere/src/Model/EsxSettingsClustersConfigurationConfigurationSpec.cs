@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of  to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationConfigurationSpec input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationConfigurationSpec input)
         {
             if (input == null)
                 return false;
@@ -258,7 +258,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of  to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationConfigurationSpec input)
+        public override bool Equals(EsxSettingsClustersConfigurationConfigurationSpec input)
         {
             if (input == null)
                 return false;

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of  to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationDependencyError input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationDependencyError input)
         {
             if (input == null)
                 return false;
@@ -302,7 +302,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of  to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationDependencyError input)
+        public override bool Equals(EsxSettingsClustersConfigurationDependencyError input)
         {
             if (input == null)
                 return false;

@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if instances are equal
         /// </summary>
-        public bool Equals(EsxSettingsClustersConfigurationDraftImportResult input)
+        public override bool Equals(EsxSettingsClustersConfigurationDraftImportResult input)
         {
             // The argument is compared through ToJson, so a plain model instance is serialized
             // before the comparison while another wrapper gives back its stored text.

@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if instances are equal
         /// </summary>
-        public bool Equals(EsxSettingsClustersConfigurationDraftsApplyResult input)
+        public override bool Equals(EsxSettingsClustersConfigurationDraftsApplyResult input)
         {
             if (input == null)
                 return false;

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if instances are equal
         /// </summary>
-        public bool Equals(EsxSettingsClustersConfigurationDraftsApplySpec input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationDraftsApplySpec input)
         {
             if (input == null)
                 return false;

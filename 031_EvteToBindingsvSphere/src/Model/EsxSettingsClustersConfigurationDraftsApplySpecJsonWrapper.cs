@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if instances are equal
         /// </summary>
-        public bool Equals(EsxSettingsClustersConfigurationDraftsApplySpec input)
+        public override bool Equals(EsxSettingsClustersConfigurationDraftsApplySpec input)
         {
             // A null argument is not equal, but a non-null wrapper holding null text can still
             // equal a typed spec only if that spec's ToJson also returns null, which the base

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationDraftsChangeDetails to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationDraftsChangeDetails input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationDraftsChangeDetails input)
         {
             if (input == null)
             {
@@ -272,7 +272,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationDraftsChangeDetails to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationDraftsChangeDetails input)
+        public override bool Equals(EsxSettingsClustersConfigurationDraftsChangeDetails input)
         {
             if (input == null)
             {

@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationDraftsChangedProperty to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationDraftsChangedProperty input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationDraftsChangedProperty input)
         {
             if (input == null)
             {
@@ -345,7 +345,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationDraftsChangedProperty to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationDraftsChangedProperty input)
+        public override bool Equals(EsxSettingsClustersConfigurationDraftsChangedProperty input)
         {
             // Whitespace and field order still matter.
             if (input == null)

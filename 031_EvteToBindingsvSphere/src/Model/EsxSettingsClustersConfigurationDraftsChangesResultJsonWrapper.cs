@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">the instance to compare for equality</param>
 		/// <returns>true if both instances are equal</returns>
-		public bool Equals(EsxSettingsClustersConfigurationDraftsChangesResult input)
+		public override bool Equals(EsxSettingsClustersConfigurationDraftsChangesResult input)
 		{
 			if (input == null)
 			{

@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">the instance to compare for equality</param>
 		/// <returns>true if both instances are equal</returns>
-		public bool Equals(EsxSettingsClustersConfigurationDraftsConflictDetails input)
+		public override bool Equals(EsxSettingsClustersConfigurationDraftsConflictDetails input)
 		{
 			if (input == null)
 			{

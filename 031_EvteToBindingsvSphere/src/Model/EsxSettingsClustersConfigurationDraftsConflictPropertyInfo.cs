@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">the instance to compare for equality</param>
 		/// <returns>true if both instances are equal</returns>
-		public bool Equals(EsxSettingsClustersConfigurationDraftsConflictPropertyInfo input)
+		public virtual bool Equals(EsxSettingsClustersConfigurationDraftsConflictPropertyInfo input)
 		{
 			if (input == null)
 			{

@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationDraftsConflictPropertyInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationDraftsConflictPropertyInfo input) {
+        public override bool Equals(EsxSettingsClustersConfigurationDraftsConflictPropertyInfo input) {
             if (input == null) {
                 return false;
             }

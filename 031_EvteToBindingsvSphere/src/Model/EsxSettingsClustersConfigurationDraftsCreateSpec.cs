@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of CreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationDraftsCreateSpec input) {
+        public virtual bool Equals(EsxSettingsClustersConfigurationDraftsCreateSpec input) {
             if (input == null) {
                 return false;
             }

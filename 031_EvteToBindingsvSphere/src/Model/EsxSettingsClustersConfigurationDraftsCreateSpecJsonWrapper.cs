@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationDraftsCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationDraftsCreateSpec input) {
+        public override bool Equals(EsxSettingsClustersConfigurationDraftsCreateSpec input) {
             if (input == null) {
                 return false;
             }

@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of DeletionInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationDraftsDeletionInfo input) {
+        public virtual bool Equals(EsxSettingsClustersConfigurationDraftsDeletionInfo input) {
             if (input == null) {
                 return false;
             }

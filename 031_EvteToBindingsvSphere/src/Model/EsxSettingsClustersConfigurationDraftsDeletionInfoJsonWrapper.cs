@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationDraftsDeletionInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationDraftsDeletionInfo input) {
+        public override bool Equals(EsxSettingsClustersConfigurationDraftsDeletionInfo input) {
             if (input == null) {
                 return false;
             }

@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of ImportFromHostTaskRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationDraftsImportFromHostTaskRequest input) {
+        public virtual bool Equals(EsxSettingsClustersConfigurationDraftsImportFromHostTaskRequest input) {
             if (input == null) {
                 return false;
             }

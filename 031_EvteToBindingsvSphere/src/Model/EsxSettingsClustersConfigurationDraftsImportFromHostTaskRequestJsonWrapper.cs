@@ -57,7 +57,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationDraftsImportFromHostTaskRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationDraftsImportFromHostTaskRequest input)
+        public override bool Equals(EsxSettingsClustersConfigurationDraftsImportFromHostTaskRequest input)
         {
             if (input == null)
             {

@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationDraftsImportSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationDraftsImportSpec input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationDraftsImportSpec input)
         {
             if (input == null)
             {

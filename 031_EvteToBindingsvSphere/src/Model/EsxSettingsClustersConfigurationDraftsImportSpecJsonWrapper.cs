@@ -60,7 +60,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationDraftsImportSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationDraftsImportSpec input)
+        public override bool Equals(EsxSettingsClustersConfigurationDraftsImportSpec input)
         {
             if (input == null)
             {

@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationDraftsMetadata to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationDraftsMetadata input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationDraftsMetadata input)
         {
             if (input == null)
                 return false;

@@ -148,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         // <param name="input">Instance of EsxSettingsClustersConfigurationDraftsMetadata to be compared</param>
         // <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationDraftsMetadata input)
+        public override bool Equals(EsxSettingsClustersConfigurationDraftsMetadata input)
         {
             if (input == null)
                 return false;

@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationDraftsModificationInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationDraftsModificationInfo input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationDraftsModificationInfo input)
         {
             if (input == null)
                 return false;

@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         // <param name="input">Instance of EsxSettingsClustersConfigurationDraftsModificationInfo to be compared</param>
         // <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationDraftsModificationInfo input)
+        public override bool Equals(EsxSettingsClustersConfigurationDraftsModificationInfo input)
         {
             if (input == null)
                 return false;

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationDraftsUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationDraftsUpdateSpec input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationDraftsUpdateSpec input)
         {
             if (input == null)
                 return false;

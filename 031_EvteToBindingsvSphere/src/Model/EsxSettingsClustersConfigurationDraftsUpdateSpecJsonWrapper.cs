@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationDraftsUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationDraftsUpdateSpec input)
+        public override bool Equals(EsxSettingsClustersConfigurationDraftsUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -73,7 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationDraftsValidationDetails to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationDraftsValidationDetails input)
+        public override bool Equals(EsxSettingsClustersConfigurationDraftsValidationDetails input)
         {
             if (input == null)
                 return false;

@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationDraftsValidationErrors to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationDraftsValidationErrors input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationDraftsValidationErrors input)
         {
             if (input == null)
                 return false;

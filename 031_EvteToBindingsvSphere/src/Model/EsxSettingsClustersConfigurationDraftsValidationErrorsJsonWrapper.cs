@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationDraftsValidationErrors to be compared</param>
         /// <returns>Boolean indicating if the given instance is equal to the current instance</returns>
-        public bool Equals(EsxSettingsClustersConfigurationDraftsValidationErrors input)
+        public override bool Equals(EsxSettingsClustersConfigurationDraftsValidationErrors input)
         {
             if (input == null)
             {

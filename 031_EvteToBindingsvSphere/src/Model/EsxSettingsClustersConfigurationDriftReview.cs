@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationDriftReview to be compared</param>
         /// <returns>Boolean indicating if the given instance is equal to the current instance</returns>
-        public bool Equals(EsxSettingsClustersConfigurationDriftReview input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationDriftReview input)
         {
             if (input == null)
             {

@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationDriftReviewPolicy to be compared</param>
         /// <returns>Boolean indicating if the given instance is equal to the current instance</returns>
-        public bool Equals(EsxSettingsClustersConfigurationDriftReviewPolicy input)
+        public override bool Equals(EsxSettingsClustersConfigurationDriftReviewPolicy input)
         {
             if (input == null)
             {

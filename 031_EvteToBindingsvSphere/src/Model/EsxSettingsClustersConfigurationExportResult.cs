@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationExportResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationExportResult input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationExportResult input)
         {
             if (input == null)
                 return false;

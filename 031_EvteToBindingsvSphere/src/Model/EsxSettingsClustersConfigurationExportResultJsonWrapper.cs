@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationExportResultJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationExportResult input)
+        public override bool Equals(EsxSettingsClustersConfigurationExportResult input)
         {
             if (input == null)
                 return false;

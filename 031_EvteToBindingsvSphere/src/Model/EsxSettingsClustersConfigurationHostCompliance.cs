@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationHostCompliance to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationHostCompliance input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationHostCompliance input)
         {
             if (input == null)
                 return false;

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationHostComplianceJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationHostCompliance input)
+        public override bool Equals(EsxSettingsClustersConfigurationHostCompliance input)
         {
             if (input == null)
                 return false;

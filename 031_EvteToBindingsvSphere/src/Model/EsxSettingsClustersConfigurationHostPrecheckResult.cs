@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationHostPrecheckResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationHostPrecheckResult input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationHostPrecheckResult input)
         {
             if (input == null)
                 return false;

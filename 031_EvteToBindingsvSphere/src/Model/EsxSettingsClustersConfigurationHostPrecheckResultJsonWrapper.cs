@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsClustersConfigurationHostPrecheckResult);
         }
 
-        public bool Equals(EsxSettingsClustersConfigurationHostPrecheckResult input) {
+        public override bool Equals(EsxSettingsClustersConfigurationHostPrecheckResult input) {
             if (input == null) {
                 return false;
             }

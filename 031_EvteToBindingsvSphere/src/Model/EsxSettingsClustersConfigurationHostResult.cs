@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input"> instance of EsxSettingsClustersConfigurationHostResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationHostResult input) {
+        public virtual bool Equals(EsxSettingsClustersConfigurationHostResult input) {
             if (input == null) {
                 return false;
             }

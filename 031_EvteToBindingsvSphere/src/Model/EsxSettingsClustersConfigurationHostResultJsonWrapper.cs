@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsClustersConfigurationHostResult);
         }
 
-        public bool Equals(EsxSettingsClustersConfigurationHostResult input) {
+        public override bool Equals(EsxSettingsClustersConfigurationHostResult input) {
             if (input == null) {
                 return false;
             }

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input"> instance of EsxSettingsClustersConfigurationHostStatus to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationHostStatus input) {
+        public virtual bool Equals(EsxSettingsClustersConfigurationHostStatus input) {
             if (input == null) {
                 return false;
             }

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsClustersConfigurationHostStatus);
         }
 
-        public bool Equals(EsxSettingsClustersConfigurationHostStatus input) {
+        public override bool Equals(EsxSettingsClustersConfigurationHostStatus input) {
             if (input == null) {
                 return false;
             }

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationImpactInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationImpactInfo input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationImpactInfo input)
         {
             if (input == null)
                 return false;
@@ -264,7 +264,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationImpactInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationImpactInfo input)
+        public override bool Equals(EsxSettingsClustersConfigurationImpactInfo input)
         {
             if (input == null)
                 return false;

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationImportResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationImportResult input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationImportResult input)
         {
             if (input == null)
                 return false;
@@ -285,7 +285,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationImportResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationImportResult input)
+        public override bool Equals(EsxSettingsClustersConfigurationImportResult input)
         {
             if (input == null)
                 return false;

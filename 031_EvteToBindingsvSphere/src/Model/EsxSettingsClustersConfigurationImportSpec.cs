@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationImportSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationImportSpec input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationImportSpec input)
         {
             if (input == null)
                 return false;
@@ -262,7 +262,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationImportSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationImportSpec input)
+        public override bool Equals(EsxSettingsClustersConfigurationImportSpec input)
         {
             if (input == null)
                 return false;

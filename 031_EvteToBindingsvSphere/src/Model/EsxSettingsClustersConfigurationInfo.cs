@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <param name="input">Instance of EsxSettingsClustersConfigurationInfo to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(EsxSettingsClustersConfigurationInfo input)
+      public virtual bool Equals(EsxSettingsClustersConfigurationInfo input)
       {
          // A null input is never equal. The reverse case is different: when the left side is null,
          // the call itself fails before reaching this line.
@@ -338,7 +338,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <param name="input">Instance of EsxSettingsClustersConfigurationInfo to be compared</param>
       /// <returns>Boolean</returns>
-      public new bool Equals(EsxSettingsClustersConfigurationInfo input)
+      public override bool Equals(EsxSettingsClustersConfigurationInfo input)
       {
          if (input == null)
             return false;

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <param name="input">Instance of EsxSettingsClustersConfigurationMetadata to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(EsxSettingsClustersConfigurationMetadata input)
+      public virtual bool Equals(EsxSettingsClustersConfigurationMetadata input)
       {
          // A null input is never equal.
          if (input == null)
@@ -317,7 +317,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <param name="input">Instance of EsxSettingsClustersConfigurationMetadata to be compared</param>
       /// <returns>Boolean</returns>
-      public new bool Equals(EsxSettingsClustersConfigurationMetadata input)
+      public override bool Equals(EsxSettingsClustersConfigurationMetadata input)
       {
          if (input == null)
             return false;

@@ -160,7 +160,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationPluginsClusterSolutionPrecheck to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationPluginsClusterSolutionPrecheck? input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationPluginsClusterSolutionPrecheck? input)
         {
             if (input == null)
             {
@@ -545,7 +545,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationPluginsClusterSolutionPrecheckJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(EsxSettingsClustersConfigurationPluginsClusterSolutionPrecheck? input)
+        public override bool Equals(EsxSettingsClustersConfigurationPluginsClusterSolutionPrecheck? input)
         {
             if (input == null)
             {

@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationReferenceHostInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationReferenceHostInfo? input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationReferenceHostInfo? input)
         {
             if (input == null)
             {
@@ -399,7 +399,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationReferenceHostInfoJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(EsxSettingsClustersConfigurationReferenceHostInfo? input)
+        public override bool Equals(EsxSettingsClustersConfigurationReferenceHostInfo? input)
         {
             if (input == null)
             {

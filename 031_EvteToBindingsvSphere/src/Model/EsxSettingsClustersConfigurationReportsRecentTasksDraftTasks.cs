@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationReportsRecentTasksDraftTasks to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationReportsRecentTasksDraftTasks input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationReportsRecentTasksDraftTasks input)
         {
             if (input == null)
                 return false;

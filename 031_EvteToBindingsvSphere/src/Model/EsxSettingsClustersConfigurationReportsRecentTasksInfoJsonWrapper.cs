@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationReportsRecentTasksInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationReportsRecentTasksInfo input)
+        public override bool Equals(EsxSettingsClustersConfigurationReportsRecentTasksInfo input)
         {
             if (input == null)
                 return false;

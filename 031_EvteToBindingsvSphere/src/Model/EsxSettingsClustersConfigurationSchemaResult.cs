@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationSchemaResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationSchemaResult input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationSchemaResult input)
         {
             if (input == null)
                 return false;

@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model{
 		/// </summary>
 		/// <param name="input">The EsxSettingsClustersConfigurationSchemaResultResult to be compared with this object</param>
 		/// <returns>Compares the two EsxSettingsClustersConfigurationSchemaResultResult objects and returns true if they both have same Json Strings.</returns>
-		public bool Equals(EsxSettingsClustersConfigurationSchemaResult input) {
+		public override bool Equals(EsxSettingsClustersConfigurationSchemaResult input) {
 			if (input == null)
 			{
 			    return false;

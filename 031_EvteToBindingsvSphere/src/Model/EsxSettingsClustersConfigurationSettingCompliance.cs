@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model{
 		/// </summary>
 		/// <param name="input">Object to be compared.</param>
 		/// <returns>Comparison Result.</returns>
-		public bool Equals(EsxSettingsClustersConfigurationSettingCompliance input)
+		public virtual bool Equals(EsxSettingsClustersConfigurationSettingCompliance input)
 		{
 			if (input == null)
 			{

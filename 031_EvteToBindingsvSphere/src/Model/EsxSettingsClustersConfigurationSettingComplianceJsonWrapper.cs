@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.vSphere.Model{
 		/// </summary>
 		/// <param name="input">The EsxSettingsClustersConfigurationSettingComplianceResult to be compared with this object</param>
 		/// <returns>Compares the two EsxSettingsClustersConfigurationSettingComplianceResult objects and returns true if they both have same Json Strings.</returns>
-		public bool Equals(EsxSettingsClustersConfigurationSettingCompliance input) {
+		public override bool Equals(EsxSettingsClustersConfigurationSettingCompliance input) {
 			if (input == null)
 			{
 			    return false;

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model{
 		/// </summary>
 		/// <param name="input">Object to be compared.</param>
 		/// <returns>Comparison Result.</returns>
-		public bool Equals(EsxSettingsClustersConfigurationSolutionComplianceResult input)
+		public virtual bool Equals(EsxSettingsClustersConfigurationSolutionComplianceResult input)
 		{
 			if (input == null)
 			{

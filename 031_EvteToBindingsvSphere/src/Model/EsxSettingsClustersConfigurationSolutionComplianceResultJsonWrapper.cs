@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc />
-        public bool Equals(EsxSettingsClustersConfigurationSolutionComplianceResult input)
+        public override bool Equals(EsxSettingsClustersConfigurationSolutionComplianceResult input)
         {
             if (input == null)
             {

@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationSolutionPrecheckResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationSolutionPrecheckResult input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationSolutionPrecheckResult input)
         {
             if (input == null)
             {

@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc />
-        public bool Equals(EsxSettingsClustersConfigurationSolutionPrecheckResult input)
+        public override bool Equals(EsxSettingsClustersConfigurationSolutionPrecheckResult input)
         {
             if (input == null)
             {

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationValidationError to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationValidationError input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationValidationError input)
         {
             if (input == null)
             {

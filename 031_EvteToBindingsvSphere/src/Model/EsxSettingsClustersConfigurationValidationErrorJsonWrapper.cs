@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc />
-        public bool Equals(EsxSettingsClustersConfigurationValidationError input)
+        public override bool Equals(EsxSettingsClustersConfigurationValidationError input)
         {
             if (input == null)
             {

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationValidationResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationValidationResult input)
+        public virtual bool Equals(EsxSettingsClustersConfigurationValidationResult input)
         {
             if (input == null)
                 return false;
@@ -304,7 +304,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersConfigurationValidationResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersConfigurationValidationResult input)
+        public override bool Equals(EsxSettingsClustersConfigurationValidationResult input)
         {
             if (input == null)
                 return false;

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersDepotOverridesDepot to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersDepotOverridesDepot input)
+        public virtual bool Equals(EsxSettingsClustersDepotOverridesDepot input)
         {
             if (input == null)
                 return false;
@@ -264,7 +264,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersDepotOverridesDepot to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersDepotOverridesDepot input)
+        public override bool Equals(EsxSettingsClustersDepotOverridesDepot input)
         {
             if (input == null)
                 return false;

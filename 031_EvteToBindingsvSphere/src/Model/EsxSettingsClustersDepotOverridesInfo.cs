@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersDepotOverridesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersDepotOverridesInfo input)
+        public virtual bool Equals(EsxSettingsClustersDepotOverridesInfo input)
         {
             if (input == null)
                 return false;
@@ -268,7 +268,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersDepotOverridesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersDepotOverridesInfo input)
+        public override bool Equals(EsxSettingsClustersDepotOverridesInfo input)
         {
             if (input == null)
                 return false;

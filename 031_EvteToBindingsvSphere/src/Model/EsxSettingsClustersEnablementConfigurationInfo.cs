@@ -60,7 +60,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
 
-        public bool Equals(EsxSettingsClustersEnablementConfigurationInfo input)
+        public virtual bool Equals(EsxSettingsClustersEnablementConfigurationInfo input)
         {
             if (input == null)
             {
@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
 
-        public bool Equals(EsxSettingsClustersEnablementConfigurationInfo input)
+        public override bool Equals(EsxSettingsClustersEnablementConfigurationInfo input)
         {
             if (input == null)
             {

@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
 
-        public bool Equals(EsxSettingsClustersEnablementConfigurationTransitionEligibilityResult input)
+        public virtual bool Equals(EsxSettingsClustersEnablementConfigurationTransitionEligibilityResult input)
         {
             if (input == null)
             {
@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
 
-        public bool Equals(EsxSettingsClustersEnablementConfigurationTransitionEligibilityResult input)
+        public override bool Equals(EsxSettingsClustersEnablementConfigurationTransitionEligibilityResult input)
         {
             if (input == null)
             {

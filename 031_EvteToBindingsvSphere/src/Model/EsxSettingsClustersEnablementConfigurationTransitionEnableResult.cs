@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
 
-        public bool Equals(EsxSettingsClustersEnablementConfigurationTransitionEnableResult input)
+        public virtual bool Equals(EsxSettingsClustersEnablementConfigurationTransitionEnableResult input)
         {
             if (input == null)
             {

@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
       {
          return this.Equals(input as EsxSettingsClustersEnablementConfigurationTransitionEnableResult);
       }
-      public bool Equals(EsxSettingsClustersEnablementConfigurationTransitionEnableResult input)
+      public override bool Equals(EsxSettingsClustersEnablementConfigurationTransitionEnableResult input)
       {
          if (input == null)
          {

@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model
       {
          return this.Equals(input as EsxSettingsClustersEnablementConfigurationTransitionEnableSpec);
       }
-      public bool Equals(EsxSettingsClustersEnablementConfigurationTransitionEnableSpec input)
+      public virtual bool Equals(EsxSettingsClustersEnablementConfigurationTransitionEnableSpec input)
       {
          if (input == null)
          {
@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.vSphere.Model
       {
          return this.Equals(input as EsxSettingsClustersEnablementConfigurationTransitionEnableSpec);
       }
-      public bool Equals(EsxSettingsClustersEnablementConfigurationTransitionEnableSpec input)
+      public override bool Equals(EsxSettingsClustersEnablementConfigurationTransitionEnableSpec input)
       {
          if (input == null)
          {

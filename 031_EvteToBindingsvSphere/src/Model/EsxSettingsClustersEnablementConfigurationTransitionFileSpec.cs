@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.vSphere.Model
       {
          return this.Equals(input as EsxSettingsClustersEnablementConfigurationTransitionFileSpec);
       }
-      public bool Equals(EsxSettingsClustersEnablementConfigurationTransitionFileSpec input)
+      public virtual bool Equals(EsxSettingsClustersEnablementConfigurationTransitionFileSpec input)
       {
          if (input == null)
          {
@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.vSphere.Model
       {
          return this.Equals(input as EsxSettingsClustersEnablementConfigurationTransitionFileSpec);
       }
-      public bool Equals(EsxSettingsClustersEnablementConfigurationTransitionFileSpec input)
+      public override bool Equals(EsxSettingsClustersEnablementConfigurationTransitionFileSpec input)
       {
          if (input == null)
          {

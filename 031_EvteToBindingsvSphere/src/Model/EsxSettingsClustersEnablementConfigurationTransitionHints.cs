@@ -58,7 +58,7 @@ namespace EvteTo.Bindings.vSphere.Model
       {
          return this.Equals(input as EsxSettingsClustersEnablementConfigurationTransitionHints);
       }
-      public bool Equals(EsxSettingsClustersEnablementConfigurationTransitionHints input)
+      public virtual bool Equals(EsxSettingsClustersEnablementConfigurationTransitionHints input)
       {
          if (input == null)
          {

@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersEnablementConfigurationTransitionHintsJsonWrapper to be compared.</param>
         /// <returns>Boolean indicating the comparison result.</returns>
-        public bool Equals(EsxSettingsClustersEnablementConfigurationTransitionHints input)
+        public override bool Equals(EsxSettingsClustersEnablementConfigurationTransitionHints input)
         {
             if (input == null)
             {

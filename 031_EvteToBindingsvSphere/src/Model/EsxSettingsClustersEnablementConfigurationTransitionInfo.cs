@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersEnablementConfigurationTransitionInfo to be compared.</param>
         /// <returns>Boolean indicating the comparison result.</returns>
-        public bool Equals(EsxSettingsClustersEnablementConfigurationTransitionInfo input)
+        public virtual bool Equals(EsxSettingsClustersEnablementConfigurationTransitionInfo input)
         {
             if (input == null)
             {

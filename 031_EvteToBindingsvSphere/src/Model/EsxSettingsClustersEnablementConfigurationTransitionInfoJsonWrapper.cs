@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersEnablementConfigurationTransitionInfoJsonWrapper to be compared.</param>
         /// <returns>Boolean indicating the comparison result.</returns>
-        public bool Equals(EsxSettingsClustersEnablementConfigurationTransitionInfo input)
+        public override bool Equals(EsxSettingsClustersEnablementConfigurationTransitionInfo input)
         {
             if (input == null)
             {

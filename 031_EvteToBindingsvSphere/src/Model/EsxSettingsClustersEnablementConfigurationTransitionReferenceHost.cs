@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersEnablementConfigurationTransitionReferenceHost to be compared.</param>
         /// <returns>Boolean indicating the comparison result.</returns>
-        public bool Equals(EsxSettingsClustersEnablementConfigurationTransitionReferenceHost input)
+        public virtual bool Equals(EsxSettingsClustersEnablementConfigurationTransitionReferenceHost input)
         {
             if (input == null)
             {

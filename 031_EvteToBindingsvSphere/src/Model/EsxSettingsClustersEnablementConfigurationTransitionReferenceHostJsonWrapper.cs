@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersEnablementConfigurationTransitionReferenceHostJsonWrapper to be compared.</param>
         /// <returns>Boolean indicating the comparison result.</returns>
-        public bool Equals(EsxSettingsClustersEnablementConfigurationTransitionReferenceHost input)
+        public override bool Equals(EsxSettingsClustersEnablementConfigurationTransitionReferenceHost input)
         {
             if (input == null)
             {

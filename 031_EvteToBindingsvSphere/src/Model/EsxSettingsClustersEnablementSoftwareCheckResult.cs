@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersEnablementSoftwareCheckResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersEnablementSoftwareCheckResult input) {
+        public virtual bool Equals(EsxSettingsClustersEnablementSoftwareCheckResult input) {
             if (input == null) {
                 return false;
             }

@@ -56,7 +56,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsClustersEnablementSoftwareCheckResult);
         }
 
-        public bool Equals(EsxSettingsClustersEnablementSoftwareCheckResult input)
+        public override bool Equals(EsxSettingsClustersEnablementSoftwareCheckResult input)
         {
             if (input == null)
                 return false;

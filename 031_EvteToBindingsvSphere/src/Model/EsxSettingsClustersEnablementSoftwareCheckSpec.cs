@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsClustersEnablementSoftwareCheckSpec);
         }
 
-        public bool Equals(EsxSettingsClustersEnablementSoftwareCheckSpec input)
+        public virtual bool Equals(EsxSettingsClustersEnablementSoftwareCheckSpec input)
         {
             if (input == null)
                 return false;

@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsClustersEnablementSoftwareEnableSpec);
         }
 
-        public bool Equals(EsxSettingsClustersEnablementSoftwareEnableSpec input)
+        public virtual bool Equals(EsxSettingsClustersEnablementSoftwareEnableSpec input)
         {
             if (input == null)
                 return false;

@@ -57,7 +57,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsClustersEnablementSoftwareEnableSpec);
         }
 
-        public bool Equals(EsxSettingsClustersEnablementSoftwareEnableSpec input)
+        public override bool Equals(EsxSettingsClustersEnablementSoftwareEnableSpec input)
         {
             if (input == null)
                 return false;

@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsClustersEnablementSoftwareInfo);
         }
 
-        public bool Equals(EsxSettingsClustersEnablementSoftwareInfo input)
+        public virtual bool Equals(EsxSettingsClustersEnablementSoftwareInfo input)
         {
             if (input == null)
                 return false;

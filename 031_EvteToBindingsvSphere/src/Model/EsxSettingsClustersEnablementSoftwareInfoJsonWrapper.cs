@@ -50,7 +50,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsClustersEnablementSoftwareInfo);
         }
 
-        public bool Equals(EsxSettingsClustersEnablementSoftwareInfo input)
+        public override bool Equals(EsxSettingsClustersEnablementSoftwareInfo input)
         {
             if (input == null)
                 return false;

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersInstalledImagesImageCategories to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersInstalledImagesImageCategories input)
+        public virtual bool Equals(EsxSettingsClustersInstalledImagesImageCategories input)
         {
             if (input == null)
                 return false;

@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsClustersInstalledImagesImageCategories);
         }
 
-        public bool Equals(EsxSettingsClustersInstalledImagesImageCategories input)
+        public override bool Equals(EsxSettingsClustersInstalledImagesImageCategories input)
         {
             if (input == null)
                 return false;

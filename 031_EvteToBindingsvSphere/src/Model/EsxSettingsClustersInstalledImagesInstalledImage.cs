@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersInstalledImagesInstalledImage to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersInstalledImagesInstalledImage input)
+        public virtual bool Equals(EsxSettingsClustersInstalledImagesInstalledImage input)
         {
             if (input == null)
                 return false;

@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersInstalledImagesInstalledImageInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersInstalledImagesInstalledImageInfo input)
+        public virtual bool Equals(EsxSettingsClustersInstalledImagesInstalledImageInfo input)
         {
             if (input == null)
             {
@@ -600,7 +600,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersInstalledImagesInstalledImageInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersInstalledImagesInstalledImageInfo input)
+        public override bool Equals(EsxSettingsClustersInstalledImagesInstalledImageInfo input)
         {
             if (input == null)
             {

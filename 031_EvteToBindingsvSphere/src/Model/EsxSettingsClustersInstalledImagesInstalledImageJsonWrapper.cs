@@ -51,7 +51,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsClustersInstalledImagesInstalledImage);
         }
 
-        public bool Equals(EsxSettingsClustersInstalledImagesInstalledImage input)
+        public override bool Equals(EsxSettingsClustersInstalledImagesInstalledImage input)
         {
             if (input == null)
                 return false;

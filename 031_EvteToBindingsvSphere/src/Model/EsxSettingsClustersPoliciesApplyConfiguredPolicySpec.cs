@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of EsxSettingsClustersPoliciesApplyConfiguredPolicySpec
         /// to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersPoliciesApplyConfiguredPolicySpec input)
+        public virtual bool Equals(EsxSettingsClustersPoliciesApplyConfiguredPolicySpec input)
         {
             // A null argument, or a wrapper passed in as the other object, is handled here. The
             // wrapper reaches this method through Equals(object) only when it is the argument, not

@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of EsxSettingsClustersPoliciesApplyConfiguredPolicySpec
         /// to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersPoliciesApplyConfiguredPolicySpec input)
+        public override bool Equals(EsxSettingsClustersPoliciesApplyConfiguredPolicySpec input)
         {
             if (input == null)
                 return false;

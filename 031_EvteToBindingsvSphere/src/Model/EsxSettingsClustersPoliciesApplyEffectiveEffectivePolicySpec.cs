@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersPoliciesApplyEffectiveEffectivePolicySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersPoliciesApplyEffectiveEffectivePolicySpec input)
+        public virtual bool Equals(EsxSettingsClustersPoliciesApplyEffectiveEffectivePolicySpec input)
         {
             if (input == null)
             {

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersPoliciesApplyEffectiveFailureAction to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersPoliciesApplyEffectiveFailureAction input)
+        public virtual bool Equals(EsxSettingsClustersPoliciesApplyEffectiveFailureAction input)
         {
             if (input == null)
             {

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersPoliciesApplyEffectiveParallelRemediationAction to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersPoliciesApplyEffectiveParallelRemediationAction input)
+        public virtual bool Equals(EsxSettingsClustersPoliciesApplyEffectiveParallelRemediationAction input)
         {
             // A null argument is never equal, even though two null references would compare equal
             // with ==.

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersPoliciesApplyEffectiveParallelRemediationAction to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersPoliciesApplyEffectiveParallelRemediationAction input)
+        public override bool Equals(EsxSettingsClustersPoliciesApplyEffectiveParallelRemediationAction input)
         {
             if (input == null)
                 return false;

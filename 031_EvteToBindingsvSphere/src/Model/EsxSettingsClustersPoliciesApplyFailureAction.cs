@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersPoliciesApplyFailureAction to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersPoliciesApplyFailureAction input)
+        public virtual bool Equals(EsxSettingsClustersPoliciesApplyFailureAction input)
         {
             // Null input is never equal.
             if (input == null)

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersPoliciesApplyFailureAction to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersPoliciesApplyFailureAction input)
+        public override bool Equals(EsxSettingsClustersPoliciesApplyFailureAction input)
         {
             if (input == null)
                 return false;

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersPoliciesApplyParallelRemediationAction to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersPoliciesApplyParallelRemediationAction input)
+        public virtual bool Equals(EsxSettingsClustersPoliciesApplyParallelRemediationAction input)
         {
             // Null input always compares unequal.
             if (input == null)

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsClustersPoliciesApplyParallelRemediationAction);
         }
 
-        public bool Equals(EsxSettingsClustersPoliciesApplyParallelRemediationAction input)
+        public override bool Equals(EsxSettingsClustersPoliciesApplyParallelRemediationAction input)
         {
             if (input == null)
             {

@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersPoliciesConfigManagerPolicySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersPoliciesConfigManagerPolicySpec input)
+        public virtual bool Equals(EsxSettingsClustersPoliciesConfigManagerPolicySpec input)
         {
             if (input == null)
                 return false;

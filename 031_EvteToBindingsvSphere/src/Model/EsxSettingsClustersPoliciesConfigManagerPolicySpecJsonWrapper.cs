@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsClustersPoliciesConfigManagerPolicySpec);
         }
 
-        public bool Equals(EsxSettingsClustersPoliciesConfigManagerPolicySpec input)
+        public override bool Equals(EsxSettingsClustersPoliciesConfigManagerPolicySpec input)
         {
             if (input == null)
             {

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersPoliciesConfigManagerPolicySpecResetInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersPoliciesConfigManagerPolicySpecResetInfo input)
+        public virtual bool Equals(EsxSettingsClustersPoliciesConfigManagerPolicySpecResetInfo input)
         {
             if (input == null)
                 return false;

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsClustersPoliciesConfigManagerPolicySpecResetInfo);
         }
 
-        public bool Equals(EsxSettingsClustersPoliciesConfigManagerPolicySpecResetInfo input)
+        public override bool Equals(EsxSettingsClustersPoliciesConfigManagerPolicySpecResetInfo input)
         {
             if (input == null)
             {

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareAlternativeImagesDisplayNameInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareAlternativeImagesDisplayNameInfo input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareAlternativeImagesDisplayNameInfo input)
         {
             if (input == null)
                 return false;
@@ -257,7 +257,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsClustersSoftwareAlternativeImagesDisplayNameInfo);
         }
 
-        public bool Equals(EsxSettingsClustersSoftwareAlternativeImagesDisplayNameInfo input)
+        public override bool Equals(EsxSettingsClustersSoftwareAlternativeImagesDisplayNameInfo input)
         {
             if (input == null)
                 return false;

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareAlternativeImagesListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareAlternativeImagesListResult input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareAlternativeImagesListResult input)
         {
             if (input == null)
                 return false;
@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsClustersSoftwareAlternativeImagesListResult);
         }
 
-        public bool Equals(EsxSettingsClustersSoftwareAlternativeImagesListResult input)
+        public override bool Equals(EsxSettingsClustersSoftwareAlternativeImagesListResult input)
         {
             if (input == null)
                 return false;

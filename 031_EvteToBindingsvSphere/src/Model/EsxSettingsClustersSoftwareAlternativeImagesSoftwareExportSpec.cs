@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareAlternativeImagesSoftwareExportSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareAlternativeImagesSoftwareExportSpec input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareAlternativeImagesSoftwareExportSpec input)
         {
             if (input == null)
                 return false;

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	        return this.Equals(input as EsxSettingsClustersSoftwareAlternativeImagesSoftwareExportSpec);
 	    }
 
-	    public bool Equals(EsxSettingsClustersSoftwareAlternativeImagesSoftwareExportSpec input)
+	    public override bool Equals(EsxSettingsClustersSoftwareAlternativeImagesSoftwareExportSpec input)
 	    {
 	        if (input == null)
 	        {

@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareApplyResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareApplyResult input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareApplyResult input)
         {
             if (input == null)
             {

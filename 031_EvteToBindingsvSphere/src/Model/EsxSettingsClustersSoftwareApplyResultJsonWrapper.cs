@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	        return this.Equals(input as EsxSettingsClustersSoftwareApplyResult);
 	    }
 
-	    public bool Equals(EsxSettingsClustersSoftwareApplyResult input)
+	    public override bool Equals(EsxSettingsClustersSoftwareApplyResult input)
 	    {
 	        if (input == null)
 	        {

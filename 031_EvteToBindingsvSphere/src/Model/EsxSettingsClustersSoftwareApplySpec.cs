@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareApplySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareApplySpec input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareApplySpec input)
         {
             if (input == null)
             {

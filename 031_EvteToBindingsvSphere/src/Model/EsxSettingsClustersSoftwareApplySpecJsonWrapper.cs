@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as EsxSettingsClustersSoftwareApplySpec);
         }
 
-        public bool Equals(EsxSettingsClustersSoftwareApplySpec input) {
+        public override bool Equals(EsxSettingsClustersSoftwareApplySpec input) {
             if (input == null) {
                 return false;
             }

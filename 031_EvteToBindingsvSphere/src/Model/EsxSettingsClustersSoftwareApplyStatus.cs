@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareApplyStatus to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareApplyStatus input) {
+        public virtual bool Equals(EsxSettingsClustersSoftwareApplyStatus input) {
             if (input == null) {
                 return false;
             }

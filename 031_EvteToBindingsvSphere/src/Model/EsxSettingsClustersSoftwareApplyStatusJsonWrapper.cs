@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as EsxSettingsClustersSoftwareApplyStatus);
         }
 
-        public bool Equals(EsxSettingsClustersSoftwareApplyStatus input) {
+        public override bool Equals(EsxSettingsClustersSoftwareApplyStatus input) {
             if (input == null) {
                 return false;
             }

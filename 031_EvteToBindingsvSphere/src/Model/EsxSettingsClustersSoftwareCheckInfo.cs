@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareCheckInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareCheckInfo input) {
+        public virtual bool Equals(EsxSettingsClustersSoftwareCheckInfo input) {
             if (input == null) {
                 return false;
             }

@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as EsxSettingsClustersSoftwareCheckInfo);
         }
 
-        public bool Equals(EsxSettingsClustersSoftwareCheckInfo input) {
+        public override bool Equals(EsxSettingsClustersSoftwareCheckInfo input) {
             if (input == null) {
                 return false;
             }

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareCheckIssue to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareCheckIssue input) {
+        public virtual bool Equals(EsxSettingsClustersSoftwareCheckIssue input) {
             if (input == null) {
                 return false;
             }

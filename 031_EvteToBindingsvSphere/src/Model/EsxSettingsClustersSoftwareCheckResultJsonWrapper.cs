@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareCheckResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareCheckResult input) {
+        public override bool Equals(EsxSettingsClustersSoftwareCheckResult input) {
             if (input == null) {
                 return false;
             }

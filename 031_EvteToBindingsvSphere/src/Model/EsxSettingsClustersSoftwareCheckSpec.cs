@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareCheckSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareCheckSpec input) {
+        public virtual bool Equals(EsxSettingsClustersSoftwareCheckSpec input) {
             if (input == null) {
                 return false;
             }

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareCheckSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareCheckSpec input)
+        public override bool Equals(EsxSettingsClustersSoftwareCheckSpec input)
         {
             if (input == null)
             {

@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareCheckStatus to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareCheckStatus input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareCheckStatus input)
         {
             if (input == null)
             {

@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareCheckStatus to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareCheckStatus input)
+        public override bool Equals(EsxSettingsClustersSoftwareCheckStatus input)
         {
             if (input == null)
             {

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareCommitsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareCommitsInfo input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareCommitsInfo input)
         {
             if (input == null)
             {

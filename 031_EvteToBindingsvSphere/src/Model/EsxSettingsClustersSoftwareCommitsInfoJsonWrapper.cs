@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareCommitsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareCommitsInfo input)
+        public override bool Equals(EsxSettingsClustersSoftwareCommitsInfo input)
         {
             if (input == null)
             {

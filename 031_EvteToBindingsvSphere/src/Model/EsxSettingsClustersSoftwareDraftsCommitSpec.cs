@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareDraftsCommitSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareDraftsCommitSpec input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareDraftsCommitSpec input)
         {
             if (input == null)
                 return false;
@@ -266,7 +266,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">object to compare to</param>
         /// <returns>Returns true if the data is equal</returns>
         /// </summary>
-        public bool Equals(EsxSettingsClustersSoftwareDraftsCommitSpec input)
+        public override bool Equals(EsxSettingsClustersSoftwareDraftsCommitSpec input)
         {
             if (input == null)
             {

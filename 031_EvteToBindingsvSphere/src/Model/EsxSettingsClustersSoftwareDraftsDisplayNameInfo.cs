@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareDraftsDisplayNameInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareDraftsDisplayNameInfo input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareDraftsDisplayNameInfo input)
         {
             if (input == null)
                 return false;
@@ -238,7 +238,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">object to compare to</param>
         /// <returns>Returns true if the data is equal</returns>
         /// </summary>
-        public bool Equals(EsxSettingsClustersSoftwareDraftsDisplayNameInfo input)
+        public override bool Equals(EsxSettingsClustersSoftwareDraftsDisplayNameInfo input)
         {
             if (input == null)
             {

@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareDraftsDisplayNameSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareDraftsDisplayNameSetSpec input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareDraftsDisplayNameSetSpec input)
         {
             if (input == null)
                 return false;
@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">object to compare to</param>
         /// <returns>Returns true if the data is equal</returns>
         /// </summary>
-        public bool Equals(EsxSettingsClustersSoftwareDraftsDisplayNameSetSpec input)
+        public override bool Equals(EsxSettingsClustersSoftwareDraftsDisplayNameSetSpec input)
         {
             if (input == null)
             {

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareDraftsFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareDraftsFilterSpec input) {
+        public virtual bool Equals(EsxSettingsClustersSoftwareDraftsFilterSpec input) {
             // A null argument is never equal, even though a null Owners list can still match
             // another null Owners list.
             if (input == null)

@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareDraftsFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareDraftsFilterSpec input)
+        public override bool Equals(EsxSettingsClustersSoftwareDraftsFilterSpec input)
         {
             if (input == null)
                 return false;

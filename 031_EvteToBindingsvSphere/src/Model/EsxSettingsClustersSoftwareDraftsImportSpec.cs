@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareDraftsImportSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareDraftsImportSpec input) {
+        public virtual bool Equals(EsxSettingsClustersSoftwareDraftsImportSpec input) {
             // A null argument is never equal.
             if (input == null)
                 return false;

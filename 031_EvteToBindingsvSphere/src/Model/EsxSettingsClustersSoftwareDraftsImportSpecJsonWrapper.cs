@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareDraftsImportSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareDraftsImportSpec input)
+        public override bool Equals(EsxSettingsClustersSoftwareDraftsImportSpec input)
         {
             if (input == null)
                 return false;

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareDraftsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareDraftsInfo input) {
+        public virtual bool Equals(EsxSettingsClustersSoftwareDraftsInfo input) {
             // A null argument gives false.
             if (input == null)
                 return false;

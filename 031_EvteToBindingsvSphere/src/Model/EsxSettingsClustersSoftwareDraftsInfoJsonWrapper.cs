@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareDraftsInfoJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareDraftsInfo input)
+        public override bool Equals(EsxSettingsClustersSoftwareDraftsInfo input)
         {
             if (input == null)
             {

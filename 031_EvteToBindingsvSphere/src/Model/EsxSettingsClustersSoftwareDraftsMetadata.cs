@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareDraftsMetadata to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareDraftsMetadata input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareDraftsMetadata input)
         {
             // A null argument is never equal, so a.Equals(null) is false and never throws.
             if (input == null)

@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareDraftsMetadataJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareDraftsMetadata input)
+        public override bool Equals(EsxSettingsClustersSoftwareDraftsMetadata input)
         {
             if (input == null)
             {

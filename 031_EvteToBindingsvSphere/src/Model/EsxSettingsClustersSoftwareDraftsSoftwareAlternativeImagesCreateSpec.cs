@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesCreateSpec input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesCreateSpec input)
         {
             // A null argument gives false rather than an exception.
             if (input == null)

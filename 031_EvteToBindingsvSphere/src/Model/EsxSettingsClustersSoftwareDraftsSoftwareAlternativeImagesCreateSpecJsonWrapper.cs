@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesCreateSpecJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesCreateSpec input)
+        public override bool Equals(EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesCreateSpec input)
         {
             if (input == null)
             {

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean indicating if the objects are equal.</returns>
-        public bool Equals(EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesDisplayNameInfo input) 
+        public virtual bool Equals(EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesDisplayNameInfo input) 
         {
             // A null argument is never equal, even though two models with a null DisplayName
             // compare equal to each other.

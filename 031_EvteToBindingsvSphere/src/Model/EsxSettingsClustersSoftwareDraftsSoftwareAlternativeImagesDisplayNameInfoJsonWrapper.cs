@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean indicating if the objects are equal.</returns>
-        public bool Equals(EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesDisplayNameInfo input) 
+        public override bool Equals(EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesDisplayNameInfo input) 
         {
             if (input == null) 
             {

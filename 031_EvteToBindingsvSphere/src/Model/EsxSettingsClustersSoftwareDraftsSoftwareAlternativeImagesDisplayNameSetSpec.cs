@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean indicating if the objects are equal.</returns>
-        public bool Equals(EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesDisplayNameSetSpec input) 
+        public virtual bool Equals(EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesDisplayNameSetSpec input) 
         {
             // A null argument is never equal, although two models whose names are both null are
             // equal.

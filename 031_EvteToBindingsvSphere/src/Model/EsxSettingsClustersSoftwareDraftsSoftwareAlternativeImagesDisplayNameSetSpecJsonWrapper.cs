@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean indicating if the objects are equal.</returns>
-        public bool Equals(EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesDisplayNameSetSpec input) 
+        public override bool Equals(EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesDisplayNameSetSpec input) 
         {
             if (input == null) 
             {

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean indicating if the objects are equal.</returns>
-        public bool Equals(EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesListResult input) 
+        public virtual bool Equals(EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesListResult input) 
         {
             // A null argument is never equal, even though two models with null maps are equal to
             // each other.

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean indicating if the objects are equal.</returns>
-        public bool Equals(EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesListResult input) 
+        public override bool Equals(EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesListResult input) 
         {
             if (input == null) 
             {

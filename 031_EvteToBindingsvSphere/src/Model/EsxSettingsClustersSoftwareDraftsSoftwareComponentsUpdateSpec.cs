@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareDraftsSoftwareComponentsUpdateSpec input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareDraftsSoftwareComponentsUpdateSpec input)
         {
             if (input == null)
                 return false;

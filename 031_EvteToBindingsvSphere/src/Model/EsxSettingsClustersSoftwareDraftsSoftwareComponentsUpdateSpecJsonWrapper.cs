@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsClustersSoftwareDraftsSoftwareComponentsUpdateSpec);
         }
 
-        public bool Equals(EsxSettingsClustersSoftwareDraftsSoftwareComponentsUpdateSpec input)
+        public override bool Equals(EsxSettingsClustersSoftwareDraftsSoftwareComponentsUpdateSpec input)
         {
             if (input == null)
                 return false;

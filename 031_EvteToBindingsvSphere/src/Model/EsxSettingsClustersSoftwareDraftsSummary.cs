@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareDraftsSummary input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareDraftsSummary input)
         {
             if (input == null)
                 return false;

@@ -60,7 +60,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareDraftsSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareDraftsSummary input)
+        public override bool Equals(EsxSettingsClustersSoftwareDraftsSummary input)
         {
             if (input is null)
             {

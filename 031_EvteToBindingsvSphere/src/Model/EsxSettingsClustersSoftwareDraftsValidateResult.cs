@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareDraftsValidateResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareDraftsValidateResult input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareDraftsValidateResult input)
         {
             if (input is null)
             {

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareEntityCheckResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareEntityCheckResult input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareEntityCheckResult input)
         {
             if (input is null)
             {

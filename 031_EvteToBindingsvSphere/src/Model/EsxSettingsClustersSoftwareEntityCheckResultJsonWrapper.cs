@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareEntityCheckResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareEntityCheckResult input)
+        public override bool Equals(EsxSettingsClustersSoftwareEntityCheckResult input)
         {
             if (input is null)
             {

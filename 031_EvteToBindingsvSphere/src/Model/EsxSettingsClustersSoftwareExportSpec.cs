@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsClustersSoftwareExportSpec);
         }
 
-        public bool Equals(EsxSettingsClustersSoftwareExportSpec input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareExportSpec input)
         {
             if (input == null)
                 return false;

@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsClustersSoftwareExportSpec);
         }
 
-        public bool Equals(EsxSettingsClustersSoftwareExportSpec input)
+        public override bool Equals(EsxSettingsClustersSoftwareExportSpec input)
         {
             if (input == null)
                 return false;

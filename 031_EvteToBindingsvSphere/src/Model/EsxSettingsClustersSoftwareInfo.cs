@@ -67,7 +67,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsClustersSoftwareInfo);
         }
 
-        public bool Equals(EsxSettingsClustersSoftwareInfo input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareInfo input)
         {
             if (input == null)
                 return false;

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsClustersSoftwareInfo);
         }
 
-        public bool Equals(EsxSettingsClustersSoftwareInfo input)
+        public override bool Equals(EsxSettingsClustersSoftwareInfo input)
         {
             if (input == null)
                 return false;

@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsClustersSoftwareRecommendationsExplanationDetails);
         }
 
-        public bool Equals(EsxSettingsClustersSoftwareRecommendationsExplanationDetails input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareRecommendationsExplanationDetails input)
         {
             if (input == null)
                 return false;

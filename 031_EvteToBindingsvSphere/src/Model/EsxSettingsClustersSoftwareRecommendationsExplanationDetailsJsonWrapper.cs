@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <returns>true if objects are equal</returns>
-        public bool Equals(EsxSettingsClustersSoftwareRecommendationsExplanationDetails input)
+        public override bool Equals(EsxSettingsClustersSoftwareRecommendationsExplanationDetails input)
         {
             if (input == null)
                 return false;

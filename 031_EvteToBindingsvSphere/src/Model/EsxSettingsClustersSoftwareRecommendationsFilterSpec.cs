@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <returns>true if objects are equal</returns>
-        public bool Equals(EsxSettingsClustersSoftwareRecommendationsFilterSpec input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareRecommendationsFilterSpec input)
         {
             if (input == null)
                 return false;

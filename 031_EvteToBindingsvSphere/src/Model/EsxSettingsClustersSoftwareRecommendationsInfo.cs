@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <returns>true if objects are equal</returns>
-        public bool Equals(EsxSettingsClustersSoftwareRecommendationsInfo input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareRecommendationsInfo input)
         {
             if (input == null)
                 return false;

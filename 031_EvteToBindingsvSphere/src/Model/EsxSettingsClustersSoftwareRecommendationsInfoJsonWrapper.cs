@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <returns>true if objects are equal</returns>
-        public bool Equals(EsxSettingsClustersSoftwareRecommendationsInfo input)
+        public override bool Equals(EsxSettingsClustersSoftwareRecommendationsInfo input)
         {
             if (input == null)
                 return false;

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareReportsApplyImpactApplyImpactSpec to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareReportsApplyImpactApplyImpactSpec input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareReportsApplyImpactApplyImpactSpec input)
         {
             if (input == null)
             {
@@ -258,7 +258,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareReportsApplyImpactApplyImpactSpec to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareReportsApplyImpactApplyImpactSpec input)
+        public override bool Equals(EsxSettingsClustersSoftwareReportsApplyImpactApplyImpactSpec input)
         {
             if (input == null)
             {

@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareReportsApplyImpactClusterImpact to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareReportsApplyImpactClusterImpact input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareReportsApplyImpactClusterImpact input)
         {
             if (input == null)
             {
@@ -330,7 +330,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareReportsApplyImpactClusterImpact to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareReportsApplyImpactClusterImpact input)
+        public override bool Equals(EsxSettingsClustersSoftwareReportsApplyImpactClusterImpact input)
         {
             if (input == null)
             {

@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareReportsApplyImpactImpact to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareReportsApplyImpactImpact input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareReportsApplyImpactImpact input)
         {
             if (input == null)
             {

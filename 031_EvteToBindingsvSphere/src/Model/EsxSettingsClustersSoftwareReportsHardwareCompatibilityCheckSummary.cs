@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareReportsHardwareCompatibilityCheckSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareReportsHardwareCompatibilityCheckSummary input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareReportsHardwareCompatibilityCheckSummary input)
         {
             if (input == null)
                 return false;

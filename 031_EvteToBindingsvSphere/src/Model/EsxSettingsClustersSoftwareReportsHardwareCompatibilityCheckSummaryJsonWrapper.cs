@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareReportsHardwareCompatibilityCheckSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareReportsHardwareCompatibilityCheckSummary input)
+        public override bool Equals(EsxSettingsClustersSoftwareReportsHardwareCompatibilityCheckSummary input)
         {
             if (input == null)
             {

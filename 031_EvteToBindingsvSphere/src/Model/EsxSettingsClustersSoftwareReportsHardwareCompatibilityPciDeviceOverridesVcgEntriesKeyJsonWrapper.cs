@@ -61,7 +61,7 @@ public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOve
             return Equals(input as EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesKey);
         }
 
-        public bool Equals(EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesKey input)
+        public override bool Equals(EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesKey input)
         {
             if (input == null)
             {

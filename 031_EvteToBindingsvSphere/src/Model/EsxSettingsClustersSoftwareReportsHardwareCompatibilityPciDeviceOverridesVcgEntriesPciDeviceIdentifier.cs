@@ -90,7 +90,7 @@ public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOve
             return Equals(input as EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesPciDeviceIdentifier);
         }
 
-        public bool Equals(EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesPciDeviceIdentifier input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesPciDeviceIdentifier input)
         {
             if (input == null)
             {
@@ -230,7 +230,7 @@ public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOve
             return Equals(input as EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesPciDeviceIdentifier);
         }
 
-        public bool Equals(EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesPciDeviceIdentifier input)
+        public override bool Equals(EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesPciDeviceIdentifier input)
         {
             if (input == null)
             {

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Object of same type to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec input) {
+    public virtual bool Equals(EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec input) {
       if (input is EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpecJsonWrapper) {
           return input.Equals((object)this);
       }
@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Object of same type to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec input) {
+    public override bool Equals(EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec input) {
       // Compares this wrapper's text with the other object's ToJson output; against a plain model
       // that output is indented serializer text, so it matches only if the wrapped string has
       // exactly that layout.

@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Object of same type to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusKey input) {
+    public virtual bool Equals(EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusKey input) {
       // A null argument, or an object of another type passed through the object overload, is never
       // equal.
       if (input == null) {
@@ -371,7 +371,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Object of same type to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusKey input) {
+    public override bool Equals(EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusKey input) {
       return input != null && 
          String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
     }

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareReportsImageDriverFirmwareDetails to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareReportsImageDriverFirmwareDetails input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareReportsImageDriverFirmwareDetails input)
         {
             if (input == null)
                 return false;

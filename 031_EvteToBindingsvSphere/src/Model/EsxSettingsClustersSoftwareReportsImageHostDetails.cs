@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareReportsImageHostDetails to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareReportsImageHostDetails input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareReportsImageHostDetails input)
         {
             if (input == null)
                 return false;

@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareReportsLastCheckResultCheckInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareReportsLastCheckResultCheckInfo input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareReportsLastCheckResultCheckInfo input)
         {
             if (input == null)
                 return false;
@@ -345,7 +345,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareReportsLastCheckResultCheckInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareReportsLastCheckResultCheckInfo input)
+        public override bool Equals(EsxSettingsClustersSoftwareReportsLastCheckResultCheckInfo input)
         {
             if (input == null)
                 return false;

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareReportsLastCheckResultCheckIssue to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareReportsLastCheckResultCheckIssue input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareReportsLastCheckResultCheckIssue input)
         {
             if (input == null)
                 return false;
@@ -294,7 +294,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareReportsLastCheckResultCheckIssue to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareReportsLastCheckResultCheckIssue input)
+        public override bool Equals(EsxSettingsClustersSoftwareReportsLastCheckResultCheckIssue input)
         {
             if (input == null)
                 return false;

@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareReportsLastCheckResultCheckResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareReportsLastCheckResultCheckResult input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareReportsLastCheckResultCheckResult input)
         {
             if (input == null)
                 return false;

@@ -166,7 +166,7 @@ namespace  EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsClustersSoftwareReportsLastCheckResultCheckResult);
         }
 
-        public bool Equals(EsxSettingsClustersSoftwareReportsLastCheckResultCheckResult input)
+        public override bool Equals(EsxSettingsClustersSoftwareReportsLastCheckResultCheckResult input)
         {
             if (input == null)
             {

@@ -115,7 +115,7 @@ namespace  EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareReportsLastCheckResultCheckStatus input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareReportsLastCheckResultCheckStatus input)
         {
             if (input == null)
             {

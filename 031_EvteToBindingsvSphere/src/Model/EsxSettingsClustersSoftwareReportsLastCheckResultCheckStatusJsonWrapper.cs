@@ -135,7 +135,7 @@ namespace  EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsClustersSoftwareReportsLastCheckResultCheckStatus);
         }
 
-        public bool Equals(EsxSettingsClustersSoftwareReportsLastCheckResultCheckStatus input)
+        public override bool Equals(EsxSettingsClustersSoftwareReportsLastCheckResultCheckStatus input)
         {
             if (input == null)
             {

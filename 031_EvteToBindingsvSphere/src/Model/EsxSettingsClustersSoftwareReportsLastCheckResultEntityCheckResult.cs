@@ -125,7 +125,7 @@ namespace  EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareReportsLastCheckResultEntityCheckResult input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareReportsLastCheckResultEntityCheckResult input)
         {
             if (input == null)
             {

@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of EsxSettingsClustersSoftwareReportsLastCheckResultEntityCheckResultJsonWrapper to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(EsxSettingsClustersSoftwareReportsLastCheckResultEntityCheckResult input)
+		public override bool Equals(EsxSettingsClustersSoftwareReportsLastCheckResultEntityCheckResult input)
 		{
 			if (input == null)
 				return false;

@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of EsxSettingsClustersSoftwareReports_pci_device to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(EsxSettingsClustersSoftwareReportsPciDevice input)
+		public virtual bool Equals(EsxSettingsClustersSoftwareReportsPciDevice input)
 		{
 			if (input == null)
 				return false;

@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of EsxSettingsClustersSoftwareReports_pci_device_compliance to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(EsxSettingsClustersSoftwareReportsPciDeviceCompliance input)
+		public virtual bool Equals(EsxSettingsClustersSoftwareReportsPciDeviceCompliance input)
 		{
 			if (input == null)
 				return false;

@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareReportsPciDeviceComplianceInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareReportsPciDeviceComplianceInfo input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareReportsPciDeviceComplianceInfo input)
         {
             if (input == null)
                 return false;

@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareReportsPciDeviceCompliance to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareReportsPciDeviceCompliance input)
+        public override bool Equals(EsxSettingsClustersSoftwareReportsPciDeviceCompliance input)
         {
             if (input == null)
                 return false;

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of <see cref="EsxSettingsClustersSoftwareReportsPciDeviceConstraint" /> to be compared</param>
         /// <returns>Boolean</returns> 
-        public bool Equals(EsxSettingsClustersSoftwareReportsPciDeviceConstraint input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareReportsPciDeviceConstraint input)
         {
             if (input == null)
             {

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of <see cref="EsxSettingsClustersSoftwareReportsPciDeviceConstraint" /> to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(EsxSettingsClustersSoftwareReportsPciDeviceConstraint input)
+        public override bool Equals(EsxSettingsClustersSoftwareReportsPciDeviceConstraint input)
         {
             if (input == null)
             {

@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of EsxSettingsClustersSoftwareReportsPciDeviceJsonWrapper to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(EsxSettingsClustersSoftwareReportsPciDevice input)
+		public override bool Equals(EsxSettingsClustersSoftwareReportsPciDevice input)
 		{
 			if (input == null)
 				return false;

@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of <see cref="EsxSettingsClustersSoftwareReportsStorageDeviceCompatibility" /> to be compared</param>
         /// <returns>Boolean</returns> 
-        public bool Equals(EsxSettingsClustersSoftwareReportsStorageDeviceCompatibility input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareReportsStorageDeviceCompatibility input)
         {
             if (input == null)
             {

@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if objects are equal
         /// </summary>
-        public bool Equals(EsxSettingsClustersSoftwareReportsStorageDeviceCompatibility input)
+        public override bool Equals(EsxSettingsClustersSoftwareReportsStorageDeviceCompatibility input)
         {
             if (input == null)
                 return false;

@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareReportsStorageDeviceCompliance to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareReportsStorageDeviceCompliance input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareReportsStorageDeviceCompliance input)
         {
             if (input == null)
                 return false;

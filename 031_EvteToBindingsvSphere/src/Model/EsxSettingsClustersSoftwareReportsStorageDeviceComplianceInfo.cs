@@ -183,7 +183,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareReportsStorageDeviceComplianceInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareReportsStorageDeviceComplianceInfo input) {
+        public virtual bool Equals(EsxSettingsClustersSoftwareReportsStorageDeviceComplianceInfo input) {
             // A null argument is never equal, even when every field of this instance is null or
             // default.
             if (input == null) {
@@ -611,7 +611,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareReportsStorageDeviceComplianceInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(EsxSettingsClustersSoftwareReportsStorageDeviceComplianceInfo input) {
+        public override bool Equals(EsxSettingsClustersSoftwareReportsStorageDeviceComplianceInfo input) {
             // The match is done on JSON text. A plain base instance is compared through its
             // indented ToJson output.
             return (input == null)

@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Compares text; a plain report on the other side is compared through its indented
         /// serialization, so layout differences make them unequal.
         /// </summary>
-        public bool Equals(EsxSettingsClustersSoftwareReportsStorageDeviceCompliance input)
+        public override bool Equals(EsxSettingsClustersSoftwareReportsStorageDeviceCompliance input)
         {
             if (input == null)
                 return false;

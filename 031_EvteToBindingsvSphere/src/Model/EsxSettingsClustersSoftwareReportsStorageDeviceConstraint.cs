@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareReportsStorageDeviceConstraint to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareReportsStorageDeviceConstraint input) {
+        public virtual bool Equals(EsxSettingsClustersSoftwareReportsStorageDeviceConstraint input) {
             // A null argument is never equal.
             if (input == null) {
                 return false;

@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareReportsStorageDeviceConstraint input)
+        public override bool Equals(EsxSettingsClustersSoftwareReportsStorageDeviceConstraint input)
         {
             if (input == null)
             {

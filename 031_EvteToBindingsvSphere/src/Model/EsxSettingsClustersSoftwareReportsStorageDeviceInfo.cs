@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareReportsStorageDeviceInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareReportsStorageDeviceInfo input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareReportsStorageDeviceInfo input)
         {
             if (input == null)
                 return false;

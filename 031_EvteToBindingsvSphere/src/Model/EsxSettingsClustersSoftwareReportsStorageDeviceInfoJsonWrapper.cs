@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareReportsStorageDeviceInfo input)
+        public override bool Equals(EsxSettingsClustersSoftwareReportsStorageDeviceInfo input)
         {
             if (input == null)
             {

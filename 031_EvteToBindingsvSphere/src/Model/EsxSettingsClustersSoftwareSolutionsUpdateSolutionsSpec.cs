@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareSolutionsUpdateSolutionsSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareSolutionsUpdateSolutionsSpec input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareSolutionsUpdateSolutionsSpec input)
         {
             if (input == null)
                 return false;

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareSolutionsUpdateSolutionsSpec input)
+        public override bool Equals(EsxSettingsClustersSoftwareSolutionsUpdateSolutionsSpec input)
         {
             if (input == null)
             {

@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareStageResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareStageResult input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareStageResult input)
         {
             // A null input is never equal. Without this check, the member accesses below would
             // throw.
@@ -464,7 +464,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareStageResultJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareStageResult input)
+        public override bool Equals(EsxSettingsClustersSoftwareStageResult input)
         {
             if (input == null)
             {

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareStageSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareStageSpec input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareStageSpec input)
         {
             // A null input is never equal, and this check keeps the member accesses below from
             // throwing.
@@ -280,7 +280,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareStageSpecJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareStageSpec input)
+        public override bool Equals(EsxSettingsClustersSoftwareStageSpec input)
         {
             if (input == null)
             {

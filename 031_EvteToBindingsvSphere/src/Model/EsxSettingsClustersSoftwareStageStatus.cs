@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareStageStatus to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareStageStatus input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareStageStatus input)
         {
             if (input == null)
                 return false;
@@ -389,7 +389,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareStageStatus to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareStageStatus input)
+        public override bool Equals(EsxSettingsClustersSoftwareStageStatus input)
         {
             if (input == null)
                 return false;

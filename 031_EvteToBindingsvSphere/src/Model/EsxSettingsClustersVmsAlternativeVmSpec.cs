@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsAlternativeVmSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsAlternativeVmSpec input)
+        public virtual bool Equals(EsxSettingsClustersVmsAlternativeVmSpec input)
         {
             if (input == null)
                 return false;
@@ -290,7 +290,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsAlternativeVmSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsAlternativeVmSpec input)
+        public override bool Equals(EsxSettingsClustersVmsAlternativeVmSpec input)
         {
             if (input == null)
                 return false;

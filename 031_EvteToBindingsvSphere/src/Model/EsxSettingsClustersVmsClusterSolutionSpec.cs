@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsClusterSolutionSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsClusterSolutionSpec input) {
+        public virtual bool Equals(EsxSettingsClustersVmsClusterSolutionSpec input) {
             if (input == null)
                 return false;
             if (input is EsxSettingsClustersVmsClusterSolutionSpecJsonWrapper)

@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsClusterSolutionSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsClusterSolutionSpec input) {
+        public override bool Equals(EsxSettingsClustersVmsClusterSolutionSpec input) {
             if (input == null)
                 return false;
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsHostSolutionSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsHostSolutionSpec input) {
+        public virtual bool Equals(EsxSettingsClustersVmsHostSolutionSpec input) {
             if (input == null)
                 return false;
             if (input is EsxSettingsClustersVmsHostSolutionSpecJsonWrapper)

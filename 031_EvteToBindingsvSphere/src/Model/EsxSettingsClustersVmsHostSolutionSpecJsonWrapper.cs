@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsHostSolutionSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsHostSolutionSpec input) {
+        public override bool Equals(EsxSettingsClustersVmsHostSolutionSpec input) {
             if (input == null)
                 return false;
             // Ordinal comparison over raw text, so whitespace or member order differences

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if EsxSettingsClustersVmsLifecycleHookConfig instances are equal
         /// </summary>
-        public bool Equals(EsxSettingsClustersVmsLifecycleHookConfig input)
+        public virtual bool Equals(EsxSettingsClustersVmsLifecycleHookConfig input)
         {
             if (input == null)
             {

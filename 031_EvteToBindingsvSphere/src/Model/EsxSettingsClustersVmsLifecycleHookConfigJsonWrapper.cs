@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if EsxSettingsClustersVmsLifecycleHookConfig instances are equal
         /// </summary>
-        public bool Equals(EsxSettingsClustersVmsLifecycleHookConfig input)
+        public override bool Equals(EsxSettingsClustersVmsLifecycleHookConfig input)
         {
             if (input == null)
             {

@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if EsxSettingsClustersVmsLifecycleHookInfo instances are equal
         /// </summary>
-        public bool Equals(EsxSettingsClustersVmsLifecycleHookInfo input)
+        public virtual bool Equals(EsxSettingsClustersVmsLifecycleHookInfo input)
         {
             if (input == null)
             {

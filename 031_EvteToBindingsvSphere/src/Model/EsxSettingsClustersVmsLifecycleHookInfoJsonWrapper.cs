@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if EsxSettingsClustersVmsLifecycleHookInfo instances are equal
         /// </summary>
-        public bool Equals(EsxSettingsClustersVmsLifecycleHookInfo input)
+        public override bool Equals(EsxSettingsClustersVmsLifecycleHookInfo input)
         {
             if (input == null)
             {

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if EsxSettingsClustersVmsLifecycleHooksDynamicUpdateSpec instances are equal
         /// </summary>
-        public bool Equals(EsxSettingsClustersVmsLifecycleHooksDynamicUpdateSpec input)
+        public virtual bool Equals(EsxSettingsClustersVmsLifecycleHooksDynamicUpdateSpec input)
         {
             if (input == null)
             {

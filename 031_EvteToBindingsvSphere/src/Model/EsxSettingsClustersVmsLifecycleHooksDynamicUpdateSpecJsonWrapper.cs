@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of EsxSettingsClustersVmsLifecycleHooksDynamicUpdateSpecJsonWrapper to be
         /// compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsLifecycleHooksDynamicUpdateSpec input)
+        public override bool Equals(EsxSettingsClustersVmsLifecycleHooksDynamicUpdateSpec input)
         {
             if (input == null)
             {

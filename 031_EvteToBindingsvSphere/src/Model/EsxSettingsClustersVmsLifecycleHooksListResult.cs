@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsLifecycleHooksListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsLifecycleHooksListResult input)
+        public virtual bool Equals(EsxSettingsClustersVmsLifecycleHooksListResult input)
         {
             if (input == null)
             {

@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of EsxSettingsClustersVmsLifecycleHooksListResultJsonWrapper to be
         /// compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsLifecycleHooksListResult input)
+        public override bool Equals(EsxSettingsClustersVmsLifecycleHooksListResult input)
         {
             if (input == null)
             {

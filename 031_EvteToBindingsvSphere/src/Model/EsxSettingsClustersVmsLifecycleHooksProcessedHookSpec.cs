@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of EsxSettingsClustersVmsLifecycleHooksProcessedHookSpec to be
         /// compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsLifecycleHooksProcessedHookSpec input)
+        public virtual bool Equals(EsxSettingsClustersVmsLifecycleHooksProcessedHookSpec input)
         {
             if (input == null)
             {

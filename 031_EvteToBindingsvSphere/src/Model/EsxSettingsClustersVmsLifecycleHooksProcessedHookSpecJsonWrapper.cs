@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of EsxSettingsClustersVmsLifecycleHooksProcessedHookSpecJsonWrapper to be
         /// compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsLifecycleHooksProcessedHookSpec input)
+        public override bool Equals(EsxSettingsClustersVmsLifecycleHooksProcessedHookSpec input)
         {
             if (input == null)
             {

@@ -200,7 +200,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override bool Equals(object input) {
             return Equals(input as EsxSettingsClustersVmsSolutionSpec);
         }
-        public bool Equals(EsxSettingsClustersVmsSolutionSpec input) {
+        public override bool Equals(EsxSettingsClustersVmsSolutionSpec input) {
             if (input == null) {
                 return false;
             }

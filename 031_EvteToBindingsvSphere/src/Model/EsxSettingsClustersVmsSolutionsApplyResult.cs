@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Determines whether the specified input is equal to this instance.
         /// </summary>
-        public bool Equals(EsxSettingsClustersVmsSolutionsApplyResult input) {
+        public virtual bool Equals(EsxSettingsClustersVmsSolutionsApplyResult input) {
             if (input == null)
                 return false;
             if (input is EsxSettingsClustersVmsSolutionsApplyResultJsonWrapper)

@@ -67,7 +67,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override bool Equals(object input) {
             return Equals(input as EsxSettingsClustersVmsSolutionsApplyResult);
         }
-        public bool Equals(EsxSettingsClustersVmsSolutionsApplyResult input) {
+        public override bool Equals(EsxSettingsClustersVmsSolutionsApplyResult input) {
             if (input == null) {
                 return false;
             }

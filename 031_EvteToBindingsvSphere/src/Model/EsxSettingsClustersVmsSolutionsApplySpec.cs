@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Determines whether the specified input is equal to this instance.
         /// </summary>
-        public bool Equals(EsxSettingsClustersVmsSolutionsApplySpec input) {
+        public virtual bool Equals(EsxSettingsClustersVmsSolutionsApplySpec input) {
             if (input == null)
                 return false;
             if (input is EsxSettingsClustersVmsSolutionsApplySpecJsonWrapper)

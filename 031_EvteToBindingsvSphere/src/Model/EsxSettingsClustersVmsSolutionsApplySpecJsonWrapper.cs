@@ -60,7 +60,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override bool Equals(object input) {
             return Equals(input as EsxSettingsClustersVmsSolutionsApplySpec);
         }
-        public bool Equals(EsxSettingsClustersVmsSolutionsApplySpec input) {
+        public override bool Equals(EsxSettingsClustersVmsSolutionsApplySpec input) {
             if (input == null) {
                 return false;
             }

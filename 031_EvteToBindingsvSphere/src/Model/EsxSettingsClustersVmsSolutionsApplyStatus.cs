@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsSolutionsApplyStatus to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsApplyStatus input) {
+        public virtual bool Equals(EsxSettingsClustersVmsSolutionsApplyStatus input) {
             if (input == null)
                 return false;
             if (input is EsxSettingsClustersVmsSolutionsApplyStatusJsonWrapper)

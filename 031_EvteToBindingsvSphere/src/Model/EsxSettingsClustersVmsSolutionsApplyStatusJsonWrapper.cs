@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsSolutionsApplyStatusJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsApplyStatus input) {
+        public override bool Equals(EsxSettingsClustersVmsSolutionsApplyStatus input) {
             if (input == null)
                 return false;
             return string.Compare(_jsonString, input.ToJson(), comparisonType: System.StringComparison.Ordinal) == 0;

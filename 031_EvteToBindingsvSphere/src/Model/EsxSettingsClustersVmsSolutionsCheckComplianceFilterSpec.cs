@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsSolutionsCheckComplianceFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsCheckComplianceFilterSpec input) {
+        public virtual bool Equals(EsxSettingsClustersVmsSolutionsCheckComplianceFilterSpec input) {
             if (input == null)
                 return false;
             if (input is EsxSettingsClustersVmsSolutionsCheckComplianceFilterSpecJsonWrapper)

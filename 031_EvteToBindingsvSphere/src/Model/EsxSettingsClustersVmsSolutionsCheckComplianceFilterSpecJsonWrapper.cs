@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsSolutionsCheckComplianceFilterSpecJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsCheckComplianceFilterSpec input) {
+        public override bool Equals(EsxSettingsClustersVmsSolutionsCheckComplianceFilterSpec input) {
             if (input == null)
                 return false;
             // Text equality. Formatting or member order differences make otherwise equivalent

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsSolutionsClusterCompliance to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsClusterCompliance input) {
+        public virtual bool Equals(EsxSettingsClustersVmsSolutionsClusterCompliance input) {
             if (input == null)
                 return false;
             if (input is EsxSettingsClustersVmsSolutionsClusterComplianceJsonWrapper)

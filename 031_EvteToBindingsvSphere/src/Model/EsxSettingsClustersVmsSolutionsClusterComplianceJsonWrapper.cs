@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">object with which the wrapped json object has to be compared</param>
         /// <returns></returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsClusterCompliance input)
+        public override bool Equals(EsxSettingsClustersVmsSolutionsClusterCompliance input)
         {
             if (input == null)
                 return false;

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsSolutionsClusterSolutionApplyStatus to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsClusterSolutionApplyStatus input)
+        public virtual bool Equals(EsxSettingsClustersVmsSolutionsClusterSolutionApplyStatus input)
         {
             if (input == null)
                 return false;

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">object with which the wrapped json object has to be compared</param>
         /// <returns></returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsClusterSolutionApplyStatus input)
+        public override bool Equals(EsxSettingsClustersVmsSolutionsClusterSolutionApplyStatus input)
         {
             if (input == null)
                 return false;

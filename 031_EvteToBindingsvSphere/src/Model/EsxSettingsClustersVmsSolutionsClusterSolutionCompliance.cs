@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsSolutionsClusterSolutionCompliance to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsClusterSolutionCompliance input)
+        public virtual bool Equals(EsxSettingsClustersVmsSolutionsClusterSolutionCompliance input)
         {
             if (input == null)
                 return false;

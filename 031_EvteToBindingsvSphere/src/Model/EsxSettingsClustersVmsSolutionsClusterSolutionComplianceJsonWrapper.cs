@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">object with which the wrapped json object has to be compared</param>
         /// <returns></returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsClusterSolutionCompliance input)
+        public override bool Equals(EsxSettingsClustersVmsSolutionsClusterSolutionCompliance input)
         {
             if (input == null)
                 return false;

@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsSolutionsClusterSolutionInfo to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsClusterSolutionInfo input) {
+        public virtual bool Equals(EsxSettingsClustersVmsSolutionsClusterSolutionInfo input) {
             // Compares member by member; collections must hold equal items in the same order, so
             // lists or dictionaries that enumerate differently are unequal.
             if (input == null)

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsSolutionsClusterSolutionInfo to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsClusterSolutionInfo input) {
+        public override bool Equals(EsxSettingsClustersVmsSolutionsClusterSolutionInfo input) {
             if (input == null)
                 return false;
             // Compares raw text, so JSON with identical content but different whitespace or

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsSolutionsClusterSolutionsApplyFilterSpec to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsClusterSolutionsApplyFilterSpec input) {
+        public virtual bool Equals(EsxSettingsClustersVmsSolutionsClusterSolutionsApplyFilterSpec input) {
             // Lists must match item by item in the same order, so the same names in another order
             // are unequal.
             if (input == null)

@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsSolutionsClusterSolutionsApplyFilterSpec to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsClusterSolutionsApplyFilterSpec input) {
+        public override bool Equals(EsxSettingsClustersVmsSolutionsClusterSolutionsApplyFilterSpec input) {
             if (input == null)
                 return false;
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

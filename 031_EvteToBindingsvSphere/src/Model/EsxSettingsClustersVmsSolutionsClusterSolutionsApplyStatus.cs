@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Entity object instance</param>
         /// <returns>True if objects are equal</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsClusterSolutionsApplyStatus input)
+        public virtual bool Equals(EsxSettingsClustersVmsSolutionsClusterSolutionsApplyStatus input)
         {
             if (input == null)
                 return false;
@@ -273,7 +273,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Entity object instance</param>
         /// <returns>True if objects are equal</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsClusterSolutionsApplyStatus input)
+        public override bool Equals(EsxSettingsClustersVmsSolutionsClusterSolutionsApplyStatus input)
         {
             if (input == null)
                 return false;

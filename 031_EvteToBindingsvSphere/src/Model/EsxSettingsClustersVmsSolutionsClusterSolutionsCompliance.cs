@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Entity object instance</param>
         /// <returns>True if objects are equal</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsClusterSolutionsCompliance input)
+        public virtual bool Equals(EsxSettingsClustersVmsSolutionsClusterSolutionsCompliance input)
         {
             if (input == null)
                 return false;
@@ -278,7 +278,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Entity object instance</param>
         /// <returns>True if objects are equal</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsClusterSolutionsCompliance input)
+        public override bool Equals(EsxSettingsClustersVmsSolutionsClusterSolutionsCompliance input)
         {
             if (input == null)
                 return false;

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Entity object instance</param>
         /// <returns>True if objects are equal</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsDeploymentCompliance input)
+        public virtual bool Equals(EsxSettingsClustersVmsSolutionsDeploymentCompliance input)
         {
             if (input == null)
                 return false;

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsSolutionsDeploymentCompliance to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsDeploymentCompliance input)
+        public override bool Equals(EsxSettingsClustersVmsSolutionsDeploymentCompliance input)
         {
             if (input == null)
                 return false;

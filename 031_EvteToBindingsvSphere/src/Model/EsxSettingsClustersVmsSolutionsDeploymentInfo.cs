@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsSolutionsDeploymentInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsDeploymentInfo input)
+        public virtual bool Equals(EsxSettingsClustersVmsSolutionsDeploymentInfo input)
         {
             if (input == null)
                 return false;

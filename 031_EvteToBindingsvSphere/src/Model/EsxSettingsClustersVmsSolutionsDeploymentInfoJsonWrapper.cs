@@ -157,7 +157,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsSolutionsDeploymentInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsDeploymentInfo input)
+        public override bool Equals(EsxSettingsClustersVmsSolutionsDeploymentInfo input)
         {
             if (input == null)
                 return false;

@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsSolutionsFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsFilterSpec input)
+        public virtual bool Equals(EsxSettingsClustersVmsSolutionsFilterSpec input)
         {
             if (input == null)
                 return false;

@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsSolutionsHostApplyStatus to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsHostApplyStatus input)
+        public virtual bool Equals(EsxSettingsClustersVmsSolutionsHostApplyStatus input)
         {
             // A null argument is never equal. A missing Status or SolutionStatuses on either side
             // is compared in the clauses below.

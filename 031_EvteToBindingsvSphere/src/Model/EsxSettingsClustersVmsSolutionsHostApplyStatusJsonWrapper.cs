@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsSolutionsHostApplyStatus to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsHostApplyStatus input)
+        public override bool Equals(EsxSettingsClustersVmsSolutionsHostApplyStatus input)
         {
             if (input == null)
                 return false;

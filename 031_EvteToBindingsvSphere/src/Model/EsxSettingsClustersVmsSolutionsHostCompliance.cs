@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsSolutionsHostCompliance to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsHostCompliance input)
+        public virtual bool Equals(EsxSettingsClustersVmsSolutionsHostCompliance input)
         {
             // Null is never equal. Null members are handled inside each clause below.
             if (input == null)

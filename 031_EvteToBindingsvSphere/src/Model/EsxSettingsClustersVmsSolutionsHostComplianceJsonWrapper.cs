@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsSolutionsHostCompliance to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsHostCompliance input)
+        public override bool Equals(EsxSettingsClustersVmsSolutionsHostCompliance input)
         {
             if (input == null)
                 return false;

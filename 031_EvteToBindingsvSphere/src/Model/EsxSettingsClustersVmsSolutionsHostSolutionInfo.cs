@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsSolutionsHostSolutionInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsHostSolutionInfo input)
+        public virtual bool Equals(EsxSettingsClustersVmsSolutionsHostSolutionInfo input)
         {
             // Null input is never equal. Null lists are handled in the clauses below.
             if (input == null)

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of EsxSettingsClustersVmsSolutionsHostSolutionsCompliance to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(EsxSettingsClustersVmsSolutionsHostSolutionsCompliance input)
+		public virtual bool Equals(EsxSettingsClustersVmsSolutionsHostSolutionsCompliance input)
 		{
 			if (input == null)
 				return false;

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of EsxSettingsClustersVmsSolutionsHostSolutionsCompliance to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(EsxSettingsClustersVmsSolutionsHostSolutionsCompliance input)
+		public override bool Equals(EsxSettingsClustersVmsSolutionsHostSolutionsCompliance input)
 		{
 			if (input == null)
 				return false;

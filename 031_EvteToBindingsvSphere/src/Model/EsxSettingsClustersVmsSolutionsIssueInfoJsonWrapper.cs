@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of EsxSettingsClustersVmsSolutionsIssueInfo to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(EsxSettingsClustersVmsSolutionsIssueInfo input)
+		public override bool Equals(EsxSettingsClustersVmsSolutionsIssueInfo input)
 		{
 			if (input == null)
 				return false;

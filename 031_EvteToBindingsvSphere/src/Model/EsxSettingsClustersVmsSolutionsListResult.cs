@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of EsxSettingsClustersVmsSolutionsListResult to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(EsxSettingsClustersVmsSolutionsListResult input)
+		public virtual bool Equals(EsxSettingsClustersVmsSolutionsListResult input)
 		{
 			if (input == null)
 				return false;

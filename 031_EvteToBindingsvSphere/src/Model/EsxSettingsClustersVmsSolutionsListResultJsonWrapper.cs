@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of EsxSettingsClustersVmsSolutionsListResult to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(EsxSettingsClustersVmsSolutionsListResult input)
+		public override bool Equals(EsxSettingsClustersVmsSolutionsListResult input)
 		{
 			if (input == null)
 				return false;

@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsClustersVmsSolutionsValidateResult);
 
         }
-        public  bool Equals(EsxSettingsClustersVmsSolutionsValidateResult input)
+        public override bool Equals(EsxSettingsClustersVmsSolutionsValidateResult input)
         {
             if (input == null)
             {

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsTransitionEnableSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsTransitionEnableSpec input)
+        public virtual bool Equals(EsxSettingsClustersVmsTransitionEnableSpec input)
         {
             if (input == null)
                 return false;

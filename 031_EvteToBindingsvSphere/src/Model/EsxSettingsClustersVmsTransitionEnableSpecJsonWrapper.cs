@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsClustersVmsTransitionEnableSpec);
 
         }
-        public  bool Equals(EsxSettingsClustersVmsTransitionEnableSpec input)
+        public override bool Equals(EsxSettingsClustersVmsTransitionEnableSpec input)
         {
             if (input == null)
             {

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersVmsTransitionMultiSourceEnableSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsTransitionMultiSourceEnableSpec input)
+        public virtual bool Equals(EsxSettingsClustersVmsTransitionMultiSourceEnableSpec input)
         {
             if (input == null)
                 return false;

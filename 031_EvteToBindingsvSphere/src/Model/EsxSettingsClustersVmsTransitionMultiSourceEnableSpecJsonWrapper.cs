@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsClustersVmsTransitionMultiSourceEnableSpec);
 
         }
-        public  bool Equals(EsxSettingsClustersVmsTransitionMultiSourceEnableSpec input)
+        public override bool Equals(EsxSettingsClustersVmsTransitionMultiSourceEnableSpec input)
         {
             if (input == null)
             {

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of TransitionSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsTransitionTransitionSpec input)
+        public virtual bool Equals(EsxSettingsClustersVmsTransitionTransitionSpec input)
         {
             if (input == null)
                 return false;

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of TransitionSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsTransitionTransitionSpec input)
+        public override bool Equals(EsxSettingsClustersVmsTransitionTransitionSpec input)
         {
             if (input == null)
                 return false;

@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ValidationResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsTransitionValidationResult input)
+        public override bool Equals(EsxSettingsClustersVmsTransitionValidationResult input)
         {
             if (input == null)
                 return false;

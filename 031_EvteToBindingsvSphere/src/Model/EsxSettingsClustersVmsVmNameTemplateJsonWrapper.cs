@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VmNameTemplate to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsVmNameTemplate input)
+        public override bool Equals(EsxSettingsClustersVmsVmNameTemplate input)
         {
             if (input == null)
                 return false;

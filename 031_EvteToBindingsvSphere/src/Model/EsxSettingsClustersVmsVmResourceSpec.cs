@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of <see cref="EsxSettingsClustersVmsVmResourceSpec" /> to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsVmResourceSpec input)
+        public virtual bool Equals(EsxSettingsClustersVmsVmResourceSpec input)
         {
             if (input == null)
             {

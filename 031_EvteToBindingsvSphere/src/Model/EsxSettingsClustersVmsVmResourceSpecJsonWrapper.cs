@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of <see cref="EsxSettingsClustersVmsVmResourceSpec" /> to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsVmResourceSpec input)
+        public override bool Equals(EsxSettingsClustersVmsVmResourceSpec input)
         {
             if (input == null)
             {

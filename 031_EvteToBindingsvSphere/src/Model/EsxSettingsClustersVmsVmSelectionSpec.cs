@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of <see cref="EsxSettingsClustersVmsVmSelectionSpec" /> to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsVmSelectionSpec input)
+        public virtual bool Equals(EsxSettingsClustersVmsVmSelectionSpec input)
         {
             if (input == null)
             {

@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of <see cref="EsxSettingsComponentCompliance" /> to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsComponentCompliance input)
+        public virtual bool Equals(EsxSettingsComponentCompliance input)
         {
             if (input == null)
             {

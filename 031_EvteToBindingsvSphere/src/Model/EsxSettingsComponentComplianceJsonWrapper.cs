@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// param name=&quot;input&quot; an object of type &lt;see cref=&quot;EsxSettingsComponentCompliance&quot;/&gt; to compare with.
         /// <returns>true if the jsonstring of input == jsonstring, false otherwise.</returns>
-        public bool Equals(EsxSettingsComponentCompliance input)
+        public override bool Equals(EsxSettingsComponentCompliance input)
         {
             // A null input returns false before ToJson is called on it.
             if (input == null)

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name=&quot;input&quot;>Instance of EsxSettingsComponentDetails to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsComponentDetails input)
+        public virtual bool Equals(EsxSettingsComponentDetails input)
         {
             if (input == null)
                 return false;

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// param name=&quot;input&quot; an object of type &lt;see cref=&quot;EsxSettingsComponentDetails&quot;/&gt; to compare with.
         /// <returns>true if the jsonstring of input == jsonstring, false otherwise.</returns>
-        public bool Equals(EsxSettingsComponentDetails input)
+        public override bool Equals(EsxSettingsComponentDetails input)
         {
             if (input == null)
             {

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name=&quot;input&quot;>Instance of EsxSettingsComponentInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsComponentInfo input)
+        public virtual bool Equals(EsxSettingsComponentInfo input)
         {
             if (input == null)
                 return false;

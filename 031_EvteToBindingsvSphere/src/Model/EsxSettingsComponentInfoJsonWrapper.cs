@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// param name=&quot;input&quot; an object of type &lt;see cref=&quot;EsxSettingsComponentInfo&quot;/&gt; to compare with.
         /// <returns>true if the jsonstring of input == jsonstring, false otherwise.</returns>
-        public bool Equals(EsxSettingsComponentInfo input)
+        public override bool Equals(EsxSettingsComponentInfo input)
         {
             if (input == null)
             {

@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// 
         /// Instance of EsxSettingsComponentOverrideInfo to be compared
         /// Boolean
-        public bool Equals(EsxSettingsComponentOverrideInfo input)
+        public virtual bool Equals(EsxSettingsComponentOverrideInfo input)
         {
             // A null argument is never equal to an instance.
             if (input == null)

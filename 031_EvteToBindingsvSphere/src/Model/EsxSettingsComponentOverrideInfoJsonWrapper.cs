@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// 
         /// Instance of EsxSettingsComponentOverrideInfo to be compared
         /// Boolean
-        public bool Equals(EsxSettingsComponentOverrideInfo input)
+        public override bool Equals(EsxSettingsComponentOverrideInfo input)
         {
             if (input == null)
                 return false;

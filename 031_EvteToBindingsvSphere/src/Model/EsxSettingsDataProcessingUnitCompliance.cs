@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// 
         /// Instance of EsxSettingsDataProcessingUnitCompliance to be compared
         /// Boolean
-        public bool Equals(EsxSettingsDataProcessingUnitCompliance input)
+        public virtual bool Equals(EsxSettingsDataProcessingUnitCompliance input)
         {
             // A null argument always compares unequal.
             if (input == null)

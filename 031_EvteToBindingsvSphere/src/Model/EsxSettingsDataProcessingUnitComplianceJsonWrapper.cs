@@ -286,7 +286,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// 
         /// Instance of EsxSettingsDataProcessingUnitCompliance to be compared
         /// Boolean
-        public bool Equals(EsxSettingsDataProcessingUnitCompliance input)
+        public override bool Equals(EsxSettingsDataProcessingUnitCompliance input)
         {
             if (input == null)
                 return false;

@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDataProcessingUnitInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDataProcessingUnitInfo input)
+        public virtual bool Equals(EsxSettingsDataProcessingUnitInfo input)
         {
             // A null input is never equal, which keeps Equals(object) false for values of other
             // types after the "as" cast.

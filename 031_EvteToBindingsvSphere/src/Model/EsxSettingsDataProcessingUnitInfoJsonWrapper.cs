@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDataProcessingUnitInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDataProcessingUnitInfo input)
+        public override bool Equals(EsxSettingsDataProcessingUnitInfo input)
         {
             if (input == null)
                 return false;

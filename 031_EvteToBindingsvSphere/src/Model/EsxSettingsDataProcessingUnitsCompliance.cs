@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDataProcessingUnitsCompliance to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDataProcessingUnitsCompliance input)
+        public virtual bool Equals(EsxSettingsDataProcessingUnitsCompliance input)
         {
             // A null input, or an input of another type after the cast, is never equal.
             if (input == null)

@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDataProcessingUnitsCompliance to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDataProcessingUnitsCompliance input)
+        public override bool Equals(EsxSettingsDataProcessingUnitsCompliance input)
         {
             if (input == null)
                 return false;

@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec input)
+        public virtual bool Equals(EsxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec input)
         {
             if (input == null)
                 return false;

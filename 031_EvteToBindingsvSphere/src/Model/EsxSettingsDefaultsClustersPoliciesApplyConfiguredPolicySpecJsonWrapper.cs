@@ -247,7 +247,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">EsxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec instance to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec input)
+        public override bool Equals(EsxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec input)
         {
             if (input == null)
                 return false;

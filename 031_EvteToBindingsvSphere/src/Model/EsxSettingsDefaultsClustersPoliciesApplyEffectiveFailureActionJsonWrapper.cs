@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDefaultsClustersPoliciesApplyEffectiveFailureAction to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDefaultsClustersPoliciesApplyEffectiveFailureAction input)
+        public override bool Equals(EsxSettingsDefaultsClustersPoliciesApplyEffectiveFailureAction input)
         {
             if (input == null) return false;
             // Only the text is compared and by ordinal, so JSON that means the same but differs in

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDefaultsClustersPoliciesApplyEffectiveParallelRemediationAction to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDefaultsClustersPoliciesApplyEffectiveParallelRemediationAction input)
+        public virtual bool Equals(EsxSettingsDefaultsClustersPoliciesApplyEffectiveParallelRemediationAction input)
         {
             if (input == null)
                 return false;

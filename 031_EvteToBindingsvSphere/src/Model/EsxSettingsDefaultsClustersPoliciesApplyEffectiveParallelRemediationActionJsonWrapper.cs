@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDefaultsClustersPoliciesApplyEffectiveParallelRemediationAction to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDefaultsClustersPoliciesApplyEffectiveParallelRemediationAction input)
+        public override bool Equals(EsxSettingsDefaultsClustersPoliciesApplyEffectiveParallelRemediationAction input)
         {
             if (input == null) return false;
             // Only the text is compared and by ordinal, so JSON that means the same but differs in

@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDefaultsClustersPoliciesApplyFailureAction to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDefaultsClustersPoliciesApplyFailureAction input)
+        public virtual bool Equals(EsxSettingsDefaultsClustersPoliciesApplyFailureAction input)
         {
             if (input == null)
                 return false;

@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDefaultsClustersPoliciesApplyParallelRemediationAction to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDefaultsClustersPoliciesApplyParallelRemediationAction input)
+        public virtual bool Equals(EsxSettingsDefaultsClustersPoliciesApplyParallelRemediationAction input)
         {
             if (input == null)
                 return false;
@@ -270,7 +270,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsDefaultsClustersPoliciesApplyParallelRemediationAction);
         }
 
-        public bool Equals(EsxSettingsDefaultsClustersPoliciesApplyParallelRemediationAction input)
+        public override bool Equals(EsxSettingsDefaultsClustersPoliciesApplyParallelRemediationAction input)
         {
             if (input == null)
                 return false;

@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec input)
+        public virtual bool Equals(EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec input)
         {
             if (input == null)
                 return false;
@@ -319,7 +319,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec);
         }
 
-        public bool Equals(EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec input)
+        public override bool Equals(EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec input)
         {
             if (input == null)
                 return false;

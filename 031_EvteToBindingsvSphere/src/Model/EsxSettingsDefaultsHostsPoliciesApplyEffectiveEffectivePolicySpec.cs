@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDefaultsHostsPoliciesApplyEffectiveEffectivePolicySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDefaultsHostsPoliciesApplyEffectiveEffectivePolicySpec input)
+        public virtual bool Equals(EsxSettingsDefaultsHostsPoliciesApplyEffectiveEffectivePolicySpec input)
         {
             if (input == null)
             {
@@ -376,7 +376,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDefaultsHostsPoliciesApplyEffectiveEffectivePolicySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDefaultsHostsPoliciesApplyEffectiveEffectivePolicySpec input)
+        public override bool Equals(EsxSettingsDefaultsHostsPoliciesApplyEffectiveEffectivePolicySpec input)
         {
             if (input == null)
             {

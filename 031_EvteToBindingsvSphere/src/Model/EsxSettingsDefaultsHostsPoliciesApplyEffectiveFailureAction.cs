@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDefaultsHostsPoliciesApplyEffectiveFailureAction to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDefaultsHostsPoliciesApplyEffectiveFailureAction input)
+        public virtual bool Equals(EsxSettingsDefaultsHostsPoliciesApplyEffectiveFailureAction input)
         {
             if (input == null)
             {
@@ -332,7 +332,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDefaultsHostsPoliciesApplyEffectiveFailureAction to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDefaultsHostsPoliciesApplyEffectiveFailureAction input)
+        public override bool Equals(EsxSettingsDefaultsHostsPoliciesApplyEffectiveFailureAction input)
         {
             if (input == null)
             {

@@ -60,7 +60,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsDepotContentAddOnsFilterSpec);
         }
 
-        public bool Equals(EsxSettingsDepotContentAddOnsFilterSpec input)
+        public override bool Equals(EsxSettingsDepotContentAddOnsFilterSpec input)
         {
             if (input == null)
             {

@@ -73,7 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsDepotContentAddOnsSummary);
         }
 
-        public bool Equals(EsxSettingsDepotContentAddOnsSummary input)
+        public virtual bool Equals(EsxSettingsDepotContentAddOnsSummary input)
         {
             if (input == null)
             {

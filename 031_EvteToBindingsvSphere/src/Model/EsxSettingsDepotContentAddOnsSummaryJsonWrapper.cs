@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsDepotContentAddOnsSummary);
         }
 
-        public bool Equals(EsxSettingsDepotContentAddOnsSummary input)
+        public override bool Equals(EsxSettingsDepotContentAddOnsSummary input)
         {
             if (input == null)
             {

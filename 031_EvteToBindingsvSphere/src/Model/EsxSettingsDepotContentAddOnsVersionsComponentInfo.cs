@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsDepotContentAddOnsVersionsComponentInfo);
         }
 
-        public bool Equals(EsxSettingsDepotContentAddOnsVersionsComponentInfo input)
+        public virtual bool Equals(EsxSettingsDepotContentAddOnsVersionsComponentInfo input)
         {
             if (input == null)
             {

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsDepotContentAddOnsVersionsComponentInfo);
         }
 
-        public bool Equals(EsxSettingsDepotContentAddOnsVersionsComponentInfo input)
+        public override bool Equals(EsxSettingsDepotContentAddOnsVersionsComponentInfo input)
         {
             if (input == null)
             {

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotContentBaseImagesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotContentBaseImagesFilterSpec input)
+        public virtual bool Equals(EsxSettingsDepotContentBaseImagesFilterSpec input)
         {
             if (input == null)
             {

@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// This object uses string-compare only. Non of the properties are inspected.
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotContentBaseImagesFilterSpec to be compared</param>
-        public bool Equals(EsxSettingsDepotContentBaseImagesFilterSpec input)
+        public override bool Equals(EsxSettingsDepotContentBaseImagesFilterSpec input)
         {
             if (input == null)
             {

@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotContentBaseImagesSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotContentBaseImagesSummary input)
+        public virtual bool Equals(EsxSettingsDepotContentBaseImagesSummary input)
         {
             if (input == null)
             {

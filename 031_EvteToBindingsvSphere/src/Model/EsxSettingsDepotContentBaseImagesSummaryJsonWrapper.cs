@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// This object uses string-compare only. Non of the properties are inspected.
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotContentBaseImagesSummary to be compared</param>
-        public bool Equals(EsxSettingsDepotContentBaseImagesSummary input)
+        public override bool Equals(EsxSettingsDepotContentBaseImagesSummary input)
         {
             if (input == null)
             {

@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotContentBaseImagesVersionsComponentVersionInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotContentBaseImagesVersionsComponentVersionInfo input)
+        public virtual bool Equals(EsxSettingsDepotContentBaseImagesVersionsComponentVersionInfo input)
         {
             if (input == null)
             {

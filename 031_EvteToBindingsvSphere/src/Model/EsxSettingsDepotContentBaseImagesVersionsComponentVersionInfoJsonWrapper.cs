@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotContentBaseImagesVersionsComponentVersionInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotContentBaseImagesVersionsComponentVersionInfo input) {
+        public override bool Equals(EsxSettingsDepotContentBaseImagesVersionsComponentVersionInfo input) {
             if (input == null) {
                 return false;
             }

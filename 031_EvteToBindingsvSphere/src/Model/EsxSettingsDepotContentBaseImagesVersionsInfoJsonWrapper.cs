@@ -197,7 +197,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotContentBaseImagesVersionsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotContentBaseImagesVersionsInfo input) {
+        public override bool Equals(EsxSettingsDepotContentBaseImagesVersionsInfo input) {
             if (input == null) {
                 return false;
             }

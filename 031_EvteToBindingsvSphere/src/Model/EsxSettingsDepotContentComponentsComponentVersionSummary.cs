@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotContentComponentsComponentVersionSummary to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotContentComponentsComponentVersionSummary input) {
+        public virtual bool Equals(EsxSettingsDepotContentComponentsComponentVersionSummary input) {
             if (input == null) {
                 return false;
             }

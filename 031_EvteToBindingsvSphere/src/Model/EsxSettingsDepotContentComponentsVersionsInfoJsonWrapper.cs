@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">structure to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotContentComponentsVersionsInfo input)
+        public override bool Equals(EsxSettingsDepotContentComponentsVersionsInfo input)
         {
             if (input == null)
                 return false;

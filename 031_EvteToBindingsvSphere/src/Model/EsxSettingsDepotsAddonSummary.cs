@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">structure to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsAddonSummary input)
+        public virtual bool Equals(EsxSettingsDepotsAddonSummary input)
         {
             if (input == null)
                 return false;

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">structure to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsAddonSummary input)
+        public override bool Equals(EsxSettingsDepotsAddonSummary input)
         {
             if (input == null)
                 return false;

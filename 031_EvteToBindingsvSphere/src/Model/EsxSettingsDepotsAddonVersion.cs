@@ -48,7 +48,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as EsxSettingsDepotsAddonVersion);
         }
 
-        public bool Equals(EsxSettingsDepotsAddonVersion input) {
+        public virtual bool Equals(EsxSettingsDepotsAddonVersion input) {
             if (input == null) {
                 return false;
             }

@@ -46,7 +46,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as EsxSettingsDepotsAddonVersion);
         }
 
-        public bool Equals(EsxSettingsDepotsAddonVersion input) {
+        public override bool Equals(EsxSettingsDepotsAddonVersion input) {
             if (input == null) {
                 return false;
             }

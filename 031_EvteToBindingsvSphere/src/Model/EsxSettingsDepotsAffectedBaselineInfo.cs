@@ -48,7 +48,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as EsxSettingsDepotsAffectedBaselineInfo);
         }
 
-        public bool Equals(EsxSettingsDepotsAffectedBaselineInfo input) {
+        public virtual bool Equals(EsxSettingsDepotsAffectedBaselineInfo input) {
             if (input == null) {
                 return false;
             }

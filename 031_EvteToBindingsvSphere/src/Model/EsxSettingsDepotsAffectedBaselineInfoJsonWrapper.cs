@@ -49,7 +49,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as EsxSettingsDepotsAffectedBaselineInfo);
         }
 
-        public bool Equals(EsxSettingsDepotsAffectedBaselineInfo input) {
+        public override bool Equals(EsxSettingsDepotsAffectedBaselineInfo input) {
             if (input == null) {
                 return false;
             }

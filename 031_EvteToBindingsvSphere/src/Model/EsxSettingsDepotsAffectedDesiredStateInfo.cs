@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       ///</summary>
       ///<param name="input">Instance of EsxSettingsDepotsAffectedDesiredStateInfo to be compared</param>
       ///<returns>Boolean</returns>
-      public bool Equals(EsxSettingsDepotsAffectedDesiredStateInfo input) {
+      public virtual bool Equals(EsxSettingsDepotsAffectedDesiredStateInfo input) {
          // A null input is never equal. Because Equals(object) casts with "as", an object of
          // another type also reaches this check and compares false.
          if (input == null)

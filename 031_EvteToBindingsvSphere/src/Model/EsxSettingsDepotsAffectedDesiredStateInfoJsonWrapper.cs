@@ -239,7 +239,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       ///</summary>
       ///<param name="input">Instance of EsxSettingsDepotsAffectedDesiredStateInfo to be compared</param>
       ///<returns>Boolean</returns>
-      public bool Equals(EsxSettingsDepotsAffectedDesiredStateInfo input) {
+      public override bool Equals(EsxSettingsDepotsAffectedDesiredStateInfo input) {
          if (input == null)
              return false;
 

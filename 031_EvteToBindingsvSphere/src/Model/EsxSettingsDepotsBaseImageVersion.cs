@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       ///</summary>
       ///<param name="input">Instance of EsxSettingsDepotsBaseImageVersion to be compared</param>
       ///<returns>Boolean</returns>
-      public bool Equals(EsxSettingsDepotsBaseImageVersion input) {
+      public virtual bool Equals(EsxSettingsDepotsBaseImageVersion input) {
          // A null input, or a non-matching type cast through Equals(object), compares false.
          if (input == null)
              return false;

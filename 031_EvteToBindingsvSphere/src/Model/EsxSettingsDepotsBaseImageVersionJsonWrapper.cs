@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as EsxSettingsDepotsBaseImageVersion);
         }
 
-        public bool Equals(EsxSettingsDepotsBaseImageVersion input) {
+        public override bool Equals(EsxSettingsDepotsBaseImageVersion input) {
             if (input == null) { 
                 return false;
             }

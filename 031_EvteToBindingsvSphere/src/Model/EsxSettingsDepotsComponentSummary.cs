@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as EsxSettingsDepotsComponentSummary);
         }
 
-        public bool Equals(EsxSettingsDepotsComponentSummary input) {
+        public virtual bool Equals(EsxSettingsDepotsComponentSummary input) {
             if (input == null) {
                 return false;
             }

@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as EsxSettingsDepotsComponentSummary);
         }
 
-        public bool Equals(EsxSettingsDepotsComponentSummary input) {
+        public override bool Equals(EsxSettingsDepotsComponentSummary input) {
             if (input == null) { 
                 return false;
             }

@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as EsxSettingsDepotsComponentVersion);
         }
 
-        public bool Equals(EsxSettingsDepotsComponentVersion input) {
+        public virtual bool Equals(EsxSettingsDepotsComponentVersion input) {
             if (input == null) {
                 return false;
             }

@@ -73,7 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as EsxSettingsDepotsComponentVersion);
         }
 
-        public bool Equals(EsxSettingsDepotsComponentVersion input) {
+        public override bool Equals(EsxSettingsDepotsComponentVersion input) {
             if (input == null) { 
                 return false;
             }

@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as EsxSettingsDepotsHardwareSupportManagerSummary);
         }
 
-        public bool Equals(EsxSettingsDepotsHardwareSupportManagerSummary input) {
+        public virtual bool Equals(EsxSettingsDepotsHardwareSupportManagerSummary input) {
             if (input == null) {
                 return false;
             }

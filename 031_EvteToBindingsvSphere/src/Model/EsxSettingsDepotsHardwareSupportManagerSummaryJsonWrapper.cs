@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotsHardwareSupportManagerSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsHardwareSupportManagerSummary input)
+        public override bool Equals(EsxSettingsDepotsHardwareSupportManagerSummary input)
         {
             if (input == null)
                 return false;

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <param name="input">Instance of EsxSettingsDepotsHardwareSupportPackageSummary to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(EsxSettingsDepotsHardwareSupportPackageSummary input)
+    public virtual bool Equals(EsxSettingsDepotsHardwareSupportPackageSummary input)
     {
         if (input == null)
             return false;

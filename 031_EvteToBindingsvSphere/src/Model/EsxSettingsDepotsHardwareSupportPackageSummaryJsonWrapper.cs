@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotsHardwareSupportPackageSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsHardwareSupportPackageSummary input)
+        public override bool Equals(EsxSettingsDepotsHardwareSupportPackageSummary input)
         {
             if (input == null)
                 return false;

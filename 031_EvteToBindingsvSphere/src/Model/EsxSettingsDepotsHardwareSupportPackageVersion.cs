@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <param name="input">Instance of EsxSettingsDepotsHardwareSupportPackageVersion to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(EsxSettingsDepotsHardwareSupportPackageVersion input)
+    public virtual bool Equals(EsxSettingsDepotsHardwareSupportPackageVersion input)
     {
         if (input == null)
             return false;

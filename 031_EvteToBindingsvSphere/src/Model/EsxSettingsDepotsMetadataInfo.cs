@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotsMetadataInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsMetadataInfo input) {
+        public virtual bool Equals(EsxSettingsDepotsMetadataInfo input) {
             // Properties are compared one by one. A null reference on one side equals only a null
             // on the other.
             if (input == null) {

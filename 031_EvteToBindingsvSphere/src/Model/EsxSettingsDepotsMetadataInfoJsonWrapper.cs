@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotsMetadataInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsMetadataInfo input) {
+        public override bool Equals(EsxSettingsDepotsMetadataInfo input) {
             if (input == null) {
                 return false;
             }

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotsOfflineAuthenticationSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsOfflineAuthenticationSpec input) {
+        public virtual bool Equals(EsxSettingsDepotsOfflineAuthenticationSpec input) {
             // Strings are compared ordinally and case-sensitively. A null field equals only a null
             // field.
             if (input == null) {

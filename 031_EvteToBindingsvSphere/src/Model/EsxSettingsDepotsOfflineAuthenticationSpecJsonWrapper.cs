@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotsOfflineAuthenticationSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsOfflineAuthenticationSpec input) {
+        public override bool Equals(EsxSettingsDepotsOfflineAuthenticationSpec input) {
             if (input == null) {
                 return false;
             }

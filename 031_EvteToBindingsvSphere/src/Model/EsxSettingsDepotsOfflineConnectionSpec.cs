@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as EsxSettingsDepotsOfflineConnectionSpec);
         }
 
-        public bool Equals(EsxSettingsDepotsOfflineConnectionSpec input) {
+        public virtual bool Equals(EsxSettingsDepotsOfflineConnectionSpec input) {
             if (input == null) {
                 return false;
             }

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as EsxSettingsDepotsOfflineConnectionSpec);
         }
 
-        public bool Equals(EsxSettingsDepotsOfflineConnectionSpec input) {
+        public override bool Equals(EsxSettingsDepotsOfflineConnectionSpec input) {
             if (input == null) {
                 return false;
             }

@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as EsxSettingsDepotsOfflineContentInfo);
         }
 
-        public bool Equals(EsxSettingsDepotsOfflineContentInfo input) {
+        public virtual bool Equals(EsxSettingsDepotsOfflineContentInfo input) {
             if (input == null) {
                 return false;
             }

@@ -57,7 +57,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as EsxSettingsDepotsOfflineContentInfo);
         }
 
-        public bool Equals(EsxSettingsDepotsOfflineContentInfo input) {
+        public override bool Equals(EsxSettingsDepotsOfflineContentInfo input) {
             if (input == null) {
                 return false;
             }

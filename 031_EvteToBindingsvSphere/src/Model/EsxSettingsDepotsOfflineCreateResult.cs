@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as EsxSettingsDepotsOfflineCreateResult);
         }
 
-        public bool Equals(EsxSettingsDepotsOfflineCreateResult input) {
+        public virtual bool Equals(EsxSettingsDepotsOfflineCreateResult input) {
             if (input == null) {
                 return false;
             }

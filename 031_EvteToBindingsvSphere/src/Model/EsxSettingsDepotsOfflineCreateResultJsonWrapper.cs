@@ -60,7 +60,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as EsxSettingsDepotsOfflineCreateResult);
         }
 
-        public bool Equals(EsxSettingsDepotsOfflineCreateResult input) {
+        public override bool Equals(EsxSettingsDepotsOfflineCreateResult input) {
             if (input == null) {
                 return false;
             }

@@ -62,7 +62,7 @@ public class EsxSettingsDepotsOfflineDeleteSpec : IExtensionData, IEquatable<Esx
     /// </summary>
     /// <param name="input">Another EsxSettingsDepotsOfflineDeleteSpec object</param>
     /// <returns>true if this object is equal to the other object</returns>
-	public bool Equals(EsxSettingsDepotsOfflineDeleteSpec input) {
+	public virtual bool Equals(EsxSettingsDepotsOfflineDeleteSpec input) {
 		if (input is EsxSettingsDepotsOfflineDeleteSpecJsonWrapper)
 			return input.Equals((object)this);
 		// null equals only null. Otherwise the Nullable<bool> values are compared.

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotsOfflineDepotExtractInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsOfflineDepotExtractInfo input)
+        public virtual bool Equals(EsxSettingsDepotsOfflineDepotExtractInfo input)
         {
             if (input == null)
             {

@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input"> Object to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsOfflineDepotExtractInfo input) 
+        public override bool Equals(EsxSettingsDepotsOfflineDepotExtractInfo input) 
         {
             if (input == null) 
             {

@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotsOfflineHostCredentials to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsOfflineHostCredentials input)
+        public virtual bool Equals(EsxSettingsDepotsOfflineHostCredentials input)
         {
             if (input == null)
             {

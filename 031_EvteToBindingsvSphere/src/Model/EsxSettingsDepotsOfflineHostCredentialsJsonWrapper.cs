@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input"> Object to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsOfflineHostCredentials input) 
+        public override bool Equals(EsxSettingsDepotsOfflineHostCredentials input) 
         {
             if (input == null) 
             {

@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotsOfflineInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsOfflineInfo input)
+        public override bool Equals(EsxSettingsDepotsOfflineInfo input)
         {
             if (input == null)
             {

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotsOfflinePrecheckResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsOfflinePrecheckResult input)
+        public virtual bool Equals(EsxSettingsDepotsOfflinePrecheckResult input)
         {
             if (input == null)
             {

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotsOfflinePrecheckResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsOfflinePrecheckResult input)
+        public override bool Equals(EsxSettingsDepotsOfflinePrecheckResult input)
         {
             if (input == null)
             {

@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Boolean true if the <paramref name="input"/> is the same as this instance; otherwise
         /// false.
         /// </returns>
-        public bool Equals(EsxSettingsDepotsOfflineSummary input)
+        public override bool Equals(EsxSettingsDepotsOfflineSummary input)
         {
             if (input == null)
             {

@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Boolean true if the <paramref name="input"/> is the same as this instance; otherwise
         /// false.
         /// </returns>
-        public bool Equals(EsxSettingsDepotsOnlineContentInfo input)
+        public virtual bool Equals(EsxSettingsDepotsOnlineContentInfo input)
         {
             if (input == null)
             {

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Boolean true if the <paramref name="input"/> is the same as this instance; otherwise
         /// false.
         /// </returns>
-        public bool Equals(EsxSettingsDepotsOnlineContentInfo input)
+        public override bool Equals(EsxSettingsDepotsOnlineContentInfo input)
         {
             if (input == null)
             {

@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Boolean true if the <paramref name="input"/> is the same as this instance; otherwise
         /// false.
         /// </returns>
-        public bool Equals(EsxSettingsDepotsOnlineCreateSpec input)
+        public virtual bool Equals(EsxSettingsDepotsOnlineCreateSpec input)
         {
             if (input == null)
             {

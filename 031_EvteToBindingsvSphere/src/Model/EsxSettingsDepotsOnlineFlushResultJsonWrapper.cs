@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsDepotsOnlineFlushResult);
         }
 
-        public bool Equals(EsxSettingsDepotsOnlineFlushResult input)
+        public override bool Equals(EsxSettingsDepotsOnlineFlushResult input)
         {
             if (input == null)
                 return false;

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotsOnlineInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsOnlineInfo input)
+        public virtual bool Equals(EsxSettingsDepotsOnlineInfo input)
         {
             if (input == null)
                 return false;

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsDepotsOnlineInfo);
         }
 
-        public bool Equals(EsxSettingsDepotsOnlineInfo input)
+        public override bool Equals(EsxSettingsDepotsOnlineInfo input)
         {
             if (input == null)
                 return false;

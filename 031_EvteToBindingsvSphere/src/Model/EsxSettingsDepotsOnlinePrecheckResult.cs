@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotsOnlinePrecheckResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsOnlinePrecheckResult input)
+        public virtual bool Equals(EsxSettingsDepotsOnlinePrecheckResult input)
         {
             if (input == null)
                 return false;

@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsDepotsOnlinePrecheckResult);
         }
 
-        public bool Equals(EsxSettingsDepotsOnlinePrecheckResult input)
+        public override bool Equals(EsxSettingsDepotsOnlinePrecheckResult input)
         {
             if (input == null)
                 return false;

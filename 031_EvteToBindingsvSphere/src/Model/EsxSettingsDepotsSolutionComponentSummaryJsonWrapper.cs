@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsDepotsSolutionComponentSummary);
         }
 
-        public bool Equals(EsxSettingsDepotsSolutionComponentSummary input)
+        public override bool Equals(EsxSettingsDepotsSolutionComponentSummary input)
         {
             if (input == null) return false;
             // It is made against input.ToJson(), so a plain component summary matches only when

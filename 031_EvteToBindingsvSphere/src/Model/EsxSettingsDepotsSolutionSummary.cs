@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Checks for equality.
         /// </summary>
-        public bool Equals(EsxSettingsDepotsSolutionSummary input)
+        public virtual bool Equals(EsxSettingsDepotsSolutionSummary input)
         {
             if (input == null) return false;
             if (input is EsxSettingsDepotsSolutionSummaryJsonWrapper) return input.Equals((object)this);

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsDepotsSolutionSummary);
         }
 
-        public bool Equals(EsxSettingsDepotsSolutionSummary input)
+        public override bool Equals(EsxSettingsDepotsSolutionSummary input)
         {
             if (input == null) return false;
             // This compares the text while. A plain model on the other side is compared by its

@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Checks for equality.
         /// </summary>
-        public bool Equals(EsxSettingsDepotsSolutionVersion input)
+        public virtual bool Equals(EsxSettingsDepotsSolutionVersion input)
         {
             if (input == null) return false;
             if (input is EsxSettingsDepotsSolutionVersionJsonWrapper) return input.Equals((object)this);

@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsDepotsSolutionVersion);
         }
 
-        public bool Equals(EsxSettingsDepotsSolutionVersion input)
+        public override bool Equals(EsxSettingsDepotsSolutionVersion input)
         {
             if (input == null) return false;
             // This is a ordinal comparison of the stored text against the other object's ToJson.

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotsSyncScheduleSchedule to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsSyncScheduleSchedule input) {
+        public override bool Equals(EsxSettingsDepotsSyncScheduleSchedule input) {
             if (input == null) {
                 return false;
             }

@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotsSyncScheduleSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsSyncScheduleSpec input) {
+        public virtual bool Equals(EsxSettingsDepotsSyncScheduleSpec input) {
             if (input == null)
                 return false;
             if (input is EsxSettingsDepotsSyncScheduleSpecJsonWrapper)

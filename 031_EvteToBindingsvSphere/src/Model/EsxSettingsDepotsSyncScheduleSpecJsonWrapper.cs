@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotsSyncScheduleSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsSyncScheduleSpec input) {
+        public override bool Equals(EsxSettingsDepotsSyncScheduleSpec input) {
             if (input == null) {
                 return false;
             }

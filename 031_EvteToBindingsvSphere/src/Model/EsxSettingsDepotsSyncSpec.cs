@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotsSyncSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsSyncSpec input) {
+        public virtual bool Equals(EsxSettingsDepotsSyncSpec input) {
             if (input == null)
                 return false;
             if (input is EsxSettingsDepotsSyncSpecJsonWrapper)

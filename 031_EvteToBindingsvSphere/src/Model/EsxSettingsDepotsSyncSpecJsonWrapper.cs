@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Depots SyncSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsSyncSpec input)
+        public override bool Equals(EsxSettingsDepotsSyncSpec input)
         {
             if(input == null)
             {

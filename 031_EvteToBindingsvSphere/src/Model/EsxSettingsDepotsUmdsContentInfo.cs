@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Depots UmdsContentInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsUmdsContentInfo input)
+        public virtual bool Equals(EsxSettingsDepotsUmdsContentInfo input)
         {
             if (input == null)
             {

@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Depots UmdsContentInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsUmdsContentInfo input)
+        public override bool Equals(EsxSettingsDepotsUmdsContentInfo input)
         {
             if(input == null)
             {

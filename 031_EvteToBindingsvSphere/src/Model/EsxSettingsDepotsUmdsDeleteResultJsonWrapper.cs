@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Depots UmdsDeleteResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsUmdsDeleteResult input)
+        public override bool Equals(EsxSettingsDepotsUmdsDeleteResult input)
         {
             if(input == null)
             {

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Depots UmdsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsUmdsInfo input)
+        public virtual bool Equals(EsxSettingsDepotsUmdsInfo input)
         {
             if (input == null)
             {

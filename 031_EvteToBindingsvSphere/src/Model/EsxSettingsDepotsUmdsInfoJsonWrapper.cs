@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsDepotsUmdsInfo);
         }
 
-        public bool Equals(EsxSettingsDepotsUmdsInfo input)
+        public override bool Equals(EsxSettingsDepotsUmdsInfo input)
         {
             if (input == null)
                 return false;

@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of EsxSettingsDepotsUmdsPrecheckResult to be
         /// compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsUmdsPrecheckResult input)
+        public virtual bool Equals(EsxSettingsDepotsUmdsPrecheckResult input)
         {
             if (input == null)
                 return false;

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsDepotsUmdsPrecheckResult);
         }
 
-        public bool Equals(EsxSettingsDepotsUmdsPrecheckResult input)
+        public override bool Equals(EsxSettingsDepotsUmdsPrecheckResult input)
         {
             if (input == null)
                 return false;

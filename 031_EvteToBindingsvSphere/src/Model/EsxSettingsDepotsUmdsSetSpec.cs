@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of EsxSettingsDepotsUmdsSetSpec to be
         /// compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsUmdsSetSpec input)
+        public virtual bool Equals(EsxSettingsDepotsUmdsSetSpec input)
         {
             if (input == null)
                 return false;

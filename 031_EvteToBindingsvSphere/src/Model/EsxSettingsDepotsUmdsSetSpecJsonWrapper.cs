@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsDepotsUmdsSetSpec);
         }
 
-        public bool Equals(EsxSettingsDepotsUmdsSetSpec input)
+        public override bool Equals(EsxSettingsDepotsUmdsSetSpec input)
         {
             if (input == null)
                 return false;

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotsUmdsUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsUmdsUpdateSpec input) {
+        public virtual bool Equals(EsxSettingsDepotsUmdsUpdateSpec input) {
             if (input == null) return false;
             if (input is EsxSettingsDepotsUmdsUpdateSpecJsonWrapper) return input.Equals((object)this);
             return (

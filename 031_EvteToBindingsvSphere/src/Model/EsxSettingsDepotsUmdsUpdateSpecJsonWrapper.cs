@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotsUmdsUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsUmdsUpdateSpec input) {
+        public override bool Equals(EsxSettingsDepotsUmdsUpdateSpec input) {
             if (input == null) return false;
             // A typed instance produces indented output, so it matches only if the raw string has
             // the same layout and key order.

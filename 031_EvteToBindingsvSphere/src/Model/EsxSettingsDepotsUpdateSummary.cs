@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotsUpdateSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsUpdateSummary input) {
+        public virtual bool Equals(EsxSettingsDepotsUpdateSummary input) {
             if (input == null) return false;
             if (input is EsxSettingsDepotsUpdateSummaryJsonWrapper) return input.Equals((object)this);
             // Summary is compared by ordinal string value.

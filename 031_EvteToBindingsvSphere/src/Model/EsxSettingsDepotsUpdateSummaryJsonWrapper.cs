@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotsUpdateSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsUpdateSummary input) {
+        public override bool Equals(EsxSettingsDepotsUpdateSummary input) {
             if (input == null) return false;
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotsVibInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsVibInfo input) {
+        public virtual bool Equals(EsxSettingsDepotsVibInfo input) {
             if (input == null) return false;
             if (input is EsxSettingsDepotsVibInfoJsonWrapper) return input.Equals((object)this);
             // Tags are compared element by element and in order, so ["a","b"] and ["b","a"]

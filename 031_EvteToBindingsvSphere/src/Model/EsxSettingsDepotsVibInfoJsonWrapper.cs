@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotsVibInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotsVibInfo input) {
+        public override bool Equals(EsxSettingsDepotsVibInfo input) {
             if (input == null) return false;
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

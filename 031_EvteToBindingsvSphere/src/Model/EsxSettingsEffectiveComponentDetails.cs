@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to check with.</param>
         /// <returns>true if equal, false otherwise.</returns>
-        public bool Equals(EsxSettingsEffectiveComponentDetails input) {
+        public virtual bool Equals(EsxSettingsEffectiveComponentDetails input) {
             // Null input is never equal, even though this instance itself is non-null.
             if (input == null) {
                 return false;
@@ -473,7 +473,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to check with.</param>
         /// <returns>true if equal, false otherwise.</returns>
-        public bool Equals(EsxSettingsEffectiveComponentDetails input) {
+        public override bool Equals(EsxSettingsEffectiveComponentDetails input) {
             // Null input is never equal.
             if (input == null) {
                 return false;

@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to check with.</param>
         /// <returns>true if equal, false otherwise.</returns>
-        public bool Equals(EsxSettingsEffectiveComponentInfo input) {
+        public virtual bool Equals(EsxSettingsEffectiveComponentInfo input) {
             if (input == null) {
                 return false;
             }
@@ -251,7 +251,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to check with.</param>
         /// <returns>true if equal, false otherwise.</returns>
-        public bool Equals(EsxSettingsEffectiveComponentInfo input) {
+        public override bool Equals(EsxSettingsEffectiveComponentInfo input) {
             if (input == null) {
                 return false;
             }

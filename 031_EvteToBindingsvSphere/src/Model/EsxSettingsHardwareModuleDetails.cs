@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns true if EsxSettingsHardwareModuleDetails instances are equal.
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHardwareModuleDetails to be compared.</param>
-        public bool Equals(EsxSettingsHardwareModuleDetails input)
+        public virtual bool Equals(EsxSettingsHardwareModuleDetails input)
         {
             // A null argument is never equal, which also covers an object of another type cast to
             // null by the overload above.

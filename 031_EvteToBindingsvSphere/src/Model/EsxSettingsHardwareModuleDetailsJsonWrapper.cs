@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns true if instances are equal.
         /// </summary>
         /// <param name="input">Instance to be compared.</param>
-        public bool Equals(EsxSettingsHardwareModuleDetails input)
+        public override bool Equals(EsxSettingsHardwareModuleDetails input)
         {
             // A null or foreign-type argument is never equal.
             if (input == null)

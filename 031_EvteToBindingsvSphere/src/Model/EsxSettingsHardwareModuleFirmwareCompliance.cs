@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns true if EsxSettingsHardwareModuleFirmwareCompliance instances are equal.
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHardwareModuleFirmwareCompliance to be compared.</param>
-        public bool Equals(EsxSettingsHardwareModuleFirmwareCompliance input)
+        public virtual bool Equals(EsxSettingsHardwareModuleFirmwareCompliance input)
         {
             // A null argument, or an object of another type cast to null, is never equal.
             if (input == null)

@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns true if instances are equal.
         /// </summary>
         /// <param name="input">Instance to be compared.</param>
-        public bool Equals(EsxSettingsHardwareModuleFirmwareCompliance input)
+        public override bool Equals(EsxSettingsHardwareModuleFirmwareCompliance input)
         {
             // A null or foreign-type argument is never equal.
             if (input == null)

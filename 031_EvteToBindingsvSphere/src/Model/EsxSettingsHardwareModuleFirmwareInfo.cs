@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns true if EsxSettingsHardwareModuleFirmwareInfo instances are equal.
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHardwareModuleFirmwareInfo to be compared.</param>
-        public bool Equals(EsxSettingsHardwareModuleFirmwareInfo input)
+        public virtual bool Equals(EsxSettingsHardwareModuleFirmwareInfo input)
         {
             // A null argument, or an object of another type cast to null, is never equal.
             if (input == null)

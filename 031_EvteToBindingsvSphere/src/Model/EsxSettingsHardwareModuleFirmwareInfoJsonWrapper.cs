@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHardwareModuleFirmwareInfoJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHardwareModuleFirmwareInfo input) {
+        public override bool Equals(EsxSettingsHardwareModuleFirmwareInfo input) {
             if (input == null) {
                 return false;
             }

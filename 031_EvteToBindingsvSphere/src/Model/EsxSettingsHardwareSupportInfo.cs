@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHardwareSupportInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHardwareSupportInfo input) {
+        public virtual bool Equals(EsxSettingsHardwareSupportInfo input) {
             if (input == null)
                 return false;
             if (input is EsxSettingsHardwareSupportInfoJsonWrapper)

@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHardwareSupportInfoJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHardwareSupportInfo input) {
+        public override bool Equals(EsxSettingsHardwareSupportInfo input) {
             if (input == null) {
                 return false;
             }

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHardwareSupportManagersHardwareSupportManagerInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHardwareSupportManagersHardwareSupportManagerInfo input) {
+        public virtual bool Equals(EsxSettingsHardwareSupportManagersHardwareSupportManagerInfo input) {
             if (input == null)
                 return false;
             if (input is EsxSettingsHardwareSupportManagersHardwareSupportManagerInfoJsonWrapper)

@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHardwareSupportManagersHardwareSupportManagerInfoJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHardwareSupportManagersHardwareSupportManagerInfo input) {
+        public override bool Equals(EsxSettingsHardwareSupportManagersHardwareSupportManagerInfo input) {
             if (input == null) {
                 return false;
             }

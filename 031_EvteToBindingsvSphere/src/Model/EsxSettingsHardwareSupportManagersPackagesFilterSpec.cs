@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHardwareSupportManagersPackagesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHardwareSupportManagersPackagesFilterSpec input) {
+        public virtual bool Equals(EsxSettingsHardwareSupportManagersPackagesFilterSpec input) {
             if (input == null)
                 return false;
             if (input is EsxSettingsHardwareSupportManagersPackagesFilterSpecJsonWrapper)

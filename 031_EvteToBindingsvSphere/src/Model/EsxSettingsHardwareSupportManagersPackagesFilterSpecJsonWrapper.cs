@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsHardwareSupportManagersPackagesFilterSpec);
         }
 
-        public bool Equals(EsxSettingsHardwareSupportManagersPackagesFilterSpec input)
+        public override bool Equals(EsxSettingsHardwareSupportManagersPackagesFilterSpec input)
         {
             if (input == null)
             {

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHardwareSupportManagersPackagesHardwareSupportPackageInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHardwareSupportManagersPackagesHardwareSupportPackageInfo input)
+        public virtual bool Equals(EsxSettingsHardwareSupportManagersPackagesHardwareSupportPackageInfo input)
         {
             // Null input is never equal. The field checks below treat two nulls in the same field
             // as equal.

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsHardwareSupportManagersPackagesHardwareSupportPackageInfo);
         }
 
-        public bool Equals(EsxSettingsHardwareSupportManagersPackagesHardwareSupportPackageInfo input)
+        public override bool Equals(EsxSettingsHardwareSupportManagersPackagesHardwareSupportPackageInfo input)
         {
             if (input == null)
             {

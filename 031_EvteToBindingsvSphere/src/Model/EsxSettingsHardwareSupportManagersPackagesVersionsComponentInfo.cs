@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHardwareSupportManagersPackagesVersionsComponentInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHardwareSupportManagersPackagesVersionsComponentInfo input)
+        public virtual bool Equals(EsxSettingsHardwareSupportManagersPackagesVersionsComponentInfo input)
         {
             // Null input is never equal. In the checks below, two nulls in the same field count as
             // equal.

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsHardwareSupportManagersPackagesVersionsComponentInfo);
         }
 
-        public bool Equals(EsxSettingsHardwareSupportManagersPackagesVersionsComponentInfo input)
+        public override bool Equals(EsxSettingsHardwareSupportManagersPackagesVersionsComponentInfo input)
         {
             if (input == null)
             {

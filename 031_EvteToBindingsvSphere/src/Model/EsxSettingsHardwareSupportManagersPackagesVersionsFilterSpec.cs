@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance of EsxSettingsHardwareSupportManagersPackagesVersionsFilterSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(EsxSettingsHardwareSupportManagersPackagesVersionsFilterSpec input)
+    public virtual bool Equals(EsxSettingsHardwareSupportManagersPackagesVersionsFilterSpec input)
     {
       if (input == null)
         return false;

@@ -58,7 +58,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <param name="input">Instance of EsxSettingsHardwareSupportManagersPackagesVersionsFilterSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(EsxSettingsHardwareSupportManagersPackagesVersionsFilterSpec input) {
+    public override bool Equals(EsxSettingsHardwareSupportManagersPackagesVersionsFilterSpec input) {
       if (input == null)
         return false;
 

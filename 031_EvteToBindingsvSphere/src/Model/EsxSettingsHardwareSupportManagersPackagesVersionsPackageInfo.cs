@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance of EsxSettingsHardwareSupportManagersPackagesVersionsPackageInfo to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(EsxSettingsHardwareSupportManagersPackagesVersionsPackageInfo input)
+    public virtual bool Equals(EsxSettingsHardwareSupportManagersPackagesVersionsPackageInfo input)
     {
       if (input == null)
         return false;

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance of EsxSettingsHardwareSupportManagersPackagesVersionsRemovedComponentInfo to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(EsxSettingsHardwareSupportManagersPackagesVersionsRemovedComponentInfo input)
+    public virtual bool Equals(EsxSettingsHardwareSupportManagersPackagesVersionsRemovedComponentInfo input)
     {
       if (input == null)
         return false;

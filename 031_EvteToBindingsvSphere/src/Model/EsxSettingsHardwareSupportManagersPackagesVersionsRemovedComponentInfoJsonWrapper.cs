@@ -73,7 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsHardwareSupportManagersPackagesVersionsRemovedComponentInfo);
         }
 
-        public new bool Equals(EsxSettingsHardwareSupportManagersPackagesVersionsRemovedComponentInfo input)
+        public override bool Equals(EsxSettingsHardwareSupportManagersPackagesVersionsRemovedComponentInfo input)
         {
             if (input == null)
             {

@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHardwareSupportPackageCompliance to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHardwareSupportPackageCompliance input)
+        public virtual bool Equals(EsxSettingsHardwareSupportPackageCompliance input)
         {
             if (input == null)
             {

@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsHardwareSupportPackageCompliance);
         }
 
-        public new bool Equals(EsxSettingsHardwareSupportPackageCompliance input)
+        public override bool Equals(EsxSettingsHardwareSupportPackageCompliance input)
         {
             if (input == null)
             {

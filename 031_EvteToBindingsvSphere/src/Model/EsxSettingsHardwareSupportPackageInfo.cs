@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHardwareSupportPackageInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHardwareSupportPackageInfo input)
+        public virtual bool Equals(EsxSettingsHardwareSupportPackageInfo input)
         {
             if (input == null)
             {

@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsHardwareSupportPackageInfo);
         }
 
-        public new bool Equals(EsxSettingsHardwareSupportPackageInfo input)
+        public override bool Equals(EsxSettingsHardwareSupportPackageInfo input)
         {
             if (input == null)
             {

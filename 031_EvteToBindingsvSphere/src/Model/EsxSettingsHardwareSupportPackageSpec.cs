@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">The other object to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHardwareSupportPackageSpec input)
+        public virtual bool Equals(EsxSettingsHardwareSupportPackageSpec input)
         {
             if (input == null)
             {

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Dynamic object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHardwareSupportPackageSpec input)
+        public override bool Equals(EsxSettingsHardwareSupportPackageSpec input)
         {
             if (input == null) return false;
             // Compares raw text, so both a differing key order and differing whitespace

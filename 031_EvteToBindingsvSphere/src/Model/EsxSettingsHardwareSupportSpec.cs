@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">The other object to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHardwareSupportSpec input)
+        public virtual bool Equals(EsxSettingsHardwareSupportSpec input)
         {
             if (input == null)
             {

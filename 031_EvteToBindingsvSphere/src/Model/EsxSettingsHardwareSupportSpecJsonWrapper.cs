@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Dynamic object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHardwareSupportSpec input)
+        public override bool Equals(EsxSettingsHardwareSupportSpec input)
         {
             if (input == null) return false;
             // The text is compared. Key order, whitespace and indentation all count, and a typed

@@ -301,7 +301,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettings.HostCompliance to be compared.</param>
         /// <returns>Boolean value determining if the objects are equal or not.</returns>
-        public bool Equals(EsxSettingsHostCompliance input)
+        public virtual bool Equals(EsxSettingsHostCompliance input)
         {
             // An instance never equals null. Reference identity with this is not short-circuited,
             // so the full member comparison runs even for the same object.

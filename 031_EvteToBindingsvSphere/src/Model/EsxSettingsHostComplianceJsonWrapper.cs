@@ -326,7 +326,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettings.HostCompliance to be compared.</param>
         /// <returns>Boolean value determining if the objects are equal or not.</returns>
-        public new bool Equals(EsxSettingsHostCompliance input)
+        public override bool Equals(EsxSettingsHostCompliance input)
         {
             // As in the base class, null never matches a wrapper.
             if (input == null)

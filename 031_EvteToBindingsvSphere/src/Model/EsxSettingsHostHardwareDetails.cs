@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostHardwareDetails to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostHardwareDetails input)
+        public virtual bool Equals(EsxSettingsHostHardwareDetails input)
         {
             if (input == null)
                 return false;
@@ -296,7 +296,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsHostHardwareDetails);
         }
 
-        public bool Equals(EsxSettingsHostHardwareDetails input)
+        public override bool Equals(EsxSettingsHostHardwareDetails input)
         {
             if (input == null)
                 return false;

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostHardwareInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostHardwareInfo input)
+        public virtual bool Equals(EsxSettingsHostHardwareInfo input)
         {
             if (input == null)
                 return false;
@@ -272,7 +272,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsHostHardwareInfo);
         }
 
-        public bool Equals(EsxSettingsHostHardwareInfo input)
+        public override bool Equals(EsxSettingsHostHardwareInfo input)
         {
             if (input == null)
                 return false;

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostHardwareSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostHardwareSpec input)
+        public virtual bool Equals(EsxSettingsHostHardwareSpec input)
         {
             if (input == null)
                 return false;

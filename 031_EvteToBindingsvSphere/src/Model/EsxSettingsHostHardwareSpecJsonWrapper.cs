@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <summary>
 		/// Returns true if EsxSettingsHostHardwareSpec matches the JSON string
 		/// </summary>
-		public bool Equals(EsxSettingsHostHardwareSpec input)
+		public override bool Equals(EsxSettingsHostHardwareSpec input)
 		{
 			if (input == null)
 			{

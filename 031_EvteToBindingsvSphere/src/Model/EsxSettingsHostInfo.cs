@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <summary>
 		/// Returns true if EsxSettingsHostInfo instances are equal
 		/// </summary>
-		public bool Equals(EsxSettingsHostInfo input)
+		public virtual bool Equals(EsxSettingsHostInfo input)
 		{
 			if (input == null)
 			{

@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <summary>
 		/// Returns true if EsxSettingsHostInfo matches the JSON string
 		/// </summary>
-		public bool Equals(EsxSettingsHostInfo input)
+		public override bool Equals(EsxSettingsHostInfo input)
 		{
 			if (input == null)
 			{

@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <summary>
 		/// Returns true if EsxSettingsHostSoftwarePolicySpec instances are equal
 		/// </summary>
-		public bool Equals(EsxSettingsHostSoftwarePolicySpec input)
+		public virtual bool Equals(EsxSettingsHostSoftwarePolicySpec input)
 		{
 			if (input == null)
 			{

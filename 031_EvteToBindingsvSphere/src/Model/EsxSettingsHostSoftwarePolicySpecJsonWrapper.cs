@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <summary>
 		/// Returns true if EsxSettingsHostSoftwarePolicySpec matches the JSON string
 		/// </summary>
-		public bool Equals(EsxSettingsHostSoftwarePolicySpec input)
+		public override bool Equals(EsxSettingsHostSoftwarePolicySpec input)
 		{
 			if (input == null)
 			{

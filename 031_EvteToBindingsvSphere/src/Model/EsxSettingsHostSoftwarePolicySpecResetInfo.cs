@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <summary>
 		/// Returns true if EsxSettingsHostSoftwarePolicySpecResetInfo instances are equal
 		/// </summary>
-		public bool Equals(EsxSettingsHostSoftwarePolicySpecResetInfo input)
+		public virtual bool Equals(EsxSettingsHostSoftwarePolicySpecResetInfo input)
 		{
 			if (input == null)
 			{

@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsHostSoftwarePolicySpecResetInfo);
         }
 
-        public bool Equals(EsxSettingsHostSoftwarePolicySpecResetInfo input)
+        public override bool Equals(EsxSettingsHostSoftwarePolicySpecResetInfo input)
         {
             if (input == null)
             {

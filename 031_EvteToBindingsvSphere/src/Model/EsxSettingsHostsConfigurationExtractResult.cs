@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsConfigurationExtractResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsConfigurationExtractResult input)
+        public virtual bool Equals(EsxSettingsHostsConfigurationExtractResult input)
         {
             if (input == null)
                 return false;

@@ -55,7 +55,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsHostsConfigurationExtractResult);
         }
 
-        public bool Equals(EsxSettingsHostsConfigurationExtractResult input)
+        public override bool Equals(EsxSettingsHostsConfigurationExtractResult input)
         {
             if (input == null)
             {

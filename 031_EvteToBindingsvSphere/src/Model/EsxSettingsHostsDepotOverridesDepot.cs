@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsDepotOverridesDepot to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsDepotOverridesDepot input)
+        public virtual bool Equals(EsxSettingsHostsDepotOverridesDepot input)
         {
             if (input == null)
                 return false;

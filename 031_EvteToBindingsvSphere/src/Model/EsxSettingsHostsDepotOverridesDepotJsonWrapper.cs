@@ -56,7 +56,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsHostsDepotOverridesDepot);
         }
 
-        public bool Equals(EsxSettingsHostsDepotOverridesDepot input)
+        public override bool Equals(EsxSettingsHostsDepotOverridesDepot input)
         {
             if (input == null)
             {

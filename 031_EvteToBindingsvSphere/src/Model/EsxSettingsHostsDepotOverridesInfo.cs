@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsDepotOverridesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsDepotOverridesInfo input)
+        public virtual bool Equals(EsxSettingsHostsDepotOverridesInfo input)
         {
             if (input == null)
                 return false;

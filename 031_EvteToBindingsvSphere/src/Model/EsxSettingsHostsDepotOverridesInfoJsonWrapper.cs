@@ -57,7 +57,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as EsxSettingsHostsDepotOverridesInfo);
         }
         /// <returns>true if models appear to be equal, false otherwise</returns>
-        public bool Equals(EsxSettingsHostsDepotOverridesInfo input) {
+        public override bool Equals(EsxSettingsHostsDepotOverridesInfo input) {
             if (input == null) {
                 return false;
             }

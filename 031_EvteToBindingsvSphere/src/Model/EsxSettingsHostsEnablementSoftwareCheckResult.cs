@@ -61,7 +61,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <returns>true if models appear to be equal, false otherwise</returns>
-        public bool Equals(EsxSettingsHostsEnablementSoftwareCheckResult input) {
+        public virtual bool Equals(EsxSettingsHostsEnablementSoftwareCheckResult input) {
             if (input == null) {
                 return false;
             }

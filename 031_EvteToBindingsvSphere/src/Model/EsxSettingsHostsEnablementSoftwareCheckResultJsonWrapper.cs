@@ -57,7 +57,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as EsxSettingsHostsEnablementSoftwareCheckResult);
         }
         /// <returns>true if models appear to be equal, false otherwise</returns>
-        public bool Equals(EsxSettingsHostsEnablementSoftwareCheckResult input) {
+        public override bool Equals(EsxSettingsHostsEnablementSoftwareCheckResult input) {
             if (input == null) {
                 return false;
             }

@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <returns>true if models appear to be equal, false otherwise</returns>
-        public bool Equals(EsxSettingsHostsEnablementSoftwareCheckSpec input) {
+        public virtual bool Equals(EsxSettingsHostsEnablementSoftwareCheckSpec input) {
             if (input == null) {
                 return false;
             }

@@ -56,7 +56,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as EsxSettingsHostsEnablementSoftwareCheckSpec);
         }
         /// <returns>true if models appear to be equal, false otherwise</returns>
-        public bool Equals(EsxSettingsHostsEnablementSoftwareCheckSpec input) {
+        public override bool Equals(EsxSettingsHostsEnablementSoftwareCheckSpec input) {
             if (input == null) {
                 return false;
             }

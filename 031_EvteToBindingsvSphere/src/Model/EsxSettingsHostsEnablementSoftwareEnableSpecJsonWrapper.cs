@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input"></param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsEnablementSoftwareEnableSpec input)
+        public override bool Equals(EsxSettingsHostsEnablementSoftwareEnableSpec input)
         {
             if (input == null)
                 return false;

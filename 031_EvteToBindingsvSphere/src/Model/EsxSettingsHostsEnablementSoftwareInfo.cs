@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input"></param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsEnablementSoftwareInfo input)
+        public virtual bool Equals(EsxSettingsHostsEnablementSoftwareInfo input)
         {
             if (input == null)
                 return false;

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input"></param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsPoliciesApplyConfiguredPolicySpec input)
+        public virtual bool Equals(EsxSettingsHostsPoliciesApplyConfiguredPolicySpec input)
         {
             if (input == null)
                 return false;

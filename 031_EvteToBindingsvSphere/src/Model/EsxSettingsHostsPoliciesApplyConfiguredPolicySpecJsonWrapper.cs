@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input"></param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsPoliciesApplyConfiguredPolicySpec input)
+        public override bool Equals(EsxSettingsHostsPoliciesApplyConfiguredPolicySpec input)
         {
             if (input == null)
                 return false;

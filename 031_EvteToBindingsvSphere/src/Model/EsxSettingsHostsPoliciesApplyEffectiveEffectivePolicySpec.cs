@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsPoliciesApplyEffectiveEffectivePolicySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsPoliciesApplyEffectiveEffectivePolicySpec input)
+        public virtual bool Equals(EsxSettingsHostsPoliciesApplyEffectiveEffectivePolicySpec input)
         {
             if (input == null)
                 return false;
@@ -339,7 +339,7 @@ namespace EvteTo.Bindings.vSphere.Model
             /// </summary>
             /// <param name="input">Instance of EsxSettingsHostsPoliciesApplyEffectiveEffectivePolicySpec to be compared</param>
             /// <returns>Boolean</returns>
-            public bool Equals(EsxSettingsHostsPoliciesApplyEffectiveEffectivePolicySpec input)
+            public override bool Equals(EsxSettingsHostsPoliciesApplyEffectiveEffectivePolicySpec input)
             {
                 if (input == null)
                     return false;

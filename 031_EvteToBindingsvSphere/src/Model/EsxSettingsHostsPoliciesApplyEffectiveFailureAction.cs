@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsPoliciesApplyEffectiveFailureAction to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsPoliciesApplyEffectiveFailureAction input)
+        public virtual bool Equals(EsxSettingsHostsPoliciesApplyEffectiveFailureAction input)
         {
             if (input == null)
                 return false;
@@ -301,7 +301,7 @@ namespace EvteTo.Bindings.vSphere.Model
             /// </summary>
             /// <param name="input">Instance of EsxSettingsHostsPoliciesApplyEffectiveFailureAction to be compared</param>
             /// <returns>Boolean</returns>
-            public bool Equals(EsxSettingsHostsPoliciesApplyEffectiveFailureAction input)
+            public override bool Equals(EsxSettingsHostsPoliciesApplyEffectiveFailureAction input)
             {
                 if (input == null)
                     return false;

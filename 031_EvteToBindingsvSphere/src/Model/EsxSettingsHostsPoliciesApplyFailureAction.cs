@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsPoliciesApplyFailureAction to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsPoliciesApplyFailureAction input)
+        public virtual bool Equals(EsxSettingsHostsPoliciesApplyFailureAction input)
         {
             if (input == null)
                 return false;

@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsPoliciesApplyFailureAction to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsPoliciesApplyFailureAction input)
+        public override bool Equals(EsxSettingsHostsPoliciesApplyFailureAction input)
         {
             if (input == null)
             {

@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareApplyResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareApplyResult input)
+        public virtual bool Equals(EsxSettingsHostsSoftwareApplyResult input)
         {
             if (input == null)
             {

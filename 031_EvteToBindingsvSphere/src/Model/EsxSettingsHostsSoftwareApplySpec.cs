@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareApplySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareApplySpec input)
+        public virtual bool Equals(EsxSettingsHostsSoftwareApplySpec input)
         {
             if (input == null)
             {

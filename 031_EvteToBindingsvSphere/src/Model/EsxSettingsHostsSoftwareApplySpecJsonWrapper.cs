@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareApplySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareApplySpec input)
+        public override bool Equals(EsxSettingsHostsSoftwareApplySpec input)
         {
             if (input == null)
             {

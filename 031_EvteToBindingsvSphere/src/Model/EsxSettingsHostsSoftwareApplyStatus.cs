@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareApplyStatus to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareApplyStatus input) {
+        public virtual bool Equals(EsxSettingsHostsSoftwareApplyStatus input) {
             if (input == null) {
                 return false;
             }
@@ -333,7 +333,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareApplyStatus to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareApplyStatus input) {
+        public override bool Equals(EsxSettingsHostsSoftwareApplyStatus input) {
             if (input == null) {
                 return false;
             }

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareCheckInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareCheckInfo input) {
+        public virtual bool Equals(EsxSettingsHostsSoftwareCheckInfo input) {
             if (input == null) {
                 return false;
             }
@@ -302,7 +302,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareCheckInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareCheckInfo input) {
+        public override bool Equals(EsxSettingsHostsSoftwareCheckInfo input) {
             if (input == null) {
                 return false;
             }

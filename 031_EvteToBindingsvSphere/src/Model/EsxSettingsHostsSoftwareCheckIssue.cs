@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareCheckIssue to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareCheckIssue input) {
+        public virtual bool Equals(EsxSettingsHostsSoftwareCheckIssue input) {
             if (input == null) {
                 return false;
             }

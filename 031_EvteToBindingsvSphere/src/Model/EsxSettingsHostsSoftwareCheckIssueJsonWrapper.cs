@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsHostsSoftwareCheckIssue);
         }
 
-        public bool Equals(EsxSettingsHostsSoftwareCheckIssue input)
+        public override bool Equals(EsxSettingsHostsSoftwareCheckIssue input)
         {
             if (input == null)
             {

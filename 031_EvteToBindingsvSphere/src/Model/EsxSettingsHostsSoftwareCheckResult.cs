@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareCheckResult to be compared</param>
 		/// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareCheckResult input)
+        public virtual bool Equals(EsxSettingsHostsSoftwareCheckResult input)
         {
             if (input == null)
             {

@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsHostsSoftwareCheckResult);
         }
 
-        public bool Equals(EsxSettingsHostsSoftwareCheckResult input)
+        public override bool Equals(EsxSettingsHostsSoftwareCheckResult input)
         {
             if (input == null)
             {

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareCheckSpec to be compared</param>
 		/// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareCheckSpec input)
+        public virtual bool Equals(EsxSettingsHostsSoftwareCheckSpec input)
         {
             if (input == null)
             {

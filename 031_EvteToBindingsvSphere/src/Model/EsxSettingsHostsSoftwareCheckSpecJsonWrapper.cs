@@ -60,7 +60,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsHostsSoftwareCheckSpec);
         }
 
-        public bool Equals(EsxSettingsHostsSoftwareCheckSpec input)
+        public override bool Equals(EsxSettingsHostsSoftwareCheckSpec input)
         {
             if (input == null)
             {

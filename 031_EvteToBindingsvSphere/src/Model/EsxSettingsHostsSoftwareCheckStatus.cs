@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
       return Equals(input as EsxSettingsHostsSoftwareCheckStatus);
     }
 
-    public bool Equals(EsxSettingsHostsSoftwareCheckStatus input)
+    public virtual bool Equals(EsxSettingsHostsSoftwareCheckStatus input)
     {
       if (input == null)
       {

@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
       return Equals(input as EsxSettingsHostsSoftwareCheckStatus);
     }
 
-    public new bool Equals(EsxSettingsHostsSoftwareCheckStatus input)
+    public override bool Equals(EsxSettingsHostsSoftwareCheckStatus input)
     {
       if (input == null)
       {

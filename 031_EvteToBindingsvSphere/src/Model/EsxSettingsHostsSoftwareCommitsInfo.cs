@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
       return Equals(input as EsxSettingsHostsSoftwareCommitsInfo);
     }
 
-    public bool Equals(EsxSettingsHostsSoftwareCommitsInfo input)
+    public virtual bool Equals(EsxSettingsHostsSoftwareCommitsInfo input)
     {
       if (input == null)
       {

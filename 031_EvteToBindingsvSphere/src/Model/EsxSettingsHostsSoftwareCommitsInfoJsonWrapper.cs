@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
       return Equals(input as EsxSettingsHostsSoftwareCommitsInfo);
     }
 
-    public new bool Equals(EsxSettingsHostsSoftwareCommitsInfo input)
+    public override bool Equals(EsxSettingsHostsSoftwareCommitsInfo input)
     {
       if (input == null)
       {

@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
       return Equals(input as EsxSettingsHostsSoftwareDraftsCommitSpec);
     }
 
-    public bool Equals(EsxSettingsHostsSoftwareDraftsCommitSpec input)
+    public virtual bool Equals(EsxSettingsHostsSoftwareDraftsCommitSpec input)
     {
       if (input == null)
       {

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareDraftsCommitSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareDraftsCommitSpec input)
+        public override bool Equals(EsxSettingsHostsSoftwareDraftsCommitSpec input)
         {
             if (input == null)
             {

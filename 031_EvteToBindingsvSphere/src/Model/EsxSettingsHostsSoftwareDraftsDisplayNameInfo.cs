@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareDraftsDisplayNameInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareDraftsDisplayNameInfo input)
+        public virtual bool Equals(EsxSettingsHostsSoftwareDraftsDisplayNameInfo input)
         {
             if (input == null)
             {

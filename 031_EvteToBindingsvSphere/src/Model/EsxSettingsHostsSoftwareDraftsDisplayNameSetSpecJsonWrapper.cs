@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareDraftsDisplayNameSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareDraftsDisplayNameSetSpec input)
+        public override bool Equals(EsxSettingsHostsSoftwareDraftsDisplayNameSetSpec input)
         {
             if (input == null)
             {

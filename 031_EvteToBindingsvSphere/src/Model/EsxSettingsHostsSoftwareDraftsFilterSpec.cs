@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareDraftsFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareDraftsFilterSpec input)
+        public virtual bool Equals(EsxSettingsHostsSoftwareDraftsFilterSpec input)
         {
             if (input == null)
             {

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input"> Object to be compared </param>
         /// <returns> true if objects are equal </returns>
-        public bool Equals(EsxSettingsHostsSoftwareDraftsFilterSpec input) {
+        public override bool Equals(EsxSettingsHostsSoftwareDraftsFilterSpec input) {
             if (input == null) {
                 return false;
             }

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input"> Object to be compared </param>
         /// <returns> true if objects are equal </returns>
-        public bool Equals(EsxSettingsHostsSoftwareDraftsImportSpec input) {
+        public override bool Equals(EsxSettingsHostsSoftwareDraftsImportSpec input) {
             if (input == null) {
                 return false;
             }

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input"> Object to be compared </param>
         /// <returns> true if objects are equal </returns>
-        public bool Equals(EsxSettingsHostsSoftwareDraftsInfo input) {
+        public virtual bool Equals(EsxSettingsHostsSoftwareDraftsInfo input) {
             if (input == null) {
                 return false;
             } 

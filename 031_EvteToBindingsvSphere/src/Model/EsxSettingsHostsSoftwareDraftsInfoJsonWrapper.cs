@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input"> Object to be compared </param>
         /// <returns> true if objects are equal </returns>
-        public bool Equals(EsxSettingsHostsSoftwareDraftsInfo input) {
+        public override bool Equals(EsxSettingsHostsSoftwareDraftsInfo input) {
             if (input == null) {
                 return false;
             }

@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareDraftsMetadata to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareDraftsMetadata input)
+        public virtual bool Equals(EsxSettingsHostsSoftwareDraftsMetadata input)
         {
             if (input == null)
             {

@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareDraftsMetadata to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(EsxSettingsHostsSoftwareDraftsMetadata input)
+        public override bool Equals(EsxSettingsHostsSoftwareDraftsMetadata input)
         {
             if (input == null)
             {

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareDraftsSoftwareComponentsUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareDraftsSoftwareComponentsUpdateSpec input)
+        public virtual bool Equals(EsxSettingsHostsSoftwareDraftsSoftwareComponentsUpdateSpec input)
         {
             if (input == null)
             {

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareDraftsSoftwareComponentsUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(EsxSettingsHostsSoftwareDraftsSoftwareComponentsUpdateSpec input)
+        public override bool Equals(EsxSettingsHostsSoftwareDraftsSoftwareComponentsUpdateSpec input)
         {
             if (input == null)
             {

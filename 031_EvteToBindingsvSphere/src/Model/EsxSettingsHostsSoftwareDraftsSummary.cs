@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareDraftsSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareDraftsSummary input)
+        public virtual bool Equals(EsxSettingsHostsSoftwareDraftsSummary input)
         {
             if (input == null)
             {

@@ -58,7 +58,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <param name="input">The object to compare.</param>
     /// <returns>Boolean</returns>
-    public bool Equals(EsxSettingsHostsSoftwareDraftsSummary input)
+    public override bool Equals(EsxSettingsHostsSoftwareDraftsSummary input)
     {
       if (input == null)
       {

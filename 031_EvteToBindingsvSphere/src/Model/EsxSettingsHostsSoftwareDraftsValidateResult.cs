@@ -61,7 +61,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <param name="input">Input</param>
     /// <returns>Flag indicating if objects are equal</returns>
-    public bool Equals(EsxSettingsHostsSoftwareDraftsValidateResult input)
+    public virtual bool Equals(EsxSettingsHostsSoftwareDraftsValidateResult input)
     {
       if (input == null)
       {

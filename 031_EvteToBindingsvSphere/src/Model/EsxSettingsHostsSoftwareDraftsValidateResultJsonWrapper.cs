@@ -58,7 +58,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <param name="input">The object to compare.</param>
     /// <returns>Boolean</returns>
-    public bool Equals(EsxSettingsHostsSoftwareDraftsValidateResult input)
+    public override bool Equals(EsxSettingsHostsSoftwareDraftsValidateResult input)
     {
       if (input == null)
       {

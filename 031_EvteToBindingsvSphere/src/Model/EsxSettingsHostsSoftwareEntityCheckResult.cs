@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <param name="input">Input</param>
     /// <returns>Flag indicating if objects are equal</returns>
-    public bool Equals(EsxSettingsHostsSoftwareEntityCheckResult input)
+    public virtual bool Equals(EsxSettingsHostsSoftwareEntityCheckResult input)
     {
       if (input == null)
       {

@@ -61,7 +61,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <param name="input">The object to compare.</param>
     /// <returns>Boolean</returns>
-    public bool Equals(EsxSettingsHostsSoftwareEntityCheckResult input)
+    public override bool Equals(EsxSettingsHostsSoftwareEntityCheckResult input)
     {
       if (input == null)
       {

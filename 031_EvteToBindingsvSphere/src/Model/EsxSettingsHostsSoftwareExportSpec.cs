@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareExportSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareExportSpec input)
+        public virtual bool Equals(EsxSettingsHostsSoftwareExportSpec input)
         {
             if (input == null)
                 return false;
@@ -296,7 +296,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareExportSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareExportSpec input)
+        public override bool Equals(EsxSettingsHostsSoftwareExportSpec input)
         {
             if (input == null)
                 return false;

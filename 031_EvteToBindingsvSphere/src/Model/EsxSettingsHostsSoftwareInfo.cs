@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareInfo input)
+        public virtual bool Equals(EsxSettingsHostsSoftwareInfo input)
         {
             if (input == null)
                 return false;
@@ -235,7 +235,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareInfo input)
+        public override bool Equals(EsxSettingsHostsSoftwareInfo input)
         {
             if (input == null)
                 return false;

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareRecommendationsExplanationDetails to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareRecommendationsExplanationDetails input)
+        public virtual bool Equals(EsxSettingsHostsSoftwareRecommendationsExplanationDetails input)
         {
             if (input == null)
                 return false;

@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Object to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(EsxSettingsHostsSoftwareRecommendationsExplanationDetails input)
+    public override bool Equals(EsxSettingsHostsSoftwareRecommendationsExplanationDetails input)
     {
       if (input == null){
         return false;

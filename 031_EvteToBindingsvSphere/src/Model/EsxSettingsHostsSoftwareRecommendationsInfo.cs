@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance of EsxSettingsHostsSoftwareRecommendationsInfo to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(EsxSettingsHostsSoftwareRecommendationsInfo input)
+    public virtual bool Equals(EsxSettingsHostsSoftwareRecommendationsInfo input)
     {
       if (input == null)
         return false;

@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Object to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(EsxSettingsHostsSoftwareRecommendationsInfo input)
+    public override bool Equals(EsxSettingsHostsSoftwareRecommendationsInfo input)
     {
       if (input == null){
         return false;

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance of EsxSettingsHostsSoftwareReportsApplyImpactHostImpact to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(EsxSettingsHostsSoftwareReportsApplyImpactHostImpact input)
+    public virtual bool Equals(EsxSettingsHostsSoftwareReportsApplyImpactHostImpact input)
     {
       if (input == null)
         return false;

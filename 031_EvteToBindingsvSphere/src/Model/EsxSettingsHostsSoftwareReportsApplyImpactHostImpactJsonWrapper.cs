@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Object to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(EsxSettingsHostsSoftwareReportsApplyImpactHostImpact input)
+    public override bool Equals(EsxSettingsHostsSoftwareReportsApplyImpactHostImpact input)
     {
       if (input == null){
         return false;

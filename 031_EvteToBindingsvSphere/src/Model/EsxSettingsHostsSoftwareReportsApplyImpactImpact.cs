@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareReportsApplyImpactImpact to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareReportsApplyImpactImpact input)
+        public virtual bool Equals(EsxSettingsHostsSoftwareReportsApplyImpactImpact input)
         {
             if (input == null)
             {
@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareReportsApplyImpactImpact to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(EsxSettingsHostsSoftwareReportsApplyImpactImpact input)
+        public override bool Equals(EsxSettingsHostsSoftwareReportsApplyImpactImpact input)
         {
             if (input == null)
             {
@@ -348,7 +348,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareReportsLastApplyResultApplyResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareReportsLastApplyResultApplyResult input)
+        public virtual bool Equals(EsxSettingsHostsSoftwareReportsLastApplyResultApplyResult input)
         {
             if (input == null)
             {
@@ -579,7 +579,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareReportsLastApplyResultApplyResult to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(EsxSettingsHostsSoftwareReportsLastApplyResultApplyResult input)
+        public override bool Equals(EsxSettingsHostsSoftwareReportsLastApplyResultApplyResult input)
         {
             if (input == null)
             {
@@ -696,7 +696,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareReportsLastApplyResultApplyStatus to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareReportsLastApplyResultApplyStatus input)
+        public virtual bool Equals(EsxSettingsHostsSoftwareReportsLastApplyResultApplyStatus input)
         {
             if (input == null)
             {

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc/>
-        public bool Equals(EsxSettingsHostsSoftwareReportsLastApplyResultApplyStatus input)
+        public override bool Equals(EsxSettingsHostsSoftwareReportsLastApplyResultApplyStatus input)
         {
             if (input == null)
             {

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc/>
-        public bool Equals(EsxSettingsHostsSoftwareReportsLastCheckResultCheckInfo input)
+        public virtual bool Equals(EsxSettingsHostsSoftwareReportsLastCheckResultCheckInfo input)
         {
             if (input == null)
             {
@@ -276,7 +276,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc/>
-        public bool Equals(EsxSettingsHostsSoftwareReportsLastCheckResultCheckInfo input)
+        public override bool Equals(EsxSettingsHostsSoftwareReportsLastCheckResultCheckInfo input)
         {
             if (input == null)
             {

@@ -73,7 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc/>
-        public bool Equals(EsxSettingsHostsSoftwareReportsLastCheckResultCheckIssue input)
+        public virtual bool Equals(EsxSettingsHostsSoftwareReportsLastCheckResultCheckIssue input)
         {
             if (input == null)
             {
@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc/>
-        public bool Equals(EsxSettingsHostsSoftwareReportsLastCheckResultCheckIssue input)
+        public override bool Equals(EsxSettingsHostsSoftwareReportsLastCheckResultCheckIssue input)
         {
             if (input == null)
             {

@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <param name="input">Instance of EsxSettingsHostsSoftwareReportsLastCheckResultCheckResult to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(EsxSettingsHostsSoftwareReportsLastCheckResultCheckResult input) {
+      public override bool Equals(EsxSettingsHostsSoftwareReportsLastCheckResultCheckResult input) {
         // A null argument is unequal rather than an error.
         if (input == null)
           return false;

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <param name="input">Instance of EsxSettingsHostsSoftwareReportsLastCheckResultCheckStatus to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(EsxSettingsHostsSoftwareReportsLastCheckResultCheckStatus input) {
+      public virtual bool Equals(EsxSettingsHostsSoftwareReportsLastCheckResultCheckStatus input) {
         if (input == null)
           return false;
         if (input is EsxSettingsHostsSoftwareReportsLastCheckResultCheckStatusJsonWrapper)

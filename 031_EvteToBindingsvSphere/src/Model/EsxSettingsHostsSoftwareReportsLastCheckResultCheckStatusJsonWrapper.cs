@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <param name="input">Instance of EsxSettingsHostsSoftwareReportsLastCheckResultCheckStatus to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(EsxSettingsHostsSoftwareReportsLastCheckResultCheckStatus input) {
+      public override bool Equals(EsxSettingsHostsSoftwareReportsLastCheckResultCheckStatus input) {
         // A null argument is unequal.
         if (input == null)
           return false;

@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">The object instance tha this instance is compared to</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareReportsLastCheckResultEntityCheckResult input)
+        public virtual bool Equals(EsxSettingsHostsSoftwareReportsLastCheckResultEntityCheckResult input)
         {
             if (input == null)
                 return false;

@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsHostsSoftwareReportsLastCheckResultEntityCheckResult);
         }
 
-        public bool Equals(EsxSettingsHostsSoftwareReportsLastCheckResultEntityCheckResult input){
+        public override bool Equals(EsxSettingsHostsSoftwareReportsLastCheckResultEntityCheckResult input){
             if (input == null)
                 return false;
             // since this class only holds a json string, then the equal method comparing the json string must be always be used by a json wrapper

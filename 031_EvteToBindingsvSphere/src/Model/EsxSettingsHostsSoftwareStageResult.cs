@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">The object instance tha this instance is compared to</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareStageResult input)
+        public virtual bool Equals(EsxSettingsHostsSoftwareStageResult input)
         {
             if (input == null)
                 return false;

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">The object instance tha this instance is compared to</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareStageSpec input)
+        public virtual bool Equals(EsxSettingsHostsSoftwareStageSpec input)
         {
             if (input == null)
                 return false;

@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareStageSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareStageSpec input)
+        public override bool Equals(EsxSettingsHostsSoftwareStageSpec input)
         {
             if (input == null)
             {

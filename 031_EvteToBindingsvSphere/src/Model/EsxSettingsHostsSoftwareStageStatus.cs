@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareStageStatus to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareStageStatus input)
+        public virtual bool Equals(EsxSettingsHostsSoftwareStageStatus input)
         {
             if (input == null)
             {

@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsHostsSoftwareStageStatus to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsHostsSoftwareStageStatus input)
+        public override bool Equals(EsxSettingsHostsSoftwareStageStatus input)
         {
             if (input == null)
             {

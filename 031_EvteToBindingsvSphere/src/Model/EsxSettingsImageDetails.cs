@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsImageDetails to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsImageDetails input)
+        public virtual bool Equals(EsxSettingsImageDetails input)
         {
             if (input == null)
             {

@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsImageDetails to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsImageDetails input)
+        public override bool Equals(EsxSettingsImageDetails input)
         {
             if (input == null)
             {

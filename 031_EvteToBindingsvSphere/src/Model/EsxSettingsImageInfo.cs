@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsImageInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsImageInfo input)
+        public virtual bool Equals(EsxSettingsImageInfo input)
         {
             if (input == null)
             {

@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Returns true if the Json string of this object equals, the Json of the other
         /// EsxSettingsImageInfo object.
         /// </summary>
-        public bool Equals(EsxSettingsImageInfo input) {
+        public override bool Equals(EsxSettingsImageInfo input) {
             if (input == null) {
                 return false;
             }

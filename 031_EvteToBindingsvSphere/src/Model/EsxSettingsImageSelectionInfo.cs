@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Returns true if objects are equal.
         /// </summary>
-        public bool Equals(EsxSettingsImageSelectionInfo input) {
+        public virtual bool Equals(EsxSettingsImageSelectionInfo input) {
             if (input == null) {
                 return false;
             }

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Returns true if the Json string of this object equals, the Json of the other
         /// EsxSettingsImageSelectionInfo object.
         /// </summary>
-        public bool Equals(EsxSettingsImageSelectionInfo input) {
+        public override bool Equals(EsxSettingsImageSelectionInfo input) {
             if (input == null) {
                 return false;
             }

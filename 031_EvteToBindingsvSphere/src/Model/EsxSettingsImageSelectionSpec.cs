@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Returns true if objects are equal.
         /// </summary>
-        public bool Equals(EsxSettingsImageSelectionSpec input) {
+        public virtual bool Equals(EsxSettingsImageSelectionSpec input) {
             if (input == null) {
                 return false;
             }

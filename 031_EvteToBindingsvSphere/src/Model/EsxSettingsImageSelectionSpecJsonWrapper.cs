@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Returns true if the Json string of this object equals, the Json of the other
         /// EsxSettingsImageSelectionSpec object.
         /// </summary>
-        public bool Equals(EsxSettingsImageSelectionSpec input) {
+        public override bool Equals(EsxSettingsImageSelectionSpec input) {
             if (input == null) {
                 return false;
             }

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsImpactDetails to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsImpactDetails input)
+        public virtual bool Equals(EsxSettingsImpactDetails input)
         {
             if (input == null)
                 return false;

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryApplyEntitiesResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryApplyEntitiesResult input)
+        public virtual bool Equals(EsxSettingsInventoryApplyEntitiesResult input)
         {
             if (input == null)
                 return false;

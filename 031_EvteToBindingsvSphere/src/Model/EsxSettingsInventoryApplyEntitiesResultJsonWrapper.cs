@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryApplyEntitiesResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryApplyEntitiesResult input)
+        public override bool Equals(EsxSettingsInventoryApplyEntitiesResult input)
         {
             if (input == null)
                 return false;

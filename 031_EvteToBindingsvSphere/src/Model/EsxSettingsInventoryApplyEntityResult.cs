@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryApplyEntityResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryApplyEntityResult input)
+        public virtual bool Equals(EsxSettingsInventoryApplyEntityResult input)
         {
             // A null argument, including one that fails the cast in Equals(object), is never
             // equal.
@@ -333,7 +333,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">The object to compare with.</param>
         /// <returns>boolean</returns>
-        public bool Equals(EsxSettingsInventoryApplyEntityResult input)
+        public override bool Equals(EsxSettingsInventoryApplyEntityResult input)
         {
             if (input == null)
                 return false;

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryApplySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryApplySpec input)
+        public virtual bool Equals(EsxSettingsInventoryApplySpec input)
         {
             // Null input is never equal.
             if (input == null)
@@ -332,7 +332,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">The object to compare with.</param>
         /// <returns>boolean</returns>
-        public bool Equals(EsxSettingsInventoryApplySpec input)
+        public override bool Equals(EsxSettingsInventoryApplySpec input)
         {
             if (input == null)
                 return false;

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryAssignEntitiesResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryAssignEntitiesResult input)
+        public virtual bool Equals(EsxSettingsInventoryAssignEntitiesResult input)
         {
             // Null input is never equal.
             if (input == null)

@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as EsxSettingsInventoryAssignEntitiesResult);
         }
 
-        public bool Equals(EsxSettingsInventoryAssignEntitiesResult input) {
+        public override bool Equals(EsxSettingsInventoryAssignEntitiesResult input) {
             if (input == null) {
                 return false;
             }

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as EsxSettingsInventoryAssignEntitiesSpec);
         }
 
-        public bool Equals(EsxSettingsInventoryAssignEntitiesSpec input) {
+        public virtual bool Equals(EsxSettingsInventoryAssignEntitiesSpec input) {
             if (input == null) {
                 return false;
             }

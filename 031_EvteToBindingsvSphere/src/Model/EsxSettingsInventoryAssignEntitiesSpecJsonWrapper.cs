@@ -60,7 +60,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as EsxSettingsInventoryAssignEntitiesSpec);
         }
 
-        public bool Equals(EsxSettingsInventoryAssignEntitiesSpec input) {
+        public override bool Equals(EsxSettingsInventoryAssignEntitiesSpec input) {
             if (input == null) {
                 return false;
             }

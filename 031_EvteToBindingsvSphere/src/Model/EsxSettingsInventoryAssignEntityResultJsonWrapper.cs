@@ -52,7 +52,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as EsxSettingsInventoryAssignEntityResult);
         }
 
-        public bool Equals(EsxSettingsInventoryAssignEntityResult input) {
+        public override bool Equals(EsxSettingsInventoryAssignEntityResult input) {
             if (input == null) {
                 return false;
             }

@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryCheckSpec input)
+        public override bool Equals(EsxSettingsInventoryCheckSpec input)
         {
             if (input == null)
             {

@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryEntitySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryEntitySpec input)
+        public virtual bool Equals(EsxSettingsInventoryEntitySpec input)
         {
             if (input == null)
                 return false;

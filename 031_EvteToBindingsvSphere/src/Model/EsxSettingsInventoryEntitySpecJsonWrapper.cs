@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryEntitySpec input)
+        public override bool Equals(EsxSettingsInventoryEntitySpec input)
         {
             if (input == null)
             {

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryEntityTransitionResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryEntityTransitionResult input)
+        public virtual bool Equals(EsxSettingsInventoryEntityTransitionResult input)
         {
             if (input == null)
                 return false;

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryEntityTransitionResult input)
+        public override bool Equals(EsxSettingsInventoryEntityTransitionResult input)
         {
             if (input == null)
             {

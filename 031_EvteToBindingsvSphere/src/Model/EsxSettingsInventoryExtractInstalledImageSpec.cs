@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryExtractInstalledImageSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryExtractInstalledImageSpec input)
+        public virtual bool Equals(EsxSettingsInventoryExtractInstalledImageSpec input)
         {
             if (input == null)
                 return false;

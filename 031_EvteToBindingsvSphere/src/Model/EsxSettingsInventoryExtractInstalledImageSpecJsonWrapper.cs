@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryExtractInstalledImageSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryExtractInstalledImageSpec input)
+        public override bool Equals(EsxSettingsInventoryExtractInstalledImageSpec input)
         {
             if (input == null)
                 return false;

@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryExtractResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryExtractResult input)
+        public virtual bool Equals(EsxSettingsInventoryExtractResult input)
         {
             if (input == null)
                 return false;

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryExtractResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryExtractResult input)
+        public override bool Equals(EsxSettingsInventoryExtractResult input)
         {
             if (input == null)
                 return false;

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryImageExtractionResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryImageExtractionResult input)
+        public virtual bool Equals(EsxSettingsInventoryImageExtractionResult input)
         {
             if (input == null)
                 return false;

@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryImageExtractionResult input)
+        public override bool Equals(EsxSettingsInventoryImageExtractionResult input)
         {
             if (input == null)
                 return false;

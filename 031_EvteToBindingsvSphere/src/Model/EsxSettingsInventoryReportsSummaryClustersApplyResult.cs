@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsSummaryClustersApplyResult input)
+        public virtual bool Equals(EsxSettingsInventoryReportsSummaryClustersApplyResult input)
         {
             if (input == null)
                 return false;

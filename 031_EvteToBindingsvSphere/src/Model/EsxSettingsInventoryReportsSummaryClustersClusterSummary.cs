@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsSummaryClustersClusterSummary input)
+        public virtual bool Equals(EsxSettingsInventoryReportsSummaryClustersClusterSummary input)
         {
             if (input == null)
                 return false;

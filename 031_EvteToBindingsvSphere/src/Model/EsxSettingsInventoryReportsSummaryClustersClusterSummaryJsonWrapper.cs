@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsSummaryClustersClusterSummary input)
+        public override bool Equals(EsxSettingsInventoryReportsSummaryClustersClusterSummary input)
         {
             if (input == null)
                 return false;

@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryReportsSummaryClustersComplianceResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsSummaryClustersComplianceResult input)
+        public virtual bool Equals(EsxSettingsInventoryReportsSummaryClustersComplianceResult input)
         {
             // An instance is never equal to null. Two null references are only equal when compared
             // directly with ==.
@@ -376,7 +376,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryReportsSummaryClustersComplianceResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsSummaryClustersComplianceResult input)
+        public override bool Equals(EsxSettingsInventoryReportsSummaryClustersComplianceResult input)
         {
             if (input == null)
                 return false;

@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryReportsSummaryClustersGetParams to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsSummaryClustersGetParams input)
+        public virtual bool Equals(EsxSettingsInventoryReportsSummaryClustersGetParams input)
         {
             // An instance never equals null.
             if (input == null)
@@ -282,7 +282,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryReportsSummaryClustersGetParams to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsSummaryClustersGetParams input)
+        public override bool Equals(EsxSettingsInventoryReportsSummaryClustersGetParams input)
         {
             if (input == null)
                 return false;

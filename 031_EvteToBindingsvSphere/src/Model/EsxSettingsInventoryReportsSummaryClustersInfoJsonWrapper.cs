@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryReportsSummaryClustersInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsSummaryClustersInfo input)
+        public override bool Equals(EsxSettingsInventoryReportsSummaryClustersInfo input)
         {
             if (input == null)
                 return false;

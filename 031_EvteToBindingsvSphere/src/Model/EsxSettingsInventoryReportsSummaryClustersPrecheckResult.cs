@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryReportsSummaryClustersPrecheckResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsSummaryClustersPrecheckResult input)
+        public virtual bool Equals(EsxSettingsInventoryReportsSummaryClustersPrecheckResult input)
         {
             if (input == null)
                 return false;

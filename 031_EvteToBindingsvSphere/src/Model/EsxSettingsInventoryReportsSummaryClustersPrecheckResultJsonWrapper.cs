@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryReportsSummaryClustersPrecheckResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsSummaryClustersPrecheckResult input)
+        public override bool Equals(EsxSettingsInventoryReportsSummaryClustersPrecheckResult input)
         {
             if (input == null)
                 return false;

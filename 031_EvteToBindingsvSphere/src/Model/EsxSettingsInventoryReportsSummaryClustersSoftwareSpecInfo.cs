@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryReportsSummaryClustersSoftwareSpecInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsSummaryClustersSoftwareSpecInfo input)
+        public virtual bool Equals(EsxSettingsInventoryReportsSummaryClustersSoftwareSpecInfo input)
         {
             if (input == null)
                 return false;

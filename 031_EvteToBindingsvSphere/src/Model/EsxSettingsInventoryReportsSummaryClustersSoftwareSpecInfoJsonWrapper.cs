@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryReportsSummaryClustersSoftwareSpecInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsSummaryClustersSoftwareSpecInfo input)
+        public override bool Equals(EsxSettingsInventoryReportsSummaryClustersSoftwareSpecInfo input)
         {
             if (input == null)
                 return false;

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryReportsSummaryHostsComplianceResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsSummaryHostsComplianceResult input)
+        public override bool Equals(EsxSettingsInventoryReportsSummaryHostsComplianceResult input)
         {
             if (input == null)
             {

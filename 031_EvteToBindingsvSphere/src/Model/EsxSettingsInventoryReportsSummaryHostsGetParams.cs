@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryReportsSummaryHostsGetParams to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsSummaryHostsGetParams input)
+        public virtual bool Equals(EsxSettingsInventoryReportsSummaryHostsGetParams input)
         {
             if (input == null)
                 return false;

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryReportsSummaryHostsGetParams to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsSummaryHostsGetParams input)
+        public override bool Equals(EsxSettingsInventoryReportsSummaryHostsGetParams input)
         {
             if (input == null)
             {

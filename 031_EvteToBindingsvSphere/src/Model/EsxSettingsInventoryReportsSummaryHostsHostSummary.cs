@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryReportsSummaryHostsHostSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsSummaryHostsHostSummary input)
+        public virtual bool Equals(EsxSettingsInventoryReportsSummaryHostsHostSummary input)
         {
             if (input == null)
                 return false;

@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryReportsSummaryHostsHostSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsSummaryHostsHostSummary input)
+        public override bool Equals(EsxSettingsInventoryReportsSummaryHostsHostSummary input)
         {
             if (input == null)
             {

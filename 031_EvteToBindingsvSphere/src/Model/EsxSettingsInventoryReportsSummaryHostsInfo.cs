@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Info to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsSummaryHostsInfo input)
+        public virtual bool Equals(EsxSettingsInventoryReportsSummaryHostsInfo input)
         {
             if (input == null)
             {

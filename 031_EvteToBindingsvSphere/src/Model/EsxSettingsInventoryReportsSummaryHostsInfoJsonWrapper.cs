@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryReportsSummaryHostsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsSummaryHostsInfo input)
+        public override bool Equals(EsxSettingsInventoryReportsSummaryHostsInfo input)
         {
             if (input == null)
             {

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of PrecheckResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsSummaryHostsPrecheckResult input)
+        public virtual bool Equals(EsxSettingsInventoryReportsSummaryHostsPrecheckResult input)
         {
             if (input == null)
             {

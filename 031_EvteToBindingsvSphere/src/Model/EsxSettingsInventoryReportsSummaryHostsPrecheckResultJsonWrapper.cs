@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryReportsSummaryHostsPrecheckResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsSummaryHostsPrecheckResult input)
+        public override bool Equals(EsxSettingsInventoryReportsSummaryHostsPrecheckResult input)
         {
             if (input == null)
             {

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryReportsSummaryHostsSoftwareSpecInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsSummaryHostsSoftwareSpecInfo input)
+        public virtual bool Equals(EsxSettingsInventoryReportsSummaryHostsSoftwareSpecInfo input)
         {
             if (input == null)
             {
@@ -288,7 +288,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryReportsSummaryHostsSoftwareSpecInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(EsxSettingsInventoryReportsSummaryHostsSoftwareSpecInfo input)
+        public override bool Equals(EsxSettingsInventoryReportsSummaryHostsSoftwareSpecInfo input)
         {
             if (input == null)
             {

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryReportsSummaryHostsStageResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsSummaryHostsStageResult input)
+        public virtual bool Equals(EsxSettingsInventoryReportsSummaryHostsStageResult input)
         {
             if (input == null)
             {
@@ -330,7 +330,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryReportsSummaryHostsStageResult to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(EsxSettingsInventoryReportsSummaryHostsStageResult input)
+        public override bool Equals(EsxSettingsInventoryReportsSummaryHostsStageResult input)
         {
             if (input == null)
             {

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryReportsTransitionSummaryClustersClusterSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsTransitionSummaryClustersClusterSummary input) {
+        public virtual bool Equals(EsxSettingsInventoryReportsTransitionSummaryClustersClusterSummary input) {
             if (input == null)
                 return false;
             if (input is EsxSettingsInventoryReportsTransitionSummaryClustersClusterSummaryJsonWrapper)
@@ -333,7 +333,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryReportsTransitionSummaryClustersClusterSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsTransitionSummaryClustersClusterSummary input) {
+        public override bool Equals(EsxSettingsInventoryReportsTransitionSummaryClustersClusterSummary input) {
             if (input == null)
                 return false;
             // Compares with the other object's ToJson text. Whitespace and member order must

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryReportsTransitionSummaryClustersGetParams to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsTransitionSummaryClustersGetParams input) {
+        public virtual bool Equals(EsxSettingsInventoryReportsTransitionSummaryClustersGetParams input) {
             if (input == null)
                 return false;
             if (input is EsxSettingsInventoryReportsTransitionSummaryClustersGetParamsJsonWrapper)
@@ -235,7 +235,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryReportsTransitionSummaryClustersGetParams to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsTransitionSummaryClustersGetParams input) {
+        public override bool Equals(EsxSettingsInventoryReportsTransitionSummaryClustersGetParams input) {
             if (input == null)
                 return false;
             // Compares with the other object's ToJson text. Whitespace and member order must

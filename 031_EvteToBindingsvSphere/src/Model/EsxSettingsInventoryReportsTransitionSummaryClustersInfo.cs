@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryReportsTransitionSummaryClustersInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsTransitionSummaryClustersInfo input) {
+        public virtual bool Equals(EsxSettingsInventoryReportsTransitionSummaryClustersInfo input) {
             if (input == null)
                 return false;
             if (input is EsxSettingsInventoryReportsTransitionSummaryClustersInfoJsonWrapper)

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">object to be tested for equality</param>
         /// <returns>true if equal otherwise false</returns>
-        public bool Equals(EsxSettingsInventoryReportsTransitionSummaryHostsInfo input)
+        public virtual bool Equals(EsxSettingsInventoryReportsTransitionSummaryHostsInfo input)
         {
             if (input == null)
             {

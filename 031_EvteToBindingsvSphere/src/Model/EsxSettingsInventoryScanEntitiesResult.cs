@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">object to be tested for equality</param>
         /// <returns>true if equal otherwise false</returns>
-        public bool Equals(EsxSettingsInventoryScanEntitiesResult input)
+        public virtual bool Equals(EsxSettingsInventoryScanEntitiesResult input)
         {
             if (input == null)
             {

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">object to be tested for equality</param>
         /// <returns>true if equal otherwise false</returns>
-        public bool Equals(EsxSettingsInventoryScanEntityResult input)
+        public virtual bool Equals(EsxSettingsInventoryScanEntityResult input)
         {
             // Null never matches, which keeps the comparison free of dereferences.
             if (input == null)

@@ -53,7 +53,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsInventoryScanEntityResult);
         }
 
-        public bool Equals(EsxSettingsInventoryScanEntityResult input)
+        public override bool Equals(EsxSettingsInventoryScanEntityResult input)
         {
             if (input == null)
             {

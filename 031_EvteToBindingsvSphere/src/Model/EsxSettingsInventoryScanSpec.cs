@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsInventoryScanSpec);
         }
 
-        public bool Equals(EsxSettingsInventoryScanSpec input)
+        public virtual bool Equals(EsxSettingsInventoryScanSpec input)
         {
             if (input == null)
             {

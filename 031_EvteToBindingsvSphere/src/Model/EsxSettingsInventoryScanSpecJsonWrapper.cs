@@ -44,7 +44,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsInventoryScanSpec);
         }
 
-        public bool Equals(EsxSettingsInventoryScanSpec input)
+        public override bool Equals(EsxSettingsInventoryScanSpec input)
         {
             if (input == null)
             {

@@ -55,7 +55,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsInventoryStageEntitiesResult);
         }
 
-        public bool Equals(EsxSettingsInventoryStageEntitiesResult input)
+        public virtual bool Equals(EsxSettingsInventoryStageEntitiesResult input)
         {
             if (input == null)
             {

@@ -54,7 +54,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsInventoryStageEntitiesResult);
         }
 
-        public bool Equals(EsxSettingsInventoryStageEntitiesResult input)
+        public override bool Equals(EsxSettingsInventoryStageEntitiesResult input)
         {
             if (input == null)
             {

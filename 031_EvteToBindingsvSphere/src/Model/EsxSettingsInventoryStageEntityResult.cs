@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">A <see cref="EsxSettingsInventoryStageEntityResult"/> to be checked for equality.</param>
         /// <returns>Boolean flag indicating equality.</returns>
-        public bool Equals(EsxSettingsInventoryStageEntityResult input)
+        public virtual bool Equals(EsxSettingsInventoryStageEntityResult input)
         {
             // Two properties count as equal when both are null, or when the left one is non-null
             // and its Equals accepts the right one.
@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return this.Equals(input as EsxSettingsInventoryStageEntityResult);
         }
-        public bool Equals(EsxSettingsInventoryStageEntityResult input)
+        public override bool Equals(EsxSettingsInventoryStageEntityResult input)
         {
             if (input == null)
                 return false;

@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">A <see cref="EsxSettingsInventoryStageSpec"/> to be checked for equality.</param>
         /// <returns>Boolean flag indicating equality.</returns>
-        public bool Equals(EsxSettingsInventoryStageSpec input)
+        public virtual bool Equals(EsxSettingsInventoryStageSpec input)
         {
             // Entities match when both are null, or when the left one is non-null and its Equals
             // accepts the right one.
@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return this.Equals(input as EsxSettingsInventoryStageSpec);
         }
-        public bool Equals(EsxSettingsInventoryStageSpec input)
+        public override bool Equals(EsxSettingsInventoryStageSpec input)
         {
             if (input == null)
                 return false;

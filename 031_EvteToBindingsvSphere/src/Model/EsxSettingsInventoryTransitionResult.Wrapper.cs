@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsInventoryTransitionResult);
         }
 
-        public bool Equals(EsxSettingsInventoryTransitionResult input)
+        public override bool Equals(EsxSettingsInventoryTransitionResult input)
         {
             if (input == null)
                 return false;

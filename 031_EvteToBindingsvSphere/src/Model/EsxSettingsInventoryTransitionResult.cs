@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">A <see cref="EsxSettingsInventoryTransitionResult"/> to be checked for equality.</param>
         /// <returns>Boolean flag indicating equality.</returns>
-        public bool Equals(EsxSettingsInventoryTransitionResult input)
+        public virtual bool Equals(EsxSettingsInventoryTransitionResult input)
         {
             // Each map compares equal when both are the same reference or both are null.
             // Otherwise, SequenceEqual walks the pairs in enumeration order, and each KeyValuePair

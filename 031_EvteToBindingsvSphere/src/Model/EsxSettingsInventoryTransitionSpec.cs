@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsInventoryTransitionSpec);
         }
 
-        public bool Equals(EsxSettingsInventoryTransitionSpec input)
+        public virtual bool Equals(EsxSettingsInventoryTransitionSpec input)
         {
             if (input == null)
                 return false;
@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsInventoryTransitionSpec);
         }
 
-        public bool Equals(EsxSettingsInventoryTransitionSpec input)
+        public override bool Equals(EsxSettingsInventoryTransitionSpec input)
         {
             if (input == null)
                 return false;

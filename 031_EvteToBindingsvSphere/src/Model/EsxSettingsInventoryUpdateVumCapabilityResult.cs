@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsInventoryUpdateVumCapabilityResult);
         }
 
-        public bool Equals(EsxSettingsInventoryUpdateVumCapabilityResult input)
+        public virtual bool Equals(EsxSettingsInventoryUpdateVumCapabilityResult input)
         {
             if (input == null)
                 return false;
@@ -222,7 +222,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsInventoryUpdateVumCapabilityResult);
         }
 
-        public bool Equals(EsxSettingsInventoryUpdateVumCapabilityResult input)
+        public override bool Equals(EsxSettingsInventoryUpdateVumCapabilityResult input)
         {
             if (input == null)
                 return false;

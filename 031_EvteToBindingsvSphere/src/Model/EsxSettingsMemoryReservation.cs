@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsMemoryReservation);
         }
 
-        public bool Equals(EsxSettingsMemoryReservation input)
+        public virtual bool Equals(EsxSettingsMemoryReservation input)
         {
             if (input == null)
                 return false;

@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return Equals(input as EsxSettingsMemoryReservation);
         }
-        public bool Equals(EsxSettingsMemoryReservation input)
+        public override bool Equals(EsxSettingsMemoryReservation input)
         {
             if (input == null)
             {

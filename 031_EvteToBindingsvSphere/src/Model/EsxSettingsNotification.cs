@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return Equals(input as EsxSettingsNotification);
         }
-        public bool Equals(EsxSettingsNotification input)
+        public virtual bool Equals(EsxSettingsNotification input)
         {
             if (input == null)
                 return false;

@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return Equals(input as EsxSettingsNotification);
         }
-        public bool Equals(EsxSettingsNotification input)
+        public override bool Equals(EsxSettingsNotification input)
         {
             if (input == null)
             {

@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return Equals(input as EsxSettingsNotifications);
         }
-        public bool Equals(EsxSettingsNotifications input)
+        public virtual bool Equals(EsxSettingsNotifications input)
         {
             if (input == null)
                 return false;

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return Equals(input as EsxSettingsNotifications);
         }
-        public bool Equals(EsxSettingsNotifications input)
+        public override bool Equals(EsxSettingsNotifications input)
         {
             if (input == null)
             {

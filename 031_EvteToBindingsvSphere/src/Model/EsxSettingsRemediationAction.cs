@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsRemediationAction to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRemediationAction input)
+        public virtual bool Equals(EsxSettingsRemediationAction input)
         {
             if (input == null)
                 return false;

@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsRemediationAction to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRemediationAction input)
+        public override bool Equals(EsxSettingsRemediationAction input)
         {
             if (input == null)
                 return false;

@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsRemediationDetails to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRemediationDetails input)
+        public override bool Equals(EsxSettingsRemediationDetails input)
         {
             if (input == null)
                 return false;

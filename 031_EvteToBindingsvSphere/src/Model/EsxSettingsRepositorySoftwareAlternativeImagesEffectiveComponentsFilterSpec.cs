@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsRepositorySoftwareAlternativeImagesEffectiveComponentsFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRepositorySoftwareAlternativeImagesEffectiveComponentsFilterSpec input)
+        public virtual bool Equals(EsxSettingsRepositorySoftwareAlternativeImagesEffectiveComponentsFilterSpec input)
         {
             if (input == null)
                 return false;

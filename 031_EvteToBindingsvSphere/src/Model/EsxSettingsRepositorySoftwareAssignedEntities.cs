@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Compares structural equality between this object and the input
         /// </summary>
         /// <param name="input">Instance of the object to be compared with this instance</param>
-        public bool Equals(EsxSettingsRepositorySoftwareAssignedEntities input)
+        public virtual bool Equals(EsxSettingsRepositorySoftwareAssignedEntities input)
         {
             if (input == null)
             {
@@ -228,7 +228,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsRepositorySoftwareAssignedEntities);
         }
 
-        public bool Equals(EsxSettingsRepositorySoftwareAssignedEntities input)
+        public override bool Equals(EsxSettingsRepositorySoftwareAssignedEntities input)
         {
             if (input == null)
             {

@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Compares structural equality between this object and the input
         /// </summary>
         /// <param name="input">Instance of the object to be compared with this instance</param>
-        public bool Equals(EsxSettingsRepositorySoftwareCheckResult input)
+        public virtual bool Equals(EsxSettingsRepositorySoftwareCheckResult input)
         {
             if (input == null)
             {
@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsRepositorySoftwareCheckResult);
         }
 
-        public bool Equals(EsxSettingsRepositorySoftwareCheckResult input)
+        public override bool Equals(EsxSettingsRepositorySoftwareCheckResult input)
         {
             if (input == null)
             {

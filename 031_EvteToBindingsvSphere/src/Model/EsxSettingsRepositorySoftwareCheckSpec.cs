@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Compares structural equality between this object and the input
         /// </summary>
         /// <param name="input">Instance of the object to be compared with this instance</param>
-        public bool Equals(EsxSettingsRepositorySoftwareCheckSpec input)
+        public virtual bool Equals(EsxSettingsRepositorySoftwareCheckSpec input)
         {
             if (input == null)
             {
@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsRepositorySoftwareCheckSpec);
         }
 
-        public bool Equals(EsxSettingsRepositorySoftwareCheckSpec input)
+        public override bool Equals(EsxSettingsRepositorySoftwareCheckSpec input)
         {
             if (input == null)
             {

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsRepositorySoftwareClusterInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRepositorySoftwareClusterInfo input)
+        public virtual bool Equals(EsxSettingsRepositorySoftwareClusterInfo input)
         {
             if (input == null)
                 return false;
@@ -278,7 +278,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsRepositorySoftwareClusterInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRepositorySoftwareClusterInfo input)
+        public override bool Equals(EsxSettingsRepositorySoftwareClusterInfo input)
         {
             if (input == null)
                 return false;

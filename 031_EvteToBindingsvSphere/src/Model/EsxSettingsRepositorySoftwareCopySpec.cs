@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsRepositorySoftwareCopySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRepositorySoftwareCopySpec input)
+        public virtual bool Equals(EsxSettingsRepositorySoftwareCopySpec input)
         {
             if (input == null)
                 return false;
@@ -243,7 +243,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsRepositorySoftwareCopySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRepositorySoftwareCopySpec input)
+        public override bool Equals(EsxSettingsRepositorySoftwareCopySpec input)
         {
             if (input == null)
                 return false;

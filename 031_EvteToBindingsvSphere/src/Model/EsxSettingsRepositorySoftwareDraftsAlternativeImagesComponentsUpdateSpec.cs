@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsUpdateSpec input)
+        public virtual bool Equals(EsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsUpdateSpec input)
         {
             if (input == null)
                 return false;

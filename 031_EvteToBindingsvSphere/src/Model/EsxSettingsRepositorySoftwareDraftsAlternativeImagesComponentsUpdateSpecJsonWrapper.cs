@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Esx.Settings.Repository.Software.Drafts.AlternativeImages.Components.UpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(Model.EsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsUpdateSpec input)
+        public override bool Equals(Model.EsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsUpdateSpec input)
         {
             if (input == null)
             {

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Esx.Settings.Repository.Software.Drafts.AlternativeImages.DisplayName.SetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameSetSpec input)
+        public virtual bool Equals(EsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameSetSpec input)
         {
             if (input == null)
             {

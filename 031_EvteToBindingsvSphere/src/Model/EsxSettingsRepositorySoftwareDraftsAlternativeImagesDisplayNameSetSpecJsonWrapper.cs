@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Model to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameSetSpec input) {
+        public override bool Equals(EsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameSetSpec input) {
             if (input == null)
                 return false;
 

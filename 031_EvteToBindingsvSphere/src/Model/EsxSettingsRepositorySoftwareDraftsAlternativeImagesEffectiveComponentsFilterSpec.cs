@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance of EsxSettingsRepositorySoftwareDraftsAlternativeImagesEffectiveComponentsFilterSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(EsxSettingsRepositorySoftwareDraftsAlternativeImagesEffectiveComponentsFilterSpec input) {
+    public virtual bool Equals(EsxSettingsRepositorySoftwareDraftsAlternativeImagesEffectiveComponentsFilterSpec input) {
       if (input == null)
         return false;
       if (input is EsxSettingsRepositorySoftwareDraftsAlternativeImagesEffectiveComponentsFilterSpecJsonWrapper)

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance of EsxSettingsRepositorySoftwareDraftsAlternativeImagesListResult to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(EsxSettingsRepositorySoftwareDraftsAlternativeImagesListResult input) {
+    public virtual bool Equals(EsxSettingsRepositorySoftwareDraftsAlternativeImagesListResult input) {
       if (input == null)
         return false;
       if (input is EsxSettingsRepositorySoftwareDraftsAlternativeImagesListResultJsonWrapper)

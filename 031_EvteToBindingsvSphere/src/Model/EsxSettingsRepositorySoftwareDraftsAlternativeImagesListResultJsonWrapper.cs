@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Model to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRepositorySoftwareDraftsAlternativeImagesListResult input) {
+        public override bool Equals(EsxSettingsRepositorySoftwareDraftsAlternativeImagesListResult input) {
             if (input == null)
                 return false;
 

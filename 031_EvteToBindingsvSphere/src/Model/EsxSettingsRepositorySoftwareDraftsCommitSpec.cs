@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <param name="input">Object to check equality for</param>
       /// <returns>Boolean result indicating whether objects are equal</returns>
-      public bool Equals(EsxSettingsRepositorySoftwareDraftsCommitSpec input)
+      public virtual bool Equals(EsxSettingsRepositorySoftwareDraftsCommitSpec input)
       {
           // A null argument is never equal, even when every field of this instance is null.
           if (input == null)

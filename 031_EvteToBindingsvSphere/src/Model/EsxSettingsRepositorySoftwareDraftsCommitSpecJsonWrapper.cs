@@ -82,7 +82,7 @@
       /// </summary>
       /// <param name="input">Object to check equality for</param>
       /// <returns>Boolean result indicating whether objects are equal</returns>
-      public bool Equals(EsxSettingsRepositorySoftwareDraftsCommitSpec input)
+      public override bool Equals(EsxSettingsRepositorySoftwareDraftsCommitSpec input)
       {
           if (input == null)
               return false;

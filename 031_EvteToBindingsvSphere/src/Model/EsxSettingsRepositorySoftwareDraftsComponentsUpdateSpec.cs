@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <param name="input">Object to check equality for</param>
       /// <returns>Boolean result indicating whether objects are equal</returns>
-      public bool Equals(EsxSettingsRepositorySoftwareDraftsComponentsUpdateSpec input)
+      public virtual bool Equals(EsxSettingsRepositorySoftwareDraftsComponentsUpdateSpec input)
       {
           // A null argument is never equal, even to an instance whose fields are all null.
           if (input == null)

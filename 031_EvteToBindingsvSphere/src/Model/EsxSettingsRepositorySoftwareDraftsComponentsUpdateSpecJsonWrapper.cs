@@ -81,7 +81,7 @@
       /// </summary>
       /// <param name="input">Object to check equality for</param>
       /// <returns>Boolean result indicating whether objects are equal</returns>
-      public bool Equals(EsxSettingsRepositorySoftwareDraftsComponentsUpdateSpec input)
+      public override bool Equals(EsxSettingsRepositorySoftwareDraftsComponentsUpdateSpec input)
       {
           if (input == null)
               return false;

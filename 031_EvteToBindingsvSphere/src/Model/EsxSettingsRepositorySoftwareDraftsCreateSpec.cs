@@ -67,7 +67,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <param name="input">Object to check equality for</param>
       /// <returns>Boolean result indicating whether objects are equal</returns>
-      public bool Equals(EsxSettingsRepositorySoftwareDraftsCreateSpec input)
+      public virtual bool Equals(EsxSettingsRepositorySoftwareDraftsCreateSpec input)
       {
           // A null argument is never equal.
           if (input == null)

@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsRepositorySoftwareDraftsCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRepositorySoftwareDraftsCreateSpec input)
+        public override bool Equals(EsxSettingsRepositorySoftwareDraftsCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsRepositorySoftwareDraftsDisplayNameInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRepositorySoftwareDraftsDisplayNameInfo input)
+        public override bool Equals(EsxSettingsRepositorySoftwareDraftsDisplayNameInfo input)
         {
             if (input == null)
                 return false;

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsRepositorySoftwareDraftsDisplayNameSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRepositorySoftwareDraftsDisplayNameSetSpec input)
+        public virtual bool Equals(EsxSettingsRepositorySoftwareDraftsDisplayNameSetSpec input)
         {
             if (input == null)
                 return false;

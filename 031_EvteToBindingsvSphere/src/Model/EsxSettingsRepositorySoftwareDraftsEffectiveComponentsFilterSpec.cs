@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsRepositorySoftwareDraftsEffectiveComponentsFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRepositorySoftwareDraftsEffectiveComponentsFilterSpec input)
+        public virtual bool Equals(EsxSettingsRepositorySoftwareDraftsEffectiveComponentsFilterSpec input)
         {
             if (input == null)
                 return false;

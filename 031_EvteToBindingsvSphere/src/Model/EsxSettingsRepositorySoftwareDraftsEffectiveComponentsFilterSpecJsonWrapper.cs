@@ -56,7 +56,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Returns true if EsxSettingsRepositorySoftwareDraftsEffectiveComponentsFilterSpec instances are equal.
         /// </summary>
-        public bool Equals(EsxSettingsRepositorySoftwareDraftsEffectiveComponentsFilterSpec input)
+        public override bool Equals(EsxSettingsRepositorySoftwareDraftsEffectiveComponentsFilterSpec input)
         {
             if (input == null)
             {

@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Returns true if EsxSettingsRepositorySoftwareDraftsFilterSpec instances are equal.
         /// </summary>
-        public bool Equals(EsxSettingsRepositorySoftwareDraftsFilterSpec input) {
+        public virtual bool Equals(EsxSettingsRepositorySoftwareDraftsFilterSpec input) {
             if (input == null) {
                 return false;
             }
@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Returns true if EsxSettingsRepositorySoftwareDraftsFilterSpec instances are equal.
         /// </summary>
-        public bool Equals(EsxSettingsRepositorySoftwareDraftsFilterSpec input)
+        public override bool Equals(EsxSettingsRepositorySoftwareDraftsFilterSpec input)
         {
             if (input == null)
             {

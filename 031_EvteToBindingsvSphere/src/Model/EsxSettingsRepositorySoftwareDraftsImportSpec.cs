@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Returns true if EsxSettingsRepositorySoftwareDraftsImportSpec instances are equal.
         /// </summary>
-        public bool Equals(EsxSettingsRepositorySoftwareDraftsImportSpec input) {
+        public virtual bool Equals(EsxSettingsRepositorySoftwareDraftsImportSpec input) {
             if (input == null) {
                 return false;
             }
@@ -320,7 +320,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Returns true if EsxSettingsRepositorySoftwareDraftsImportSpec instances are equal.
         /// </summary>
-        public bool Equals(EsxSettingsRepositorySoftwareDraftsImportSpec input)
+        public override bool Equals(EsxSettingsRepositorySoftwareDraftsImportSpec input)
         {
             if (input == null)
             {

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsRepositorySoftwareDraftsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRepositorySoftwareDraftsInfo input)
+        public virtual bool Equals(EsxSettingsRepositorySoftwareDraftsInfo input)
         {
             if (input == null)
                 return false;
@@ -306,7 +306,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Formatting matters: a compact string never matches a non-wrapper, whose ToJson output is
         /// indented.
         /// </summary>
-        public bool Equals(EsxSettingsRepositorySoftwareDraftsInfo input)
+        public override bool Equals(EsxSettingsRepositorySoftwareDraftsInfo input)
         {
             if (input == null)
                 return false;

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsRepositorySoftwareDraftsMetadata to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRepositorySoftwareDraftsMetadata input)
+        public virtual bool Equals(EsxSettingsRepositorySoftwareDraftsMetadata input)
         {
             if (input == null)
                 return false;
@@ -268,7 +268,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Equality holds only when the stored text matches input.ToJson() character for character.
         /// Whitespace and property order must match the other object's indented output.
         /// </summary>
-        public bool Equals(EsxSettingsRepositorySoftwareDraftsMetadata input)
+        public override bool Equals(EsxSettingsRepositorySoftwareDraftsMetadata input)
         {
             if (input == null)
                 return false;

@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsRepositorySoftwareDraftsValidateResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRepositorySoftwareDraftsValidateResult input)
+        public virtual bool Equals(EsxSettingsRepositorySoftwareDraftsValidateResult input)
         {
             if (input == null)
                 return false;

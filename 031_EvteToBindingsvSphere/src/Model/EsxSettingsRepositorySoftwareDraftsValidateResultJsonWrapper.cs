@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public override bool Equals(object input) {
       return this.Equals(input as EsxSettingsRepositorySoftwareDraftsValidateResult);
     }
-    public bool Equals(EsxSettingsRepositorySoftwareDraftsValidateResult input) {
+    public override bool Equals(EsxSettingsRepositorySoftwareDraftsValidateResult input) {
       // Compares JSON text ordinal, so the same data with other whitespace or key order does
       // not count as equal.
       return (input == null) ? false : String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public override bool Equals(object input) {
       return this.Equals(input as EsxSettingsRepositorySoftwareEditSpec);
     }
-    public bool Equals(EsxSettingsRepositorySoftwareEditSpec input) {
+    public virtual bool Equals(EsxSettingsRepositorySoftwareEditSpec input) {
       if (input == null) {
         return false;
       }

@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public override bool Equals(object input) {
       return this.Equals(input as EsxSettingsRepositorySoftwareEditSpec);
     }
-    public bool Equals(EsxSettingsRepositorySoftwareEditSpec input) {
+    public override bool Equals(EsxSettingsRepositorySoftwareEditSpec input) {
       // Compares against the other side's ToJson, ordinal and; a typed spec serialises
       // indented, so it rarely matches compact wrapped text.
       return (input == null) ? false : String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

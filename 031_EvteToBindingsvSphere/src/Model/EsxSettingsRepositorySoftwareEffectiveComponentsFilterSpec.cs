@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public override bool Equals(object input) {
       return this.Equals(input as EsxSettingsRepositorySoftwareEffectiveComponentsFilterSpec);
     }
-    public bool Equals(EsxSettingsRepositorySoftwareEffectiveComponentsFilterSpec input) {
+    public virtual bool Equals(EsxSettingsRepositorySoftwareEffectiveComponentsFilterSpec input) {
       if (input == null) {
         return false;
       }

@@ -61,7 +61,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public override bool Equals(object input) {
       return this.Equals(input as EsxSettingsRepositorySoftwareEffectiveComponentsFilterSpec);
     }
-    public bool Equals(EsxSettingsRepositorySoftwareEffectiveComponentsFilterSpec input) {
+    public override bool Equals(EsxSettingsRepositorySoftwareEffectiveComponentsFilterSpec input) {
       // Text comparison, ordinal, against the other side's ToJson. Differences in
       // whitespace, indentation or key order make filters with the same meaning unequal.
       return (input == null) ? false : String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

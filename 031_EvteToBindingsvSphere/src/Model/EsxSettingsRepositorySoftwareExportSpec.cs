@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsRepositorySoftwareExportSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRepositorySoftwareExportSpec input)
+        public virtual bool Equals(EsxSettingsRepositorySoftwareExportSpec input)
         {
             if (input == null)
             {
@@ -299,7 +299,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsRepositorySoftwareExportSpec);
         }
 
-        public bool Equals(EsxSettingsRepositorySoftwareExportSpec input)
+        public override bool Equals(EsxSettingsRepositorySoftwareExportSpec input)
         {
             if (input == null)
             {

@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsRepositorySoftwareFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRepositorySoftwareFilterSpec input)
+        public virtual bool Equals(EsxSettingsRepositorySoftwareFilterSpec input)
         {
             if (input == null)
             {
@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxSettingsRepositorySoftwareFilterSpec);
         }
 
-        public bool Equals(EsxSettingsRepositorySoftwareFilterSpec input)
+        public override bool Equals(EsxSettingsRepositorySoftwareFilterSpec input)
         {
             if (input == null)
             {

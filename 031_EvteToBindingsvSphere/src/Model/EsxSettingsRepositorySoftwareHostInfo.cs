@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsRepositorySoftwareHostInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRepositorySoftwareHostInfo input)
+        public virtual bool Equals(EsxSettingsRepositorySoftwareHostInfo input)
         {
             if (input == null)
             {

@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model
            return Equals(input as EsxSettingsRepositorySoftwareHostInfo);
         }
 
-        public bool Equals(EsxSettingsRepositorySoftwareHostInfo input)
+        public override bool Equals(EsxSettingsRepositorySoftwareHostInfo input)
         {
             if (input == null)
             {

@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsRepositorySoftwareInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRepositorySoftwareInfo input)
+        public virtual bool Equals(EsxSettingsRepositorySoftwareInfo input)
         {
             if (input == null)
             {

@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
            return Equals(input as EsxSettingsRepositorySoftwareInfo);
         }
 
-        public bool Equals(EsxSettingsRepositorySoftwareInfo input)
+        public override bool Equals(EsxSettingsRepositorySoftwareInfo input)
         {
             if (input == null)
             {

@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsRepositorySoftwareListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRepositorySoftwareListResult input)
+        public virtual bool Equals(EsxSettingsRepositorySoftwareListResult input)
         {
             if (input == null)
             {

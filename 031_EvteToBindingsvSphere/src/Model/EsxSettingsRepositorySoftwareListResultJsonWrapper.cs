@@ -58,7 +58,7 @@ namespace EvteTo.Bindings.vSphere.Model
            return Equals(input as EsxSettingsRepositorySoftwareListResult);
         }
 
-        public bool Equals(EsxSettingsRepositorySoftwareListResult input)
+        public override bool Equals(EsxSettingsRepositorySoftwareListResult input)
         {
             if (input == null)
             {

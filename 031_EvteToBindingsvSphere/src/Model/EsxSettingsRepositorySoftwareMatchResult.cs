@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsRepositorySoftwareMatchResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRepositorySoftwareMatchResult input)
+        public virtual bool Equals(EsxSettingsRepositorySoftwareMatchResult input)
         {
             if (input == null)
                 return false;
@@ -246,7 +246,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsRepositorySoftwareMatchResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRepositorySoftwareMatchResult input)
+        public override bool Equals(EsxSettingsRepositorySoftwareMatchResult input)
         {
             if (input == null)
                 return false;

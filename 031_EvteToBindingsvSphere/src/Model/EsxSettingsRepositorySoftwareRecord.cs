@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsRepositorySoftwareRecord to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRepositorySoftwareRecord input)
+        public virtual bool Equals(EsxSettingsRepositorySoftwareRecord input)
         {
             if (input == null)
                 return false;
@@ -461,7 +461,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsRepositorySoftwareRecord to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRepositorySoftwareRecord input)
+        public override bool Equals(EsxSettingsRepositorySoftwareRecord input)
         {
             if (input == null)
                 return false;

@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns true if objects are equal.
         /// Does shallow comparison of this instance with the passed instance.
         ///</summary>
-        public bool Equals(EsxSettingsRepositorySoftwareUpdateSpec input)
+        public virtual bool Equals(EsxSettingsRepositorySoftwareUpdateSpec input)
         {
             // Two null members count as equal through the == test; otherwise the member's own
             // Equals decides.

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns true if objects are equal.
         /// Does shallow comparison of this instance with the passed instance.
         ///</summary>
-        public bool Equals(EsxSettingsRepositorySoftwareUpdateSpec input)
+        public override bool Equals(EsxSettingsRepositorySoftwareUpdateSpec input)
         {
             // For a plain base instance, input.ToJson() is its indented serialization. Equality
             // then depends on matching that exact layout.

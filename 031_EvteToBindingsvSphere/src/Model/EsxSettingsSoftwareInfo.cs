@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns true if objects are equal.
         /// Does shallow comparison of this instance with the passed instance.
         ///</summary>
-        public bool Equals(EsxSettingsSoftwareInfo input)
+        public virtual bool Equals(EsxSettingsSoftwareInfo input)
         {
             // Dictionaries are equal if both are null, the same instance, or hold equal key/value
             // pairs in the same enumeration order under SequenceEqual. Values are compared with

@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns true if objects are equal.
         /// Does shallow comparison of this instance with the passed instance.
         ///</summary>
-        public bool Equals(EsxSettingsSoftwareInfo input)
+        public override bool Equals(EsxSettingsSoftwareInfo input)
         {
             // A null input returns false before ToJson is called on it.
             if (input == null) 

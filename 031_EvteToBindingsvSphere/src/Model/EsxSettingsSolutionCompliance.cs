@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as EsxSettingsSolutionCompliance);
         }
 
-        public bool Equals(EsxSettingsSolutionCompliance input) {
+        public virtual bool Equals(EsxSettingsSolutionCompliance input) {
             if (input == null) {
                 return false;
             }
@@ -342,7 +342,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as EsxSettingsSolutionCompliance);
         }
 
-        public bool Equals(EsxSettingsSolutionCompliance input) {
+        public override bool Equals(EsxSettingsSolutionCompliance input) {
             if (input == null) {
                 return false;
             }

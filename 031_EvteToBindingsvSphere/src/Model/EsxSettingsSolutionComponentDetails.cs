@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as EsxSettingsSolutionComponentDetails);
         }
 
-        public bool Equals(EsxSettingsSolutionComponentDetails input) {
+        public virtual bool Equals(EsxSettingsSolutionComponentDetails input) {
             if (input == null) {
                 return false;
             }
@@ -292,7 +292,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as EsxSettingsSolutionComponentDetails);
         }
 
-        public bool Equals(EsxSettingsSolutionComponentDetails input) {
+        public override bool Equals(EsxSettingsSolutionComponentDetails input) {
             if (input == null) {
                 return false;
             }

@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as EsxSettingsSolutionComponentSpec);
         }
 
-        public bool Equals(EsxSettingsSolutionComponentSpec input) {
+        public virtual bool Equals(EsxSettingsSolutionComponentSpec input) {
             if (input == null) {
                 return false;
             }

@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">EsxSettingsSolutionComponentSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsSolutionComponentSpec input) {
+        public override bool Equals(EsxSettingsSolutionComponentSpec input) {
             if (input == null)
                 return false;
             // Equality compares the raw text with the other side's ToJson.

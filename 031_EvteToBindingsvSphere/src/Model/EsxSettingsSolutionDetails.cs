@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsSolutionDetails to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsSolutionDetails input) {
+        public virtual bool Equals(EsxSettingsSolutionDetails input) {
             if (input == null)
                 return false;
             if (input is EsxSettingsSolutionDetailsJsonWrapper)

@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">EsxSettingsSolutionDetails to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsSolutionDetails input) {
+        public override bool Equals(EsxSettingsSolutionDetails input) {
             if (input == null)
                 return false;
             // Whitespace, key order or formatting differences make the objects unequal.

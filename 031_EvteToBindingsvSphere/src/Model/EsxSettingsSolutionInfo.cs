@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsSolutionInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsSolutionInfo input) {
+        public virtual bool Equals(EsxSettingsSolutionInfo input) {
             if (input == null)
                 return false;
             if (input is EsxSettingsSolutionInfoJsonWrapper)

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">EsxSettingsSolutionInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsSolutionInfo input) {
+        public override bool Equals(EsxSettingsSolutionInfo input) {
             if (input == null)
                 return false;
             // Any EsxSettingsSolutionInfo is compared through its ToJson text. Formatting

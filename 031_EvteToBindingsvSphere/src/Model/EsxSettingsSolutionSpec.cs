@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsSolutionSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsSolutionSpec input)
+        public virtual bool Equals(EsxSettingsSolutionSpec input)
         {
             if (input == null)
             {
@@ -299,7 +299,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsSolutionSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsSolutionSpec input)
+        public override bool Equals(EsxSettingsSolutionSpec input)
         {
             if (input == null)
             {

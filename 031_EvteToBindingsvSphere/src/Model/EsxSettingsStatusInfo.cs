@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsStatusInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsStatusInfo input)
+        public virtual bool Equals(EsxSettingsStatusInfo input)
         {
             if (input == null)
             {
@@ -297,7 +297,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsStatusInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsStatusInfo input)
+        public override bool Equals(EsxSettingsStatusInfo input)
         {
             if (input == null)
             {

@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsTaskInfo to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsTaskInfo input)
+        public virtual bool Equals(EsxSettingsTaskInfo input)
         {
             if (input == null)
             {

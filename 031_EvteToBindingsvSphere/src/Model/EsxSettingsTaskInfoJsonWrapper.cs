@@ -230,7 +230,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsTaskInfo to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsTaskInfo input)
+        public override bool Equals(EsxSettingsTaskInfo input)
         {
             // When the input is a wrapper, its ToJson returns its raw string, so two wrappers are
             // compared by their raw text alone.

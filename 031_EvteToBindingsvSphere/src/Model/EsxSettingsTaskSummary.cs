@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsTaskSummary to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsTaskSummary input)
+        public virtual bool Equals(EsxSettingsTaskSummary input)
         {
             if (input == null)
             {

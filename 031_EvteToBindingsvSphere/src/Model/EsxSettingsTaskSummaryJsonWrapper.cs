@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsTaskSummary input)
+        public override bool Equals(EsxSettingsTaskSummary input)
         {
             if (input == null)
             {

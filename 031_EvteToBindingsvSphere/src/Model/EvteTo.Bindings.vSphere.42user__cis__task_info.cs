@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// unequal.
         /// </summary>
         public override Boolean Equals(Object input) { return Equals(input as CisTaskInfo); }
-        public Boolean Equals(CisTaskInfo input) {
+        public override Boolean Equals(CisTaskInfo input) {
             if (input == null) return false;
             // Compares the stored text with the other side's ToJson. For a plain CisTaskInfo that
             // is the indented Newtonsoft output, so whitespace and property order must match

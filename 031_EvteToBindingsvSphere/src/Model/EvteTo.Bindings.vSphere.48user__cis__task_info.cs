@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// </summary>
 	/// <param name="input">Instance of CisTaskProgress to be compared</param>
 	/// <returns>Boolean</returns>
-	public Boolean Equals(CisTaskProgress input)
+	public virtual Boolean Equals(CisTaskProgress input)
 	{
 	   if (input == null)
 	      return false;

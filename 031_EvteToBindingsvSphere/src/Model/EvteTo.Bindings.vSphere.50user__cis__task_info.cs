@@ -49,7 +49,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>The wrapped Json string</returns>
         public override String ToString() { return _jsonString; }
         public override Boolean Equals(Object input) { return Equals(input as CisTaskProgress); }
-        public Boolean Equals(CisTaskProgress input) {
+        public override Boolean Equals(CisTaskProgress input) {
             if (input == null) return false;
             // Matches a plain CisTaskProgress only when its indented output equals this text
             // exactly only.

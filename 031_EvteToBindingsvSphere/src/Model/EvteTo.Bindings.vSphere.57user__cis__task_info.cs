@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// </summary>
 	/// <param name="input">Instance of CisTasksFilterSpec to be compared</param>
 	/// <returns>Boolean</returns>
-	public Boolean Equals(CisTasksFilterSpec input)
+	public virtual Boolean Equals(CisTasksFilterSpec input)
 	{
 	   if (input == null)
 	      return false;

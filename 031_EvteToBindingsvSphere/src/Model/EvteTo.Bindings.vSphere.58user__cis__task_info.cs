@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// A non-CisTasksFilterSpec argument, or null, becomes null here and compares unequal.
         /// </summary>
         public override Boolean Equals(Object input) { return Equals(input as CisTasksFilterSpec); }
-        public Boolean Equals(CisTasksFilterSpec input) {
+        public override Boolean Equals(CisTasksFilterSpec input) {
             if (input == null) return false;
             // Against a plain CisTasksFilterSpec, the stored text must match its indented
             // Newtonsoft output exactly, including null members and spacing.

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
          /// </summary>
          /// <param name="input">Instance of VcenterNamespacesNetworksNsxIpv4Cidr to be compared</param>
          /// <returns>Boolean</returns>
-         public bool Equals(VcenterNamespacesNetworksNsxIpv4Cidr input) {
+         public virtual bool Equals(VcenterNamespacesNetworksNsxIpv4Cidr input) {
              if (input == null)
                  return false;
              if (input is VcenterNamespacesNetworksNsxIpv4CidrJsonWrapper)
@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesNetworksNsxIpv4Cidr to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesNetworksNsxIpv4Cidr input) {
+        public override bool Equals(VcenterNamespacesNetworksNsxIpv4Cidr input) {
             if (input == null)
                 return false;
              // Compares the stored text with the other side's JSON. Whitespace and property order

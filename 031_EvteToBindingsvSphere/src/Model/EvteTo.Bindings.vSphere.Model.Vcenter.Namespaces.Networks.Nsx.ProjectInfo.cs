@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
          /// </summary>
          /// <param name="input">Instance of VcenterNamespacesNetworksNsxProjectInfo to be compared</param>
          /// <returns>Boolean</returns>
-         public bool Equals(VcenterNamespacesNetworksNsxProjectInfo input) {
+         public virtual bool Equals(VcenterNamespacesNetworksNsxProjectInfo input) {
              if (input == null)
                  return false;
              if (input is VcenterNamespacesNetworksNsxProjectInfoJsonWrapper)
@@ -254,7 +254,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesNetworksNsxProjectInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesNetworksNsxProjectInfo input) {
+        public override bool Equals(VcenterNamespacesNetworksNsxProjectInfo input) {
             if (input == null)
                 return false;
              // Compares the stored text with the other side's JSON. Whitespace and property order

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
          /// </summary>
          /// <param name="input">Instance of VcenterNamespacesNetworksNsxRangeUsageDetails to be compared</param>
          /// <returns>Boolean</returns>
-         public bool Equals(VcenterNamespacesNetworksNsxRangeUsageDetails input) {
+         public virtual bool Equals(VcenterNamespacesNetworksNsxRangeUsageDetails input) {
              if (input == null)
                  return false;
              if (input is VcenterNamespacesNetworksNsxRangeUsageDetailsJsonWrapper)

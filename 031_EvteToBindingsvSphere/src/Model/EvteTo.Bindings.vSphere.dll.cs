@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterContentRegistriesHarborCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterContentRegistriesHarborCreateSpec input)
+        public virtual bool Equals(VcenterContentRegistriesHarborCreateSpec input)
         {
             if (input == null)
                 return false;
@@ -323,7 +323,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterContentRegistriesHarborCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterContentRegistriesHarborCreateSpec input)
+        public override bool Equals(VcenterContentRegistriesHarborCreateSpec input)
         {
             if (input == null)
                 return false;
@@ -459,7 +459,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of VcenterContentRegistriesHarborGarbageCollection to
         /// be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterContentRegistriesHarborGarbageCollection input)
+        public virtual bool Equals(VcenterContentRegistriesHarborGarbageCollection input)
         {
             if (input == null)
                 return false;
@@ -703,7 +703,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of VcenterContentRegistriesHarborGarbageCollection to
         /// be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterContentRegistriesHarborGarbageCollection input)
+        public override bool Equals(VcenterContentRegistriesHarborGarbageCollection input)
         {
             if (input == null)
                 return false;

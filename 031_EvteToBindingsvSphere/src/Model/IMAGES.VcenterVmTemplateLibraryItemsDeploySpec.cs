@@ -165,7 +165,7 @@ namespace  EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmTemplateLibraryItemsDeploySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsDeploySpec input)
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsDeploySpec input)
         {
             // Comparing against null always gives false, even when every field of this instance is
             // null.
@@ -504,7 +504,7 @@ namespace  EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterVmTemplateLibraryItemsDeploySpec);
         }
 
-        public bool Equals(VcenterVmTemplateLibraryItemsDeploySpec input)
+        public override bool Equals(VcenterVmTemplateLibraryItemsDeploySpec input)
         {
             if (input == null)
                 return false;

@@ -109,7 +109,7 @@ namespace  EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmTemplateLibraryItemsDeploySpecDiskStorage to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsDeploySpecDiskStorage input)
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsDeploySpecDiskStorage input)
         {
             if (input == null)
                 return false;
@@ -267,7 +267,7 @@ namespace  EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterVmTemplateLibraryItemsDeploySpecDiskStorage);
         }
 
-        public bool Equals(VcenterVmTemplateLibraryItemsDeploySpecDiskStorage input)
+        public override bool Equals(VcenterVmTemplateLibraryItemsDeploySpecDiskStorage input)
         {
             if (input == null)
                 return false;

@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">VcenterTaggingTagsInfo object to compare</param>
         /// <returns>true if objects are same</returns>
-        public bool Equals(VcenterTaggingTagsInfo input)
+        public virtual bool Equals(VcenterTaggingTagsInfo input)
         {
             // A null argument is never equal, even though null members inside two instances do
             // count as equal.
@@ -387,7 +387,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">VcenterTaggingTagsInfo object to compare</param>
         /// <returns>true if objects are same</returns>
-        public bool Equals(VcenterTaggingTagsInfo input)
+        public override bool Equals(VcenterTaggingTagsInfo input)
         {
             if (input == null)
             {

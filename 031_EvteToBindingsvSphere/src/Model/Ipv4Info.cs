@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVchaClusterIpv4Info to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterIpv4Info input)
+        public virtual bool Equals(VcenterVchaClusterIpv4Info input)
         {
             if (input == null)
                 return false;
@@ -306,7 +306,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterVchaClusterIpv4Info);
         }
 
-        public bool Equals(VcenterVchaClusterIpv4Info input)
+        public override bool Equals(VcenterVchaClusterIpv4Info input)
         {
             if (input == null)
                 return false;

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVchaClusterIpv6Info to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterIpv6Info input)
+        public virtual bool Equals(VcenterVchaClusterIpv6Info input)
         {
             if (input == null)
                 return false;
@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterVchaClusterIpv6Info);
         }
 
-        public bool Equals(VcenterVchaClusterIpv6Info input)
+        public override bool Equals(VcenterVchaClusterIpv6Info input)
         {
             if (input == null)
                 return false;

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">VcenterTaggingTagsIterationSpec object to compare</param>
         /// <returns>true if objects are same</returns>
-        public bool Equals(VcenterTaggingTagsIterationSpec input)
+        public virtual bool Equals(VcenterTaggingTagsIterationSpec input)
         {
             // A null argument is never equal.
             if (input == null)
@@ -320,7 +320,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">VcenterTaggingTagsIterationSpec object to compare</param>
         /// <returns>true if objects are same</returns>
-        public bool Equals(VcenterTaggingTagsIterationSpec input)
+        public override bool Equals(VcenterTaggingTagsIterationSpec input)
         {
             if (input == null)
             {

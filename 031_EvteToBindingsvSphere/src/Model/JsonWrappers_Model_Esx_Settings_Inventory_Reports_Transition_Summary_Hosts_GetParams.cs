@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryReportsTransitionSummaryHostsGetParams to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsTransitionSummaryHostsGetParams input)
+        public virtual bool Equals(EsxSettingsInventoryReportsTransitionSummaryHostsGetParams input)
         {
             if (input == null)
             {
@@ -285,7 +285,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryReportsTransitionSummaryHostsGetParams to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsTransitionSummaryHostsGetParams input)
+        public override bool Equals(EsxSettingsInventoryReportsTransitionSummaryHostsGetParams input)
         {
             if (input == null)
             {

@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryReportsTransitionSummaryHostsHostSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsTransitionSummaryHostsHostSummary input)
+        public virtual bool Equals(EsxSettingsInventoryReportsTransitionSummaryHostsHostSummary input)
         {
             if (input == null)
             {
@@ -438,7 +438,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryReportsTransitionSummaryHostsHostSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryReportsTransitionSummaryHostsHostSummary input)
+        public override bool Equals(EsxSettingsInventoryReportsTransitionSummaryHostsHostSummary input)
         {
             if (input == null)
             {

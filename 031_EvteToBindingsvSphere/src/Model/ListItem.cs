@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">VcenterTaggingTagsListItem object to compare</param>
         /// <returns>true if objects are same</returns>
-        public bool Equals(VcenterTaggingTagsListItem input)
+        public virtual bool Equals(VcenterTaggingTagsListItem input)
         {
             // A null argument is never equal.
             if (input == null)
@@ -303,7 +303,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">VcenterTaggingTagsListItem object to compare</param>
         /// <returns>true if objects are same</returns>
-        public bool Equals(VcenterTaggingTagsListItem input)
+        public override bool Equals(VcenterTaggingTagsListItem input)
         {
             if (input == null)
             {

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterNamespaceManagementSoftwareClustersMessage to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterNamespaceManagementSoftwareClustersMessage input)
+		public virtual bool Equals(VcenterNamespaceManagementSoftwareClustersMessage input)
 		{
 			if (input == null)
 				return false;
@@ -284,7 +284,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterNamespaceManagementSoftwareClustersMessage to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterNamespaceManagementSoftwareClustersMessage input)
+		public override bool Equals(VcenterNamespaceManagementSoftwareClustersMessage input)
 		{
 			if (input == null)
 				return false;

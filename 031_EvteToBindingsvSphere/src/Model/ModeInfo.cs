@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVchaClusterModeInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterModeInfo input)
+        public virtual bool Equals(VcenterVchaClusterModeInfo input)
         {
             if (input == null)
                 return false;
@@ -235,7 +235,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterVchaClusterModeInfo);
         }
 
-        public bool Equals(VcenterVchaClusterModeInfo input)
+        public override bool Equals(VcenterVchaClusterModeInfo input)
         {
             if (input == null)
                 return false;

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterStoragePoliciesVMInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterStoragePoliciesVMInfo input)
+        public virtual bool Equals(VcenterStoragePoliciesVMInfo input)
         {
             if (input == null)
                 return false;
@@ -290,7 +290,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterStoragePoliciesVMInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterStoragePoliciesVMInfo input)
+        public override bool Equals(VcenterStoragePoliciesVMInfo input)
         {
             if (input == null)
                 return false;
@@ -395,7 +395,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterSystemConfigDeploymentTypeInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterSystemConfigDeploymentTypeInfo input)
+        public virtual bool Equals(VcenterSystemConfigDeploymentTypeInfo input)
         {
             if (input == null)
                 return false;
@@ -556,7 +556,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterSystemConfigDeploymentTypeInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterSystemConfigDeploymentTypeInfo input)
+        public override bool Equals(VcenterSystemConfigDeploymentTypeInfo input)
         {
             if (input == null)
                 return false;
@@ -668,7 +668,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterSystemConfigDeploymentTypeReconfigureSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterSystemConfigDeploymentTypeReconfigureSpec input)
+        public virtual bool Equals(VcenterSystemConfigDeploymentTypeReconfigureSpec input)
         {
             if (input == null)
                 return false;
@@ -857,7 +857,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterSystemConfigDeploymentTypeReconfigureSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterSystemConfigDeploymentTypeReconfigureSpec input)
+        public override bool Equals(VcenterSystemConfigDeploymentTypeReconfigureSpec input)
         {
             if (input == null)
                 return false;

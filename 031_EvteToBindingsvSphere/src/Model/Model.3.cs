@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			return this.Equals(input as VcenterVmTemplateLibraryItemsGuestCustomizationSpec);
 		}
 
-		public bool Equals(VcenterVmTemplateLibraryItemsGuestCustomizationSpec input) {
+		public override bool Equals(VcenterVmTemplateLibraryItemsGuestCustomizationSpec input) {
 			if (input == null) {
 				return false;
 			}
@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			return this.Equals(input as VcenterVmTemplateLibraryItemsHardwareCustomizationSpec);
 		}
 
-		public bool Equals(VcenterVmTemplateLibraryItemsHardwareCustomizationSpec input)
+		public virtual bool Equals(VcenterVmTemplateLibraryItemsHardwareCustomizationSpec input)
 		{
 			if (input == null)
 				return false;
@@ -353,7 +353,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			return this.Equals(input as VcenterVmTemplateLibraryItemsHardwareCustomizationSpec);
 		}
 
-		public bool Equals(VcenterVmTemplateLibraryItemsHardwareCustomizationSpec input) {
+		public override bool Equals(VcenterVmTemplateLibraryItemsHardwareCustomizationSpec input) {
 			if (input == null) {
 				return false;
 			}
@@ -445,7 +445,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			return this.Equals(input as VcenterVmTemplateLibraryItemsInfo);
 		}
 
-		public bool Equals(VcenterVmTemplateLibraryItemsInfo input)
+		public virtual bool Equals(VcenterVmTemplateLibraryItemsInfo input)
 		{
 			if (input == null)
 				return false;

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementInfrastructurePoliciesGuestFamilyMatchSpec);
         }
 
-        public bool Equals(VcenterNamespaceManagementInfrastructurePoliciesGuestFamilyMatchSpec input)
+        public override bool Equals(VcenterNamespaceManagementInfrastructurePoliciesGuestFamilyMatchSpec input)
         {
             if (input == null)
                 return false;
@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementInfrastructurePoliciesGuestMatchSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementInfrastructurePoliciesGuestMatchSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementInfrastructurePoliciesGuestMatchSpec input)
         {
             if (input == null)
                 return false;

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxProjectsNsxGatewayInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxProjectsNsxGatewayInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksNsxProjectsNsxGatewayInfo input)
         {
             if (input == null)
                 return false;
@@ -292,7 +292,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxProjectsNsxGatewayInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxProjectsNsxGatewayInfo input)
+        public override bool Equals(VcenterNamespaceManagementNetworksNsxProjectsNsxGatewayInfo input)
         {
             if (input == null)
                 return false;
@@ -416,7 +416,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfileInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfileInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfileInfo input)
         {
             if (input == null)
                 return false;
@@ -613,7 +613,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfileInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfileInfo input)
+        public override bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfileInfo input)
         {
             if (input == null)
                 return false;
@@ -722,7 +722,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesFilterSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesFilterSpec input)
         {
             if (input == null)
                 return false;

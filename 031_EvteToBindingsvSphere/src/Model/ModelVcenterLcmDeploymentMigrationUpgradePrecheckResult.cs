@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDeploymentMigrationUpgradePrecheckResult to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDeploymentMigrationUpgradePrecheckResult input)
+        public virtual bool Equals(VcenterLcmDeploymentMigrationUpgradePrecheckResult input)
         {
             if (input == null)
             {
@@ -350,7 +350,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDeploymentMigrationUpgradePrecheckResult to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDeploymentMigrationUpgradePrecheckResult input)
+        public override bool Equals(VcenterLcmDeploymentMigrationUpgradePrecheckResult input)
         {
             if (input == null)
             {

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDeploymentMigrationUpgradeRenameVmPolicy to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDeploymentMigrationUpgradeRenameVmPolicy input)
+        public virtual bool Equals(VcenterLcmDeploymentMigrationUpgradeRenameVmPolicy input)
         {
             if (input == null)
             {
@@ -275,7 +275,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDeploymentMigrationUpgradeRenameVmPolicy to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDeploymentMigrationUpgradeRenameVmPolicy input)
+        public override bool Equals(VcenterLcmDeploymentMigrationUpgradeRenameVmPolicy input)
         {
             if (input == null)
             {

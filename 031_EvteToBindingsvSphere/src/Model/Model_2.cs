@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementInfrastructurePoliciesGuestMatchSpec);
         }
 
-        public bool Equals(VcenterNamespaceManagementInfrastructurePoliciesGuestMatchSpec input)
+        public override bool Equals(VcenterNamespaceManagementInfrastructurePoliciesGuestMatchSpec input)
         {
             if (input == null)
                 return false;
@@ -217,7 +217,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementInfrastructurePoliciesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementInfrastructurePoliciesInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementInfrastructurePoliciesInfo input)
         {
             if (input == null)
                 return false;

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsEnableSpec to be compared.</param>
         /// <returns>Boolean flag indicating if the passed instance is equal to the original one.</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsEnableSpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsEnableSpec input) {
             if (input == null) {
                 return false;
             }
@@ -316,7 +316,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsEnableSpec to be compared.</param>
         /// <returns>Boolean flag indicating if the passed instance is equal to the original one.</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsEnableSpec input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorsEnableSpec input) {
             if (input == null) {
                 return false;
             }
@@ -448,7 +448,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsIdentityDomainsInfo to be compared.</param>
         /// <returns>Boolean flag indicating if the passed instance is equal to the original one.</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsIdentityDomainsInfo input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsIdentityDomainsInfo input) {
             if (input == null) {
                 return false;
             }
@@ -644,7 +644,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsIdentityDomainsInfo to be compared.</param>
         /// <returns>Boolean flag indicating if the passed instance is equal to the original one.</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsIdentityDomainsInfo input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorsIdentityDomainsInfo input) {
             if (input == null) {
                 return false;
             }
@@ -763,7 +763,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsIdentityDomainsListResult to be compared.</param>
         /// <returns>Boolean flag indicating if the passed instance is equal to the original one.</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsIdentityDomainsListResult input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsIdentityDomainsListResult input) {
             if (input == null) {
                 return false;
             }

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxHostsNotifications to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHostsNotifications input)
+        public virtual bool Equals(EsxHostsNotifications input)
         {
             if (input == null)
             {
@@ -276,7 +276,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as EsxHostsNotifications);
         }
 
-        public bool Equals(EsxHostsNotifications input)
+        public override bool Equals(EsxHostsNotifications input)
         {
             if (input == null)
             {

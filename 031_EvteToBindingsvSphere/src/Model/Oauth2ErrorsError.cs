@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Oauth2ErrorsError to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(Oauth2ErrorsError input)
+        public virtual bool Equals(Oauth2ErrorsError input)
         {
             if (input == null)
                 return false;

@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(Oauth2ErrorsError input)
+        public override bool Equals(Oauth2ErrorsError input)
         {
             if (input == null)
             {

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Oauth2ErrorsInvalidClient to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(Oauth2ErrorsInvalidClient input)
+        public virtual bool Equals(Oauth2ErrorsInvalidClient input)
         {
             if (input == null)
                 return false;

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(Oauth2ErrorsInvalidClient input)
+        public override bool Equals(Oauth2ErrorsInvalidClient input)
         {
             if (input == null)
             {

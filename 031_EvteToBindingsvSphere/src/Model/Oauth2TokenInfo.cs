@@ -138,7 +138,7 @@ public class Oauth2TokenInfo : IExtensionData , IEquatable<Oauth2TokenInfo>, IVa
     /// </summary>
     /// <param name="input">Instance of Oauth2TokenInfo to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(Oauth2TokenInfo input) {
+    public virtual bool Equals(Oauth2TokenInfo input) {
         // A null argument, or one of an unrelated type passed through Equals(object), is never
         // equal.
         if (input == null)

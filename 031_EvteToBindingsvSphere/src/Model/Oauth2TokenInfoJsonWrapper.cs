@@ -155,7 +155,7 @@ public class Oauth2TokenInfoJsonWrapper : Oauth2TokenInfo, IJsonWrapper, IEquata
     /// </summary>
     /// <param name="input">Instance of Oauth2TokenInfo to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(Oauth2TokenInfo input) {
+    public override bool Equals(Oauth2TokenInfo input) {
         if (input == null) {
             return false;
         }

@@ -138,7 +138,7 @@ public class Oauth2TokenResult : IExtensionData , IEquatable<Oauth2TokenResult>,
     /// </summary>
     /// <param name="input">Instance of Oauth2TokenResult to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(Oauth2TokenResult input) {
+    public virtual bool Equals(Oauth2TokenResult input) {
         // A null argument, or one of an unrelated type passed through Equals(object), is never
         // equal.
         if (input == null)

@@ -155,7 +155,7 @@ public class Oauth2TokenResultJsonWrapper : Oauth2TokenResult, IJsonWrapper, IEq
     /// </summary>
     /// <param name="input">Instance of Oauth2TokenResult to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(Oauth2TokenResult input) {
+    public override bool Equals(Oauth2TokenResult input) {
         if (input == null) {
             return false;
         }

@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceUpdatePendingStageRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceUpdatePendingStageRequest input)
+        public virtual bool Equals(ApplianceUpdatePendingStageRequest input)
         {
             if (input == null)
             {
@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc/>
-        public new bool Equals(ApplianceUpdatePendingStageRequest input)
+        public override bool Equals(ApplianceUpdatePendingStageRequest input)
         {
             if (input == null)
             {

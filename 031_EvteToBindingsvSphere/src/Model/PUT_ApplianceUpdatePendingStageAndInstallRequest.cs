@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ApplianceUpdatePendingStageAndInstallRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(ApplianceUpdatePendingStageAndInstallRequest input)
+        public virtual bool Equals(ApplianceUpdatePendingStageAndInstallRequest input)
         {
             if (input == null)
             {
@@ -251,7 +251,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc/>
-        public new bool Equals(ApplianceUpdatePendingStageAndInstallRequest input)
+        public override bool Equals(ApplianceUpdatePendingStageAndInstallRequest input)
         {
             if (input == null)
             {

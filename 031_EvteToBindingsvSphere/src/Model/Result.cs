@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterNamespaceManagementSoftwareClustersResult to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterNamespaceManagementSoftwareClustersResult input)
+		public virtual bool Equals(VcenterNamespaceManagementSoftwareClustersResult input)
 		{
 			if (input == null)
 				return false;
@@ -281,7 +281,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterNamespaceManagementSoftwareClustersResult to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterNamespaceManagementSoftwareClustersResult input)
+		public override bool Equals(VcenterNamespaceManagementSoftwareClustersResult input)
 		{
 			if (input == null)
 				return false;

@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareReportsLastApplyResultApplyResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareReportsLastApplyResultApplyResult input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareReportsLastApplyResultApplyResult input)
         {
             if (input == null)
                 return false;
@@ -396,7 +396,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsClustersSoftwareReportsLastApplyResultApplyResult);
         }
 
-        public bool Equals(EsxSettingsClustersSoftwareReportsLastApplyResultApplyResult input)
+        public override bool Equals(EsxSettingsClustersSoftwareReportsLastApplyResultApplyResult input)
         {
             if (input == null)
                 return false;

@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsClustersSoftwareReportsLastApplyResultApplyStatus to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersSoftwareReportsLastApplyResultApplyStatus input)
+        public virtual bool Equals(EsxSettingsClustersSoftwareReportsLastApplyResultApplyStatus input)
         {
             if (input == null)
                 return false;
@@ -321,7 +321,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsClustersSoftwareReportsLastApplyResultApplyStatus);
         }
 
-        public bool Equals(EsxSettingsClustersSoftwareReportsLastApplyResultApplyStatus input)
+        public override bool Equals(EsxSettingsClustersSoftwareReportsLastApplyResultApplyStatus input)
         {
             if (input == null)
                 return false;

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return Equals(input as CisTaggingTagCreateSpec);
         }
-        public bool Equals(CisTaggingTagCreateSpec input)
+        public override bool Equals(CisTaggingTagCreateSpec input)
         {
             if (input == null)
                 return false;
@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of CisTaggingTagListTagsForCategoryRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CisTaggingTagListTagsForCategoryRequest input)
+        public virtual bool Equals(CisTaggingTagListTagsForCategoryRequest input)
         {
             if (input == null)
                 return false;
@@ -311,7 +311,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return Equals(input as CisTaggingTagListTagsForCategoryRequest);
         }
-        public bool Equals(CisTaggingTagListTagsForCategoryRequest input)
+        public override bool Equals(CisTaggingTagListTagsForCategoryRequest input)
         {
             if (input == null)
                 return false;
@@ -390,7 +390,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of CisTaggingTagListUsedTagsRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CisTaggingTagListUsedTagsRequest input)
+        public virtual bool Equals(CisTaggingTagListUsedTagsRequest input)
         {
             if (input == null)
                 return false;
@@ -505,7 +505,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return Equals(input as CisTaggingTagListUsedTagsRequest);
         }
-        public bool Equals(CisTaggingTagListUsedTagsRequest input)
+        public override bool Equals(CisTaggingTagListUsedTagsRequest input)
         {
             if (input == null)
                 return false;
@@ -607,7 +607,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of CisTaggingTagModel to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CisTaggingTagModel input)
+        public virtual bool Equals(CisTaggingTagModel input)
         {
             if (input == null)
                 return false;

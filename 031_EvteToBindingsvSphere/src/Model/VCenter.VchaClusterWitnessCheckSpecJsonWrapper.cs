@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override bool Equals(object input) {
             return Equals(input as VcenterVchaClusterWitnessCheckSpec);
         }
-        public bool Equals(VcenterVchaClusterWitnessCheckSpec input) {
+        public override bool Equals(VcenterVchaClusterWitnessCheckSpec input) {
             if (input == null) {
                 return false;
             }

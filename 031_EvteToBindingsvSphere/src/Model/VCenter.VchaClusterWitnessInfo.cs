@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVchaClusterWitnessInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterWitnessInfo input) {
+        public virtual bool Equals(VcenterVchaClusterWitnessInfo input) {
             if (input == null) {
                 return false;
             }
@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override bool Equals(object input) {
             return Equals(input as VcenterVchaClusterWitnessInfo);
         }
-        public bool Equals(VcenterVchaClusterWitnessInfo input) {
+        public override bool Equals(VcenterVchaClusterWitnessInfo input) {
             if (input == null) {
                 return false;
             }

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVchaClusterWitnessRedeploySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterWitnessRedeploySpec input) {
+        public virtual bool Equals(VcenterVchaClusterWitnessRedeploySpec input) {
             if (input == null) {
                 return false;
             }
@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override bool Equals(object input) {
             return Equals(input as VcenterVchaClusterWitnessRedeploySpec);
         }
-        public bool Equals(VcenterVchaClusterWitnessRedeploySpec input) {
+        public override bool Equals(VcenterVchaClusterWitnessRedeploySpec input) {
             if (input == null) {
                 return false;
             }

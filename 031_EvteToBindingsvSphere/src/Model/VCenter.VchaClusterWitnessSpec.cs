@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVchaClusterWitnessSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterWitnessSpec input) {
+        public virtual bool Equals(VcenterVchaClusterWitnessSpec input) {
             if (input == null) {
                 return false;
             }

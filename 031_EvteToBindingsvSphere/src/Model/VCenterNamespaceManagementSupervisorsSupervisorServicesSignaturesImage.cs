@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesImage);
         }
 
-        public Boolean Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesImage input)
+        public virtual Boolean Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesImage input)
         {
             if (input == null)
                 return false;

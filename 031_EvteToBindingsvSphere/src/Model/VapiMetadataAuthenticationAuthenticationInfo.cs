@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">VapiMetadataAuthenticationAuthenticationInfo instance to be checked for equality.</param>
         /// <returns>Boolean value indicating if the objects are equal.<see cref="Boolean"/></returns>
-        public bool Equals(VapiMetadataAuthenticationAuthenticationInfo input) 
+        public virtual bool Equals(VapiMetadataAuthenticationAuthenticationInfo input) 
         {
             if (input == null)
                 return false;
@@ -347,7 +347,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">VapiMetadataAuthenticationAuthenticationInfo instance to be checked for equality.</param>
         /// <returns>Boolean value indicating if the objects are equal.<see cref="Boolean"/></returns>
-        new public bool Equals(VapiMetadataAuthenticationAuthenticationInfo input)
+        public override bool Equals(VapiMetadataAuthenticationAuthenticationInfo input)
         {
             if (input == null)
                 return false;

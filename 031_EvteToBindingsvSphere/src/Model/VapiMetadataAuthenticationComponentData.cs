@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">VapiMetadataAuthenticationComponentData instance to be checked for equality.</param>
         /// <returns>Boolean value indicating if the objects are equal.<see cref="Boolean"/></returns>
-        public bool Equals(VapiMetadataAuthenticationComponentData input) 
+        public virtual bool Equals(VapiMetadataAuthenticationComponentData input) 
         {
             if (input == null)
                 return false;
@@ -300,7 +300,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">VapiMetadataAuthenticationComponentData instance to be checked for equality.</param>
         /// <returns>Boolean value indicating if the objects are equal.<see cref="Boolean"/></returns>
-        new public bool Equals(VapiMetadataAuthenticationComponentData input)
+        public override bool Equals(VapiMetadataAuthenticationComponentData input)
         {
             if (input == null)
                 return false;

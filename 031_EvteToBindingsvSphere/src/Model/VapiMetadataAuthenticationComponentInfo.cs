@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">VapiMetadataAuthenticationComponentInfo instance to be checked for equality.</param>
         /// <returns>Boolean value indicating if the objects are equal.<see cref="Boolean"/></returns>
-        public bool Equals(VapiMetadataAuthenticationComponentInfo input) 
+        public virtual bool Equals(VapiMetadataAuthenticationComponentInfo input) 
         {
             if (input == null)
                 return false;
@@ -260,7 +260,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">VapiMetadataAuthenticationComponentInfo instance to be checked for equality.</param>
         /// <returns>Boolean value indicating if the objects are equal.<see cref="Boolean"/></returns>
-        new public bool Equals(VapiMetadataAuthenticationComponentInfo input)
+        public override bool Equals(VapiMetadataAuthenticationComponentInfo input)
         {
             if (input == null)
                 return false;

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">the object to be compared with the current object</param>
         /// <returns>true if equivalent, false otherwise</returns>
-        public bool Equals(VapiMetadataAuthenticationOperationInfo input)
+        public override bool Equals(VapiMetadataAuthenticationOperationInfo input)
         {
             if (input == null)
             {

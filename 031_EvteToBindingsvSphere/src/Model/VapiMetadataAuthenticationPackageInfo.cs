@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">the object to be compared with the current object</param>
         /// <returns>true if equivalent, false otherwise</returns>
-        public bool Equals(VapiMetadataAuthenticationPackageInfo input)
+        public virtual bool Equals(VapiMetadataAuthenticationPackageInfo input)
         {
             if (input == null)
             {

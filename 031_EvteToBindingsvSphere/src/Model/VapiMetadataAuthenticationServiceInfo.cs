@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">the object to be compared with the current object</param>
         /// <returns>true if equivalent, false otherwise</returns>
-        public bool Equals(VapiMetadataAuthenticationServiceInfo input)
+        public virtual bool Equals(VapiMetadataAuthenticationServiceInfo input)
         {
             if (input == null)
             {

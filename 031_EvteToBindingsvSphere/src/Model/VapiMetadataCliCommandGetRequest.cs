@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <returns>true, if the inputs' all property values are same.</returns>
-        public bool Equals(VapiMetadataCliCommandGetRequest input)
+        public virtual bool Equals(VapiMetadataCliCommandGetRequest input)
         {
             if (input == null)
             {

@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <returns>true, if the inputs' all property values are same.</returns>
-        public bool Equals(VapiMetadataCliCommandIdentity input)
+        public virtual bool Equals(VapiMetadataCliCommandIdentity input)
         {
             if (input == null)
             {

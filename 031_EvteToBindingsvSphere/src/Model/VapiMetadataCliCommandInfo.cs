@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataCliCommandInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataCliCommandInfo input)
+        public virtual bool Equals(VapiMetadataCliCommandInfo input)
         {
             // A null argument is never equal. Two instances are only compared field by field after
             // this check.
@@ -507,7 +507,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataCliCommandInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataCliCommandInfo input)
+        public override bool Equals(VapiMetadataCliCommandInfo input)
         {
             if (input == null)
             {

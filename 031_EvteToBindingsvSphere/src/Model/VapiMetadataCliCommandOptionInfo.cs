@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataCliCommandOptionInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataCliCommandOptionInfo input)
+        public virtual bool Equals(VapiMetadataCliCommandOptionInfo input)
         {
             // A null argument is never equal to an instance.
             if (input == null)
@@ -454,7 +454,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataCliCommandOptionInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataCliCommandOptionInfo input)
+        public override bool Equals(VapiMetadataCliCommandOptionInfo input)
         {
             if (input == null)
             {

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataCliCommandOutputFieldInfo to be compared.</param>
         /// <returns>Boolean value indicating whether the VapiMetadataCliCommandOutputFieldInfo instance is equal to the current object.</returns>
-        public bool Equals(VapiMetadataCliCommandOutputFieldInfo input)
+        public virtual bool Equals(VapiMetadataCliCommandOutputFieldInfo input)
         {
             if (input == null)
                 return false;

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataCliCommandOutputFieldInfo to be compared.</param>
         /// <returns>Boolean value indicating whether the VapiMetadataCliCommandOutputFieldInfo instance is equal to the current object.</returns>
-        public bool Equals(VapiMetadataCliCommandOutputFieldInfo input)
+        public override bool Equals(VapiMetadataCliCommandOutputFieldInfo input)
         {
             if (input == null)
                 return false;

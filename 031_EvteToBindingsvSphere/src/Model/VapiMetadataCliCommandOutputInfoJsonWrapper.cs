@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataCliCommandOutputInfo to be compared.</param>
         /// <returns>Boolean value indicating whether the VapiMetadataCliCommandOutputInfo instance is equal to the current object.</returns>
-        public bool Equals(VapiMetadataCliCommandOutputInfo input)
+        public override bool Equals(VapiMetadataCliCommandOutputInfo input)
         {
             if (input == null)
                 return false;

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataCliNamespaceGetRequest to be compared.</param>
         /// <returns>Boolean value indicating whether the VapiMetadataCliNamespaceGetRequest instance is equal to the current object.</returns>
-        public bool Equals(VapiMetadataCliNamespaceGetRequest input)
+        public override bool Equals(VapiMetadataCliNamespaceGetRequest input)
         {
             if (input == null)
                 return false;

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataCliNamespaceIdentity to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataCliNamespaceIdentity input)
+        public override bool Equals(VapiMetadataCliNamespaceIdentity input)
         {
             if (input == null)
                 return false;

@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataCliNamespaceInfo to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataCliNamespaceInfo input)
+        public virtual bool Equals(VapiMetadataCliNamespaceInfo input)
         {
             if (input == null)
                 return false;

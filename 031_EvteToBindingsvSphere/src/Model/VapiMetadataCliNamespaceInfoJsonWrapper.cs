@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataCliNamespaceInfo to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataCliNamespaceInfo input)
+        public override bool Equals(VapiMetadataCliNamespaceInfo input)
         {
             if (input == null)
                 return false;

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataMetamodelComponentData to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataMetamodelComponentData input)
+        public virtual bool Equals(VapiMetadataMetamodelComponentData input)
         {
             if (input == null)
                 return false;

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataMetamodelComponentData to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataMetamodelComponentData input)
+        public override bool Equals(VapiMetadataMetamodelComponentData input)
         {
             if (input == null)
                 return false;

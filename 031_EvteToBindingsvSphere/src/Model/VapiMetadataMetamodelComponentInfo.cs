@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataMetamodelComponentInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataMetamodelComponentInfo input)
+        public virtual bool Equals(VapiMetadataMetamodelComponentInfo input)
         {
             if (input == null)
                 return false;

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataMetamodelConstantInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataMetamodelConstantInfo input)
+        public virtual bool Equals(VapiMetadataMetamodelConstantInfo input)
         {
             if (input == null)
                 return false;

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataMetamodelConstantValue to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataMetamodelConstantValue input)
+        public virtual bool Equals(VapiMetadataMetamodelConstantValue input)
         {
             if (input == null)
                 return false;

@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataMetamodelConstantValue to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataMetamodelConstantValue input)
+        public override bool Equals(VapiMetadataMetamodelConstantValue input)
         {
             if (input == null)
                 return false;

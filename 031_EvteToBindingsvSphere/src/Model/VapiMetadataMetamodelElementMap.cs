@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataMetamodelElementMap to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataMetamodelElementMap input)
+        public virtual bool Equals(VapiMetadataMetamodelElementMap input)
         {
             if (input == null)
                 return false;

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataMetamodelElementValue to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataMetamodelElementValue input)
+        public virtual bool Equals(VapiMetadataMetamodelElementValue input)
         {
             if (input == null)
                 return false;

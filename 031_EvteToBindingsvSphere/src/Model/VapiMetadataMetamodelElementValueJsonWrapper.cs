@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataMetamodelElementValue to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataMetamodelElementValue input)
+        public override bool Equals(VapiMetadataMetamodelElementValue input)
         {
             if (input == null)
                 return false;

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataMetamodelEnumerationInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataMetamodelEnumerationInfo input)
+        public virtual bool Equals(VapiMetadataMetamodelEnumerationInfo input)
         {
             // A null argument, or an object of another type passed through the object overload, is
             // never equal.

@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataMetamodelEnumerationInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataMetamodelEnumerationInfo input)
+        public override bool Equals(VapiMetadataMetamodelEnumerationInfo input)
         {
             if (input == null)
                 return false;

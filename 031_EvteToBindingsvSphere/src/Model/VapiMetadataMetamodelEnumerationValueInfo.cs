@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataMetamodelEnumerationValueInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataMetamodelEnumerationValueInfo input)
+        public virtual bool Equals(VapiMetadataMetamodelEnumerationValueInfo input)
         {
             // A null argument, or an object of another type passed through the object overload, is
             // never equal.

@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataMetamodelEnumerationValueInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataMetamodelEnumerationValueInfo input)
+        public override bool Equals(VapiMetadataMetamodelEnumerationValueInfo input)
         {
             if (input == null)
                 return false;

@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataMetamodelErrorInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataMetamodelErrorInfo input)
+        public virtual bool Equals(VapiMetadataMetamodelErrorInfo input)
         {
             // A null argument, or an object of another type passed through the object overload, is
             // never equal.

@@ -67,7 +67,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VapiMetadataMetamodelErrorInfoJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataMetamodelErrorInfo input) {
+        public override bool Equals(VapiMetadataMetamodelErrorInfo input) {
             if (input == null)
                 return false;
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

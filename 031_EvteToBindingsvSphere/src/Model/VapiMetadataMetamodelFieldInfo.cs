@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VapiMetadataMetamodelFieldInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataMetamodelFieldInfo input) {
+        public virtual bool Equals(VapiMetadataMetamodelFieldInfo input) {
             if (input == null)
                 return false;
             if (input is VapiMetadataMetamodelFieldInfoJsonWrapper)

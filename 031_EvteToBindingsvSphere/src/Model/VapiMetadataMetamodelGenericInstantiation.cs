@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VapiMetadataMetamodelGenericInstantiation to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataMetamodelGenericInstantiation input) {
+        public virtual bool Equals(VapiMetadataMetamodelGenericInstantiation input) {
             if (input == null)
                 return false;
             if (input is VapiMetadataMetamodelGenericInstantiationJsonWrapper)

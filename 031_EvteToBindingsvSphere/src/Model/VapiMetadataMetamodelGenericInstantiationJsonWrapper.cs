@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VapiMetadataMetamodelGenericInstantiationJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataMetamodelGenericInstantiation input) {
+        public override bool Equals(VapiMetadataMetamodelGenericInstantiation input) {
             if (input == null)
                 return false;
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

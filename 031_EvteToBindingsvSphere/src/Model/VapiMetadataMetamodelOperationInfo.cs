@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataMetamodelOperationInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataMetamodelOperationInfo input)
+        public virtual bool Equals(VapiMetadataMetamodelOperationInfo input)
         {
             // A null argument is never equal. A failed cast in Equals(object) also ends here, so
             // objects of other types compare unequal.

@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataMetamodelOperationInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataMetamodelOperationInfo input)
+        public override bool Equals(VapiMetadataMetamodelOperationInfo input)
         {
             if (input == null)
                 return false;

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataMetamodelOperationResultInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataMetamodelOperationResultInfo input)
+        public virtual bool Equals(VapiMetadataMetamodelOperationResultInfo input)
         {
             // Equals(object) forwards a failed cast as null, so it returns false for any other
             // type.

@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataMetamodelOperationResultInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataMetamodelOperationResultInfo input)
+        public override bool Equals(VapiMetadataMetamodelOperationResultInfo input)
         {
             if (input == null)
                 return false;

@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataMetamodelPackageInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataMetamodelPackageInfo input)
+        public virtual bool Equals(VapiMetadataMetamodelPackageInfo input)
         {
             if (input == null)
             {

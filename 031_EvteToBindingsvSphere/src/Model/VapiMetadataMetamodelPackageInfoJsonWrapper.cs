@@ -180,7 +180,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataMetamodelPackageInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataMetamodelPackageInfo input)
+        public override bool Equals(VapiMetadataMetamodelPackageInfo input)
         {
             if (input == null)
             {

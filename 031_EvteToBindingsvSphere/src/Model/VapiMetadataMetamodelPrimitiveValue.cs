@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataMetamodelPrimitiveValue to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataMetamodelPrimitiveValue input)
+        public virtual bool Equals(VapiMetadataMetamodelPrimitiveValue input)
         {
             if (input == null)
             {

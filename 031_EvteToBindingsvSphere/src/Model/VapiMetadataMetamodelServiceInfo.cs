@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VapiMetadataMetamodelServiceInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataMetamodelServiceInfo input)
+        public virtual bool Equals(VapiMetadataMetamodelServiceInfo input)
         {
             if (input == null)
                 return false;

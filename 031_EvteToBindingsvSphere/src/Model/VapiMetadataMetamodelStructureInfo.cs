@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VapiMetadataMetamodelStructureInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataMetamodelStructureInfo input)
+        public virtual bool Equals(VapiMetadataMetamodelStructureInfo input)
         {
             if (input == null)
                 return false;

@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VapiMetadataMetamodelStructureInfo);
         }
 
-        public bool Equals(VapiMetadataMetamodelStructureInfo input)
+        public override bool Equals(VapiMetadataMetamodelStructureInfo input)
         {
             if (input == null)
             {

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VapiMetadataMetamodelType);
         }
 
-        public bool Equals(VapiMetadataMetamodelType input)
+        public override bool Equals(VapiMetadataMetamodelType input)
         {
             if (input == null)
             {

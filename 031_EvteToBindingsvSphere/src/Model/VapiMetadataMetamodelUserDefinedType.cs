@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataMetamodelUserDefinedType to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataMetamodelUserDefinedType input)
+        public virtual bool Equals(VapiMetadataMetamodelUserDefinedType input)
         {
             if (input == null)
             {

@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VapiMetadataMetamodelUserDefinedType);
         }
 
-        public bool Equals(VapiMetadataMetamodelUserDefinedType input)
+        public override bool Equals(VapiMetadataMetamodelUserDefinedType input)
         {
             if (input == null)
             {

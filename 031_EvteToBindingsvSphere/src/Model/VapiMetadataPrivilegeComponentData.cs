@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc />
-        public bool Equals(VapiMetadataPrivilegeComponentData input)
+        public virtual bool Equals(VapiMetadataPrivilegeComponentData input)
         {
             if (input == null)
             {
@@ -253,7 +253,7 @@ public class VapiMetadataPrivilegeComponentDataJsonWrapper : VapiMetadataPrivile
     }
 
     /// <inheritdoc />
-    public bool Equals(VapiMetadataPrivilegeComponentData input)
+    public override bool Equals(VapiMetadataPrivilegeComponentData input)
     {
         if (input == null)
         {

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc />
-        public bool Equals(VapiMetadataPrivilegeComponentInfo input)
+        public virtual bool Equals(VapiMetadataPrivilegeComponentInfo input)
         {
             if (input == null)
             {
@@ -223,7 +223,7 @@ public class VapiMetadataPrivilegeComponentInfoJsonWrapper : VapiMetadataPrivile
     }
 
     /// <inheritdoc />
-    public bool Equals(VapiMetadataPrivilegeComponentInfo input)
+    public override bool Equals(VapiMetadataPrivilegeComponentInfo input)
     {
         if (input == null)
         {

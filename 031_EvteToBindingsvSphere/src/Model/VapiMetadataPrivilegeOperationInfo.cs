@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc />
-        public bool Equals(VapiMetadataPrivilegeOperationInfo input)
+        public virtual bool Equals(VapiMetadataPrivilegeOperationInfo input)
         {
             if (input == null)
             {
@@ -255,7 +255,7 @@ public class VapiMetadataPrivilegeOperationInfoJsonWrapper : VapiMetadataPrivile
     }
 
     /// <inheritdoc />
-    public bool Equals(VapiMetadataPrivilegeOperationInfo input)
+    public override bool Equals(VapiMetadataPrivilegeOperationInfo input)
     {
         if (input == null)
         {

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataPrivilegePackageInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataPrivilegePackageInfo input)
+        public override bool Equals(VapiMetadataPrivilegePackageInfo input)
         {
             if (input == null)
                 return false;

@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataPrivilegePrivilegeInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataPrivilegePrivilegeInfo input)
+        public virtual bool Equals(VapiMetadataPrivilegePrivilegeInfo input)
         {
             if (input == null)
                 return false;

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataPrivilegeServiceInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataPrivilegeServiceInfo input)
+        public override bool Equals(VapiMetadataPrivilegeServiceInfo input)
         {
             if (input == null)
                 return false;

@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataSourceCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataSourceCreateSpec input)
+        public virtual bool Equals(VapiMetadataSourceCreateSpec input)
         {
             if (input == null)
             {
@@ -325,7 +325,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataSourceCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataSourceCreateSpec input)
+        public override bool Equals(VapiMetadataSourceCreateSpec input)
         {
             if (input == null)
             {

@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataSourceInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataSourceInfo input)
+        public virtual bool Equals(VapiMetadataSourceInfo input)
         {
             if (input == null)
             {
@@ -321,7 +321,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiMetadataSourceInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiMetadataSourceInfo input)
+        public override bool Equals(VapiMetadataSourceInfo input)
         {
             if (input == null)
             {

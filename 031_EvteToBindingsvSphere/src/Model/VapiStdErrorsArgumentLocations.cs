@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiStdErrorsArgumentLocations to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiStdErrorsArgumentLocations input)
+        public virtual bool Equals(VapiStdErrorsArgumentLocations input)
         {
             if (input == null)
                 return false;

@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.vSphere.Model
         ///</summary>
         /// <param name="input">Instance of VapiStdErrorsCanceled to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiStdErrorsCanceled input)
+        public override bool Equals(VapiStdErrorsCanceled input)
         {
             if (input == null)
                 return false;

@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.vSphere.Model
         ///</summary>
         /// <param name="input">Instance of VapiStdErrorsConcurrentChange to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiStdErrorsConcurrentChange input)
+        public override bool Equals(VapiStdErrorsConcurrentChange input)
         {
             if (input == null)
                 return false;

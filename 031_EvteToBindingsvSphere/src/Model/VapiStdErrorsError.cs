@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiStdErrorsError to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiStdErrorsError input)
+        public virtual bool Equals(VapiStdErrorsError input)
         {
             if (input == null)
                 return false;

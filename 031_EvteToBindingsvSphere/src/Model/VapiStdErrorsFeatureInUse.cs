@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiStdErrorsFeatureInUse to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiStdErrorsFeatureInUse input)
+        public virtual bool Equals(VapiStdErrorsFeatureInUse input)
         {
             if (input == null)
                 return false;

@@ -50,7 +50,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiStdErrorsFeatureInUse to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiStdErrorsFeatureInUse input)
+        public override bool Equals(VapiStdErrorsFeatureInUse input)
         {
             if (input == null)
                 return false;

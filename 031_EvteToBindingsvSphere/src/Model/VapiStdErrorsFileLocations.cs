@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared to.</param>
         /// <returns>Boolean indicating whether the objects are equal.</returns>
-        public bool Equals(VapiStdErrorsFileLocations input)
+        public virtual bool Equals(VapiStdErrorsFileLocations input)
         {
             // A null argument is never equal, even when this instance's fields are all null.
             if (input == null)
@@ -258,7 +258,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared to.</param>
         /// <returns>Boolean indicating whether the objects are equal.</returns>
-        public bool Equals(VapiStdErrorsFileLocations input)
+        public override bool Equals(VapiStdErrorsFileLocations input)
         {
             if (input == null)
                 return false;

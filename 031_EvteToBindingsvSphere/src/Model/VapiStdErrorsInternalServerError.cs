@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared to.</param>
         /// <returns>Boolean indicating whether the objects are equal.</returns>
-        public bool Equals(VapiStdErrorsInternalServerError input)
+        public virtual bool Equals(VapiStdErrorsInternalServerError input)
         {
             if (input == null)
                 return false;
@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared to.</param>
         /// <returns>Boolean indicating whether the objects are equal.</returns>
-        public bool Equals(VapiStdErrorsInternalServerError input)
+        public override bool Equals(VapiStdErrorsInternalServerError input)
         {
             if (input == null)
                 return false;

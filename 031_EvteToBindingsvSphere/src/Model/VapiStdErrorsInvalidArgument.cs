@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared to.</param>
         /// <returns>Boolean indicating whether the objects are equal.</returns>
-        public bool Equals(VapiStdErrorsInvalidArgument input)
+        public virtual bool Equals(VapiStdErrorsInvalidArgument input)
         {
             if (input == null)
                 return false;
@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared to.</param>
         /// <returns>Boolean indicating whether the objects are equal.</returns>
-        public bool Equals(VapiStdErrorsInvalidArgument input)
+        public override bool Equals(VapiStdErrorsInvalidArgument input)
         {
             if (input == null)
                 return false;

@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiStdErrorsServiceUnavailable to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiStdErrorsServiceUnavailable input)
+        public virtual bool Equals(VapiStdErrorsServiceUnavailable input)
         {
             if (input == null)
                 return false;
@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VapiStdErrorsServiceUnavailable);
         }
 
-        public bool Equals(VapiStdErrorsServiceUnavailable input)
+        public override bool Equals(VapiStdErrorsServiceUnavailable input)
         {
             if (input == null)
                 return false;

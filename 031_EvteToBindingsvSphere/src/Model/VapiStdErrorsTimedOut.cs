@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiStdErrorsTimedOut to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiStdErrorsTimedOut input)
+        public virtual bool Equals(VapiStdErrorsTimedOut input)
         {
             if (input == null)
                 return false;
@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VapiStdErrorsTimedOut);
         }
 
-        public bool Equals(VapiStdErrorsTimedOut input)
+        public override bool Equals(VapiStdErrorsTimedOut input)
         {
             if (input == null)
                 return false;

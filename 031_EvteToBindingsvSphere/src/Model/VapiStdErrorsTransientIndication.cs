@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiStdErrorsTransientIndication to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiStdErrorsTransientIndication input)
+        public virtual bool Equals(VapiStdErrorsTransientIndication input)
         {
             if (input == null)
                 return false;
@@ -222,7 +222,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VapiStdErrorsTransientIndication);
         }
 
-        public bool Equals(VapiStdErrorsTransientIndication input)
+        public override bool Equals(VapiStdErrorsTransientIndication input)
         {
             if (input == null)
                 return false;

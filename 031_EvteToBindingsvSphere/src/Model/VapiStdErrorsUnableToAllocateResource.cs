@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiStdErrorsUnableToAllocateResource to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiStdErrorsUnableToAllocateResource input)
+        public virtual bool Equals(VapiStdErrorsUnableToAllocateResource input)
         {
             if (input == null)
                 return false;

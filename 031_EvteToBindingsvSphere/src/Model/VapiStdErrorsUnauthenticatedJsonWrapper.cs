@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiStdErrorsUnauthenticated to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiStdErrorsUnauthenticated input)
+        public override bool Equals(VapiStdErrorsUnauthenticated input)
         {
             if (input == null)
                 return false;

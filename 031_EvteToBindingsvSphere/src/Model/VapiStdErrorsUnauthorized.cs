@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VapiStdErrorsUnauthorized to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiStdErrorsUnauthorized input)
+        public virtual bool Equals(VapiStdErrorsUnauthorized input)
         {
             if (input == null)
                 return false;

@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override bool Equals(object input) => Equals(input as VapiStdErrorsUnauthorized);
 
-        public bool Equals(VapiStdErrorsUnauthorized input)
+        public override bool Equals(VapiStdErrorsUnauthorized input)
         {
             if (input == null)
             {

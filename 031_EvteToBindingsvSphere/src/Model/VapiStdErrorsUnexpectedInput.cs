@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VapiStdErrorsUnexpectedInput);
         }
 
-        public bool Equals(VapiStdErrorsUnexpectedInput input)
+        public virtual bool Equals(VapiStdErrorsUnexpectedInput input)
         {
             if (input == null)
             {

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override bool Equals(object input) => Equals(input as VapiStdErrorsUnexpectedInput);
 
-        public bool Equals(VapiStdErrorsUnexpectedInput input)
+        public override bool Equals(VapiStdErrorsUnexpectedInput input)
         {
             if (input == null)
             {

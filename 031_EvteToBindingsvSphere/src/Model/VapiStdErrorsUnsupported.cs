@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VapiStdErrorsUnsupported);
         }
 
-        public bool Equals(VapiStdErrorsUnsupported input)
+        public virtual bool Equals(VapiStdErrorsUnsupported input)
         {
             if (input == null)
             {

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override bool Equals(object input) => Equals(input as VapiStdErrorsUnsupported);
 
-        public bool Equals(VapiStdErrorsUnsupported input)
+        public override bool Equals(VapiStdErrorsUnsupported input)
         {
             if (input == null)
             {

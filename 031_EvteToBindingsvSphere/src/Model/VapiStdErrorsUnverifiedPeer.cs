@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VapiStdErrorsUnverifiedPeer);
         }
 
-        public bool Equals(VapiStdErrorsUnverifiedPeer input)
+        public virtual bool Equals(VapiStdErrorsUnverifiedPeer input)
         {
             if (input == null)
             {

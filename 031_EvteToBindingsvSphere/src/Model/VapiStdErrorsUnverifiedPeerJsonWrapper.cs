@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VapiStdErrorsUnverifiedPeer);
         }
 
-        public bool Equals(VapiStdErrorsUnverifiedPeer input)
+        public override bool Equals(VapiStdErrorsUnverifiedPeer input)
         {
             if(input == null)
             {

@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VapiStdLocalizableMessage);
         }
 
-        public bool Equals(VapiStdLocalizableMessage input)
+        public virtual bool Equals(VapiStdLocalizableMessage input)
         {
             if (input == null)
             {

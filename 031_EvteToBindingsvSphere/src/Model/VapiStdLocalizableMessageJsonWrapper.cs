@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VapiStdLocalizableMessage);
         }
 
-        public bool Equals(VapiStdLocalizableMessage input)
+        public override bool Equals(VapiStdLocalizableMessage input)
         {
             if(input == null)
             {

@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VapiStdLocalizationParam);
         }
 
-        public bool Equals(VapiStdLocalizationParam input)
+        public virtual bool Equals(VapiStdLocalizationParam input)
         {
             if (input == null)
             {

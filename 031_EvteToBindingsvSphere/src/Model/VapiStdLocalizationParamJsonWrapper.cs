@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VapiStdLocalizationParam);
         }
 
-        public bool Equals(VapiStdLocalizationParam input)
+        public override bool Equals(VapiStdLocalizationParam input)
         {
             if(input == null)
             {

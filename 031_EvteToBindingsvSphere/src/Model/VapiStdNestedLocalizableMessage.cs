@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VapiStdNestedLocalizableMessage to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiStdNestedLocalizableMessage input) {
+        public virtual bool Equals(VapiStdNestedLocalizableMessage input) {
             // Null never equals an instance, even one whose members are all null.
             if (input == null) return false;
             if (input is VapiStdNestedLocalizableMessageJsonWrapper) return input.Equals((object)this);

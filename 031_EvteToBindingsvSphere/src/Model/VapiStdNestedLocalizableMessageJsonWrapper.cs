@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VapiStdNestedLocalizableMessage to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VapiStdNestedLocalizableMessage input) {
+        public override bool Equals(VapiStdNestedLocalizableMessage input) {
             if (input == null) return false;
             // Compares JSON text with ordinal matching. A plain message is compared by its
             // indented serialization, so the same data with different whitespace or field order

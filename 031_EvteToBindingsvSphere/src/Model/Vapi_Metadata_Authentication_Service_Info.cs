@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <returns>true, if inputs' raw JSON strings are same (case-sensitive).</returns>
-        public bool Equals(VapiMetadataAuthenticationServiceInfo input)
+        public override bool Equals(VapiMetadataAuthenticationServiceInfo input)
         {
             if (input == null)
             {

@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <returns>true, if inputs' raw JSON strings are same.</returns>
-        public bool Equals(VapiMetadataCliCommandIdentity input)
+        public override bool Equals(VapiMetadataCliCommandIdentity input)
         {
             if (input == null)
             {

@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <returns>true, if inputs' raw JSON strings are same (case-sensitive).</returns>
-        public bool Equals(VapiMetadataCliCommandGetRequest input)
+        public override bool Equals(VapiMetadataCliCommandGetRequest input)
         {
             if (input == null)
             {

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationPermissionsPrincipal to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationPermissionsPrincipal input)
+        public virtual bool Equals(VcenterAuthorizationPermissionsPrincipal input)
         {
             // Equality is field by field on Type, Name and Domain using ordinal string equality.
             // Two nulls count as equal.

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationPermissionsPrincipal to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationPermissionsPrincipal input)
+        public override bool Equals(VcenterAuthorizationPermissionsPrincipal input)
         {
             if (input == null)
                 return false;

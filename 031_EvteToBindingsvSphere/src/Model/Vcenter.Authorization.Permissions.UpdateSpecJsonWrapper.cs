@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationPermissionsUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationPermissionsUpdateSpec input)
+        public override bool Equals(VcenterAuthorizationPermissionsUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationPrivilegeChecksFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationPrivilegeChecksFilterSpec input)
+        public virtual bool Equals(VcenterAuthorizationPrivilegeChecksFilterSpec input)
         {
             if (input == null)
                 return false;

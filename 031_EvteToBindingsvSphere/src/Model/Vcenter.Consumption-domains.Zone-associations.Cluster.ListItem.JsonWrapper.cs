@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterConsumptionDomainsZoneAssociationsClusterListItem to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterConsumptionDomainsZoneAssociationsClusterListItem input)
+        public override bool Equals(VcenterConsumptionDomainsZoneAssociationsClusterListItem input)
         {
             if (input == null)
                 return false;

@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterConsumptionDomainsZoneAssociationsClusterListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterConsumptionDomainsZoneAssociationsClusterListResult input)
+        public override bool Equals(VcenterConsumptionDomainsZoneAssociationsClusterListResult input)
         {
             if (input == null)
                 return false;

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHostEntropyExternalPoolAddSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHostEntropyExternalPoolAddSpec input) {
+        public virtual bool Equals(VcenterHostEntropyExternalPoolAddSpec input) {
             // A null argument, or an object that is not this type (cast to null by the overload
             // above), is never equal.
             if (input == null)
@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHostEntropyExternalPoolAddSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHostEntropyExternalPoolAddSpec input) {
+        public override bool Equals(VcenterHostEntropyExternalPoolAddSpec input) {
             if (input == null)
                 return false;
             // Equality is an ordinal text comparison against the other object's ToJson. Two

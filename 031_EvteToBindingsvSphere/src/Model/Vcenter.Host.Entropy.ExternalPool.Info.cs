@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHostEntropyExternalPoolInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHostEntropyExternalPoolInfo input) {
+        public virtual bool Equals(VcenterHostEntropyExternalPoolInfo input) {
             if (input == null)
                 return false;
             if (input is VcenterHostEntropyExternalPoolInfoJsonWrapper)
@@ -322,7 +322,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHostEntropyExternalPoolInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHostEntropyExternalPoolInfo input) {
+        public override bool Equals(VcenterHostEntropyExternalPoolInfo input) {
             if (input == null)
                 return false;
             // A plain Info is compared through its indented serialization, so formatting must

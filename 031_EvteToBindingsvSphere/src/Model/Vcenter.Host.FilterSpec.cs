@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHostFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHostFilterSpec input) {
+        public virtual bool Equals(VcenterHostFilterSpec input) {
             if (input == null)
                 return false;
             if (input is VcenterHostFilterSpecJsonWrapper)

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHostHardwareDirectPathDevicesConfigureResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHostHardwareDirectPathDevicesConfigureResult input)
+        public virtual bool Equals(VcenterHostHardwareDirectPathDevicesConfigureResult input)
         {
             if (input == null)
                 return false;

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHostHardwareDirectPathDevicesConfigureSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHostHardwareDirectPathDevicesConfigureSpec input)
+        public virtual bool Equals(VcenterHostHardwareDirectPathDevicesConfigureSpec input)
         {
             if (input == null)
                 return false;

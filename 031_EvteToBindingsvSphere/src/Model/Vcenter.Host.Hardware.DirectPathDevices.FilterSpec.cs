@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHostHardwareDirectPathDevicesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHostHardwareDirectPathDevicesFilterSpec input)
+        public virtual bool Equals(VcenterHostHardwareDirectPathDevicesFilterSpec input)
         {
             if (input == null)
                 return false;

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDeploymentRepositoryInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDeploymentRepositoryInfo input) 
+        public override bool Equals(VcenterLcmDeploymentRepositoryInfo input) 
 	{
             if (input == null)
                 return false;

@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDeploymentRepositorySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDeploymentRepositorySpec input) 
+        public override bool Equals(VcenterLcmDeploymentRepositorySpec input) 
 	{
             if (input == null)
                 return false;

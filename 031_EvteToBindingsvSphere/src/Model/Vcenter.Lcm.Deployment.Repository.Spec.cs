@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDeploymentRepositorySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDeploymentRepositorySpec input) 
+        public virtual bool Equals(VcenterLcmDeploymentRepositorySpec input) 
     	{
             if (input == null)
                 return false;

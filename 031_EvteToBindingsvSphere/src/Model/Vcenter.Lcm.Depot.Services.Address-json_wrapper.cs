@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDepotServicesAddress to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDepotServicesAddress input) 
+        public override bool Equals(VcenterLcmDepotServicesAddress input) 
 	{
             if (input == null)
                 return false;

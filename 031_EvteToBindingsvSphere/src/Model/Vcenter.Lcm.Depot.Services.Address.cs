@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDepotServicesAddress to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDepotServicesAddress input) 
+        public virtual bool Equals(VcenterLcmDepotServicesAddress input) 
     	{
             if (input == null)
                 return false;

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary> 
         /// <param name="input">Object to be compared.</param> 
         /// <returns>Boolean</returns> 
-        public bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationDeploymentTarget input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationDeploymentTarget input)
         {
             if (input == null)
             {
@@ -310,7 +310,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc />
-        public new bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationDeploymentTarget input)
+        public override bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationDeploymentTarget input)
         {
             if (input == null)
             {

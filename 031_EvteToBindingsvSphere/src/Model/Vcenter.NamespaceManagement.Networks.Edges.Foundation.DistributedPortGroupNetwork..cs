@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary> 
         /// <param name="input">Object to be compared.</param> 
         /// <returns>Boolean</returns> 
-        public bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationDistributedPortGroupNetwork input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationDistributedPortGroupNetwork input)
         {
             if (input == null)
             {
@@ -304,7 +304,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc />
-        public new bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationDistributedPortGroupNetwork input)
+        public override bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationDistributedPortGroupNetwork input)
         {
             if (input == null)
             {

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary> 
         /// <param name="input">Object to be compared.</param> 
         /// <returns>Boolean</returns> 
-        public bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationFoundationIPRange input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationFoundationIPRange input)
         {
             if (input == null)
             {

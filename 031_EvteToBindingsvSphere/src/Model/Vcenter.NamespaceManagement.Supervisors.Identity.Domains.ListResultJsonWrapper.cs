@@ -56,7 +56,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementSupervisorsIdentityDomainsListResult);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsIdentityDomainsListResult input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsIdentityDomainsListResult input)
         {
             if (input == null)
                 return false;

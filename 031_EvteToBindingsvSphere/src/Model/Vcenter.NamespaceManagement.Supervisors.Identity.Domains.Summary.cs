@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Summary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsIdentityDomainsSummary input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsIdentityDomainsSummary input)
         {
             if (input == null)
                 return false;

@@ -61,7 +61,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementSupervisorsIdentityDomainsSummary);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsIdentityDomainsSummary input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsIdentityDomainsSummary input)
         {
             if (input == null)
                 return false;

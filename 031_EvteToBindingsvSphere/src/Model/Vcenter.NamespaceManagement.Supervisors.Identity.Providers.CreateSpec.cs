@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of CreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsIdentityProvidersCreateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsIdentityProvidersCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsLogsConfiguration to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsLogsConfiguration input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsLogsConfiguration input)
         {
             if (input == null)
                 return false;
@@ -322,7 +322,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsLogsConfiguration to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsLogsConfiguration input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsLogsConfiguration input)
         {
             if (input == null)
                 return false;

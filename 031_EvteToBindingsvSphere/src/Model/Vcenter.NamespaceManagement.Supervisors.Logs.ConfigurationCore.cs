@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsLogsConfigurationCore to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsLogsConfigurationCore input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsLogsConfigurationCore input)
         {
             if (input == null)
                 return false;
@@ -290,7 +290,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsLogsConfigurationCore to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsLogsConfigurationCore input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsLogsConfigurationCore input)
         {
             if (input == null)
                 return false;

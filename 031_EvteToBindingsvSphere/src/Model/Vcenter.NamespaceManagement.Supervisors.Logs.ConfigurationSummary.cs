@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsLogsConfigurationSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsLogsConfigurationSummary input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsLogsConfigurationSummary input)
         {
             if (input == null)
                 return false;

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsNetworksEdgesAviUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesAviUpdateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesAviUpdateSpec input)
         {
             if (input == null)
                 return false;
@@ -301,7 +301,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc/>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesAviUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesAviUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsNetworksEdgesCondition to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesCondition input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesCondition input)
         {
             if (input == null)
                 return false;
@@ -365,7 +365,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc/>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesCondition input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesCondition input)
         {
             if (input == null)
                 return false;

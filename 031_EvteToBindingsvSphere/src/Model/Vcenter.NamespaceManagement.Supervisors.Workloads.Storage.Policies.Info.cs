@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfo to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfo input)
+		public virtual bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfo input)
 		{
 			// A null argument, or an object of another type cast to null by the as in
 			// Equals(object), is never equal.
@@ -320,7 +320,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfo to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfo input)
+		public override bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfo input)
 		{
 			if (input == null)
 			{

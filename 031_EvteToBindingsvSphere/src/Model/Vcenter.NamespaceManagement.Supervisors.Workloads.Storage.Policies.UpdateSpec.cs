@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec input)
+		public virtual bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec input)
 		{
 			if (input == null)
 			{
@@ -315,7 +315,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec input)
+		public override bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec input)
 		{
 			if (input == null)
 			{

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterNamespaceManagementSupervisorsZonesBindingsCreateSpec to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsCreateSpec input)
+		public virtual bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsCreateSpec input)
 		{
 			if (input == null)
 			{

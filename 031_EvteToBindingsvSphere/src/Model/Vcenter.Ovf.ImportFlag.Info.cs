@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfImportFlagInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfImportFlagInfo input)
+        public virtual bool Equals(VcenterOvfImportFlagInfo input)
         {
             // A null instance is never equal to anything. Two null fields are equal to each other.
             if (input == null)
@@ -301,7 +301,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfImportFlagInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfImportFlagInfo input)
+        public override bool Equals(VcenterOvfImportFlagInfo input)
         {
             if (input == null)
                 return false;

@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfIpAllocationParams to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfIpAllocationParams input)
+        public virtual bool Equals(VcenterOvfIpAllocationParams input)
         {
             if (input == null)
                 return false;
@@ -394,7 +394,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfIpAllocationParams to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfIpAllocationParams input)
+        public override bool Equals(VcenterOvfIpAllocationParams input)
         {
             if (input == null)
                 return false;

@@ -56,7 +56,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return this.Equals(input as VcenterTopologyReplicationStatusFilterSpec);
         }
-        public bool Equals(VcenterTopologyReplicationStatusFilterSpec input)
+        public override bool Equals(VcenterTopologyReplicationStatusFilterSpec input)
         {
             if (input == null)
             {

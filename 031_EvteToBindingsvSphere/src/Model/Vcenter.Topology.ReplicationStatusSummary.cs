@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if VcenterTopologyReplicationStatusSummary instances are equal
         /// </summary>
-        public bool Equals(VcenterTopologyReplicationStatusSummary input)
+        public virtual bool Equals(VcenterTopologyReplicationStatusSummary input)
         {
             if (input == null)
             {

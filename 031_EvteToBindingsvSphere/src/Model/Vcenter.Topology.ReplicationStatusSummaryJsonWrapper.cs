@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return this.Equals(input as VcenterTopologyReplicationStatusSummary);
         }
-        public bool Equals(VcenterTopologyReplicationStatusSummary input)
+        public override bool Equals(VcenterTopologyReplicationStatusSummary input)
         {
             if (input == null)
             {

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns true if VcenterTrustedInfrastructureAttestationServicesCreateSpec instances
         /// are equal
         /// </summary>
-        public bool Equals(VcenterTrustedInfrastructureAttestationServicesCreateSpec input)
+        public virtual bool Equals(VcenterTrustedInfrastructureAttestationServicesCreateSpec input)
         {
             if (input == null)
             {

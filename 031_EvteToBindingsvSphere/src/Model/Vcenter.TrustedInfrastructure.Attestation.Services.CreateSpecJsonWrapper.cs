@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return this.Equals(input as VcenterTrustedInfrastructureAttestationServicesCreateSpec);
         }
-        public bool Equals(VcenterTrustedInfrastructureAttestationServicesCreateSpec input)
+        public override bool Equals(VcenterTrustedInfrastructureAttestationServicesCreateSpec input)
         {
             if (input == null)
             {

@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVMCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVMCreateSpec input)
+        public virtual bool Equals(VcenterVMCreateSpec input)
         {
             if (input == null)
                 return false;
@@ -567,7 +567,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVMCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVMCreateSpec input)
+        public override bool Equals(VcenterVMCreateSpec input)
         {
             // A null argument is never equal. A non-null object of a different type never reaches
             // this method through the object overload, because the cast yields null.

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVchaClusterActiveGetRequestJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterActiveGetRequest input)
+        public override bool Equals(VcenterVchaClusterActiveGetRequest input)
         {
             if (input == null)
             {

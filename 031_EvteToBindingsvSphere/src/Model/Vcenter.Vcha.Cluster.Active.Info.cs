@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVchaClusterActiveInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterActiveInfo input)
+        public virtual bool Equals(VcenterVchaClusterActiveInfo input)
         {
             if (input == null)
                 return false;

@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVchaClusterActiveInfoJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterActiveInfo input)
+        public override bool Equals(VcenterVchaClusterActiveInfo input)
         {
             if (input == null)
             {

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVchaClusterActiveSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterActiveSpec input)
+        public virtual bool Equals(VcenterVchaClusterActiveSpec input)
         {
             if (input == null)
                 return false;

@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVchaClusterActiveSpecJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterActiveSpec input)
+        public override bool Equals(VcenterVchaClusterActiveSpec input)
         {
             if (input == null)
             {

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationPermissionsCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationPermissionsCreateSpec input) {
+        public virtual bool Equals(VcenterAuthorizationPermissionsCreateSpec input) {
             // Null input never matches.
             if (input == null) return false;
             if (input is VcenterAuthorizationPermissionsCreateSpecJsonWrapper) return input.Equals((object)this);

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationPermissionsCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationPermissionsCreateSpec input) {
+        public override bool Equals(VcenterAuthorizationPermissionsCreateSpec input) {
             if (input == null) return false;
             // Ordinal text comparison. A plain spec contributes its indented serialization, so
             // the data matches only if that exact text lines up.

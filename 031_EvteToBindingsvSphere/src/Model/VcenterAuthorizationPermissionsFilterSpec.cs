@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationPermissionsFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationPermissionsFilterSpec input) {
+        public virtual bool Equals(VcenterAuthorizationPermissionsFilterSpec input) {
             // Null input is never equal.
             if (input == null) return false;
             if (input is VcenterAuthorizationPermissionsFilterSpecJsonWrapper) return input.Equals((object)this);

@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override bool Equals(object input) {
             return this.Equals(input as VcenterAuthorizationPermissionsFilterSpec);
         }
-        public bool Equals(VcenterAuthorizationPermissionsFilterSpec input) {
+        public override bool Equals(VcenterAuthorizationPermissionsFilterSpec input) {
             if (input == null)
                 return false;
             

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override bool Equals(object input) {
             return this.Equals(input as VcenterAuthorizationPermissionsInfo);
         }
-        public bool Equals(VcenterAuthorizationPermissionsInfo input) {
+        public virtual bool Equals(VcenterAuthorizationPermissionsInfo input) {
             if (input == null)
                 return false;
             if (input is VcenterAuthorizationPermissionsInfoJsonWrapper)

@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override bool Equals(object input) {
             return this.Equals(input as VcenterAuthorizationPermissionsInfo);
         }
-        public bool Equals(VcenterAuthorizationPermissionsInfo input) {
+        public override bool Equals(VcenterAuthorizationPermissionsInfo input) {
             if (input == null)
                 return false;
             

@@ -67,7 +67,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override bool Equals(object input) {
             return this.Equals(input as VcenterAuthorizationPermissionsIterationSpec);
         }
-        public bool Equals(VcenterAuthorizationPermissionsIterationSpec input) {
+        public virtual bool Equals(VcenterAuthorizationPermissionsIterationSpec input) {
             if (input == null)
                 return false;
             if (input is VcenterAuthorizationPermissionsIterationSpecJsonWrapper)

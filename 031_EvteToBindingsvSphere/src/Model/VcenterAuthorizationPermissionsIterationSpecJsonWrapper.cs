@@ -50,7 +50,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override bool Equals(object input) {
             return this.Equals(input as VcenterAuthorizationPermissionsIterationSpec);
         }
-        public bool Equals(VcenterAuthorizationPermissionsIterationSpec input) {
+        public override bool Equals(VcenterAuthorizationPermissionsIterationSpec input) {
             if (input == null)
                 return false;
             

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationPermissionsListItem input)
+        public virtual bool Equals(VcenterAuthorizationPermissionsListItem input)
         {
             if (input == null)
             {

@@ -47,7 +47,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return Equals(input as VcenterAuthorizationPermissionsListItem);
         }
-        public bool Equals(VcenterAuthorizationPermissionsListItem input)
+        public override bool Equals(VcenterAuthorizationPermissionsListItem input)
         {
             if (input == null)
             {

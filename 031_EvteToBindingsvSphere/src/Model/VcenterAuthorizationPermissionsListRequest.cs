@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationPermissionsListRequest input)
+        public virtual bool Equals(VcenterAuthorizationPermissionsListRequest input)
         {
             if (input == null)
             {

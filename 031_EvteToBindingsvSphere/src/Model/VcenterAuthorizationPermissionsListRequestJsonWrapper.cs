@@ -47,7 +47,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return Equals(input as VcenterAuthorizationPermissionsListRequest);
         }
-        public bool Equals(VcenterAuthorizationPermissionsListRequest input)
+        public override bool Equals(VcenterAuthorizationPermissionsListRequest input)
         {
             if (input == null)
             {

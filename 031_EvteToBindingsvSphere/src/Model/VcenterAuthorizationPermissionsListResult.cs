@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationPermissionsListResult input)
+        public virtual bool Equals(VcenterAuthorizationPermissionsListResult input)
         {
             if (input == null)
             {

@@ -47,7 +47,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return Equals(input as VcenterAuthorizationPermissionsListResult);
         }
-        public bool Equals(VcenterAuthorizationPermissionsListResult input)
+        public override bool Equals(VcenterAuthorizationPermissionsListResult input)
         {
             if (input == null)
             {

@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if objects are equal.
         /// </summary>
-        public bool Equals(VcenterAuthorizationPrivilegeChecksFilterSpec input)
+        public override bool Equals(VcenterAuthorizationPrivilegeChecksFilterSpec input)
         {
             if (input == null)
             {

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns true if objects are equal
         /// </summary>
         ///
-        public bool Equals(VcenterAuthorizationPrivilegeChecksInfo input)
+        public virtual bool Equals(VcenterAuthorizationPrivilegeChecksInfo input)
         {
             if (input == null)
                 return false;

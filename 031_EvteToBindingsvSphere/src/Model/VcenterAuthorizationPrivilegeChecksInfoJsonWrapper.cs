@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if objects are equal.
         /// </summary>
-        public bool Equals(VcenterAuthorizationPrivilegeChecksInfo input)
+        public override bool Equals(VcenterAuthorizationPrivilegeChecksInfo input)
         {
             if (input == null)
             {

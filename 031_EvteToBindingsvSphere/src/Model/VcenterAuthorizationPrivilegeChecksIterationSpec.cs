@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns true if objects are equal
         /// </summary>
         ///
-        public bool Equals(VcenterAuthorizationPrivilegeChecksIterationSpec input)
+        public virtual bool Equals(VcenterAuthorizationPrivilegeChecksIterationSpec input)
         {
             if (input == null)
                 return false;

@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if objects are equal.
         /// </summary>
-        public bool Equals(VcenterAuthorizationPrivilegeChecksIterationSpec input)
+        public override bool Equals(VcenterAuthorizationPrivilegeChecksIterationSpec input)
         {
             if (input == null)
             {

@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationPrivilegeChecksListRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationPrivilegeChecksListRequest input)
+        public override bool Equals(VcenterAuthorizationPrivilegeChecksListRequest input)
         {
             if (input == null)
                 return false;

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationPrivilegeChecksListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationPrivilegeChecksListResult input)
+        public virtual bool Equals(VcenterAuthorizationPrivilegeChecksListResult input)
         {
             if (input == null)
                 return false;

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationPrivilegeChecksPrincipal to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationPrivilegeChecksPrincipal input)
+        public virtual bool Equals(VcenterAuthorizationPrivilegeChecksPrincipal input)
         {
             if (input == null)
                 return false;

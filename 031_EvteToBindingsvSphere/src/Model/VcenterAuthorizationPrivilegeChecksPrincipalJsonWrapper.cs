@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationPrivilegeChecksPrincipal to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationPrivilegeChecksPrincipal input)
+        public override bool Equals(VcenterAuthorizationPrivilegeChecksPrincipal input)
         {
             if (input == null)
                 return false;

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationPrivilegesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationPrivilegesFilterSpec input)
+        public virtual bool Equals(VcenterAuthorizationPrivilegesFilterSpec input)
         {
             if (input == null)
                 return false;
@@ -264,7 +264,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationPrivilegesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationPrivilegesFilterSpec input)
+        public override bool Equals(VcenterAuthorizationPrivilegesFilterSpec input)
         {
             if (input == null)
                 return false;

@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationPrivilegesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationPrivilegesInfo input)
+        public virtual bool Equals(VcenterAuthorizationPrivilegesInfo input)
         {
             if (input == null)
                 return false;
@@ -359,7 +359,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationPrivilegesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationPrivilegesInfo input)
+        public override bool Equals(VcenterAuthorizationPrivilegesInfo input)
         {
             if (input == null)
                 return false;

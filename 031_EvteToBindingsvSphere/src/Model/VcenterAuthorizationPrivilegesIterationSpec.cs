@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationPrivilegesIterationSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationPrivilegesIterationSpec input)
+        public virtual bool Equals(VcenterAuthorizationPrivilegesIterationSpec input)
         {
             if (input == null)
                 return false;
@@ -292,7 +292,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationPrivilegesIterationSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationPrivilegesIterationSpec input)
+        public override bool Equals(VcenterAuthorizationPrivilegesIterationSpec input)
         {
             if (input == null)
                 return false;

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationPrivilegesListItem to be compared</param>
         /// <returns>Boolean</returns> 
-        public bool Equals(VcenterAuthorizationPrivilegesListItem input)
+        public virtual bool Equals(VcenterAuthorizationPrivilegesListItem input)
         {
             if (input == null)
                 return false;
@@ -278,7 +278,7 @@ JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationPrivilegesListItem to be compared</param>
         /// <returns>Boolean</returns> 
-        public bool Equals(VcenterAuthorizationPrivilegesListItem input)
+        public override bool Equals(VcenterAuthorizationPrivilegesListItem input)
         {
             // In case of JSON wrappers, we cannot branch on type as there could be types inherited from 
             // wrapper types. Instead we fall back on comparing the JSON representation of the objects 

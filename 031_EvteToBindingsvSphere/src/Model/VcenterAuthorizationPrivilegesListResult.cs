@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationPrivilegesListResult to be compared</param>
         /// <returns>Boolean</returns> 
-        public bool Equals(VcenterAuthorizationPrivilegesListResult input)
+        public virtual bool Equals(VcenterAuthorizationPrivilegesListResult input)
         {
             if (input == null)
                 return false;
@@ -280,7 +280,7 @@ JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationPrivilegesListResult to be compared</param>
         /// <returns>Boolean</returns> 
-        public bool Equals(VcenterAuthorizationPrivilegesListResult input)
+        public override bool Equals(VcenterAuthorizationPrivilegesListResult input)
         {
             // In case of JSON wrappers, we cannot branch on type as there could be types inherited from 
             // wrapper types. Instead we fall back on comparing the JSON representation of the objects 

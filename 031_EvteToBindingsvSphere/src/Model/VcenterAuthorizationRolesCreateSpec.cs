@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationRolesCreateSpec to be compared</param>
         /// <returns>Boolean</returns> 
-        public bool Equals(VcenterAuthorizationRolesCreateSpec input)
+        public virtual bool Equals(VcenterAuthorizationRolesCreateSpec input)
         {
             if (input == null)
                 return false;
@@ -300,7 +300,7 @@ JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationRolesCreateSpec to be compared</param>
         /// <returns>Boolean</returns> 
-        public bool Equals(VcenterAuthorizationRolesCreateSpec input)
+        public override bool Equals(VcenterAuthorizationRolesCreateSpec input)
         {
             // In case of JSON wrappers, we cannot branch on type as there could be types inherited from 
             // wrapper types. Instead we fall back on comparing the JSON representation of the objects 

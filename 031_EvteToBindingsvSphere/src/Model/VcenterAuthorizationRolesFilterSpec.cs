@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationRolesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationRolesFilterSpec input)
+        public virtual bool Equals(VcenterAuthorizationRolesFilterSpec input)
         {
             if (input == null)
                 return false;
@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationRolesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationRolesFilterSpec input)
+        public override bool Equals(VcenterAuthorizationRolesFilterSpec input)
         {
             if (input == null)
                 return false;

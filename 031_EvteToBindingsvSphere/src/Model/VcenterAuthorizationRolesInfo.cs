@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationRolesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationRolesInfo input)
+        public virtual bool Equals(VcenterAuthorizationRolesInfo input)
         {
             if (input == null)
                 return false;
@@ -342,7 +342,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationRolesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationRolesInfo input)
+        public override bool Equals(VcenterAuthorizationRolesInfo input)
         {
             if (input == null)
                 return false;

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationRolesIterationSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationRolesIterationSpec input)
+        public virtual bool Equals(VcenterAuthorizationRolesIterationSpec input)
         {
             if (input == null)
                 return false;
@@ -273,7 +273,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationRolesIterationSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationRolesIterationSpec input)
+        public override bool Equals(VcenterAuthorizationRolesIterationSpec input)
         {
             if (input == null)
                 return false;

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationRolesListItem to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationRolesListItem input)
+        public virtual bool Equals(VcenterAuthorizationRolesListItem input)
         {
             if (input == null)
                 return false;
@@ -230,7 +230,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationRolesListItem to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationRolesListItem input)
+        public override bool Equals(VcenterAuthorizationRolesListItem input)
         {
             if (input == null)
                 return false;

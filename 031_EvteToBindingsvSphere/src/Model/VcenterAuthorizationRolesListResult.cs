@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationRolesListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationRolesListResult input)
+        public virtual bool Equals(VcenterAuthorizationRolesListResult input)
         {
             if (input == null)
                 return false;
@@ -235,7 +235,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationRolesListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationRolesListResult input)
+        public override bool Equals(VcenterAuthorizationRolesListResult input)
         {
             if (input == null)
                 return false;

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationRolesUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationRolesUpdateSpec input)
+        public virtual bool Equals(VcenterAuthorizationRolesUpdateSpec input)
         {
             if (input == null)
                 return false;
@@ -275,7 +275,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationRolesUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationRolesUpdateSpec input)
+        public override bool Equals(VcenterAuthorizationRolesUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationVtContainersMappingsCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationVtContainersMappingsCreateSpec input)
+        public virtual bool Equals(VcenterAuthorizationVtContainersMappingsCreateSpec input)
         {
             // A null argument is never equal, even though two null fields count as equal below.
             if (input == null)
@@ -293,7 +293,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationVtContainersMappingsCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationVtContainersMappingsCreateSpec input)
+        public override bool Equals(VcenterAuthorizationVtContainersMappingsCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationVtContainersMappingsFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationVtContainersMappingsFilterSpec input)
+        public virtual bool Equals(VcenterAuthorizationVtContainersMappingsFilterSpec input)
         {
             // A null argument is never equal.
             if (input == null)
@@ -292,7 +292,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationVtContainersMappingsFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationVtContainersMappingsFilterSpec input)
+        public override bool Equals(VcenterAuthorizationVtContainersMappingsFilterSpec input)
         {
             if (input == null)
                 return false;

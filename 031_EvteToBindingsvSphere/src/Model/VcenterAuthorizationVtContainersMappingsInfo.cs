@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationVtContainersMappingsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationVtContainersMappingsInfo input)
+        public virtual bool Equals(VcenterAuthorizationVtContainersMappingsInfo input)
         {
             // A null argument is never equal.
             if (input == null)
@@ -282,7 +282,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationVtContainersMappingsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationVtContainersMappingsInfo input)
+        public override bool Equals(VcenterAuthorizationVtContainersMappingsInfo input)
         {
             if (input == null)
                 return false;

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationVtContainersMappingsIterationSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationVtContainersMappingsIterationSpec input)
+        public virtual bool Equals(VcenterAuthorizationVtContainersMappingsIterationSpec input)
         {
             if (input == null)
             {

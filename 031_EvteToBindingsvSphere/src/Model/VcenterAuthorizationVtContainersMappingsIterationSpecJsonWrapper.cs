@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">JSON string to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterAuthorizationVtContainersMappingsIterationSpec input)
+		public override bool Equals(VcenterAuthorizationVtContainersMappingsIterationSpec input)
 		{
 			if (input == null)
 			{

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationVtContainersMappingsListItem to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationVtContainersMappingsListItem input)
+        public virtual bool Equals(VcenterAuthorizationVtContainersMappingsListItem input)
         {
             if (input == null)
             {

@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">JSON string to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterAuthorizationVtContainersMappingsListItem input)
+		public override bool Equals(VcenterAuthorizationVtContainersMappingsListItem input)
 		{
 			if (input == null)
 			{

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterAuthorizationVtContainersMappingsListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterAuthorizationVtContainersMappingsListResult input)
+        public virtual bool Equals(VcenterAuthorizationVtContainersMappingsListResult input)
         {
             if (input == null)
             {

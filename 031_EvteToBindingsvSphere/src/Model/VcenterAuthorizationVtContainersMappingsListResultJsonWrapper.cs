@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">JSON string to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterAuthorizationVtContainersMappingsListResult input)
+		public override bool Equals(VcenterAuthorizationVtContainersMappingsListResult input)
 		{
 			if (input == null)
 			{

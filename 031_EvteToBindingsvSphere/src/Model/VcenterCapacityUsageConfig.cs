@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterCapacityUsageConfig to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCapacityUsageConfig input)
+        public virtual bool Equals(VcenterCapacityUsageConfig input)
         {
             if (input == null)
                 return false;

@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterCapacityUsageConfig to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCapacityUsageConfig input)
+        public override bool Equals(VcenterCapacityUsageConfig input)
         {
             if (input == null)
                 return false;

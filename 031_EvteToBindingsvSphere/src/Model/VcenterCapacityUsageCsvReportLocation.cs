@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterCapacityUsageCsvReportLocation to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCapacityUsageCsvReportLocation input)
+        public virtual bool Equals(VcenterCapacityUsageCsvReportLocation input)
         {
             if (input == null)
                 return false;

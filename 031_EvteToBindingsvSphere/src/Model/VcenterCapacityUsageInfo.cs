@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterCapacityUsageInfo to be compared.</param>
         /// <returns>Boolean indicating if instances are equal.</returns>
-        public bool Equals(VcenterCapacityUsageInfo input) {
+        public virtual bool Equals(VcenterCapacityUsageInfo input) {
             if (input == null) {
                 return false;
             }

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Other object to be compared.</param>
         /// <returns>Boolean indicating if objects are equal.</returns>
-        public bool Equals(VcenterCapacityUsageInfo input) {
+        public override bool Equals(VcenterCapacityUsageInfo input) {
             // Equal when the other object's JSON text matches this text. An ordinary instance
             // serializes with indentation, so it matches only if the wrapped text has that
             // exact layout.

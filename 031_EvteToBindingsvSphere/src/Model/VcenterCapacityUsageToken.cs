@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterCapacityUsageToken to be compared.</param>
         /// <returns>Boolean indicating if instances are equal.</returns>
-        public bool Equals(VcenterCapacityUsageToken input) {
+        public virtual bool Equals(VcenterCapacityUsageToken input) {
             if (input == null) {
                 return false;
             }

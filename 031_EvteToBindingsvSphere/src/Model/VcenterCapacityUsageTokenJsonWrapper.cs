@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Other object to be compared.</param>
         /// <returns>Boolean indicating if objects are equal.</returns>
-        public bool Equals(VcenterCapacityUsageToken input) {
+        public override bool Equals(VcenterCapacityUsageToken input) {
             if (input == null) {
                 return false;
             }

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterCertificateManagementVcenterSigningCertificateInfo to be compared.</param>
         /// <returns>Boolean indicating if instances are equal.</returns>
-        public bool Equals(VcenterCertificateManagementVcenterSigningCertificateInfo input) {
+        public virtual bool Equals(VcenterCertificateManagementVcenterSigningCertificateInfo input) {
             if (input == null) {
                 return false;
             }

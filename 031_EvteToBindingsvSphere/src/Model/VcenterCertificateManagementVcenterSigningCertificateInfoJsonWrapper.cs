@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterCertificateManagementVcenterSigningCertificateInfo);
         }
 
-        public bool Equals(VcenterCertificateManagementVcenterSigningCertificateInfo input)
+        public override bool Equals(VcenterCertificateManagementVcenterSigningCertificateInfo input)
         {
             if (input == null)
             {

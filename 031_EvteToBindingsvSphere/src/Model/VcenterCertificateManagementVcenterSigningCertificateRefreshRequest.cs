@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterCertificateManagementVcenterSigningCertificateRefreshRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCertificateManagementVcenterSigningCertificateRefreshRequest input)
+        public virtual bool Equals(VcenterCertificateManagementVcenterSigningCertificateRefreshRequest input)
         {
             if (input == null)
             {

@@ -61,7 +61,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterCertificateManagementVcenterSigningCertificateRefreshRequest);
         }
 
-        public bool Equals(VcenterCertificateManagementVcenterSigningCertificateRefreshRequest input)
+        public override bool Equals(VcenterCertificateManagementVcenterSigningCertificateRefreshRequest input)
         {
             if (input == null)
             {

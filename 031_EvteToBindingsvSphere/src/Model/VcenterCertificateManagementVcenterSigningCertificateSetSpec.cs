@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterCertificateManagementVcenterSigningCertificateSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCertificateManagementVcenterSigningCertificateSetSpec input)
+        public virtual bool Equals(VcenterCertificateManagementVcenterSigningCertificateSetSpec input)
         {
             if (input == null)
             {

@@ -58,7 +58,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterCertificateManagementVcenterSigningCertificateSetSpec);
         }
 
-        public bool Equals(VcenterCertificateManagementVcenterSigningCertificateSetSpec input)
+        public override bool Equals(VcenterCertificateManagementVcenterSigningCertificateSetSpec input)
         {
             if (input == null)
             {

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterCertificateManagementVcenterTlsCsrInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCertificateManagementVcenterTlsCsrInfo input)
+        public virtual bool Equals(VcenterCertificateManagementVcenterTlsCsrInfo input)
         {
             if (input == null)
             {

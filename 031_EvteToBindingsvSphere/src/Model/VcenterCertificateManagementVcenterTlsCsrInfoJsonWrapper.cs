@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             /// </summary>
             /// <param name="input"> VcenterCertificateManagementVcenterTlsCsrInfoJsonWrapper </param>
             /// <return> Boolean </return>
-            public bool Equals(VcenterCertificateManagementVcenterTlsCsrInfo input) {
+            public override bool Equals(VcenterCertificateManagementVcenterTlsCsrInfo input) {
                 if (input == null){
                     return false;
                 }

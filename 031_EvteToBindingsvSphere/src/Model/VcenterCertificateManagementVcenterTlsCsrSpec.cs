@@ -191,7 +191,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             /// <param name="input">Instance of VcenterCertificateManagementVcenterTlsCsrSpec to be
             /// compared</param>
             /// <return>Boolean </return>
-            public bool Equals(VcenterCertificateManagementVcenterTlsCsrSpec input) {
+            public virtual bool Equals(VcenterCertificateManagementVcenterTlsCsrSpec input) {
                 if (input == null)
                 return false;
                 if (input is VcenterCertificateManagementVcenterTlsCsrSpecJsonWrapper)

@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             /// </summary>
             /// <param name="input"> VcenterCertificateManagementVcenterTlsCsrSpecJsonWrapper </param>
             /// <return> Boolean </return>
-            public bool Equals(VcenterCertificateManagementVcenterTlsCsrSpec input) {
+            public override bool Equals(VcenterCertificateManagementVcenterTlsCsrSpec input) {
                 if (input == null){
                     return false;
                 }

@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCertificateManagementVcenterTlsInfo input) {
+        public virtual bool Equals(VcenterCertificateManagementVcenterTlsInfo input) {
 
             // A null argument is never equal. The typed overload does no reference-equality
             // shortcut beyond this check.

@@ -252,7 +252,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCertificateManagementVcenterTlsInfo input) {
+        public override bool Equals(VcenterCertificateManagementVcenterTlsInfo input) {
             // A null argument is never equal. A null _jsonString compares lower than any non-null
             // text, so it matches only an input whose ToJson also gives null.
             if (input == null) {

@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCertificateManagementVcenterTlsRenewRequest input) {
+        public override bool Equals(VcenterCertificateManagementVcenterTlsRenewRequest input) {
             if (input == null) {
                 return false;
             }

@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// </summary>
 		/// <param name="input">Instance of VcenterCertificateManagementVcenterTlsReplaceSpec to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterCertificateManagementVcenterTlsReplaceSpec input) {
+		public virtual bool Equals(VcenterCertificateManagementVcenterTlsReplaceSpec input) {
 			if (input == null)
 				return false;
 			if (input is VcenterCertificateManagementVcenterTlsReplaceSpecJsonWrapper)
@@ -379,7 +379,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// </summary>
 		/// <param name="input">Instance of VcenterCertificateManagementVcenterTlsReplaceSpec to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterCertificateManagementVcenterTlsReplaceSpec input) {
+		public override bool Equals(VcenterCertificateManagementVcenterTlsReplaceSpec input) {
 			if (input == null)
 				return false;
 			// Equality is an ordinal comparison of the raw text with the other object's ToJson.

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// </summary>
 		/// <param name="input">Instance of VcenterCertificateManagementVcenterTlsSpec to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterCertificateManagementVcenterTlsSpec input) {
+		public virtual bool Equals(VcenterCertificateManagementVcenterTlsSpec input) {
 			if (input == null)
 				return false;
 			if (input is VcenterCertificateManagementVcenterTlsSpecJsonWrapper)
@@ -245,7 +245,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// </summary>
 		/// <param name="input">Instance of VcenterCertificateManagementVcenterTlsSpec to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterCertificateManagementVcenterTlsSpec input) {
+		public override bool Equals(VcenterCertificateManagementVcenterTlsSpec input) {
 			if (input == null)
 				return false;
 			// This is a ordinal comparison against the other object's ToJson. A plain instance

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterCertificateManagementVcenterTrustedRootChainsCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCertificateManagementVcenterTrustedRootChainsCreateSpec input)
+        public virtual bool Equals(VcenterCertificateManagementVcenterTrustedRootChainsCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterCertificateManagementVcenterTrustedRootChainsCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(VcenterCertificateManagementVcenterTrustedRootChainsCreateSpec input)
+        public override bool Equals(VcenterCertificateManagementVcenterTrustedRootChainsCreateSpec input)
         {
             if (input == null)
                 return false;

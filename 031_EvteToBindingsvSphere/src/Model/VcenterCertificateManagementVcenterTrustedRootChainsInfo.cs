@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterCertificateManagementVcenterTrustedRootChainsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCertificateManagementVcenterTrustedRootChainsInfo input)
+        public virtual bool Equals(VcenterCertificateManagementVcenterTrustedRootChainsInfo input)
         {
             if (input == null)
                 return false;

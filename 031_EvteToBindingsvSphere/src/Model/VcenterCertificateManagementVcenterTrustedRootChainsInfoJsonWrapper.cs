@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterCertificateManagementVcenterTrustedRootChainsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(VcenterCertificateManagementVcenterTrustedRootChainsInfo input)
+        public override bool Equals(VcenterCertificateManagementVcenterTrustedRootChainsInfo input)
         {
             if (input == null)
                 return false;

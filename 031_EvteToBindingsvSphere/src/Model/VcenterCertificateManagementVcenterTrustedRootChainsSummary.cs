@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterCertificateManagementVcenterTrustedRootChainsSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCertificateManagementVcenterTrustedRootChainsSummary input)
+        public virtual bool Equals(VcenterCertificateManagementVcenterTrustedRootChainsSummary input)
         {
             if (input == null)
                 return false;

@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterCertificateManagementVcenterTrustedRootChainsSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(VcenterCertificateManagementVcenterTrustedRootChainsSummary input)
+        public override bool Equals(VcenterCertificateManagementVcenterTrustedRootChainsSummary input)
         {
             if (input == null)
                 return false;

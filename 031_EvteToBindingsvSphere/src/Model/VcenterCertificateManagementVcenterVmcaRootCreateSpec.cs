@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Boolean</returns>
         /// <param name="input">Instance of VcenterCertificateManagementVcenterVmcaRootCreateSpec to be compared</param>
-        public bool Equals(VcenterCertificateManagementVcenterVmcaRootCreateSpec input) {
+        public virtual bool Equals(VcenterCertificateManagementVcenterVmcaRootCreateSpec input) {
             // Every property below must match, and equality is only as deep as each property's own
             // Equals.
             if (input == null) {
@@ -474,7 +474,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Boolean</returns>
         /// <param name="input">Instance of VcenterCertificateManagementVcenterVmcaRootCreateSpec to be compared</param>
-        public bool Equals(VcenterCertificateManagementVcenterVmcaRootCreateSpec input) {
+        public override bool Equals(VcenterCertificateManagementVcenterVmcaRootCreateSpec input) {
             if (input == null) {
                 return false;
             }

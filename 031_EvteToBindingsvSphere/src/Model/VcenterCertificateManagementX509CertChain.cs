@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Boolean</returns>
         /// <param name="input">Instance of VcenterCertificateManagementX509CertChain to be compared</param>
-        public bool Equals(VcenterCertificateManagementX509CertChain input) {
+        public virtual bool Equals(VcenterCertificateManagementX509CertChain input) {
             if (input == null) {
                 return false;
             }
@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Boolean</returns>
         /// <param name="input">Instance of VcenterCertificateManagementX509CertChain to be compared</param>
-        public bool Equals(VcenterCertificateManagementX509CertChain input) {
+        public override bool Equals(VcenterCertificateManagementX509CertChain input) {
             if (input == null) {
                 return false;
             }

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Boolean</returns>
         /// <param name="input">Instance of VcenterClusterEvcModeCheckResult to be compared</param>
-        public bool Equals(VcenterClusterEvcModeCheckResult input) {
+        public virtual bool Equals(VcenterClusterEvcModeCheckResult input) {
             if (input == null) {
                 return false;
             }

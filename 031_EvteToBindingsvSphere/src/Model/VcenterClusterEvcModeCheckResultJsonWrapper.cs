@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterClusterEvcModeCheckResultJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterClusterEvcModeCheckResult input)
+        public override bool Equals(VcenterClusterEvcModeCheckResult input)
         {
             if (input == null)
             {

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterClusterEvcModeInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterClusterEvcModeInfo input)
+        public virtual bool Equals(VcenterClusterEvcModeInfo input)
         {
             if (input == null)
             {

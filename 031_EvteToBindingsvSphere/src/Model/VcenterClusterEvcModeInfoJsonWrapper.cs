@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterClusterEvcModeInfoJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterClusterEvcModeInfo input)
+        public override bool Equals(VcenterClusterEvcModeInfo input)
         {
             if (input == null)
             {

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterClusterEvcModeSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterClusterEvcModeSetSpec input)
+        public virtual bool Equals(VcenterClusterEvcModeSetSpec input)
         {
             if (input == null)
             {

@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterClusterEvcModeSetSpecJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterClusterEvcModeSetSpec input)
+        public override bool Equals(VcenterClusterEvcModeSetSpec input)
         {
             if (input == null)
             {

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance of VcenterClusterFilterSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterClusterFilterSpec input) {
+    public override bool Equals(VcenterClusterFilterSpec input) {
       if (input == null) {
         return false;
       }

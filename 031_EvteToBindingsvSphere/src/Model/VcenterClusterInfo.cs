@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance of VcenterClusterInfo to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterClusterInfo input) {
+    public virtual bool Equals(VcenterClusterInfo input) {
       if (input == null) {
         return false;
       }

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance of VcenterClusterSummary to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterClusterSummary input) {
+    public virtual bool Equals(VcenterClusterSummary input) {
       if (input == null) {
         return false;
       }

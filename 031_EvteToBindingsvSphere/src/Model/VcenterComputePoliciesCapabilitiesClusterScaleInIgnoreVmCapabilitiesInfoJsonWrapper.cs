@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// to be compared
         /// </param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesInfo input)
+        public override bool Equals(VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesInfo input)
         {
             if (input == null)
              return false;

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterComputePoliciesCapabilitiesDisableDrsVmotionCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterComputePoliciesCapabilitiesDisableDrsVmotionCreateSpec input)
+        public virtual bool Equals(VcenterComputePoliciesCapabilitiesDisableDrsVmotionCreateSpec input)
         {
             if (input == null)
                 return false;

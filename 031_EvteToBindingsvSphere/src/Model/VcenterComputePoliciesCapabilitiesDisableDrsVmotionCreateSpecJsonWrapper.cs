@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterComputePoliciesCapabilitiesDisableDrsVmotionCreateSpec to be compared</param>
         /// <returns>If the instances are equal</returns>
-        public bool Equals(VcenterComputePoliciesCapabilitiesDisableDrsVmotionCreateSpec input)
+        public override bool Equals(VcenterComputePoliciesCapabilitiesDisableDrsVmotionCreateSpec input)
         {
             if (input == null)
                 return false;

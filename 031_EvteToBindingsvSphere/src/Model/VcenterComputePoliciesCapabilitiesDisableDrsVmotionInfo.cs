@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterComputePoliciesCapabilitiesDisableDrsVmotionInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterComputePoliciesCapabilitiesDisableDrsVmotionInfo input)
+        public virtual bool Equals(VcenterComputePoliciesCapabilitiesDisableDrsVmotionInfo input)
         {
             if (input == null)
                 return false;

@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterComputePoliciesCapabilitiesDisableDrsVmotionInfo to be compared</param>
         /// <returns>If the instances are equal</returns>
-        public bool Equals(VcenterComputePoliciesCapabilitiesDisableDrsVmotionInfo input)
+        public override bool Equals(VcenterComputePoliciesCapabilitiesDisableDrsVmotionInfo input)
         {
             if (input == null)
                 return false;

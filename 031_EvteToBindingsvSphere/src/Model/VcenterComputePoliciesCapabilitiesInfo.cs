@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterComputePoliciesCapabilitiesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterComputePoliciesCapabilitiesInfo input)
+        public virtual bool Equals(VcenterComputePoliciesCapabilitiesInfo input)
         {
             if (input == null)
                 return false;

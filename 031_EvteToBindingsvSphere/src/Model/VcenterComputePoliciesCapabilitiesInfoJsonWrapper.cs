@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterComputePoliciesCapabilitiesInfo);
         }
 
-        public bool Equals(VcenterComputePoliciesCapabilitiesInfo input) {
+        public override bool Equals(VcenterComputePoliciesCapabilitiesInfo input) {
             if (input == null)
                 return false;
             // Compares the text with the other side's ToJson output. An equal typed object that

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterComputePoliciesCapabilitiesSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterComputePoliciesCapabilitiesSummary input)
+        public virtual bool Equals(VcenterComputePoliciesCapabilitiesSummary input)
         {
             if (input == null)
             {

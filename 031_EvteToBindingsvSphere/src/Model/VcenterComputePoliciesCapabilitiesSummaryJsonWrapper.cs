@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterComputePoliciesCapabilitiesSummary);
         }
 
-        public bool Equals(VcenterComputePoliciesCapabilitiesSummary input) {
+        public override bool Equals(VcenterComputePoliciesCapabilitiesSummary input) {
             if (input == null)
                 return false;
             // Compares against the other object's serialized text. The result depends on that

@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartCreateSpec);
         }
 
-        public bool Equals(VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartCreateSpec input) {
+        public override bool Equals(VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartCreateSpec input) {
             if (input == null)
                 return false;
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
 
-        public bool Equals(VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartInfo input) { 
+        public virtual bool Equals(VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartInfo input) { 
             if (input == null)
                 return false;
             if (input is VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartInfoJsonWrapper)

@@ -61,7 +61,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartInfo);
         }
 
-        public bool Equals(VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartInfo input)
+        public override bool Equals(VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartInfo input)
         {
             if (input == null)
                 return false;

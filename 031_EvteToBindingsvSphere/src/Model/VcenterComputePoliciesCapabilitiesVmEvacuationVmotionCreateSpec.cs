@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
 
-        public bool Equals(VcenterComputePoliciesCapabilitiesVmEvacuationVmotionCreateSpec input) { 
+        public virtual bool Equals(VcenterComputePoliciesCapabilitiesVmEvacuationVmotionCreateSpec input) { 
             if (input == null)
                 return false;
             if (input is VcenterComputePoliciesCapabilitiesVmEvacuationVmotionCreateSpecJsonWrapper)

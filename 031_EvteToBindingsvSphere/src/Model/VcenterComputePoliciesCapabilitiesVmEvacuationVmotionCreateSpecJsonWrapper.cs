@@ -61,7 +61,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterComputePoliciesCapabilitiesVmEvacuationVmotionCreateSpec);
         }
 
-        public bool Equals(VcenterComputePoliciesCapabilitiesVmEvacuationVmotionCreateSpec input)
+        public override bool Equals(VcenterComputePoliciesCapabilitiesVmEvacuationVmotionCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// Returns true if VcenterComputePoliciesCapabilitiesVmEvacuationVmotionInfo instances are equal
         /// 
-        public bool Equals(VcenterComputePoliciesCapabilitiesVmEvacuationVmotionInfo input)
+        public virtual bool Equals(VcenterComputePoliciesCapabilitiesVmEvacuationVmotionInfo input)
         {
             if (input == null)
                 return false;

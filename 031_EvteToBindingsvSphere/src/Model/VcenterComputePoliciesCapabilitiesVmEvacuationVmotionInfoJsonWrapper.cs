@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
       /// Returns true if VcenterComputePoliciesCapabilitiesVmEvacuationVmotionInfo instances are equal
-      public new bool Equals(VcenterComputePoliciesCapabilitiesVmEvacuationVmotionInfo input)
+      public override bool Equals(VcenterComputePoliciesCapabilitiesVmEvacuationVmotionInfo input)
       {
          if (input == null)
                return false;

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// Returns true if VcenterComputePoliciesCapabilitiesVmHostAffinityCreateSpec instances are equal
         /// 
-        public bool Equals(VcenterComputePoliciesCapabilitiesVmHostAffinityCreateSpec input)
+        public virtual bool Equals(VcenterComputePoliciesCapabilitiesVmHostAffinityCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
       /// Returns true if VcenterComputePoliciesCapabilitiesVmHostAffinityCreateSpec instances are equal
-      public new bool Equals(VcenterComputePoliciesCapabilitiesVmHostAffinityCreateSpec input)
+      public override bool Equals(VcenterComputePoliciesCapabilitiesVmHostAffinityCreateSpec input)
       {
          if (input == null)
                return false;

@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterComputePoliciesCapabilitiesVmHostAffinityInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterComputePoliciesCapabilitiesVmHostAffinityInfo input)
+        public virtual bool Equals(VcenterComputePoliciesCapabilitiesVmHostAffinityInfo input)
         {
             if (input == null)
                 return false;
@@ -301,7 +301,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterComputePoliciesCapabilitiesVmHostAffinityInfo);
         }
 
-        public bool Equals(VcenterComputePoliciesCapabilitiesVmHostAffinityInfo input)
+        public override bool Equals(VcenterComputePoliciesCapabilitiesVmHostAffinityInfo input)
         {
             if (input == null)
                 return false;

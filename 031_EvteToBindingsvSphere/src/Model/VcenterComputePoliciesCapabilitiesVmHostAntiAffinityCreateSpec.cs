@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterComputePoliciesCapabilitiesVmHostAntiAffinityCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterComputePoliciesCapabilitiesVmHostAntiAffinityCreateSpec input)
+        public virtual bool Equals(VcenterComputePoliciesCapabilitiesVmHostAntiAffinityCreateSpec input)
         {
             if (input == null)
                 return false;
@@ -298,7 +298,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterComputePoliciesCapabilitiesVmHostAntiAffinityCreateSpec);
         }
 
-        public bool Equals(VcenterComputePoliciesCapabilitiesVmHostAntiAffinityCreateSpec input)
+        public override bool Equals(VcenterComputePoliciesCapabilitiesVmHostAntiAffinityCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -78,7 +78,7 @@ public class VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsIn
         /// </summary>
         /// <param name="input">Instance of VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsInfo input)
+        public override bool Equals(VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsInfo input)
         {
             if (input == null)
                 return false;

@@ -96,7 +96,7 @@ public class VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHosts
         /// </summary>
         /// <param name="input">Instance of VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHostsPlusOneForMaintenanceCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHostsPlusOneForMaintenanceCreateSpec input)
+        public virtual bool Equals(VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHostsPlusOneForMaintenanceCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -85,7 +85,7 @@ public class VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHosts
         /// </summary>
         /// <param name="input">Instance of VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHostsPlusOneForMaintenanceCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHostsPlusOneForMaintenanceCreateSpec input)
+        public override bool Equals(VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHostsPlusOneForMaintenanceCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of  to be compared.</param>
         /// <returns>Boolean value indicating objects are equal or not.</returns>
-        public bool Equals(VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHostsPlusOneForMaintenanceInfo input)
+        public override bool Equals(VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHostsPlusOneForMaintenanceInfo input)
         {
             if (input == null)
             {

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterComputePoliciesCapabilitiesVmVmAffinityCreateSpec to be compared.</param>
         /// <returns>Boolean value indicating objects are equal or not.</returns>
-        public bool Equals(VcenterComputePoliciesCapabilitiesVmVmAffinityCreateSpec input)
+        public virtual bool Equals(VcenterComputePoliciesCapabilitiesVmVmAffinityCreateSpec input)
         {
             if (input == null)
             {

@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of  to be compared.</param>
         /// <returns>Boolean value indicating objects are equal or not.</returns>
-        public bool Equals(VcenterComputePoliciesCapabilitiesVmVmAffinityCreateSpec input)
+        public override bool Equals(VcenterComputePoliciesCapabilitiesVmVmAffinityCreateSpec input)
         {
             if (input == null)
             {

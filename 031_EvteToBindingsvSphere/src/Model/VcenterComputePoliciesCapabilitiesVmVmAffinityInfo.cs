@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterComputePoliciesCapabilitiesVmVmAffinityInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterComputePoliciesCapabilitiesVmVmAffinityInfo input)
+        public virtual bool Equals(VcenterComputePoliciesCapabilitiesVmVmAffinityInfo input)
         {
             if (input == null)
                 return false;

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterComputePoliciesCapabilitiesVmVmAntiAffinityCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterComputePoliciesCapabilitiesVmVmAntiAffinityCreateSpec input)
+        public virtual bool Equals(VcenterComputePoliciesCapabilitiesVmVmAntiAffinityCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterComputePoliciesCapabilitiesVmVmAntiAffinityCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterComputePoliciesCapabilitiesVmVmAntiAffinityCreateSpec input)
+        public override bool Equals(VcenterComputePoliciesCapabilitiesVmVmAntiAffinityCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterComputePoliciesCapabilitiesVmVmAntiAffinityInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterComputePoliciesCapabilitiesVmVmAntiAffinityInfo input)
+        public override bool Equals(VcenterComputePoliciesCapabilitiesVmVmAntiAffinityInfo input)
         {
             if (input == null)
                 return false;

@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterComputePoliciesCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterComputePoliciesCreateSpec input)
+        public virtual bool Equals(VcenterComputePoliciesCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterComputePoliciesCreateSpec input)
+        public override bool Equals(VcenterComputePoliciesCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterComputePoliciesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterComputePoliciesInfo input)
+        public virtual bool Equals(VcenterComputePoliciesInfo input)
         {
             if (input == null)
                 return false;

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as VcenterComputePoliciesInfo);
         }
 
-        public bool Equals(VcenterComputePoliciesInfo input) {
+        public override bool Equals(VcenterComputePoliciesInfo input) {
             if (input == null) {
                 return false;
             }

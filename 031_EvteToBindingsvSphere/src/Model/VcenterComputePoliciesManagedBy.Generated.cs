@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterComputePoliciesManagedBy);
         }
 
-        public bool Equals(VcenterComputePoliciesManagedBy input) {
+        public virtual bool Equals(VcenterComputePoliciesManagedBy input) {
             if (input == null) {
                 return false;
             }

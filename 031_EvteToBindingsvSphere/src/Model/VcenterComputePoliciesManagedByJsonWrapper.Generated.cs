@@ -60,7 +60,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as VcenterComputePoliciesManagedBy);
         }
 
-        public bool Equals(VcenterComputePoliciesManagedBy input) {
+        public override bool Equals(VcenterComputePoliciesManagedBy input) {
             if (input == null) {
                 return false;
             }

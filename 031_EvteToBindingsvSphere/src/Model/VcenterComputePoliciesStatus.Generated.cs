@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterComputePoliciesStatus);
         }
 
-        public bool Equals(VcenterComputePoliciesStatus input) {
+        public virtual bool Equals(VcenterComputePoliciesStatus input) {
             if (input == null) {
                 return false;
             }

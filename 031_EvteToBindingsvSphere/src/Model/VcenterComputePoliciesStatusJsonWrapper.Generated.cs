@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as VcenterComputePoliciesStatus);
         }
 
-        public bool Equals(VcenterComputePoliciesStatus input) {
+        public override bool Equals(VcenterComputePoliciesStatus input) {
             if (input == null) {
                 return false;
             }

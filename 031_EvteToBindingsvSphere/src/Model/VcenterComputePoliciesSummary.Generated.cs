@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterComputePoliciesSummary);
         }
 
-        public bool Equals(VcenterComputePoliciesSummary input) {
+        public virtual bool Equals(VcenterComputePoliciesSummary input) {
             if (input == null) {
                 return false;
             }

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterComputePoliciesSummary);
         }
 
-        public bool Equals(VcenterComputePoliciesSummary input)
+        public override bool Equals(VcenterComputePoliciesSummary input)
         {
             if (input == null)
             {

@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterComputePoliciesTagUsageFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterComputePoliciesTagUsageFilterSpec input)
+        public virtual bool Equals(VcenterComputePoliciesTagUsageFilterSpec input)
         {
             if (input == null)
                 return false;

@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterComputePoliciesTagUsageFilterSpec);
         }
 
-        public bool Equals(VcenterComputePoliciesTagUsageFilterSpec input)
+        public override bool Equals(VcenterComputePoliciesTagUsageFilterSpec input)
         {
             if (input == null)
             {

@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterComputePoliciesTagUsageSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterComputePoliciesTagUsageSummary input)
+        public virtual bool Equals(VcenterComputePoliciesTagUsageSummary input)
         {
             if (input == null)
                 return false;

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterComputePoliciesTagUsageSummary);
         }
 
-        public bool Equals(VcenterComputePoliciesTagUsageSummary input)
+        public override bool Equals(VcenterComputePoliciesTagUsageSummary input)
         {
             if (input == null)
             {

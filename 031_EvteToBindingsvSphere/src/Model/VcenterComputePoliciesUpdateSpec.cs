@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterComputePoliciesUpdateSpec);
         }
 
-        public bool Equals(VcenterComputePoliciesUpdateSpec input) {
+        public virtual bool Equals(VcenterComputePoliciesUpdateSpec input) {
             if (input == null) {
                 return false;
             }

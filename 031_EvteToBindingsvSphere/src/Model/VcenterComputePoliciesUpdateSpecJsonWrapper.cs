@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterComputePoliciesUpdateSpec);
         }
 
-        public bool Equals(VcenterComputePoliciesUpdateSpec input)
+        public override bool Equals(VcenterComputePoliciesUpdateSpec input)
         {
             if (input == null)
             {

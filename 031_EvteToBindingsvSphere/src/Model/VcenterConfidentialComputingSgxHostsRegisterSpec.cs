@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterConfidentialComputingSgxHostsRegisterSpec);
         }
 
-        public bool Equals(VcenterConfidentialComputingSgxHostsRegisterSpec input) {
+        public virtual bool Equals(VcenterConfidentialComputingSgxHostsRegisterSpec input) {
             if (input == null) {
                 return false;
             }

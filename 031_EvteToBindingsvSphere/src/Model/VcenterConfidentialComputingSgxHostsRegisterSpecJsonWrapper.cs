@@ -56,7 +56,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterConfidentialComputingSgxHostsRegisterSpec);
         }
 
-        public bool Equals(VcenterConfidentialComputingSgxHostsRegisterSpec input)
+        public override bool Equals(VcenterConfidentialComputingSgxHostsRegisterSpec input)
         {
             if (input == null)
             {

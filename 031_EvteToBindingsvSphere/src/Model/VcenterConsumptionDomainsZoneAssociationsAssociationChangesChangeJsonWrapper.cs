@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterConsumptionDomainsZoneAssociationsAssociationChangesChange to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterConsumptionDomainsZoneAssociationsAssociationChangesChange input)
+        public override bool Equals(VcenterConsumptionDomainsZoneAssociationsAssociationChangesChange input)
         {
             if (input == null)
             {

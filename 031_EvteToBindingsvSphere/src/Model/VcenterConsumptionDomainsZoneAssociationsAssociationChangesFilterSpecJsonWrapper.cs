@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterConsumptionDomainsZoneAssociationsAssociationChangesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterConsumptionDomainsZoneAssociationsAssociationChangesFilterSpec input)
+        public override bool Equals(VcenterConsumptionDomainsZoneAssociationsAssociationChangesFilterSpec input)
         {
             if (input == null)
             {

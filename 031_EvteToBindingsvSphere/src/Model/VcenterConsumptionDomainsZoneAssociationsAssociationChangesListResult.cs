@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterConsumptionDomainsZoneAssociationsAssociationChangesListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterConsumptionDomainsZoneAssociationsAssociationChangesListResult input)
+        public virtual bool Equals(VcenterConsumptionDomainsZoneAssociationsAssociationChangesListResult input)
         {
             if (input == null)
             {

@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Returns if the compare object is equal to the current instance of the model by comparing to input.
         /// </summary>
-        public bool Equals(VcenterConsumptionDomainsZoneAssociationsAssociationChangesListResult input) {
+        public override bool Equals(VcenterConsumptionDomainsZoneAssociationsAssociationChangesListResult input) {
             if (input == null) {
                 return false;
             }

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Returns if the compare object is equal to the current instance of the model by comparing to input.
         /// </summary>
-        public bool Equals(VcenterConsumptionDomainsZoneAssociationsAssociationChangesQuerySpec input) {
+        public virtual bool Equals(VcenterConsumptionDomainsZoneAssociationsAssociationChangesQuerySpec input) {
             if (input == null) {
                 return false;
             }

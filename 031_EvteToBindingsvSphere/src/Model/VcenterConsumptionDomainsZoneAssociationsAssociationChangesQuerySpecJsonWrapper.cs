@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Returns if the compare object is equal to the current instance of the model by comparing to input.
         /// </summary>
-        public bool Equals(VcenterConsumptionDomainsZoneAssociationsAssociationChangesQuerySpec input) {
+        public override bool Equals(VcenterConsumptionDomainsZoneAssociationsAssociationChangesQuerySpec input) {
             if (input == null) {
                 return false;
             }

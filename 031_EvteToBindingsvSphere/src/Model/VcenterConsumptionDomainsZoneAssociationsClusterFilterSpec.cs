@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Returns if the compare object is equal to the current instance of the model by comparing to input.
         /// </summary>
-        public bool Equals(VcenterConsumptionDomainsZoneAssociationsClusterFilterSpec input) {
+        public virtual bool Equals(VcenterConsumptionDomainsZoneAssociationsClusterFilterSpec input) {
             if (input == null) {
                 return false;
             }

@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Returns if the compare object is equal to the current instance of the model by comparing to input.
         /// </summary>
-        public bool Equals(VcenterConsumptionDomainsZoneAssociationsClusterFilterSpec input) {
+        public override bool Equals(VcenterConsumptionDomainsZoneAssociationsClusterFilterSpec input) {
             if (input == null) {
                 return false;
             }

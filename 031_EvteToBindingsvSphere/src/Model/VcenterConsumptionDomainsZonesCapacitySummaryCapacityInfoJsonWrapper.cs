@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterConsumptionDomainsZonesCapacitySummaryCapacityInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterConsumptionDomainsZonesCapacitySummaryCapacityInfo input)
+        public override bool Equals(VcenterConsumptionDomainsZonesCapacitySummaryCapacityInfo input)
         {
             if (input == null)
                 return false;

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterConsumptionDomainsZonesCapacitySummaryClusterInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterConsumptionDomainsZonesCapacitySummaryClusterInfo input)
+        public virtual bool Equals(VcenterConsumptionDomainsZonesCapacitySummaryClusterInfo input)
         {
             if (input == null)
                 return false;

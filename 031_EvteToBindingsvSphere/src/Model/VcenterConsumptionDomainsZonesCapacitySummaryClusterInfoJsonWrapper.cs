@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterConsumptionDomainsZonesCapacitySummaryClusterInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterConsumptionDomainsZonesCapacitySummaryClusterInfo input)
+        public override bool Equals(VcenterConsumptionDomainsZonesCapacitySummaryClusterInfo input)
         {
             if (input == null)
                 return false;

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterConsumptionDomainsZonesCapacitySummaryInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterConsumptionDomainsZonesCapacitySummaryInfo input)
+        public virtual bool Equals(VcenterConsumptionDomainsZonesCapacitySummaryInfo input)
         {
             if (input == null)
                 return false;

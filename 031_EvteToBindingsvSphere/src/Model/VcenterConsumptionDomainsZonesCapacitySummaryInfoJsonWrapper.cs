@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterConsumptionDomainsZonesCapacitySummaryInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterConsumptionDomainsZonesCapacitySummaryInfo input)
+        public override bool Equals(VcenterConsumptionDomainsZonesCapacitySummaryInfo input)
         {
             if (input == null)
                 return false;

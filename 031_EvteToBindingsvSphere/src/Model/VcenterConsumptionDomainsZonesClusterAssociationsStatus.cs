@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterConsumptionDomainsZonesClusterAssociationsStatus to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterConsumptionDomainsZonesClusterAssociationsStatus input)
+        public virtual bool Equals(VcenterConsumptionDomainsZonesClusterAssociationsStatus input)
         {
             if (input == null)
                 return false;

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterConsumptionDomainsZonesCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterConsumptionDomainsZonesCreateSpec input)
+        public virtual bool Equals(VcenterConsumptionDomainsZonesCreateSpec input)
         {
             if (input == null)
                 return false;

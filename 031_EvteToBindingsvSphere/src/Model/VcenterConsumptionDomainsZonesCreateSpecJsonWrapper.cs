@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterConsumptionDomainsZonesCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterConsumptionDomainsZonesCreateSpec input)
+        public override bool Equals(VcenterConsumptionDomainsZonesCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterConsumptionDomainsZonesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterConsumptionDomainsZonesFilterSpec input)
+        public virtual bool Equals(VcenterConsumptionDomainsZonesFilterSpec input)
         {
             if (input == null)
                 return false;

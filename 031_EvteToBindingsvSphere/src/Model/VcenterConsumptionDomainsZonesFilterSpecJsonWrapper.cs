@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterConsumptionDomainsZonesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterConsumptionDomainsZonesFilterSpec input)
+        public override bool Equals(VcenterConsumptionDomainsZonesFilterSpec input)
         {
             if (input == null)
                 return false;

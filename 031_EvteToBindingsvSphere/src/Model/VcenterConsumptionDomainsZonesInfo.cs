@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterConsumptionDomainsZonesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterConsumptionDomainsZonesInfo input) {
+        public virtual bool Equals(VcenterConsumptionDomainsZonesInfo input) {
             if (input == null) {
                 return false;
             }

@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterConsumptionDomainsZonesListItem to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterConsumptionDomainsZonesListItem input) {
+        public virtual bool Equals(VcenterConsumptionDomainsZonesListItem input) {
             if (input == null) {
                 return false;
             }

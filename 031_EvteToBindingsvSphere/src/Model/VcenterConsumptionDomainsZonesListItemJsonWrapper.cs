@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterConsumptionDomainsZonesListItem to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterConsumptionDomainsZonesListItem input) {
+        public override bool Equals(VcenterConsumptionDomainsZonesListItem input) {
             if (input == null) {
                 return false;
             }

@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterConsumptionDomainsZonesListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterConsumptionDomainsZonesListResult input) {
+        public override bool Equals(VcenterConsumptionDomainsZonesListResult input) {
             if (input == null) {
                 return false;
             }

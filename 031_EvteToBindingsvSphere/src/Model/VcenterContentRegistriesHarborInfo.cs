@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterContentRegistriesHarborInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterContentRegistriesHarborInfo input) {
+        public virtual bool Equals(VcenterContentRegistriesHarborInfo input) {
             // A null argument is never equal, even though both null fields compare equal below.
             if (input == null)
                 return false;
@@ -396,7 +396,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterContentRegistriesHarborInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterContentRegistriesHarborInfo input) {
+        public override bool Equals(VcenterContentRegistriesHarborInfo input) {
             // Checked first, before any call on the argument.
             if (input == null) {
                 return false;

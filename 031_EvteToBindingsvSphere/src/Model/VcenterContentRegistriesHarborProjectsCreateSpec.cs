@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterContentRegistriesHarborProjectsCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterContentRegistriesHarborProjectsCreateSpec input) {
+        public virtual bool Equals(VcenterContentRegistriesHarborProjectsCreateSpec input) {
             // A null argument is never equal.
             if (input == null)
                 return false;
@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterContentRegistriesHarborProjectsCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterContentRegistriesHarborProjectsCreateSpec input) {
+        public override bool Equals(VcenterContentRegistriesHarborProjectsCreateSpec input) {
             if (input == null) {
                 return false;
             }

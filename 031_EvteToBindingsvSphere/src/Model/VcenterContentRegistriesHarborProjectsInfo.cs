@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterContentRegistriesHarborProjectsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterContentRegistriesHarborProjectsInfo input)
+        public virtual bool Equals(VcenterContentRegistriesHarborProjectsInfo input)
         {
             if (input == null)
                 return false;
@@ -426,7 +426,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterContentRegistriesHarborProjectsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterContentRegistriesHarborProjectsInfo input)
+        public override bool Equals(VcenterContentRegistriesHarborProjectsInfo input)
         {
             if (input == null)
                 return false;

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterContentRegistriesHarborProjectsSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterContentRegistriesHarborProjectsSummary input)
+        public virtual bool Equals(VcenterContentRegistriesHarborProjectsSummary input)
         {
             if (input == null)
                 return false;
@@ -297,7 +297,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterContentRegistriesHarborProjectsSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterContentRegistriesHarborProjectsSummary input)
+        public override bool Equals(VcenterContentRegistriesHarborProjectsSummary input)
         {
             if (input == null)
                 return false;

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterContentRegistriesHarborStorageInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterContentRegistriesHarborStorageInfo input)
+        public virtual bool Equals(VcenterContentRegistriesHarborStorageInfo input)
         {
             if (input == null)
                 return false;

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterContentRegistriesHarborStorageInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterContentRegistriesHarborStorageInfo input)
+        public override bool Equals(VcenterContentRegistriesHarborStorageInfo input)
         {
             // If the input object or this object is null return false
             if (input == null)

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterContentRegistriesHarborStorageSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterContentRegistriesHarborStorageSpec input)
+        public override bool Equals(VcenterContentRegistriesHarborStorageSpec input)
         {
             // If the input object or this object is null return false
             if (input == null)

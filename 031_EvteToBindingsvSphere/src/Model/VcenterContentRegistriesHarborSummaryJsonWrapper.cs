@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterContentRegistriesHarborSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterContentRegistriesHarborSummary input)
+        public override bool Equals(VcenterContentRegistriesHarborSummary input)
         {
             // If the input object or this object is null return false
             if (input == null)

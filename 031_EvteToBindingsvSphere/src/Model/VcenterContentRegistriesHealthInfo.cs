@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterContentRegistriesHealthInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterContentRegistriesHealthInfo input) {
+        public virtual bool Equals(VcenterContentRegistriesHealthInfo input) {
             if (input == null) {
                 return false;
             }

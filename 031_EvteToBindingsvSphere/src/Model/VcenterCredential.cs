@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterCredential to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCredential input) {
+        public virtual bool Equals(VcenterCredential input) {
             if (input == null) {
                 return false;
             }

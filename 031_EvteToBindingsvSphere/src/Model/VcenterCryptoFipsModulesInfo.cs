@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterCryptoFipsModulesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCryptoFipsModulesInfo input) {
+        public virtual bool Equals(VcenterCryptoFipsModulesInfo input) {
             if (input == null) {
                 return false;
             }

@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterCryptoFipsModulesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCryptoFipsModulesInfo input)
+        public override bool Equals(VcenterCryptoFipsModulesInfo input)
         {
             if (input == null)
             {

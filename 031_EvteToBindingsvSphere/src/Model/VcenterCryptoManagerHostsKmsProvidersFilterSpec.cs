@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterCryptoManagerHostsKmsProvidersFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCryptoManagerHostsKmsProvidersFilterSpec input)
+        public virtual bool Equals(VcenterCryptoManagerHostsKmsProvidersFilterSpec input)
         {
             if (input == null)
                 return false;

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterCryptoManagerHostsKmsProvidersFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCryptoManagerHostsKmsProvidersFilterSpec input)
+        public override bool Equals(VcenterCryptoManagerHostsKmsProvidersFilterSpec input)
         {
             if (input == null)
             {

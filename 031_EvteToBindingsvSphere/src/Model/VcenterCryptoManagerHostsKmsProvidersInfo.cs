@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterCryptoManagerHostsKmsProvidersInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCryptoManagerHostsKmsProvidersInfo input)
+        public virtual bool Equals(VcenterCryptoManagerHostsKmsProvidersInfo input)
         {
             if (input == null)
                 return false;

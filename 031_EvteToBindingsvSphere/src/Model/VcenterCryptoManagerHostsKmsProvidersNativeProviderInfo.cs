@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterCryptoManagerHostsKmsProvidersNativeProviderInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCryptoManagerHostsKmsProvidersNativeProviderInfo input)
+        public virtual bool Equals(VcenterCryptoManagerHostsKmsProvidersNativeProviderInfo input)
         {
             // A null input is never equal. This also covers a failed cast from the object
             // overload.
@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterCryptoManagerHostsKmsProvidersNativeProviderInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCryptoManagerHostsKmsProvidersNativeProviderInfo input)
+        public override bool Equals(VcenterCryptoManagerHostsKmsProvidersNativeProviderInfo input)
         {
             if (input == null)
                 return false;

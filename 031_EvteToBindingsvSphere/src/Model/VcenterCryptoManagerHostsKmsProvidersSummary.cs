@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterCryptoManagerHostsKmsProvidersSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCryptoManagerHostsKmsProvidersSummary input)
+        public virtual bool Equals(VcenterCryptoManagerHostsKmsProvidersSummary input)
         {
             // A null input never matches.
             if (input == null)
@@ -305,7 +305,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterCryptoManagerHostsKmsProvidersSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCryptoManagerHostsKmsProvidersSummary input)
+        public override bool Equals(VcenterCryptoManagerHostsKmsProvidersSummary input)
         {
             if (input == null)
                 return false;

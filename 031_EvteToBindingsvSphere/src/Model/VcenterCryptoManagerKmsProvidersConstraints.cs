@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterCryptoManagerKmsProvidersConstraints to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCryptoManagerKmsProvidersConstraints input)
+        public virtual bool Equals(VcenterCryptoManagerKmsProvidersConstraints input)
         {
             // A null input is never equal.
             if (input == null)
@@ -246,7 +246,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterCryptoManagerKmsProvidersConstraints to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCryptoManagerKmsProvidersConstraints input)
+        public override bool Equals(VcenterCryptoManagerKmsProvidersConstraints input)
         {
             if (input == null)
                 return false;

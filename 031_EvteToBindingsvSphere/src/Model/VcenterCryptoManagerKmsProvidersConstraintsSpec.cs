@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterCryptoManagerKmsProvidersConstraintsSpec);
         }
 
-        public bool Equals(VcenterCryptoManagerKmsProvidersConstraintsSpec input)
+        public virtual bool Equals(VcenterCryptoManagerKmsProvidersConstraintsSpec input)
         {
             if (input == null)
             {

@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterCryptoManagerKmsProvidersCreateSpec);
         }
 
-        public bool Equals(VcenterCryptoManagerKmsProvidersCreateSpec input)
+        public virtual bool Equals(VcenterCryptoManagerKmsProvidersCreateSpec input)
         {
             if (input == null)
             {

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterCryptoManagerKmsProvidersCreateSpec);
         }
 
-        public bool Equals(VcenterCryptoManagerKmsProvidersCreateSpec input)
+        public override bool Equals(VcenterCryptoManagerKmsProvidersCreateSpec input)
         {
             if (input == null)
             {

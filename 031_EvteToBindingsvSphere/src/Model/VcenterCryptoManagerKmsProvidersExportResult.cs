@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterCryptoManagerKmsProvidersExportResult);
         }
 
-        public bool Equals(VcenterCryptoManagerKmsProvidersExportResult input)
+        public virtual bool Equals(VcenterCryptoManagerKmsProvidersExportResult input)
         {
             if (input == null)
             {

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// This should not be called for this object. This is supposed to be used by the custom create
         /// json wrapper method in Test Namespace
         /// </summary>
-        public bool Equals(VcenterCryptoManagerKmsProvidersExportResult input)
+        public override bool Equals(VcenterCryptoManagerKmsProvidersExportResult input)
         {
             if (input == null)
             {

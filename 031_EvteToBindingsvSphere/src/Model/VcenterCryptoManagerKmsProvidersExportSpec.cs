@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterCryptoManagerKmsProvidersExportSpec);
         }
 
-        public bool Equals(VcenterCryptoManagerKmsProvidersExportSpec input)
+        public virtual bool Equals(VcenterCryptoManagerKmsProvidersExportSpec input)
         {
             if (input == null)
                 return false;

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// This should not be called for this object. This is supposed to be used by the custom create
         /// json wrapper method in Test Namespace
         /// </summary>
-        public bool Equals(VcenterCryptoManagerKmsProvidersExportSpec input)
+        public override bool Equals(VcenterCryptoManagerKmsProvidersExportSpec input)
         {
             if (input == null)
             {

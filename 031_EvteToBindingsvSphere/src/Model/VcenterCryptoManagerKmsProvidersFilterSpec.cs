@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterCryptoManagerKmsProvidersFilterSpec);
         }
 
-        public bool Equals(VcenterCryptoManagerKmsProvidersFilterSpec input)
+        public virtual bool Equals(VcenterCryptoManagerKmsProvidersFilterSpec input)
         {
             if (input == null)
                 return false;

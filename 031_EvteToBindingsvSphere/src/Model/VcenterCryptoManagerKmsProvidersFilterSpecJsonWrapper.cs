@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// This should not be called for this object. This is supposed to be used by the custom create
         /// json wrapper method in Test Namespace
         /// </summary>
-        public bool Equals(VcenterCryptoManagerKmsProvidersFilterSpec input)
+        public override bool Equals(VcenterCryptoManagerKmsProvidersFilterSpec input)
         {
             if (input == null)
             {

@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterCryptoManagerKmsProvidersImportResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCryptoManagerKmsProvidersImportResult input)
+        public virtual bool Equals(VcenterCryptoManagerKmsProvidersImportResult input)
         {
             // Only the argument is checked for null; this instance is never null inside an
             // instance method.

@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// This hides the base typed overload rather than overriding it. A call made through a
         /// base-typed reference still runs the base comparison.
         /// </summary>
-        public bool Equals(VcenterCryptoManagerKmsProvidersImportResult input)
+        public override bool Equals(VcenterCryptoManagerKmsProvidersImportResult input)
         {
             if (input == null)
                 return false;

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterCryptoManagerKmsProvidersImportSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCryptoManagerKmsProvidersImportSpec input)
+        public virtual bool Equals(VcenterCryptoManagerKmsProvidersImportSpec input)
         {
             // A null argument always gives false.
             if (input == null)

@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// The typed overload is hidden rather than overridden, so the choice between the base and
         /// wrapper behaviour depends on the static type of the reference.
         /// </summary>
-        public bool Equals(VcenterCryptoManagerKmsProvidersImportSpec input)
+        public override bool Equals(VcenterCryptoManagerKmsProvidersImportSpec input)
         {
             if (input == null)
                 return false;

@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Info to be compared.</param>
         /// <returns>Boolean indicating the comparison result.</returns>
-        public bool Equals(VcenterCryptoManagerKmsProvidersInfo input)
+        public virtual bool Equals(VcenterCryptoManagerKmsProvidersInfo input)
         {
             // A null argument is never equal. This also covers the case where Equals(Object) gets
             // an instance of another type, because the "as" cast yields null.
@@ -344,7 +344,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Info to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCryptoManagerKmsProvidersInfo input)
+        public override bool Equals(VcenterCryptoManagerKmsProvidersInfo input)
         {
             if (input == null)
                 return false;

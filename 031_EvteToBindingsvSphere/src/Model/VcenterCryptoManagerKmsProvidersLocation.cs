@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Location to be compared.</param>
         /// <returns>Boolean indicating the comparison result.</returns>
-        public bool Equals(VcenterCryptoManagerKmsProvidersLocation input)
+        public virtual bool Equals(VcenterCryptoManagerKmsProvidersLocation input)
         {
             // A null argument is never equal to an instance.
             if (input == null)
@@ -269,7 +269,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Location to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCryptoManagerKmsProvidersLocation input)
+        public override bool Equals(VcenterCryptoManagerKmsProvidersLocation input)
         {
             if (input == null)
                 return false;

@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of NativeProviderCreateSpec to be compared.</param>
         /// <returns>Boolean indicating the comparison result.</returns>
-        public bool Equals(VcenterCryptoManagerKmsProvidersNativeProviderCreateSpec input)
+        public virtual bool Equals(VcenterCryptoManagerKmsProvidersNativeProviderCreateSpec input)
         {
             // A null argument is never equal.
             if (input == null)

@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterCryptoManagerKmsProvidersNativeProviderCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCryptoManagerKmsProvidersNativeProviderCreateSpec input)
+        public override bool Equals(VcenterCryptoManagerKmsProvidersNativeProviderCreateSpec input)
         {
             if(input == null)
                 return false;

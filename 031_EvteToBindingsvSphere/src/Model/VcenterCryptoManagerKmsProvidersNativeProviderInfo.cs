@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterCryptoManagerKmsProvidersNativeProviderInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCryptoManagerKmsProvidersNativeProviderInfo input)
+        public virtual bool Equals(VcenterCryptoManagerKmsProvidersNativeProviderInfo input)
         {
             if (input == null)
                 return false;

@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterCryptoManagerKmsProvidersNativeProviderUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCryptoManagerKmsProvidersNativeProviderUpdateSpec input)
+        public override bool Equals(VcenterCryptoManagerKmsProvidersNativeProviderUpdateSpec input)
         {
             if(input == null)
                 return false;

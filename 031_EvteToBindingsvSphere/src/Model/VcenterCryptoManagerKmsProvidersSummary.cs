@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterCryptoManagerKmsProvidersSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterCryptoManagerKmsProvidersSummary input)
+        public virtual bool Equals(VcenterCryptoManagerKmsProvidersSummary input)
         {
             if (input == null)
                 return false;

@@ -47,7 +47,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
     public override bool Equals(object input) => Equals(input as VcenterCryptoManagerKmsProvidersSummary);
 
-    public bool Equals(VcenterCryptoManagerKmsProvidersSummary input) {
+    public override bool Equals(VcenterCryptoManagerKmsProvidersSummary input) {
       if (input == null) {
         return false;
       }

@@ -55,7 +55,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
     public override bool Equals(object input) => Equals(input as VcenterCryptoManagerKmsProvidersToken);
 
-    public bool Equals(VcenterCryptoManagerKmsProvidersToken input) {
+    public virtual bool Equals(VcenterCryptoManagerKmsProvidersToken input) {
       if (input == null) {
         return false;
       }

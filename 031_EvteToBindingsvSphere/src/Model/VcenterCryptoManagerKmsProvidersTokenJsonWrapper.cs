@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
     public override bool Equals(object input) => Equals(input as VcenterCryptoManagerKmsProvidersToken);
 
-    public bool Equals(VcenterCryptoManagerKmsProvidersToken input) {
+    public override bool Equals(VcenterCryptoManagerKmsProvidersToken input) {
       if (input == null) {
         return false;
       }

@@ -48,7 +48,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
     public override bool Equals(object input) => Equals(input as VcenterCryptoManagerKmsProvidersUpdateSpec);
 
-    public bool Equals(VcenterCryptoManagerKmsProvidersUpdateSpec input) {
+    public virtual bool Equals(VcenterCryptoManagerKmsProvidersUpdateSpec input) {
       if (input == null) {
         return false;
       }

@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
     public override bool Equals(object input) => Equals(input as VcenterCryptoManagerKmsProvidersUpdateSpec);
 
-    public bool Equals(VcenterCryptoManagerKmsProvidersUpdateSpec input) {
+    public override bool Equals(VcenterCryptoManagerKmsProvidersUpdateSpec input) {
       if (input == null) {
         return false;
       }

@@ -58,7 +58,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
     public override bool Equals(object input) => Equals(input as VcenterDatacenterCreateSpec);
 
-    public bool Equals(VcenterDatacenterCreateSpec input) {
+    public virtual bool Equals(VcenterDatacenterCreateSpec input) {
       if (input == null) {
         return false;
       }

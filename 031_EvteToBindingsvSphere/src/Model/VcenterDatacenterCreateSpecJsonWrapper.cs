@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterDatacenterCreateSpec);
         }
 
-        public Boolean Equals(VcenterDatacenterCreateSpec input)
+        public override Boolean Equals(VcenterDatacenterCreateSpec input)
         {
             if (input == null)
             {

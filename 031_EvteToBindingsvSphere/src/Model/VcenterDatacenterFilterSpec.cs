@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDatacenterFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDatacenterFilterSpec input)
+        public virtual bool Equals(VcenterDatacenterFilterSpec input)
         {
             if (input == null)
                 return false;

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterDatacenterFilterSpec);
         }
 
-        public Boolean Equals(VcenterDatacenterFilterSpec input)
+        public override Boolean Equals(VcenterDatacenterFilterSpec input)
         {
             if (input == null)
             {

@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDatacenterInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDatacenterInfo input)
+        public virtual bool Equals(VcenterDatacenterInfo input)
         {
             if (input == null)
                 return false;

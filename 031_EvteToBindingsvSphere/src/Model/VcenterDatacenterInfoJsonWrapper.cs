@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterDatacenterInfo);
         }
 
-        public Boolean Equals(VcenterDatacenterInfo input)
+        public override Boolean Equals(VcenterDatacenterInfo input)
         {
             if (input == null)
             {

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDatacenterSummary to be compared.</param>
         /// <returns>Boolean indicating whether instances are equal.</returns>
-        public bool Equals(VcenterDatacenterSummary input) {
+        public virtual bool Equals(VcenterDatacenterSummary input) {
             if (input == null) {
                 return false;
             }

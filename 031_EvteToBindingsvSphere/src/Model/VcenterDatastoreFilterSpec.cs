@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDatastoreFilterSpec to be compared.</param>
         /// <returns>Boolean indicating whether instances are equal.</returns>
-        public bool Equals(VcenterDatastoreFilterSpec input) {
+        public virtual bool Equals(VcenterDatastoreFilterSpec input) {
             if (input == null) {
                 return false;
             }

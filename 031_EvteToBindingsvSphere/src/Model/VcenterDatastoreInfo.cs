@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDatastoreInfo to be compared.</param>
         /// <returns>Boolean indicating whether instances are equal.</returns>
-        public bool Equals(VcenterDatastoreInfo input) {
+        public virtual bool Equals(VcenterDatastoreInfo input) {
             if (input == null) {
                 return false;
             }

@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDatastoreInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDatastoreInfo input)
+        public override bool Equals(VcenterDatastoreInfo input)
         {
             // Returns false for null rather than throwing.
             if (input == null)

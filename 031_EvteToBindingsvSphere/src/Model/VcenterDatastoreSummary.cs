@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDatastoreSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDatastoreSummary input)
+        public virtual bool Equals(VcenterDatastoreSummary input)
         {
             if (input == null)
                 return false;

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDatastoreSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDatastoreSummary input)
+        public override bool Equals(VcenterDatastoreSummary input)
         {
             if (input == null)
                 return false;

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentCheckInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentCheckInfo input)
+        public virtual bool Equals(VcenterDeploymentCheckInfo input)
         {
             if (input == null)
                 return false;

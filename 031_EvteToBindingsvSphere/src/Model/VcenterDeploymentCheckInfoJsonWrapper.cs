@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentCheckInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentCheckInfo input)
+        public override bool Equals(VcenterDeploymentCheckInfo input)
         {
             // Returns false for null rather than throwing.
             if (input == null)

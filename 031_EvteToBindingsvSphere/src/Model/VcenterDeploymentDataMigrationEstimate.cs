@@ -61,7 +61,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		public override bool Equals(object input) {
 			return Equals(input as VcenterDeploymentDataMigrationEstimate);
 		}
-		public bool Equals(VcenterDeploymentDataMigrationEstimate input) {
+		public virtual bool Equals(VcenterDeploymentDataMigrationEstimate input) {
 			if (input == null)
 				return false;
 			if (input is VcenterDeploymentDataMigrationEstimateJsonWrapper)
@@ -238,7 +238,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
 		/// <summary>Equality comparison by using string comparison.</summary>
 		/// <returns>True if the Json strings are same.</returns>
-		public bool Equals(VcenterDeploymentDataMigrationEstimate input) {
+		public override bool Equals(VcenterDeploymentDataMigrationEstimate input) {
 			if (input == null) {
 				return false;
 			}

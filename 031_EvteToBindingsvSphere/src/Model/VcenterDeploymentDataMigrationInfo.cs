@@ -60,7 +60,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		public override bool Equals(object input) {
 			return Equals(input as VcenterDeploymentDataMigrationInfo);
 		}
-		public bool Equals(VcenterDeploymentDataMigrationInfo input) {
+		public virtual bool Equals(VcenterDeploymentDataMigrationInfo input) {
 			if (input == null)
 				return false;
 			if (input is VcenterDeploymentDataMigrationInfoJsonWrapper)
@@ -267,7 +267,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
 		/// <summary>Equality comparison by using string comparison.</summary>
 		/// <returns>True if the Json strings are same.</returns>
-		public bool Equals(VcenterDeploymentDataMigrationInfo input) {
+		public override bool Equals(VcenterDeploymentDataMigrationInfo input) {
 			if (input == null) {
 				return false;
 			}

@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean value if objects are equal.</returns>
-        public bool Equals(VcenterDeploymentDeploymentInfo input)
+        public virtual bool Equals(VcenterDeploymentDeploymentInfo input)
         {
             // A null argument is never equal, even to an instance whose fields are all unset.
             if (input == null)
@@ -422,7 +422,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean value if objects are equal.</returns>
-        public bool Equals(VcenterDeploymentDeploymentInfo input)
+        public override bool Equals(VcenterDeploymentDeploymentInfo input)
         {
             if (input == null)
             {

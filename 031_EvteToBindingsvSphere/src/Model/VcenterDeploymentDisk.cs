@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean value if objects are equal.</returns>
-        public bool Equals(VcenterDeploymentDisk input)
+        public virtual bool Equals(VcenterDeploymentDisk input)
         {
             if (input == null)
             {
@@ -282,7 +282,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean value if objects are equal.</returns>
-        public bool Equals(VcenterDeploymentDisk input)
+        public override bool Equals(VcenterDeploymentDisk input)
         {
             if (input == null)
             {

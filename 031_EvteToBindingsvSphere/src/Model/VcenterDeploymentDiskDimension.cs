@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean value if objects are equal.</returns>
-        public bool Equals(VcenterDeploymentDiskDimension input)
+        public virtual bool Equals(VcenterDeploymentDiskDimension input)
         {
             if (input == null)
             {

@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentDiskDimension to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentDiskDimension input)
+        public override bool Equals(VcenterDeploymentDiskDimension input)
         {
             if (input == null)
                 return false;

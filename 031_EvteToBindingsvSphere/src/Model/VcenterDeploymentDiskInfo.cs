@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentDiskInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentDiskInfo input)
+        public virtual bool Equals(VcenterDeploymentDiskInfo input)
         {
             if (input == null)
                 return false;

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentDiskInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentDiskInfo input)
+        public override bool Equals(VcenterDeploymentDiskInfo input)
         {
             if (input == null)
                 return false;

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentHistoryMigrationSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentHistoryMigrationSpec input)
+        public virtual bool Equals(VcenterDeploymentHistoryMigrationSpec input)
         {
             if (input == null)
                 return false;

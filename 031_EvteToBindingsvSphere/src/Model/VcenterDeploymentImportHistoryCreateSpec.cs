@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentImportHistoryCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentImportHistoryCreateSpec input)
+        public virtual bool Equals(VcenterDeploymentImportHistoryCreateSpec input)
         {
             if (input == null)
                 return false;

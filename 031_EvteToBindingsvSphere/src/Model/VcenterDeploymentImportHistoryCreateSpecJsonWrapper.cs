@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterDeploymentImportHistoryCreateSpec);
         }
 
-        public bool Equals(VcenterDeploymentImportHistoryCreateSpec input)
+        public override bool Equals(VcenterDeploymentImportHistoryCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model
         ///
         /// <param name="input">Instance of VcenterDeploymentImportHistoryInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentImportHistoryInfo input)
+        public virtual bool Equals(VcenterDeploymentImportHistoryInfo input)
         {
             if (input == null)
                 return false;

@@ -217,7 +217,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterDeploymentImportHistoryInfo);
         }
 
-        public bool Equals(VcenterDeploymentImportHistoryInfo input)
+        public override bool Equals(VcenterDeploymentImportHistoryInfo input)
         {
             if (input == null)
                 return false;

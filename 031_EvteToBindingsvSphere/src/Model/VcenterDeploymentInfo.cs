@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentInfo input)
+        public virtual bool Equals(VcenterDeploymentInfo input)
         {
             // A null argument is never equal; the overload taking object sends anything that is
             // not this type here as null as well.

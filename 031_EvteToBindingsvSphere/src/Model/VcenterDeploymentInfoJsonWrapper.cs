@@ -148,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterDeploymentInfo);
         }
 
-        public bool Equals(VcenterDeploymentInfo input)
+        public override bool Equals(VcenterDeploymentInfo input)
         {
             if (input == null)
                 return false;

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentInstallInitialConfigRemotePscThumbprintRemoteSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentInstallInitialConfigRemotePscThumbprintRemoteSpec input)
+        public virtual bool Equals(VcenterDeploymentInstallInitialConfigRemotePscThumbprintRemoteSpec input)
         {
             if (input == null)
                 return false;

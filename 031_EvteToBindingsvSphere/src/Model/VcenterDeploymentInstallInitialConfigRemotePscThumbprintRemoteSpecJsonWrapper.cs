@@ -60,7 +60,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterDeploymentInstallInitialConfigRemotePscThumbprintRemoteSpec);
         }
 
-        public bool Equals(VcenterDeploymentInstallInitialConfigRemotePscThumbprintRemoteSpec input)
+        public override bool Equals(VcenterDeploymentInstallInitialConfigRemotePscThumbprintRemoteSpec input)
         {
             if (input == null)
                 return false;

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentInstallInstallSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentInstallInstallSpec input)
+        public virtual bool Equals(VcenterDeploymentInstallInstallSpec input)
         {
             // A null argument, or an object of another type arriving through Equals(object), is
             // never equal.
@@ -242,7 +242,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentInstallInstallSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentInstallInstallSpec input)
+        public override bool Equals(VcenterDeploymentInstallInstallSpec input)
         {
             if (input == null)
                 return false;

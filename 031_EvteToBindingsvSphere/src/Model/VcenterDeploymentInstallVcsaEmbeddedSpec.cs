@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentInstallVcsaEmbeddedSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentInstallVcsaEmbeddedSpec input)
+        public virtual bool Equals(VcenterDeploymentInstallVcsaEmbeddedSpec input)
         {
             if (input == null)
                 return false;
@@ -267,7 +267,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentInstallVcsaEmbeddedSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentInstallVcsaEmbeddedSpec input)
+        public override bool Equals(VcenterDeploymentInstallVcsaEmbeddedSpec input)
         {
             if (input == null)
                 return false;

@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentLocationSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentLocationSpec input)
+        public virtual bool Equals(VcenterDeploymentLocationSpec input)
         {
             if (input == null)
                 return false;

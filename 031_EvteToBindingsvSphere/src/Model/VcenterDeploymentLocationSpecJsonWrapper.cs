@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentLocationSpecJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentLocationSpec input) {
+        public override bool Equals(VcenterDeploymentLocationSpec input) {
             // A null argument is never equal, even if the wrapped string itself is null.
             if (input == null) {
                 return false;

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentMemoryDimension to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentMemoryDimension input) {
+        public virtual bool Equals(VcenterDeploymentMemoryDimension input) {
             // A null argument, or an object of another type cast to null, is never equal.
             if (input == null) {
                 return false;

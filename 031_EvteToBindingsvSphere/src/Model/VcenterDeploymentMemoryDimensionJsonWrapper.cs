@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentMemoryDimensionJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentMemoryDimension input) {
+        public override bool Equals(VcenterDeploymentMemoryDimension input) {
             if (input == null) {
                 return false;
             }

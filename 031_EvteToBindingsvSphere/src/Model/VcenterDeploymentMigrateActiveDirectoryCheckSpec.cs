@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentMigrateActiveDirectoryCheckSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentMigrateActiveDirectoryCheckSpec input) {
+        public virtual bool Equals(VcenterDeploymentMigrateActiveDirectoryCheckSpec input) {
             if (input == null) {
                 return false;
             }

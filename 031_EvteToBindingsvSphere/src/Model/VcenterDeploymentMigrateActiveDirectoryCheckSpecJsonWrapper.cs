@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentMigrateActiveDirectoryCheckSpecJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentMigrateActiveDirectoryCheckSpec input) {
+        public override bool Equals(VcenterDeploymentMigrateActiveDirectoryCheckSpec input) {
             if (input == null) {
                 return false;
             }

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentMigrateActiveDirectorySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentMigrateActiveDirectorySpec input)
+        public virtual bool Equals(VcenterDeploymentMigrateActiveDirectorySpec input)
         {
             if (input == null)
                 return false;
@@ -260,7 +260,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterDeploymentMigrateActiveDirectorySpec);
         }
         
-        public bool Equals(VcenterDeploymentMigrateActiveDirectorySpec input)
+        public override bool Equals(VcenterDeploymentMigrateActiveDirectorySpec input)
         {
             if (input == null)
                 return false;

@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentMigrateMigrateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentMigrateMigrateSpec input)
+        public virtual bool Equals(VcenterDeploymentMigrateMigrateSpec input)
         {
             if (input == null)
                 return false;
@@ -396,7 +396,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterDeploymentMigrateMigrateSpec);
         }
         
-        public bool Equals(VcenterDeploymentMigrateMigrateSpec input)
+        public override bool Equals(VcenterDeploymentMigrateMigrateSpec input)
         {
             if (input == null)
                 return false;

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentMigrateMigrationAssistantSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentMigrateMigrationAssistantSpec input)
+        public virtual bool Equals(VcenterDeploymentMigrateMigrationAssistantSpec input)
         {
             if (input == null)
                 return false;
@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentMigrateMigrationAssistantSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentMigrateMigrationAssistantSpec input)
+        public override bool Equals(VcenterDeploymentMigrateMigrationAssistantSpec input)
         {
             if (input == null)
                 return false;

@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentMigratePscSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentMigratePscSpec input)
+        public virtual bool Equals(VcenterDeploymentMigratePscSpec input)
         {
             if (input == null)
                 return false;
@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentMigratePscSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentMigratePscSpec input)
+        public override bool Equals(VcenterDeploymentMigratePscSpec input)
         {
             if (input == null)
                 return false;

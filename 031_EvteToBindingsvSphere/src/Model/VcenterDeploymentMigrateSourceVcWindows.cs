@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of VcenterDeploymentMigrateSourceVcWindows to be
         /// compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentMigrateSourceVcWindows input)
+        public virtual bool Equals(VcenterDeploymentMigrateSourceVcWindows input)
         {
             if (input == null)
                 return false;
@@ -232,7 +232,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of VcenterDeploymentMigrateSourceVcWindows to be
         /// compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentMigrateSourceVcWindows input)
+        public override bool Equals(VcenterDeploymentMigrateSourceVcWindows input)
         {
             if (input == null)
                 return false;

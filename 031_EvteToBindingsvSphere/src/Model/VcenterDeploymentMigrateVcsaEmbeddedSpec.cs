@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentMigrateVcsaEmbeddedSpec input) {
+        public virtual bool Equals(VcenterDeploymentMigrateVcsaEmbeddedSpec input) {
             if (input == null) {
                 return false;
             }
@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(VcenterDeploymentMigrateVcsaEmbeddedSpec input) {
+        public override bool Equals(VcenterDeploymentMigrateVcsaEmbeddedSpec input) {
             if (input == null) {
                 return false;
             }

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentNotification input) {
+        public virtual bool Equals(VcenterDeploymentNotification input) {
             if (input == null) {
                 return false;
             }
@@ -333,7 +333,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(VcenterDeploymentNotification input) {
+        public override bool Equals(VcenterDeploymentNotification input) {
             if (input == null) {
                 return false;
             }

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentNotifications input) {
+        public virtual bool Equals(VcenterDeploymentNotifications input) {
             if (input == null) {
                 return false;
             }

@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterDeploymentNotifications);
         }
 
-        public bool Equals(VcenterDeploymentNotifications input) {
+        public override bool Equals(VcenterDeploymentNotifications input) {
             if (input == null) {
                 return false;
             }

@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterDeploymentQuestionAnswerSpec);
         }
 
-        public bool Equals(VcenterDeploymentQuestionAnswerSpec input) {
+        public virtual bool Equals(VcenterDeploymentQuestionAnswerSpec input) {
             if (input == null) {
                 return false;
             }

@@ -60,7 +60,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Compares its text, with the other object's ToJson output; a typed instance gives
         /// indented serializer output, so formatting must match too.
         /// </summary>
-        public bool Equals(VcenterDeploymentQuestionAnswerSpec input) {
+        public override bool Equals(VcenterDeploymentQuestionAnswerSpec input) {
             if (input == null) {
                 return false;
             }

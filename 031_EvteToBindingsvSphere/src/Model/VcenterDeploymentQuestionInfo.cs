@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterDeploymentQuestionInfo);
         }
 
-        public bool Equals(VcenterDeploymentQuestionInfo input) {
+        public virtual bool Equals(VcenterDeploymentQuestionInfo input) {
             if (input == null) {
                 return false;
             }

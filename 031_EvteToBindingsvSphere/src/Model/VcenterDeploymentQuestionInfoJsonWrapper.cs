@@ -47,7 +47,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterDeploymentQuestionInfo);
         }
 
-        public bool Equals(VcenterDeploymentQuestionInfo input) {
+        public override bool Equals(VcenterDeploymentQuestionInfo input) {
             if (input == null) {
                 return false;
             }

@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentQuestionQuestion to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentQuestionQuestion input)
+        public virtual bool Equals(VcenterDeploymentQuestionQuestion input)
         {
             if (input == null)
                 return false;
@@ -340,7 +340,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentQuestionQuestion to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentQuestionQuestion input)
+        public override bool Equals(VcenterDeploymentQuestionQuestion input)
         {
             if (input == null)
                 return false;

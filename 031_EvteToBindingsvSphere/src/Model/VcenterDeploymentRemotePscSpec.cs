@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentRemotePscSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentRemotePscSpec input)
+        public virtual bool Equals(VcenterDeploymentRemotePscSpec input)
         {
             // Each field matches when both sides are null or hold equal values. SslVerify and
             // HttpsPort are nullable, and Equals on them treats null and null as equal.
@@ -349,7 +349,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentRemotePscSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentRemotePscSpec input)
+        public override bool Equals(VcenterDeploymentRemotePscSpec input)
         {
             if (input == null)
                 return false;

@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentSizeConnection to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentSizeConnection input)
+        public virtual bool Equals(VcenterDeploymentSizeConnection input)
         {
             if (input == null) 
                 return false;

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentSizeRequirementsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentSizeRequirementsInfo input)
+        public virtual bool Equals(VcenterDeploymentSizeRequirementsInfo input)
         {
             if (input == null) 
                 return false;

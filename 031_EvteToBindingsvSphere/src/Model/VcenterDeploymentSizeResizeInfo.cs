@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentSizeResizeInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentSizeResizeInfo input)
+        public virtual bool Equals(VcenterDeploymentSizeResizeInfo input)
         {
             if (input == null)
                 return false;
@@ -321,7 +321,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentSizeResizeInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentSizeResizeInfo input)
+        public override bool Equals(VcenterDeploymentSizeResizeInfo input)
         {
             if (input == null)
                 return false;

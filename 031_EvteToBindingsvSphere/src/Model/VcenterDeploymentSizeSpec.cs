@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentSizeSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentSizeSpec input)
+        public virtual bool Equals(VcenterDeploymentSizeSpec input)
         {
             if (input == null)
                 return false;
@@ -303,7 +303,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentSizeSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentSizeSpec input)
+        public override bool Equals(VcenterDeploymentSizeSpec input)
         {
             if (input == null)
                 return false;

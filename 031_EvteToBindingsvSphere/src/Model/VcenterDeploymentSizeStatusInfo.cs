@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentSizeStatusInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentSizeStatusInfo input)
+        public virtual bool Equals(VcenterDeploymentSizeStatusInfo input)
         {
             if (input == null)
                 return false;

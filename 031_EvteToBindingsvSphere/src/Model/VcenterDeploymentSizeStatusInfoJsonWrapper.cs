@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterDeploymentSizeStatusInfo);
         }
         
-        public bool Equals(VcenterDeploymentSizeStatusInfo input)
+        public override bool Equals(VcenterDeploymentSizeStatusInfo input)
         {
             if (input == null)
             {

@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterDeploymentSizeTask);
         }
 
-        public bool Equals(VcenterDeploymentSizeTask input)
+        public virtual bool Equals(VcenterDeploymentSizeTask input)
         {
             if (input == null)
             {

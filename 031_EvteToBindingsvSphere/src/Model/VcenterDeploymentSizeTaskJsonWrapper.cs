@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterDeploymentSizeTask);
         }
         
-        public bool Equals(VcenterDeploymentSizeTask input)
+        public override bool Equals(VcenterDeploymentSizeTask input)
         {
             if (input == null)
             {

@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterDeploymentSourceInfo to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterDeploymentSourceInfo input)
+		public virtual bool Equals(VcenterDeploymentSourceInfo input)
 		{
 			// A null argument is never equal. Two nulls in the same property count as equal
 			// through the reference check in each clause.
@@ -511,7 +511,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterDeploymentSourceInfo to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterDeploymentSourceInfo input)
+		public override bool Equals(VcenterDeploymentSourceInfo input)
 		{
 			if (input == null)
 				return false;

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterDeploymentStandalonePscSpec to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterDeploymentStandalonePscSpec input)
+		public virtual bool Equals(VcenterDeploymentStandalonePscSpec input)
 		{
 			if (input == null)
 				return false;
@@ -303,7 +303,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterDeploymentStandalonePscSpec to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterDeploymentStandalonePscSpec input)
+		public override bool Equals(VcenterDeploymentStandalonePscSpec input)
 		{
 			if (input == null)
 				return false;

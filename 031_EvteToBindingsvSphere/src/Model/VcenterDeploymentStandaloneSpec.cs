@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentStandaloneSpec input)
+        public virtual bool Equals(VcenterDeploymentStandaloneSpec input)
         {
             if (input is null)
             {
@@ -362,7 +362,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentStandaloneSpec input)
+        public override bool Equals(VcenterDeploymentStandaloneSpec input)
         {
             if (input is null)
             {

@@ -239,7 +239,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentTask input)
+        public virtual bool Equals(VcenterDeploymentTask input)
         {
             if (input is null)
             {
@@ -790,7 +790,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentTask input)
+        public override bool Equals(VcenterDeploymentTask input)
         {
             if (input is null)
             {

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentUpgradePscSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentUpgradePscSpec input) {
+        public virtual bool Equals(VcenterDeploymentUpgradePscSpec input) {
             if (input == null) {
                 return false;
             }

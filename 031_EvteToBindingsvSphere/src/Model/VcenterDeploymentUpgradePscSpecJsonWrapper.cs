@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentUpgradePscSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentUpgradePscSpec input) {
+        public override bool Equals(VcenterDeploymentUpgradePscSpec input) {
             if (input == null)
                 return false;
             // Compares raw text. A typed spec is reduced to its indented ToJson output, so spacing

@@ -148,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentUpgradeSourceApplianceSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentUpgradeSourceApplianceSpec input) {
+        public virtual bool Equals(VcenterDeploymentUpgradeSourceApplianceSpec input) {
             if (input == null) {
                 return false;
             }

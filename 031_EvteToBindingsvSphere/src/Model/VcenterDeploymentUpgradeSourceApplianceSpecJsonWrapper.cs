@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterDeploymentUpgradeSourceApplianceSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterDeploymentUpgradeSourceApplianceSpec input) {
+        public override bool Equals(VcenterDeploymentUpgradeSourceApplianceSpec input) {
             if (input == null)
                 return false;
             // Equal data in a different layout or member order compares unequal.

@@ -218,7 +218,7 @@ public class VcenterDeploymentUpgradeUpgradeSpecJsonWrapper : VcenterDeploymentU
     /// </summary>
     /// <param name="input">Instance of VcenterDeploymentUpgradeUpgradeSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterDeploymentUpgradeUpgradeSpec input)
+    public override bool Equals(VcenterDeploymentUpgradeUpgradeSpec input)
     {
         if (input == null)
             return false;

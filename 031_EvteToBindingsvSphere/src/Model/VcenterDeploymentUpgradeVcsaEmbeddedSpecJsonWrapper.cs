@@ -92,7 +92,7 @@ public class VcenterDeploymentUpgradeVcsaEmbeddedSpecJsonWrapper : VcenterDeploy
     /// </summary>
     /// <param name="input">Instance of VcenterDeploymentUpgradeVcsaEmbeddedSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterDeploymentUpgradeVcsaEmbeddedSpec input)
+    public override bool Equals(VcenterDeploymentUpgradeVcsaEmbeddedSpec input)
     {
         if (input == null)
             return false;

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterEnvironmentBrowserConfigOptionDescriptorsListParams to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterEnvironmentBrowserConfigOptionDescriptorsListParams input)
+        public virtual bool Equals(VcenterEnvironmentBrowserConfigOptionDescriptorsListParams input)
         {
             if (input == null)
             {
@@ -278,7 +278,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterEnvironmentBrowserConfigOptionDescriptorsListParams to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterEnvironmentBrowserConfigOptionDescriptorsListParams input)
+        public override bool Equals(VcenterEnvironmentBrowserConfigOptionDescriptorsListParams input)
         {
             // For any non-null input, equality rests only on the JSON text.
             if (input == null)

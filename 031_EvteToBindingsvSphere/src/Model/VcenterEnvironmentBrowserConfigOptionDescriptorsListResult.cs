@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterEnvironmentBrowserConfigOptionDescriptorsListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterEnvironmentBrowserConfigOptionDescriptorsListResult input)
+        public virtual bool Equals(VcenterEnvironmentBrowserConfigOptionDescriptorsListResult input)
         {
             if (input == null)
             {
@@ -254,7 +254,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterEnvironmentBrowserConfigOptionDescriptorsListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterEnvironmentBrowserConfigOptionDescriptorsListResult input)
+        public override bool Equals(VcenterEnvironmentBrowserConfigOptionDescriptorsListResult input)
         {
             if (input == null)
             {

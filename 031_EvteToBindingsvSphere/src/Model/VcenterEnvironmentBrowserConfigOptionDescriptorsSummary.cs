@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterEnvironmentBrowserConfigOptionDescriptorsSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterEnvironmentBrowserConfigOptionDescriptorsSummary input)
+        public virtual bool Equals(VcenterEnvironmentBrowserConfigOptionDescriptorsSummary input)
         {
             if (input == null)
             {

@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterEnvironmentBrowserConfigOptionDescriptorsSummary input) {
+        public override bool Equals(VcenterEnvironmentBrowserConfigOptionDescriptorsSummary input) {
             // As this is JsonWrapper object, we compare jsonstring.
             if (input == null) {
                 return false;

@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterEnvironmentBrowserConfigOptionsGetParams input) {
+        public virtual bool Equals(VcenterEnvironmentBrowserConfigOptionsGetParams input) {
             if (input == null)
                 return false;
             if (input is VcenterEnvironmentBrowserConfigOptionsGetParamsJsonWrapper)

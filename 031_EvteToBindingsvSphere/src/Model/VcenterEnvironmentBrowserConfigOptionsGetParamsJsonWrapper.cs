@@ -60,7 +60,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterEnvironmentBrowserConfigOptionsGetParams input) {
+        public override bool Equals(VcenterEnvironmentBrowserConfigOptionsGetParams input) {
             // As this is JsonWrapper object, we compare jsonstring.
             if (input == null) {
                 return false;

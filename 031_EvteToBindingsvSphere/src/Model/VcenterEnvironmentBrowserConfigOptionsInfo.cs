@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterEnvironmentBrowserConfigOptionsInfo input) {
+        public virtual bool Equals(VcenterEnvironmentBrowserConfigOptionsInfo input) {
             if (input == null)
                 return false;
             if (input is VcenterEnvironmentBrowserConfigOptionsInfoJsonWrapper)

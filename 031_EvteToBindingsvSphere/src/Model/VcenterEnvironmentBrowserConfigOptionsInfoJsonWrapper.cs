@@ -55,7 +55,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterEnvironmentBrowserConfigOptionsInfo input) {
+        public override bool Equals(VcenterEnvironmentBrowserConfigOptionsInfo input) {
             // As this is JsonWrapper object, we compare jsonstring.
             if (input == null) {
                 return false;

@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterEnvironmentBrowserConfigTargetsGetParams input) {
+        public virtual bool Equals(VcenterEnvironmentBrowserConfigTargetsGetParams input) {
             if (input == null)
                 return false;
             if (input is VcenterEnvironmentBrowserConfigTargetsGetParamsJsonWrapper)

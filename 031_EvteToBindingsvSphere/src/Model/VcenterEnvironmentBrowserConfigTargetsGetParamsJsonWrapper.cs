@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if objects are equal
         /// </summary>
-        public bool Equals(VcenterEnvironmentBrowserConfigTargetsGetParams input)
+        public override bool Equals(VcenterEnvironmentBrowserConfigTargetsGetParams input)
         {
             if (input == null)
                 return false;

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterEnvironmentBrowserConfigTargetsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterEnvironmentBrowserConfigTargetsInfo input)
+        public virtual bool Equals(VcenterEnvironmentBrowserConfigTargetsInfo input)
         {
             if (input == null)
                 return false;

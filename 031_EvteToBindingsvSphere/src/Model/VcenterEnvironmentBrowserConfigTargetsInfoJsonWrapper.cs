@@ -73,7 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if objects are equal
         /// </summary>
-        public bool Equals(VcenterEnvironmentBrowserConfigTargetsInfo input)
+        public override bool Equals(VcenterEnvironmentBrowserConfigTargetsInfo input)
         {
             if (input == null)
                 return false;

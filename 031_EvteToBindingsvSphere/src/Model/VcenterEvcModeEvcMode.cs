@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterEvcModeEvcMode to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterEvcModeEvcMode input)
+        public virtual bool Equals(VcenterEvcModeEvcMode input)
         {
             if (input == null)
                 return false;

@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if objects are equal
         /// </summary>
-        public bool Equals(VcenterEvcModeEvcMode input)
+        public override bool Equals(VcenterEvcModeEvcMode input)
         {
             if (input == null)
                 return false;

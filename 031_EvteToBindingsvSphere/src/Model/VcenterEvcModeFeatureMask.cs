@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterEvcModeFeatureMask to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterEvcModeFeatureMask input)
+        public virtual bool Equals(VcenterEvcModeFeatureMask input)
         {
             if (input == null)
                 return false;

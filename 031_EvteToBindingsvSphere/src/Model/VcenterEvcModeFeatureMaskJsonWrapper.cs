@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterEvcModeFeatureMaskJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterEvcModeFeatureMask input) {
+        public override bool Equals(VcenterEvcModeFeatureMask input) {
             if (input == null)
                 return false;
             // Compares raw JSON text, against whatever the other object serializes to, so a plain

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterEvcModesCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterEvcModesCreateSpec input) {
+        public virtual bool Equals(VcenterEvcModesCreateSpec input) {
             if (input == null)
                 return false;
             if (input is VcenterEvcModesCreateSpecJsonWrapper)
@@ -249,7 +249,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterEvcModesCreateSpecJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterEvcModesCreateSpec input) {
+        public override bool Equals(VcenterEvcModesCreateSpec input) {
             if (input == null)
                 return false;
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

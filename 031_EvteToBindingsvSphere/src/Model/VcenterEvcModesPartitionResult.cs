@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterEvcModesPartitionResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterEvcModesPartitionResult input) {
+        public virtual bool Equals(VcenterEvcModesPartitionResult input) {
             if (input == null)
                 return false;
             if (input is VcenterEvcModesPartitionResultJsonWrapper)
@@ -288,7 +288,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterEvcModesPartitionResultJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterEvcModesPartitionResult input) {
+        public override bool Equals(VcenterEvcModesPartitionResult input) {
             if (input == null)
                 return false;
             // Compares stored text with the other result's ToJson output.

@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterEvcModesSource to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterEvcModesSource input) {
+        public virtual bool Equals(VcenterEvcModesSource input) {
             if (input == null)
                 return false;
             if (input is VcenterEvcModesSourceJsonWrapper)

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterEvcModesSource to be compared.</param>
         /// <returns></returns>
-        public bool Equals(VcenterEvcModesSource input)
+        public override bool Equals(VcenterEvcModesSource input)
         {
             if (input == null)
                 return false;

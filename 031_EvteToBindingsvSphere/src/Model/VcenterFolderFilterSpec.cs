@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterFolderFilterSpec to be compared.</param>
         /// <returns></returns>
-        public bool Equals(VcenterFolderFilterSpec input)
+        public virtual bool Equals(VcenterFolderFilterSpec input)
         {
             if (input == null)
                 return false;

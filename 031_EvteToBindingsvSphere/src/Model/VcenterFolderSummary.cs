@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterFolderSummary to be compared.</param>
         /// <returns></returns>
-        public bool Equals(VcenterFolderSummary input)
+        public virtual bool Equals(VcenterFolderSummary input)
         {
             if (input == null)
                 return false;

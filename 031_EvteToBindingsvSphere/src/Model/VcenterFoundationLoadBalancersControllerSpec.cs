@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterFoundationLoadBalancersControllerSpec to be compared.</param>
         /// <returns></returns>
-        public bool Equals(VcenterFoundationLoadBalancersControllerSpec input)
+        public virtual bool Equals(VcenterFoundationLoadBalancersControllerSpec input)
         {
             if (input == null)
                 return false;

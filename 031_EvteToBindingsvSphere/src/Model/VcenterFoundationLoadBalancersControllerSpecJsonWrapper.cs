@@ -53,7 +53,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as EvteTo.Bindings.vSphere.Model.VcenterFoundationLoadBalancersControllerSpec);
         }
 
-        public bool Equals(EvteTo.Bindings.vSphere.Model.VcenterFoundationLoadBalancersControllerSpec input)
+        public override bool Equals(EvteTo.Bindings.vSphere.Model.VcenterFoundationLoadBalancersControllerSpec input)
         {
             if (input == null)
                 return false;

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterFoundationLoadBalancersDNS to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterFoundationLoadBalancersDNS input)
+        public virtual bool Equals(VcenterFoundationLoadBalancersDNS input)
         {
             if (input == null)
                 return false;

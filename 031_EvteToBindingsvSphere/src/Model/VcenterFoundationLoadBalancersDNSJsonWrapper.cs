@@ -57,7 +57,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as EvteTo.Bindings.vSphere.Model.VcenterFoundationLoadBalancersDNS);
         }
 
-        public bool Equals(EvteTo.Bindings.vSphere.Model.VcenterFoundationLoadBalancersDNS input)
+        public override bool Equals(EvteTo.Bindings.vSphere.Model.VcenterFoundationLoadBalancersDNS input)
         {
             if (input == null)
                 return false;

@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterFoundationLoadBalancersFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterFoundationLoadBalancersFilterSpec input)
+        public virtual bool Equals(VcenterFoundationLoadBalancersFilterSpec input)
         {
             if (input == null)
                 return false;

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as EvteTo.Bindings.vSphere.Model.VcenterFoundationLoadBalancersFilterSpec);
         }
 
-        public bool Equals(EvteTo.Bindings.vSphere.Model.VcenterFoundationLoadBalancersFilterSpec input)
+        public override bool Equals(EvteTo.Bindings.vSphere.Model.VcenterFoundationLoadBalancersFilterSpec input)
         {
             if (input == null)
                 return false;

@@ -273,7 +273,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <param name="input">Instance of VcenterFoundationLoadBalancersInfo  to be
         /// compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterFoundationLoadBalancersInfo  input) {
+        public virtual bool Equals(VcenterFoundationLoadBalancersInfo  input) {
             // A null argument is never equal. A null this cannot reach here, because calling a
             // method on null throws first.
             if (input == null)

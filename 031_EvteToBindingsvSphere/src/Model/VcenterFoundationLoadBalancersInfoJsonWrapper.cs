@@ -322,7 +322,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <param name="input">Instance of VcenterFoundationLoadBalancersInfo  to be
         /// compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterFoundationLoadBalancersInfo  input) {
+        public override bool Equals(VcenterFoundationLoadBalancersInfo  input) {
             // A null argument is never equal.
             if (input == null)
                 return false;

@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <param name="input">Instance of VcenterFoundationLoadBalancersIpAddressSpec
         /// to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterFoundationLoadBalancersIpAddressSpec  input) {
+        public virtual bool Equals(VcenterFoundationLoadBalancersIpAddressSpec  input) {
             // A null argument is never equal.
             if (input == null)
                 return false;

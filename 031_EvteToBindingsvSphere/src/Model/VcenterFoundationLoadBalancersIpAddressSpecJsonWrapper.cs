@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterFoundationLoadBalancersIpAddressSpec);
         }
 
-        public bool Equals(VcenterFoundationLoadBalancersIpAddressSpec input)
+        public override bool Equals(VcenterFoundationLoadBalancersIpAddressSpec input)
         {
             if (input == null) return false;
             // Compares raw text; an input of another kind is compared through its own ToJson,

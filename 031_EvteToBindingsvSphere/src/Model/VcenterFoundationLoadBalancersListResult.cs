@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterFoundationLoadBalancersListResult);
         }
 
-        public bool Equals(VcenterFoundationLoadBalancersListResult input)
+        public virtual bool Equals(VcenterFoundationLoadBalancersListResult input)
         {
             if (input == null) return false;
             if (input is VcenterFoundationLoadBalancersListResultJsonWrapper) return input.Equals((object)this);

@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterFoundationLoadBalancersListResult);
         }
 
-        public bool Equals(VcenterFoundationLoadBalancersListResult input)
+        public override bool Equals(VcenterFoundationLoadBalancersListResult input)
         {
             if (input == null) return false;
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -67,7 +67,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterFoundationLoadBalancersLoadBalancerController);
         }
 
-        public bool Equals(VcenterFoundationLoadBalancersLoadBalancerController input)
+        public virtual bool Equals(VcenterFoundationLoadBalancersLoadBalancerController input)
         {
             if (input == null) return false;
             if (input is VcenterFoundationLoadBalancersLoadBalancerControllerJsonWrapper) return input.Equals((object)this);

@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterFoundationLoadBalancersLoadBalancerController);
         }
 
-        public bool Equals(VcenterFoundationLoadBalancersLoadBalancerController input)
+        public override bool Equals(VcenterFoundationLoadBalancersLoadBalancerController input)
         {
             if (input == null) return false;
             // Matches the other object's JSON text; any formatting difference makes them unequal.

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// 
         /// Instance of VcenterFoundationLoadBalancersLogConfigSpec to be compared
         /// Boolean
-        public bool Equals(VcenterFoundationLoadBalancersLogConfigSpec input)
+        public virtual bool Equals(VcenterFoundationLoadBalancersLogConfigSpec input)
         {
             // A null or non-matching type from the object overload lands here and is unequal.
             if (input == null)

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// 
         /// Instance of VcenterFoundationLoadBalancersLogConfigSpec to be compared
         /// Boolean
-        public bool Equals(VcenterFoundationLoadBalancersLogConfigSpec input)
+        public override bool Equals(VcenterFoundationLoadBalancersLogConfigSpec input)
         {
             if (input == null)
             {

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// 
         /// Instance of VcenterFoundationLoadBalancersLoginConfigSpec to be compared
         /// Boolean
-        public bool Equals(VcenterFoundationLoadBalancersLoginConfigSpec input)
+        public virtual bool Equals(VcenterFoundationLoadBalancersLoginConfigSpec input)
         {
             // A null or differently typed argument from the object overload is unequal.
             if (input == null)

@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// 
         /// Instance of VcenterFoundationLoadBalancersLoginConfigSpec to be compared
         /// Boolean
-        public bool Equals(VcenterFoundationLoadBalancersLoginConfigSpec input)
+        public override bool Equals(VcenterFoundationLoadBalancersLoginConfigSpec input)
         {
             if (input == null)
             {

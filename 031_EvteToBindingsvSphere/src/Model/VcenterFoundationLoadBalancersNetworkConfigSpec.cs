@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// 
         /// Instance of VcenterFoundationLoadBalancersNetworkConfigSpec to be compared
         /// Boolean
-        public bool Equals(VcenterFoundationLoadBalancersNetworkConfigSpec input)
+        public virtual bool Equals(VcenterFoundationLoadBalancersNetworkConfigSpec input)
         {
             // Null, or a different type from the object overload, is unequal.
             if (input == null)

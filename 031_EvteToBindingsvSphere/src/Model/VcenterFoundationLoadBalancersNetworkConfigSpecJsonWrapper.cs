@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterFoundationLoadBalancersNetworkConfigSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterFoundationLoadBalancersNetworkConfigSpec input)
+        public override bool Equals(VcenterFoundationLoadBalancersNetworkConfigSpec input)
         {
             if (input == null)
             {

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterFoundationLoadBalancersNetworkInterfaceSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterFoundationLoadBalancersNetworkInterfaceSpec input) {
+        public virtual bool Equals(VcenterFoundationLoadBalancersNetworkInterfaceSpec input) {
             if (input == null) {
                 return false;
             }

@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterFoundationLoadBalancersNodeInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterFoundationLoadBalancersNodeInfo input) {
+        public virtual bool Equals(VcenterFoundationLoadBalancersNodeInfo input) {
             if (input == null) {
                 return false;
             }

@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterFoundationLoadBalancersNodeInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterFoundationLoadBalancersNodeInfo input)
+        public override bool Equals(VcenterFoundationLoadBalancersNodeInfo input)
         {
             if (input == null)
             {

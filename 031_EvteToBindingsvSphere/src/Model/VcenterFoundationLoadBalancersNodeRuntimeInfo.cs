@@ -160,7 +160,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterFoundationLoadBalancersNodeRuntimeInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterFoundationLoadBalancersNodeRuntimeInfo input)
+        public virtual bool Equals(VcenterFoundationLoadBalancersNodeRuntimeInfo input)
         {
             if (input == null)
                 return false;
@@ -451,7 +451,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterFoundationLoadBalancersNodeRuntimeInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterFoundationLoadBalancersNodeRuntimeInfo input)
+        public override bool Equals(VcenterFoundationLoadBalancersNodeRuntimeInfo input)
         {
             if (input == null)
                 return false;

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterFoundationLoadBalancersNodesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterFoundationLoadBalancersNodesInfo input)
+        public virtual bool Equals(VcenterFoundationLoadBalancersNodesInfo input)
         {
             if (input == null)
                 return false;
@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterFoundationLoadBalancersNodesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterFoundationLoadBalancersNodesInfo input)
+        public override bool Equals(VcenterFoundationLoadBalancersNodesInfo input)
         {
             if (input == null)
                 return false;

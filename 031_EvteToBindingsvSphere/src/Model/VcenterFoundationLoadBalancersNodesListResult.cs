@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <param name="input">Instance of VcenterFoundationLoadBalancersNodesListResult to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(VcenterFoundationLoadBalancersNodesListResult input)
+      public virtual bool Equals(VcenterFoundationLoadBalancersNodesListResult input)
       {
          if (input == null)
          {
@@ -285,7 +285,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <param name="input">Instance of VcenterFoundationLoadBalancersNodesListResult to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(VcenterFoundationLoadBalancersNodesListResult input)
+      public override bool Equals(VcenterFoundationLoadBalancersNodesListResult input)
       {
          if (input == null)
          {

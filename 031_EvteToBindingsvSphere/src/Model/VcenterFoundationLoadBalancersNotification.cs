@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <param name="input">Instance of VcenterFoundationLoadBalancersNotification to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(VcenterFoundationLoadBalancersNotification input)
+      public virtual bool Equals(VcenterFoundationLoadBalancersNotification input)
       {
          if (input == null)
          {
@@ -380,7 +380,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <param name="input">Instance of VcenterFoundationLoadBalancersNotification to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(VcenterFoundationLoadBalancersNotification input)
+      public override bool Equals(VcenterFoundationLoadBalancersNotification input)
       {
          if (input == null)
          {

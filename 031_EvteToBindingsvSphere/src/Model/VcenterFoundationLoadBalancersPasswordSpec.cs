@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <param name="input">Instance of VcenterFoundationLoadBalancersPasswordSpec to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(VcenterFoundationLoadBalancersPasswordSpec input)
+      public virtual bool Equals(VcenterFoundationLoadBalancersPasswordSpec input)
       {
          if (input == null)
          {
@@ -273,7 +273,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <param name="input">Instance of VcenterFoundationLoadBalancersPasswordSpec to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(VcenterFoundationLoadBalancersPasswordSpec input)
+      public override bool Equals(VcenterFoundationLoadBalancersPasswordSpec input)
       {
          if (input == null)
          {

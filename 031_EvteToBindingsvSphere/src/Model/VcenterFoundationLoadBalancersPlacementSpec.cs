@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterFoundationLoadBalancersPlacementSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterFoundationLoadBalancersPlacementSpec input)
+        public virtual bool Equals(VcenterFoundationLoadBalancersPlacementSpec input)
         {
             if (input == null)
             {

@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterFoundationLoadBalancersPlacementSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterFoundationLoadBalancersPlacementSpec input)
+        public override bool Equals(VcenterFoundationLoadBalancersPlacementSpec input)
         {
             if (input == null)
             {

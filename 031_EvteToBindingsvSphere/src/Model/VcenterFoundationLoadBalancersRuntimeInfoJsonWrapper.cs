@@ -160,7 +160,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterFoundationLoadBalancersRuntimeInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterFoundationLoadBalancersRuntimeInfo input)
+        public override bool Equals(VcenterFoundationLoadBalancersRuntimeInfo input)
         {
             if (input == null)
             {

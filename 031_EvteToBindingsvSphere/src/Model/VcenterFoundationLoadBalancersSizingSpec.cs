@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterFoundationLoadBalancersSizingSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterFoundationLoadBalancersSizingSpec input)
+        public virtual bool Equals(VcenterFoundationLoadBalancersSizingSpec input)
         {
             if (input == null)
                 return false;

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of FoundationLoadBalancersSizingSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterFoundationLoadBalancersSizingSpec input)
+        public override bool Equals(VcenterFoundationLoadBalancersSizingSpec input)
         {
              if (input == null)
              {

@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterFoundationLoadBalancersUtilizationInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterFoundationLoadBalancersUtilizationInfo input)
+        public virtual bool Equals(VcenterFoundationLoadBalancersUtilizationInfo input)
         {
             if (input == null)
                 return false;

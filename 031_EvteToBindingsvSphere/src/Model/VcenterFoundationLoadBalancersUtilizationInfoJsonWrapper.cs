@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of FoundationLoadBalancersUtilizationInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterFoundationLoadBalancersUtilizationInfo input)
+        public override bool Equals(VcenterFoundationLoadBalancersUtilizationInfo input)
         {
              if (input == null)
              {

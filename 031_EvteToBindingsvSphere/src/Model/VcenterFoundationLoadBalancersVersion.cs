@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterFoundationLoadBalancersVersion to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterFoundationLoadBalancersVersion input)
+        public virtual bool Equals(VcenterFoundationLoadBalancersVersion input)
         {
             if (input == null)
                 return false;

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterFoundationLoadBalancersVersion);
         }
 
-        public bool Equals(VcenterFoundationLoadBalancersVersion input)
+        public override bool Equals(VcenterFoundationLoadBalancersVersion input)
         {
             if (input == null)
             {

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterGuestAdapterMapping to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestAdapterMapping input)
+        public virtual bool Equals(VcenterGuestAdapterMapping input)
         {
             if (input == null)
             {

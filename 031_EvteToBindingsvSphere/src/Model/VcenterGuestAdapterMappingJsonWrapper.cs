@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterGuestAdapterMapping);
         }
 
-        public bool Equals(VcenterGuestAdapterMapping input)
+        public override bool Equals(VcenterGuestAdapterMapping input)
         {
             if (input == null)
             {

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterGuestCloudConfiguration to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestCloudConfiguration input)
+        public virtual bool Equals(VcenterGuestCloudConfiguration input)
         {
             if (input == null)
             {

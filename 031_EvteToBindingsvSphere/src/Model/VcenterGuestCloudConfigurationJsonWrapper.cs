@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterGuestCloudConfiguration);
         }
 
-        public bool Equals(VcenterGuestCloudConfiguration input)
+        public override bool Equals(VcenterGuestCloudConfiguration input)
         {
             if (input == null)
             {

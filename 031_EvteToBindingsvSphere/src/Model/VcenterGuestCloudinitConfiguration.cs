@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterGuestCloudinitConfiguration to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestCloudinitConfiguration input)
+        public virtual bool Equals(VcenterGuestCloudinitConfiguration input)
         {
             if (input == null)
             {

@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterGuestCloudinitConfiguration);
         }
 
-        public bool Equals(VcenterGuestCloudinitConfiguration input)
+        public override bool Equals(VcenterGuestCloudinitConfiguration input)
         {
             if (input == null)
             {

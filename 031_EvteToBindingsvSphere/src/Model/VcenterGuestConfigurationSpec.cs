@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>Returns true if VcenterGuestConfigurationSpec instances are equal.</summary>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestConfigurationSpec input)
+        public virtual bool Equals(VcenterGuestConfigurationSpec input)
         {
             if (input == null)
                 return false;

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterGuestConfigurationSpec);
         }
 
-        public bool Equals(VcenterGuestConfigurationSpec input)
+        public override bool Equals(VcenterGuestConfigurationSpec input)
         {
             if (input == null)
             {

@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>Returns true if VcenterGuestCustomizationSpec instances are equal.</summary>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestCustomizationSpec input)
+        public virtual bool Equals(VcenterGuestCustomizationSpec input)
         {
             if (input == null)
                 return false;

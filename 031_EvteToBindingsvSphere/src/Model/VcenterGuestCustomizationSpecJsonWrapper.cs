@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterGuestCustomizationSpec);
         }
 
-        public bool Equals(VcenterGuestCustomizationSpec input)
+        public override bool Equals(VcenterGuestCustomizationSpec input)
         {
             if (input == null)
             {

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterGuestCustomizationSpecsCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestCustomizationSpecsCreateSpec input)
+        public virtual bool Equals(VcenterGuestCustomizationSpecsCreateSpec input)
         {
             if (input == null)
             {
@@ -300,7 +300,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterGuestCustomizationSpecsCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestCustomizationSpecsCreateSpec input)
+        public override bool Equals(VcenterGuestCustomizationSpecsCreateSpec input)
         {
             if (input == null)
             {

@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterGuestCustomizationSpecsExportRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestCustomizationSpecsExportRequest input)
+        public virtual bool Equals(VcenterGuestCustomizationSpecsExportRequest input)
         {
             if (input == null)
             {
@@ -249,7 +249,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterGuestCustomizationSpecsExportRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestCustomizationSpecsExportRequest input)
+        public override bool Equals(VcenterGuestCustomizationSpecsExportRequest input)
         {
             if (input == null)
             {

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterGuestCustomizationSpecsFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestCustomizationSpecsFilterSpec input)
+        public virtual bool Equals(VcenterGuestCustomizationSpecsFilterSpec input)
         {
             if (input == null)
             {
@@ -247,7 +247,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterGuestCustomizationSpecsFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestCustomizationSpecsFilterSpec input)
+        public override bool Equals(VcenterGuestCustomizationSpecsFilterSpec input)
         {
             if (input == null)
             {

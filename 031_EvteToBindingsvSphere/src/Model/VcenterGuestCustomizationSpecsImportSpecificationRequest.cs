@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterGuestCustomizationSpecsImportSpecificationRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestCustomizationSpecsImportSpecificationRequest input)
+        public virtual bool Equals(VcenterGuestCustomizationSpecsImportSpecificationRequest input)
         {
             if (input == null)
                 return false;
@@ -262,7 +262,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterGuestCustomizationSpecsImportSpecificationRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestCustomizationSpecsImportSpecificationRequest input)
+        public override bool Equals(VcenterGuestCustomizationSpecsImportSpecificationRequest input)
         {
             if (input == null) return false;
 

@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterGuestCustomizationSpecsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestCustomizationSpecsInfo input)
+        public virtual bool Equals(VcenterGuestCustomizationSpecsInfo input)
         {
             if (input == null)
                 return false;
@@ -288,7 +288,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterGuestCustomizationSpecsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestCustomizationSpecsInfo input)
+        public override bool Equals(VcenterGuestCustomizationSpecsInfo input)
         {
             if (input == null) return false;
 

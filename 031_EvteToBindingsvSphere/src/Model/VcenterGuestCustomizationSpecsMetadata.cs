@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterGuestCustomizationSpecsMetadata to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestCustomizationSpecsMetadata input)
+        public virtual bool Equals(VcenterGuestCustomizationSpecsMetadata input)
         {
             if (input == null)
                 return false;
@@ -289,7 +289,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterGuestCustomizationSpecsMetadata to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestCustomizationSpecsMetadata input)
+        public override bool Equals(VcenterGuestCustomizationSpecsMetadata input)
         {
             if (input == null) return false;
 

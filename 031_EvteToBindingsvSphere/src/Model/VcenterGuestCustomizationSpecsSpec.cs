@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterGuestCustomizationSpecsSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestCustomizationSpecsSpec input)
+        public virtual bool Equals(VcenterGuestCustomizationSpecsSpec input)
         {
             if (input == null)
                 return false;
@@ -272,7 +272,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterGuestCustomizationSpecsSpec);
         }
 
-        public bool Equals(VcenterGuestCustomizationSpecsSpec input)
+        public override bool Equals(VcenterGuestCustomizationSpecsSpec input)
         {
             if (input == null)
                 return false;

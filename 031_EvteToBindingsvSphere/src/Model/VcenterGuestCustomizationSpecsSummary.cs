@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterGuestCustomizationSpecsSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestCustomizationSpecsSummary input)
+        public virtual bool Equals(VcenterGuestCustomizationSpecsSummary input)
         {
             if (input == null)
                 return false;
@@ -260,7 +260,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterGuestCustomizationSpecsSummary);
         }
 
-        public bool Equals(VcenterGuestCustomizationSpecsSummary input)
+        public override bool Equals(VcenterGuestCustomizationSpecsSummary input)
         {
             if (input == null)
                 return false;

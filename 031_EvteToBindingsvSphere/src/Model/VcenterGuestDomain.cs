@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterGuestDomain to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestDomain input)
+        public virtual bool Equals(VcenterGuestDomain input)
         {
             if (input == null)
                 return false;

@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Compares JSON text, so a wrapper only equals a model that serializes to the same
         /// characters; a difference in indentation or key order makes them unequal.
         /// </summary>
-        public bool Equals(VcenterGuestDomain input)
+        public override bool Equals(VcenterGuestDomain input)
         {
             if ((input == null))
             {

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// The lists compare element by element in order, and AdditionalProperties compares by
         /// content.
         /// </summary>
-        public bool Equals(VcenterGuestGlobalDNSSettings input)
+        public virtual bool Equals(VcenterGuestGlobalDNSSettings input)
         {
             if ((input == null))
             {

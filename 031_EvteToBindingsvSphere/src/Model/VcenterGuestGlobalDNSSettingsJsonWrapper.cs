@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if objects are equal
         /// </summary>
-        public bool Equals(VcenterGuestGlobalDNSSettings input)
+        public override bool Equals(VcenterGuestGlobalDNSSettings input)
         {
             if ((input == null))
             {

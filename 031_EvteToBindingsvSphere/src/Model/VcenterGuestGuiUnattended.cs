@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// The || branches on the value types are redundant, since == already decides them.
         /// </summary>
-        public bool Equals(VcenterGuestGuiUnattended input)
+        public virtual bool Equals(VcenterGuestGuiUnattended input)
         {
             if ((input == null))
             {

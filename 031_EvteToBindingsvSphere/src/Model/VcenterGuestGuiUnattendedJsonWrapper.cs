@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Matches only when the other object's JSON has identical characters; whitespace or
         /// key order differences make them unequal.
         /// </summary>
-        public bool Equals(VcenterGuestGuiUnattended input)
+        public override bool Equals(VcenterGuestGuiUnattended input)
         {
             if ((input == null))
             {

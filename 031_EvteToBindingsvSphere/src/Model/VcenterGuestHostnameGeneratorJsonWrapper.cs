@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterGuestHostnameGenerator to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestHostnameGenerator input)
+        public override bool Equals(VcenterGuestHostnameGenerator input)
         {
             if (input == null)
             {

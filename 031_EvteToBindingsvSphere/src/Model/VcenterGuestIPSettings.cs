@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterGuestIPSettings to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestIPSettings input)
+        public virtual bool Equals(VcenterGuestIPSettings input)
         {
             if (input == null)
                 return false;

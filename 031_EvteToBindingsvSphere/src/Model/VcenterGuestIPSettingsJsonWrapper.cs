@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterGuestIPSettings to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestIPSettings input)
+        public override bool Equals(VcenterGuestIPSettings input)
         {
             if (input == null)
             {

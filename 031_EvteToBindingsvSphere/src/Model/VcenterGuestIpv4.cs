@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterGuestIpv4 to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestIpv4 input)
+        public virtual bool Equals(VcenterGuestIpv4 input)
         {
             if (input == null)
                 return false;

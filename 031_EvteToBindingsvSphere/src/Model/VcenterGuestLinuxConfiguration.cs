@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public bool Equals(VcenterGuestLinuxConfiguration input)
+        public virtual bool Equals(VcenterGuestLinuxConfiguration input)
         {
             // A null argument is never equal, even though the instance's own members may all be
             // null.
@@ -302,7 +302,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterGuestLinuxConfiguration);
         }
 
-        public bool Equals(VcenterGuestLinuxConfiguration input)
+        public override bool Equals(VcenterGuestLinuxConfiguration input)
         {
             if (input == null)
                 return false;

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public bool Equals(VcenterGuestUserData input)
+        public virtual bool Equals(VcenterGuestUserData input)
         {
             // Comparing against null is always false.
             if (input == null)
@@ -269,7 +269,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterGuestUserData);
         }
 
-        public bool Equals(VcenterGuestUserData input)
+        public override bool Equals(VcenterGuestUserData input)
         {
             if (input == null)
                 return false;

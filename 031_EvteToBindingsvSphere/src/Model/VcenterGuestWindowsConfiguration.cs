@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public bool Equals(VcenterGuestWindowsConfiguration input)
+        public virtual bool Equals(VcenterGuestWindowsConfiguration input)
         {
             // A null argument is never equal.
             if (input == null)

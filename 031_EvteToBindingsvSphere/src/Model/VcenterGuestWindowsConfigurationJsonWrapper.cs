@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of VcenterGuestWindowsConfiguration
         /// to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestWindowsConfiguration input)
+        public override bool Equals(VcenterGuestWindowsConfiguration input)
         {
             if (input == null)
             {

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of
         /// VcenterGuestWindowsNetworkAdapterSettings to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestWindowsNetworkAdapterSettings input)
+        public virtual bool Equals(VcenterGuestWindowsNetworkAdapterSettings input)
         {
             if (input == null)
             {

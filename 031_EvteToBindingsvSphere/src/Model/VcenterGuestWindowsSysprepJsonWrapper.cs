@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of VcenterGuestWindowsSysprep to be
         /// compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestWindowsSysprep input)
+        public override bool Equals(VcenterGuestWindowsSysprep input)
         {
             if (input == null)
             {

@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// Value equality over every declared member plus AdditionalProperties. Two nulls count as
 		/// equal, and a null never equals a set value.
 		/// </summary>
-		public bool Equals(VcenterHostCreateSpec input)
+		public virtual bool Equals(VcenterHostCreateSpec input)
 		{
 			if (input == null)
 				return false;

@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// Equality is textual. The argument's ToJson output is compared with the stored text, so a
 		/// plain spec matches only if its indented serialization has identical layout.
 		/// </summary>
-		public bool Equals(VcenterHostCreateSpec input)
+		public override bool Equals(VcenterHostCreateSpec input)
 		{
 			if (input == null)
 				return false;

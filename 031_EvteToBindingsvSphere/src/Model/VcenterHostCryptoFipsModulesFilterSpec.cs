@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// Lists are compared element by element, in order. ["a","b"] and ["b","a"] are not equal.
 		/// A null list never equals an empty list.
 		/// </summary>
-		public bool Equals(VcenterHostCryptoFipsModulesFilterSpec input)
+		public virtual bool Equals(VcenterHostCryptoFipsModulesFilterSpec input)
 		{
 			if (input == null)
 				return false;

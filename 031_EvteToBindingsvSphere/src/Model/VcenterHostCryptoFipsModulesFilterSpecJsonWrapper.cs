@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// Compares the stored text with the argument's ToJson output, ordinally. A plain
 		/// filter matches only if its indented serialization has the same layout.
 		/// </summary>
-		public bool Equals(VcenterHostCryptoFipsModulesFilterSpec input)
+		public override bool Equals(VcenterHostCryptoFipsModulesFilterSpec input)
 		{
 			if (input == null)
 				return false;

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHostCryptoFipsModulesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHostCryptoFipsModulesInfo input)
+        public virtual bool Equals(VcenterHostCryptoFipsModulesInfo input)
         {
             if (input == null)
                 return false;
@@ -372,7 +372,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHostCryptoFipsModulesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHostCryptoFipsModulesInfo input)
+        public override bool Equals(VcenterHostCryptoFipsModulesInfo input)
         {
             if (input == null)
                 return false;

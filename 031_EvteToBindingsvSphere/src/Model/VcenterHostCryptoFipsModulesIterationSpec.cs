@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHostCryptoFipsModulesIterationSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHostCryptoFipsModulesIterationSpec input)
+        public virtual bool Equals(VcenterHostCryptoFipsModulesIterationSpec input)
         {
             if (input == null)
                 return false;
@@ -276,7 +276,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHostCryptoFipsModulesIterationSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHostCryptoFipsModulesIterationSpec input)
+        public override bool Equals(VcenterHostCryptoFipsModulesIterationSpec input)
         {
             if (input == null)
                 return false;

@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHostCryptoFipsModulesListItem to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHostCryptoFipsModulesListItem input)
+        public virtual bool Equals(VcenterHostCryptoFipsModulesListItem input)
         {
             if (input == null)
                 return false;

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHostCryptoFipsModulesListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHostCryptoFipsModulesListResult input)
+        public virtual bool Equals(VcenterHostCryptoFipsModulesListResult input)
         {
             if (input == null)
             {

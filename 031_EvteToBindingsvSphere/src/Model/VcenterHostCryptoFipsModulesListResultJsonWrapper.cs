@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHostCryptoFipsModulesListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHostCryptoFipsModulesListResult input)
+        public override bool Equals(VcenterHostCryptoFipsModulesListResult input)
         {
             if (input == null)
             {

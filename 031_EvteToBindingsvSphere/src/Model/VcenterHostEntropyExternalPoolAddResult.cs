@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHostEntropyExternalPoolAddResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHostEntropyExternalPoolAddResult input)
+        public virtual bool Equals(VcenterHostEntropyExternalPoolAddResult input)
         {
             if (input == null)
             {

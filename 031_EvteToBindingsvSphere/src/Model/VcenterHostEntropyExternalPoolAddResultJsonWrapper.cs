@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHostEntropyExternalPoolAddResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHostEntropyExternalPoolAddResult input)
+        public override bool Equals(VcenterHostEntropyExternalPoolAddResult input)
         {
             if (input == null)
             {

@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterHostFilterSpec);
         }
 
-        public bool Equals(VcenterHostFilterSpec input)
+        public override bool Equals(VcenterHostFilterSpec input)
         {
             if (input == null)
                 return false;

@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterHostHardwareDirectPathDevicesConfigureResult);
         }
 
-        public bool Equals(VcenterHostHardwareDirectPathDevicesConfigureResult input)
+        public override bool Equals(VcenterHostHardwareDirectPathDevicesConfigureResult input)
         {
             if (input == null)
                 return false;

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterHostHardwareDirectPathDevicesConfigureSpec);
         }
 
-        public bool Equals(VcenterHostHardwareDirectPathDevicesConfigureSpec input)
+        public override bool Equals(VcenterHostHardwareDirectPathDevicesConfigureSpec input)
         {
             if (input == null)
                 return false;

@@ -53,7 +53,7 @@ public class VcenterHostHardwareDirectPathDevicesFilterSpecJsonWrapper : Vcenter
     /// </summary>
     /// <param name="input">Instance of VcenterHostHardwareDirectPathDevicesFilterSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterHostHardwareDirectPathDevicesFilterSpec input) {
+    public override bool Equals(VcenterHostHardwareDirectPathDevicesFilterSpec input) {
         if (input == null) {
             return false;
         }

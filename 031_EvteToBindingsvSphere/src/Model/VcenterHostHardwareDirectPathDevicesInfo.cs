@@ -133,7 +133,7 @@ public class VcenterHostHardwareDirectPathDevicesInfo : IExtensionData, IEquatab
     /// </summary>
     /// <param name="input">Instance of VcenterHostHardwareDirectPathDevicesInfo to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterHostHardwareDirectPathDevicesInfo input) {
+    public virtual bool Equals(VcenterHostHardwareDirectPathDevicesInfo input) {
         if (input == null) {
             return false;
         }

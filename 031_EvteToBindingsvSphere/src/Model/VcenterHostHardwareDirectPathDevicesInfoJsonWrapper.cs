@@ -105,7 +105,7 @@ public class VcenterHostHardwareDirectPathDevicesInfoJsonWrapper : VcenterHostHa
     /// </summary>
     /// <param name="input">Instance of VcenterHostHardwareDirectPathDevicesInfo to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterHostHardwareDirectPathDevicesInfo input) {
+    public override bool Equals(VcenterHostHardwareDirectPathDevicesInfo input) {
         if (input == null) {
             return false;
         }

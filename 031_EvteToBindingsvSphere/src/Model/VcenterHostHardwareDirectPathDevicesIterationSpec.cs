@@ -81,7 +81,7 @@ public class VcenterHostHardwareDirectPathDevicesIterationSpec : IExtensionData,
     /// </summary>
     /// <param name="input">Instance of VcenterHostHardwareDirectPathDevicesIterationSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterHostHardwareDirectPathDevicesIterationSpec input) {
+    public virtual bool Equals(VcenterHostHardwareDirectPathDevicesIterationSpec input) {
         if (input == null) {
             return false;
         }

@@ -61,7 +61,7 @@ private readonly string _jsonString;
         /// </summary>
         /// <param name="input">Instance of Vcenter.Host.Hardware.DirectPathDevices.IterationSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHostHardwareDirectPathDevicesIterationSpec input)
+        public override bool Equals(VcenterHostHardwareDirectPathDevicesIterationSpec input)
         {
             if (input == null)            {
                 return false;

@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Vcenter.Host.Hardware.DirectPathDevices.ListDetails to be compared</param>
         /// <returns>Boolean</returns>
-        public  bool Equals(VcenterHostHardwareDirectPathDevicesListDetails input)
+        public virtual bool Equals(VcenterHostHardwareDirectPathDevicesListDetails input)
         {
             if (input == null)
             {

@@ -49,7 +49,7 @@ private readonly string _jsonString;
         /// </summary>
         /// <param name="input">Instance of Vcenter.Host.Hardware.DirectPathDevices.ListDetails to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHostHardwareDirectPathDevicesListDetails input)
+        public override bool Equals(VcenterHostHardwareDirectPathDevicesListDetails input)
         {
             if (input == null)            {
                 return false;

@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Vcenter.Host.Hardware.DirectPathDevices.ListItem to be compared</param>
         /// <returns>Boolean</returns>
-        public  bool Equals(VcenterHostHardwareDirectPathDevicesListItem input)
+        public virtual bool Equals(VcenterHostHardwareDirectPathDevicesListItem input)
         {
             if (input == null)
             {

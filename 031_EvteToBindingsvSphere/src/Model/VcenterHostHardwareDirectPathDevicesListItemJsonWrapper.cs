@@ -54,7 +54,7 @@ private readonly string _jsonString;
         /// </summary>
         /// <param name="input">Instance of Vcenter.Host.Hardware.DirectPathDevices.ListItem to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHostHardwareDirectPathDevicesListItem input)
+        public override bool Equals(VcenterHostHardwareDirectPathDevicesListItem input)
         {
             if (input == null)            {
                 return false;

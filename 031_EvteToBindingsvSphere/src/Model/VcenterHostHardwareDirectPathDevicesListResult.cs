@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Vcenter.Host.Hardware.DirectPathDevices.ListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public  bool Equals(VcenterHostHardwareDirectPathDevicesListResult input)
+        public virtual bool Equals(VcenterHostHardwareDirectPathDevicesListResult input)
         {
             if (input == null)
             {

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHostHardwareDirectPathDevicesListResult input)
+        public override bool Equals(VcenterHostHardwareDirectPathDevicesListResult input)
         {
             if (input == null)
             {

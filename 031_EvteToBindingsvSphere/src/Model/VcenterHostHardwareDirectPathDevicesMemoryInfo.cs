@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHostHardwareDirectPathDevicesMemoryInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHostHardwareDirectPathDevicesMemoryInfo input)
+        public virtual bool Equals(VcenterHostHardwareDirectPathDevicesMemoryInfo input)
         {
             // A null input, or any object that is not this type when called through
             // Equals(object), is never equal.

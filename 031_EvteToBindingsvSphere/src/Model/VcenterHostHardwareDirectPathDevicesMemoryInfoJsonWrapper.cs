@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHostHardwareDirectPathDevicesMemoryInfo input)
+        public override bool Equals(VcenterHostHardwareDirectPathDevicesMemoryInfo input)
         {
             if (input == null)
             {

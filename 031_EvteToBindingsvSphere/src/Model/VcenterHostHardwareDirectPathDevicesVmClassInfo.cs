@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHostHardwareDirectPathDevicesVmClassInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHostHardwareDirectPathDevicesVmClassInfo input)
+        public virtual bool Equals(VcenterHostHardwareDirectPathDevicesVmClassInfo input)
         {
             if (input == null)
                 return false;

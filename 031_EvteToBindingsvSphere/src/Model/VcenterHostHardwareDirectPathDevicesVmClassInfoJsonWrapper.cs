@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHostHardwareDirectPathDevicesVmClassInfo input)
+        public override bool Equals(VcenterHostHardwareDirectPathDevicesVmClassInfo input)
         {
             if (input == null)
             {

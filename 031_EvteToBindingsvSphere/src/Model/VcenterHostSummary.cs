@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHostSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHostSummary input)
+        public virtual bool Equals(VcenterHostSummary input)
         {
             if (input == null)
             {

@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHostSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHostSummary input)
+        public override bool Equals(VcenterHostSummary input)
         {
             if (input == null)
             {

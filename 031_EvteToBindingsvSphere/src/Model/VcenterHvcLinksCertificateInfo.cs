@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHvcLinksCertificateInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHvcLinksCertificateInfo input)
+        public virtual bool Equals(VcenterHvcLinksCertificateInfo input)
         {
             if (input == null)
             {
@@ -279,7 +279,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHvcLinksCertificateInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHvcLinksCertificateInfo input)
+        public override bool Equals(VcenterHvcLinksCertificateInfo input)
         {
             if (input == null)
             {

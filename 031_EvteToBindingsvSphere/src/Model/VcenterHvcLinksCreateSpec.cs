@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHvcLinksCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHvcLinksCreateSpec input)
+        public virtual bool Equals(VcenterHvcLinksCreateSpec input)
         {
             if (input == null)
             {

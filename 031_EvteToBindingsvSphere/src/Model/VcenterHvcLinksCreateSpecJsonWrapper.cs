@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// spec renders as indented JSON, so it matches only text laid out the same way.
         /// {"port":"443"} and {"PORT":"443"} count as equal. A null input returns false.
         /// </summary>
-        public bool Equals(VcenterHvcLinksCreateSpec input)
+        public override bool Equals(VcenterHvcLinksCreateSpec input)
         {
             if (input == null) { return false; }
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHvcLinksCredentials to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHvcLinksCredentials input)
+        public virtual bool Equals(VcenterHvcLinksCredentials input)
         {
             if (input == null)
                 return false;

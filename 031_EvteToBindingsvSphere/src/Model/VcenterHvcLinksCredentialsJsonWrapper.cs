@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// instance renders indented, so layout and key order must line up too. A null input is
         /// never equal.
         /// </summary>
-        public bool Equals(VcenterHvcLinksCredentials input)
+        public override bool Equals(VcenterHvcLinksCredentials input)
         {
             if (input == null) { return false; }
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

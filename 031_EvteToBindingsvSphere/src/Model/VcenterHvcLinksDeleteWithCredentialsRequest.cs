@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHvcLinksDeleteWithCredentialsRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHvcLinksDeleteWithCredentialsRequest input)
+        public virtual bool Equals(VcenterHvcLinksDeleteWithCredentialsRequest input)
         {
             if (input == null)
                 return false;

@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Equal when the other side's ToJson text matches the stored text. A plain request
         /// renders as indented JSON. A null input gives false.
         /// </summary>
-        public bool Equals(VcenterHvcLinksDeleteWithCredentialsRequest input)
+        public override bool Equals(VcenterHvcLinksDeleteWithCredentialsRequest input)
         {
             if (input == null) { return false; }
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

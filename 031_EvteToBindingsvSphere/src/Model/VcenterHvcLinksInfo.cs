@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHvcLinksInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHvcLinksInfo input)
+        public virtual bool Equals(VcenterHvcLinksInfo input)
         {
             if (input == null)
                 return false;

@@ -44,7 +44,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Matches on the other side's ToJson text, ordinally. Key order and spacing in the
         /// stored text must therefore equal the indented serialization of a plain model.
         /// </summary>
-        public bool Equals(VcenterHvcLinksInfo input)
+        public override bool Equals(VcenterHvcLinksInfo input)
         {
             if (input == null) { return false; }
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHvcLinksSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHvcLinksSummary input)
+        public virtual bool Equals(VcenterHvcLinksSummary input)
         {
             if (input == null)
                 return false;

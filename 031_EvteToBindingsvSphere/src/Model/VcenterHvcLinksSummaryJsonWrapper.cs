@@ -44,7 +44,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Equal when the other side's ToJson output matches the stored text. A typed summary
         /// renders indented, so layout must agree as well. A null input is not equal.
         /// </summary>
-        public bool Equals(VcenterHvcLinksSummary input)
+        public override bool Equals(VcenterHvcLinksSummary input)
         {
             if (input == null) { return false; }
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHvcManagementAdministratorsAddRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHvcManagementAdministratorsAddRequest input)
+        public virtual bool Equals(VcenterHvcManagementAdministratorsAddRequest input)
         {
             if (input == null)
                 return false;

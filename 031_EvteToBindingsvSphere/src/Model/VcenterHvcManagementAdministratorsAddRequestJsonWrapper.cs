@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Compares the stored text with the other side's ToJson output. A typed request
         /// renders as indented JSON. A null input gives false.
         /// </summary>
-        public bool Equals(VcenterHvcManagementAdministratorsAddRequest input)
+        public override bool Equals(VcenterHvcManagementAdministratorsAddRequest input)
         {
             if (input == null) { return false; }
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

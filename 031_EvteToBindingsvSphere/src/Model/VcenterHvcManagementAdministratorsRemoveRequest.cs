@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterHvcManagementAdministratorsRemoveRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterHvcManagementAdministratorsRemoveRequest input)
+        public virtual bool Equals(VcenterHvcManagementAdministratorsRemoveRequest input)
         {
             if (input == null)
                 return false;

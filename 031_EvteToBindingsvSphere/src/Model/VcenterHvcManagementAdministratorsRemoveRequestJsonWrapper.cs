@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Equal when the other side's ToJson text matches the stored text, ordinally. A plain
         /// request serializes indented. A null input returns false.
         /// </summary>
-        public bool Equals(VcenterHvcManagementAdministratorsRemoveRequest input)
+        public override bool Equals(VcenterHvcManagementAdministratorsRemoveRequest input)
         {
             if (input == null) { return false; }
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

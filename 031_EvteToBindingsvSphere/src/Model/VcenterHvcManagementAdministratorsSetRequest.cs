@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns true if VcenterHvcManagementAdministratorsSetRequest instances are equal
         /// Instance of VcenterHvcManagementAdministratorsSetRequest to be compared
         /// Boolean
-        public bool Equals(VcenterHvcManagementAdministratorsSetRequest input)
+        public virtual bool Equals(VcenterHvcManagementAdministratorsSetRequest input)
         {
             if (input == null)
                 return false;
@@ -217,7 +217,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns true if VcenterHvcManagementAdministratorsSetRequest instances are equal
         /// Instance of VcenterHvcManagementAdministratorsSetRequest to be compared
         /// Boolean
-        public bool Equals(VcenterHvcManagementAdministratorsSetRequest input)
+        public override bool Equals(VcenterHvcManagementAdministratorsSetRequest input)
         {
             if (input == null)
                 return false;

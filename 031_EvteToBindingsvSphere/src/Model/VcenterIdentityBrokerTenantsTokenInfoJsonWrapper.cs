@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterIdentityBrokerTenantsTokenInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterIdentityBrokerTenantsTokenInfo input)
+        public override bool Equals(VcenterIdentityBrokerTenantsTokenInfo input)
         {
             if (input == null)
             {

@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterIdentityProvidersActiveDirectoryOverLdap to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterIdentityProvidersActiveDirectoryOverLdap input)
+        public virtual bool Equals(VcenterIdentityProvidersActiveDirectoryOverLdap input)
         {
             if (input == null)
             {

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterIdentityProvidersActiveDirectoryOverLdap);
         }
 
-        public bool Equals(VcenterIdentityProvidersActiveDirectoryOverLdap input) {
+        public override bool Equals(VcenterIdentityProvidersActiveDirectoryOverLdap input) {
             if (input == null) {
                 return false;
             }

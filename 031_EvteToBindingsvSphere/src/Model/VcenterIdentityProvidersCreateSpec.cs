@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>bool</returns>
-        public bool Equals(VcenterIdentityProvidersCreateSpec input) {
+        public virtual bool Equals(VcenterIdentityProvidersCreateSpec input) {
             // Comparing with null is always false, even when every property here is null.
             if (input == null)
                 return false;

@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterIdentityProvidersCreateSpec);
         }
 
-        public bool Equals(VcenterIdentityProvidersCreateSpec input) {
+        public override bool Equals(VcenterIdentityProvidersCreateSpec input) {
             if (input == null) {
                 return false;
             }

@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterIdentityProvidersInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterIdentityProvidersInfo input)
+        public virtual bool Equals(VcenterIdentityProvidersInfo input)
         {
             if (input == null)
             {

@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterIdentityProvidersOauth2CreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterIdentityProvidersOauth2CreateSpec input)
+        public virtual bool Equals(VcenterIdentityProvidersOauth2CreateSpec input)
         {
             if (input == null)
             {

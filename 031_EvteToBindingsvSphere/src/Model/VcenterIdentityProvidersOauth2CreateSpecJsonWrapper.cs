@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterIdentityProvidersOauth2CreateSpec input)
+        public override bool Equals(VcenterIdentityProvidersOauth2CreateSpec input)
         {
             if (input == null)
             {

@@ -275,7 +275,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterIdentityProvidersOauth2Info input)
+        public virtual bool Equals(VcenterIdentityProvidersOauth2Info input)
         {
             // Null is never equal to an instance.
             if (input == null)

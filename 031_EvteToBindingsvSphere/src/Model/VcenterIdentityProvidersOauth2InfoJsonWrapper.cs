@@ -229,7 +229,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterIdentityProvidersOauth2Info input)
+        public override bool Equals(VcenterIdentityProvidersOauth2Info input)
         {
             // Null, or an object of any other type, compares unequal.
             if (input == null)

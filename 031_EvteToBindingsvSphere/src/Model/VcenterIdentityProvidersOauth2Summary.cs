@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterIdentityProvidersOauth2Summary input)
+        public virtual bool Equals(VcenterIdentityProvidersOauth2Summary input)
         {
             if (input == null)
                 return false;

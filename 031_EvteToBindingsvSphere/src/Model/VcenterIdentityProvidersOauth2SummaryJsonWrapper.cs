@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Two objects with the same values but different whitespace or key order compare
         /// unequal.
         /// </summary>
-        public bool Equals(VcenterIdentityProvidersOauth2Summary input)
+        public override bool Equals(VcenterIdentityProvidersOauth2Summary input)
         {
             if (input == null)
                 return false;

@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterIdentityProvidersOauth2UpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterIdentityProvidersOauth2UpdateSpec input)
+        public virtual bool Equals(VcenterIdentityProvidersOauth2UpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Compares text only. A typed spec equals this wrapper only when its indented
         /// serialization matches character for character.
         /// </summary>
-        public bool Equals(VcenterIdentityProvidersOauth2UpdateSpec input)
+        public override bool Equals(VcenterIdentityProvidersOauth2UpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterIdentityProvidersOidcCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterIdentityProvidersOidcCreateSpec input)
+        public virtual bool Equals(VcenterIdentityProvidersOidcCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterIdentityProvidersOidcCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterIdentityProvidersOidcCreateSpec input) {
+        public override bool Equals(VcenterIdentityProvidersOidcCreateSpec input) {
             if (input == null) {
                 return false;
             }

@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterIdentityProvidersOidcInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterIdentityProvidersOidcInfo input) {
+        public override bool Equals(VcenterIdentityProvidersOidcInfo input) {
             if (input == null) {
                 return false;
             }

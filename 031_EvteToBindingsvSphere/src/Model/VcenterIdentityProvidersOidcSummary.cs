@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterIdentityProvidersOidcSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterIdentityProvidersOidcSummary input) {
+        public virtual bool Equals(VcenterIdentityProvidersOidcSummary input) {
             // A null argument is never equal, including when this instance has every property
             // null.
             if (input == null) {
@@ -340,7 +340,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared to</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterIdentityProvidersOidcSummary input) {
+        public override bool Equals(VcenterIdentityProvidersOidcSummary input) {
             if (input == null) {
                 return false;
             }

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterIdentityProvidersOidcUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterIdentityProvidersOidcUpdateSpec input) {
+        public virtual bool Equals(VcenterIdentityProvidersOidcUpdateSpec input) {
             // A null argument is never equal.
             if (input == null) {
                 return false;
@@ -269,7 +269,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared to</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterIdentityProvidersOidcUpdateSpec input) {
+        public override bool Equals(VcenterIdentityProvidersOidcUpdateSpec input) {
             if (input == null) {
                 return false;
             }

@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterIdentityProvidersSummary input)
+        public virtual bool Equals(VcenterIdentityProvidersSummary input)
         {
             if (input == null)
                 return false;
@@ -461,7 +461,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterIdentityProvidersSummary);
         }
 
-        public bool Equals(VcenterIdentityProvidersSummary input)
+        public override bool Equals(VcenterIdentityProvidersSummary input)
         {
             if (input == null)
                 return false;

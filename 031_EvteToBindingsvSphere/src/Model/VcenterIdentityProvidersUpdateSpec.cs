@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterIdentityProvidersUpdateSpec input)
+        public virtual bool Equals(VcenterIdentityProvidersUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterIdentityProvidersUpdateSpec);
         }
 
-        public  bool Equals(VcenterIdentityProvidersUpdateSpec input)
+        public override bool Equals(VcenterIdentityProvidersUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterInventoryDatastore_info to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterInventoryDatastoreInfo input)
+        public virtual bool Equals(VcenterInventoryDatastoreInfo input)
         {
             if (input == null)
                 return false;

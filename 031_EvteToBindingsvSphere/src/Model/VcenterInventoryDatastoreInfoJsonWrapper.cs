@@ -51,7 +51,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterInventoryDatastoreInfo);
         }
 
-        public  bool Equals(VcenterInventoryDatastoreInfo input)
+        public override bool Equals(VcenterInventoryDatastoreInfo input)
         {
             if (input == null)
                 return false;

@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterInventoryNetwork_info to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterInventoryNetworkInfo input)
+        public virtual bool Equals(VcenterInventoryNetworkInfo input)
         {
             if (input == null)
                 return false;

@@ -51,7 +51,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterInventoryNetworkInfo);
         }
 
-        public  bool Equals(VcenterInventoryNetworkInfo input)
+        public override bool Equals(VcenterInventoryNetworkInfo input)
         {
             if (input == null)
                 return false;

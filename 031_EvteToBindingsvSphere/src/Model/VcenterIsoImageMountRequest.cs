@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean indicating whether the current object and input are equal.</returns>
-        public bool Equals(VcenterIsoImageMountRequest input)
+        public virtual bool Equals(VcenterIsoImageMountRequest input)
         {
             if (input == null)
             {
@@ -257,7 +257,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if objects are equal
         /// </summary>
-        public bool Equals(VcenterIsoImageMountRequest input) => input != null && string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
+        public override bool Equals(VcenterIsoImageMountRequest input) => input != null && string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 
         /// <summary>
         /// Gets the hash code

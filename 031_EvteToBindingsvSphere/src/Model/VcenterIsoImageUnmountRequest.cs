@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean indicating whether the current object and input are equal.</returns>
-        public bool Equals(VcenterIsoImageUnmountRequest input)
+        public virtual bool Equals(VcenterIsoImageUnmountRequest input)
         {
             if (input == null)
             {
@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if objects are equal
         /// </summary>
-        public bool Equals(VcenterIsoImageUnmountRequest input) => input != null && string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
+        public override bool Equals(VcenterIsoImageUnmountRequest input) => input != null && string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 
         /// <summary>
         /// Gets the hash code

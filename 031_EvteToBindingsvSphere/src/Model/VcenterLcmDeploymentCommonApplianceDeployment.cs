@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean indicating whether the current object and input are equal.</returns>
-        public bool Equals(VcenterLcmDeploymentCommonApplianceDeployment input)
+        public virtual bool Equals(VcenterLcmDeploymentCommonApplianceDeployment input)
         {
             if (input == null)
             {

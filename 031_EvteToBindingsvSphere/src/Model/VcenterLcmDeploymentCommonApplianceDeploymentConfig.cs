@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Presence Middleware requires that all generated types implement
         /// this method.
         /// </summary>
-        public bool Equals(VcenterLcmDeploymentCommonApplianceDeploymentConfig input)
+        public virtual bool Equals(VcenterLcmDeploymentCommonApplianceDeploymentConfig input)
         {
             if (input == null)
                 return false;

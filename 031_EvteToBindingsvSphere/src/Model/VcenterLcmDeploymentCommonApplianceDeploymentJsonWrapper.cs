@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Presence Middleware requires that all generated types implement
         /// this method.
         /// </summary>
-        public bool Equals(VcenterLcmDeploymentCommonApplianceDeployment input)
+        public override bool Equals(VcenterLcmDeploymentCommonApplianceDeployment input)
         {
             if (input == null)
                 return false;

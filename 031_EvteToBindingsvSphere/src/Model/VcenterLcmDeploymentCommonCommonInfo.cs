@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Presence Middleware requires that all generated types implement
         /// this method.
         /// </summary>
-        public bool Equals(VcenterLcmDeploymentCommonCommonInfo input)
+        public virtual bool Equals(VcenterLcmDeploymentCommonCommonInfo input)
         {
             if (input == null)
                 return false;

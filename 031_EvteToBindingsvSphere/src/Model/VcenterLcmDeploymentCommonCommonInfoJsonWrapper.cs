@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Other object to be compared.</param>
         /// <returns>Boolean value of comparison result.</returns>
-        public bool Equals(VcenterLcmDeploymentCommonCommonInfo input) {
+        public override bool Equals(VcenterLcmDeploymentCommonCommonInfo input) {
             if (input == null)
                 return false;
 

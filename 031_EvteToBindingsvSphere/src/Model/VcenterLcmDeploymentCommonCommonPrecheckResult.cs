@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDeploymentCommonCommonPrecheckResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDeploymentCommonCommonPrecheckResult input) {
+        public virtual bool Equals(VcenterLcmDeploymentCommonCommonPrecheckResult input) {
             if (input == null)
                 return false;
             if (input is VcenterLcmDeploymentCommonCommonPrecheckResultJsonWrapper)

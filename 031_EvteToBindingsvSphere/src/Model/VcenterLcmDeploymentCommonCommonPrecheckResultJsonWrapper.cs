@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Other object to be compared.</param>
         /// <returns>Boolean value of comparison result.</returns>
-        public bool Equals(VcenterLcmDeploymentCommonCommonPrecheckResult input) {
+        public override bool Equals(VcenterLcmDeploymentCommonCommonPrecheckResult input) {
             if (input == null)
                 return false;
 

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDeploymentCommonConnection to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDeploymentCommonConnection input) {
+        public virtual bool Equals(VcenterLcmDeploymentCommonConnection input) {
             if (input == null)
                 return false;
             if (input is VcenterLcmDeploymentCommonConnectionJsonWrapper)

@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Other object to be compared.</param>
         /// <returns>Boolean value of comparison result.</returns>
-        public bool Equals(VcenterLcmDeploymentCommonConnection input) {
+        public override bool Equals(VcenterLcmDeploymentCommonConnection input) {
             if (input == null)
                 return false;
 

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// <summary>
   /// Check equality of VcenterLcmDeploymentCommonEsx
   /// </summary>
-  public bool Equals(VcenterLcmDeploymentCommonEsx input)
+  public virtual bool Equals(VcenterLcmDeploymentCommonEsx input)
   {
       if (input == null)
       {

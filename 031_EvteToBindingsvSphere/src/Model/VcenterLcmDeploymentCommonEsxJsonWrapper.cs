@@ -74,7 +74,7 @@ public class VcenterLcmDeploymentCommonEsxJsonWrapper : VcenterLcmDeploymentComm
     /// <summary>
     /// Check equality of VcenterLcmDeploymentCommonEsx
     /// </summary>
-    public new bool Equals(VcenterLcmDeploymentCommonEsx input)
+    public override bool Equals(VcenterLcmDeploymentCommonEsx input)
     {
         if (input == null)
         {

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// <summary>
   /// Check equality of VcenterLcmDeploymentCommonEsxPlacementConfig
   /// </summary>
-  public bool Equals(VcenterLcmDeploymentCommonEsxPlacementConfig input)
+  public virtual bool Equals(VcenterLcmDeploymentCommonEsxPlacementConfig input)
   {
       if (input == null)
       {

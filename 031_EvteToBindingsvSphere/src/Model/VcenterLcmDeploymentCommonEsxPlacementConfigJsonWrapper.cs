@@ -93,7 +93,7 @@ public class VcenterLcmDeploymentCommonEsxPlacementConfigJsonWrapper : VcenterLc
     /// <summary>
     /// Check equality of VcenterLcmDeploymentCommonEsxPlacementConfig
     /// </summary>
-    public new bool Equals(VcenterLcmDeploymentCommonEsxPlacementConfig input)
+    public override bool Equals(VcenterLcmDeploymentCommonEsxPlacementConfig input)
     {
         if (input == null)
         {

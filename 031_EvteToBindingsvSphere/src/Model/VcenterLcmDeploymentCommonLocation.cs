@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// <summary>
   /// Check equality of VcenterLcmDeploymentCommonLocation
   /// </summary>
-  public bool Equals(VcenterLcmDeploymentCommonLocation input)
+  public virtual bool Equals(VcenterLcmDeploymentCommonLocation input)
   {
       if (input == null)
       {

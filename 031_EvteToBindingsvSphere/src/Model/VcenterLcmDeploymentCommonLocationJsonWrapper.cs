@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDeploymentCommonLocation to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDeploymentCommonLocation input)
+        public override bool Equals(VcenterLcmDeploymentCommonLocation input)
         {
             if (input == null)
                 return false;

@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDeploymentCommonNetwork to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDeploymentCommonNetwork input)
+        public override bool Equals(VcenterLcmDeploymentCommonNetwork input)
         {
             if (input == null)
                 return false;

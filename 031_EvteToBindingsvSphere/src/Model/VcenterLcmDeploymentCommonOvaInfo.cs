@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDeploymentCommonOvaInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDeploymentCommonOvaInfo input)
+        public virtual bool Equals(VcenterLcmDeploymentCommonOvaInfo input)
         {
             if (input == null)
                 return false;

@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDeploymentCommonOvaInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDeploymentCommonOvaInfo input)
+        public override bool Equals(VcenterLcmDeploymentCommonOvaInfo input)
         {
             if (input == null)
                 return false;

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDeploymentCommonResourceAllocationInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDeploymentCommonResourceAllocationInfo input)
+        public virtual bool Equals(VcenterLcmDeploymentCommonResourceAllocationInfo input)
         {
             if (input == null)
                 return false;

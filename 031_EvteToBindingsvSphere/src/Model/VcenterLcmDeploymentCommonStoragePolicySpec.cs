@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDeploymentCommonStoragePolicySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDeploymentCommonStoragePolicySpec input)
+        public virtual bool Equals(VcenterLcmDeploymentCommonStoragePolicySpec input)
         {
             if (input == null)
                 return false;

@@ -52,7 +52,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDeploymentCommonVCenter to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDeploymentCommonVCenter input)
+        public override bool Equals(VcenterLcmDeploymentCommonVCenter input)
         {
             if (input == null)
                 return false;

@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // then returns false.
             return this.Equals(input as VcenterLcmDeploymentCommonVcPlacementConfig);
         }
-        public bool Equals(VcenterLcmDeploymentCommonVcPlacementConfig input)
+        public virtual bool Equals(VcenterLcmDeploymentCommonVcPlacementConfig input)
         {
             if (input == null)
             {
@@ -405,7 +405,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterLcmDeploymentCommonVcPlacementConfig);
         }
 
-        public bool Equals(VcenterLcmDeploymentCommonVcPlacementConfig input)
+        public override bool Equals(VcenterLcmDeploymentCommonVcPlacementConfig input)
         {
             if (input == null)
             {

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return this.Equals(input as VcenterLcmDeploymentMigrationUpgradeApplySpec);
         }
-        public bool Equals(VcenterLcmDeploymentMigrationUpgradeApplySpec input)
+        public virtual bool Equals(VcenterLcmDeploymentMigrationUpgradeApplySpec input)
         {
             if (input == null)
             {
@@ -229,7 +229,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterLcmDeploymentMigrationUpgradeApplySpec);
         }
 
-        public bool Equals(VcenterLcmDeploymentMigrationUpgradeApplySpec input)
+        public override bool Equals(VcenterLcmDeploymentMigrationUpgradeApplySpec input)
         {
             if (input == null)
             {

@@ -97,7 +97,7 @@ public class VcenterLcmDeploymentMigrationUpgradeCancellationPolicy : IExtension
     /// </summary>
     /// <param name="input">Instance to be compared against</param>
     /// <returns>bool</returns>
-    public bool Equals(VcenterLcmDeploymentMigrationUpgradeCancellationPolicy input) {
+    public virtual bool Equals(VcenterLcmDeploymentMigrationUpgradeCancellationPolicy input) {
         if (input == null) {
             return false;
         }

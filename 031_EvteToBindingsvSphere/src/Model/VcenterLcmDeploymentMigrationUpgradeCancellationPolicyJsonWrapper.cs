@@ -61,7 +61,7 @@ public class VcenterLcmDeploymentMigrationUpgradeCancellationPolicyJsonWrapper :
         return this.Equals(input as VcenterLcmDeploymentMigrationUpgradeCancellationPolicy);
     }
 
-    public bool Equals(VcenterLcmDeploymentMigrationUpgradeCancellationPolicy input) {
+    public override bool Equals(VcenterLcmDeploymentMigrationUpgradeCancellationPolicy input) {
         if (input == null)
         {
             return false;

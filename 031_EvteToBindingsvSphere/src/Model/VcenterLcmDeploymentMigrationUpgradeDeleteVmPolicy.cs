@@ -84,7 +84,7 @@ public class VcenterLcmDeploymentMigrationUpgradeDeleteVmPolicy : IExtensionData
     /// </summary>
     /// <param name="input">Instance to be compared against</param>
     /// <returns>bool</returns>
-    public bool Equals(VcenterLcmDeploymentMigrationUpgradeDeleteVmPolicy input) {
+    public virtual bool Equals(VcenterLcmDeploymentMigrationUpgradeDeleteVmPolicy input) {
         if (input == null) {
             return false;
         }

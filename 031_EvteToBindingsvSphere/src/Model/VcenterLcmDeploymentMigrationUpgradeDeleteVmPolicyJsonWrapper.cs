@@ -46,7 +46,7 @@ public class VcenterLcmDeploymentMigrationUpgradeDeleteVmPolicyJsonWrapper : Vce
         return this.Equals(input as VcenterLcmDeploymentMigrationUpgradeDeleteVmPolicy);
     }
 
-    public bool Equals(VcenterLcmDeploymentMigrationUpgradeDeleteVmPolicy input) {
+    public override bool Equals(VcenterLcmDeploymentMigrationUpgradeDeleteVmPolicy input) {
         if (input == null)
         {
             return false;

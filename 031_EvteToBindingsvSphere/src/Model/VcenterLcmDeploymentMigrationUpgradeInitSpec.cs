@@ -116,7 +116,7 @@ public class VcenterLcmDeploymentMigrationUpgradeInitSpec : IExtensionData, IEqu
     /// </summary>
     /// <param name="input">Instance to be compared against</param>
     /// <returns>bool</returns>
-    public bool Equals(VcenterLcmDeploymentMigrationUpgradeInitSpec input) {
+    public virtual bool Equals(VcenterLcmDeploymentMigrationUpgradeInitSpec input) {
         if (input == null) {
             return false;
         }

@@ -157,7 +157,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDeploymentMigrationUpgradeInitSpec input)
+        public override bool Equals(VcenterLcmDeploymentMigrationUpgradeInitSpec input)
 	    {
             if (input == null)
             {

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDeploymentMigrationUpgradePlannedDowntimeInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDeploymentMigrationUpgradePlannedDowntimeInfo input)
+        public virtual bool Equals(VcenterLcmDeploymentMigrationUpgradePlannedDowntimeInfo input)
         {
             if (input == null)
             {

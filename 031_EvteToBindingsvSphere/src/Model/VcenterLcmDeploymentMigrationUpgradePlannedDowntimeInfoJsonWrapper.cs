@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDeploymentMigrationUpgradePlannedDowntimeInfo input)
+        public override bool Equals(VcenterLcmDeploymentMigrationUpgradePlannedDowntimeInfo input)
 	    {
             if (input == null)
             {

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDeploymentMigrationUpgradePostUpgradeConfigurationPolicy to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDeploymentMigrationUpgradePostUpgradeConfigurationPolicy input)
+        public virtual bool Equals(VcenterLcmDeploymentMigrationUpgradePostUpgradeConfigurationPolicy input)
         {
             if (input == null)
             {

@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDeploymentMigrationUpgradePostUpgradeConfigurationPolicy input)
+        public override bool Equals(VcenterLcmDeploymentMigrationUpgradePostUpgradeConfigurationPolicy input)
 	    {
             if (input == null)
             {

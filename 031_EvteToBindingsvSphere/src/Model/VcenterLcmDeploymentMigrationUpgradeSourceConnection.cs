@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDeploymentMigrationUpgradeSourceConnection to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDeploymentMigrationUpgradeSourceConnection input)
+        public virtual bool Equals(VcenterLcmDeploymentMigrationUpgradeSourceConnection input)
         {
             if (input == null)
             {

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDeploymentMigrationUpgradeSourceConnection to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDeploymentMigrationUpgradeSourceConnection input)
+        public override bool Equals(VcenterLcmDeploymentMigrationUpgradeSourceConnection input)
         {
             if (input == null)
                 return false;

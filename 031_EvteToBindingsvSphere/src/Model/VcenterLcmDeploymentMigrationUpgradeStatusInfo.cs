@@ -183,7 +183,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDeploymentMigrationUpgradeStatusInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDeploymentMigrationUpgradeStatusInfo input)
+        public virtual bool Equals(VcenterLcmDeploymentMigrationUpgradeStatusInfo input)
         {
             // A null argument is never equal, including when the cast in Equals(object) fails
             // because the type differs.

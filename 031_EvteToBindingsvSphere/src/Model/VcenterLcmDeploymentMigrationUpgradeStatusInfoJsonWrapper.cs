@@ -301,7 +301,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDeploymentMigrationUpgradeStatusInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDeploymentMigrationUpgradeStatusInfo input)
+        public override bool Equals(VcenterLcmDeploymentMigrationUpgradeStatusInfo input)
         {
             if (input == null)
                 return false;

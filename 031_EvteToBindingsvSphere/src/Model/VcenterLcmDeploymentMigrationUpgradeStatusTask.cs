@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDeploymentMigrationUpgradeStatusTask to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDeploymentMigrationUpgradeStatusTask input)
+        public virtual bool Equals(VcenterLcmDeploymentMigrationUpgradeStatusTask input)
         {
             if (input == null)
                 return false;
@@ -484,7 +484,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">VcenterLcmDeploymentMigrationUpgradeStatusTask object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDeploymentMigrationUpgradeStatusTask input)
+        public override bool Equals(VcenterLcmDeploymentMigrationUpgradeStatusTask input)
         {
             if (input == null)
                 return false;

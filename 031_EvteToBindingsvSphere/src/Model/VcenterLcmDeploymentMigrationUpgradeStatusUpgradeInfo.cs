@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDeploymentMigrationUpgradeStatusUpgradeInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDeploymentMigrationUpgradeStatusUpgradeInfo input)
+        public virtual bool Equals(VcenterLcmDeploymentMigrationUpgradeStatusUpgradeInfo input)
         {
             if (input == null)
                 return false;
@@ -422,7 +422,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">VcenterLcmDeploymentMigrationUpgradeStatusUpgradeInfo object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDeploymentMigrationUpgradeStatusUpgradeInfo input)
+        public override bool Equals(VcenterLcmDeploymentMigrationUpgradeStatusUpgradeInfo input)
         {
             if (input == null)
                 return false;

@@ -108,7 +108,7 @@ using System = global::System;
         /// <returns>
         /// Boolean to indicate whether or not the objects are equal
         /// </returns>
-        public bool Equals(VcenterLcmDeploymentMigrationUpgradeValidationResult input) 
+        public override bool Equals(VcenterLcmDeploymentMigrationUpgradeValidationResult input) 
         {
             if (input == null)
             {

@@ -99,7 +99,7 @@ using System = global::System;
         /// <returns>
         /// Boolean to indicate whether or not the objects are equal
         /// </returns>
-        public bool Equals(VcenterLcmDeploymentMigrationUpgradeVchaSpec input) 
+        public override bool Equals(VcenterLcmDeploymentMigrationUpgradeVchaSpec input) 
         {
             if (input == null)
             {

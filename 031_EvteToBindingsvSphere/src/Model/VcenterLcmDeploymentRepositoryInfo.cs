@@ -170,7 +170,7 @@ using System = global::System;
         /// <returns>
         /// Boolean to indicate whether or not the objects are equal
         /// </returns>
-        public bool Equals(VcenterLcmDeploymentRepositoryInfo input) 
+        public virtual bool Equals(VcenterLcmDeploymentRepositoryInfo input) 
         {
             if (input == null) 
             {

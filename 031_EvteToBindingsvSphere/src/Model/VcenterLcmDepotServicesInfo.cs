@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDepotServicesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDepotServicesInfo input)
+        public virtual bool Equals(VcenterLcmDepotServicesInfo input)
         {
             if (input == null)
             {
@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDepotServicesInfoJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDepotServicesInfo input)
+        public override bool Equals(VcenterLcmDepotServicesInfo input)
         {
             if (input == null)
             {

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDepotServicesNode to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDepotServicesNode input)
+        public virtual bool Equals(VcenterLcmDepotServicesNode input)
         {
             if (input == null)
             {
@@ -336,7 +336,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDepotServicesNodeJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDepotServicesNode input)
+        public override bool Equals(VcenterLcmDepotServicesNode input)
         {
             if (input == null)
             {

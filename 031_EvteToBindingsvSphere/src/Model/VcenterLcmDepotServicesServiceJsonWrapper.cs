@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDepotServicesService to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDepotServicesService input)
+        public override bool Equals(VcenterLcmDepotServicesService input)
         {
             if (input == null)
             {

@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDepotServicesSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDepotServicesSetSpec input)
+        public override bool Equals(VcenterLcmDepotServicesSetSpec input)
         {
             if (input == null)
             {

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDiscoveryAssociatedProductsCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDiscoveryAssociatedProductsCreateSpec input)
+        public override bool Equals(VcenterLcmDiscoveryAssociatedProductsCreateSpec input)
         {
             if (input == null)
             {

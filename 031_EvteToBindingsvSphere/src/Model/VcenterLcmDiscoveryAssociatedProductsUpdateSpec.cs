@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDiscoveryAssociatedProductsUpdateSpec to be compared.</param>
         /// <returns>Boolean value indicating whether the input object is equal to this instance.</returns>
-        public bool Equals(VcenterLcmDiscoveryAssociatedProductsUpdateSpec input)
+        public virtual bool Equals(VcenterLcmDiscoveryAssociatedProductsUpdateSpec input)
         {
             if (input == null)
             {

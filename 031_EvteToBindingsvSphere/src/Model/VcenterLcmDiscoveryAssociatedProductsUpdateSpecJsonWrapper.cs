@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDiscoveryAssociatedProductsUpdateSpec to be compared.</param>
         /// <returns>Boolean value indicating whether the input object is equal to this instance.</returns>
-        public bool Equals(VcenterLcmDiscoveryAssociatedProductsUpdateSpec input)
+        public override bool Equals(VcenterLcmDiscoveryAssociatedProductsUpdateSpec input)
         {
             if (input == null)
             {

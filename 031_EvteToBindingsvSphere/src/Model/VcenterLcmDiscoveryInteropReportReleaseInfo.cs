@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDiscoveryInteropReportReleaseInfo to be compared.</param>
         /// <returns>Boolean value indicating whether the input object is equal to this instance.</returns>
-        public bool Equals(VcenterLcmDiscoveryInteropReportReleaseInfo input)
+        public virtual bool Equals(VcenterLcmDiscoveryInteropReportReleaseInfo input)
         {
             if (input == null)
             {

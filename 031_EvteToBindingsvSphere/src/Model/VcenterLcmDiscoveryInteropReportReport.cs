@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDiscoveryInteropReportReport to be compared.</param>
         /// <returns>Boolean value indicating whether the input object is equal to this instance.</returns>
-        public bool Equals(VcenterLcmDiscoveryInteropReportReport input)
+        public virtual bool Equals(VcenterLcmDiscoveryInteropReportReport input)
         {
             if (input == null)
             {

@@ -49,7 +49,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			return Equals(input as VcenterLcmDiscoveryInteropReportReport);
 		}
 
-		public bool Equals(VcenterLcmDiscoveryInteropReportReport input)
+		public override bool Equals(VcenterLcmDiscoveryInteropReportReport input)
 		{
 			if (input == null) return false;
 			// Compares against the other object's serialized form ordinally, so whitespace or

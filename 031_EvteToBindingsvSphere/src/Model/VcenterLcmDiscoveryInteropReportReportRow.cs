@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterLcmDiscoveryInteropReportReportRow to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterLcmDiscoveryInteropReportReportRow input)
+		public virtual bool Equals(VcenterLcmDiscoveryInteropReportReportRow input)
 		{
 			if (input == null)
 				return false;

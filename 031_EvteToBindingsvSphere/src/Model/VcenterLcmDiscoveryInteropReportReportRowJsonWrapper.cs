@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			return Equals(input as VcenterLcmDiscoveryInteropReportReportRow);
 		}
 
-		public bool Equals(VcenterLcmDiscoveryInteropReportReportRow input)
+		public override bool Equals(VcenterLcmDiscoveryInteropReportReportRow input)
 		{
 			if (input == null) return false;
 			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

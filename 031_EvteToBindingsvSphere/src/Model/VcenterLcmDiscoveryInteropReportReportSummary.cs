@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterLcmDiscoveryInteropReportReportSummary to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterLcmDiscoveryInteropReportReportSummary input)
+		public virtual bool Equals(VcenterLcmDiscoveryInteropReportReportSummary input)
 		{
 			if (input == null)
 				return false;

@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			return Equals(input as VcenterLcmDiscoveryInteropReportReportSummary);
 		}
 
-		public bool Equals(VcenterLcmDiscoveryInteropReportReportSummary input)
+		public override bool Equals(VcenterLcmDiscoveryInteropReportReportSummary input)
 		{
 			if (input == null) return false;
 			// Matches ordinally against the other summary's serialized JSON, so differing

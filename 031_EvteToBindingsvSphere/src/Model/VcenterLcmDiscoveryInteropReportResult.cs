@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			return this.Equals(input as VcenterLcmDiscoveryInteropReportResult);
 		}
 
-		public bool Equals(VcenterLcmDiscoveryInteropReportResult input)
+		public virtual bool Equals(VcenterLcmDiscoveryInteropReportResult input)
 		{
 			if (input == null)
 				return false;

@@ -51,7 +51,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			return this.Equals(input as VcenterLcmDiscoveryInteropReportResult);
 		}
 
-		public new bool Equals(VcenterLcmDiscoveryInteropReportResult input)
+		public override bool Equals(VcenterLcmDiscoveryInteropReportResult input)
 		{
 			if (input == null)
 				return false;

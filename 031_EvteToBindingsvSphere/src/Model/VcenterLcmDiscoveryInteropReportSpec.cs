@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			return this.Equals(input as VcenterLcmDiscoveryInteropReportSpec);
 		}
 
-		public bool Equals(VcenterLcmDiscoveryInteropReportSpec input)
+		public virtual bool Equals(VcenterLcmDiscoveryInteropReportSpec input)
 		{
 			if (input == null)
 				return false;

@@ -46,7 +46,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			return this.Equals(input as VcenterLcmDiscoveryInteropReportSpec);
 		}
 
-		public new bool Equals(VcenterLcmDiscoveryInteropReportSpec input)
+		public override bool Equals(VcenterLcmDiscoveryInteropReportSpec input)
 		{
 			if (input == null)
 				return false;

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			return this.Equals(input as VcenterLcmDiscoveryProduct);
 		}
 
-		public bool Equals(VcenterLcmDiscoveryProduct input)
+		public virtual bool Equals(VcenterLcmDiscoveryProduct input)
 		{
 			if (input == null)
 				return false;

@@ -85,7 +85,7 @@ public virtual string Name { get; set; }
         /// </summary>
         /// <param name="input">Instance of VcenterLcmDiscoveryProductCatalogSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmDiscoveryProductCatalogSummary input)
+        public virtual bool Equals(VcenterLcmDiscoveryProductCatalogSummary input)
         {
             // Null input is never equal, including when this instance is itself all nulls.
             if (input == null)

@@ -51,7 +51,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterLcmDiscoveryProductCatalogSummary);
         }
 
-        public bool Equals(VcenterLcmDiscoveryProductCatalogSummary input) {
+        public override bool Equals(VcenterLcmDiscoveryProductCatalogSummary input) {
             if (input == null)
                 return false;
 

@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterLcmDiscoveryProduct);
         }
 
-        public bool Equals(VcenterLcmDiscoveryProduct input) {
+        public override bool Equals(VcenterLcmDiscoveryProduct input) {
             if (input == null)
                 return false;
 

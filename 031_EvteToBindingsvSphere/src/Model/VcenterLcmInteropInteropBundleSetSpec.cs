@@ -73,7 +73,7 @@ public virtual byte[] Data { get; set; }
         /// </summary>
         /// <param name="input">Instance of VcenterLcmInteropInteropBundleSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmInteropInteropBundleSetSpec input)
+        public virtual bool Equals(VcenterLcmInteropInteropBundleSetSpec input)
         {
             if (input == null)
                 return false;

@@ -47,7 +47,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterLcmInteropInteropBundleSetSpec);
         }
 
-        public bool Equals(VcenterLcmInteropInteropBundleSetSpec input) {
+        public override bool Equals(VcenterLcmInteropInteropBundleSetSpec input) {
             if (input == null)
                 return false;
 

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterLcmNotification to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterLcmNotification input)
+		public virtual bool Equals(VcenterLcmNotification input)
 		{
 			if (input == null)
 				return false;

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterLcmNotification to be compared</param>
 		/// <returns>Boolean</returns>
-        public new bool Equals(VcenterLcmNotification input)
+        public override bool Equals(VcenterLcmNotification input)
         {
             // With a non-null input, input.ToJson() is called. For a plain notification that
             // serializes its properties, and for a wrapper it returns the raw string.

@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterLcmNotifications to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterLcmNotifications input)
+		public virtual bool Equals(VcenterLcmNotifications input)
 		{
 			if (input == null)
 				return false;

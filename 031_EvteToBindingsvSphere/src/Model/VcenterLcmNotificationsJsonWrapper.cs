@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterLcmNotifications to be compared</param>
 		/// <returns>Boolean</returns>
-        public new bool Equals(VcenterLcmNotifications input)
+        public override bool Equals(VcenterLcmNotifications input)
         {
             if (input == null)
                 return false;

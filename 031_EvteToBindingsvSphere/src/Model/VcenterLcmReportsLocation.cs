@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterLcmReportsLocation to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterLcmReportsLocation input)
+		public virtual bool Equals(VcenterLcmReportsLocation input)
 		{
 			if (input == null)
 				return false;

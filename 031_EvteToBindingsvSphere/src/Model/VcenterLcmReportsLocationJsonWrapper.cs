@@ -45,7 +45,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			return this.Equals(input as VcenterLcmReportsLocation);
 		}
 
-		public bool Equals(VcenterLcmReportsLocation input)
+		public override bool Equals(VcenterLcmReportsLocation input)
 		{
 			if (input == null)
 				return false;

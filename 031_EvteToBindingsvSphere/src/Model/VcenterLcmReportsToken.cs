@@ -55,7 +55,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 			return this.Equals(input as VcenterLcmReportsToken);
 		}
 
-		public bool Equals(VcenterLcmReportsToken input)
+		public virtual bool Equals(VcenterLcmReportsToken input)
 		{
 			if (input == null)
 				return false;

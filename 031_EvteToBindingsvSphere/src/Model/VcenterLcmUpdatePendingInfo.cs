@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 			return this.Equals(input as VcenterLcmUpdatePendingInfo);
 		}
 
-		public bool Equals(VcenterLcmUpdatePendingInfo input)
+		public virtual bool Equals(VcenterLcmUpdatePendingInfo input)
 		{
 			if (input == null)
 				return false;

@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Case comparison is not taken into account while comparing Json strings
         /// </summary>
         /// <returns>true if Json strings match. Case comparison is not taken into account while comparing Json strings</returns>
-        public bool Equals(VcenterLcmUpdatePendingInfo input)
+        public override bool Equals(VcenterLcmUpdatePendingInfo input)
         {
             if (input == null)
             {

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmUpdatePendingListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmUpdatePendingListResult input)
+        public virtual bool Equals(VcenterLcmUpdatePendingListResult input)
         {
             if (input == null)
             {

@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Case comparison is not taken into account while comparing Json strings
         /// </summary>
         /// <returns>true if Json strings match. Case comparison is not taken into account while comparing Json strings</returns>
-        public bool Equals(VcenterLcmUpdatePendingListResult input)
+        public override bool Equals(VcenterLcmUpdatePendingListResult input)
         {
             if (input == null)
             {

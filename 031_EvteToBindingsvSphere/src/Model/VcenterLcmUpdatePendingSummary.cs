@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterLcmUpdatePendingSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterLcmUpdatePendingSummary input)
+        public virtual bool Equals(VcenterLcmUpdatePendingSummary input)
         {
             if (input == null)
             {

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public bool Equals(VcenterLcmUpdatePrecheckReportResult input)
+        public virtual bool Equals(VcenterLcmUpdatePrecheckReportResult input)
         {
             if (input == null)
                 return false;
@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterLcmUpdatePrecheckReportResult);
         }
 
-        public new bool Equals(VcenterLcmUpdatePrecheckReportResult input)
+        public override bool Equals(VcenterLcmUpdatePrecheckReportResult input)
         {
             if (input == null)
                 return false;

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public bool Equals(VcenterNamespaceManagementCNSFileConfig input)
+        public virtual bool Equals(VcenterNamespaceManagementCNSFileConfig input)
         {
             if (input == null)
                 return false;
@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementCNSFileConfig);
         }
 
-        public new bool Equals(VcenterNamespaceManagementCNSFileConfig input)
+        public override bool Equals(VcenterNamespaceManagementCNSFileConfig input)
         {
             if (input == null)
                 return false;

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public bool Equals(VcenterNamespaceManagementClusterAvailableVersionsSummary input)
+        public virtual bool Equals(VcenterNamespaceManagementClusterAvailableVersionsSummary input)
         {
             if (input == null)
                 return false;

@@ -133,7 +133,7 @@ public class VcenterNamespaceManagementClusterAvailableVersionsSummaryJsonWrappe
     /// </summary>
     /// <param name="input">Instance of VcenterNamespaceManagementClusterAvailableVersionsSummary to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespaceManagementClusterAvailableVersionsSummary input)
+    public override bool Equals(VcenterNamespaceManagementClusterAvailableVersionsSummary input)
     {
         // A null argument, or an object that is not a summary, is never equal to the wrapper.
         if (input == null)

@@ -95,7 +95,7 @@ public class VcenterNamespaceManagementClusterCompatibilityFilterSpec : IExtensi
     /// </summary>
     /// <param name="input">Instance of VcenterNamespaceManagementClusterCompatibilityFilterSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespaceManagementClusterCompatibilityFilterSpec input)
+    public virtual bool Equals(VcenterNamespaceManagementClusterCompatibilityFilterSpec input)
     {
         if (input == null)
             return false;

@@ -88,7 +88,7 @@ public class VcenterNamespaceManagementClusterCompatibilityFilterSpecJsonWrapper
     /// </summary>
     /// <param name="input">Instance of VcenterNamespaceManagementClusterCompatibilityFilterSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespaceManagementClusterCompatibilityFilterSpec input)
+    public override bool Equals(VcenterNamespaceManagementClusterCompatibilityFilterSpec input)
     {
         if (input == null)
             return false;

@@ -95,7 +95,7 @@ public class VcenterNamespaceManagementClusterCompatibilityFilterSpecV2 : IExten
     /// </summary>
     /// <param name="input">Instance of VcenterNamespaceManagementClusterCompatibilityFilterSpecV2 to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespaceManagementClusterCompatibilityFilterSpecV2 input)
+    public virtual bool Equals(VcenterNamespaceManagementClusterCompatibilityFilterSpecV2 input)
     {
         if (input == null)
             return false;

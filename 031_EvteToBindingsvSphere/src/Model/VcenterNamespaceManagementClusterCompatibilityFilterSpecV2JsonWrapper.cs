@@ -87,7 +87,7 @@ public class VcenterNamespaceManagementClusterCompatibilityFilterSpecV2JsonWrapp
     /// </summary>
     /// <param name="input">Instance of VcenterNamespaceManagementClusterCompatibilityFilterSpecV2 to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespaceManagementClusterCompatibilityFilterSpecV2 input)
+    public override bool Equals(VcenterNamespaceManagementClusterCompatibilityFilterSpecV2 input)
     {
         if (input == null)
             return false;

@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClusterCompatibilitySummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClusterCompatibilitySummary input)
+        public virtual bool Equals(VcenterNamespaceManagementClusterCompatibilitySummary input)
         {
             if (input == null)
             {

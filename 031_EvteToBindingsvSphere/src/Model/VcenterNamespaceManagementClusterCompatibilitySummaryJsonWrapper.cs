@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClusterCompatibilitySummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClusterCompatibilitySummary input)
+        public override bool Equals(VcenterNamespaceManagementClusterCompatibilitySummary input)
         {
             if (input == null)
             {

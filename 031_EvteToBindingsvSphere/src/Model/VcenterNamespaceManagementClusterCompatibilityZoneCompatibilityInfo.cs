@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClusterCompatibilityZoneCompatibilityInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClusterCompatibilityZoneCompatibilityInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementClusterCompatibilityZoneCompatibilityInfo input)
         {
             if (input == null)
             {

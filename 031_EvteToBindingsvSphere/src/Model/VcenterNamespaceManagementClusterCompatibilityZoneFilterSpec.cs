@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClusterCompatibilityZoneFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClusterCompatibilityZoneFilterSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementClusterCompatibilityZoneFilterSpec input)
         {
             if (input == null)
             {

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns true if VcenterNamespaceManagementClusterCompatibilityZoneFilterSpec instances are equal.
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClusterCompatibilityZoneFilterSpec to be compared.</param>
-        public bool Equals(VcenterNamespaceManagementClusterCompatibilityZoneFilterSpec input)
+        public override bool Equals(VcenterNamespaceManagementClusterCompatibilityZoneFilterSpec input)
         {
             if (input == null)
             {

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClusterCompatibilityZoneSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClusterCompatibilityZoneSummary input)
+        public virtual bool Equals(VcenterNamespaceManagementClusterCompatibilityZoneSummary input)
         {
             if (input == null)
                 return false;

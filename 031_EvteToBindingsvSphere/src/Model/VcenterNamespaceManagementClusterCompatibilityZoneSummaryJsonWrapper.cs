@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns true if VcenterNamespaceManagementClusterCompatibilityZoneSummary instances are equal.
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClusterCompatibilityZoneSummary to be compared.</param>
-        public bool Equals(VcenterNamespaceManagementClusterCompatibilityZoneSummary input)
+        public override bool Equals(VcenterNamespaceManagementClusterCompatibilityZoneSummary input)
         {
             if (input == null)
             {

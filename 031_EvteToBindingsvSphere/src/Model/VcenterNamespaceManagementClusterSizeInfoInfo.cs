@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClusterSizeInfoInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClusterSizeInfoInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementClusterSizeInfoInfo input)
         {
             if (input == null)
                 return false;

@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns true if VcenterNamespaceManagementClusterSizeInfoInfo instances are equal.
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClusterSizeInfoInfo to be compared.</param>
-        public bool Equals(VcenterNamespaceManagementClusterSizeInfoInfo input)
+        public override bool Equals(VcenterNamespaceManagementClusterSizeInfoInfo input)
         {
             if (input == null)
             {

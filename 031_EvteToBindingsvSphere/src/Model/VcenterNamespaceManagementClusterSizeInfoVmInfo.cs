@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClusterSizeInfoVmInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClusterSizeInfoVmInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementClusterSizeInfoVmInfo input)
         {
             if (input == null)
                 return false;

@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClusterSizeInfoVmInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClusterSizeInfoVmInfo input)
+        public override bool Equals(VcenterNamespaceManagementClusterSizeInfoVmInfo input)
         {
             if (input == null)
                 return false;

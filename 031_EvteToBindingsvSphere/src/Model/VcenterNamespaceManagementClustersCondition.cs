@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClustersCondition to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersCondition input)
+        public virtual bool Equals(VcenterNamespaceManagementClustersCondition input)
         {
             if (input == null)
                 return false;

@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClustersCondition to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersCondition input)
+        public override bool Equals(VcenterNamespaceManagementClustersCondition input)
         {
             if (input == null)
                 return false;

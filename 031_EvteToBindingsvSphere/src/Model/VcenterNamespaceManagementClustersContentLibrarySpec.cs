@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClustersContentLibrarySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersContentLibrarySpec input)
+        public virtual bool Equals(VcenterNamespaceManagementClustersContentLibrarySpec input)
         {
             if (input == null)
                 return false;
@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementClustersContentLibrarySpec);
         }
 		
-        public bool Equals(VcenterNamespaceManagementClustersContentLibrarySpec input)
+        public override bool Equals(VcenterNamespaceManagementClustersContentLibrarySpec input)
         {
             if (input == null)
                 return false;

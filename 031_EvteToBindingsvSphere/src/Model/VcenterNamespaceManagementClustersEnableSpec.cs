@@ -318,7 +318,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClustersEnableSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersEnableSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementClustersEnableSpec input)
         {
             // A null argument is never equal, even though null members inside two instances
             // compare as equal.

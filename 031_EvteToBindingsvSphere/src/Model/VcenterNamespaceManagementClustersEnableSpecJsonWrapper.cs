@@ -511,7 +511,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClustersEnableSpec to be compared.</param>
         /// <returns>Boolean value of the comparison result.</returns>
-        public bool Equals(VcenterNamespaceManagementClustersEnableSpec input)
+        public override bool Equals(VcenterNamespaceManagementClustersEnableSpec input)
         {
             // A null input is never equal, even when the wrapped string is itself null.
             if (input == null)

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClustersImageRegistry to be compared.</param>
         /// <returns>Boolean value of the comparison result.</returns>
-        public bool Equals(VcenterNamespaceManagementClustersImageRegistry input)
+        public override bool Equals(VcenterNamespaceManagementClustersImageRegistry input)
         {
             if (input == null)
                 return false;

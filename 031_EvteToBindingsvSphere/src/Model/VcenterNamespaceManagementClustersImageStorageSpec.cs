@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClustersImageStorageSpec to be compared.</param>
         /// <returns>Boolean value of the comparison result.</returns>
-        public bool Equals(VcenterNamespaceManagementClustersImageStorageSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementClustersImageStorageSpec input)
         {
             if (input == null)
                 return false;

@@ -499,7 +499,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClustersInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementClustersInfo input)
         {
             // A null argument is never equal. Equals(object) also sends any non-matching type here
             // as null.

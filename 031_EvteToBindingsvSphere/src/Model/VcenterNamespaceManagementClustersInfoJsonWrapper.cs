@@ -660,7 +660,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Compares the raw text with the other object's ToJson and using ordinal rules. Two JSON
         /// documents with the same content but different whitespace or key order are not equal.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementClustersInfo input)
+        public override bool Equals(VcenterNamespaceManagementClustersInfo input)
         {
             if (input == null)
             {

@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         return this.Equals(input as VcenterNamespaceManagementClustersIpv4Range);
     }
 
-    public bool Equals(VcenterNamespaceManagementClustersIpv4Range input)
+    public virtual bool Equals(VcenterNamespaceManagementClustersIpv4Range input)
     {
         if (input == null)
         {

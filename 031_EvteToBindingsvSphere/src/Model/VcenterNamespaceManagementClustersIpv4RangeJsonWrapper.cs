@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Different whitespace or key order makes it unequal. Compared with a plain range, whose
         /// output is indented serialized text, it is usually false.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementClustersIpv4Range input)
+        public override bool Equals(VcenterNamespaceManagementClustersIpv4Range input)
         {
             if (input == null)
             {

@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClustersNCPClusterNetworkInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersNCPClusterNetworkInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementClustersNCPClusterNetworkInfo input)
         {
             if (input == null)
             {

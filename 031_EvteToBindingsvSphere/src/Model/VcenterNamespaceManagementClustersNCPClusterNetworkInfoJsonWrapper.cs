@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClustersNCPClusterNetworkInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersNCPClusterNetworkInfo input)
+        public override bool Equals(VcenterNamespaceManagementClustersNCPClusterNetworkInfo input)
         {
             if (input == null)
                 return false;

@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClustersNCPClusterNetworkSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersNCPClusterNetworkSetSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementClustersNCPClusterNetworkSetSpec input)
         {
             if (input == null)
             {

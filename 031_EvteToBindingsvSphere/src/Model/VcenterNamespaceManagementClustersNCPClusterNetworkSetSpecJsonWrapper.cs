@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Body to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersNCPClusterNetworkSetSpec input)
+        public override bool Equals(VcenterNamespaceManagementClustersNCPClusterNetworkSetSpec input)
         {
             if (input == null)
             {

@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of NcpClusterNetworkUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersNCPClusterNetworkUpdateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementClustersNCPClusterNetworkUpdateSpec input)
         {
             // A null argument, or a value of another type passed through Equals(object), is never
             // equal.

@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Body to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersNCPClusterNetworkUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementClustersNCPClusterNetworkUpdateSpec input)
         {
             if (input == null)
             {

@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of NetworkSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersNetworkSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementClustersNetworkSpec input)
         {
             // A null argument, or a value of another type passed through Equals(object), is never
             // equal.

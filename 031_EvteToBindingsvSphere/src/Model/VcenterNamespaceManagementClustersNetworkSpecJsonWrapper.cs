@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementClustersNetworkSpec);
         }
 
-        public bool Equals(VcenterNamespaceManagementClustersNetworkSpec input)
+        public override bool Equals(VcenterNamespaceManagementClustersNetworkSpec input)
         {
             if (input == null)
             {

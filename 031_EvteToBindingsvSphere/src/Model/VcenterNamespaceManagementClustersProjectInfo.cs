@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         * @param input Instance of VcenterNamespaceManagementClustersProjectInfo to be compared
         * @return Boolean
         */
-        public bool Equals(VcenterNamespaceManagementClustersProjectInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementClustersProjectInfo input)
         {
             if (input == null)
             {

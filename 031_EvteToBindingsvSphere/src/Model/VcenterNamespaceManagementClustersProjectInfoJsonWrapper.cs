@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementClustersProjectInfo);
         }
 
-        public bool Equals(VcenterNamespaceManagementClustersProjectInfo input)
+        public override bool Equals(VcenterNamespaceManagementClustersProjectInfo input)
         {
             if (input == null)
             {

@@ -455,7 +455,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// typed spec, its serialized output must match this text character for character.
         /// Differences in formatting or key order make the two unequal.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementClustersSetSpec input) => input == null ? false : String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
+        public override bool Equals(VcenterNamespaceManagementClustersSetSpec input) => input == null ? false : String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         /// <summary>
         /// Gets the hash code

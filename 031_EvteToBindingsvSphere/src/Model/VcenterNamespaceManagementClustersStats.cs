@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClustersStats to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersStats input)
+        public virtual bool Equals(VcenterNamespaceManagementClustersStats input)
         {
             if (input == null)
                 return false;

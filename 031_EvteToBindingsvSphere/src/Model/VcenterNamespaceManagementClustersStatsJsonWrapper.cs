@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Compares text with the other side's ToJson. A typed stats object is equal only if its
         /// indented serialization matches this text.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementClustersStats input) => input == null ? false : String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
+        public override bool Equals(VcenterNamespaceManagementClustersStats input) => input == null ? false : String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         /// <summary>
         /// Gets the hash code

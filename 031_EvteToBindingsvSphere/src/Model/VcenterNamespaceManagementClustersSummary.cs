@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClustersSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersSummary input) {
+        public virtual bool Equals(VcenterNamespaceManagementClustersSummary input) {
             if (input == null)
                 return false;
             if (input is VcenterNamespaceManagementClustersSummaryJsonWrapper)

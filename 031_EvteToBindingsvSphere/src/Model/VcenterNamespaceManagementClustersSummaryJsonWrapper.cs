@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClustersSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersSummary input) {
+        public override bool Equals(VcenterNamespaceManagementClustersSummary input) {
             if (input == null)
                 return false;
             // The other side is compared through its ToJson. A plain summary serializes to

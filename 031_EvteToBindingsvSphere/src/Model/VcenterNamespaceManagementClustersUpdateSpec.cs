@@ -303,7 +303,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClustersUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersUpdateSpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementClustersUpdateSpec input) {
             // A null argument, or an object of another type passed through Equals(object), is
             // never equal.
             if (input == null) {

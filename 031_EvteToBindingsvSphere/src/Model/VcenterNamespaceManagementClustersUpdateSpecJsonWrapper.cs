@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// A plain UpdateSpec is compared through its own ToJson, which serializes it, against the
       /// stored text. A wrapper is compared through its stored text.
       /// </summary>
-      public bool Equals(VcenterNamespaceManagementClustersUpdateSpec input)
+      public override bool Equals(VcenterNamespaceManagementClustersUpdateSpec input)
       {
          // Null input is never equal, even when the wrapped string is itself null.
          if (input == null)

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// <returns>
       /// Boolean value true or false.
       /// </returns>
-      public bool Equals(VcenterNamespaceManagementClustersVpcClusterNetworkSetSpec input)
+      public virtual bool Equals(VcenterNamespaceManagementClustersVpcClusterNetworkSetSpec input)
       {
          if (input == null)
             return false;

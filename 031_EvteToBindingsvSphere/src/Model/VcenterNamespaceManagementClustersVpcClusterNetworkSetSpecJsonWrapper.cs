@@ -49,7 +49,7 @@ namespace EvteTo.Bindings.vSphere.Model {
          return this.Equals(input as VcenterNamespaceManagementClustersVpcClusterNetworkSetSpec);
       }
 
-      public bool Equals(VcenterNamespaceManagementClustersVpcClusterNetworkSetSpec input)
+      public override bool Equals(VcenterNamespaceManagementClustersVpcClusterNetworkSetSpec input)
       {
          if (input == null)
             return false;

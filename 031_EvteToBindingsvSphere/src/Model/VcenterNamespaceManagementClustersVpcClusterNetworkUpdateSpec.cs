@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// <returns>
       /// Boolean value true or false.
       /// </returns>
-      public bool Equals(VcenterNamespaceManagementClustersVpcClusterNetworkUpdateSpec input)
+      public virtual bool Equals(VcenterNamespaceManagementClustersVpcClusterNetworkUpdateSpec input)
       {
          if (input == null)
             return false;

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClustersVpcClusterNetworkUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersVpcClusterNetworkUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementClustersVpcClusterNetworkUpdateSpec input)
         {
             // A null argument is never equal, even when the wrapped string is itself null.
             if (input == null)

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClustersVpcConfig to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersVpcConfig input)
+        public virtual bool Equals(VcenterNamespaceManagementClustersVpcConfig input)
         {
             // A null argument is never equal; two nulls in one field still count as equal by the
             // reference check below.

@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClustersVpcConfig to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersVpcConfig input)
+        public override bool Equals(VcenterNamespaceManagementClustersVpcConfig input)
         {
             // A null argument is never equal.
             if (input == null)

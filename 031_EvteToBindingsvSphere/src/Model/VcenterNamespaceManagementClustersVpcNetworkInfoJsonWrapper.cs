@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClustersVpcNetworkInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersVpcNetworkInfo input)
+        public override bool Equals(VcenterNamespaceManagementClustersVpcNetworkInfo input)
         {
             // A null argument is never equal.
             if (input == null)

@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClustersVpcNetworkSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersVpcNetworkSummary input)
+        public virtual bool Equals(VcenterNamespaceManagementClustersVpcNetworkSummary input)
         {
             // A null argument is never equal, even when every property here is null.
             if (input == null)
@@ -350,7 +350,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClustersVpcNetworkSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersVpcNetworkSummary input)
+        public override bool Equals(VcenterNamespaceManagementClustersVpcNetworkSummary input)
         {
             if (input == null)
             {

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClustersWorkloadNetworksEnableSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersWorkloadNetworksEnableSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementClustersWorkloadNetworksEnableSpec input)
         {
             // A null argument is always unequal.
             if (input == null)
@@ -288,7 +288,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClustersWorkloadNetworksEnableSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersWorkloadNetworksEnableSpec input)
+        public override bool Equals(VcenterNamespaceManagementClustersWorkloadNetworksEnableSpec input)
         {
             if (input == null)
             {

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClustersWorkloadNetworksInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersWorkloadNetworksInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementClustersWorkloadNetworksInfo input)
         {
             if (input == null)
             {

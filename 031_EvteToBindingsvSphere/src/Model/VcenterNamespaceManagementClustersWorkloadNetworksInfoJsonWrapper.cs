@@ -52,7 +52,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementClustersWorkloadNetworksInfo);
         }
 
-        public bool Equals(VcenterNamespaceManagementClustersWorkloadNetworksInfo input) {
+        public override bool Equals(VcenterNamespaceManagementClustersWorkloadNetworksInfo input) {
             if (input == null)
             { 
                 return false; 

@@ -54,7 +54,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Any non-matching type, including null, becomes null and so compares unequal.
             return this.Equals(input as VcenterNamespaceManagementDistributedSwitchCompatibilityFilterSpec);
         }
-        public bool Equals(VcenterNamespaceManagementDistributedSwitchCompatibilityFilterSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementDistributedSwitchCompatibilityFilterSpec input)
         {
             if (input == null)
             { 

@@ -47,7 +47,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if objects are equal
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementDistributedSwitchCompatibilityFilterSpec input) {
+        public override bool Equals(VcenterNamespaceManagementDistributedSwitchCompatibilityFilterSpec input) {
             if (input == null)
             { 
                 return false; 

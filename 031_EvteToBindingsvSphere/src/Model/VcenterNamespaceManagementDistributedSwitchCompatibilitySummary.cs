@@ -58,7 +58,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return this.Equals(input as VcenterNamespaceManagementDistributedSwitchCompatibilitySummary);
         }
-        public bool Equals(VcenterNamespaceManagementDistributedSwitchCompatibilitySummary input)
+        public virtual bool Equals(VcenterNamespaceManagementDistributedSwitchCompatibilitySummary input)
         {
             if (input == null)
             { 

@@ -50,7 +50,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementDistributedSwitchCompatibilitySummary);
         }
 
-        public bool Equals(VcenterNamespaceManagementDistributedSwitchCompatibilitySummary input) {
+        public override bool Equals(VcenterNamespaceManagementDistributedSwitchCompatibilitySummary input) {
             if (input == null)
             { 
                 return false; 

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementEdgeClusterCompatibilityFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementEdgeClusterCompatibilityFilterSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementEdgeClusterCompatibilityFilterSpec input)
         {
             // A null input is never equal, which keeps a.Equals(null) false without dereferencing.
             if (input == null)
@@ -280,7 +280,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementEdgeClusterCompatibilityFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementEdgeClusterCompatibilityFilterSpec input)
+        public override bool Equals(VcenterNamespaceManagementEdgeClusterCompatibilityFilterSpec input)
         {
             if (input == null)
                 return false;

@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementEdgeClusterCompatibilitySummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementEdgeClusterCompatibilitySummary input)
+        public virtual bool Equals(VcenterNamespaceManagementEdgeClusterCompatibilitySummary input)
         {
             // A null input is never equal.
             if (input == null)
@@ -385,7 +385,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementEdgeClusterCompatibilitySummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementEdgeClusterCompatibilitySummary input)
+        public override bool Equals(VcenterNamespaceManagementEdgeClusterCompatibilitySummary input)
         {
             if (input == null)
                 return false;

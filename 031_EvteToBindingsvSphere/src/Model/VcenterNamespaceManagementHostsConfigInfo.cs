@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementHostsConfigInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementHostsConfigInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementHostsConfigInfo input)
         {
             // A null input is never equal.
             if (input == null)

@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementHostsConfigInfo to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementHostsConfigInfo input)
+        public override bool Equals(VcenterNamespaceManagementHostsConfigInfo input)
         {
             // A null input, or an object of another type turned into null by the cast in
             // Equals(object), is never equal.

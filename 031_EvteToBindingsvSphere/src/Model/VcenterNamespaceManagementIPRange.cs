@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementIPRange to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementIPRange input)
+        public virtual bool Equals(VcenterNamespaceManagementIPRange input)
         {
             if (input == null)
             {

@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementIPRange to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementIPRange input)
+        public override bool Equals(VcenterNamespaceManagementIPRange input)
         {
             // A null input, or a non-range object turned into null by the cast, is never equal.
             if (input == null)

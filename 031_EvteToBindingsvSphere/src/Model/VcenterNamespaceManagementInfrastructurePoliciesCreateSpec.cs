@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementInfrastructurePoliciesCreateSpec to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementInfrastructurePoliciesCreateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementInfrastructurePoliciesCreateSpec input)
         {
             if (input == null)
             {

@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementInfrastructurePoliciesCreateSpec to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementInfrastructurePoliciesCreateSpec input)
+        public override bool Equals(VcenterNamespaceManagementInfrastructurePoliciesCreateSpec input)
         {
             // A null input, or one that is not a create spec, is never equal.
             if (input == null)

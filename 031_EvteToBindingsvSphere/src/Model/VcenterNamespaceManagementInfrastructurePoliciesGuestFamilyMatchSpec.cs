@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementInfrastructurePoliciesGuestFamilyMatchSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementInfrastructurePoliciesGuestFamilyMatchSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementInfrastructurePoliciesGuestFamilyMatchSpec input)
         {
             if (input == null)
                 return false;

@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of com.evteto.vcenter.namespace_management.infrastructure_policies.info
         /// to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementInfrastructurePoliciesInfo input)
+        public override bool Equals(VcenterNamespaceManagementInfrastructurePoliciesInfo input)
         {
             if (input == null)
             {

@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementInfrastructurePoliciesLabelSelectorRequirement to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementInfrastructurePoliciesLabelSelectorRequirement input)
+        public virtual bool Equals(VcenterNamespaceManagementInfrastructurePoliciesLabelSelectorRequirement input)
         {
             if (input == null)
             {

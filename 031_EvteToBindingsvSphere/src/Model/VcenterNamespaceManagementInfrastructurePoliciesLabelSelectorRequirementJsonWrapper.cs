@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of Vcenter.NamespaceManagement.InfrastructurePolicies.LabelSelectorRequirement
         /// to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementInfrastructurePoliciesLabelSelectorRequirement input)
+        public override bool Equals(VcenterNamespaceManagementInfrastructurePoliciesLabelSelectorRequirement input)
         {
             if (input == null)
             {

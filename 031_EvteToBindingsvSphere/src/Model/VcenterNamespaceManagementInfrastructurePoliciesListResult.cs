@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of VcenterNamespaceManagementInfrastructurePoliciesListResult
         /// to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementInfrastructurePoliciesListResult input)
+        public virtual bool Equals(VcenterNamespaceManagementInfrastructurePoliciesListResult input)
         {
             if (input == null)
             {

@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of Vcenter.NamespaceManagement.InfrastructurePolicies.ListResult
         /// to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementInfrastructurePoliciesListResult input)
+        public override bool Equals(VcenterNamespaceManagementInfrastructurePoliciesListResult input)
         {
             if (input == null)
             {

@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override bool Equals(object input) {
             return this.Equals(input as VcenterNamespaceManagementInfrastructurePoliciesMatchSpec);
         }
-        public bool Equals(VcenterNamespaceManagementInfrastructurePoliciesMatchSpec input) {
+        public override bool Equals(VcenterNamespaceManagementInfrastructurePoliciesMatchSpec input) {
             if (input == null) {
                 return false;
             }

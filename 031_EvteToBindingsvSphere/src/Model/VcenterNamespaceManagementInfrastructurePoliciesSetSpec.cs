@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override bool Equals(object input) {
             return this.Equals(input as VcenterNamespaceManagementInfrastructurePoliciesSetSpec);
         }
-        public bool Equals(VcenterNamespaceManagementInfrastructurePoliciesSetSpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementInfrastructurePoliciesSetSpec input) {
             if (input == null) {
                 return false;
             }

@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override bool Equals(object input) {
             return this.Equals(input as VcenterNamespaceManagementInfrastructurePoliciesStringMatchSpec);
         }
-        public bool Equals(VcenterNamespaceManagementInfrastructurePoliciesStringMatchSpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementInfrastructurePoliciesStringMatchSpec input) {
             if (input == null) {
                 return false;
             }

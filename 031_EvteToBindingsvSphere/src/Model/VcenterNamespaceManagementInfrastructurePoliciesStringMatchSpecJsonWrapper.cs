@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementInfrastructurePoliciesStringMatchSpec);
         }
 
-        public bool Equals(VcenterNamespaceManagementInfrastructurePoliciesStringMatchSpec input)
+        public override bool Equals(VcenterNamespaceManagementInfrastructurePoliciesStringMatchSpec input)
         {
             if (input == null){
                 return false;

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementInfrastructurePoliciesSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementInfrastructurePoliciesSummary input)
+        public virtual bool Equals(VcenterNamespaceManagementInfrastructurePoliciesSummary input)
         {
             if (input == null)
                 return false;

@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementInfrastructurePoliciesSummary);
         }
 
-        public bool Equals(VcenterNamespaceManagementInfrastructurePoliciesSummary input)
+        public override bool Equals(VcenterNamespaceManagementInfrastructurePoliciesSummary input)
         {
             if (input == null){
                 return false;

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementInfrastructurePoliciesWorkloadMatchSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementInfrastructurePoliciesWorkloadMatchSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementInfrastructurePoliciesWorkloadMatchSpec input)
         {
             if (input == null)
                 return false;

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementInfrastructurePoliciesWorkloadMatchSpec);
         }
 
-        public bool Equals(VcenterNamespaceManagementInfrastructurePoliciesWorkloadMatchSpec input)
+        public override bool Equals(VcenterNamespaceManagementInfrastructurePoliciesWorkloadMatchSpec input)
         {
             if (input == null){
                 return false;

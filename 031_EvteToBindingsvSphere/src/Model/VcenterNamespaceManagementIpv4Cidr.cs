@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementIpv4Cidr input) {
+        public virtual bool Equals(VcenterNamespaceManagementIpv4Cidr input) {
             if (input == null)
                 return false;
             if (input is VcenterNamespaceManagementIpv4CidrJsonWrapper)

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(VcenterNamespaceManagementIpv4Cidr input) {
+        public override bool Equals(VcenterNamespaceManagementIpv4Cidr input) {
             if (input == null)
                 return false;
             // It is also sensitive to whitespace and property order. The input's ToJson is

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementLifecycleContentLibrariesContentLibrarySpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementLifecycleContentLibrariesContentLibrarySpec input) {
             if (input == null)
                 return false;
             if (input is VcenterNamespaceManagementLifecycleContentLibrariesContentLibrarySpecJsonWrapper)

@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(VcenterNamespaceManagementLifecycleContentLibrariesContentLibrarySpec input) {
+        public override bool Equals(VcenterNamespaceManagementLifecycleContentLibrariesContentLibrarySpec input) {
             if (input == null)
                 return false;
             // Compact and indented forms of the same data differ.

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementLifecycleContentLibrariesInfo input) {
+        public virtual bool Equals(VcenterNamespaceManagementLifecycleContentLibrariesInfo input) {
             if (input == null)
                 return false;
             if (input is VcenterNamespaceManagementLifecycleContentLibrariesInfoJsonWrapper)

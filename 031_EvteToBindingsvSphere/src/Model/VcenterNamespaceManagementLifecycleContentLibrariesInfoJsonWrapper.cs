@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementLifecycleContentLibrariesInfo);
         }
 
-        public bool Equals(VcenterNamespaceManagementLifecycleContentLibrariesInfo input)
+        public override bool Equals(VcenterNamespaceManagementLifecycleContentLibrariesInfo input)
         {
             if (input == null)
             {

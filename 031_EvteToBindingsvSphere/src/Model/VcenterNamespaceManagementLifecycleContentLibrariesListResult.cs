@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementLifecycleContentLibrariesListResult);
         }
 
-        public bool Equals(VcenterNamespaceManagementLifecycleContentLibrariesListResult input)
+        public virtual bool Equals(VcenterNamespaceManagementLifecycleContentLibrariesListResult input)
         {
             if (input == null)
                 return false;

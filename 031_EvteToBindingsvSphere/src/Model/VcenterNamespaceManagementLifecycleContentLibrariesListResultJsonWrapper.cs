@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementLifecycleContentLibrariesListResult);
         }
 
-        public bool Equals(VcenterNamespaceManagementLifecycleContentLibrariesListResult input)
+        public override bool Equals(VcenterNamespaceManagementLifecycleContentLibrariesListResult input)
         {
             if (input == null)
             {

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementLifecycleContentLibrariesMessage);
         }
 
-        public bool Equals(VcenterNamespaceManagementLifecycleContentLibrariesMessage input)
+        public virtual bool Equals(VcenterNamespaceManagementLifecycleContentLibrariesMessage input)
         {
             if (input == null)
                 return false;

@@ -73,7 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementLifecycleContentLibrariesMessage);
         }
 
-        public bool Equals(VcenterNamespaceManagementLifecycleContentLibrariesMessage input)
+        public override bool Equals(VcenterNamespaceManagementLifecycleContentLibrariesMessage input)
         {
             if (input == null)
             {

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementLifecycleContentLibrariesSetSpec);
         }
 
-        public bool Equals(VcenterNamespaceManagementLifecycleContentLibrariesSetSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementLifecycleContentLibrariesSetSpec input)
         {
             if (input == null)
                 return false;

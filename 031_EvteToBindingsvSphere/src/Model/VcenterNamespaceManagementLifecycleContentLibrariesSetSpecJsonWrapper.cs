@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementLifecycleContentLibrariesSetSpec);
         }
 
-        public bool Equals(VcenterNamespaceManagementLifecycleContentLibrariesSetSpec input)
+        public override bool Equals(VcenterNamespaceManagementLifecycleContentLibrariesSetSpec input)
         {
             if (input == null)
             {

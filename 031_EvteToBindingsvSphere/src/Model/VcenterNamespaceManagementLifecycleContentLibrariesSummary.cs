@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         ///</summary>
         ///<param name="input">Instance of VcenterNamespaceManagementLifecycleContentLibrariesSummary to be compared</param>
         ///<returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementLifecycleContentLibrariesSummary input)
+        public virtual bool Equals(VcenterNamespaceManagementLifecycleContentLibrariesSummary input)
         {
             if (input == null)
             {

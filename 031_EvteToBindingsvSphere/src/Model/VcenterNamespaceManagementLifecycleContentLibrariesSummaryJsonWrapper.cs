@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementLifecycleContentLibrariesSummary);
         }
 
-        public bool Equals(VcenterNamespaceManagementLifecycleContentLibrariesSummary input)
+        public override bool Equals(VcenterNamespaceManagementLifecycleContentLibrariesSummary input)
         {
             if (input == null)
             {

@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
         ///</summary>
         ///<param name="input">Instance of VcenterNamespaceManagementLoadBalancersAviConfigCreateSpec to be compared</param>
         ///<returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementLoadBalancersAviConfigCreateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementLoadBalancersAviConfigCreateSpec input)
         {
             if (input == null)
             {

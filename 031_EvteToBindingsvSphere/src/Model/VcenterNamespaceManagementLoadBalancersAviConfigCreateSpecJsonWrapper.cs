@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementLoadBalancersAviConfigCreateSpec);
         }
 
-        public bool Equals(VcenterNamespaceManagementLoadBalancersAviConfigCreateSpec input)
+        public override bool Equals(VcenterNamespaceManagementLoadBalancersAviConfigCreateSpec input)
         {
             if (input == null)
             {

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return this.Equals(input as VcenterNamespaceManagementLoadBalancersAviInfo);
         }
-        public bool Equals(VcenterNamespaceManagementLoadBalancersAviInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementLoadBalancersAviInfo input)
         {
             if (input == null)
                 return false;

@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// 
         /// Instance of Avinfo to be compared
         /// 
-        public bool Equals(VcenterNamespaceManagementLoadBalancersAviInfo input)
+        public override bool Equals(VcenterNamespaceManagementLoadBalancersAviInfo input)
         {
             // A null argument, or a non-AviInfo object cast to null by the caller, is never equal.
             if (input == null)

@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// 
         /// Instance of ConfigSpec to be compared
         /// Boolean
-        public bool Equals(VcenterNamespaceManagementLoadBalancersConfigSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementLoadBalancersConfigSpec input)
         {
             if (input == null)
             {

@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// 
         /// Instance of ConfigSpec to be compared
         /// 
-        public bool Equals(VcenterNamespaceManagementLoadBalancersConfigSpec input)
+        public override bool Equals(VcenterNamespaceManagementLoadBalancersConfigSpec input)
         {
             if (input == null)
             {

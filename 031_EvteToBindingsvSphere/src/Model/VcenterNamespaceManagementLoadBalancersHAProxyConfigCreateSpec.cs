@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// 
         /// Instance of HAProxyConfigCreateSpec to be compared
         /// Boolean
-        public bool Equals(VcenterNamespaceManagementLoadBalancersHAProxyConfigCreateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementLoadBalancersHAProxyConfigCreateSpec input)
         {
             if (input == null)
             {

@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// 
         /// Instance of HAProxyConfigCreateSpec to be compared
         /// 
-        public bool Equals(VcenterNamespaceManagementLoadBalancersHAProxyConfigCreateSpec input)
+        public override bool Equals(VcenterNamespaceManagementLoadBalancersHAProxyConfigCreateSpec input)
         {
             if (input == null)
             {

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementLoadBalancersHAProxyConfigSetSpec);
         }
 
-        public bool Equals(VcenterNamespaceManagementLoadBalancersHAProxyConfigSetSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementLoadBalancersHAProxyConfigSetSpec input)
         {
             // An instance never equals null, and the check runs before any member is read.
             if (input == null) return false;
@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// spec compared against a wrapper goes through the spec's own Equals, which defers to the
         /// wrapper.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementLoadBalancersHAProxyConfigSetSpec input)
+        public override bool Equals(VcenterNamespaceManagementLoadBalancersHAProxyConfigSetSpec input)
             => input != null && string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         /// <summary>
@@ -345,7 +345,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementLoadBalancersHAProxyConfigUpdateSpec);
         }
 
-        public bool Equals(VcenterNamespaceManagementLoadBalancersHAProxyConfigUpdateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementLoadBalancersHAProxyConfigUpdateSpec input)
         {
             if (input == null) return false;
             if (input is VcenterNamespaceManagementLoadBalancersHAProxyConfigUpdateSpecJsonWrapper) return input.Equals((object)this);
@@ -479,7 +479,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Two wrappers are equal when their JSON texts match. A plain spec is serialized
         /// first, so formatting and member order count.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementLoadBalancersHAProxyConfigUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementLoadBalancersHAProxyConfigUpdateSpec input)
             => input != null && string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         /// <summary>
@@ -560,7 +560,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementLoadBalancersHAProxyInfo);
         }
 
-        public bool Equals(VcenterNamespaceManagementLoadBalancersHAProxyInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementLoadBalancersHAProxyInfo input)
         {
             if (input == null) return false;
             if (input is VcenterNamespaceManagementLoadBalancersHAProxyInfoJsonWrapper) return input.Equals((object)this);

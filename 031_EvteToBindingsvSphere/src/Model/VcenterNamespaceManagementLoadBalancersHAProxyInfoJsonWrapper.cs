@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementLoadBalancersHAProxyInfo);
         }
 
-        public bool Equals(VcenterNamespaceManagementLoadBalancersHAProxyInfo input)
+        public override bool Equals(VcenterNamespaceManagementLoadBalancersHAProxyInfo input)
         {
             if (input == null) { return false; }
 

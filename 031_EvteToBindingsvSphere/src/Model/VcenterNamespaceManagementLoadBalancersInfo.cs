@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Address ranges compare element by element in order, so the same ranges in a different
         /// order are unequal.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementLoadBalancersInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementLoadBalancersInfo input)
         {
             if (input == null)
                 return false;

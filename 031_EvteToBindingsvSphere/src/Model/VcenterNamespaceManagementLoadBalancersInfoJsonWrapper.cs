@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementLoadBalancersInfo);
         }
 
-        public bool Equals(VcenterNamespaceManagementLoadBalancersInfo input)
+        public override bool Equals(VcenterNamespaceManagementLoadBalancersInfo input)
         {
             if (input == null) { return false; }
 

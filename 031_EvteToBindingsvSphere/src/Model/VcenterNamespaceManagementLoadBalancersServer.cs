@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementLoadBalancersServer);
         }
 
-        public bool Equals(VcenterNamespaceManagementLoadBalancersServer input)
+        public virtual bool Equals(VcenterNamespaceManagementLoadBalancersServer input)
         {
             if (input == null)
                 return false;

@@ -54,7 +54,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementLoadBalancersServer);
         }
 
-        public bool Equals(VcenterNamespaceManagementLoadBalancersServer input)
+        public override bool Equals(VcenterNamespaceManagementLoadBalancersServer input)
         {
             if (input == null) { return false; }
 

@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of object to be compared.</param>
         /// <returns>Boolean.</returns>
-        public bool Equals(VcenterNamespaceManagementLoadBalancersSetSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementLoadBalancersSetSpec input)
         {
             if (input == null)
             {

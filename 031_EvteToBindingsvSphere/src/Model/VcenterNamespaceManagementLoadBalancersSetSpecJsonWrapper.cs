@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc />
-        public bool Equals(VcenterNamespaceManagementLoadBalancersSetSpec input)
+        public override bool Equals(VcenterNamespaceManagementLoadBalancersSetSpec input)
         {
             if (input == null)
             {

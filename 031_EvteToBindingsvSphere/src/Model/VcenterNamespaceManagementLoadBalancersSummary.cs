@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of object to be compared.</param>
         /// <returns>Boolean.</returns>
-        public bool Equals(VcenterNamespaceManagementLoadBalancersSummary input)
+        public virtual bool Equals(VcenterNamespaceManagementLoadBalancersSummary input)
         {
             if (input == null)
             {

@@ -67,7 +67,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc />
-        public bool Equals(VcenterNamespaceManagementLoadBalancersSummary input)
+        public override bool Equals(VcenterNamespaceManagementLoadBalancersSummary input)
         {
             if (input == null)
             {

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary> 
         /// <param name="input">Instance of VcenterNamespaceManagementLoadBalancersUpdateSpec to be compared</param>
         /// <returns>Boolean</returns> 
-        public bool Equals(VcenterNamespaceManagementLoadBalancersUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementLoadBalancersUpdateSpec input)
         {
             if (input == null)
                 return false;

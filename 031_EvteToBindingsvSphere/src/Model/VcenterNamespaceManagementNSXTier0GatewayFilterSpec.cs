@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary> 
         /// <param name="input">Instance of VcenterNamespaceManagementNSXTier0GatewayFilterSpec to be compared.</param>
         /// <returns>Boolean.</returns> 
-        public bool Equals(VcenterNamespaceManagementNSXTier0GatewayFilterSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementNSXTier0GatewayFilterSpec input)
         { 
             if (input == null)
                 return false;

@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary> 
         /// <param name="input">Instance of VcenterNamespaceManagementNSXTier0GatewayFilterSpec to be compared</param>
         /// <returns>Boolean</returns> 
-        public bool Equals(VcenterNamespaceManagementNSXTier0GatewayFilterSpec input)
+        public override bool Equals(VcenterNamespaceManagementNSXTier0GatewayFilterSpec input)
         {
             if (input == null)
                 return false;

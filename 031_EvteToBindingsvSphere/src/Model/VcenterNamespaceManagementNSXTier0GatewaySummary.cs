@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary> 
         /// <param name="input">Instance of VcenterNamespaceManagementNSXTier0GatewaySummary to be compared.</param>
         /// <returns>Boolean.</returns> 
-        public bool Equals(VcenterNamespaceManagementNSXTier0GatewaySummary input)
+        public virtual bool Equals(VcenterNamespaceManagementNSXTier0GatewaySummary input)
         { 
             if (input == null)
                 return false;

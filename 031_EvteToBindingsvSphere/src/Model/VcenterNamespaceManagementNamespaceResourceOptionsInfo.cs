@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
       return this.Equals(input as VcenterNamespaceManagementNamespaceResourceOptionsInfo);
     }
 
-    public bool Equals(VcenterNamespaceManagementNamespaceResourceOptionsInfo input)
+    public virtual bool Equals(VcenterNamespaceManagementNamespaceResourceOptionsInfo input)
     {
       if (input == null)
       {

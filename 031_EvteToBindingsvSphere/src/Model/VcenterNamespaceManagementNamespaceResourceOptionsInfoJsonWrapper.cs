@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model
       return this.Equals(input as VcenterNamespaceManagementNamespaceResourceOptionsInfo);
     }
 
-    public bool Equals(VcenterNamespaceManagementNamespaceResourceOptionsInfo input)
+    public override bool Equals(VcenterNamespaceManagementNamespaceResourceOptionsInfo input)
     {
       if (input == null)
       {

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
       return this.Equals(input as VcenterNamespaceManagementNetworksCreateSpec);
     }
 
-    public bool Equals(VcenterNamespaceManagementNetworksCreateSpec input)
+    public virtual bool Equals(VcenterNamespaceManagementNetworksCreateSpec input)
     {
       if (input == null)
       {

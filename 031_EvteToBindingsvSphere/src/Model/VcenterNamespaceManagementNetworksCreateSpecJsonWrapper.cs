@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
       return this.Equals(input as VcenterNamespaceManagementNetworksCreateSpec);
     }
 
-    public bool Equals(VcenterNamespaceManagementNetworksCreateSpec input)
+    public override bool Equals(VcenterNamespaceManagementNetworksCreateSpec input)
     {
       if (input == null)
       {

@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         ///</summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksEdgesEdge to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksEdgesEdge input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksEdgesEdge input)
         {
             if (input == null)
             {
@@ -377,7 +377,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksEdgesEdge to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksEdgesEdge input)
+        public override bool Equals(VcenterNamespaceManagementNetworksEdgesEdge input)
         {
             if (input == null)
             {

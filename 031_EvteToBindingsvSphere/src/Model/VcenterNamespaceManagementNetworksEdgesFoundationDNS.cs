@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         ///</summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksEdgesFoundationDNS to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationDNS input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationDNS input)
         {
             if (input == null)
             {
@@ -268,7 +268,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksEdgesFoundationDNS to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationDNS input)
+        public override bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationDNS input)
         {
             if (input == null)
             {

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 /// </summary>
                 /// <param name="input">Instance of Vcenter.Namespace_Management.Networks.Edges.Foundation.FoundationIPRange to be compared</param>
                 /// <returns>Boolean</returns>
-                public bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationFoundationIPRange input)
+                public override bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationFoundationIPRange input)
                 {
                         if (input == null)
                                 return false;

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 /// </summary>
                 /// <param name="input">Instance of Vcenter.Namespace_Management.Networks.Edges.Foundation.IPConfig to be compared</param>
                 /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationIPConfig input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationIPConfig input)
         {
           if (input == null)
                 return false;
@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 /// </summary>
                 /// <param name="input">Instance of Vcenter.Namespace_Management.Networks.Edges.Foundation.IPConfig to be compared</param>
                 /// <returns>Boolean</returns>
-                public bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationIPConfig input)
+                public override bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationIPConfig input)
                 {
                         if (input == null)
                                 return false;

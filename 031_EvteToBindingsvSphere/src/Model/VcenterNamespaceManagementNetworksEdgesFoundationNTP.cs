@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 /// </summary>
                 /// <param name="input">Instance of Vcenter.Namespace_Management.Networks.Edges.Foundation.NTP to be compared</param>
                 /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationNTP input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationNTP input)
         {
           if (input == null)
                 return false;
@@ -218,7 +218,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 /// </summary>
                 /// <param name="input">Instance of Vcenter.Namespace_Management.Networks.Edges.Foundation.NTP to be compared</param>
                 /// <returns>Boolean</returns>
-                public bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationNTP input)
+                public override bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationNTP input)
                 {
                         if (input == null)
                                 return false;

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// compares to attributes bags to assert if they are identical.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationNetwork input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationNetwork input)
         {
             if (input == null) 
             {

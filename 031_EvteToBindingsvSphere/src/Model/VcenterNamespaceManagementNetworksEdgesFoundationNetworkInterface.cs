@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// compares to attributes bags to assert if they are identical.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationNetworkInterface input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationNetworkInterface input)
         {
             if (input == null) 
             {

@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Compares the Json string ignoring the case.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationNetworkInterface input)
+        public override bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationNetworkInterface input)
         {
             if (input == null) 
             {

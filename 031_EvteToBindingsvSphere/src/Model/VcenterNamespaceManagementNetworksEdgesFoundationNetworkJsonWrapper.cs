@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Compares the Json string ignoring the case.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationNetwork input)
+        public override bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationNetwork input)
         {
             if (input == null) 
             {

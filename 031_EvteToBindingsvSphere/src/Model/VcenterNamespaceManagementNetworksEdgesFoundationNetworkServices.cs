@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// compares to attributes bags to assert if they are identical.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationNetworkServices input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationNetworkServices input)
         {
             if (input == null) 
             {

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VCenterNamespaceManagementNetworksEdgesFoundationNetworkServices to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationNetworkServices input) {
+        public override bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationNetworkServices input) {
             if (input == null)
                 return false;
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksEdgesNSXAdvancedLBConfig to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksEdgesNSXAdvancedLBConfig input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksEdgesNSXAdvancedLBConfig input)
         {
             if (input == null)
                 return false;

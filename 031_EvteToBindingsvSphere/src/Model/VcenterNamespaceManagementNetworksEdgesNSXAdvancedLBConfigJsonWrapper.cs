@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksEdgesNSXAdvancedLBConfig to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksEdgesNSXAdvancedLBConfig input)
+        public override bool Equals(VcenterNamespaceManagementNetworksEdgesNSXAdvancedLBConfig input)
         {
             if (input == null)
                 return false;

@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksEdgesNSXConfig to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksEdgesNSXConfig input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksEdgesNSXConfig input)
         {
             if (input == null)
                 return false;

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksEdgesNSXConfig to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksEdgesNSXConfig input)
+        public override bool Equals(VcenterNamespaceManagementNetworksEdgesNSXConfig input)
         {
             if (input == null)
                 return false;

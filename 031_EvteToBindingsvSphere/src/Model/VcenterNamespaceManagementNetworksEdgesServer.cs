@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksEdgesServer to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksEdgesServer input) {
+        public virtual bool Equals(VcenterNamespaceManagementNetworksEdgesServer input) {
             if (input == null) {
                 return false;
             }
@@ -283,7 +283,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksEdgesServer to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksEdgesServer input) {
+        public override bool Equals(VcenterNamespaceManagementNetworksEdgesServer input) {
             if (input == null) {
                 return false;
             }

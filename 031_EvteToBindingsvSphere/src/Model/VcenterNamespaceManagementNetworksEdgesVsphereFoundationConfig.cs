@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksEdgesVsphereFoundationConfig to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksEdgesVsphereFoundationConfig input) {
+        public virtual bool Equals(VcenterNamespaceManagementNetworksEdgesVsphereFoundationConfig input) {
             if (input == null) {
                 return false;
             }
@@ -309,7 +309,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksEdgesVsphereFoundationConfig to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksEdgesVsphereFoundationConfig input) {
+        public override bool Equals(VcenterNamespaceManagementNetworksEdgesVsphereFoundationConfig input) {
             if (input == null) {
                 return false;
             }

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksIPAssignment to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksIPAssignment input) {
+        public virtual bool Equals(VcenterNamespaceManagementNetworksIPAssignment input) {
             if (input == null) {
                 return false;
             }

@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksIPAssignment to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksIPAssignment input) {
+        public override bool Equals(VcenterNamespaceManagementNetworksIPAssignment input) {
             if (input == null)
                 return false;
 

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksIPManagement to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksIPManagement input) {
+        public virtual bool Equals(VcenterNamespaceManagementNetworksIPManagement input) {
             if (input == null)
                 return false;
             if (input is VcenterNamespaceManagementNetworksIPManagementJsonWrapper)

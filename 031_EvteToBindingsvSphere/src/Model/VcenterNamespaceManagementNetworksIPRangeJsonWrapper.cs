@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksIPRange to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksIPRange input) {
+        public override bool Equals(VcenterNamespaceManagementNetworksIPRange input) {
             if (input == null)
                 return false;
 

@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of object to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksInfo input)
         {
             if (input == null)
                 return false;

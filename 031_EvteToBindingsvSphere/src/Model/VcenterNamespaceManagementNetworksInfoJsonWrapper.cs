@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of object to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksInfo input)
+        public override bool Equals(VcenterNamespaceManagementNetworksInfo input)
         {
             if (input == null)
                 return false;

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of object to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksIpv4Cidr input)
+        public override bool Equals(VcenterNamespaceManagementNetworksIpv4Cidr input)
         {
             if (input == null)
                 return false;

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of object to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxCidrUsageDetails input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksNsxCidrUsageDetails input)
         {
             if (input == null)
                 return false;

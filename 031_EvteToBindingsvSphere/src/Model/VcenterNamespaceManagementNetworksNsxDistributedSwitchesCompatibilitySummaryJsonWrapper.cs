@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxDistributedSwitchesCompatibilitySummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxDistributedSwitchesCompatibilitySummary input)
+        public override bool Equals(VcenterNamespaceManagementNetworksNsxDistributedSwitchesCompatibilitySummary input)
         {
             if (input == null)
                 return false;

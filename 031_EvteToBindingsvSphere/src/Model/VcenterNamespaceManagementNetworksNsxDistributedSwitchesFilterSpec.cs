@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxDistributedSwitchesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxDistributedSwitchesFilterSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksNsxDistributedSwitchesFilterSpec input)
         {
             if (input == null)
                 return false;

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxDistributedSwitchesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxDistributedSwitchesFilterSpec input)
+        public override bool Equals(VcenterNamespaceManagementNetworksNsxDistributedSwitchesFilterSpec input)
         {
             if (input == null)
                 return false;

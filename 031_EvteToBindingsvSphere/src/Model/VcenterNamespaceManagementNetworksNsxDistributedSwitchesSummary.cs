@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxDistributedSwitchesSummary to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespaceManagementNetworksNsxDistributedSwitchesSummary input) {
+    public virtual bool Equals(VcenterNamespaceManagementNetworksNsxDistributedSwitchesSummary input) {
       // A null argument, or an object of another type cast to null by the overload above, never
       // compares equal.
       if (input == null) {

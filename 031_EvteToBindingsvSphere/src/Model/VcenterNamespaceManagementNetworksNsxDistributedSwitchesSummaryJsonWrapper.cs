@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxDistributedSwitchesSummary to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespaceManagementNetworksNsxDistributedSwitchesSummary input) {
+    public override bool Equals(VcenterNamespaceManagementNetworksNsxDistributedSwitchesSummary input) {
       if (input == null) {
         return false;
       }

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxEdgesCompatibilitySummary to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespaceManagementNetworksNsxEdgesCompatibilitySummary input) {
+    public virtual bool Equals(VcenterNamespaceManagementNetworksNsxEdgesCompatibilitySummary input) {
       if (input == null) {
         return false;
       }

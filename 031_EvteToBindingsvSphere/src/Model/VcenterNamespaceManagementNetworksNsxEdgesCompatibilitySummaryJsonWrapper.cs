@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxEdgesCompatibilitySummary to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespaceManagementNetworksNsxEdgesCompatibilitySummary input) {
+    public override bool Equals(VcenterNamespaceManagementNetworksNsxEdgesCompatibilitySummary input) {
       if (input == null) {
         return false;
       }

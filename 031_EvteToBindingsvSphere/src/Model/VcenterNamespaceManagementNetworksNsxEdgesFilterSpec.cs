@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxEdgesFilterSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespaceManagementNetworksNsxEdgesFilterSpec input) {
+    public virtual bool Equals(VcenterNamespaceManagementNetworksNsxEdgesFilterSpec input) {
       if (input == null) {
         return false;
       }

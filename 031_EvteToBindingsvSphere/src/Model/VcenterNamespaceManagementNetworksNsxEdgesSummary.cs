@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxEdgesSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxEdgesSummary input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksNsxEdgesSummary input)
         {
             if (input == null)
                 return false;

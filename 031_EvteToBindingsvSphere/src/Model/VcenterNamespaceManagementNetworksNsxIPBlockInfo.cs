@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxIPBlockInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxIPBlockInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksNsxIPBlockInfo input)
         {
             if (input == null)
                 return false;

@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxIPBlockInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxIPBlockInfo input) {
+        public override bool Equals(VcenterNamespaceManagementNetworksNsxIPBlockInfo input) {
             // Compares this wrapper's raw text with the other side's ToJson. A plain model
             // instance produces indented serializer output, so it usually differs from received
             // text even when the data is the same.

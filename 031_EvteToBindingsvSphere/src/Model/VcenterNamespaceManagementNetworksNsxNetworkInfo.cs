@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxNetworkInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxNetworkInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksNsxNetworkInfo input)
         {
             // A null argument, or any object that is not this type (Equals(object) passes null for
             // those), compares unequal.

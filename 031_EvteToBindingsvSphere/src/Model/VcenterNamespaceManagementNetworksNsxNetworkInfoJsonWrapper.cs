@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxNetworkInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxNetworkInfo input)
+        public override bool Equals(VcenterNamespaceManagementNetworksNsxNetworkInfo input)
         {
             if (input == null)
             {

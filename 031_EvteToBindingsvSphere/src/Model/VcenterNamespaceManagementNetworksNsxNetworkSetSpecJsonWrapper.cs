@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxNetworkSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxNetworkSetSpec input)
+        public override bool Equals(VcenterNamespaceManagementNetworksNsxNetworkSetSpec input)
         {
             if (input == null)
             {

@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxNetworkUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxNetworkUpdateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksNsxNetworkUpdateSpec input)
         {
             // A null argument is never equal, even though two null fields compare as equal below.
             if (input == null)
@@ -367,7 +367,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxNetworkUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxNetworkUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementNetworksNsxNetworkUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxProjectsCompatibilitySummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxProjectsCompatibilitySummary input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksNsxProjectsCompatibilitySummary input)
         {
             // A null argument is never equal.
             if (input == null)
@@ -411,7 +411,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxProjectsCompatibilitySummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxProjectsCompatibilitySummary input)
+        public override bool Equals(VcenterNamespaceManagementNetworksNsxProjectsCompatibilitySummary input)
         {
             if (input == null)
                 return false;

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EdgeClusterInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxProjectsEdgeClusterInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksNsxProjectsEdgeClusterInfo input)
         {
             if (input == null)
                 return false;

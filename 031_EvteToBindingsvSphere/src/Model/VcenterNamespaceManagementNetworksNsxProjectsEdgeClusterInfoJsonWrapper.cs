@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterNamespaceManagementNetworksNsxProjectsEdgeClusterInfo);
         }
 
-        public bool Equals(VcenterNamespaceManagementNetworksNsxProjectsEdgeClusterInfo input)
+        public override bool Equals(VcenterNamespaceManagementNetworksNsxProjectsEdgeClusterInfo input)
         {
             if (input == null)
                 return false;

@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of FilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxProjectsFilterSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksNsxProjectsFilterSpec input)
         {
             if (input == null)
                 return false;

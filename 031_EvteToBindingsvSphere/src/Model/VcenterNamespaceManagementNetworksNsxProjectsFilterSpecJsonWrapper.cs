@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterNamespaceManagementNetworksNsxProjectsFilterSpec);
         }
 
-        public bool Equals(VcenterNamespaceManagementNetworksNsxProjectsFilterSpec input)
+        public override bool Equals(VcenterNamespaceManagementNetworksNsxProjectsFilterSpec input)
         {
             if (input == null)
                 return false;

@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Returns a true if the data models are equal and vice versa.</returns>
         /// <param name="input">Teh second data model.</param>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxProjectsInfo input) {
+        public virtual bool Equals(VcenterNamespaceManagementNetworksNsxProjectsInfo input) {
             // A null argument is never equal, even though this instance exists.
             if (input == null) {
                 return false;

@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// A null argument is never equal.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxProjectsInfo input) {
+        public override bool Equals(VcenterNamespaceManagementNetworksNsxProjectsInfo input) {
             if (input == null) {
                 return false;
             }

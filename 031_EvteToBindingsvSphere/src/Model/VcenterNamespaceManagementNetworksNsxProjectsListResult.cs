@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Returns a true if the data models are equal and vice versa.</returns>
         /// <param name="input">Teh second data model.</param>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxProjectsListResult input) {
+        public virtual bool Equals(VcenterNamespaceManagementNetworksNsxProjectsListResult input) {
             if (input == null) {
                 return false;
             }

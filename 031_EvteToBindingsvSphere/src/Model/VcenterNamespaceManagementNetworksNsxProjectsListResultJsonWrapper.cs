@@ -54,7 +54,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementNetworksNsxProjectsListResult);
         }
         
-        public bool Equals(VcenterNamespaceManagementNetworksNsxProjectsListResult input) {
+        public override bool Equals(VcenterNamespaceManagementNetworksNsxProjectsListResult input) {
             if (input == null) {
                 return false;
             }

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesFilterSpec input)
+        public override bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesFilterSpec input)
        {
             if (input == null)
             {

@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesInfo input)
+        public override bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesInfo input)
        {
             if (input == null)
             {

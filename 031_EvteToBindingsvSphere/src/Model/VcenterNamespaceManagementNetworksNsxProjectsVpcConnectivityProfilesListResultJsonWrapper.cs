@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesListResult input)
+        public override bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesListResult input)
        {
             if (input == null)
             {

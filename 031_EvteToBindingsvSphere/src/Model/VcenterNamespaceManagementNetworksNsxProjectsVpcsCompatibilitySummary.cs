@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilitySummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilitySummary input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilitySummary input)
         {
             if (input == null)
                 return false;

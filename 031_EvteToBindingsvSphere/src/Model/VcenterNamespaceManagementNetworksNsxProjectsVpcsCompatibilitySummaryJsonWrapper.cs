@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilitySummary);
         }
 
-        public bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilitySummary input)
+        public override bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilitySummary input)
         {
             if (input == null)
             {

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxProjectsVpcsFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcsFilterSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcsFilterSpec input)
         {
             if (input == null)
                 return false;

@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementNetworksNsxProjectsVpcsFilterSpec);
         }
 
-        public bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcsFilterSpec input)
+        public override bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcsFilterSpec input)
         {
             if (input == null)
             {

@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxProjectsVpcsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcsInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcsInfo input)
         {
 
             // A null argument is never equal. This overload also receives the result of a failed

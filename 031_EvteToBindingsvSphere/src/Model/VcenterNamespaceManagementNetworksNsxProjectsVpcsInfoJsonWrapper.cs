@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxProjectsVpcsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcsInfo input)
+        public override bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcsInfo input)
         {
             if (input == null)
             {

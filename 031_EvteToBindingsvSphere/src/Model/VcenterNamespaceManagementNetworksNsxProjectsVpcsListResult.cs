@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxProjectsVpcsListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcsListResult input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcsListResult input)
         {
 
             // A null argument, or an object of another type arriving through Equals(object),

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxRangeUsageDetails to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxRangeUsageDetails input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksNsxRangeUsageDetails input)
         {
 
             // A null argument, or an object of another type arriving through Equals(object), is

@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input"></param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterNamespaceManagementNetworksNsxRangeUsageDetails input)
+		public override bool Equals(VcenterNamespaceManagementNetworksNsxRangeUsageDetails input)
 		{
 			if (input == null)
 			return false;

@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksServiceDNS to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksServiceDNS input) {
+        public virtual bool Equals(VcenterNamespaceManagementNetworksServiceDNS input) {
             // A null argument is never equal, even though two null lists inside compare equal.
             if (input == null) {
                 return false;

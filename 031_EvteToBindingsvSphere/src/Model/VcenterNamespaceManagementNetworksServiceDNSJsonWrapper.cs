@@ -61,7 +61,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input"></param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterNamespaceManagementNetworksServiceDNS input)
+		public override bool Equals(VcenterNamespaceManagementNetworksServiceDNS input)
 		{
 			if (input == null)
 			return false;

@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksServiceNTP to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksServiceNTP input) {
+        public virtual bool Equals(VcenterNamespaceManagementNetworksServiceNTP input) {
             if (input == null) {
                 return false;
             }

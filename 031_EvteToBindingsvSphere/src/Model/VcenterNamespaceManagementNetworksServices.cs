@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksServices to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksServices input) {
+        public virtual bool Equals(VcenterNamespaceManagementNetworksServices input) {
             if (input == null) {
                 return false;
             }

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Services to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksServices input)
+        public override bool Equals(VcenterNamespaceManagementNetworksServices input)
         {
             if (input == null)
             {

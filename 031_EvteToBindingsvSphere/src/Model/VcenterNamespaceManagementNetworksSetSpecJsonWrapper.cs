@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of SetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksSetSpec input)
+        public override bool Equals(VcenterNamespaceManagementNetworksSetSpec input)
         {
             if (input == null)
             {

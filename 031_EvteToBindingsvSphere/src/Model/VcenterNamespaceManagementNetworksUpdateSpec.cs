@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of UpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksUpdateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksUpdateSpec input)
         {
             if (input == null)
                 return false;

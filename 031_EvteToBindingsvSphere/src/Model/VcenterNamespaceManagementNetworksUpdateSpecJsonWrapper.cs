@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of UpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementNetworksUpdateSpec input)
         {
             if (input == null)
             {

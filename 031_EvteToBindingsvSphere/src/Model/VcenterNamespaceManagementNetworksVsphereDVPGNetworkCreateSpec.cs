@@ -96,7 +96,7 @@ private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
     /// </summary>
     /// <param name="input">Instance of VsphereDVPGNetworkCreateSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespaceManagementNetworksVsphereDVPGNetworkCreateSpec input) {
+    public virtual bool Equals(VcenterNamespaceManagementNetworksVsphereDVPGNetworkCreateSpec input) {
       if (input == null)
         return false;
       if (input is VcenterNamespaceManagementNetworksVsphereDVPGNetworkCreateSpecJsonWrapper)
@@ -280,7 +280,7 @@ public class VcenterNamespaceManagementNetworksVsphereDVPGNetworkCreateSpecJsonW
     /// </summary>
     /// <param name="input">Instance of VsphereDVPGNetworkCreateSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespaceManagementNetworksVsphereDVPGNetworkCreateSpec input) {
+    public override bool Equals(VcenterNamespaceManagementNetworksVsphereDVPGNetworkCreateSpec input) {
       if (input == null)
          return false;
       // Compares the raw stored text with the other side's ToJson output. Against a plain model
@@ -392,7 +392,7 @@ private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
     /// </summary>
     /// <param name="input">Instance of VsphereDVPGNetworkInfo to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespaceManagementNetworksVsphereDVPGNetworkInfo input) {
+    public virtual bool Equals(VcenterNamespaceManagementNetworksVsphereDVPGNetworkInfo input) {
       if (input == null)
         return false;
       if (input is VcenterNamespaceManagementNetworksVsphereDVPGNetworkInfoJsonWrapper)
@@ -576,7 +576,7 @@ public class VcenterNamespaceManagementNetworksVsphereDVPGNetworkInfoJsonWrapper
     /// </summary>
     /// <param name="input">Instance of VsphereDVPGNetworkInfo to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespaceManagementNetworksVsphereDVPGNetworkInfo input) {
+    public override bool Equals(VcenterNamespaceManagementNetworksVsphereDVPGNetworkInfo input) {
       if (input == null)
          return false;
       // Compares the raw stored text with the other side's ToJson output. Against a plain model

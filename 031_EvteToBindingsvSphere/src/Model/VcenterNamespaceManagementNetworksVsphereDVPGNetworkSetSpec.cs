@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksVsphereDVPGNetworkSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksVsphereDVPGNetworkSetSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksVsphereDVPGNetworkSetSpec input)
         {
             // A null input is never equal.
             if (input == null)

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksVsphereDVPGNetworkSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksVsphereDVPGNetworkSetSpec input)
+        public override bool Equals(VcenterNamespaceManagementNetworksVsphereDVPGNetworkSetSpec input)
         {
             // A null input is never equal.
             if (input == null)

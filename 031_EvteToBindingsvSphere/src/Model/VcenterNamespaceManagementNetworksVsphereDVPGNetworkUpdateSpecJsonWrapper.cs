@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksVsphereDVPGNetworkUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksVsphereDVPGNetworkUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementNetworksVsphereDVPGNetworkUpdateSpec input)
         {
             // A null input is never equal.
             if (input == null)

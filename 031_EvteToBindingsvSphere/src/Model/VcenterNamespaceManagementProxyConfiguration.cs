@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
          /// </summary>
          /// <param name="input">Instance of VcenterNamespaceManagementProxyConfiguration to be compared</param>
          /// <returns>Boolean</returns>
-         public bool Equals(VcenterNamespaceManagementProxyConfiguration input)
+         public virtual bool Equals(VcenterNamespaceManagementProxyConfiguration input)
          {
              if (input == null)
                  return false;

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementProxyConfiguration);
         }
 
-        public bool Equals(VcenterNamespaceManagementProxyConfiguration input)
+        public override bool Equals(VcenterNamespaceManagementProxyConfiguration input)
         {
             if (input == null)
             {

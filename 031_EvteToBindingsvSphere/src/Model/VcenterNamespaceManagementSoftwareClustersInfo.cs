@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
          /// </summary>
          /// <param name="input">Instance of VcenterNamespaceManagementSoftwareClustersInfo to be compared</param>
          /// <returns>Boolean</returns>
-         public bool Equals(VcenterNamespaceManagementSoftwareClustersInfo input)
+         public virtual bool Equals(VcenterNamespaceManagementSoftwareClustersInfo input)
          {
              if (input == null)
                  return false;

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSoftwareClustersInfo);
         }
 
-        public bool Equals(VcenterNamespaceManagementSoftwareClustersInfo input)
+        public override bool Equals(VcenterNamespaceManagementSoftwareClustersInfo input)
         {
             if (input == null)
             {

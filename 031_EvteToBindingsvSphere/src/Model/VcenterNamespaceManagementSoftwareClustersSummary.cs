@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterNamespaceManagementSoftwareClustersSummary to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterNamespaceManagementSoftwareClustersSummary input)
+		public virtual bool Equals(VcenterNamespaceManagementSoftwareClustersSummary input)
 		{
 			if (input == null)
 				return false;

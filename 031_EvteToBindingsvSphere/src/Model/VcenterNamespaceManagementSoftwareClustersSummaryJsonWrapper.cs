@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementSoftwareClustersSummary);
         }
 
-        public bool Equals(VcenterNamespaceManagementSoftwareClustersSummary input)
+        public override bool Equals(VcenterNamespaceManagementSoftwareClustersSummary input)
         {
             if (input == null)
             {

@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSoftwareClustersUpgradeProgress);
         }
 
-        public bool Equals(VcenterNamespaceManagementSoftwareClustersUpgradeProgress input)
+        public virtual bool Equals(VcenterNamespaceManagementSoftwareClustersUpgradeProgress input)
         {
             if (input == null)
                 return false;

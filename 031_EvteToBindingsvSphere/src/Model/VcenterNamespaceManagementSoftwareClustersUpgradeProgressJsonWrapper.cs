@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementSoftwareClustersUpgradeProgress);
         }
 
-        public bool Equals(VcenterNamespaceManagementSoftwareClustersUpgradeProgress input)
+        public override bool Equals(VcenterNamespaceManagementSoftwareClustersUpgradeProgress input)
         {
             if (input == null)
             {

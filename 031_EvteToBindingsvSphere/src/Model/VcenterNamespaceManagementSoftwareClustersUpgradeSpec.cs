@@ -73,7 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSoftwareClustersUpgradeSpec);
         }
 
-        public bool Equals(VcenterNamespaceManagementSoftwareClustersUpgradeSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSoftwareClustersUpgradeSpec input)
         {
             if (input == null)
                 return false;

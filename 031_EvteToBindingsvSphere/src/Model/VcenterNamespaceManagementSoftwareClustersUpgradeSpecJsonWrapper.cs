@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementSoftwareClustersUpgradeSpec);
         }
 
-        public bool Equals(VcenterNamespaceManagementSoftwareClustersUpgradeSpec input)
+        public override bool Equals(VcenterNamespaceManagementSoftwareClustersUpgradeSpec input)
         {
             if (input == null)
             {

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementSoftwareClustersUpgradeStatus);
         }
 
-        public bool Equals(VcenterNamespaceManagementSoftwareClustersUpgradeStatus input)
+        public virtual bool Equals(VcenterNamespaceManagementSoftwareClustersUpgradeStatus input)
         {
             if (input == null)
                 return false;
@@ -307,7 +307,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementSoftwareClustersUpgradeStatus);
         }
 
-        public new bool Equals(VcenterNamespaceManagementSoftwareClustersUpgradeStatus input)
+        public override bool Equals(VcenterNamespaceManagementSoftwareClustersUpgradeStatus input)
         {
             if (input == null)
             {

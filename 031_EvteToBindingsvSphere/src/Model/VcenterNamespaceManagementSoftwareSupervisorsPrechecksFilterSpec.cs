@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementSoftwareSupervisorsPrechecksFilterSpec);
         }
 
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsPrechecksFilterSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSoftwareSupervisorsPrechecksFilterSpec input)
         {
             if (input == null)
                 return false;
@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementSoftwareSupervisorsPrechecksFilterSpec);
         }
 
-        public new bool Equals(VcenterNamespaceManagementSoftwareSupervisorsPrechecksFilterSpec input)
+        public override bool Equals(VcenterNamespaceManagementSoftwareSupervisorsPrechecksFilterSpec input)
         {
             if (input == null)
             {

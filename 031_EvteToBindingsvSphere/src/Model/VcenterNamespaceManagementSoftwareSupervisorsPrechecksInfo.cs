@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementSoftwareSupervisorsPrechecksInfo);
         }
 
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsPrechecksInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSoftwareSupervisorsPrechecksInfo input)
         {
             if (input == null)
                 return false;

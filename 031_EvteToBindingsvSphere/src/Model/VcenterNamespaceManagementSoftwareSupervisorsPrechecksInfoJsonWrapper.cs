@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSoftwareSupervisorsPrechecksInfo to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsPrechecksInfo input)
+        public override bool Equals(VcenterNamespaceManagementSoftwareSupervisorsPrechecksInfo input)
         {
             if (input == null) return false;
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;

@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckResult to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckResult input)
+        public virtual bool Equals(VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckResult input)
         {
             if (input == null)
                 return false;

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckResult to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckResult input)
+        public override bool Equals(VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckResult input)
         {
             if (input == null) return false;
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;

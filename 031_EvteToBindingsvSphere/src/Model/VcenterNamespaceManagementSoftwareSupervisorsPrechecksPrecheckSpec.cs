@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckSpec to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckSpec input)
         {
             if (input == null)
                 return false;

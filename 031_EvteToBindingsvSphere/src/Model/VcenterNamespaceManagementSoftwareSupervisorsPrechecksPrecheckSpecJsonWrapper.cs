@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckSpec to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckSpec input)
+        public override bool Equals(VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckSpec input)
         {
             if (input == null) return false;
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSoftwareSupervisorsUpgradesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesFilterSpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesFilterSpec input) {
             if (input == null)
                 return false;
             if (input is VcenterNamespaceManagementSoftwareSupervisorsUpgradesFilterSpecJsonWrapper)
@@ -269,7 +269,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSoftwareSupervisorsUpgradesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesFilterSpec input) {
+        public override bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesFilterSpec input) {
             if (input == null) {
                 return false;
             } 

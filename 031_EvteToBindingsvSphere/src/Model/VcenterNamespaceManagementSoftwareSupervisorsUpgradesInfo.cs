@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSoftwareSupervisorsUpgradesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesInfo input) {
+        public virtual bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesInfo input) {
             if (input == null)
                 return false;
             if (input is VcenterNamespaceManagementSoftwareSupervisorsUpgradesInfoJsonWrapper)
@@ -528,7 +528,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSoftwareSupervisorsUpgradesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesInfo input) {
+        public override bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesInfo input) {
             if (input == null) {
                 return false;
             } 

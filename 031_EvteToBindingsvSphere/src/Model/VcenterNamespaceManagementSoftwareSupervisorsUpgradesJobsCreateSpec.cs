@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsCreateSpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsCreateSpec input) {
             if (input == null) {
                 return false;
             }
@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsCreateSpec);
         }
 
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsCreateSpec input) {
+        public override bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsCreateSpec input) {
             if (input == null) {
                 return false;
             }

@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSoftwareSupervisorsUpgradesListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesListResult input) {
+        public virtual bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesListResult input) {
             if (input == null) {
                 return false;
             }
@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterNamespaceManagementSoftwareSupervisorsUpgradesListResult);
         }
 
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesListResult input) {
+        public override bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesListResult input) {
             if (input == null) {
                 return false;
             }

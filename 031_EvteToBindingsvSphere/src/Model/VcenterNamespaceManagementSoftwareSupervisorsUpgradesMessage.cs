@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSoftwareSupervisorsUpgradesMessage to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesMessage input) {
+        public virtual bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesMessage input) {
             if (input == null) {
                 return false;
             }

@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSoftwareSupervisorsUpgradesMessage);
         }
 
-        public new bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesMessage input)
+        public override bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesMessage input)
         {
             if (input == null)
                 return false;

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSoftwareSupervisorsUpgradesProgress to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesProgress input)
+        public virtual bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesProgress input)
         {
             if (input == null)
                 return false;

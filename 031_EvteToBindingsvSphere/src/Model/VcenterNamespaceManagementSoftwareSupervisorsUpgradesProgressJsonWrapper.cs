@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Compares the stored text with the other side's ToJson. A parsed Progress produces
         /// indented output, so it matches only if the wrapped text has that exact layout.
         /// </summary>
-        public new bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesProgress input)
+        public override bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesProgress input)
         {
             if (input == null)
                 return false;

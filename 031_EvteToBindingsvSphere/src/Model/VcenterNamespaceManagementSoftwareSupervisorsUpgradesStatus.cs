@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSoftwareSupervisorsUpgradesStatus to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesStatus input)
+        public virtual bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesStatus input)
         {
             if (input == null)
                 return false;

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Hides the base Equals and compares the raw text with input.ToJson(). A parsed Status
         /// matches only if its indented serialization is textually identical.
         /// </summary>
-        public new bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesStatus input)
+        public override bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesStatus input)
         {
             if (input == null)
                 return false;

@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSoftwareSupervisorsUpgradesSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesSummary input)
+        public override bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesSummary input)
         {
             if (input == null) {
                 return false;

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSoftwareSupervisorsVersionsCapability to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsCapability input)
+        public virtual bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsCapability input)
         {
             if (input == null)
                 return false;

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSoftwareSupervisorsVersionsCheckCompatibilitySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsCheckCompatibilitySpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsCheckCompatibilitySpec input)
         {
             if (input == null)
                 return false;

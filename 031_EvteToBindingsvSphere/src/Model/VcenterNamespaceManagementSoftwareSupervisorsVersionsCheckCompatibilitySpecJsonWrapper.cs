@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSoftwareSupervisorsVersionsCheckCompatibilitySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsCheckCompatibilitySpec input)
+        public override bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsCheckCompatibilitySpec input)
         {
             if (input == null)
             {

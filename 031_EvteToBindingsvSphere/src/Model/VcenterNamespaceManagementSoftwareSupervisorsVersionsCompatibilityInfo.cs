@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSoftwareSupervisorsVersionsCompatibilityInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsCompatibilityInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsCompatibilityInfo input)
         {
             // Comparing with null is always false, never an exception.
             if (input == null)

@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSoftwareSupervisorsVersionsCompatibilityInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsCompatibilityInfo input)
+        public override bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsCompatibilityInfo input)
         {
             // Comparing with null is always false.
             if (input == null)

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsFilterSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsFilterSpec input)
         {
             if (input == null)
                 return false; // Check the inner properties
@@ -259,7 +259,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsFilterSpec input)
+        public override bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsFilterSpec input)
         {
             if (input == null)
                 return false;

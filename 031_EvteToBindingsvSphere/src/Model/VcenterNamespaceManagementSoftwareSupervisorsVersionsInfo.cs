@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsInfo input)
         {
             if (input == null)
                 return false; // Check the inner properties

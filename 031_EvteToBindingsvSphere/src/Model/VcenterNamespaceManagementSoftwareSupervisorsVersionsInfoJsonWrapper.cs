@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsInfo input)
+        public override bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsInfo input)
         {
             if (input == null)
                 return false;

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSoftwareSupervisorsVersionsListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsListResult input)
+        public virtual bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsListResult input)
         {
             if (input == null)
                 return false;

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsListResult input)
+        public override bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsListResult input)
         {
             if (input == null)
                 return false;

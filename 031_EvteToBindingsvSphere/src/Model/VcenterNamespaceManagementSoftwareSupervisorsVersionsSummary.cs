@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSoftwareSupervisorsVersionsSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsSummary input)
+        public virtual bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsSummary input)
         {
             if (input == null)
                 return false;

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsSummary input)
+        public override bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsSummary input)
         {
             if (input == null)
                 return false;

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementStatsTimeSeriesPodIdentifier to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementStatsTimeSeriesPodIdentifier input)
+        public override bool Equals(VcenterNamespaceManagementStatsTimeSeriesPodIdentifier input)
         {
             if (input == null)
                 return false;

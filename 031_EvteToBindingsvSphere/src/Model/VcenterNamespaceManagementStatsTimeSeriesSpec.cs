@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementStatsTimeSeriesSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementStatsTimeSeriesSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementStatsTimeSeriesSpec input)
         {
             if (input == null)
                 return false;

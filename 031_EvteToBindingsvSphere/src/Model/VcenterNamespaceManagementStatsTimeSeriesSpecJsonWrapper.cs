@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementStatsTimeSeriesSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementStatsTimeSeriesSpec input)
+        public override bool Equals(VcenterNamespaceManagementStatsTimeSeriesSpec input)
         {
             if (input == null)
                 return false;

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementStatsTimeSeriesTimeSeries to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementStatsTimeSeriesTimeSeries input)
+        public virtual bool Equals(VcenterNamespaceManagementStatsTimeSeriesTimeSeries input)
         {
             if (input == null)
                 return false;

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementStatsTimeSeriesTimeSeries input)
+        public override bool Equals(VcenterNamespaceManagementStatsTimeSeriesTimeSeries input)
         {
             if (input == null)
             {

@@ -93,7 +93,7 @@ public class VcenterNamespaceManagementStorageProfilesFilterSpec : IValidatableO
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementStorageProfilesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementStorageProfilesFilterSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementStorageProfilesFilterSpec input)
         {
             if (input == null)
             {

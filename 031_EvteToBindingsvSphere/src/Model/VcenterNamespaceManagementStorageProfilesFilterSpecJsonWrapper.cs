@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementStorageProfilesFilterSpec input)
+        public override bool Equals(VcenterNamespaceManagementStorageProfilesFilterSpec input)
         {
             if (input == null)
             {

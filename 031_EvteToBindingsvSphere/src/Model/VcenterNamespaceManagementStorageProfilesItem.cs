@@ -97,7 +97,7 @@ public class VcenterNamespaceManagementStorageProfilesItem : IValidatableObject,
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementStorageProfilesItem to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementStorageProfilesItem input)
+        public virtual bool Equals(VcenterNamespaceManagementStorageProfilesItem input)
         {
             if (input == null)
             {

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementStorageProfilesItem input)
+        public override bool Equals(VcenterNamespaceManagementStorageProfilesItem input)
         {
             if (input == null)
             {

@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of VcenterNamespaceManagementStorageProfilesSummary to be
         /// compared</param>
         /// <returns>Boolean</returns> 
-        public bool Equals(VcenterNamespaceManagementStorageProfilesSummary input)
+        public virtual bool Equals(VcenterNamespaceManagementStorageProfilesSummary input)
         {
             if (input == null)
             {
@@ -399,7 +399,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of VcenterNamespaceManagementStorageProfilesSummary to be
         /// compared</param>
         /// <returns>Boolean</returns> 
-        public bool Equals(VcenterNamespaceManagementStorageProfilesSummary input)
+        public override bool Equals(VcenterNamespaceManagementStorageProfilesSummary input)
         {
             if (input == null)
             {

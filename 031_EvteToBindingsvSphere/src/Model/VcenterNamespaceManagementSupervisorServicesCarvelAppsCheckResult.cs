@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of
         /// VcenterNamespaceManagementSupervisorServicesCarvelAppsCheckResult to be compared</param>
         /// <returns>Boolean</returns> 
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesCarvelAppsCheckResult input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorServicesCarvelAppsCheckResult input)
         {
             if (input == null)
             {
@@ -365,7 +365,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of
         /// VcenterNamespaceManagementSupervisorServicesCarvelAppsCheckResult to be compared</param>
         /// <returns>Boolean</returns> 
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesCarvelAppsCheckResult input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorServicesCarvelAppsCheckResult input)
         {
             if (input == null)
             {

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of
         /// VcenterNamespaceManagementSupervisorServicesCarvelCreateSpec to be compared</param>
         /// <returns>Boolean</returns> 
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesCarvelCreateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorServicesCarvelCreateSpec input)
         {
             if (input == null)
             {

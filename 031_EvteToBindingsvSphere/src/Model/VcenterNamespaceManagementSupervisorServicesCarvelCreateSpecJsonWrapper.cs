@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorServicesCarvelCreateSpecJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesCarvelCreateSpec input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorServicesCarvelCreateSpec input) {
             if (input == null) {
                 return false;
             }

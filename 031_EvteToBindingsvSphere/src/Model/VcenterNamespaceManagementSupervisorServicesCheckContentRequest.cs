@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// </summary>
 		/// <param name="input">Instance of VcenterNamespaceManagementSupervisorServicesCheckContentRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesCheckContentRequest input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorServicesCheckContentRequest input) {
             if (input == null)
                 return false;
             if (input is VcenterNamespaceManagementSupervisorServicesCheckContentRequestJsonWrapper)

@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorServicesCheckContentRequestJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesCheckContentRequest input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorServicesCheckContentRequest input) {
             if (input == null) {
                 return false;
             }

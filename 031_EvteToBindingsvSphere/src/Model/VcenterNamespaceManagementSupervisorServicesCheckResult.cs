@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// </summary>
 		/// <param name="input">Instance of VcenterNamespaceManagementSupervisorServicesCheckResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesCheckResult input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorServicesCheckResult input) {
             if (input == null)
                 return false;
             if (input is VcenterNamespaceManagementSupervisorServicesCheckResultJsonWrapper)

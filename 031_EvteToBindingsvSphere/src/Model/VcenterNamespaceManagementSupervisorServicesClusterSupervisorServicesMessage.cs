@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesMessage to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesMessage input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesMessage input) {
             // Null is never equal. Two null Severity values, or two null Details values, still
             // count as equal through the reference test below.
             if (input == null) return false;
@@ -279,7 +279,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesMessage to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesMessage input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesMessage input) {
             if (input == null) return false;
             // Compares text against the other object's ToJson. Against a plain instance this
             // compares with its indented serialization, so formatting differences make them

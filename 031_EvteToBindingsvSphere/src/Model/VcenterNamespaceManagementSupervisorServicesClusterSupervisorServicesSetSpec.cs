@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSetSpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSetSpec input) {
             if (input == null) return false;
             if (input is VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSetSpecJsonWrapper) return input.Equals((object)this);
             // ServiceConfig is compared by enumeration order of its key/value pairs. Dictionaries
@@ -286,7 +286,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSetSpec input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSetSpec input) {
             if (input == null) return false;
             // Compares text against the other object's ToJson. A plain spec's indented
             // serialization must match character for character.

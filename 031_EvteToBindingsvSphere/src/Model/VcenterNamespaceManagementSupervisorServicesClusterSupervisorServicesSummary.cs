@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSummary input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSummary input) {
             if (input == null) return false;
             if (input is VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSummaryJsonWrapper) return input.Equals((object)this);
             // The four strings are compared with ordinal, case-sensitive equality, where null

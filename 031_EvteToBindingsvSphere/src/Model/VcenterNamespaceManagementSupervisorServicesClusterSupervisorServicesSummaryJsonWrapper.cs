@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSummary);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSummary input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSummary input)
         {
             if (input == null)
                 return false;

@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementSupervisorServicesContentCheckSpec);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesContentCheckSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorServicesContentCheckSpec input)
         {
             if (input == null)
                 return false;

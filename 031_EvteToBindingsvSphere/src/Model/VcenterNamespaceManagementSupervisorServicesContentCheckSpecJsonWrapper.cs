@@ -60,7 +60,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorServicesContentCheckSpec);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesContentCheckSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorServicesContentCheckSpec input)
         {
             if (input == null)
                 return false;

@@ -67,7 +67,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementSupervisorServicesCreateSpec);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesCreateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorServicesCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorServicesCreateSpec);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesCreateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorServicesCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorServicesCustomCreateSpec to be compared.</param>
         /// <returns>Boolean.</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesCustomCreateSpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorServicesCustomCreateSpec input) {
             if (input == null) {
                 return false;
             }
@@ -350,7 +350,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance to be compared.</param>
         /// <returns>Boolean.</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesCustomCreateSpec input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorServicesCustomCreateSpec input) {
             if (input == null) {
                 return false;
             }

@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorServicesInfo to be compared.</param>
         /// <returns>Boolean.</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesInfo input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorServicesInfo input) {
             if (input == null) {
                 return false;
             }
@@ -370,7 +370,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance to be compared.</param>
         /// <returns>Boolean.</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesInfo input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorServicesInfo input) {
             if (input == null) {
                 return false;
             }

@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc />
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesSummary input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorServicesSummary input)
         {
             if (input is VcenterNamespaceManagementSupervisorServicesSummaryJsonWrapper)
                 return input.Equals((object)this);

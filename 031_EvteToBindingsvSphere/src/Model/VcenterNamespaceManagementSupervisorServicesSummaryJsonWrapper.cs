@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc />
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesSummary input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorServicesSummary input)
         {
             // A typed instance serializes indented, so matching it needs the same layout here.
             return input != null && String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc />
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesUpdateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorServicesUpdateSpec input)
         {
             if (input is VcenterNamespaceManagementSupervisorServicesUpdateSpecJsonWrapper)
                 return input.Equals((object)this);

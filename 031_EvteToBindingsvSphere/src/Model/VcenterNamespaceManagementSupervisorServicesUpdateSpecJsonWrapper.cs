@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc />
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorServicesUpdateSpec input)
         {
             // Ordinal match on the whole text against the other object's ToJson, so whitespace
             // and key order must match too.

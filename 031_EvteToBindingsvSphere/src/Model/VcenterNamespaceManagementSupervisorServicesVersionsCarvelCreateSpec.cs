@@ -73,7 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc />
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesVersionsCarvelCreateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorServicesVersionsCarvelCreateSpec input)
         {
             if (input is VcenterNamespaceManagementSupervisorServicesVersionsCarvelCreateSpecJsonWrapper)
                 return input.Equals((object)this);

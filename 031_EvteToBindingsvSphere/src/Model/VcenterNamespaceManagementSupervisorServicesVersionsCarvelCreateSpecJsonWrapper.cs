@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc />
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesVersionsCarvelCreateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorServicesVersionsCarvelCreateSpec input)
         {
             return input != null && String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

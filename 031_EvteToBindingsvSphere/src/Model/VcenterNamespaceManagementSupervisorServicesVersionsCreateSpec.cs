@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorServicesVersionsCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesVersionsCreateSpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorServicesVersionsCreateSpec input) {
             if(input == null) {
                 return false;
             }

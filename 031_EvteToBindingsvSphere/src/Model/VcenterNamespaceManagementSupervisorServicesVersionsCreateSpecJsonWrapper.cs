@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterNamespaceManagementSupervisorServicesVersionsCreateSpec);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesVersionsCreateSpec input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorServicesVersionsCreateSpec input) {
             if(input == null) {
                 return false;
             }

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorServicesVersionsCustomCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesVersionsCustomCreateSpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorServicesVersionsCustomCreateSpec input) {
             if(input == null) {
                 return false;
             }

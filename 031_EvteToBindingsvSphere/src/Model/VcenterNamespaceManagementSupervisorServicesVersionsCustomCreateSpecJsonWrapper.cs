@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterNamespaceManagementSupervisorServicesVersionsCustomCreateSpec);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesVersionsCustomCreateSpec input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorServicesVersionsCustomCreateSpec input) {
             if(input == null) {
                 return false;
             }

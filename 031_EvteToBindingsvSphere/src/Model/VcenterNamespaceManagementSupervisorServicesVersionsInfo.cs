@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorServicesVersionsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesVersionsInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorServicesVersionsInfo input)
         {
             if (input == null)
                 return false;

@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorServicesVersionsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesVersionsInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorServicesVersionsInfo input)
         {
             if (input == null)
                 return false;

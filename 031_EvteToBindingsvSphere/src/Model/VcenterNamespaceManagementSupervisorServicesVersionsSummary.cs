@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorServicesVersionsSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesVersionsSummary input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorServicesVersionsSummary input)
         {
             if (input == null)
                 return false;

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorServicesVersionsSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesVersionsSummary input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorServicesVersionsSummary input)
         {
             if (input == null)
                 return false;

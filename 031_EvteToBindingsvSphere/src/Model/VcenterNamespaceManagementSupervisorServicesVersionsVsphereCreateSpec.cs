@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorServicesVersionsVsphereCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesVersionsVsphereCreateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorServicesVersionsVsphereCreateSpec input)
         {
             if (input == null)
                 return false;

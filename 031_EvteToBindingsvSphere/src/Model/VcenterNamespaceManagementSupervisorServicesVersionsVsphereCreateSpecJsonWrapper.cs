@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorServicesVersionsVsphereCreateSpecJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesVersionsVsphereCreateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorServicesVersionsVsphereCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorServicesVsphereAppsCheckResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesVsphereAppsCheckResult input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorServicesVsphereAppsCheckResult input)
         {
             if (input == null)
                 return false;

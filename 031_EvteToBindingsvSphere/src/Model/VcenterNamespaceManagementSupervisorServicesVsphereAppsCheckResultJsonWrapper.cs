@@ -157,7 +157,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorServicesVsphereAppsCheckResultJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesVsphereAppsCheckResult input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorServicesVsphereAppsCheckResult input)
         {
             if (input == null)
                 return false;

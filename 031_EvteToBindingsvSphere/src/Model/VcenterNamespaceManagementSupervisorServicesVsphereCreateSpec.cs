@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorServicesVsphereCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesVsphereCreateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorServicesVsphereCreateSpec input)
         {
             if (input == null)
                 return false;

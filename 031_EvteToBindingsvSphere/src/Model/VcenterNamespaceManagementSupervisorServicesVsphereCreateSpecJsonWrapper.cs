@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if objects are equal
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorServicesVsphereCreateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorServicesVsphereCreateSpec input)
         {
             if (input == null) return false;
             return 

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsCNSFileConfig to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsCNSFileConfig input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsCNSFileConfig input)
         {
             if (input == null)
                 return false;

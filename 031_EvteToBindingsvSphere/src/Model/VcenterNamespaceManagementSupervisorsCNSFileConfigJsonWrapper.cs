@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Equal when the wrapped text matches the other object's JSON, so formatting differences
         /// make objects unequal.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsCNSFileConfig input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsCNSFileConfig input)
         {
             if (input == null) return false;
             return 

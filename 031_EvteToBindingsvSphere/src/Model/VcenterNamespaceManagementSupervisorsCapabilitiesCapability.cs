@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsCapabilitiesCapability to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsCapabilitiesCapability input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsCapabilitiesCapability input)
         {
             if (input == null)
                 return false;

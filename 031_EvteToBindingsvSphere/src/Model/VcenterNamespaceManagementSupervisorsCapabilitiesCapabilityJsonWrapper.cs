@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// spacing differences make them unequal, so a wrapper and a typed object with the same
         /// data usually differ.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsCapabilitiesCapability input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsCapabilitiesCapability input)
         {
             if (input == null) return false;
             return 

@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsCapabilitiesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsCapabilitiesFilterSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsCapabilitiesFilterSpec input)
         {
             if (input == null)
                 return false;
@@ -260,7 +260,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsCapabilitiesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsCapabilitiesFilterSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsCapabilitiesFilterSpec input)
         {
             if (input == null)
                 return false;

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsCapabilitiesListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsCapabilitiesListResult input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsCapabilitiesListResult input)
         {
             if (input == null)
                 return false;
@@ -281,7 +281,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsCapabilitiesListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsCapabilitiesListResult input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsCapabilitiesListResult input)
         {
             if (input == null)
                 return false;

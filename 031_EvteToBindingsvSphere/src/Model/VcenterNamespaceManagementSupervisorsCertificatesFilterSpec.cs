@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsCertificatesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsCertificatesFilterSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsCertificatesFilterSpec input)
         {
             if (input == null)
                 return false;

@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsCertificatesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsCertificatesFilterSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsCertificatesFilterSpec input)
         {
             // The equality is defined as the 2 strings are equal Json string
             if (input == null)

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsCertificatesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsCertificatesInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsCertificatesInfo input)
         {
             if (input == null)
                 return false;

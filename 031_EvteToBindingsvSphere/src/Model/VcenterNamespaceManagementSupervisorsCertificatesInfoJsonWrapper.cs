@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsCertificatesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsCertificatesInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsCertificatesInfo input)
         {
             // The equality is defined as the 2 strings are equal Json string
             if (input == null)

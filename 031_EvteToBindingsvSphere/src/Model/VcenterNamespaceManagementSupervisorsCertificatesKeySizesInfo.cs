@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsCertificatesKeySizesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsCertificatesKeySizesInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsCertificatesKeySizesInfo input)
         {
             if (input == null)
                 return false;

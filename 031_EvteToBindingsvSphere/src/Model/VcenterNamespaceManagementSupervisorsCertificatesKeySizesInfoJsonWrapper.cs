@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsCertificatesKeySizesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsCertificatesKeySizesInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsCertificatesKeySizesInfo input)
         {
             // The equality is defined as the 2 strings are equal Json string
             if (input == null)

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// Returns true if Model.VcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpec instances are equal.
 		/// </summary>
 		/// <param name="input">Instance of Model.VcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpec to be compared.</param>
-		public bool Equals(VcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpec input)
+		public virtual bool Equals(VcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpec input)
 		{
 			if (input == null)
 				return false;

@@ -54,7 +54,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			return Equals(input as VcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpec);
 		}
 
-		public bool Equals(VcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpec input)
+		public override bool Equals(VcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpec input)
 		{
 			if (input == null)
 				return false;

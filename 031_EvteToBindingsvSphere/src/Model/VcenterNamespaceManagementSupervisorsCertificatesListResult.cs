@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// Returns true if Model.VcenterNamespaceManagementSupervisorsCertificatesListResult instances are equal.
 		/// </summary>
 		/// <param name="input">Instance of Model.VcenterNamespaceManagementSupervisorsCertificatesListResult to be compared.</param>
-		public bool Equals(VcenterNamespaceManagementSupervisorsCertificatesListResult input)
+		public virtual bool Equals(VcenterNamespaceManagementSupervisorsCertificatesListResult input)
 		{
 			if (input == null)
 				return false;

@@ -55,7 +55,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			return Equals(input as VcenterNamespaceManagementSupervisorsCertificatesListResult);
 		}
 
-		public bool Equals(VcenterNamespaceManagementSupervisorsCertificatesListResult input)
+		public override bool Equals(VcenterNamespaceManagementSupervisorsCertificatesListResult input)
 		{
 			if (input == null)
 				return false;

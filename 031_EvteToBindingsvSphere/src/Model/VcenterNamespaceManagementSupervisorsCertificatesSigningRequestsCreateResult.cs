@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// Returns true if Model.VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateResult instances are equal.
 		/// </summary>
 		/// <param name="input">Instance of Model.VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateResult to be compared.</param>
-		public bool Equals(VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateResult input)
+		public virtual bool Equals(VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateResult input)
 		{
 			if (input == null)
 				return false;

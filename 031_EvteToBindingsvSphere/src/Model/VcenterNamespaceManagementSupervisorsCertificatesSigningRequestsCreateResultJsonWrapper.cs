@@ -54,7 +54,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			return Equals(input as VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateResult);
 		}
 
-		public bool Equals(VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateResult input)
+		public override bool Equals(VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateResult input)
 		{
 			if (input == null)
 				return false;

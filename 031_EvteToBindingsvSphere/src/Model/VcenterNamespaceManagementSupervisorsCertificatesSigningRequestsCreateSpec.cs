@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns true if <seealso cref="VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpec"/> are equal. Otherwise, returns false.
         /// </summary>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpec input)
         {
             // A null argument is never equal. Without this check the member reads below would
             // throw.
@@ -483,7 +483,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns true if <seealso cref="VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpec"/> are equal. Otherwise, returns false.
         /// </summary>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpec input)
         {
             // A null argument is never equal.
             if (input == null)

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns true if <seealso cref="VcenterNamespaceManagementSupervisorsCertificatesUpdateSpec"/> are equal. Otherwise, returns false.
         /// </summary>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsCertificatesUpdateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsCertificatesUpdateSpec input)
         {
             // Null is never equal to an instance.
             if (input == null)
@@ -303,7 +303,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns true if <seealso cref="VcenterNamespaceManagementSupervisorsCertificatesUpdateSpec"/> are equal. Otherwise, returns false.
         /// </summary>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsCertificatesUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsCertificatesUpdateSpec input)
         {
             // Null is never equal.
             if (input == null)

@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterNamespaceManagementSupervisorsConditionsCondition to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterNamespaceManagementSupervisorsConditionsCondition input)
+		public virtual bool Equals(VcenterNamespaceManagementSupervisorsConditionsCondition input)
 		{
 			if (input == null)
 				return false;

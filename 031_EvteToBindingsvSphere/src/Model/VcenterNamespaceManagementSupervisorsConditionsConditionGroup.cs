@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterNamespaceManagementSupervisorsConditionsConditionGroup to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterNamespaceManagementSupervisorsConditionsConditionGroup input)
+		public virtual bool Equals(VcenterNamespaceManagementSupervisorsConditionsConditionGroup input)
 		{
 			if (input == null)
 				return false;

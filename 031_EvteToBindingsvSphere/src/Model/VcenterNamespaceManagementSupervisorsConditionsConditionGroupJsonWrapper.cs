@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsConditionsConditionGroup to be compared</param>
         /// <returns>Boolean</returns>
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsConditionsConditionGroup input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsConditionsConditionGroup input)
         {
             // This method hides the base Equals instead of overriding it, so calls through a
             // base-class reference use the base comparison and throw on a wrapper.

@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsConditionsCondition to be compared</param>
         /// <returns>Boolean</returns>
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsConditionsCondition input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsConditionsCondition input)
         {
             // This overload hides the base method rather than overriding it, so a call through a
             // variable typed as the base class uses the property-by-property comparison and throws

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <remarks>
 		/// Returns true if VcenterNamespaceManagementSupervisorsConditionsMessage instances are equal
 		/// </remarks>
-		public bool Equals(VcenterNamespaceManagementSupervisorsConditionsMessage input)
+		public virtual bool Equals(VcenterNamespaceManagementSupervisorsConditionsMessage input)
         {
             if (input == null)
                 return false;

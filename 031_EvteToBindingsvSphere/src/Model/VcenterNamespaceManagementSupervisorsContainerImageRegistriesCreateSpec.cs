@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <remarks>
 		/// Returns true if VcenterNamespaceManagementSupervisorsContainerImageRegistriesCreateSpec instances are equal
 		/// </remarks>
-		public bool Equals(VcenterNamespaceManagementSupervisorsContainerImageRegistriesCreateSpec input)
+		public virtual bool Equals(VcenterNamespaceManagementSupervisorsContainerImageRegistriesCreateSpec input)
         {
             if (input == null)
                 return false;

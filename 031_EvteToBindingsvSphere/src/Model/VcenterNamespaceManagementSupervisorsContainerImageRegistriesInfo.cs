@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <remarks>
 		/// Returns true if VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo instances are equal
 		/// </remarks>
-		public bool Equals(VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo input)
+		public virtual bool Equals(VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo input)
         {
             if (input == null)
                 return false;

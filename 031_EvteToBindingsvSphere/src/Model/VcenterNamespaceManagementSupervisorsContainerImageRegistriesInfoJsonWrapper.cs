@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of `Vcenter.NamespaceManagement.Supervisors.ContainerImageRegistries.Info` to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo input)
         {
             if (input == null)
             {

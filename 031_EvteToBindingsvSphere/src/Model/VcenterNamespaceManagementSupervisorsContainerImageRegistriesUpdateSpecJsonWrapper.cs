@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of `Vcenter.NamespaceManagement.Supervisors.ContainerImageRegistries.UpdateSpec` to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsContainerImageRegistriesUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsContainerImageRegistriesUpdateSpec input)
         {
             if (input == null)
             {

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of `Vcenter.NamespaceManagement.Supervisors.ContentLibrarySpec` to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsContentLibrarySpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsContentLibrarySpec input)
         {
             if (input == null)
             {

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of `Vcenter.NamespaceManagement.Supervisors.ContentLibrarySpec` to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsContentLibrarySpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsContentLibrarySpec input)
         {
             if (input == null)
             {

@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsControlPlane to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsControlPlane input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsControlPlane input)
         {
             // Only null input is rejected here; a null property on both sides still counts as
             // equal through the == check below.

@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsControlPlane to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsControlPlane input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsControlPlane input)
         {
             if (input == null)
                 return false;

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSInfo input)
         {
             if (input == null)
                 return false;

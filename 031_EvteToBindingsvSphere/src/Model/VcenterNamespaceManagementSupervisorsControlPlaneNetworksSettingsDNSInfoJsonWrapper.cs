@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSInfo input)
         {
             if (input == null)
                 return false;

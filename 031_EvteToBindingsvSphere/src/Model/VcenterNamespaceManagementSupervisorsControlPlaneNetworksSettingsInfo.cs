@@ -96,7 +96,7 @@ namespace  EvteTo.Bindings.vSphere.Model
          /// </summary>
          /// <param name="input">Instance of Vcenter.NamespaceManagement.Supervisors.ControlPlane.Networks.Settings.Info to be compared</param>
          /// <returns>Boolean</returns>
-         public bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsInfo input)
+         public virtual bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsInfo input)
          {
              if (input == null)
                  return false;
@@ -261,7 +261,7 @@ namespace  EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsInfo);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsInfo input)
         {
             if (input == null)
                 return false;

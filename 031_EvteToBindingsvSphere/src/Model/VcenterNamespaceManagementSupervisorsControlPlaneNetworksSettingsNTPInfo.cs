@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNTPInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNTPInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNTPInfo input)
         {
             if (input == null)
                 return false;

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNTPInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNTPInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNTPInfo input)
         {
             if (input == null)
                 return false;

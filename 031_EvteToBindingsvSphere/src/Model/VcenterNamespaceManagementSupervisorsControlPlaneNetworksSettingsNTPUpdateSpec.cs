@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNTPUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNTPUpdateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNTPUpdateSpec input)
         {
             if (input == null)
                 return false;

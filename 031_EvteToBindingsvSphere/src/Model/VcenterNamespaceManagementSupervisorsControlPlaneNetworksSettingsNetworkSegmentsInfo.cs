@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNetworkSegmentsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNetworkSegmentsInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNetworkSegmentsInfo input)
         {
             if (input == null)
                 return false;

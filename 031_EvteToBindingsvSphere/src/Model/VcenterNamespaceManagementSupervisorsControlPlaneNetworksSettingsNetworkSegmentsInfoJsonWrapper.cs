@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Equality compares JSON text, so key order or whitespace differences make two equal
         /// payloads unequal.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNetworkSegmentsInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNetworkSegmentsInfo input)
         {
             if (input == null)
                 return false;

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Lists compare by element order, so the same port groups in a different order are
         /// unequal.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNetworkSegmentsUpdateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNetworkSegmentsUpdateSpec input)
         {
             if (input == null)
                 return false;

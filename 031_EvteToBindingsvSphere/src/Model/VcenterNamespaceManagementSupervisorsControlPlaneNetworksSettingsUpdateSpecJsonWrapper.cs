@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Text comparison; a typed argument contributes its indented ToJson output.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Checks equality of this object with another of the same type.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneSettingsInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneSettingsInfo input)
         {
             if (input == null)
                 return false;

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Checks equality of this object with another of the same type.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneSettingsSizeInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneSettingsSizeInfo input)
         {
             if (input == null)
                 return false;

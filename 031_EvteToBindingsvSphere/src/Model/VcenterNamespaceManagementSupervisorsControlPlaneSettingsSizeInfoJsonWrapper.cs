@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Checks equality of this object with another of the same type.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneSettingsSizeInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneSettingsSizeInfo input)
         {
             if (input == null)
                 return false;

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Checks equality of this object with another of the same type.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneSettingsSizeUpdateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneSettingsSizeUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneSettingsSizeUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneSettingsSizeUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Settings.UpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneSettingsUpdateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneSettingsUpdateSpec input)
         {
             if (input == null)
                 return false;

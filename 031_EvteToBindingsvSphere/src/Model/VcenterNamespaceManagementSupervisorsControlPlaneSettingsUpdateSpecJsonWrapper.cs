@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneSettingsUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneSettingsUpdateSpec input)
         {
             if (input == null)
                 return false;

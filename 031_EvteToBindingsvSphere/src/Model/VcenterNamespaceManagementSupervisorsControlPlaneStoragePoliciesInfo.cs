@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ControlPlane.Storage.Policies.Info to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesInfo input)
         {
             if (input == null)
                 return false;

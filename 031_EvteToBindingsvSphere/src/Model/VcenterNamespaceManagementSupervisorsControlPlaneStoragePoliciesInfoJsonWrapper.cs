@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesInfo input)
         {
             if (input == null)
                 return false;

@@ -61,7 +61,7 @@ public class VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpd
         return Equals(input as VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpdateSpec);
     }
 
-    public bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpdateSpec input) {
+    public virtual bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpdateSpec input) {
         if (input == null) {
             return false;
         }
@@ -161,7 +161,7 @@ public class VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpd
         return Equals(input as VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpdateSpec);
     }
 
-    public new bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpdateSpec input) {
+    public override bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpdateSpec input) {
         if (input == null) {
             return false;
         }

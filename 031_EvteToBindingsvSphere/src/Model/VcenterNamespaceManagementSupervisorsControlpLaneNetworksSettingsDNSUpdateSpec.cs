@@ -115,7 +115,7 @@ namespace  EvteTo.Bindings.vSphere.Model
          /// </summary>
          /// <param name="input">Instance of Vcenter.NamespaceManagement.Supervisors.ControlPlane.Networks.Settings.DNSUpdateSpec to be compared</param>
          /// <returns>Boolean</returns>
-         public bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSUpdateSpec input)
+         public virtual bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSUpdateSpec input)
          {
              if (input == null)
                  return false;
@@ -315,7 +315,7 @@ namespace  EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSUpdateSpec);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsCryptoFipsModulesListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsCryptoFipsModulesListResult input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorsCryptoFipsModulesListResult input) {
             if (input == null) {
                 return false;
             }

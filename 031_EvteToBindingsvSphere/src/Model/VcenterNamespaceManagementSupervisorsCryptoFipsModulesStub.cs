@@ -74,7 +74,7 @@ public class VcenterNamespaceManagementSupervisorsCryptoFipsModulesInfo : IExten
         return Equals(input as VcenterNamespaceManagementSupervisorsCryptoFipsModulesInfo);
     }
 
-    public bool Equals(VcenterNamespaceManagementSupervisorsCryptoFipsModulesInfo input) {
+    public virtual bool Equals(VcenterNamespaceManagementSupervisorsCryptoFipsModulesInfo input) {
         if (input == null) {
             return false;
         }
@@ -243,7 +243,7 @@ public class VcenterNamespaceManagementSupervisorsCryptoFipsModulesInfoJsonWrapp
         return Equals(input as VcenterNamespaceManagementSupervisorsCryptoFipsModulesInfo);
     }
 
-    public new bool Equals(VcenterNamespaceManagementSupervisorsCryptoFipsModulesInfo input) {
+    public override bool Equals(VcenterNamespaceManagementSupervisorsCryptoFipsModulesInfo input) {
         if (input == null) {
             return false;
         }
@@ -308,7 +308,7 @@ public class VcenterNamespaceManagementSupervisorsCryptoFipsModulesListResult : 
         return Equals(input as VcenterNamespaceManagementSupervisorsCryptoFipsModulesListResult);
     }
 
-    public bool Equals(VcenterNamespaceManagementSupervisorsCryptoFipsModulesListResult input) {
+    public virtual bool Equals(VcenterNamespaceManagementSupervisorsCryptoFipsModulesListResult input) {
         if (input == null) {
             return false;
         }

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsEnableOnComputeClusterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsEnableOnComputeClusterSpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsEnableOnComputeClusterSpec input) {
             if (input == null) {
                 return false;
             }

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsEnableOnComputeClusterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsEnableOnComputeClusterSpec input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorsEnableOnComputeClusterSpec input) {
             if (input == null) {
                 return false;
             }

@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsEnableOnZonesSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsEnableOnZonesSpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsEnableOnZonesSpec input) {
             if (input == null) {
                 return false;
             }

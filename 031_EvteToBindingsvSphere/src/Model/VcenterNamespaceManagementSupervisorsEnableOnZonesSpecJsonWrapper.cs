@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsEnableOnZonesSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsEnableOnZonesSpec input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorsEnableOnZonesSpec input) {
             if (input == null) {
                 return false;
             }

@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return this.Equals(input as VcenterNamespaceManagementSupervisorsIdentityProvidersCreateSpec);
         }
-        public bool Equals(VcenterNamespaceManagementSupervisorsIdentityProvidersCreateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsIdentityProvidersCreateSpec input)
         {
             if (input == null)
             {

@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsIdentityProvidersInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsIdentityProvidersInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsIdentityProvidersInfo input)
         {
             if (input == null)
             {

@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Non-Info objects and null become null through the as cast and compare unequal.
             return this.Equals(input as VcenterNamespaceManagementSupervisorsIdentityProvidersInfo);
         }
-        public bool Equals(VcenterNamespaceManagementSupervisorsIdentityProvidersInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsIdentityProvidersInfo input)
         {
             if (input == null)
             {

@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="other">Instance of VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec other)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec other)
         {
             if (other == null)
                 return false;
@@ -576,7 +576,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="other">Instance of VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec other)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec other)
         {
             // A null argument returns false before other.ToJson is called.
             if (other == null)

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="other">Instance of VcenterNamespaceManagementSupervisorsIdentityProvidersSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsIdentityProvidersSummary other)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsIdentityProvidersSummary other)
         {
             if (other == null)
                 return false;
@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="other">Instance of VcenterNamespaceManagementSupervisorsIdentityProvidersSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(VcenterNamespaceManagementSupervisorsIdentityProvidersSummary other)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsIdentityProvidersSummary other)
         {
             if (other == null)
                 return false;

@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsIdentityProvidersUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsIdentityProvidersUpdateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsIdentityProvidersUpdateSpec input)
         {
             // This overload never returns true for null, even though two specs with every field
             // null do compare equal to each other.

@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsIdentityProvidersUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsIdentityProvidersUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsIdentityProvidersUpdateSpec input)
         {
             // A null argument returns false before ToJson is called on it.
             if (input == null)

@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsImageRegistry to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsImageRegistry input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorsImageRegistry input) {
             if (input == null) {
                 return false;
             }

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsImageSourceSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsImageSourceSpec input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorsImageSourceSpec input) {
             if (input == null) {
                 return false;
             }

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsImageSyncConfig to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsImageSyncConfig input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsImageSyncConfig input) {
             if (input == null) {
                 return false;
             }

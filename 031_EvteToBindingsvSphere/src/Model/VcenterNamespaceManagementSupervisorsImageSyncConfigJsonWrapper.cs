@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementSupervisorsImageSyncConfig);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsImageSyncConfig input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsImageSyncConfig input)
         {
             if (input == null)
             {

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsKubeAPIServerOptions to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsKubeAPIServerOptions input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsKubeAPIServerOptions input)
         {
             if (input == null)
             {

@@ -57,7 +57,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementSupervisorsKubeAPIServerOptions);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsKubeAPIServerOptions input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsKubeAPIServerOptions input)
         {
             if (input == null)
             {

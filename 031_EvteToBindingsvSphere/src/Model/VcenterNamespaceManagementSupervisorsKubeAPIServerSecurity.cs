@@ -73,7 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsKubeAPIServerSecurity to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsKubeAPIServerSecurity input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsKubeAPIServerSecurity input)
         {
             if (input == null)
             {

@@ -56,7 +56,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementSupervisorsKubeAPIServerSecurity);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsKubeAPIServerSecurity input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsKubeAPIServerSecurity input)
         {
             if (input == null)
             {

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Namespace Management operation record to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsLogsConfigurationSummary input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsLogsConfigurationSummary input)
         {
             // The other side's ToJson is called below, so a plain summary is serialized fresh and
             // its formatting must match the stored text for equality to hold.

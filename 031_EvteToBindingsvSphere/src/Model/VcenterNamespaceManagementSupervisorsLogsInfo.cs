@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsLogsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsLogsInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsLogsInfo input)
         {
             if (input == null)
                 return false;

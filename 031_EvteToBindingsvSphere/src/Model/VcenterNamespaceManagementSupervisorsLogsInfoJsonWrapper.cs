@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Namespace Management operation record to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsLogsInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsLogsInfo input)
         {
             if (input == null)
                 return false;

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsLogsSetResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsLogsSetResult input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsLogsSetResult input)
         {
             if (input == null)
                 return false;

@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Namespace Management operation record to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsLogsSetResult input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsLogsSetResult input)
         {
             // A plain set result is serialized with indentation before comparing, so it matches
             // only text with that layout.

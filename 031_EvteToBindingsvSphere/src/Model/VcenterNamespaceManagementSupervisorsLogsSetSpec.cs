@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean.</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsLogsSetSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsLogsSetSpec input)
         {
             if (input == null)
             {

@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorsLogsSetSpec);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsLogsSetSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsLogsSetSpec input)
         {
             if (input == null)
             {

@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorsManagementServicesCreateSpec);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesCreateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesCreateSpec input)
         {
             if (input == null)
             {

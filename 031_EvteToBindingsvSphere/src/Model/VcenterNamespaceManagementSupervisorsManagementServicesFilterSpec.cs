@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean.</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesFilterSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesFilterSpec input)
         {
             if (input == null)
             {

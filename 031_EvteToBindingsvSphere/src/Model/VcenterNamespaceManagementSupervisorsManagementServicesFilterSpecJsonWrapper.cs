@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>
         /// Boolean that is true if instances are equal.
         /// </returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesFilterSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesFilterSpec input)
         {
             if (input == null)
                 return false;

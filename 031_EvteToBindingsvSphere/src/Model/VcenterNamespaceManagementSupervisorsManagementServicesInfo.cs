@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns true if Vcenter.NamespaceManagement.Supervisors.ManagementServices.Info instances are equal
         /// <summary>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesInfo input)
         {
             if (input == null)
                 return false;

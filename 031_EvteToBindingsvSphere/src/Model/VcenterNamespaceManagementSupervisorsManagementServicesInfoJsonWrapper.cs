@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>
         /// Boolean that is true if instances are equal.
         /// </returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesInfo input)
         {
             if (input == null)
                 return false;

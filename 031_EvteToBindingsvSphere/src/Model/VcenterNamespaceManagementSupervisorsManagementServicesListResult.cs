@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns true if Vcenter.NamespaceManagement.Supervisors.ManagementServices.ListResult instances are equal
         /// <summary>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesListResult input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesListResult input)
         {
             if (input == null)
                 return false;

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>
         /// Boolean that is true if instances are equal.
         /// </returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesListResult input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesListResult input)
         {
             if (input == null)
                 return false;

@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if VcenterNamespaceManagementSupervisorsManagementServicesServicePortCreateSpec instances are equal
         ///</summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesServicePortCreateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesServicePortCreateSpec input)
         {
             if (input == null)
             {

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if VcenterNamespaceManagementSupervisorsManagementServicesServicePortInfo instances are equal
         ///</summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesServicePortInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesServicePortInfo input)
         {
             if (input == null)
             {

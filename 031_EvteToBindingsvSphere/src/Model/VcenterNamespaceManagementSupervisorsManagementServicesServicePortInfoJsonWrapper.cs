@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if VcenterNamespaceManagementSupervisorsManagementServicesServicePortInfo instances are equal
         ///</summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesServicePortInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesServicePortInfo input)
         {
             if (input == null)
             {

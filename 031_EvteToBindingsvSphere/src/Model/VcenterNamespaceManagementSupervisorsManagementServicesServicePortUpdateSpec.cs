@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if VcenterNamespaceManagementSupervisorsManagementServicesServicePortUpdateSpec instances are equal
         ///</summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesServicePortUpdateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesServicePortUpdateSpec input)
         {
             if (input == null)
             {

@@ -106,7 +106,7 @@
     /// </summary>
     /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsManagementServicesSummary to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesSummary input)
+    public virtual bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesSummary input)
     {
       if (input == null)
       {

@@ -123,7 +123,7 @@
     /// This function dosen't really performs equals but does comparison of wrapped json strings.
     /// This can retun false for equal objects because of different possible string representation.
     /// </summary>
-    public bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesSummary input)
+    public override bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesSummary input)
     {
       if (input == null)
       {

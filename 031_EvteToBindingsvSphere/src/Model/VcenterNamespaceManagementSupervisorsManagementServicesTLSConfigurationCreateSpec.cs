@@ -106,7 +106,7 @@
     /// Instance of VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationCreateSpec to be compared
     /// </param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationCreateSpec input)
+    public virtual bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationCreateSpec input)
     {
       if (input == null)
       {

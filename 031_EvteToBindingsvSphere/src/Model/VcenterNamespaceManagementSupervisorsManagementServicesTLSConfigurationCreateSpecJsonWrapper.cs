@@ -112,7 +112,7 @@
     /// This function dosen't really performs equals but does comparison of wrapped json strings.
     /// This can retun false for equal objects because of different possible string representation.
     /// </summary>
-    public bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationCreateSpec input)
+    public override bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationCreateSpec input)
     {
       if (input == null)
       {

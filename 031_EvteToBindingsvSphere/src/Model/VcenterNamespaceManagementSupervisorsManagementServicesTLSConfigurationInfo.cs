@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationInfo input)
         {
             if (input == null)
                 return false;

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationInfoJsonWrapper object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationInfo input)
         {
             if (input == null)
                 return false;

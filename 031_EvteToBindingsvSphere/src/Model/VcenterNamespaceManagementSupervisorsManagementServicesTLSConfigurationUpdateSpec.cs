@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationUpdateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationUpdateSpec input)
         {
             if (input == null)
                 return false;

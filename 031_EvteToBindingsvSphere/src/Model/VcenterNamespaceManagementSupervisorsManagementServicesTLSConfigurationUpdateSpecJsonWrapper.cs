@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationUpdateSpecJsonWrapper object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationUpdateSpec input)
         {
             if (input == null)
                 return false;

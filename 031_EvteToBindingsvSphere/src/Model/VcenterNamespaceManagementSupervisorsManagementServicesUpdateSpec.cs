@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsManagementServicesUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesUpdateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsManagementServicesUpdateSpecJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesUpdateSpec input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorsManagementServicesUpdateSpec input) {
             if (input == null) { 
                 return false;
             }

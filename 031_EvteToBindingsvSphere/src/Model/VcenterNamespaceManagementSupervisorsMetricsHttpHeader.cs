@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsMetricsHttpHeader to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsMetricsHttpHeader input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsMetricsHttpHeader input) {
             if (input == null) { 
                 return false;
             }

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsMetricsHttpHeaderJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsMetricsHttpHeader input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorsMetricsHttpHeader input) {
             if (input == null) { 
                 return false;
             }

@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointCreateSpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointCreateSpec input) {
             if (input == null) { 
                 return false;
             }

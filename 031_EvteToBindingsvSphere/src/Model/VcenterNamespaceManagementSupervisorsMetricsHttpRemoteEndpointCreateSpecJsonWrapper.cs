@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointCreateSpecJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointCreateSpec input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointCreateSpec input) {
             if (input == null) { 
                 return false;
             }

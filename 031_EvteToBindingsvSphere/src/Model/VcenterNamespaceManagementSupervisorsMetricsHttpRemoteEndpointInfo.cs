@@ -148,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointInfo input)
         {
             if (input == null)
             {

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointInfo);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointInfo input)
         {
             if (input == null)
             {

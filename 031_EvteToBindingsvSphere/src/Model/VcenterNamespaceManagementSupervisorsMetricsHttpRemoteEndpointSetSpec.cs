@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointSetSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointSetSpec input)
         {
             if (input == null)
             {

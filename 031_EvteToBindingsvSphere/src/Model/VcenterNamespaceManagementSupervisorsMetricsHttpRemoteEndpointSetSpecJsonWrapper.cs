@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointSetSpec);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointSetSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointSetSpec input)
         {
             if (input == null)
             {

@@ -123,7 +123,7 @@ public class VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointUpdat
     /// </summary>
     /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointUpdateSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointUpdateSpec input) {
+    public virtual bool Equals(VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointUpdateSpec input) {
         // Each field matches when both sides are null or when the values are equal. A null on this
         // side against a value on the other gives false.
         if (input == null)
@@ -301,7 +301,7 @@ public class VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointUpdat
     /// </summary>
     /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointUpdateSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointUpdateSpec input) {
+    public override bool Equals(VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointUpdateSpec input) {
         if (input == null)
           return false;
         // Against a plain spec the comparison uses that spec's indented serialization, so

@@ -135,7 +135,7 @@ public class VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSp
     /// </summary>
     /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSpec input) {
+    public virtual bool Equals(VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSpec input) {
         // For each field, both null counts as a match, and otherwise the left value's Equals
         // decides. Interval is a nullable long, so it compares by value.
         if (input == null)
@@ -325,7 +325,7 @@ public class VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSp
     /// </summary>
     /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSpec input) {
+    public override bool Equals(VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSpec input) {
         if (input == null)
           return false;
         // A plain spec on the right side is compared through its indented serialized form.

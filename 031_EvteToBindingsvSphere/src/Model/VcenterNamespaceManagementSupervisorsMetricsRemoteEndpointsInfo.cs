@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsInfo);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsInfo input)
         {
             if (input == null)
             {

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsInfo);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsInfo input)
         {
             if (input == null)
             {

@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsListResult);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsListResult input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsListResult input)
         {
             if (input == null)
             {

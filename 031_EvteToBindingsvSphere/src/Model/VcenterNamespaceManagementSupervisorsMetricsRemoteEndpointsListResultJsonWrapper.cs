@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsListResult);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsListResult input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsListResult input)
         {
             if (input == null)
             {

@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsSetSpec);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsSetSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsSetSpec input)
         {
             if (input == null)
             {

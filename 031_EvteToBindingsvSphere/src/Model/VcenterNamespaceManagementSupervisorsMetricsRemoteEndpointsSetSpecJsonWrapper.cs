@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Equality is a ordinal comparison of the raw text against the other object's ToJson
         /// output. Whitespace or key order differences make two specs unequal.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsSetSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsSetSpec input)
         {
             if (input == null)
             {

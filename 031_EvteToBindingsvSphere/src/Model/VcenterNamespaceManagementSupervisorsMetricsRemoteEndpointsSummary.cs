@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsSummary to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsSummary input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsSummary input)
         {
             if (input == null)
             {

@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if objects are equal
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsSummary input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsSummary input)
         {
             if (input == null)
             {

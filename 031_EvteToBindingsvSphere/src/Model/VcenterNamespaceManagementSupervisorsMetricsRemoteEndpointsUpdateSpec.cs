@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsUpdateSpec to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsUpdateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsUpdateSpec input)
         {
             if (input == null)
             {

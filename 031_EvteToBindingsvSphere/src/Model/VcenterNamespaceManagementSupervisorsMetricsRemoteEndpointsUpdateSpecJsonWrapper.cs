@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// A typed spec compares by its indented serialization.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsUpdateSpec input)
         {
             if (input == null)
             {

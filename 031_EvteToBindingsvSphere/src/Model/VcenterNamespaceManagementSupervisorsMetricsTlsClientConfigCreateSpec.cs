@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigCreateSpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigCreateSpec input) {
             if (input == null)
                 return false;
             if (input is VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigCreateSpecJsonWrapper)
@@ -251,7 +251,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigCreateSpec input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigCreateSpec input) {
             if (input == null)
                 return false;
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigInfo input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigInfo input) {
             if (input == null)
                 return false;
             if (input is VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigInfoJsonWrapper)
@@ -228,7 +228,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigInfo input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigInfo input) {
             if (input == null)
                 return false;
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

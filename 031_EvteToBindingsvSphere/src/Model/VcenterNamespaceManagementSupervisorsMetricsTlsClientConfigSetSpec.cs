@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigSetSpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigSetSpec input) {
             if (input == null)
                 return false;
             if (input is VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigSetSpecJsonWrapper)

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigSetSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigSetSpec input)
         {
             if (input == null) { return false; }
             // Equality compares JSON text, not values. The other side's ToJson output is compared

@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigUpdateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigUpdateSpec input)
         {
             if (input == null)
                 return false;

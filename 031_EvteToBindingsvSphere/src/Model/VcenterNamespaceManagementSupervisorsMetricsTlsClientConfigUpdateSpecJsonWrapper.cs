@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigUpdateSpec input)
         {
             if (input == null) { return false; }
             // Compares this text with the other side's ToJson output, ordinally. Whitespace,

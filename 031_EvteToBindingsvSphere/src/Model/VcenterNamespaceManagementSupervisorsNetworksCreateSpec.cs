@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsNetworksCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksCreateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsNetworksCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksCreateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksCreateSpec input)
         {
             if (input == null) { return false; }
             // Compares strings, not values. The other spec's ToJson output must match this text

@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesAviCreateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesAviCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterNamespaceManagementSupervisorsNetworksEdgesAviCreateSpec);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesAviCreateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesAviCreateSpec input)
         {
             if (input == null)
                 return false;

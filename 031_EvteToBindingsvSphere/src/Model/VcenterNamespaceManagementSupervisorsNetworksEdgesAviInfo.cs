@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesAviInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesAviInfo input)
         {
             if (input == null)
                 return false;

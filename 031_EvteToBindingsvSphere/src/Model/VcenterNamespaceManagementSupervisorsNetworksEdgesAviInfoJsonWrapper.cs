@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterNamespaceManagementSupervisorsNetworksEdgesAviInfo);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesAviInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesAviInfo input)
         {
             if (input == null)
                 return false;

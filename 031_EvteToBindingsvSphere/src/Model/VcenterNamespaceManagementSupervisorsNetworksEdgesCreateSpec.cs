@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Equals the right. Avi and Foundation use their own Equals, so the comparison reaches
         /// into nested specs.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesCreateSpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesCreateSpec input) {
             if (input == null)
                 return false;
             if (input is VcenterNamespaceManagementSupervisorsNetworksEdgesCreateSpecJsonWrapper)
@@ -227,7 +227,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Returns true if objects are equal
         /// </summary>
-        public Boolean Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesCreateSpec input) {
+        public override Boolean Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesCreateSpec input) {
             if (input == null)
                 return false;
 

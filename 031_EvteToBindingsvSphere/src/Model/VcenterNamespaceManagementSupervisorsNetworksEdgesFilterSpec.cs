@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// same order. A null list does not equal an empty list, and ["a","b"] does not equal
         /// ["b","a"].
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesFilterSpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesFilterSpec input) {
             if (input == null)
                 return false;
             if (input is VcenterNamespaceManagementSupervisorsNetworksEdgesFilterSpecJsonWrapper)
@@ -217,7 +217,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Compares the stored text with the other object's ToJson, ordinal. Any whitespace or
         /// field-order difference makes them unequal.
         /// </summary>
-        public Boolean Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesFilterSpec input) {
+        public override Boolean Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesFilterSpec input) {
             if (input == null)
                 return false;
 

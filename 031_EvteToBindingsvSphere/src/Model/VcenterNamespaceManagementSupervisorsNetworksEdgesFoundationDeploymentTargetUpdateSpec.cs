@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Each string field matches when both are null, or when they are ordinal-equal. The
         /// comparison is case-sensitive.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationDeploymentTargetUpdateSpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationDeploymentTargetUpdateSpec input) {
             if (input == null)
                 return false;
             if (input is VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationDeploymentTargetUpdateSpecJsonWrapper)

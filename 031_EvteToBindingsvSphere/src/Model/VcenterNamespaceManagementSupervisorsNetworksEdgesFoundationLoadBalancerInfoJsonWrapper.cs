@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         
         
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerInfo input)
         {
             if (input == null)
                 return false;

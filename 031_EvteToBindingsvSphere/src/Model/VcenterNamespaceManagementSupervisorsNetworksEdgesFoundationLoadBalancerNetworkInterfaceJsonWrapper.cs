@@ -53,7 +53,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         // Classes overriding Equals(Object) should also override GetHashCode().
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerNetworkInterface input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerNetworkInterface input)
         {
             if (input == null)
             {

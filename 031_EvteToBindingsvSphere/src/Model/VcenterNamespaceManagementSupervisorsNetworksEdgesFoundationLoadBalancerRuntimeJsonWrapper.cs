@@ -55,7 +55,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         // Classes overriding Equals(Object) should also override GetHashCode().
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerRuntime input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerRuntime input)
         {
             if (input == null)
             {

@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyInfo input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyInfo input) {
             if (input == null) {
                 return false;
             }

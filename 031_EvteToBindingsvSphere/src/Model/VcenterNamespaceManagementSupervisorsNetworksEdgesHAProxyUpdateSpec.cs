@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyUpdateSpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyUpdateSpec input) {
             if (input == null) {
                 return false;
             }

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
           return Equals(input as VcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyUpdateSpec);
         }
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyUpdateSpec input)
         {
           if (input == null)
           {

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Vcenter.NamespaceManagement.Supervisors.Networks.Edges.IPRange to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesIPRange input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesIPRange input)
         {
             if (input == null)
             {

@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
           return Equals(input as VcenterNamespaceManagementSupervisorsNetworksEdgesIPRange);
         }
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesIPRange input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesIPRange input)
         {
           if (input == null)
           {

@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Vcenter.NamespaceManagement.Supervisors.Networks.Edges.Info to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesInfo input)
         {
             if (input == null)
             {

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
           return Equals(input as VcenterNamespaceManagementSupervisorsNetworksEdgesInfo);
         }
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesInfo input)
         {
           if (input == null)
           {

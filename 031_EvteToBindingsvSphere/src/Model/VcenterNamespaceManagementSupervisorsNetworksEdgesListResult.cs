@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsNetworksEdgesListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesListResult input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesListResult input)
         {
             if (input == null)
                 return false;
@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsNetworksEdgesListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesListResult input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesListResult input)
         {
             if (input == null)
                 return false;

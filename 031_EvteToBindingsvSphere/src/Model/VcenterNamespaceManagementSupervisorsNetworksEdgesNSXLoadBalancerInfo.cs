@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsNetworksEdgesNSXLoadBalancerInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesNSXLoadBalancerInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesNSXLoadBalancerInfo input)
         {
             if (input == null)
                 return false;
@@ -233,7 +233,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsNetworksEdgesNSXLoadBalancerInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesNSXLoadBalancerInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesNSXLoadBalancerInfo input)
         {
             if (input == null)
                 return false;

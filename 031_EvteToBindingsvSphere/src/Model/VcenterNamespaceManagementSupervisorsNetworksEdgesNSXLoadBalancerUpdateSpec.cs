@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsNetworksEdgesNSXLoadBalancerUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesNSXLoadBalancerUpdateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesNSXLoadBalancerUpdateSpec input)
         {
             if (input == null)
                 return false;

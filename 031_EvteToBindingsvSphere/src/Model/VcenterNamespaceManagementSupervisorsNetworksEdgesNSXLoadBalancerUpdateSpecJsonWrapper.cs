@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsNetworksEdgesNSXLoadBalancerUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesNSXLoadBalancerUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesNSXLoadBalancerUpdateSpec input)
         {
             if (input == null)
             {

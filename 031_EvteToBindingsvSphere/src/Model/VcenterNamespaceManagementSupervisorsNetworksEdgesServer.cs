@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsNetworksEdgesServer to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesServer input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesServer input)
         {
             if (input == null)
                 return false;
@@ -287,7 +287,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsNetworksEdgesServer to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesServer input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesServer input)
         {
             if (input == null)
             {

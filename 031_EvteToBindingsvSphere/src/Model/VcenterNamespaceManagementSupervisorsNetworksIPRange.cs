@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsNetworksIPRange to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksIPRange input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksIPRange input) {
             // The value-typed Count and the Address check below cannot run against a null input,
             // so null is unequal rather than an exception.
             if (input == null) return false;
@@ -226,7 +226,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsNetworksIPRange to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksIPRange input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksIPRange input) {
             if (input == null) return false;
             // Formatting or key order differences make objects unequal. When input is a plain
             // IRange, its serialized indented JSON is compared.

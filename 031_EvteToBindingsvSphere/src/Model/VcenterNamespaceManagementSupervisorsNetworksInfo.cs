@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsNetworksInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksInfo input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksInfo input) {
             // Null input is simply unequal, and no field is dereferenced.
             if (input == null) return false;
             if (input is VcenterNamespaceManagementSupervisorsNetworksInfoJsonWrapper) return input.Equals((object)this);
@@ -252,7 +252,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsNetworksInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksInfo input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksInfo input) {
             if (input == null) return false;
             // Ordinal text comparison against input.ToJson(). A plain Info instance is serialized
             // with indentation first, so whitespace differences alone make the result unequal.

@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsNetworksListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksListResult input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksListResult input) {
             // Null input returns false before any list access.
             if (input == null) return false;
             if (input is VcenterNamespaceManagementSupervisorsNetworksListResultJsonWrapper) return input.Equals((object)this);

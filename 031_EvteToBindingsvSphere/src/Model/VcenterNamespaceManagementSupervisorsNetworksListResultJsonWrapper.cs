@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Allowing us to compare string on the json level.
-            public bool Equals(VcenterNamespaceManagementSupervisorsNetworksListResult input)
+            public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksListResult input)
             {
                 if (input == null)
                 {

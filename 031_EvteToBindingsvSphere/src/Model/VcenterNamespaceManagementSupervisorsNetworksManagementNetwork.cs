@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsNetworksManagementNetwork to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksManagementNetwork input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksManagementNetwork input)
         {
             if (input == null)
             {

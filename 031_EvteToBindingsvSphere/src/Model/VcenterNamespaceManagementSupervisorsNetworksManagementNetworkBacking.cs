@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsNetworksManagementNetworkBacking to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksManagementNetworkBacking input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksManagementNetworkBacking input)
         {
             if (input == null)
             {

@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Allowing us to compare string on the json level.
-            public bool Equals(VcenterNamespaceManagementSupervisorsNetworksManagementNetworkBacking input)
+            public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksManagementNetworkBacking input)
             {
                 if (input == null)
                 {

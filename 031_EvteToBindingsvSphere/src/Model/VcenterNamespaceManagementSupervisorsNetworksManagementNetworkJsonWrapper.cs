@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Allowing us to compare string on the json level.
-            public bool Equals(VcenterNamespaceManagementSupervisorsNetworksManagementNetwork input)
+            public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksManagementNetwork input)
             {
                 if (input == null)
                 {

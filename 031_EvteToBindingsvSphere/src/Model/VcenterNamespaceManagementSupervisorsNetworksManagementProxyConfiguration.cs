@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorsNetworksManagementProxyConfiguration);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksManagementProxyConfiguration input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksManagementProxyConfiguration input)
         {
             if (input == null)
                 return false;
@@ -316,7 +316,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Comparison is against the other object's ToJson output. A plain instance serializes
         /// indented, so it matches only text laid out exactly the same way.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksManagementProxyConfiguration input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksManagementProxyConfiguration input)
         {        
             if (input == null)
                 return false;

@@ -60,7 +60,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorsNetworksNetworkSegment);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksNetworkSegment input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksNetworkSegment input)
         {
             if (input == null)
                 return false;
@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorsNetworksNetworkSegment);
         }
    
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksNetworkSegment input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksNetworkSegment input)
         {        
             if (input == null)
                 return false;

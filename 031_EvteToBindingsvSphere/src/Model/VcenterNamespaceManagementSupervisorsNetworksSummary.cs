@@ -58,7 +58,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorsNetworksSummary);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksSummary input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksSummary input)
         {
             if (input == null)
                 return false;

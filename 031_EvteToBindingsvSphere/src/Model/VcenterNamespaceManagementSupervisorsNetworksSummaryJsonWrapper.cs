@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of <see cref="VcenterNamespaceManagementSupervisorsNetworksSummary"/> to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksSummary input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksSummary input)
         {
             if (input == null)
             {

@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of <see cref="VcenterNamespaceManagementSupervisorsNetworksUpdateSpec"/> be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksUpdateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of <see cref="VcenterNamespaceManagementSupervisorsNetworksUpdateSpec"/> to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksUpdateSpec input)
         {
             if (input == null)
             {

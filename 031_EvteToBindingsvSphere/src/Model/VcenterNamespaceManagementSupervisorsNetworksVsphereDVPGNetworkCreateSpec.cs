@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of <see cref="VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkCreateSpec"/> be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkCreateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of <see cref="VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkCreateSpec"/> to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkCreateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkCreateSpec input)
         {
             if (input == null)
             {

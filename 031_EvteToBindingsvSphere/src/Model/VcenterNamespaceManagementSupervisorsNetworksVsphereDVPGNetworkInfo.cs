@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkInfo); 
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkInfo input)
         {
             if (input == null)
                 return false;
@@ -326,7 +326,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkInfo); 
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkInfo input)
         {
             if (input == null)
                 return false;

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkUpdateSpec); 
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkUpdateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkUpdateSpec input)
         {
             if (input == null)
                 return false;
@@ -294,7 +294,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkUpdateSpec); 
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkUpdateSpec input)
         {
             if (input == null)
                 return false;

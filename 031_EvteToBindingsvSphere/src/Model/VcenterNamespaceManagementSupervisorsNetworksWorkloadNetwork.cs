@@ -120,7 +120,7 @@ using System.Text;
         /// <summary>
         /// Returns true if VcenterNamespaceManagementSupervisorsNetworksWorkloadNetwork instances are equal
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksWorkloadNetwork input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksWorkloadNetwork input) {
             // An instance never equals null, which keeps Equals consistent with the object
             // overload.
             if (input == null) return false; 
@@ -394,7 +394,7 @@ using System.Text;
         /// <summary>
         /// Returns true if VcenterNamespaceManagementSupervisorsNetworksWorkloadNetwork instances are equal
         /// </summary>
-        public new bool Equals(VcenterNamespaceManagementSupervisorsNetworksWorkloadNetwork input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksWorkloadNetwork input) {
             if (input == null) return false; 
 
             // Comparing with a plain model calls its indented ToJson, which rarely matches wrapped

@@ -74,7 +74,7 @@ using System.Text;
         /// <summary>
         /// Returns true if VcenterNamespaceManagementSupervisorsNetworksWorkloadNsxNetwork instances are equal
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksWorkloadNsxNetwork input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksWorkloadNsxNetwork input) {
             if (input == null) return false; 
             if (input is VcenterNamespaceManagementSupervisorsNetworksWorkloadNsxNetworkJsonWrapper) return input.Equals((object)this);
 
@@ -227,7 +227,7 @@ using System.Text;
         /// <summary>
         /// Returns true if VcenterNamespaceManagementSupervisorsNetworksWorkloadNsxNetwork instances are equal
         /// </summary>
-        public new bool Equals(VcenterNamespaceManagementSupervisorsNetworksWorkloadNsxNetwork input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksWorkloadNsxNetwork input) {
             if (input == null) return false; 
 
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;

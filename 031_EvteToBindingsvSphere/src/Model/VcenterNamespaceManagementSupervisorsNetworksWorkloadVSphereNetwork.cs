@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsNetworksWorkloadVSphereNetwork to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksWorkloadVSphereNetwork input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksWorkloadVSphereNetwork input) {
             // A null argument, or a failed cast from Equals(object), ends up here and compares
             // unequal.
             if (input == null) {
@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsNetworksWorkloadVSphereNetwork to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksWorkloadVSphereNetwork input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksWorkloadVSphereNetwork input) {
             if (input == null) {
                 return false;
             }

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsNetworksWorkloadVpcNetwork to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksWorkloadVpcNetwork input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsNetworksWorkloadVpcNetwork input) {
             // Null, or a failed cast from Equals(object), gives false.
             if (input == null) {
                 return false;
@@ -270,7 +270,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsNetworksWorkloadVpcNetwork to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksWorkloadVpcNetwork input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorsNetworksWorkloadVpcNetwork input) {
             if (input == null) {
                 return false;
             }

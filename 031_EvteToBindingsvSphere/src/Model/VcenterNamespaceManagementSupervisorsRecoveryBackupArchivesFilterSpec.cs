@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesFilterSpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesFilterSpec input) {
             if (input == null) {
                 return false;
             }

@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>Check if the Json strings are equal</summary>
         /// <param name="input">VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesFilterSpec to be compared with current object</param>
         /// <returns>Whether the objects are equal or not</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesFilterSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesFilterSpec input)
         {
             // The comparison calls input.ToJson(); a plain model argument is serialized as
             // indented JSON, so it matches only if the wrapped text has the same layout.

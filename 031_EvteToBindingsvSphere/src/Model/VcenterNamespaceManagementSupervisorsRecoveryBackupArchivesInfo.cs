@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>Returns true if VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesInfo instances are equal</summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesInfo input)
         {
             // Strings compare ordinally and case-sensitively here, as in the wrapper's text
             // comparison.

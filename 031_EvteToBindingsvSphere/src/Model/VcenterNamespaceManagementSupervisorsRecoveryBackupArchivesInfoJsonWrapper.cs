@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>Check if the Json strings are equal</summary>
         /// <param name="input">VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesInfo to be compared with current object</param>
         /// <returns>Whether the objects are equal or not</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesInfo input)
         {
             // A plain model argument serializes to indented JSON, so whitespace and member order
             // in the wrapped text must match for equality.

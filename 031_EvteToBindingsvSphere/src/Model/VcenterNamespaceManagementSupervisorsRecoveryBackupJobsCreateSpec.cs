@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>Returns true if VcenterNamespaceManagementSupervisorsRecoveryBackupJobsCreateSpec instances are equal</summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsRecoveryBackupJobsCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsRecoveryBackupJobsCreateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsRecoveryBackupJobsCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksInfo input)
         {
             if (input == null)
                 return false;
@@ -263,7 +263,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksInfo input)
         {
             if (input == null)
                 return false;

@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksResult input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksResult input)
         {
             if (input == null)
                 return false;
@@ -359,7 +359,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksResult input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksResult input)
         {
             if (input == null)
                 return false;

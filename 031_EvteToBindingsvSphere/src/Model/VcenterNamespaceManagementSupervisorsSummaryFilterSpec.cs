@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Equals implementation
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsSummaryFilterSpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsSummaryFilterSpec input) {
             if (input == null) {
                 return false;
             }
@@ -258,7 +258,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Equals implementation
         /// </summary>
-        public new bool Equals(VcenterNamespaceManagementSupervisorsSummaryFilterSpec input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorsSummaryFilterSpec input) {
             if (input == null) {
                 return false;
             }

@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Equals implementation
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsSummaryInfo input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsSummaryInfo input) {
             if (input == null) {
                 return false;
             }
@@ -365,7 +365,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Equals implementation
         /// </summary>
-        public new bool Equals(VcenterNamespaceManagementSupervisorsSummaryInfo input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorsSummaryInfo input) {
             if (input == null) {
                 return false;
             }

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Equals implementation
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsSummaryListItem input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsSummaryListItem input) {
             if (input == null) {
                 return false;
             }

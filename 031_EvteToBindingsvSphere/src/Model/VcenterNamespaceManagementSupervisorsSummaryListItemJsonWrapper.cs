@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
        /// </summary>
        /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsSummaryListItem to be compared</param>
        /// <returns>Boolean</returns>
-       public bool Equals(VcenterNamespaceManagementSupervisorsSummaryListItem input)
+       public override bool Equals(VcenterNamespaceManagementSupervisorsSummaryListItem input)
        {               
           if (input == null)
           {

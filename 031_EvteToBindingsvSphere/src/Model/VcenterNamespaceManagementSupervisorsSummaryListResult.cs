@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsSummaryListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsSummaryListResult input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsSummaryListResult input)
         {
             if (input == null)
             {

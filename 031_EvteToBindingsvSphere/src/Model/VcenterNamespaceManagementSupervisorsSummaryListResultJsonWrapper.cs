@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
        /// </summary>
        /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsSummaryListResult to be compared</param>
        /// <returns>Boolean</returns>
-       public bool Equals(VcenterNamespaceManagementSupervisorsSummaryListResult input)
+       public override bool Equals(VcenterNamespaceManagementSupervisorsSummaryListResult input)
        {               
           if (input == null)
           {

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
        /// </summary>
        /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsSummaryMessage to be compared</param>
        /// <returns>Boolean</returns>
-       public bool Equals(VcenterNamespaceManagementSupervisorsSummaryMessage input)
+       public override bool Equals(VcenterNamespaceManagementSupervisorsSummaryMessage input)
        {               
           if (input == null)
           {

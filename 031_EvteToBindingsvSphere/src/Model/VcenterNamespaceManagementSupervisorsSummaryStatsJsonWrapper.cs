@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsSummaryStats to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsSummaryStats input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorsSummaryStats input) {
             if (input == null) {
                 return false;
             }

@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsInfo input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsInfo input) {
             if (input == null) {
                 return false;
             }

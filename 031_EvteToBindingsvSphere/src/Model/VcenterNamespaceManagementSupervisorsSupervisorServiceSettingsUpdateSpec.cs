@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsUpdateSpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsUpdateSpec input) {
             if (input == null) {
                 return false;
             }

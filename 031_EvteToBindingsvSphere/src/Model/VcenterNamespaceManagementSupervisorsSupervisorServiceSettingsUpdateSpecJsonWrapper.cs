@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Overriding Equals
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsUpdateSpec input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsUpdateSpec input) {
             if (input == null) {
                 return false;
             }

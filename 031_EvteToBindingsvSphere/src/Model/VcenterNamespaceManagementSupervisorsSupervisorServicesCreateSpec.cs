@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Overriding Equals.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesCreateSpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesCreateSpec input) {
             // Null never equals an instance, which also covers an Equals(object) argument of
             // another type.
             if (input == null) {

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Overriding Equals
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesCreateSpec input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesCreateSpec input) {
             if (input == null) {
                 return false;
             }

@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Overriding Equals.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesInfo input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesInfo input) {
             // A null argument is never equal, and neither is an argument of another type once
             // cast.
             if (input == null) {

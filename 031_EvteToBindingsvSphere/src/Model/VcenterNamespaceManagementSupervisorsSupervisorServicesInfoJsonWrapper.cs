@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorsSupervisorServicesInfo);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesInfo input)
         {
             if (input == null)
                 return false;

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorsSupervisorServicesListResult);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesListResult input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesListResult input)
         {
             if (input == null)
                 return false;

@@ -67,7 +67,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorsSupervisorServicesListResult);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesListResult input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesListResult input)
         {
             if (input == null)
                 return false;

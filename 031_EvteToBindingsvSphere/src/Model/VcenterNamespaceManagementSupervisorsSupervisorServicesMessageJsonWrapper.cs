@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorsSupervisorServicesMessage);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesMessage input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesMessage input)
         {
             if (input == null)
                 return false;

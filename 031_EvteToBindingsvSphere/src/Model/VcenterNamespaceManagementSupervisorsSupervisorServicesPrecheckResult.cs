@@ -105,7 +105,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
     /// </summary>
     /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckResult to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckResult input) {
+    public virtual bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckResult input) {
       if (input == null) {
           return false;
       }

@@ -71,7 +71,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
     /// </summary>
     /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckSpec input) {
+    public virtual bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckSpec input) {
       if (input == null) {
           return false;
       }

@@ -62,7 +62,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
     /// </summary>
     /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckSpec input) {
+    public override bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckSpec input) {
       if (input == null) {
           return false;
       }

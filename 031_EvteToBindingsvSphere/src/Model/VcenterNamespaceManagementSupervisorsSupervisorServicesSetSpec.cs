@@ -79,7 +79,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
     /// </summary>
     /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsSupervisorServicesSetSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSetSpec input) {
+    public virtual bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSetSpec input) {
       if (input == null) {
           return false;
       }

@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorsSupervisorServicesSetSpec);
         }
 
-        public new Boolean Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSetSpec input)
+        public override Boolean Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSetSpec input)
         {
             if (input == null)
                 return false;

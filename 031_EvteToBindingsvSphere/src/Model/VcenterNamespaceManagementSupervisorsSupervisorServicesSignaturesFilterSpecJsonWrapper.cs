@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if objects are equal
         /// </summary>
-        public new Boolean Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesFilterSpec input)
+        public override Boolean Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesFilterSpec input)
         {
             if (input == null)
                 return false;

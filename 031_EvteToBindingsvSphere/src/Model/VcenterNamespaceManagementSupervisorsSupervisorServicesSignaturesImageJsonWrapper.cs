@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Compares the stored text with the other image's ToJson; against a typed image this
         /// means matching its indented Newtonsoft output character for character.
         /// </summary>
-        public new Boolean Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesImage input)
+        public override Boolean Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesImage input)
         {
             if (input == null)
                 return false;

@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Info to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesInfo input)
         {
             if (input == null)
                 return false;
@@ -418,7 +418,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Info to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesInfo input)
         {
             if (input == null)
                 return false;

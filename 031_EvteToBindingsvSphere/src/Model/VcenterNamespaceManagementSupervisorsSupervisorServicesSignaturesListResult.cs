@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesListResult input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesListResult input)
         {
             if (input == null)
                 return false;
@@ -266,7 +266,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesListResult input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesListResult input)
         {
             if (input == null)
                 return false;

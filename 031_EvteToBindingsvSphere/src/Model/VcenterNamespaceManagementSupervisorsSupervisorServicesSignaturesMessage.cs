@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Message to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesMessage input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesMessage input)
         {
             if (input == null)
                 return false;

@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesMessage);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesMessage input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesMessage input)
         {
             if (input == null)
                 return false;

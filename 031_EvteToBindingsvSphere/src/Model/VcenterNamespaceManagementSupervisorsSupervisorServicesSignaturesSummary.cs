@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesSummary input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesSummary input)
         {
             if (input == null)
                 return false;

@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesSummary);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesSummary input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesSummary input)
         {
             if (input == null)
                 return false;

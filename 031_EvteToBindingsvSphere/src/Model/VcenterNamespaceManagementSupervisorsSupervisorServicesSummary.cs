@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsSupervisorServicesSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSummary input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSummary input)
         {
             if (input == null)
                 return false;

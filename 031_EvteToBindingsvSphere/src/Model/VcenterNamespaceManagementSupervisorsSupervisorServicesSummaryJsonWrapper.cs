@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorsSupervisorServicesSummary);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSummary input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSummary input)
         {
             if (input == null)
                 return false;

@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <param name="input">object to be compared</param>
         /// <returns>True if considered equal, otherwise false</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsTopologyInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsTopologyInfo input)
         {
             if (input == null)
                 return false;

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsVspherePodSettingsInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsVspherePodSettingsInfo input)
         {
             if (input == null)
                 return false;

@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <param name="input">object to be compared</param>
         /// <returns>True if considered equal, otherwise false</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsVspherePodSettingsInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsVspherePodSettingsInfo input)
         {
             if (input == null)
                 return false;

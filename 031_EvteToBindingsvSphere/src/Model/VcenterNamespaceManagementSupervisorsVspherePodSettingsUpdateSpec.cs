@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsVspherePodSettingsUpdateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsVspherePodSettingsUpdateSpec input)
         {
             if (input == null)
                 return false;

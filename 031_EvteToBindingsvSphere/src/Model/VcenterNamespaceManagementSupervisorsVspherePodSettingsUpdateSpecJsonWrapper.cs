@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <param name="input">object to be compared</param>
         /// <returns>True if considered equal, otherwise false</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsVspherePodSettingsUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsVspherePodSettingsUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Compares each member by value, with null equal only to null. Extra properties are
         /// compared by content.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsWorkloads input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsWorkloads input) {
             if (input == null)
                 return false;
             if (input is VcenterNamespaceManagementSupervisorsWorkloadsJsonWrapper)
@@ -285,7 +285,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as VcenterNamespaceManagementSupervisorsWorkloads);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsWorkloads input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorsWorkloads input) {
             if (input == null)
                 return false;
 

@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Service lists match only with the same strings in the same order; a null list equals
         /// only a null list.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsContentLibrarySpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsContentLibrarySpec input) {
             if (input == null)
                 return false;
             if (input is VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsContentLibrarySpecJsonWrapper)
@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsContentLibrarySpec);
         }
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsContentLibrarySpec input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsContentLibrarySpec input) {
             if (input == null)
                 return false;
 

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsImageRegistry to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsImageRegistry input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsImageRegistry input) {
             if (input == null) {
                 return false;
             }

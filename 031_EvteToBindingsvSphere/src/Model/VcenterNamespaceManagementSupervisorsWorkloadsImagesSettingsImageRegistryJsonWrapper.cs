@@ -49,7 +49,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsImageRegistry);
         }
         
-        public bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsImageRegistry input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsImageRegistry input) {
             if (input == null) {
                 return false;
             }

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsInfo input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsInfo input) {
             if (input == null) {
                 return false;
             }

@@ -55,7 +55,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsInfo);
         }
         
-        public bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsInfo input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsInfo input) {
             if (input == null) {
                 return false;
             }

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsUpdateSpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsUpdateSpec input) {
             if (input == null) {
                 return false;
             }

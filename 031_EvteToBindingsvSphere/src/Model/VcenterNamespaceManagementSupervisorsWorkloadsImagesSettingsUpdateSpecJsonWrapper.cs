@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsUpdateSpec);
 		}
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsUpdateSpec input)
         {
             if (input == null)
             {

@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsInfo);
 		}
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsInfo input)
         {
             if (input == null)
             {

@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsInfo);
 		}
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsInfo input)
         {
             if (input == null)
             {

@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdateSpec);
 		}
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdateSpec input)
         {
             if (input == null)
             {

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdateSpec);
 		}
 
-        public bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdateSpec input)
         {
             if (input == null)
             {

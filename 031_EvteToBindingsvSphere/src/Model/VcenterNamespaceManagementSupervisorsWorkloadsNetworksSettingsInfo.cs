@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsInfo input)
         {
             if (input == null)
                 return false;

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsInfo input)
         {
             if (input == null)
                 return false;

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </remarks>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesInfo input)
         {
             if (input == null) 
             {

@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsWorkloadsStorageConfig to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsStorageConfig input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsStorageConfig input)
         {
             if (input == null)
                 return false;

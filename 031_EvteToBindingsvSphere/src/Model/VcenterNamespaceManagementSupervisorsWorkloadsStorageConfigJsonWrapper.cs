@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </remarks>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsWorkloadsStorageConfig to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsStorageConfig input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsStorageConfig input)
         {
             if (input == null) 
             {

@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Input to be checked for equality</param>
         /// <returns>true if equal</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsCreateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsCreateSpec input)
         {
             if (input == null) return false;
             return String.Compare(this._jsonString, input.ToJson(),

@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsZonesBindingsInfo to be checked for equality</param>
         /// <returns>true if equal</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsInfo input)
         {
             if (input == null)
                 return false;

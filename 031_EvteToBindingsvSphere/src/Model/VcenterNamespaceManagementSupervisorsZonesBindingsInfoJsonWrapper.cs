@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Input to be checked for equality</param>
         /// <returns>true if equal</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsInfo input)
         {
             if (input == null) return false;
             return String.Compare(this._jsonString, input.ToJson(),

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsZonesBindingsListResult to be checked for equality</param>
         /// <returns>true if equal</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsListResult input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsListResult input)
         {
             if (input == null)
                 return false;

@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Input to be checked for equality</param>
         /// <returns>true if equal</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsListResult input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsListResult input)
         {
             if (input == null) return false;
             // Ordinal comparison of raw JSON text; semantically equal JSON with different

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsZonesBindingsResourceAllocationInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsResourceAllocationInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsResourceAllocationInfo input)
         {
             // A null input, or an object of another type cast to null by the overload above, is
             // never equal.

@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsZonesBindingsResourceAllocationInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsResourceAllocationInfo input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsResourceAllocationInfo input)
         {
             if (input == null)
             {

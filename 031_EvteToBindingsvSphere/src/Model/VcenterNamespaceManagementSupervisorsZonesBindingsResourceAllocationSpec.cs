@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsZonesBindingsResourceAllocationSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsResourceAllocationSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsResourceAllocationSpec input)
         {
             if (input == null)
             {

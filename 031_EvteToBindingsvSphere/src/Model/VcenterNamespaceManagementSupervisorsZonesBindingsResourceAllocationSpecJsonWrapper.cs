@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsZonesBindingsResourceAllocationSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsResourceAllocationSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsResourceAllocationSpec input)
         {
             if (input == null)
             {

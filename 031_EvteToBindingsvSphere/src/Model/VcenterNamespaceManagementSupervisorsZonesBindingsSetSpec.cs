@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsZonesBindingsSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsSetSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsSetSpec input)
         {
             if (input == null)
             {

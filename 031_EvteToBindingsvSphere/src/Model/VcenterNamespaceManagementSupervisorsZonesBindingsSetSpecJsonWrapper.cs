@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(Model.VcenterNamespaceManagementSupervisorsZonesBindingsSetSpec input)
+        public override bool Equals(Model.VcenterNamespaceManagementSupervisorsZonesBindingsSetSpec input)
         {
             if (input == null)
                 return false;

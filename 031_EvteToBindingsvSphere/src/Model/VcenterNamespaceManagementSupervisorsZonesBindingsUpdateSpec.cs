@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsZonesBindingsUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(Model.VcenterNamespaceManagementSupervisorsZonesBindingsUpdateSpec input)
+        public virtual bool Equals(Model.VcenterNamespaceManagementSupervisorsZonesBindingsUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(Model.VcenterNamespaceManagementSupervisorsZonesBindingsUpdateSpec input)
+        public override bool Equals(Model.VcenterNamespaceManagementSupervisorsZonesBindingsUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassAllocationInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(Model.VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassAllocationInfo input)
+        public virtual bool Equals(Model.VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassAllocationInfo input)
         {
             if (input == null)
                 return false;

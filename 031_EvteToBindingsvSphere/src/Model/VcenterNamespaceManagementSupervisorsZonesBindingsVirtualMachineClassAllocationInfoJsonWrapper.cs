@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(Model.VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassAllocationInfo input)
+        public override bool Equals(Model.VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassAllocationInfo input)
         {
             if (input == null)
                 return false;

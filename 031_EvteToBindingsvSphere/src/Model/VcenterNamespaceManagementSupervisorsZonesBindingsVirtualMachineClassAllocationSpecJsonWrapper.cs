@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassAllocationSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassAllocationSpec input) {
+        public override bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassAllocationSpec input) {
             if (input == null)
                 return false;
                 

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassCapacityInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassCapacityInfo input) {
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassCapacityInfo input) {
             if (input == null)
                 return false;
             if (input is VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassCapacityInfoJsonWrapper)

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsZonesBindingsZoneSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsZoneSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsZoneSpec input)
         {
             if (input == null)
                 return false;

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupportBundleLocation to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupportBundleLocation input)
+        public override bool Equals(VcenterNamespaceManagementSupportBundleLocation input)
         {
             if (input == null)
                 return false;

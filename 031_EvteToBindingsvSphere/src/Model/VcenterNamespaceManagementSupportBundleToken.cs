@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupportBundleToken to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupportBundleToken input)
+        public virtual bool Equals(VcenterNamespaceManagementSupportBundleToken input)
         {
             if (input == null)
                 return false;

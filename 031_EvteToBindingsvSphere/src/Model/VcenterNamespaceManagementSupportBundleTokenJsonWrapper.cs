@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupportBundleToken to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupportBundleToken input)
+        public override bool Equals(VcenterNamespaceManagementSupportBundleToken input)
         {
             if (input == null)
                 return false;

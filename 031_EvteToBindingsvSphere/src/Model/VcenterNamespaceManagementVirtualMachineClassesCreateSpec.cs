@@ -355,7 +355,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementVirtualMachineClassesCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementVirtualMachineClassesCreateSpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementVirtualMachineClassesCreateSpec input) {
             // A null argument is never equal, even though every field of this instance may also be
             // null.
             if (input == null) {

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementVirtualMachineClassesCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementVirtualMachineClassesCreateSpec input) {
+        public override bool Equals(VcenterNamespaceManagementVirtualMachineClassesCreateSpec input) {
             if (input == null) {
                 return false;
             }

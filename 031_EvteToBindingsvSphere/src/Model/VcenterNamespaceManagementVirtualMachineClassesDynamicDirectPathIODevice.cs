@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementVirtualMachineClassesDynamicDirectPathIODevice to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementVirtualMachineClassesDynamicDirectPathIODevice input) {
+        public virtual bool Equals(VcenterNamespaceManagementVirtualMachineClassesDynamicDirectPathIODevice input) {
             if (input == null) {
                 return false;
             }

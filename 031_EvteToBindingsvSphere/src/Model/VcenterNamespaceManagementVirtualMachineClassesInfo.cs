@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementVirtualMachineClassesInfo to be compared.</param>
         /// <returns>Boolean indicating if instances are equal.</returns>
-        public bool Equals(VcenterNamespaceManagementVirtualMachineClassesInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementVirtualMachineClassesInfo input)
         {
             // A null argument is never equal, even when every property of this instance is null or
             // zero.

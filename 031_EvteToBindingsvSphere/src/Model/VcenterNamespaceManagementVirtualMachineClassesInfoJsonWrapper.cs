@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementVirtualMachineClassesInfo to be compared.</param>
         /// <returns>Boolean indicating if instances are equal.</returns>
-        public bool Equals(VcenterNamespaceManagementVirtualMachineClassesInfo input) {
+        public override bool Equals(VcenterNamespaceManagementVirtualMachineClassesInfo input) {
             // A null argument, or one of another type after the cast, is not equal.
             if (input == null)
                 return false;

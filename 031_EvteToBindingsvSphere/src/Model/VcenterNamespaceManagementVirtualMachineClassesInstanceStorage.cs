@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementVirtualMachineClassesInstanceStorage to be compared.</param>
         /// <returns>Boolean indicating if instances are equal.</returns>
-        public bool Equals(VcenterNamespaceManagementVirtualMachineClassesInstanceStorage input)
+        public virtual bool Equals(VcenterNamespaceManagementVirtualMachineClassesInstanceStorage input)
         {
             // A null argument is never equal.
             if (input == null)

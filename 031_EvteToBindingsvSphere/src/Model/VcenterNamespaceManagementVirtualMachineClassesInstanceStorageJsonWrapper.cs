@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementVirtualMachineClassesInstanceStorage to be compared.</param>
         /// <returns>Boolean indicating if instances are equal.</returns>
-        public bool Equals(VcenterNamespaceManagementVirtualMachineClassesInstanceStorage input) {
+        public override bool Equals(VcenterNamespaceManagementVirtualMachineClassesInstanceStorage input) {
             // A null argument, or one of another type after the cast, is not equal.
             if (input == null)
                 return false;

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementVirtualMachineClassesInstanceStorageVolume to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementVirtualMachineClassesInstanceStorageVolume input) {
+        public virtual bool Equals(VcenterNamespaceManagementVirtualMachineClassesInstanceStorageVolume input) {
             if (input == null)
                 return false;
             if (input is VcenterNamespaceManagementVirtualMachineClassesInstanceStorageVolumeJsonWrapper)
@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterNamespaceManagementVirtualMachineClassesInstanceStorageVolume);
         }
         
-        public new bool Equals(VcenterNamespaceManagementVirtualMachineClassesInstanceStorageVolume input) {
+        public override bool Equals(VcenterNamespaceManagementVirtualMachineClassesInstanceStorageVolume input) {
             if (input == null)
                 return false;
             // Compares text, not values, with ordinal matching. The other side's ToJson output is

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementVirtualMachineClassesMessage to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementVirtualMachineClassesMessage input) {
+        public virtual bool Equals(VcenterNamespaceManagementVirtualMachineClassesMessage input) {
             if (input == null)
                 return false;
             if (input is VcenterNamespaceManagementVirtualMachineClassesMessageJsonWrapper)
@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterNamespaceManagementVirtualMachineClassesMessage);
         }
         
-        public new bool Equals(VcenterNamespaceManagementVirtualMachineClassesMessage input) {
+        public override bool Equals(VcenterNamespaceManagementVirtualMachineClassesMessage input) {
             if (input == null)
                 return false;
             // Text comparison, ordinal. The other side's ToJson is indented, so two messages

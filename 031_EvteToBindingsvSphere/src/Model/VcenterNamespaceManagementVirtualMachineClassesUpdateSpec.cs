@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementVirtualMachineClassesUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementVirtualMachineClassesUpdateSpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementVirtualMachineClassesUpdateSpec input) {
             if (input == null)
                 return false;
             if (input is VcenterNamespaceManagementVirtualMachineClassesUpdateSpecJsonWrapper)

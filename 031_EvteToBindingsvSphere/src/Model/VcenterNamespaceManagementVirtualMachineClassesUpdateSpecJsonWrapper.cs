@@ -285,7 +285,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns true if the Json string wrapper object is equal to the input object.
         /// Input is an object from the base class.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementVirtualMachineClassesUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementVirtualMachineClassesUpdateSpec input)
         {
             if (input == null)
             {

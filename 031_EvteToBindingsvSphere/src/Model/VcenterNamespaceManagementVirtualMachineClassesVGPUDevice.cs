@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementVirtualMachineClassesVGPUDevice to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementVirtualMachineClassesVGPUDevice input)
+        public virtual bool Equals(VcenterNamespaceManagementVirtualMachineClassesVGPUDevice input)
         {
             if (input == null)
                 return false;

@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementVirtualMachineClassesVirtualDevices to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementVirtualMachineClassesVirtualDevices input)
+        public virtual bool Equals(VcenterNamespaceManagementVirtualMachineClassesVirtualDevices input)
         {
             if (input == null)
                 return false;

@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns true if the Json string wrapper object is equal to the input object.
         /// Input is an object from the base class.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementVirtualMachineClassesVirtualDevices input)
+        public override bool Equals(VcenterNamespaceManagementVirtualMachineClassesVirtualDevices input)
         {
             if (input == null)
             {

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model  {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementWorkloadsStorageConfig to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementWorkloadsStorageConfig input) {
+        public virtual bool Equals(VcenterNamespaceManagementWorkloadsStorageConfig input) {
             // A null input is never equal, even to an instance whose fields are all null.
             if (input == null) {
                 return false;

@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model  {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementWorkloadsStorageConfig to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementWorkloadsStorageConfig input) {
+        public override bool Equals(VcenterNamespaceManagementWorkloadsStorageConfig input) {
             // The input's ToJson is called next, so a wrapper compares by raw text and a plain
             // model compares by its indented serialization.
             if (input == null) {

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model  {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementZonesClusterCompatibilitiesClusterCompatibilityResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementZonesClusterCompatibilitiesClusterCompatibilityResult input) {
+        public override bool Equals(VcenterNamespaceManagementZonesClusterCompatibilitiesClusterCompatibilityResult input) {
             // A null input is never equal.
             if (input == null) {
                 return false;

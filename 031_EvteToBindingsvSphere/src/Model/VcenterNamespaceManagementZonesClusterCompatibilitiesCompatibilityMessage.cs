@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model  {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementZonesClusterCompatibilitiesCompatibilityMessage to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementZonesClusterCompatibilitiesCompatibilityMessage input) {
+        public virtual bool Equals(VcenterNamespaceManagementZonesClusterCompatibilitiesCompatibilityMessage input) {
             // A null input is never equal.
             if (input == null) {
                 return false;

@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementZonesClusterCompatibilitiesCompatibilityMessage to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementZonesClusterCompatibilitiesCompatibilityMessage input)
+        public override bool Equals(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementZonesClusterCompatibilitiesCompatibilityMessage input)
         {
             if (input == null)
             {

@@ -73,7 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementZonesClusterCompatibilitiesCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementZonesClusterCompatibilitiesCreateSpec input)
+        public override bool Equals(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementZonesClusterCompatibilitiesCreateSpec input)
         {
             if (input == null)
             {

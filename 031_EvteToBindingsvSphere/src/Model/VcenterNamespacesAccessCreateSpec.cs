@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesAccessCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EvteTo.Bindings.vSphere.Model.VcenterNamespacesAccessCreateSpec input)
+        public virtual bool Equals(EvteTo.Bindings.vSphere.Model.VcenterNamespacesAccessCreateSpec input)
         {
             if (input == null)
             {

@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesAccessCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesAccessCreateSpec input) {
+        public override bool Equals(VcenterNamespacesAccessCreateSpec input) {
             // Compare Json representation of the objects instead of individual properties. This will
             // save from comparing ExtensionData objects.
             if (input == null) {

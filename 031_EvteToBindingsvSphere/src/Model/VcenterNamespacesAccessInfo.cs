@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesAccessInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesAccessInfo input) {
+        public virtual bool Equals(VcenterNamespacesAccessInfo input) {
             // Two null Inherited values count as equal, and so do two null strings, because the ==
             // branch is tested before Equals.
             if (input == null) {

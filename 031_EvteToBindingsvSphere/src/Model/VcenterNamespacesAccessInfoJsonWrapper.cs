@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesAccessInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesAccessInfo input) {
+        public override bool Equals(VcenterNamespacesAccessInfo input) {
             // Compare Json representation of the objects instead of individual properties. This will
             // save from comparing ExtensionData objects.
             if (input == null) {

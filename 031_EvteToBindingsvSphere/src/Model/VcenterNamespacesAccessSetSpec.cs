@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesAccessSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesAccessSetSpec input) {
+        public virtual bool Equals(VcenterNamespacesAccessSetSpec input) {
             // Null fields on both sides count as matching, because reference equality on two nulls
             // is true.
             if (input == null) {

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     // </summary>
     // <param name="input">Instance of VcenterNamespacesInstancesAccess to be compared</param>
     // <returns>Boolean</returns>
-    public bool Equals(VcenterNamespacesInstancesAccess input) {
+    public virtual bool Equals(VcenterNamespacesInstancesAccess input) {
       // A null argument, or an object of another type passed through Equals(object), never equals
       // this instance.
       if (input == null)

@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     // </summary>
     // <param name="input">Instance of VcenterNamespacesInstancesAccess to be compared</param>
     // <returns>Boolean</returns>
-    public bool Equals(VcenterNamespacesInstancesAccess input) {
+    public override bool Equals(VcenterNamespacesInstancesAccess input) {
       if (input == null)
         return false;
       return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     // </summary>
     // <param name="input">Instance of VcenterNamespacesInstancesAviCreateSpec to be compared</param>
     // <returns>Boolean</returns>
-    public bool Equals(VcenterNamespacesInstancesAviCreateSpec input) {
+    public virtual bool Equals(VcenterNamespacesInstancesAviCreateSpec input) {
       if (input == null)
         return false;
       if (input is VcenterNamespacesInstancesAviCreateSpecJsonWrapper)

@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     // </summary>
     // <param name="input">Instance of VcenterNamespacesInstancesAviCreateSpec to be compared</param>
     // <returns>Boolean</returns>
-    public bool Equals(VcenterNamespacesInstancesAviCreateSpec input) {
+    public override bool Equals(VcenterNamespacesInstancesAviCreateSpec input) {
       if (input == null)
         return false;
       return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

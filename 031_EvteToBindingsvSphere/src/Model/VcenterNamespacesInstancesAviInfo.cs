@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     // </summary>
     // <param name="input">Instance of VcenterNamespacesInstancesAviInfo to be compared</param>
     // <returns>Boolean</returns>
-    public bool Equals(VcenterNamespacesInstancesAviInfo input) {
+    public virtual bool Equals(VcenterNamespacesInstancesAviInfo input) {
       if (input == null)
         return false;
       if (input is VcenterNamespacesInstancesAviInfoJsonWrapper)

@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     // </summary>
     // <param name="input">Instance of VcenterNamespacesInstancesAviInfo to be compared</param>
     // <returns>Boolean</returns>
-    public bool Equals(VcenterNamespacesInstancesAviInfo input) {
+    public override bool Equals(VcenterNamespacesInstancesAviInfo input) {
       if (input == null)
         return false;
       return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <param name="input">Instance of VcenterNamespacesInstancesAviSetSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespacesInstancesAviSetSpec input)
+    public virtual bool Equals(VcenterNamespacesInstancesAviSetSpec input)
     {
       // A null argument is never equal, so x.Equals(null) is false rather than throwing.
       if (input == null)
@@ -233,7 +233,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <param name="input">Instance of VcenterNamespacesInstancesAviSetSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespacesInstancesAviSetSpec input)
+    public override bool Equals(VcenterNamespacesInstancesAviSetSpec input)
     {
       if (input == null)
         return false;

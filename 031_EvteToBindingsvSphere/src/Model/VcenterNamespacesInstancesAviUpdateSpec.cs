@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <param name="input">Instance of VcenterNamespacesInstancesAviUpdateSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespacesInstancesAviUpdateSpec input)
+    public virtual bool Equals(VcenterNamespacesInstancesAviUpdateSpec input)
     {
       // A null argument is never equal, so x.Equals(null) is false rather than throwing.
       if (input == null)
@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <param name="input">Instance of VcenterNamespacesInstancesAviUpdateSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespacesInstancesAviUpdateSpec input)
+    public override bool Equals(VcenterNamespacesInstancesAviUpdateSpec input)
     {
       if (input == null)
         return false;

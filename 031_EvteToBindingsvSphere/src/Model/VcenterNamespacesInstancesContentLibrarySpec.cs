@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <param name="input">Instance of VcenterNamespacesInstancesContentLibrarySpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespacesInstancesContentLibrarySpec input)
+    public virtual bool Equals(VcenterNamespacesInstancesContentLibrarySpec input)
     {
       // A null argument is never equal, so x.Equals(null) is false rather than throwing.
       if (input == null)
@@ -340,7 +340,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <param name="input">Instance of VcenterNamespacesInstancesContentLibrarySpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespacesInstancesContentLibrarySpec input)
+    public override bool Equals(VcenterNamespacesInstancesContentLibrarySpec input)
     {
       if (input == null)
         return false;

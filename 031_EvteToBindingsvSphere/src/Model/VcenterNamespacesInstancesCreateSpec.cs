@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance of VcenterNamespacesInstancesCreateSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespacesInstancesCreateSpec input) {
+    public virtual bool Equals(VcenterNamespacesInstancesCreateSpec input) {
       // A null input is never equal; this check has to come before any member of the input is
       // read.
       if (input == null)
@@ -494,7 +494,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       return this.Equals(input as VcenterNamespacesInstancesCreateSpec);
     }
 
-    public bool Equals(VcenterNamespacesInstancesCreateSpec input) {
+    public override bool Equals(VcenterNamespacesInstancesCreateSpec input) {
       if (input == null) {
         return false;
       }

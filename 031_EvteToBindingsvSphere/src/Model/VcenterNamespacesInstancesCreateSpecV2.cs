@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesCreateSpecV2 to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesCreateSpecV2 input)
+        public virtual bool Equals(VcenterNamespacesInstancesCreateSpecV2 input)
         {
             // A null argument is never equal. Reference identity is not checked first, so
             // comparing an instance with itself still walks every member.
@@ -758,7 +758,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesCreateSpecV2 to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(VcenterNamespacesInstancesCreateSpecV2 input)
+        public override bool Equals(VcenterNamespacesInstancesCreateSpecV2 input)
         {
             // Null is never equal to the wrapper.
             if (input == null)

@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesEdgeCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesEdgeCreateSpec input)
+        public virtual bool Equals(VcenterNamespacesInstancesEdgeCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesEdgeCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesEdgeCreateSpec input)
+        public override bool Equals(VcenterNamespacesInstancesEdgeCreateSpec input)
         {
             if (input == null)
             {

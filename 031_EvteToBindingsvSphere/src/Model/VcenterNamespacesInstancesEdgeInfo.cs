@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesEdgeInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesEdgeInfo input)
+        public virtual bool Equals(VcenterNamespacesInstancesEdgeInfo input)
         {
             if (input == null)
             {

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesEdgeSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesEdgeSetSpec input)
+        public override bool Equals(VcenterNamespacesInstancesEdgeSetSpec input)
         {
             if (input == null)
             {

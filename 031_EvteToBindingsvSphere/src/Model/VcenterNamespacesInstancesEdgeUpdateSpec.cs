@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesEdgeUpdateSpec to be compared</param>
         /// <returns>Boolean value representing equality</returns>
-        public bool Equals(VcenterNamespacesInstancesEdgeUpdateSpec input) {
+        public virtual bool Equals(VcenterNamespacesInstancesEdgeUpdateSpec input) {
             // A null argument is never equal, even if this instance has all of its properties
             // unset.
             if (input == null) {

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesEdgeUpdateSpec to be compared</param>
         /// <returns>Boolean value representing equality</returns>
-        public bool Equals(VcenterNamespacesInstancesEdgeUpdateSpec input) {
+        public override bool Equals(VcenterNamespacesInstancesEdgeUpdateSpec input) {
             // A null argument is never equal, even when the wrapped string itself is null.
             if (input == null) {
                 return false;

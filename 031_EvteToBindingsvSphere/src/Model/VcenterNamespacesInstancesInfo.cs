@@ -252,7 +252,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesInfo to be compared</param>
         /// <returns>Boolean value representing equality</returns>
-        public bool Equals(VcenterNamespacesInstancesInfo input) {
+        public virtual bool Equals(VcenterNamespacesInstancesInfo input) {
             // A null argument is never equal, even if this instance has all of its properties
             // unset.
             if (input == null) {

@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterNamespacesInstancesInfoJsonWrapper to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterNamespacesInstancesInfo input)
+		public override bool Equals(VcenterNamespacesInstancesInfo input)
 		{
 			// A null argument, or an object that is not a VcenterNamespacesInstancesInfo after the
 			// cast above, is never equal.

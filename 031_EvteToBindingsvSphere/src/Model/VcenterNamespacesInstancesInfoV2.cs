@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterNamespacesInstancesInfoV2 to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterNamespacesInstancesInfoV2 input)
+		public virtual bool Equals(VcenterNamespacesInstancesInfoV2 input)
 		{
 			// A null argument is never equal. The property checks below each treat two nulls as a
 			// match.

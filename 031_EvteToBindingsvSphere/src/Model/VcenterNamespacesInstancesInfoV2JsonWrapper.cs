@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesInfoV2JsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesInfoV2 input)
+        public override bool Equals(VcenterNamespacesInstancesInfoV2 input)
         {
             // A null input, or an object of another type that the as cast turned into null, is
             // never equal.

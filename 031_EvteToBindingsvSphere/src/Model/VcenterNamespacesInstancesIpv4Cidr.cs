@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesIpv4Cidr to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesIpv4Cidr input)
+        public virtual bool Equals(VcenterNamespacesInstancesIpv4Cidr input)
         {
             if (input == null)
                 return false;

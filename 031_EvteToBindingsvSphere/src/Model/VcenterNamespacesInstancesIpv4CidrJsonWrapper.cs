@@ -52,7 +52,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesIpv4CidrJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesIpv4Cidr input)
+        public override bool Equals(VcenterNamespacesInstancesIpv4Cidr input)
         {
             if (input == null)
                 return false;

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesMessage to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesMessage input)
+        public virtual bool Equals(VcenterNamespacesInstancesMessage input)
         {
             if (input == null)
                 return false;

@@ -49,7 +49,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesMessageJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesMessage input)
+        public override bool Equals(VcenterNamespacesInstancesMessage input)
         {
             if (input == null)
                 return false;

@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesNetworkConfigCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesNetworkConfigCreateSpec input) {
+        public virtual bool Equals(VcenterNamespacesInstancesNetworkConfigCreateSpec input) {
             // A null argument is never equal to an instance, so callers need not check before
             // comparing.
             if (input == null)
@@ -316,7 +316,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>result of comparison</returns>
-        public bool Equals(VcenterNamespacesInstancesNetworkConfigCreateSpec input) {
+        public override bool Equals(VcenterNamespacesInstancesNetworkConfigCreateSpec input) {
             // A null argument is never equal.
             if (input == null)
                 return false;

@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesNetworkConfigInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesNetworkConfigInfo input) {
+        public virtual bool Equals(VcenterNamespacesInstancesNetworkConfigInfo input) {
             // A null argument is never equal to an instance.
             if (input == null)
                 return false;
@@ -303,7 +303,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>result of comparison</returns>
-        public bool Equals(VcenterNamespacesInstancesNetworkConfigInfo input) {
+        public override bool Equals(VcenterNamespacesInstancesNetworkConfigInfo input) {
             // A null argument is never equal.
             if (input == null)
                 return false;

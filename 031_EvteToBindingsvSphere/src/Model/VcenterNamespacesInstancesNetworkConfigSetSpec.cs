@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesNetworkConfigSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesNetworkConfigSetSpec input) {
+        public virtual bool Equals(VcenterNamespacesInstancesNetworkConfigSetSpec input) {
             // A null argument is never equal.
             if (input == null)
                 return false;

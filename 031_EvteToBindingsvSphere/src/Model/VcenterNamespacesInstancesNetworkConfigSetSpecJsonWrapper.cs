@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Two specs are equal when their JSON text matches. A typed spec is compared through its
         /// indented serialization, so whitespace and property order must also line up.
         /// </summary>
-        public bool Equals(VcenterNamespacesInstancesNetworkConfigSetSpec input)
+        public override bool Equals(VcenterNamespacesInstancesNetworkConfigSetSpec input)
         {
             if (input == null)
                 return false;

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesNetworkConfigUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesNetworkConfigUpdateSpec input)
+        public virtual bool Equals(VcenterNamespacesInstancesNetworkConfigUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Compares the raw text with the other spec's ToJson output. A typed spec yields
         /// indented JSON, so formatting differences make them unequal.
         /// </summary>
-        public bool Equals(VcenterNamespacesInstancesNetworkConfigUpdateSpec input)
+        public override bool Equals(VcenterNamespacesInstancesNetworkConfigUpdateSpec input)
         {
             if (input == null)
                 return false;

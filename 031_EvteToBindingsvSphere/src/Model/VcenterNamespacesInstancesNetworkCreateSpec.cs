@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesNetworkCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesNetworkCreateSpec input)
+        public virtual bool Equals(VcenterNamespacesInstancesNetworkCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Equal when the texts match. A typed spec is compared through its indented JSON, so
         /// layout matters.
         /// </summary>
-        public bool Equals(VcenterNamespacesInstancesNetworkCreateSpec input)
+        public override bool Equals(VcenterNamespacesInstancesNetworkCreateSpec input)
         {
             if (input == null)
                 return false;

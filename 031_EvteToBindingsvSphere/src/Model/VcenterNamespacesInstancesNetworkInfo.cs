@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesNetworkInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesNetworkInfo input)
+        public virtual bool Equals(VcenterNamespacesInstancesNetworkInfo input)
         {
             if (input == null)
                 return false;

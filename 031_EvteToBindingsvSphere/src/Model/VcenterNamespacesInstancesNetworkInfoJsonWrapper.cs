@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesNetworkInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesNetworkInfo input)
+        public override bool Equals(VcenterNamespacesInstancesNetworkInfo input)
         {
             if (input == null)
                 return false;

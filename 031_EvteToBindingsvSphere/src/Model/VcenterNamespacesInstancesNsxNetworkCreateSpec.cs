@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesNsxNetworkCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesNsxNetworkCreateSpec input)
+        public virtual bool Equals(VcenterNamespacesInstancesNsxNetworkCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesNsxNetworkCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesNsxNetworkCreateSpec input)
+        public override bool Equals(VcenterNamespacesInstancesNsxNetworkCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesPrincipal to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesPrincipal input)
+        public virtual bool Equals(VcenterNamespacesInstancesPrincipal input)
         {
             if (input == null)
             {
@@ -266,7 +266,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesPrincipalJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesPrincipal input)
+        public override bool Equals(VcenterNamespacesInstancesPrincipal input)
         {
             if (input == null)
             {

@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesRegisterVMSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesRegisterVMSpec input)
+        public virtual bool Equals(VcenterNamespacesInstancesRegisterVMSpec input)
         {
             if (input == null)
             {
@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesRegisterVMSpecJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesRegisterVMSpec input)
+        public override bool Equals(VcenterNamespacesInstancesRegisterVMSpec input)
         {
             if (input == null)
             {

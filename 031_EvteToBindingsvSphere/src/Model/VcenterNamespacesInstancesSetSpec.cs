@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesSetSpec input)
+        public virtual bool Equals(VcenterNamespacesInstancesSetSpec input)
         {
             if (input == null)
                 return false;

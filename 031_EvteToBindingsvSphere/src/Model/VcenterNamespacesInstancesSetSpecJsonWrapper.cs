@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if objects are equal
         /// </summary>
-        public bool Equals(VcenterNamespacesInstancesSetSpec input)
+        public override bool Equals(VcenterNamespacesInstancesSetSpec input)
             => input != null && string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         /// <summary>

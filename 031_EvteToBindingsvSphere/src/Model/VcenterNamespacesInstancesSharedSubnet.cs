@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespacesInstancesSharedSubnet);
         }
 
-        public bool Equals(VcenterNamespacesInstancesSharedSubnet input)
+        public virtual bool Equals(VcenterNamespacesInstancesSharedSubnet input)
         {
             if (input is VcenterNamespacesInstancesSharedSubnetJsonWrapper)
             {

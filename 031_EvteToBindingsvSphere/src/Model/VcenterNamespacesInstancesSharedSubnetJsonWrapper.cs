@@ -50,7 +50,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if objects are equal
         /// </summary>
-        public bool Equals(VcenterNamespacesInstancesSharedSubnet input)
+        public override bool Equals(VcenterNamespacesInstancesSharedSubnet input)
             => input != null && string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         /// <summary>

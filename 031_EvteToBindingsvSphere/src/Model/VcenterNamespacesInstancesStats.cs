@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespacesInstancesStats);
         }
 
-        public bool Equals(VcenterNamespacesInstancesStats input)
+        public virtual bool Equals(VcenterNamespacesInstancesStats input)
         {
             if (input == null)
                 return false;

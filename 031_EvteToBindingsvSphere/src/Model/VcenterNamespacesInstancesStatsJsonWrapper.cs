@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// The other object is serialized with ToJson, and a plain stats object produces indented
         /// output, so the wrapped text must use the same layout and key order to be equal.
         /// </summary>
-        public bool Equals(VcenterNamespacesInstancesStats input)
+        public override bool Equals(VcenterNamespacesInstancesStats input)
             => input != null && string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         /// <summary>

@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespacesInstancesStorageSpec);
         }
 
-        public bool Equals(VcenterNamespacesInstancesStorageSpec input)
+        public virtual bool Equals(VcenterNamespacesInstancesStorageSpec input)
         {
             if (input == null)
             {
@@ -233,7 +233,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespacesInstancesStorageSpec);
         }
 
-        public bool Equals(VcenterNamespacesInstancesStorageSpec input)
+        public override bool Equals(VcenterNamespacesInstancesStorageSpec input)
         {
             if (input == null)
             {

@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespacesInstancesSummary);
         }
 
-        public bool Equals(VcenterNamespacesInstancesSummary input)
+        public virtual bool Equals(VcenterNamespacesInstancesSummary input)
         {
             if (input == null)
             {
@@ -364,7 +364,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespacesInstancesSummary);
         }
 
-        public bool Equals(VcenterNamespacesInstancesSummary input)
+        public override bool Equals(VcenterNamespacesInstancesSummary input)
         {
             if (input == null)
             {

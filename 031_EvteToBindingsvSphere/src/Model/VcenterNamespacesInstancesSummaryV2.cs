@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesSummaryV2 to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesSummaryV2 input) {
+        public virtual bool Equals(VcenterNamespacesInstancesSummaryV2 input) {
             // Equality is by value. Each field pair matches when both are null, or when the left
             // is non-null and equals the right.
             if (input == null)

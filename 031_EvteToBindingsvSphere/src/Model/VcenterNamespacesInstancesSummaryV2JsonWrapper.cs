@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
         
         /// <inheritdoc/>
-        public bool Equals(VcenterNamespacesInstancesSummaryV2 input) {
+        public override bool Equals(VcenterNamespacesInstancesSummaryV2 input) {
             // A null input, or an object that is not a VcenterNamespacesInstancesSummaryV2, is
             // unequal.
             if (input == null) {

@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesUpdateSpec input) {
+        public virtual bool Equals(VcenterNamespacesInstancesUpdateSpec input) {
             // A null argument is never equal; two instances with every field null are equal.
             if (input == null)
                 return false;

@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// unequal.
         /// </summary>
         public override bool Equals(object input) => Equals(input as VcenterNamespacesInstancesUpdateSpec);
-        public bool Equals(VcenterNamespacesInstancesUpdateSpec input)
+        public override bool Equals(VcenterNamespacesInstancesUpdateSpec input)
         {
             if (input == null)
             {

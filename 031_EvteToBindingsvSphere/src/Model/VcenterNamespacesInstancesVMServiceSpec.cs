@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Lists are equal when both are null, the same instance, or hold the same items in the
         /// same order; a null list never equals an empty one.
         /// </summary>
-        public bool Equals(VcenterNamespacesInstancesVMServiceSpec input)
+        public virtual bool Equals(VcenterNamespacesInstancesVMServiceSpec input)
         {
             if (input == null)
             {

@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public override bool Equals(object input) => Equals(input as VcenterNamespacesInstancesVMServiceSpec);
-        public bool Equals(VcenterNamespacesInstancesVMServiceSpec input)
+        public override bool Equals(VcenterNamespacesInstancesVMServiceSpec input)
         {
             if (input == null)
             {

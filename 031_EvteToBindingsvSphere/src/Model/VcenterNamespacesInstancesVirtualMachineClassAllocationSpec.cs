@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Count is a value type, so the first test alone decides it and the Equals call never
         /// changes the result.
         /// </summary>
-        public bool Equals(VcenterNamespacesInstancesVirtualMachineClassAllocationSpec input)
+        public virtual bool Equals(VcenterNamespacesInstancesVirtualMachineClassAllocationSpec input)
         {
             if (input == null)
             {

@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public override bool Equals(object input) => Equals(input as VcenterNamespacesInstancesVirtualMachineClassAllocationSpec);
-        public bool Equals(VcenterNamespacesInstancesVirtualMachineClassAllocationSpec input)
+        public override bool Equals(VcenterNamespacesInstancesVirtualMachineClassAllocationSpec input)
         {
             if (input == null)
             {

@@ -119,7 +119,7 @@ public class VcenterNamespacesInstancesVpcConfig : IExtensionData, IEquatable<Vc
     /// </summary>
     /// <param name="input">Instance of VcenterNamespacesInstancesVpcConfig to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespacesInstancesVpcConfig input)
+    public virtual bool Equals(VcenterNamespacesInstancesVpcConfig input)
     {
         if (input == null)
             return false;

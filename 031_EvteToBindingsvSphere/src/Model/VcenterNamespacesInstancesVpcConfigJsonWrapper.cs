@@ -68,7 +68,7 @@ public class VcenterNamespacesInstancesVpcConfigJsonWrapper : VcenterNamespacesI
     /// </summary>
     /// <param name="input">Instance of VcenterNamespacesInstancesVpcConfig to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespacesInstancesVpcConfig input) {
+    public override bool Equals(VcenterNamespacesInstancesVpcConfig input) {
         if (input == null)
             return false;
 

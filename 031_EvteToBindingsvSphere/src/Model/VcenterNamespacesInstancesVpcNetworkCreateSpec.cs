@@ -118,7 +118,7 @@ public class VcenterNamespacesInstancesVpcNetworkCreateSpec : IExtensionData, IE
     /// </summary>
     /// <param name="input">Instance of VcenterNamespacesInstancesVpcNetworkCreateSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespacesInstancesVpcNetworkCreateSpec input)
+    public virtual bool Equals(VcenterNamespacesInstancesVpcNetworkCreateSpec input)
     {
         if (input == null)
             return false;

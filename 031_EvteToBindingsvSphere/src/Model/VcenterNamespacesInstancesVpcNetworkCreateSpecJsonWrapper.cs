@@ -110,7 +110,7 @@ public class VcenterNamespacesInstancesVpcNetworkCreateSpecJsonWrapper : Vcenter
     /// </summary>
     /// <param name="input">Instance of VcenterNamespacesInstancesVpcNetworkCreateSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespacesInstancesVpcNetworkCreateSpec input) {
+    public override bool Equals(VcenterNamespacesInstancesVpcNetworkCreateSpec input) {
         if (input == null)
             return false;
 

@@ -125,7 +125,7 @@ public class VcenterNamespacesInstancesVpcNetworkInfo : IExtensionData, IEquatab
     /// </summary>
     /// <param name="input">Instance of VcenterNamespacesInstancesVpcNetworkInfo to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespacesInstancesVpcNetworkInfo input)
+    public virtual bool Equals(VcenterNamespacesInstancesVpcNetworkInfo input)
     {
         if (input == null)
             return false;

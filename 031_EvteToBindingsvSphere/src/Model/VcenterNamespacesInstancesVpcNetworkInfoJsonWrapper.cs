@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesVpcNetworkInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesVpcNetworkInfo input)
+        public override bool Equals(VcenterNamespacesInstancesVpcNetworkInfo input)
         {
             if (input == null)
             {

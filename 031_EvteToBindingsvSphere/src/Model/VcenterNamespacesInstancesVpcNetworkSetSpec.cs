@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesVpcNetworkSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesVpcNetworkSetSpec input)
+        public virtual bool Equals(VcenterNamespacesInstancesVpcNetworkSetSpec input)
         {
             if (input == null)
             {

@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesVpcNetworkSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesVpcNetworkSetSpec input)
+        public override bool Equals(VcenterNamespacesInstancesVpcNetworkSetSpec input)
         {
             if (input == null)
             {

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesVpcNetworkUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesVpcNetworkUpdateSpec input)
+        public virtual bool Equals(VcenterNamespacesInstancesVpcNetworkUpdateSpec input)
         {
             if (input == null)
             {

@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesInstancesVpcNetworkUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesInstancesVpcNetworkUpdateSpec input)
+        public override bool Equals(VcenterNamespacesInstancesVpcNetworkUpdateSpec input)
         {
             if (input == null)
             {

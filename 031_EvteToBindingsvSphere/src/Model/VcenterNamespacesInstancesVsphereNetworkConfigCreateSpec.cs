@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterNamespacesInstancesVsphereNetworkConfigCreateSpec to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterNamespacesInstancesVsphereNetworkConfigCreateSpec input)
+		public virtual bool Equals(VcenterNamespacesInstancesVsphereNetworkConfigCreateSpec input)
 		{
 		
 			if (input == null)
@@ -218,7 +218,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Object to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterNamespacesInstancesVsphereNetworkConfigCreateSpec input)
+		public override bool Equals(VcenterNamespacesInstancesVsphereNetworkConfigCreateSpec input)
 		{
 			if (input == null)
 				return false;

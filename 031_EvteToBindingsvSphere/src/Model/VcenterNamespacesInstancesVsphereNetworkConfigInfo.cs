@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterNamespacesInstancesVsphereNetworkConfigInfo to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterNamespacesInstancesVsphereNetworkConfigInfo input)
+		public virtual bool Equals(VcenterNamespacesInstancesVsphereNetworkConfigInfo input)
 		{
 		
 			if (input == null)
@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Object to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterNamespacesInstancesVsphereNetworkConfigInfo input)
+		public override bool Equals(VcenterNamespacesInstancesVsphereNetworkConfigInfo input)
 		{
 			if (input == null)
 				return false;

@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterNamespacesInstancesVsphereNetworkConfigSetSpec to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterNamespacesInstancesVsphereNetworkConfigSetSpec input)
+		public virtual bool Equals(VcenterNamespacesInstancesVsphereNetworkConfigSetSpec input)
 		{
 		
 			if (input == null)
@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Object to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterNamespacesInstancesVsphereNetworkConfigSetSpec input)
+		public override bool Equals(VcenterNamespacesInstancesVsphereNetworkConfigSetSpec input)
 		{
 			if (input == null)
 				return false;

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			return Equals(input as VcenterNamespacesInstancesVsphereNetworkConfigUpdateSpec);
 		}
 
-		public bool Equals(VcenterNamespacesInstancesVsphereNetworkConfigUpdateSpec input)
+		public virtual bool Equals(VcenterNamespacesInstancesVsphereNetworkConfigUpdateSpec input)
 		{
 			if (input == null)
 			{
@@ -273,7 +273,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			return Equals(input as VcenterNamespacesInstancesVsphereNetworkConfigUpdateSpec);
 		}
 
-		public bool Equals(VcenterNamespacesInstancesVsphereNetworkConfigUpdateSpec input)
+		public override bool Equals(VcenterNamespacesInstancesVsphereNetworkConfigUpdateSpec input)
 		{
 			if (input == null)
 			{

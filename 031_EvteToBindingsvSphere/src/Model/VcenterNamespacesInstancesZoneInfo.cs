@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			return Equals(input as VcenterNamespacesInstancesZoneInfo);
 		}
 
-		public bool Equals(VcenterNamespacesInstancesZoneInfo input)
+		public virtual bool Equals(VcenterNamespacesInstancesZoneInfo input)
 		{
 			if (input == null)
 			{
@@ -287,7 +287,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			return Equals(input as VcenterNamespacesInstancesZoneInfo);
 		}
 
-		public bool Equals(VcenterNamespacesInstancesZoneInfo input)
+		public override bool Equals(VcenterNamespacesInstancesZoneInfo input)
 		{
 			if (input == null)
 			{

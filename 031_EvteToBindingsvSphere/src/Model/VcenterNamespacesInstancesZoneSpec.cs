@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespacesInstancesZoneSpec);
         }
 
-        public bool Equals(VcenterNamespacesInstancesZoneSpec input)
+        public virtual bool Equals(VcenterNamespacesInstancesZoneSpec input)
         {
             // For each field, two nulls count as equal, and a null against a value does not.
             if (input == null)
@@ -368,7 +368,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespacesInstancesZoneSpec);
         }
 
-        public bool Equals(VcenterNamespacesInstancesZoneSpec input)
+        public override bool Equals(VcenterNamespacesInstancesZoneSpec input)
         {
             if (input == null)
                 return false;

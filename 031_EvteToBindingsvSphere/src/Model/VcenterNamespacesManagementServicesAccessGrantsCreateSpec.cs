@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespacesManagementServicesAccessGrantsCreateSpec);
         }
 
-        public bool Equals(VcenterNamespacesManagementServicesAccessGrantsCreateSpec input)
+        public virtual bool Equals(VcenterNamespacesManagementServicesAccessGrantsCreateSpec input)
         {
             if (input == null)
                 return false;
@@ -325,7 +325,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespacesManagementServicesAccessGrantsCreateSpec);
         }
 
-        public bool Equals(VcenterNamespacesManagementServicesAccessGrantsCreateSpec input)
+        public override bool Equals(VcenterNamespacesManagementServicesAccessGrantsCreateSpec input)
         {
             if (input == null)
                 return false;

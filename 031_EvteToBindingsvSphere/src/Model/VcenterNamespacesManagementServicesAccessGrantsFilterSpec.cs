@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Check equaligy with class.
         /// </summary>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesManagementServicesAccessGrantsFilterSpec input)
+        public virtual bool Equals(VcenterNamespacesManagementServicesAccessGrantsFilterSpec input)
         {
             if (input == null)
                 return false; 
@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespacesManagementServicesAccessGrantsFilterSpec);
         }
 
-        public bool Equals(VcenterNamespacesManagementServicesAccessGrantsFilterSpec input)
+        public override bool Equals(VcenterNamespacesManagementServicesAccessGrantsFilterSpec input)
         {
             if (input == null)
                 return false;

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Check equaligy with class.
         /// </summary>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesManagementServicesAccessGrantsInfo input)
+        public virtual bool Equals(VcenterNamespacesManagementServicesAccessGrantsInfo input)
         {
             if (input == null)
                 return false; 
@@ -279,7 +279,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterNamespacesManagementServicesAccessGrantsInfo);
         }
 
-        public bool Equals(VcenterNamespacesManagementServicesAccessGrantsInfo input)
+        public override bool Equals(VcenterNamespacesManagementServicesAccessGrantsInfo input)
         {
             if (input == null)
                 return false;

@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Check equaligy with class.
         /// </summary>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesManagementServicesAccessGrantsListResult input)
+        public virtual bool Equals(VcenterNamespacesManagementServicesAccessGrantsListResult input)
         {
             if (input == null)
                 return false; 

@@ -48,7 +48,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override bool Equals(object input) {
             return this.Equals(input as VcenterNamespacesManagementServicesAccessGrantsListResult);
         }
-        public bool Equals(VcenterNamespacesManagementServicesAccessGrantsListResult input) {
+        public override bool Equals(VcenterNamespacesManagementServicesAccessGrantsListResult input) {
             if (input == null) {
                 return false;
             }

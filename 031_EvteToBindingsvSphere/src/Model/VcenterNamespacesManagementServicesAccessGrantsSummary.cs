@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesManagementServicesAccessGrantsSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesManagementServicesAccessGrantsSummary input) {
+        public virtual bool Equals(VcenterNamespacesManagementServicesAccessGrantsSummary input) {
             if (input == null) {
                 return false;
             }

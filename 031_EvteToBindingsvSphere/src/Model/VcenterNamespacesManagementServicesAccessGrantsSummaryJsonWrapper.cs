@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override bool Equals(object input) {
             return this.Equals(input as VcenterNamespacesManagementServicesAccessGrantsSummary);
         }
-        public bool Equals(VcenterNamespacesManagementServicesAccessGrantsSummary input) {
+        public override bool Equals(VcenterNamespacesManagementServicesAccessGrantsSummary input) {
             if (input == null) {
                 return false;
             }

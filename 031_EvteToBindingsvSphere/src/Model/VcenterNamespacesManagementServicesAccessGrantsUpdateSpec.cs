@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesManagementServicesAccessGrantsUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesManagementServicesAccessGrantsUpdateSpec input) {
+        public virtual bool Equals(VcenterNamespacesManagementServicesAccessGrantsUpdateSpec input) {
             if (input == null) {
                 return false;
             }

@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override bool Equals(object input) {
             return this.Equals(input as VcenterNamespacesManagementServicesAccessGrantsUpdateSpec);
         }
-        public bool Equals(VcenterNamespacesManagementServicesAccessGrantsUpdateSpec input) {
+        public override bool Equals(VcenterNamespacesManagementServicesAccessGrantsUpdateSpec input) {
             if (input == null) {
                 return false;
             }

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorCreateSpec to
         /// be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorCreateSpec input)
+        public virtual bool Equals(VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorCreateSpec input)
         {
             if (input == null)
                 return false;
@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorCreateSpec to
         /// be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorCreateSpec input)
+        public override bool Equals(VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorCreateSpec input)
         {
             if (input == null)
                 return false;

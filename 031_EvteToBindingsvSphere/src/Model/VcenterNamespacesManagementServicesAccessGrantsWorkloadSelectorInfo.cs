@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorInfo to
         /// be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorInfo input)
+        public virtual bool Equals(VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorInfo input)
         {
             if (input == null)
                 return false;
@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorInfo to
         /// be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorInfo input)
+        public override bool Equals(VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorInfo input)
         {
             if (input == null)
                 return false;

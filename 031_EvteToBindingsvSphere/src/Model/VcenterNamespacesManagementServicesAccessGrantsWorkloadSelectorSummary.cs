@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorSummary to
         /// be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorSummary input)
+        public virtual bool Equals(VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorSummary input)
         {
             if (input == null)
                 return false;
@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorSummary to
         /// be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorSummary input)
+        public override bool Equals(VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorSummary input)
         {
             if (input == null)
                 return false;

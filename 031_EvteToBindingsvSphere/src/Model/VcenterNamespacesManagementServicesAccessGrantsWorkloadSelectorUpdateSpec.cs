@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorUpdateSpec to
         /// be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorUpdateSpec input)
+        public virtual bool Equals(VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorUpdateSpec input)
         {
             if (input == null)
                 return false;
@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorUpdateSpec to
         /// be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorUpdateSpec input)
+        public override bool Equals(VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of
         /// VcenterNamespacesMobilityVirtualmachinesImportsCondition to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesMobilityVirtualmachinesImportsCondition input)
+        public virtual bool Equals(VcenterNamespacesMobilityVirtualmachinesImportsCondition input)
         {
             if (input == null)
                 return false;
@@ -346,7 +346,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of
         /// VcenterNamespacesMobilityVirtualmachinesImportsCondition to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesMobilityVirtualmachinesImportsCondition input)
+        public override bool Equals(VcenterNamespacesMobilityVirtualmachinesImportsCondition input)
         {
             if (input == null)
                 return false;

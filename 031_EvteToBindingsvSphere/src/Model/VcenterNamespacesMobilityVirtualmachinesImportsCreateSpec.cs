@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of
         /// VcenterNamespacesMobilityVirtualmachinesImportsCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesMobilityVirtualmachinesImportsCreateSpec input)
+        public virtual bool Equals(VcenterNamespacesMobilityVirtualmachinesImportsCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesMobilityVirtualmachinesImportsCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EvteTo.Bindings.vSphere.Model.VcenterNamespacesMobilityVirtualmachinesImportsCreateSpec input)
+        public override bool Equals(EvteTo.Bindings.vSphere.Model.VcenterNamespacesMobilityVirtualmachinesImportsCreateSpec input)
         {
             if (input == null)
             {

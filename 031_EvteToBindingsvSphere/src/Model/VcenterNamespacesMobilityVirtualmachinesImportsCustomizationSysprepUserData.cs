@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesMobilityVirtualmachinesImportsCustomizationSysprepUserData to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesMobilityVirtualmachinesImportsCustomizationSysprepUserData input)
+        public virtual bool Equals(VcenterNamespacesMobilityVirtualmachinesImportsCustomizationSysprepUserData input)
         {
             if (input == null)
                 return false;

@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesMobilityVirtualmachinesImportsCustomizationSysprepUserData to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EvteTo.Bindings.vSphere.Model.VcenterNamespacesMobilityVirtualmachinesImportsCustomizationSysprepUserData input)
+        public override bool Equals(EvteTo.Bindings.vSphere.Model.VcenterNamespacesMobilityVirtualmachinesImportsCustomizationSysprepUserData input)
         {
             if (input == null)
             {

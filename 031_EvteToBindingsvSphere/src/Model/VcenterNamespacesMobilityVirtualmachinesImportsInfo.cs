@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesMobilityVirtualmachinesImportsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesMobilityVirtualmachinesImportsInfo input)
+        public virtual bool Equals(VcenterNamespacesMobilityVirtualmachinesImportsInfo input)
         {
             if (input == null)
                 return false;

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesMobilityVirtualmachinesImportsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesMobilityVirtualmachinesImportsInfo input)
+        public override bool Equals(VcenterNamespacesMobilityVirtualmachinesImportsInfo input)
         {
             // A null or non-Info argument is never equal.
             if (input == null)

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesMobilityVirtualmachinesImportsNetworkCustomization to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesMobilityVirtualmachinesImportsNetworkCustomization input)
+        public virtual bool Equals(VcenterNamespacesMobilityVirtualmachinesImportsNetworkCustomization input)
         {
             if (input == null)
                 return false;

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesMobilityVirtualmachinesImportsState to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesMobilityVirtualmachinesImportsState input)
+        public virtual bool Equals(VcenterNamespacesMobilityVirtualmachinesImportsState input)
         {
             if (input == null)
                 return false;

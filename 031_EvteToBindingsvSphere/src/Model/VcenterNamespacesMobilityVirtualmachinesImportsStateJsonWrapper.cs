@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesMobilityVirtualmachinesImportsState to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesMobilityVirtualmachinesImportsState input)
+        public override bool Equals(VcenterNamespacesMobilityVirtualmachinesImportsState input)
         {
             if (input == null)
                 return false;

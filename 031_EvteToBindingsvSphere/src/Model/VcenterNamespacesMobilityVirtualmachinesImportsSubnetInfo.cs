@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as VcenterNamespacesMobilityVirtualmachinesImportsSubnetInfo);
         }
 
-        public bool Equals(VcenterNamespacesMobilityVirtualmachinesImportsSubnetInfo input) {
+        public virtual bool Equals(VcenterNamespacesMobilityVirtualmachinesImportsSubnetInfo input) {
             if (input == null)
                 return false;
             if (input is VcenterNamespacesMobilityVirtualmachinesImportsSubnetInfoJsonWrapper)
@@ -200,7 +200,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as VcenterNamespacesMobilityVirtualmachinesImportsSubnetInfo);
         }
 
-        public bool Equals(VcenterNamespacesMobilityVirtualmachinesImportsSubnetInfo input) {
+        public override bool Equals(VcenterNamespacesMobilityVirtualmachinesImportsSubnetInfo input) {
             if (input == null) {
                 return false;
             }

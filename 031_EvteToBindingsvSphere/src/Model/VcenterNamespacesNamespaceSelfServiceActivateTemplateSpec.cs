@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as VcenterNamespacesNamespaceSelfServiceActivateTemplateSpec);
         }
 
-        public bool Equals(VcenterNamespacesNamespaceSelfServiceActivateTemplateSpec input) {
+        public virtual bool Equals(VcenterNamespacesNamespaceSelfServiceActivateTemplateSpec input) {
             if (input == null)
                 return false;
             if (input is VcenterNamespacesNamespaceSelfServiceActivateTemplateSpecJsonWrapper)
@@ -305,7 +305,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as VcenterNamespacesNamespaceSelfServiceActivateTemplateSpec);
         }
 
-        public bool Equals(VcenterNamespacesNamespaceSelfServiceActivateTemplateSpec input) {
+        public override bool Equals(VcenterNamespacesNamespaceSelfServiceActivateTemplateSpec input) {
             if (input == null) {
                 return false;
             }

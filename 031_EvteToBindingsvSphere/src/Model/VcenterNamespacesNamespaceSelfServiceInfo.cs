@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesNamespaceSelfServiceInfo input)
+        public virtual bool Equals(VcenterNamespacesNamespaceSelfServiceInfo input)
         {
             if (input == null)
                 return false;
@@ -345,7 +345,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesNamespaceSelfServiceInfo input)
+        public override bool Equals(VcenterNamespacesNamespaceSelfServiceInfo input)
         {
             if (input == null)
                 return false;

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesNamespaceSelfServiceSummary input)
+        public virtual bool Equals(VcenterNamespacesNamespaceSelfServiceSummary input)
         {
             if (input == null)
                 return false;
@@ -305,7 +305,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesNamespaceSelfServiceSummary input)
+        public override bool Equals(VcenterNamespacesNamespaceSelfServiceSummary input)
         {
             if (input == null)
                 return false;

@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesNamespaceTemplatesCreateSpec to be compared.</param>
         /// <returns>Boolean indicating whether VcenterNamespacesNamespaceTemplatesCreateSpec instances are equal.</returns>
-        public bool Equals(VcenterNamespacesNamespaceTemplatesCreateSpec input)
+        public virtual bool Equals(VcenterNamespacesNamespaceTemplatesCreateSpec input)
         {
             if (input == null)
             {

@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesNamespaceTemplatesInfo to be compared.</param>
         /// <returns>Boolean indicating whether VcenterNamespacesNamespaceTemplatesInfo instances are equal.</returns>
-        public bool Equals(VcenterNamespacesNamespaceTemplatesInfo input)
+        public virtual bool Equals(VcenterNamespacesNamespaceTemplatesInfo input)
         {
             if (input == null)
             {

@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Compares the stored text against the other side's ToJson output.
         /// </summary>
-        public bool Equals(VcenterNamespacesNamespaceTemplatesInfo input)
+        public override bool Equals(VcenterNamespacesNamespaceTemplatesInfo input)
         {
             if (input == null)
             {

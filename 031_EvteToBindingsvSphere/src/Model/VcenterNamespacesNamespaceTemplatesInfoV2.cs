@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesNamespaceTemplatesInfoV2 to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesNamespaceTemplatesInfoV2 input)
+        public virtual bool Equals(VcenterNamespacesNamespaceTemplatesInfoV2 input)
         {
             // A null argument, or an object of another type passed through Equals(object), is
             // never equal.

@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Equal when the other side's ToJson output matches the stored text. A plain model gives
         /// indented serializer output, so a compact or reordered stored text will not match.
         /// </summary>
-        public bool Equals(VcenterNamespacesNamespaceTemplatesInfoV2 input)
+        public override bool Equals(VcenterNamespacesNamespaceTemplatesInfoV2 input)
         {
             if (input == null)
             {

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesNamespaceTemplatesSubject to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesNamespaceTemplatesSubject input)
+        public virtual bool Equals(VcenterNamespacesNamespaceTemplatesSubject input)
         {
             // Null, or a non-subject object passed in through Equals(object), gives false.
             if (input == null)

@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesNamespaceTemplatesSubject to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesNamespaceTemplatesSubject input)
+        public override bool Equals(VcenterNamespacesNamespaceTemplatesSubject input)
         {
             if (input == null)
             {

@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesNamespaceTemplatesSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesNamespaceTemplatesSummary input)
+        public virtual bool Equals(VcenterNamespacesNamespaceTemplatesSummary input)
         {
             if (input == null)
             {

@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesNamespaceTemplatesSummaryV2 to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesNamespaceTemplatesSummaryV2 input)
+        public virtual bool Equals(VcenterNamespacesNamespaceTemplatesSummaryV2 input)
         {
             if (input == null)
             {

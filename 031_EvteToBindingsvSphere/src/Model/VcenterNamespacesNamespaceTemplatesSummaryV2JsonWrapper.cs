@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesNamespaceTemplatesSummaryV2 to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesNamespaceTemplatesSummaryV2 input)
+        public override bool Equals(VcenterNamespacesNamespaceTemplatesSummaryV2 input)
         {
             if (input == null)
             {

@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of NamespaceTemplatesUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesNamespaceTemplatesUpdateSpec input)
+        public virtual bool Equals(VcenterNamespacesNamespaceTemplatesUpdateSpec input)
         {
             // A null argument is never equal, which also covers a failed cast in the object
             // overload.
@@ -448,7 +448,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of NamespaceTemplatesUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesNamespaceTemplatesUpdateSpec input)
+        public override bool Equals(VcenterNamespacesNamespaceTemplatesUpdateSpec input)
         {
             if (input == null)
             {

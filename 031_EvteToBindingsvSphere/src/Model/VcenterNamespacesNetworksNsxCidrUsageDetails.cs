@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of NsxCidrUsageDetails to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesNetworksNsxCidrUsageDetails input)
+        public virtual bool Equals(VcenterNamespacesNetworksNsxCidrUsageDetails input)
         {
             if (input == null)
             {
@@ -295,7 +295,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of NsxCidrUsageDetails to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesNetworksNsxCidrUsageDetails input)
+        public override bool Equals(VcenterNamespacesNetworksNsxCidrUsageDetails input)
         {
             if (input == null)
             {

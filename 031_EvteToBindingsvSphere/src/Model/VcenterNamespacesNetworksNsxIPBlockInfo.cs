@@ -166,7 +166,7 @@ public class VcenterNamespacesNetworksNsxIPBlockInfo : EvteTo.Binding.OpenApi.Mo
     /// Returns true if VcenterNamespacesNetworksNsxIPBlockInfo instances are equal
     /// </summary>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespacesNetworksNsxIPBlockInfo input)
+    public virtual bool Equals(VcenterNamespacesNetworksNsxIPBlockInfo input)
     {
         // Null is never equal. Reference equality with this is not short-circuited, so every
         // member is still compared.
@@ -498,7 +498,7 @@ public class VcenterNamespacesNetworksNsxIPBlockInfoJsonWrapper : VcenterNamespa
     /// Returns true if VcenterNamespacesNetworksNsxIPBlockInfo instances are equal
     /// </summary>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespacesNetworksNsxIPBlockInfo input)
+    public override bool Equals(VcenterNamespacesNetworksNsxIPBlockInfo input)
     {
         if (input == null)
             return false;

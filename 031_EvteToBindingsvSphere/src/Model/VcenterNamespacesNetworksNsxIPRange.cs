@@ -113,7 +113,7 @@ public class VcenterNamespacesNetworksNsxIPRange : EvteTo.Binding.OpenApi.Model.
     /// Returns true if VcenterNamespacesNetworksNsxIPRange instances are equal
     /// </summary>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespacesNetworksNsxIPRange input)
+    public virtual bool Equals(VcenterNamespacesNetworksNsxIPRange input)
     {
         if (input == null)
             return false;
@@ -277,7 +277,7 @@ public class VcenterNamespacesNetworksNsxIPRangeJsonWrapper : VcenterNamespacesN
     /// Returns true if VcenterNamespacesNetworksNsxIPRange instances are equal
     /// </summary>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespacesNetworksNsxIPRange input)
+    public override bool Equals(VcenterNamespacesNetworksNsxIPRange input)
     {
         if (input == null)
             return false;

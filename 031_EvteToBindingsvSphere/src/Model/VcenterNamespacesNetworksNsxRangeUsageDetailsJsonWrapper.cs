@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesNetworksNsxRangeUsageDetails to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesNetworksNsxRangeUsageDetails input)
+        public override bool Equals(VcenterNamespacesNetworksNsxRangeUsageDetails input)
         {
             if (input == null)
                 return false;

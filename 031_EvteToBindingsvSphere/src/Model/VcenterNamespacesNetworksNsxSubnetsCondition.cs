@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesNetworksNsxSubnetsCondition to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesNetworksNsxSubnetsCondition input)
+        public virtual bool Equals(VcenterNamespacesNetworksNsxSubnetsCondition input)
         {
             if (input == null)
                 return false;

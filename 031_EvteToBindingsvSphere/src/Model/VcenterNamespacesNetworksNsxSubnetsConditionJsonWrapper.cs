@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesNetworksNsxSubnetsCondition to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesNetworksNsxSubnetsCondition input)
+        public override bool Equals(VcenterNamespacesNetworksNsxSubnetsCondition input)
         {
             if (input == null)
                 return false;

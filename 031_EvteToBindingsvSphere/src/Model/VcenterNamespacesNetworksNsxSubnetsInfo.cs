@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesNetworksNsxSubnetsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesNetworksNsxSubnetsInfo input)
+        public virtual bool Equals(VcenterNamespacesNetworksNsxSubnetsInfo input)
         {
             if (input == null)
                 return false;

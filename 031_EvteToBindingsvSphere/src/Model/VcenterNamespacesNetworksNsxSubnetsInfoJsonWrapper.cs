@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespacesNetworksNsxSubnetsInfo);
         }
 
-        public bool Equals(VcenterNamespacesNetworksNsxSubnetsInfo input)
+        public override bool Equals(VcenterNamespacesNetworksNsxSubnetsInfo input)
         {
             if (input == null)
             {

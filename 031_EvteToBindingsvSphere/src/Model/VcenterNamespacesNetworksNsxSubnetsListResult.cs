@@ -52,7 +52,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespacesNetworksNsxSubnetsListResult);
         }
 
-        public bool Equals(VcenterNamespacesNetworksNsxSubnetsListResult input) {
+        public virtual bool Equals(VcenterNamespacesNetworksNsxSubnetsListResult input) {
             if (input == null) {
                 return false;
             }

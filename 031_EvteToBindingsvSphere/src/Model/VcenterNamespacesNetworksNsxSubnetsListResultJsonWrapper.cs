@@ -43,7 +43,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespacesNetworksNsxSubnetsListResult);
         }
 
-        public bool Equals(VcenterNamespacesNetworksNsxSubnetsListResult input)
+        public override bool Equals(VcenterNamespacesNetworksNsxSubnetsListResult input)
         {
             if (input == null)
             {

@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespacesNetworksNsxVpcConnectivityProfileInfo);
         }
 
-        public bool Equals(VcenterNamespacesNetworksNsxVpcConnectivityProfileInfo input) {
+        public virtual bool Equals(VcenterNamespacesNetworksNsxVpcConnectivityProfileInfo input) {
             if (input == null) {
                 return false;
             }

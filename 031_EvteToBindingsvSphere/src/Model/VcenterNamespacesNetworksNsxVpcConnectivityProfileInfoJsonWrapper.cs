@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterNamespacesNetworksNsxVpcConnectivityProfileInfo);
         }
 
-        public bool Equals(VcenterNamespacesNetworksNsxVpcConnectivityProfileInfo input)
+        public override bool Equals(VcenterNamespacesNetworksNsxVpcConnectivityProfileInfo input)
         {
             if (input == null)
             {

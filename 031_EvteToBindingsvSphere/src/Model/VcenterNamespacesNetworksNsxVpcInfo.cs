@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesNetworksNsxVpcInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesNetworksNsxVpcInfo input)
+        public virtual bool Equals(VcenterNamespacesNetworksNsxVpcInfo input)
         {
             if (input == null)
                 return false;
@@ -363,7 +363,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesNetworksNsxVpcInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesNetworksNsxVpcInfo input)
+        public override bool Equals(VcenterNamespacesNetworksNsxVpcInfo input)
         {
             if (input == null)
                 return false;

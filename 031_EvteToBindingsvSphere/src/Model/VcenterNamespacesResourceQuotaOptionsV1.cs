@@ -205,7 +205,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <param name="input">Instance of VcenterNamespacesResourceQuotaOptionsV1 to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespacesResourceQuotaOptionsV1 input)
+    public virtual bool Equals(VcenterNamespacesResourceQuotaOptionsV1 input)
     {
       // Null is never equal to an instance; this also covers the failed cast passed in from
       // Equals(object).

@@ -350,7 +350,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <param name="input">Instance of VcenterNamespacesResourceQuotaOptionsV1 to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNamespacesResourceQuotaOptionsV1 input)
+    public override bool Equals(VcenterNamespacesResourceQuotaOptionsV1 input)
     {
       // Null never matches, which also covers arguments that are not model instances.
       if (input == null)

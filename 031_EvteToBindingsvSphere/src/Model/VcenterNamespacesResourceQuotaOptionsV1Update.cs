@@ -361,7 +361,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of <see cref="VcenterNamespacesResourceQuotaOptionsV1Update" /> to be compared.</param>
         /// <returns>Boolean</returns>
         /// <remarks>This method is part of the implementation for <see cref="System.IEquatable{T}" /> pattern <see href="https://learn.microsoft.com/en-us/dotnet/api/system.iequatable-1">Reference</see>.</remarks>
-        public bool Equals(VcenterNamespacesResourceQuotaOptionsV1Update input)
+        public virtual bool Equals(VcenterNamespacesResourceQuotaOptionsV1Update input)
         {
             // A null argument is never equal, and is checked before any property is read.
             if (input == null)

@@ -403,7 +403,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesResourceQuotaOptionsV1UpdateJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesResourceQuotaOptionsV1Update input) {
+        public override bool Equals(VcenterNamespacesResourceQuotaOptionsV1Update input) {
             // Null, or an object that is not an update type and so becomes null after the `as`
             // cast, is never equal.
             if (input == null) {

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesUserInstancesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesUserInstancesFilterSpec input) {
+        public virtual bool Equals(VcenterNamespacesUserInstancesFilterSpec input) {
             if (input == null) {
                 return false;
             }

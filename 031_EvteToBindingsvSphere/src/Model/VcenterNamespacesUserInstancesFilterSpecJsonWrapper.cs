@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesUserInstancesFilterSpecJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesUserInstancesFilterSpec input) {
+        public override bool Equals(VcenterNamespacesUserInstancesFilterSpec input) {
             if (input == null) {
                 return false;
             }

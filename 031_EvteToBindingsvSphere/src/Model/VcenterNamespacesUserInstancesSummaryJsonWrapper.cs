@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespacesUserInstancesSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespacesUserInstancesSummary input)
+        public override bool Equals(VcenterNamespacesUserInstancesSummary input)
         {
             if (input == null)
             return false;

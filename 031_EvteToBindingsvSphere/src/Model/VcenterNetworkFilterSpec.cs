@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNetworkFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNetworkFilterSpec input)
+        public virtual bool Equals(VcenterNetworkFilterSpec input)
         {
             if (input == null)
                 return false;

@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNetworkProjectsFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNetworkProjectsFilterSpec input)
+        public virtual bool Equals(VcenterNetworkProjectsFilterSpec input)
         {
             if (input == null)
                 return false;

@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNetworkProjectsFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNetworkProjectsFilterSpec input)
+        public override bool Equals(VcenterNetworkProjectsFilterSpec input)
         {
             if (input == null)
             return false;

@@ -64,7 +64,7 @@ public class VcenterNetworkProjectsInfo : EvteTo.Binding.OpenApi.Model.IExtensio
     /// </summary>
     /// <param name="input">Instance to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNetworkProjectsInfo input)
+    public virtual bool Equals(VcenterNetworkProjectsInfo input)
     {
         if (input == null)
             return false;
@@ -193,7 +193,7 @@ public class VcenterNetworkProjectsInfoJsonWrapper : VcenterNetworkProjectsInfo,
     /// </summary>
     /// <param name="input">Instance to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNetworkProjectsInfo input)
+    public override bool Equals(VcenterNetworkProjectsInfo input)
     {
         if (input == null)
             return false;

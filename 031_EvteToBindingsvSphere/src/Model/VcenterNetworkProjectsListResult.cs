@@ -61,7 +61,7 @@ public class VcenterNetworkProjectsListResult : EvteTo.Binding.OpenApi.Model.IEx
     /// </summary>
     /// <param name="input">Instance to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNetworkProjectsListResult input)
+    public virtual bool Equals(VcenterNetworkProjectsListResult input)
     {
         if (input == null)
             return false;
@@ -189,7 +189,7 @@ public class VcenterNetworkProjectsListResultJsonWrapper : VcenterNetworkProject
     /// </summary>
     /// <param name="input">Instance to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNetworkProjectsListResult input)
+    public override bool Equals(VcenterNetworkProjectsListResult input)
     {
         if (input == null)
             return false;

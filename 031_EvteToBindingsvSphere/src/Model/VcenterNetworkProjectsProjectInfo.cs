@@ -71,7 +71,7 @@ public class VcenterNetworkProjectsProjectInfo : EvteTo.Binding.OpenApi.Model.IE
     /// </summary>
     /// <param name="input">Instance to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNetworkProjectsProjectInfo input)
+    public virtual bool Equals(VcenterNetworkProjectsProjectInfo input)
     {
         if (input == null)
             return false;
@@ -216,7 +216,7 @@ public class VcenterNetworkProjectsProjectInfoJsonWrapper : VcenterNetworkProjec
     /// </summary>
     /// <param name="input">Instance to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNetworkProjectsProjectInfo input)
+    public override bool Equals(VcenterNetworkProjectsProjectInfo input)
     {
         if (input == null)
             return false;

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance of VcenterNetworkProjectsVpcsFilterSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNetworkProjectsVpcsFilterSpec input) {
+    public virtual bool Equals(VcenterNetworkProjectsVpcsFilterSpec input) {
       if (input == null)
         return false;
       if (input is VcenterNetworkProjectsVpcsFilterSpecJsonWrapper)

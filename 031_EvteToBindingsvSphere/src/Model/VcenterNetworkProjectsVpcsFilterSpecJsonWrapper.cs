@@ -73,7 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNetworkProjectsVpcsFilterSpec input) {
+    public override bool Equals(VcenterNetworkProjectsVpcsFilterSpec input) {
       if (input == null)
         return false;
       // Compares text, not content. Base ToJson is indented, so compact text does not equal a

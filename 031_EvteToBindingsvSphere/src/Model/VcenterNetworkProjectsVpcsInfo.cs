@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance of VcenterNetworkProjectsVpcsInfo to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNetworkProjectsVpcsInfo input) {
+    public virtual bool Equals(VcenterNetworkProjectsVpcsInfo input) {
       if (input == null)
         return false;
       if (input is VcenterNetworkProjectsVpcsInfoJsonWrapper)

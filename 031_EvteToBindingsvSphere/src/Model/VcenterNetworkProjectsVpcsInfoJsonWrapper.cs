@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNetworkProjectsVpcsInfo input) {
+    public override bool Equals(VcenterNetworkProjectsVpcsInfo input) {
       if (input == null)
         return false;
       // Text comparison, ordinal. Whitespace and key order must match exactly, so compact text

@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance of VcenterNetworkProjectsVpcsListResult to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNetworkProjectsVpcsListResult input) {
+    public virtual bool Equals(VcenterNetworkProjectsVpcsListResult input) {
       if (input == null)
         return false;
       if (input is VcenterNetworkProjectsVpcsListResultJsonWrapper)

@@ -50,7 +50,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         return Equals(input as VcenterNetworkProjectsVpcsListResult);
                 }
 
-                public bool Equals(VcenterNetworkProjectsVpcsListResult input)
+                public override bool Equals(VcenterNetworkProjectsVpcsListResult input)
                 {
                         if (input == null) return false;
                         // Equality compares the raw text with the other side's JSON, so whitespace

@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			return this.Equals(input as VcenterNetworkProjectsVpcsSubnetsFilterSpec);
 		}
 
-		public bool Equals(VcenterNetworkProjectsVpcsSubnetsFilterSpec input)
+		public virtual bool Equals(VcenterNetworkProjectsVpcsSubnetsFilterSpec input)
 		{
 			if (input == null)
 			    return false;

@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         return Equals(input as VcenterNetworkProjectsVpcsSubnetsFilterSpec);
                 }
 
-                public bool Equals(VcenterNetworkProjectsVpcsSubnetsFilterSpec input)
+                public override bool Equals(VcenterNetworkProjectsVpcsSubnetsFilterSpec input)
                 {
                         if (input == null) return false;
                         return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -61,7 +61,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			return this.Equals(input as VcenterNetworkProjectsVpcsSubnetsInfo);
 		}
 
-		public bool Equals(VcenterNetworkProjectsVpcsSubnetsInfo input)
+		public virtual bool Equals(VcenterNetworkProjectsVpcsSubnetsInfo input)
 		{
 			if (input == null)
 			    return false;

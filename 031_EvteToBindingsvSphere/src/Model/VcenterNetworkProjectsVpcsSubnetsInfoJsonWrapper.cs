@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         return Equals(input as VcenterNetworkProjectsVpcsSubnetsInfo);
                 }
 
-                public bool Equals(VcenterNetworkProjectsVpcsSubnetsInfo input)
+                public override bool Equals(VcenterNetworkProjectsVpcsSubnetsInfo input)
                 {
                         if (input == null) return false;
                         return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

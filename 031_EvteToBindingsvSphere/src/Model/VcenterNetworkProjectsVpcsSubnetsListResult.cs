@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance of VcenterNetworkProjectsVpcsSubnetsListResult to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNetworkProjectsVpcsSubnetsListResult input) {
+    public virtual bool Equals(VcenterNetworkProjectsVpcsSubnetsListResult input) {
       if (input == null)
         return false;
       if (input is VcenterNetworkProjectsVpcsSubnetsListResultJsonWrapper)

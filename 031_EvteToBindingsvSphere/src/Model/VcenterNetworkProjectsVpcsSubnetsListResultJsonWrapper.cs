@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance of VcenterNetworkProjectsVpcsSubnetsListResult to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNetworkProjectsVpcsSubnetsListResult input) {
+    public override bool Equals(VcenterNetworkProjectsVpcsSubnetsListResult input) {
       if (input == null)
         return false;
 

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance of VcenterNetworkProjectsVpcsSubnetsSubnetInfo to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNetworkProjectsVpcsSubnetsSubnetInfo input) {
+    public override bool Equals(VcenterNetworkProjectsVpcsSubnetsSubnetInfo input) {
       if (input == null)
         return false;
 

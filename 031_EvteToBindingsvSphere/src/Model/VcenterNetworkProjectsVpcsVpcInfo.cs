@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance of VcenterNetworkProjectsVpcsVpcInfo to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterNetworkProjectsVpcsVpcInfo input) {
+    public virtual bool Equals(VcenterNetworkProjectsVpcsVpcInfo input) {
       if (input == null)
         return false;
       if (input is VcenterNetworkProjectsVpcsVpcInfoJsonWrapper)

@@ -129,7 +129,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         /// </summary>
         /// <param name="input">Instance of VcenterNetworkProjectsVpcsVpcInfoJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNetworkProjectsVpcsVpcInfo input)
+        public override bool Equals(VcenterNetworkProjectsVpcsVpcInfo input)
         {
             if (input == null)
                 return false;

@@ -133,7 +133,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         /// </summary>
         /// <param name="input">Instance of VcenterNetworkSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNetworkSummary input)
+        public virtual bool Equals(VcenterNetworkSummary input)
         {
             if (input == null)
                 return false;
@@ -374,7 +374,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         /// </summary>
         /// <param name="input">Instance of VcenterNetworkSummaryJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNetworkSummary input)
+        public override bool Equals(VcenterNetworkSummary input)
         {
             if (input == null)
                 return false;

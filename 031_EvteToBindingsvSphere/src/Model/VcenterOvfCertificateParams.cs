@@ -298,7 +298,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         /// </summary>
         /// <param name="input">Instance of VcenterOvfCertificateParams to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfCertificateParams input)
+        public virtual bool Equals(VcenterOvfCertificateParams input)
         {
             if (input == null)
                 return false;
@@ -720,7 +720,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         /// </summary>
         /// <param name="input">Instance of VcenterOvfCertificateParamsJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfCertificateParams input)
+        public override bool Equals(VcenterOvfCertificateParams input)
         {
             if (input == null)
                 return false;

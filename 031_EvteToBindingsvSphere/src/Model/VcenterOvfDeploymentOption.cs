@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>Returns true if objects are equal</summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfDeploymentOption input) {
+        public virtual bool Equals(VcenterOvfDeploymentOption input) {
             if (input == null) {
                 return false;
             }

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterOvfDeploymentOption);
         }
 
-        public bool Equals(VcenterOvfDeploymentOption input) {
+        public override bool Equals(VcenterOvfDeploymentOption input) {
             if (input == null) {
                 return false;
             }

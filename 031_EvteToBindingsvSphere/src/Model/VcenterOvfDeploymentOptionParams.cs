@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>Returns true if objects are equal</summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfDeploymentOptionParams input) {
+        public virtual bool Equals(VcenterOvfDeploymentOptionParams input) {
             if (input == null) {
                 return false;
             }

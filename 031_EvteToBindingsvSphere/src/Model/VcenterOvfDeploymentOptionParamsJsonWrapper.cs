@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterOvfDeploymentOptionParams);
         }
 
-        public bool Equals(VcenterOvfDeploymentOptionParams input) {
+        public override bool Equals(VcenterOvfDeploymentOptionParams input) {
             if (input == null) {
                 return false;
             }

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>Returns true if objects are equal</summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfExportFlagInfo input) {
+        public virtual bool Equals(VcenterOvfExportFlagInfo input) {
             if (input == null) {
                 return false;
             }

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">VcenterOvfExportFlagInfo to be compared.</param>
         /// <returns>Result true if equal else false</returns>
-        public bool Equals(VcenterOvfExportFlagInfo input)
+        public override bool Equals(VcenterOvfExportFlagInfo input)
         {
             if(input == null)
             {

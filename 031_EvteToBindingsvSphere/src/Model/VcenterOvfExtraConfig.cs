@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">VcenterOvfExtraConfig to be compared.</param>
         /// <returns>Result true if equal else false</returns>
-        public bool Equals(VcenterOvfExtraConfig input)
+        public virtual bool Equals(VcenterOvfExtraConfig input)
         {
             if (input == null)
                 return false;

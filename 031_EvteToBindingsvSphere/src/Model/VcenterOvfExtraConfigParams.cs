@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">VcenterOvfExtraConfigParams to be compared.</param>
         /// <returns>Result true if equal else false</returns>
-        public bool Equals(VcenterOvfExtraConfigParams input)
+        public virtual bool Equals(VcenterOvfExtraConfigParams input)
         {
             if (input == null)
                 return false;

@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">VcenterOvfExtraConfigParams to be compared.</param>
         /// <returns>Result true if equal else false</returns>
-        public bool Equals(VcenterOvfExtraConfigParams input)
+        public override bool Equals(VcenterOvfExtraConfigParams input)
         {
             if(input == null)
             {

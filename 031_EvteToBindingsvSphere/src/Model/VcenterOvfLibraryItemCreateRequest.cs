@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfLibraryItemCreateRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfLibraryItemCreateRequest input)
+        public virtual bool Equals(VcenterOvfLibraryItemCreateRequest input)
         {
             if (input == null)
                 return false;

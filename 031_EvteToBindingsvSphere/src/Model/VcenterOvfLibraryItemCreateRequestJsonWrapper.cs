@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfLibraryItemCreateRequestJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfLibraryItemCreateRequest input)
+        public override bool Equals(VcenterOvfLibraryItemCreateRequest input)
         {
             if (input == null)
                 return false;

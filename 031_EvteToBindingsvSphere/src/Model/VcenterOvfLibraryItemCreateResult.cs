@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfLibraryItemCreateResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfLibraryItemCreateResult input)
+        public virtual bool Equals(VcenterOvfLibraryItemCreateResult input)
         {
             if (input == null)
                 return false;

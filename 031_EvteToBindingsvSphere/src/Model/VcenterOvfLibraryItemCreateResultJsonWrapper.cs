@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfLibraryItemCreateResultJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfLibraryItemCreateResult input)
+        public override bool Equals(VcenterOvfLibraryItemCreateResult input)
         {
             if (input == null)
                 return false;

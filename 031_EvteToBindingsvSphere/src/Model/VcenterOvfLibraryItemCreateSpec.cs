@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfLibraryItemCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfLibraryItemCreateSpec input)
+        public virtual bool Equals(VcenterOvfLibraryItemCreateSpec input)
         {
             if (input == null)
                 return false;

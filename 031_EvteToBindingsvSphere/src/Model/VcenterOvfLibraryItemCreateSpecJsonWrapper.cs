@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfLibraryItemCreateSpecJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfLibraryItemCreateSpec input)
+        public override bool Equals(VcenterOvfLibraryItemCreateSpec input)
         {
             if (input == null)
                 return false;

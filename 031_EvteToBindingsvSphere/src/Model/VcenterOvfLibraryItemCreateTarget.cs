@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfLibraryItemCreateTarget to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfLibraryItemCreateTarget input)
+        public virtual bool Equals(VcenterOvfLibraryItemCreateTarget input)
         {
             if (input == null)
                 return false;

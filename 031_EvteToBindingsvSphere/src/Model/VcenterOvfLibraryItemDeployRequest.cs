@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfLibraryItemDeployRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfLibraryItemDeployRequest input)
+        public virtual bool Equals(VcenterOvfLibraryItemDeployRequest input)
         {
             if (input == null)
                 return false;

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfLibraryItemDeployableIdentity to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfLibraryItemDeployableIdentity input)
+        public override bool Equals(VcenterOvfLibraryItemDeployableIdentity input)
         {
             if (input == null)
                 return false;

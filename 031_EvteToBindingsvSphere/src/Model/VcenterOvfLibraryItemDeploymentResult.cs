@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfLibraryItemDeploymentResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfLibraryItemDeploymentResult input)
+        public virtual bool Equals(VcenterOvfLibraryItemDeploymentResult input)
         {
             if (input == null)
                 return false;

@@ -60,7 +60,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterOvfLibraryItemDeploymentResult);
         }
 
-        public bool Equals(VcenterOvfLibraryItemDeploymentResult input) 
+        public override bool Equals(VcenterOvfLibraryItemDeploymentResult input) 
         {
             if (input == null) return false;
             // Equality is a ordinal match against the other object's ToJson. Whitespace or

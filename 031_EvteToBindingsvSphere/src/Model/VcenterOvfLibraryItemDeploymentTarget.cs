@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfLibraryItemDeploymentTarget to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfLibraryItemDeploymentTarget input)
+        public virtual bool Equals(VcenterOvfLibraryItemDeploymentTarget input)
         {
             if (input == null)
                 return false;

@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterOvfLibraryItemDeploymentTarget);
         }
 
-        public bool Equals(VcenterOvfLibraryItemDeploymentTarget input) 
+        public override bool Equals(VcenterOvfLibraryItemDeploymentTarget input) 
         {
             if (input == null) return false;
             // This is a ordinal text match against the other object's ToJson. Formatting

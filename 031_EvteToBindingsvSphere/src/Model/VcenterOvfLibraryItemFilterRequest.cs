@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfLibraryItemFilterRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfLibraryItemFilterRequest input)
+        public virtual bool Equals(VcenterOvfLibraryItemFilterRequest input)
         {
             if (input == null)
                 return false;

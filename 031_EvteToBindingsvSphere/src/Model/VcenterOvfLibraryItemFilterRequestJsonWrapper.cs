@@ -51,7 +51,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterOvfLibraryItemFilterRequest);
         }
 
-        public bool Equals(VcenterOvfLibraryItemFilterRequest input) 
+        public override bool Equals(VcenterOvfLibraryItemFilterRequest input) 
         {
             if (input == null) return false;
             // Differences in whitespace or key order make requests unequal.

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfLibraryItemOvfSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfLibraryItemOvfSummary input)
+        public virtual bool Equals(VcenterOvfLibraryItemOvfSummary input)
         {
             if (input == null)
             {

@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc />
-        public new bool Equals(VcenterOvfLibraryItemOvfSummary input)
+        public override bool Equals(VcenterOvfLibraryItemOvfSummary input)
         {
             if (input == null)
             {

@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfLibraryItemResourcePoolDeploymentSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfLibraryItemResourcePoolDeploymentSpec input)
+        public virtual bool Equals(VcenterOvfLibraryItemResourcePoolDeploymentSpec input)
         {
             if (input == null)
             {

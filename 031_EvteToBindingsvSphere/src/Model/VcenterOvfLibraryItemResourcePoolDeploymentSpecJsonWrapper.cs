@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfLibraryItemResourcePoolDeploymentSpec input) {
+        public override bool Equals(VcenterOvfLibraryItemResourcePoolDeploymentSpec input) {
             if (input == null) {
                 return false;
             }

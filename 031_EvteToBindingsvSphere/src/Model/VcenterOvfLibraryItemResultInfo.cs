@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfLibraryItemResultInfo input) {
+        public virtual bool Equals(VcenterOvfLibraryItemResultInfo input) {
             if (input == null) {
                 return false;
             }

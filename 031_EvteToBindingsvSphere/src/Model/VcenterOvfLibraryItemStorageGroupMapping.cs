@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfLibraryItemStorageGroupMapping input) {
+        public virtual bool Equals(VcenterOvfLibraryItemStorageGroupMapping input) {
             if (input == null) {
                 return false;
             }

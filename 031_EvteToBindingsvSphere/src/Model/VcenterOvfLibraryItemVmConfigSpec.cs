@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfLibraryItemVmConfigSpec to be compared.</param>
         /// <returns>Boolean.</returns>
-        public bool Equals(VcenterOvfLibraryItemVmConfigSpec input)
+        public virtual bool Equals(VcenterOvfLibraryItemVmConfigSpec input)
         {
             if (input == null)
             {

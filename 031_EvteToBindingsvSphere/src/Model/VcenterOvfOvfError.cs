@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfOvfError to be compared.</param>
         /// <returns>Boolean.</returns>
-        public bool Equals(VcenterOvfOvfError input)
+        public virtual bool Equals(VcenterOvfOvfError input)
         {
             if (input == null)
             {

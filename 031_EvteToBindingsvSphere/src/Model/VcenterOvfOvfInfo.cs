@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfOvfInfo to be compared.</param>
         /// <returns>Boolean.</returns>
-        public bool Equals(VcenterOvfOvfInfo input)
+        public virtual bool Equals(VcenterOvfOvfInfo input)
         {
             if (input == null)
             {

@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>Returns true if VcenterOvfOvfInfo instances are equal.</summary>
         /// <param name="input">Instance of VcenterOvfOvfInfo to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfOvfInfo input)
+        public override bool Equals(VcenterOvfOvfInfo input)
         {
             if (input == null)
                 return false;

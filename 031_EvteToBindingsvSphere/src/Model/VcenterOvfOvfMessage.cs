@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfOvfMessage to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfOvfMessage input)
+        public virtual bool Equals(VcenterOvfOvfMessage input)
         {
             if (input == null)
                 return false;

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>Returns true if VcenterOvfOvfMessage instances are equal.</summary>
         /// <param name="input">Instance of VcenterOvfOvfMessage to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfOvfMessage input)
+        public override bool Equals(VcenterOvfOvfMessage input)
         {
             if (input == null)
                 return false;

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfOvfParams to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfOvfParams input)
+        public virtual bool Equals(VcenterOvfOvfParams input)
         {
             if (input == null)
                 return false;

@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>Returns true if VcenterOvfOvfParams instances are equal.</summary>
         /// <param name="input">Instance of VcenterOvfOvfParams to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfOvfParams input)
+        public override bool Equals(VcenterOvfOvfParams input)
         {
             if (input == null)
                 return false;

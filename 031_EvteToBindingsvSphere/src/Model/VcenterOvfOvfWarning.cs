@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterOvfOvfWarning to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfOvfWarning input) {
+        public virtual bool Equals(VcenterOvfOvfWarning input) {
             // Null input is never equal, even if every property of this instance is null.
             if (input == null) {
                 return false;

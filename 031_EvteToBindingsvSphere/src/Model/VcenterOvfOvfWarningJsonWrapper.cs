@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <param name="input">Instance of VcenterOvfOvfWarning to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfOvfWarning input) {
+        public override bool Equals(VcenterOvfOvfWarning input) {
             // Null input is never equal.
             if (input == null) {
                 return false;

@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterOvfParseIssue to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfParseIssue input) {
+        public virtual bool Equals(VcenterOvfParseIssue input) {
             // Null input is never equal.
             if (input == null) {
                 return false;

@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <param name="input">Instance of VcenterOvfParseIssue to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfParseIssue input) {
+        public override bool Equals(VcenterOvfParseIssue input) {
             // Null input is never equal.
             if (input == null) {
                 return false;

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterOvfProperty to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfProperty input) {
+        public virtual bool Equals(VcenterOvfProperty input) {
             if (input == null) {
                 return false;
             }

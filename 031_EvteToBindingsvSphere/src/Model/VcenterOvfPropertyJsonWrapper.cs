@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterOvfProperty to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfProperty input) {
+        public override bool Equals(VcenterOvfProperty input) {
             if (input == null) {
                 return false;
             }

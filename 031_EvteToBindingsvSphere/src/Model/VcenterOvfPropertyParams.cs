@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterOvfPropertyParams to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfPropertyParams input) {
+        public virtual bool Equals(VcenterOvfPropertyParams input) {
             if (input == null) {
                 return false;
             }

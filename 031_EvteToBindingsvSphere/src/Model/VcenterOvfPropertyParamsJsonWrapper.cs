@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterOvfPropertyParams to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfPropertyParams input) {
+        public override bool Equals(VcenterOvfPropertyParams input) {
             if (input == null) {
                 return false;
             }

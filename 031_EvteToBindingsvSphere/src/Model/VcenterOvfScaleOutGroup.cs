@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(
+        public virtual bool Equals(
         VcenterOvfScaleOutGroup input
         ) {
             if (input == null) {

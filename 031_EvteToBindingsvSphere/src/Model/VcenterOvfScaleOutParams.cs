@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(
+        public virtual bool Equals(
         VcenterOvfScaleOutParams input
         ) {
             if (input == null) {

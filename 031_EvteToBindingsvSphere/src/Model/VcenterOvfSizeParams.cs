@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">The object to compare with</param>
         /// <returns>Returns <see langword="true"/> if the objects are equal</returns>
-        public bool Equals(VcenterOvfSizeParams input)
+        public virtual bool Equals(VcenterOvfSizeParams input)
         {
             // Null is never equal. A reference to the same instance still goes through the field
             // checks below.
@@ -287,7 +287,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterOvfSizeParams);
         }
 
-        public bool Equals(VcenterOvfSizeParams input)
+        public override bool Equals(VcenterOvfSizeParams input)
         {
             if (input == null) {
                 return false;

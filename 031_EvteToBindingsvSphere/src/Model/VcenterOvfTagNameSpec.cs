@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">The object to compare with</param>
         /// <returns>Returns <see langword="true"/> if the objects are equal</returns>
-        public bool Equals(VcenterOvfTagNameSpec input)
+        public virtual bool Equals(VcenterOvfTagNameSpec input)
         {
             // Null input is never equal. Identical references still go through the per-field
             // checks.
@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterOvfTagNameSpec);
         }
 
-        public bool Equals(VcenterOvfTagNameSpec input)
+        public override bool Equals(VcenterOvfTagNameSpec input)
         {
             if (input == null) {
                 return false;
@@ -323,7 +323,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">The object to compare with</param>
         /// <returns>Returns <see langword="true"/> if the objects are equal</returns>
-        public bool Equals(VcenterOvfTagParams input)
+        public virtual bool Equals(VcenterOvfTagParams input)
         {
             if (input == null) {
                 return false;

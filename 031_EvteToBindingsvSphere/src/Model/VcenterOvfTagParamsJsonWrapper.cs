@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfTagParams to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfTagParams input)
+        public override bool Equals(VcenterOvfTagParams input)
         {
             if (input == null)
                 return false;

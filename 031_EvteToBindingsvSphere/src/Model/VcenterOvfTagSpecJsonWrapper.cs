@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfTagSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfTagSpec input)
+        public override bool Equals(VcenterOvfTagSpec input)
         {
             if (input == null)
                 return false;

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfUnknownSection to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfUnknownSection input)
+        public virtual bool Equals(VcenterOvfUnknownSection input)
         {
             if (input == null)
                 return false;

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfUnknownSection to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfUnknownSection input)
+        public override bool Equals(VcenterOvfUnknownSection input)
         {
             if (input == null)
                 return false;

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfUnknownSectionParams to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfUnknownSectionParams input)
+        public virtual bool Equals(VcenterOvfUnknownSectionParams input)
         {
             if (input == null)
                 return false;

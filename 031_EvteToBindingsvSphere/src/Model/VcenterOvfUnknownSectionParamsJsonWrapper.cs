@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterOvfUnknownSectionParams);
         }
         ///<inheritdoc/>
-        public bool Equals(VcenterOvfUnknownSectionParams input)
+        public override bool Equals(VcenterOvfUnknownSectionParams input)
         {
             if (input == null)
                 return false;

@@ -73,7 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfVcenterExtensionParams to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfVcenterExtensionParams input)
+        public virtual bool Equals(VcenterOvfVcenterExtensionParams input)
         {
             if (input == null)
                 return false;

@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterOvfVcenterExtensionParams);
         }
         ///<inheritdoc/>
-        public bool Equals(VcenterOvfVcenterExtensionParams input)
+        public override bool Equals(VcenterOvfVcenterExtensionParams input)
         {
             if (input == null)
                 return false;

@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfWarningInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfWarningInfo input)
+        public virtual bool Equals(VcenterOvfWarningInfo input)
         {
             if (input == null)
                 return false;

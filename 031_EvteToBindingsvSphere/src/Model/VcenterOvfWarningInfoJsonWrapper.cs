@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterOvfWarningInfo);
         }
         ///<inheritdoc/>
-        public bool Equals(VcenterOvfWarningInfo input)
+        public override bool Equals(VcenterOvfWarningInfo input)
         {
             if (input == null)
                 return false;

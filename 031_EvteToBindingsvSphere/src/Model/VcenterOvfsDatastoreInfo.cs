@@ -58,7 +58,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfsDatastoreInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfsDatastoreInfo input)
+        public virtual bool Equals(VcenterOvfsDatastoreInfo input)
         {
             if (input == null)
                 return false;

@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfsDatastoreInfoJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfsDatastoreInfo input)
+        public override bool Equals(VcenterOvfsDatastoreInfo input)
         {
             if (input == null)
                 return false;

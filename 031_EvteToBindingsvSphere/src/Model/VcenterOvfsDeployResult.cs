@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfsDeployResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfsDeployResult input)
+        public virtual bool Equals(VcenterOvfsDeployResult input)
         {
             if (input == null)
                 return false;

@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfsDeployResultJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfsDeployResult input)
+        public override bool Equals(VcenterOvfsDeployResult input)
         {
             if (input == null)
                 return false;

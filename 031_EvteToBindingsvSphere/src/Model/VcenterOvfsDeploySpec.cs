@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfsDeploySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfsDeploySpec input)
+        public virtual bool Equals(VcenterOvfsDeploySpec input)
         {
             if (input == null)
                 return false;

@@ -358,7 +358,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfsDeploySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfsDeploySpec input)
+        public override bool Equals(VcenterOvfsDeploySpec input)
         {
             // A null argument is unequal; a null wrapped string would still reach the comparison
             // below only when input is non-null.

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfsNetworkInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfsNetworkInfo input)
+        public virtual bool Equals(VcenterOvfsNetworkInfo input)
         {
             if (input == null)
                 return false;

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterOvfsNetworkInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterOvfsNetworkInfo input)
+        public override bool Equals(VcenterOvfsNetworkInfo input)
         {
             if (input == null)
                 return false;

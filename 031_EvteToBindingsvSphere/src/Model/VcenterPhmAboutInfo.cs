@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterPhmAboutInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterPhmAboutInfo input)
+        public virtual bool Equals(VcenterPhmAboutInfo input)
         {
             if (input == null)
                 return false;

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterPhmAboutInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterPhmAboutInfo input)
+        public override bool Equals(VcenterPhmAboutInfo input)
         {
             if (input == null)
                 return false;

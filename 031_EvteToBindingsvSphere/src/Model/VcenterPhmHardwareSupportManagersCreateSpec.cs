@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance of VcenterPhmHardwareSupportManagersCreateSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterPhmHardwareSupportManagersCreateSpec input) {
+    public virtual bool Equals(VcenterPhmHardwareSupportManagersCreateSpec input) {
       if (input == null)
         return false;
       if (input is VcenterPhmHardwareSupportManagersCreateSpecJsonWrapper)
@@ -295,7 +295,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance of VcenterPhmHardwareSupportManagersCreateSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterPhmHardwareSupportManagersCreateSpec input) {
+    public override bool Equals(VcenterPhmHardwareSupportManagersCreateSpec input) {
       if (input == null) {
         return false;
       }

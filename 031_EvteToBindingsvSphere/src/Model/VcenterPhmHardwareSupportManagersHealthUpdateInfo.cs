@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance of VcenterPhmHardwareSupportManagersHealthUpdateInfo to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterPhmHardwareSupportManagersHealthUpdateInfo input) {
+    public virtual bool Equals(VcenterPhmHardwareSupportManagersHealthUpdateInfo input) {
       if (input == null)
         return false;
       if (input is VcenterPhmHardwareSupportManagersHealthUpdateInfoJsonWrapper)
@@ -323,7 +323,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="input">Instance of VcenterPhmHardwareSupportManagersHealthUpdateInfo to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterPhmHardwareSupportManagersHealthUpdateInfo input) {
+    public override bool Equals(VcenterPhmHardwareSupportManagersHealthUpdateInfo input) {
       if (input == null) {
         return false;
       }

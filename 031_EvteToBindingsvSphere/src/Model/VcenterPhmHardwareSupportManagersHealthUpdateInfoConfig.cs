@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterPhmHardwareSupportManagersHealthUpdateInfoConfig input)
+        public virtual bool Equals(VcenterPhmHardwareSupportManagersHealthUpdateInfoConfig input)
         {
             if (input == null)
             {

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// equal returns true
         /// </summary>
         /// <param name="input">The Json string to be compared with</param>
-        public bool Equals(VcenterPhmHardwareSupportManagersHealthUpdateInfoConfig input)
+        public override bool Equals(VcenterPhmHardwareSupportManagersHealthUpdateInfoConfig input)
         {
             if (input == null)
             {

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterPhmHardwareSupportManagersInfo input)
+        public virtual bool Equals(VcenterPhmHardwareSupportManagersInfo input)
         {
             if (input == null)
             {

@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// equal returns true
         /// </summary>
         /// <param name="input">The Json string to be compared with</param>
-        public bool Equals(VcenterPhmHardwareSupportManagersInfo input)
+        public override bool Equals(VcenterPhmHardwareSupportManagersInfo input)
         {
             if (input == null)
             {

@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterPhmHardwareSupportManagersListResult input)
+        public virtual bool Equals(VcenterPhmHardwareSupportManagersListResult input)
         {
             if (input == null)
             {

@@ -43,7 +43,7 @@ namespace EvteTo.Bindings.vSphere.Model
         
         public override bool Equals(object input) => Equals(input as VcenterPhmHardwareSupportManagersListResult);
 
-        public bool Equals(VcenterPhmHardwareSupportManagersListResult input)
+        public override bool Equals(VcenterPhmHardwareSupportManagersListResult input)
             {
             if (input == null)
                 {

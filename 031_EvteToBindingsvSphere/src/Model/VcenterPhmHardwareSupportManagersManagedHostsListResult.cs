@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override bool Equals(object input) => Equals(input as VcenterPhmHardwareSupportManagersManagedHostsListResult);
 
-        public bool Equals(VcenterPhmHardwareSupportManagersManagedHostsListResult input)
+        public virtual bool Equals(VcenterPhmHardwareSupportManagersManagedHostsListResult input)
             {
             if (input == null)
                 {

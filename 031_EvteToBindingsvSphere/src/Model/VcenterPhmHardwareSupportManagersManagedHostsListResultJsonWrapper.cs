@@ -43,7 +43,7 @@ namespace EvteTo.Bindings.vSphere.Model
         
         public override bool Equals(object input) => Equals(input as VcenterPhmHardwareSupportManagersManagedHostsListResult);
 
-        public bool Equals(VcenterPhmHardwareSupportManagersManagedHostsListResult input)
+        public override bool Equals(VcenterPhmHardwareSupportManagersManagedHostsListResult input)
             {
             if (input == null)
                 {

@@ -49,7 +49,7 @@ namespace EvteTo.Bindings.vSphere.Model
         
         public override bool Equals(object input) => Equals(input as VcenterPhmHardwareSupportManagersManagedHostsUpdateSpec);
 
-        public bool Equals(VcenterPhmHardwareSupportManagersManagedHostsUpdateSpec input)
+        public override bool Equals(VcenterPhmHardwareSupportManagersManagedHostsUpdateSpec input)
             {
             if (input == null)
                 {

@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override bool Equals(object input) => Equals(input as VcenterPhmHardwareSupportManagersResourceBundleInfo);
 
-        public bool Equals(VcenterPhmHardwareSupportManagersResourceBundleInfo input)
+        public virtual bool Equals(VcenterPhmHardwareSupportManagersResourceBundleInfo input)
             {
             if (input == null)
                 {

@@ -45,7 +45,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         override public bool Equals(object input) => Equals(input as VcenterPhmHardwareSupportManagersResourceBundleInfo);
 
-        public bool Equals(VcenterPhmHardwareSupportManagersResourceBundleInfo input) {
+        public override bool Equals(VcenterPhmHardwareSupportManagersResourceBundleInfo input) {
             if (input == null)
                 return false;
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         override public bool Equals(object input) => Equals(input as VcenterPhmHardwareSupportManagersResourceBundleResourceInfo);
 
-        public bool Equals(VcenterPhmHardwareSupportManagersResourceBundleResourceInfo input) {
+        public virtual bool Equals(VcenterPhmHardwareSupportManagersResourceBundleResourceInfo input) {
             if (input == null)
                 return false;
             if (input is VcenterPhmHardwareSupportManagersResourceBundleResourceInfoJsonWrapper)

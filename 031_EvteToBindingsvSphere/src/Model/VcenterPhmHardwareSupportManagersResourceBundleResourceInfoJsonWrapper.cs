@@ -58,7 +58,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         override public bool Equals(object input) => Equals(input as VcenterPhmHardwareSupportManagersResourceBundleResourceInfo);
 
-        public bool Equals(VcenterPhmHardwareSupportManagersResourceBundleResourceInfo input) {
+        public override bool Equals(VcenterPhmHardwareSupportManagersResourceBundleResourceInfo input) {
             if (input == null)
                 return false;
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

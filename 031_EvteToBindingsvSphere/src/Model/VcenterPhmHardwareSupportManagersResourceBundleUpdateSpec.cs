@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         override public bool Equals(object input) => Equals(input as VcenterPhmHardwareSupportManagersResourceBundleUpdateSpec);
 
-        public bool Equals(VcenterPhmHardwareSupportManagersResourceBundleUpdateSpec input) {
+        public virtual bool Equals(VcenterPhmHardwareSupportManagersResourceBundleUpdateSpec input) {
             if (input == null)
                 return false;
             if (input is VcenterPhmHardwareSupportManagersResourceBundleUpdateSpecJsonWrapper)

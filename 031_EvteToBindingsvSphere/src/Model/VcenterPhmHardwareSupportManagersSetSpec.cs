@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterPhmHardwareSupportManagersSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterPhmHardwareSupportManagersSetSpec input)
+        public virtual bool Equals(VcenterPhmHardwareSupportManagersSetSpec input)
         {
             if (input == null)
                 return false;
@@ -267,7 +267,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterPhmHardwareSupportManagersSetSpec);
         }
         
-        public bool Equals(VcenterPhmHardwareSupportManagersSetSpec input)
+        public override bool Equals(VcenterPhmHardwareSupportManagersSetSpec input)
         {
             if (input == null)
             {

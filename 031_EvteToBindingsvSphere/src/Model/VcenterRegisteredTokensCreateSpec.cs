@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterRegisteredTokensCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterRegisteredTokensCreateSpec input)
+        public virtual bool Equals(VcenterRegisteredTokensCreateSpec input)
         {
             if (input == null)
                 return false;
@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterRegisteredTokensCreateSpec);
         }
         
-        public bool Equals(VcenterRegisteredTokensCreateSpec input)
+        public override bool Equals(VcenterRegisteredTokensCreateSpec input)
         {
             if (input == null)
             {

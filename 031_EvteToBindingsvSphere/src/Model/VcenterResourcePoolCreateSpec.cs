@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterResourcePoolCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterResourcePoolCreateSpec input)
+        public virtual bool Equals(VcenterResourcePoolCreateSpec input)
         {
             if (input == null)
                 return false;

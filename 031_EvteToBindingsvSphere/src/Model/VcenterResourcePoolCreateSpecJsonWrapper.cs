@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterResourcePoolCreateSpec);
         }
 
-        public bool Equals(VcenterResourcePoolCreateSpec input)
+        public override bool Equals(VcenterResourcePoolCreateSpec input)
         { 
             if (input == null)
             {

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterResourcePoolFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterResourcePoolFilterSpec input)
+        public virtual bool Equals(VcenterResourcePoolFilterSpec input)
         {
             if (input == null)
                 return false;

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterResourcePoolFilterSpec);
         }
 
-        public bool Equals(VcenterResourcePoolFilterSpec input)
+        public override bool Equals(VcenterResourcePoolFilterSpec input)
         { 
             if (input == null)
             {

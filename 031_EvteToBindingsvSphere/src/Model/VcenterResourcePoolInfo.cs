@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterResourcePoolInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterResourcePoolInfo input)
+        public virtual bool Equals(VcenterResourcePoolInfo input)
         {
             if (input == null)
                 return false;

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterResourcePoolInfo);
         }
 
-        public bool Equals(VcenterResourcePoolInfo input)
+        public override bool Equals(VcenterResourcePoolInfo input)
         { 
             if (input == null)
             {

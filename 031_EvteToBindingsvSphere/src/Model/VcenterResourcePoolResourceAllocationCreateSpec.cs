@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterResourcePoolResourceAllocationCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterResourcePoolResourceAllocationCreateSpec input)
+        public virtual bool Equals(VcenterResourcePoolResourceAllocationCreateSpec input)
         {
             // A null argument or an instance of an unrelated type (cast to null by the overload
             // above) is never equal.

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterResourcePoolResourceAllocationCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterResourcePoolResourceAllocationCreateSpec input)
+        public override bool Equals(VcenterResourcePoolResourceAllocationCreateSpec input)
         {
             if (input == null)
                 return false;

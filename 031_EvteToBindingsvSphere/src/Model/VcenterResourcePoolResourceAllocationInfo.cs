@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterResourcePoolResourceAllocationInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterResourcePoolResourceAllocationInfo input)
+        public virtual bool Equals(VcenterResourcePoolResourceAllocationInfo input)
         {
             if (input == null)
                 return false;

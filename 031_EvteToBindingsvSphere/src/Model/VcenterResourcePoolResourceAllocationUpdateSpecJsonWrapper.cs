@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterResourcePoolResourceAllocationUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterResourcePoolResourceAllocationUpdateSpec input)
+        public override bool Equals(VcenterResourcePoolResourceAllocationUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterResourcePoolSharesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterResourcePoolSharesInfo input)
+        public override bool Equals(VcenterResourcePoolSharesInfo input)
         {
             if (input == null)
                 return false;

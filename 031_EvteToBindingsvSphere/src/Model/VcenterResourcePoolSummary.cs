@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterResourcePoolSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterResourcePoolSummary input)
+        public virtual bool Equals(VcenterResourcePoolSummary input)
         {
             if (input == null)
                 return false;

@@ -49,7 +49,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override bool Equals(object input) => Equals(input as VcenterResourcePoolSummary);
 
-        public bool Equals(VcenterResourcePoolSummary input)
+        public override bool Equals(VcenterResourcePoolSummary input)
         {
             if (input == null)
             {

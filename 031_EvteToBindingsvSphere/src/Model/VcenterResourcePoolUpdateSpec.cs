@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override bool Equals(object input) => Equals(input as VcenterResourcePoolUpdateSpec);
 
-        public bool Equals(VcenterResourcePoolUpdateSpec input)
+        public virtual bool Equals(VcenterResourcePoolUpdateSpec input)
         {
             if (input == null)
             {

@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override bool Equals(object input) => Equals(input as VcenterServiceLocator);
 
-        public bool Equals(VcenterServiceLocator input)
+        public virtual bool Equals(VcenterServiceLocator input)
         {
             if (input == null)
             {

@@ -61,7 +61,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override bool Equals(object input) => Equals(input as VcenterServiceLocator);
 
-        public bool Equals(VcenterServiceLocator input)
+        public override bool Equals(VcenterServiceLocator input)
         {
             if (input == null)
             {

@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean to indicate if the objects are same.</returns>
-        public bool Equals(VcenterServicesServiceInfo input)
+        public virtual bool Equals(VcenterServicesServiceInfo input)
         {
             // A null argument is never equal to an existing instance. This keeps the IEquatable
             // contract.
@@ -497,7 +497,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean to compare Json strings</returns>
-        public bool Equals(VcenterServicesServiceInfo input)
+        public override bool Equals(VcenterServicesServiceInfo input)
         {
             if (input == null)
             {

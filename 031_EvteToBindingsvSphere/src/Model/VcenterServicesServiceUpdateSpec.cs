@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean to indicate if the objects are same.</returns>
-        public bool Equals(VcenterServicesServiceUpdateSpec input)
+        public virtual bool Equals(VcenterServicesServiceUpdateSpec input)
         {
             if (input == null)
             {
@@ -285,7 +285,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean to compare Json strings</returns>
-        public bool Equals(VcenterServicesServiceUpdateSpec input)
+        public override bool Equals(VcenterServicesServiceUpdateSpec input)
         {
             if (input == null)
             {

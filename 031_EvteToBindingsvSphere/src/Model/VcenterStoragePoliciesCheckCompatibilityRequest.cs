@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean to indicate if the objects are same.</returns>
-        public bool Equals(VcenterStoragePoliciesCheckCompatibilityRequest input)
+        public virtual bool Equals(VcenterStoragePoliciesCheckCompatibilityRequest input)
         {
             if (input == null)
             {

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterStoragePoliciesCheckCompatibilityRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterStoragePoliciesCheckCompatibilityRequest input) {
+        public override bool Equals(VcenterStoragePoliciesCheckCompatibilityRequest input) {
             if (input == null) {
                 return false;
             }

@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterStoragePoliciesCompatibilityInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterStoragePoliciesCompatibilityInfo input)
+        public virtual bool Equals(VcenterStoragePoliciesCompatibilityInfo input)
         {
             if (input == null)
                 return false;
@@ -256,7 +256,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterStoragePoliciesCompatibilityInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterStoragePoliciesCompatibilityInfo input) {
+        public override bool Equals(VcenterStoragePoliciesCompatibilityInfo input) {
             if (input == null) {
                 return false;
             }

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterStoragePoliciesCompatibleDatastoreInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterStoragePoliciesCompatibleDatastoreInfo input)
+        public virtual bool Equals(VcenterStoragePoliciesCompatibleDatastoreInfo input)
         {
             if (input == null)
                 return false;
@@ -254,7 +254,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterStoragePoliciesCompatibleDatastoreInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterStoragePoliciesCompatibleDatastoreInfo input) {
+        public override bool Equals(VcenterStoragePoliciesCompatibleDatastoreInfo input) {
             if (input == null) {
                 return false;
             }

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterStoragePoliciesComplianceFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterStoragePoliciesComplianceFilterSpec input)
+        public virtual bool Equals(VcenterStoragePoliciesComplianceFilterSpec input)
         {
             if (input == null)
                 return false;

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <exception cref="System.TypeInitializationException"/>
         /// <exception cref="System.MethodAccessException"/>
         /// <exception cref="System.MemberAccessException"/>
-        public bool Equals(VcenterStoragePoliciesComplianceFilterSpec input)
+        public override bool Equals(VcenterStoragePoliciesComplianceFilterSpec input)
         {
             if (input == null)
             {

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <exception cref="System.ArgumentException"/>
         /// <exception cref="System.ArgumentNullException"/>
         /// <exception cref="System.ArgumentOutOfRangeException"/>
-        public bool Equals(VcenterStoragePoliciesComplianceSummary input)
+        public virtual bool Equals(VcenterStoragePoliciesComplianceSummary input)
         {
             if (input == null)
             {

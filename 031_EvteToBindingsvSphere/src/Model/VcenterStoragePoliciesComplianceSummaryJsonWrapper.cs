@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <exception cref="System.TypeInitializationException"/>
         /// <exception cref="System.MethodAccessException"/>
         /// <exception cref="System.MemberAccessException"/>
-        public bool Equals(VcenterStoragePoliciesComplianceSummary input)
+        public override bool Equals(VcenterStoragePoliciesComplianceSummary input)
         {
             if (input == null)
             {

@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <exception cref="System.ArgumentException"/>
         /// <exception cref="System.ArgumentNullException"/>
         /// <exception cref="System.ArgumentOutOfRangeException"/>
-        public bool Equals(VcenterStoragePoliciesComplianceVMFilterSpec input)
+        public virtual bool Equals(VcenterStoragePoliciesComplianceVMFilterSpec input)
         {
             if (input == null)
             {

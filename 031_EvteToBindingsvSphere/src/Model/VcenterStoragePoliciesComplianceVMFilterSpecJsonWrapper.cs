@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <exception cref="System.TypeInitializationException"/>
         /// <exception cref="System.MethodAccessException"/>
         /// <exception cref="System.MemberAccessException"/>
-        public bool Equals(VcenterStoragePoliciesComplianceVMFilterSpec input)
+        public override bool Equals(VcenterStoragePoliciesComplianceVMFilterSpec input)
         {
             if (input == null)
             {

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterStoragePoliciesComplianceVMInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterStoragePoliciesComplianceVMInfo input) {
+        public virtual bool Equals(VcenterStoragePoliciesComplianceVMInfo input) {
             if (input == null) {
                 return false;
             }
@@ -278,7 +278,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterStoragePoliciesComplianceVMInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterStoragePoliciesComplianceVMInfo input) {
+        public override bool Equals(VcenterStoragePoliciesComplianceVMInfo input) {
             if (input == null) {
                 return false;
             }

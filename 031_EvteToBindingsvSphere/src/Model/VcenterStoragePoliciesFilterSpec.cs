@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterStoragePoliciesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterStoragePoliciesFilterSpec input) {
+        public virtual bool Equals(VcenterStoragePoliciesFilterSpec input) {
             if (input == null) {
                 return false;
             }
@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterStoragePoliciesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterStoragePoliciesFilterSpec input) {
+        public override bool Equals(VcenterStoragePoliciesFilterSpec input) {
             if (input == null) {
                 return false;
             }

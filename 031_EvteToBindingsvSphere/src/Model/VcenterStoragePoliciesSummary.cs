@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterStoragePoliciesSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterStoragePoliciesSummary input) {
+        public virtual bool Equals(VcenterStoragePoliciesSummary input) {
             if (input == null) {
                 return false;
             }
@@ -276,7 +276,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterStoragePoliciesSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterStoragePoliciesSummary input) {
+        public override bool Equals(VcenterStoragePoliciesSummary input) {
             if (input == null) {
                 return false;
             }

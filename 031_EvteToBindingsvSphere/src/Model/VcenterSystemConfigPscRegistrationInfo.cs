@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterSystemConfigPscRegistrationInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterSystemConfigPscRegistrationInfo input)
+        public virtual bool Equals(VcenterSystemConfigPscRegistrationInfo input)
         {
             if (input == null)
             {

@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterSystemConfigPscRegistrationInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterSystemConfigPscRegistrationInfo input)
+        public override bool Equals(VcenterSystemConfigPscRegistrationInfo input)
         {
             if (input == null)
             {

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterSystemHelloResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterSystemHelloResult input)
+        public virtual bool Equals(VcenterSystemHelloResult input)
         {
             if (input == null)
             {

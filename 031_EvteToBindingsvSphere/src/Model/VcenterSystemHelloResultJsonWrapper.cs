@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterSystemHelloResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterSystemHelloResult input)
+        public override bool Equals(VcenterSystemHelloResult input)
         {
             if (input == null)
             {

@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterSystemHelloSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterSystemHelloSpec input)
+        public override bool Equals(VcenterSystemHelloSpec input)
         {
             if (input == null)
             {

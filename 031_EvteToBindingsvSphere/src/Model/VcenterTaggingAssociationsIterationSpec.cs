@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTaggingAssociationsIterationSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTaggingAssociationsIterationSpec input)
+        public virtual bool Equals(VcenterTaggingAssociationsIterationSpec input)
         {
             if (input == null)
                 return false;

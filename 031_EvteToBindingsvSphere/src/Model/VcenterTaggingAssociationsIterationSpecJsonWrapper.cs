@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTaggingAssociationsIterationSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(VcenterTaggingAssociationsIterationSpec input)
+        public override bool Equals(VcenterTaggingAssociationsIterationSpec input)
         {
             if (input == null)
                 return false;

@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTaggingAssociationsListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTaggingAssociationsListResult input)
+        public virtual bool Equals(VcenterTaggingAssociationsListResult input)
         {
             if (input == null)
                 return false;

@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTaggingAssociationsListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(VcenterTaggingAssociationsListResult input)
+        public override bool Equals(VcenterTaggingAssociationsListResult input)
         {
             if (input == null)
                 return false;

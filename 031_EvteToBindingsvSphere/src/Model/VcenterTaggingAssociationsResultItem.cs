@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTaggingAssociationsResultItem to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTaggingAssociationsResultItem input)
+        public virtual bool Equals(VcenterTaggingAssociationsResultItem input)
         {
             if (input == null)
                 return false;

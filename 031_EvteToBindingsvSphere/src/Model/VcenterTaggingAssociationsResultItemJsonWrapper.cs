@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTaggingAssociationsResultItem to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(VcenterTaggingAssociationsResultItem input)
+        public override bool Equals(VcenterTaggingAssociationsResultItem input)
         {
             if (input == null)
                 return false;

@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTaggingAssociationsSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTaggingAssociationsSummary input)
+        public virtual bool Equals(VcenterTaggingAssociationsSummary input)
         {
             // Null never equals an instance.
             if (input == null)
@@ -307,7 +307,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTaggingAssociationsSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTaggingAssociationsSummary input)
+        public override bool Equals(VcenterTaggingAssociationsSummary input)
         {
             // Null never equals a wrapper.
             if (input == null)

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTaggingAssociationsTagCategoryNameInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTaggingAssociationsTagCategoryNameInfo input)
+        public virtual bool Equals(VcenterTaggingAssociationsTagCategoryNameInfo input)
         {
             // A null argument is never equal.
             if (input == null)
@@ -306,7 +306,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTaggingAssociationsTagCategoryNameInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTaggingAssociationsTagCategoryNameInfo input)
+        public override bool Equals(VcenterTaggingAssociationsTagCategoryNameInfo input)
         {
             // A null argument never matches.
             if (input == null)

@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTaggingAssociationsTagSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTaggingAssociationsTagSpec input)
+        public virtual bool Equals(VcenterTaggingAssociationsTagSpec input)
         {
             // Null never equals an instance.
             if (input == null)
@@ -342,7 +342,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTaggingAssociationsTagSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTaggingAssociationsTagSpec input)
+        public override bool Equals(VcenterTaggingAssociationsTagSpec input)
         {
             // A null argument is never equal.
             if (input == null)

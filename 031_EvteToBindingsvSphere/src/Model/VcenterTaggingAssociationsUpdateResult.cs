@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTaggingAssociationsUpdateResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTaggingAssociationsUpdateResult input)
+        public virtual bool Equals(VcenterTaggingAssociationsUpdateResult input)
         {
             // Returning false for null satisfies the Equals contract, under which no instance
             // equals null.
@@ -346,7 +346,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTaggingAssociationsUpdateResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTaggingAssociationsUpdateResult input)
+        public override bool Equals(VcenterTaggingAssociationsUpdateResult input)
         {
             if (input == null)
                 return false;

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTaggingAssociationsUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTaggingAssociationsUpdateSpec input)
+        public virtual bool Equals(VcenterTaggingAssociationsUpdateSpec input)
         {
             // Returning false for null keeps the Equals contract.
             if (input == null)
@@ -305,7 +305,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTaggingAssociationsUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTaggingAssociationsUpdateSpec input)
+        public override bool Equals(VcenterTaggingAssociationsUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTaggingCategoriesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTaggingCategoriesFilterSpec input)
+        public virtual bool Equals(VcenterTaggingCategoriesFilterSpec input)
         {
             // Returning false for null keeps the Equals contract.
             if (input == null)

@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTaggingCategoriesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTaggingCategoriesFilterSpec input)
+        public override bool Equals(VcenterTaggingCategoriesFilterSpec input)
         {
             if (input == null)
                 return false;

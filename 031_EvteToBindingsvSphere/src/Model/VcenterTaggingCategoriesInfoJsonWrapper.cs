@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTaggingCategoriesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTaggingCategoriesInfo input)
+        public override bool Equals(VcenterTaggingCategoriesInfo input)
         {
             if (input == null)
                 return false;

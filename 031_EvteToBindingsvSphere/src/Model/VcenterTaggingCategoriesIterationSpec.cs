@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTaggingCategoriesIterationSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTaggingCategoriesIterationSpec input)
+        public virtual bool Equals(VcenterTaggingCategoriesIterationSpec input)
         {
             if (input == null)
                 return false;

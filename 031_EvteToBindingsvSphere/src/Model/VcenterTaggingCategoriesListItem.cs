@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>
 		///  true if the current object is equal to the input object.Otherwise, false.
 		/// </returns>
-		public bool Equals(VcenterTaggingCategoriesListItem input)
+		public virtual bool Equals(VcenterTaggingCategoriesListItem input)
 		{
 			if (input == null)
 			{

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>
 		///  true if the current object is equal to the input object.Otherwise, false.
 		/// </returns>
-		public bool Equals(VcenterTaggingCategoriesListItem input)
+		public override bool Equals(VcenterTaggingCategoriesListItem input)
 		{
 			if (input == null)
 			{

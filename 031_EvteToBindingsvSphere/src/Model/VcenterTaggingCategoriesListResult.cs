@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>
 		///  true if the current object is equal to the input object.Otherwise, false.
 		/// </returns>
-		public bool Equals(VcenterTaggingCategoriesListResult input)
+		public virtual bool Equals(VcenterTaggingCategoriesListResult input)
 		{
 			if (input == null)
 			{

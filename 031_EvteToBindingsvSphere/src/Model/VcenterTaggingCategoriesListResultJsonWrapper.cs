@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>
 		///  true if the current object is equal to the input object.Otherwise, false.
 		/// </returns>
-		public bool Equals(VcenterTaggingCategoriesListResult input)
+		public override bool Equals(VcenterTaggingCategoriesListResult input)
 		{
 			if (input == null)
 			{

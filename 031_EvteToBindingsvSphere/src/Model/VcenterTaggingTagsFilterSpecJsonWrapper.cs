@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>
 		///  true if the current object is equal to the input object.Otherwise, false.
 		/// </returns>
-		public bool Equals(VcenterTaggingTagsFilterSpec input)
+		public override bool Equals(VcenterTaggingTagsFilterSpec input)
 		{
 			if (input == null)
 			{

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterTaggingTagsListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTaggingTagsListResult input) {
+        public virtual bool Equals(VcenterTaggingTagsListResult input) {
             // Null never equals an instance.
             if (input == null)
                 return false;

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// For a plain instance, that is indented output, so equal content written with other
         /// whitespace or property order compares unequal.
         /// </summary>
-        public bool Equals(VcenterTaggingTagsListResult input) {
+        public override bool Equals(VcenterTaggingTagsListResult input) {
             if (input == null)
                 return false;
             else

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterTokenserviceError to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTokenserviceError input) {
+        public virtual bool Equals(VcenterTokenserviceError input) {
             // Null never equals an instance.
             if (input == null)
                 return false;

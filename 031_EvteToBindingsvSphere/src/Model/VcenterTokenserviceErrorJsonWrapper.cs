@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// A plain instance yields indented JSON, so a difference in whitespace alone makes the
         /// two unequal.
         /// </summary>
-        public bool Equals(VcenterTokenserviceError input) {
+        public override bool Equals(VcenterTokenserviceError input) {
             if (input == null)
                 return false;
             else

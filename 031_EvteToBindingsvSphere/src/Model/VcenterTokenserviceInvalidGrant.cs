@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterTokenserviceInvalidGrant to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTokenserviceInvalidGrant input) {
+        public virtual bool Equals(VcenterTokenserviceInvalidGrant input) {
             // Null never equals an instance.
             if (input == null)
                 return false;

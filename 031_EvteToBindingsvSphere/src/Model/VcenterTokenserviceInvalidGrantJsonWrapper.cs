@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// A plain instance yields indented JSON, so a difference in whitespace or property
         /// order alone makes the two unequal.
         /// </summary>
-        public bool Equals(VcenterTokenserviceInvalidGrant input) {
+        public override bool Equals(VcenterTokenserviceInvalidGrant input) {
             if (input == null)
                 return false;
             else

@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterTokenserviceTokenExchangeExchangeSpec);
         }
 
-        public bool Equals(VcenterTokenserviceTokenExchangeExchangeSpec input)
+        public virtual bool Equals(VcenterTokenserviceTokenExchangeExchangeSpec input)
         {
             if (input == null)
                 return false;

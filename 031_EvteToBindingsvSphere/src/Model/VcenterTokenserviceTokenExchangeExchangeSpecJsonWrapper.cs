@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterTokenserviceTokenExchangeExchangeSpec);
         }
 
-        public bool Equals(VcenterTokenserviceTokenExchangeExchangeSpec input)
+        public override bool Equals(VcenterTokenserviceTokenExchangeExchangeSpec input)
         {
             // A null or non-matching argument gives false, even when the stored string is itself
             // null.

@@ -183,7 +183,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterTokenserviceTokenExchangeInfo);
         }
 
-        public bool Equals(VcenterTokenserviceTokenExchangeInfo input)
+        public virtual bool Equals(VcenterTokenserviceTokenExchangeInfo input)
         {
             // A null argument is never equal.
             if (input == null) {

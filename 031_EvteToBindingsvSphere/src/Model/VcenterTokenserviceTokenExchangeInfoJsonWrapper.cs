@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterTokenserviceTokenExchangeInfo);
         }
 
-        public bool Equals(VcenterTokenserviceTokenExchangeInfo input)
+        public override bool Equals(VcenterTokenserviceTokenExchangeInfo input)
         {
             if (input == null) {
                 return false;

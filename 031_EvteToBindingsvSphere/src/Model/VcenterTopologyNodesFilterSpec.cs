@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// A null argument, or a different type passed through the object overload, gives false.
         /// </summary>
-        public bool Equals(VcenterTopologyNodesFilterSpec input)
+        public virtual bool Equals(VcenterTopologyNodesFilterSpec input)
         {
             if (input == null) {
                 return false;

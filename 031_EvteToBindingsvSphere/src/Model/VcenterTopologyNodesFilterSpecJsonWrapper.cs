@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterTopologyNodesFilterSpec);
         }
 
-        public bool Equals(VcenterTopologyNodesFilterSpec input)
+        public override bool Equals(VcenterTopologyNodesFilterSpec input)
         {
             if (input == null) {
                 return false;

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ServerObject to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTopologyNodesInfo input)
+        public virtual bool Equals(VcenterTopologyNodesInfo input)
         {
             if (input == null)
             {
@@ -323,7 +323,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ServerObject to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTopologyNodesInfo input)
+        public override bool Equals(VcenterTopologyNodesInfo input)
         {
             if (input == null)
             {

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ServerObject to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTopologyNodesSummary input)
+        public virtual bool Equals(VcenterTopologyNodesSummary input)
         {
             if (input == null)
             {
@@ -318,7 +318,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ServerObject to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTopologyNodesSummary input)
+        public override bool Equals(VcenterTopologyNodesSummary input)
         {
             if (input == null)
             {

@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ServerObject to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTopologyReplicationStatusFilterSpec input)
+        public virtual bool Equals(VcenterTopologyReplicationStatusFilterSpec input)
         {
             if (input == null)
             {

@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">An VcenterTrustedInfrastructureAttestationServicesFilterSpec to compare.</param>
         /// <returns>True if objects are equal.</returns>
         /// </overloads>
-        public bool Equals(VcenterTrustedInfrastructureAttestationServicesFilterSpec input)
+        public virtual bool Equals(VcenterTrustedInfrastructureAttestationServicesFilterSpec input)
         {
             if (input == null)
                 return false;

@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">An VcenterTrustedInfrastructureAttestationServicesInfo to compare.</param>
         /// <returns>True if objects are equal.</returns>
         /// </overloads>
-        public bool Equals(VcenterTrustedInfrastructureAttestationServicesInfo input)
+        public override bool Equals(VcenterTrustedInfrastructureAttestationServicesInfo input)
         {
             if (input == null)
                 return false;

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterTrustedInfrastructureAttestationServicesSummary);
         }
 
-        public bool Equals(VcenterTrustedInfrastructureAttestationServicesSummary input) {
+        public virtual bool Equals(VcenterTrustedInfrastructureAttestationServicesSummary input) {
             if (input == null)
                 return false;
             if (input is VcenterTrustedInfrastructureAttestationServicesSummaryJsonWrapper)

@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// When compared with a plain summary, that object's indented serialization is matched
         /// against the raw text, so a difference in whitespace makes them unequal.
         /// </summary>
-        public bool Equals(VcenterTrustedInfrastructureAttestationServicesSummary input) {
+        public override bool Equals(VcenterTrustedInfrastructureAttestationServicesSummary input) {
             if (input == null)
                 return false;
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -57,7 +57,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// A null argument is never equal.
         /// </summary>
-        public bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysFilterSpec input) {
+        public virtual bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysFilterSpec input) {
             if (input == null)
                 return false;
             if (input is VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysFilterSpecJsonWrapper)

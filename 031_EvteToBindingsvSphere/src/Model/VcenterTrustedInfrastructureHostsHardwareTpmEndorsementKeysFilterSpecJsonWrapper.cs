@@ -52,7 +52,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// The other side is serialized with indentation and compared with the stored text.
         /// Formatting differences count as a mismatch.
         /// </summary>
-        public bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysFilterSpec input) {
+        public override bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysFilterSpec input) {
             if (input == null)
                 return false;
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -106,7 +106,7 @@ namespace  EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Return true if objects are equal.
         /// </summary>
-        public bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysSummary input)
+        public virtual bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysSummary input)
         {
             // A null argument is never equal to an existing instance, so the comparisons below can
             // read input's members without a null check.

@@ -88,7 +88,7 @@ namespace  EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Return true if objects are equal.
         /// </summary>
-        public bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysSummary input)
+        public override bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysSummary input)
         {
             // A null input is unequal, as in the base class.
             if (input == null)

@@ -118,7 +118,7 @@ namespace  EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Return true if objects are equal.
         /// </summary>
-        public bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysUnsealSpec input)
+        public virtual bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysUnsealSpec input)
         {
             // A null argument is never equal, so the checks below can read input's members
             // directly.

@@ -103,7 +103,7 @@ namespace  EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Return true if objects are equal.
         /// </summary>
-        public bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysUnsealSpec input)
+        public override bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysUnsealSpec input)
         {
             // A null input is unequal.
             if (input == null)

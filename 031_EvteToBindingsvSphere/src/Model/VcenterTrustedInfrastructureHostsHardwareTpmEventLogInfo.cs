@@ -117,7 +117,7 @@ namespace  EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Return true if objects are equal.
         /// </summary>
-        public bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmEventLogInfo input)
+        public virtual bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmEventLogInfo input)
         {
             // A null argument is never equal.
             if (input == null)

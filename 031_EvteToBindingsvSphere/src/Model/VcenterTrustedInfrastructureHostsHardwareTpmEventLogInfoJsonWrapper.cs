@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterTrustedInfrastructureHostsHardwareTpmEventLogInfo);
         }
 
-        public bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmEventLogInfo input)
+        public override bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmEventLogInfo input)
         {
             if (input == null)
                 return false;

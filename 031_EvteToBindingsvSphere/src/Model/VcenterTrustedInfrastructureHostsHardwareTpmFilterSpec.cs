@@ -73,7 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterTrustedInfrastructureHostsHardwareTpmFilterSpec);
         }
 
-        public bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmFilterSpec input)
+        public virtual bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmFilterSpec input)
         {
             if (input == null)
                 return false;

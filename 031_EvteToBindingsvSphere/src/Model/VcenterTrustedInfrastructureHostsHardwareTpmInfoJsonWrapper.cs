@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterTrustedInfrastructureHostsHardwareTpmInfo);
         }
 
-        public bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmInfo input)
+        public override bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmInfo input)
         {
             if (input == null)
                 return false;

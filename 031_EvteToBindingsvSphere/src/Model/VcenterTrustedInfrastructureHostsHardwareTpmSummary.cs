@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureHostsHardwareTpmSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmSummary input) {
+        public virtual bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmSummary input) {
             if (input == null) {
                 return false;
             }
@@ -233,7 +233,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureHostsHardwareTpmSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmSummary input) {
+        public override bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmSummary input) {
             if (input == null) {
                 return false;
             }

@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureKmsServicesCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureKmsServicesCreateSpec input) {
+        public virtual bool Equals(VcenterTrustedInfrastructureKmsServicesCreateSpec input) {
             if (input == null) {
                 return false;
             }

@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureKmsServicesCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureKmsServicesCreateSpec input)
+        public override bool Equals(VcenterTrustedInfrastructureKmsServicesCreateSpec input)
         {
             if (input == null) 
             {

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureKmsServicesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureKmsServicesFilterSpec input)
+        public virtual bool Equals(VcenterTrustedInfrastructureKmsServicesFilterSpec input)
         {
             if (input == null)
             {

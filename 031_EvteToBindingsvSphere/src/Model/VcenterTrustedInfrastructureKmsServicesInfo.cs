@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureKmsServicesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureKmsServicesInfo input)
+        public virtual bool Equals(VcenterTrustedInfrastructureKmsServicesInfo input)
         {
             if (input == null)
             {

@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         /// </summary>
                         /// <param name="input">Instance of VcenterTrustedInfrastructureKmsServicesSummary to be compared</param>
                         /// <returns>Boolean</returns>
-                        public bool Equals(VcenterTrustedInfrastructureKmsServicesSummary input)
+                        public virtual bool Equals(VcenterTrustedInfrastructureKmsServicesSummary input)
                         {
                                 if (input == null)
                                         return false;

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 /// </summary>
                 /// <param name="input">Instance of VcenterTrustedInfrastructureKmsServicesSummaryJsonWrapper to be compared</param>
                 /// <returns>Boolean</returns>
-                public bool Equals(VcenterTrustedInfrastructureKmsServicesSummary input)
+                public override bool Equals(VcenterTrustedInfrastructureKmsServicesSummary input)
                 {
                         if (input == null)
                                 return false;

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         /// </summary>
                         /// <param name="input">Instance of VcenterTrustedInfrastructureNetworkAddress to be compared</param>
                         /// <returns>Boolean</returns>
-                        public bool Equals(VcenterTrustedInfrastructureNetworkAddress input)
+                        public virtual bool Equals(VcenterTrustedInfrastructureNetworkAddress input)
                         {
                                 if (input == null)
                                         return false;

@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 /// </summary>
                 /// <param name="input">Instance of VcenterTrustedInfrastructureNetworkAddressJsonWrapper to be compared</param>
                 /// <returns>Boolean</returns>
-                public bool Equals(VcenterTrustedInfrastructureNetworkAddress input)
+                public override bool Equals(VcenterTrustedInfrastructureNetworkAddress input)
                 {
                         if (input == null)
                                 return false;

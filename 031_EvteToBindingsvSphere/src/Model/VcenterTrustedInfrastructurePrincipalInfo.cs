@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         /// </summary>
                         /// <param name="input">Instance of VcenterTrustedInfrastructurePrincipalInfo to be compared</param>
                         /// <returns>Boolean</returns>
-                        public bool Equals(VcenterTrustedInfrastructurePrincipalInfo input)
+                        public virtual bool Equals(VcenterTrustedInfrastructurePrincipalInfo input)
                         {
                                 if (input == null)
                                         return false;

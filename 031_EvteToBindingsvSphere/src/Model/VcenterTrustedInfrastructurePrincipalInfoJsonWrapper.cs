@@ -73,7 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterTrustedInfrastructurePrincipalInfo);
         }
 
-        public bool Equals(VcenterTrustedInfrastructurePrincipalInfo input) {
+        public override bool Equals(VcenterTrustedInfrastructurePrincipalInfo input) {
             if (input == null) {
                 return false;
             }

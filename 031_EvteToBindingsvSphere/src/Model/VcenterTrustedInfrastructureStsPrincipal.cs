@@ -53,7 +53,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Id and Type are equal when both are null or equal by value.
         /// </summary>
-        public bool Equals(VcenterTrustedInfrastructureStsPrincipal input) {
+        public virtual bool Equals(VcenterTrustedInfrastructureStsPrincipal input) {
             if (input == null) {
                 return false;
             }

@@ -52,7 +52,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Name and Domain are compared ordinally and with case; both null counts as equal.
         /// </summary>
-        public bool Equals(VcenterTrustedInfrastructureStsPrincipalId input) {
+        public virtual bool Equals(VcenterTrustedInfrastructureStsPrincipalId input) {
             if (input == null) {
                 return false;
             }

@@ -52,7 +52,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterTrustedInfrastructureStsPrincipalId);
         }
 
-        public bool Equals(VcenterTrustedInfrastructureStsPrincipalId input) {
+        public override bool Equals(VcenterTrustedInfrastructureStsPrincipalId input) {
             if (input == null) {
                 return false;
             }

@@ -53,7 +53,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterTrustedInfrastructureStsPrincipal);
         }
 
-        public bool Equals(VcenterTrustedInfrastructureStsPrincipal input) {
+        public override bool Equals(VcenterTrustedInfrastructureStsPrincipal input) {
             if (input == null) {
                 return false;
             }

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesSummary input)
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesSummary input)
         {
             if (input == null)
                 return false;

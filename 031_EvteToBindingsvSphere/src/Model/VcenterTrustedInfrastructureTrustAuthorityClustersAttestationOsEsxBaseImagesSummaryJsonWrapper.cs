@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesSummary);
         }
 
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesSummary input)
+        public override bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesSummary input)
         {
             if (input == null)
             {

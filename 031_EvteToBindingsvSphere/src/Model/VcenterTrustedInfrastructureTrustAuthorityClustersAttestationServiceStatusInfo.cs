@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustAuthorityClustersAttestationServiceStatusInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersAttestationServiceStatusInfo input)
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersAttestationServiceStatusInfo input)
         {
             if (input == null)
                 return false;

@@ -60,7 +60,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterTrustedInfrastructureTrustAuthorityClustersAttestationServiceStatusInfo);
         }
 
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersAttestationServiceStatusInfo input)
+        public override bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersAttestationServiceStatusInfo input)
         {
             if (input == null)
             {

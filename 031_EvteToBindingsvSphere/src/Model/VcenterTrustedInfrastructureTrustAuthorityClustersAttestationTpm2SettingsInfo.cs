@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2SettingsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2SettingsInfo input) {
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2SettingsInfo input) {
             if (input == null) {
                 return false;
             }

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsCreateSpec input)
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsCreateSpec input)
         {
             if (input == null)
                 return false;
@@ -279,7 +279,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsCreateSpec);
         }
 
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsCreateSpec input)
+        public override bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsCreateSpec input)
         {
             if (input == null)
                 return false;

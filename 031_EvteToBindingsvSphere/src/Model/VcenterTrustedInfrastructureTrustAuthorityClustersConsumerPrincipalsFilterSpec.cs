@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsFilterSpec input)
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsFilterSpec input)
         {
             if (input == null)
                 return false;
@@ -253,7 +253,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsFilterSpec);
         }
 
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsFilterSpec input)
+        public override bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsFilterSpec input)
         {
             if (input == null)
                 return false;

@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Another object</param>
         /// <returns>True if this instance and the input object are equal otherwise False</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsInfo input)
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsInfo input)
         {
             // A null argument is never equal to an existing instance.
             if (input == null)

@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Another object</param>
         /// <returns>True if this instance and the input object are equal otherwise False</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsInfo input)
+        public override bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsInfo input)
         {
             if (input == null)
             {

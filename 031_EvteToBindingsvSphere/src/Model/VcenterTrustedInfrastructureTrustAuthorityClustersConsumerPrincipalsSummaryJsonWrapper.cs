@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Another object</param>
         /// <returns>True if this instance and the input object are equal otherwise False</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsSummary input)
+        public override bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsSummary input)
         {
             if (input == null)
             {

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustAuthorityClustersFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersFilterSpec input)
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersFilterSpec input)
         {
             if (input == null)
             {
@@ -292,7 +292,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterTrustedInfrastructureTrustAuthorityClustersFilterSpec);
         }
 
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersFilterSpec input)
+        public override bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersFilterSpec input)
         {
             if (input == null)
             {

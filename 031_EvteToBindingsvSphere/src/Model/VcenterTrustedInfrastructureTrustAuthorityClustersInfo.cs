@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustAuthorityClustersInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersInfo input)
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersInfo input)
         {
             if (input == null)
             {
@@ -281,7 +281,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterTrustedInfrastructureTrustAuthorityClustersInfo);
         }
 
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersInfo input)
+        public override bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersInfo input)
         {
             if (input == null)
             {

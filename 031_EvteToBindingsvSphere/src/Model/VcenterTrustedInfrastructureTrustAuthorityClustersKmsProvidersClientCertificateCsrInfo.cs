@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateCsrInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateCsrInfo input)
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateCsrInfo input)
         {
             if (input == null)
             {

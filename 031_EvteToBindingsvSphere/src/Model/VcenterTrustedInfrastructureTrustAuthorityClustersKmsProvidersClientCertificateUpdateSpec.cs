@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateUpdateSpec to be
         /// compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateUpdateSpec input)
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCreateSpec to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCreateSpec input)
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCreateSpec input)
         {
             if (input == null)
             {

@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCurrentPeerCertificatesSummary to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCurrentPeerCertificatesSummary input)
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCurrentPeerCertificatesSummary input)
         {
             if (input == null)
             {

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersInfo input)
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersInfo input)
         {
             // A null argument, or a non-matching type turned into null by the cast in
             // Equals(object), is never equal.

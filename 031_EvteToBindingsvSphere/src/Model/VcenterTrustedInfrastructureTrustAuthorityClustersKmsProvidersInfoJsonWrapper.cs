@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersInfo);
         }
 
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersInfo input)
+        public override bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersInfo input)
         {
             if (input == null)
             {

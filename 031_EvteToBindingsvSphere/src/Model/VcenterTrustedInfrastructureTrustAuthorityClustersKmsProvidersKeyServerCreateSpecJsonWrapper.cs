@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Text comparison against the other object's ToJson; a plain spec's indented serialization
         /// rarely matches hand-written text exactly.
         /// </summary>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerCreateSpec input)
+        public override bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerCreateSpec input)
         {
             if (input == null)
             {

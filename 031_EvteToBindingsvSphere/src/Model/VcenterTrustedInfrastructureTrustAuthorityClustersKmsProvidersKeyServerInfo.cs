@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object of type VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerInfo to be compared.</param>
         /// <returns>Boolean value depending on whether both objects are equal.</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerInfo input)
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerInfo input)
         {
             // A null argument is never equal, even to an instance whose fields are all null.
             if (input == null)

@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object of type VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerUpdateSpec to be compared.</param>
         /// <returns>Boolean value depending on whether both objects are equal.</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerUpdateSpec input)
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerUpdateSpec input)
         {
             // A null argument is never equal, even to a spec whose fields are all null.
             if (input == null)

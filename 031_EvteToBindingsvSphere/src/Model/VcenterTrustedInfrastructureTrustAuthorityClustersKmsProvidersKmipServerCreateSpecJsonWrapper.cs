@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of KmipServerCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        new public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerCreateSpec input)
+        public override bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerCreateSpec input)
         {
             // No instance equals null.
             if (input == null)

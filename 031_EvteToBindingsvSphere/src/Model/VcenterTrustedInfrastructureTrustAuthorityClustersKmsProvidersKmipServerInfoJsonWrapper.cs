@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of KmipServerInfo to be compared</param>
         /// <returns>Boolean</returns>
-        new public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerInfo input)
+        public override bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerInfo input)
         {
             // No instance equals null.
             if (input == null)

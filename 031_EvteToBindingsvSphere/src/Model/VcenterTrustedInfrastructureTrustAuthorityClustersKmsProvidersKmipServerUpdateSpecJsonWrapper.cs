@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerUpdateSpec to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerUpdateSpec input)
+		public override bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerUpdateSpec input)
 		{
 			if (input == null)
 				return false;

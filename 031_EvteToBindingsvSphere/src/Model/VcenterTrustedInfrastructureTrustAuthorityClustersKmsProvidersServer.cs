@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersServer to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersServer input)
+		public virtual bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersServer input)
 		{
 			if (input == null)
 				return false;

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersServerInfo to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersServerInfo input)
+		public virtual bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersServerInfo input)
 		{
 			if (input == null)
 				return false;

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersServer to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersServer input)
+		public override bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersServer input)
 		{
 			if (input == null)
 				return false;

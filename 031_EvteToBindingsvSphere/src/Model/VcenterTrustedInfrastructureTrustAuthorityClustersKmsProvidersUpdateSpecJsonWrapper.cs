@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersUpdateSpec);
         }
         
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersUpdateSpec input)
+        public override bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustAuthorityClustersKmsServiceStatusInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsServiceStatusInfo input) {
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsServiceStatusInfo input) {
             if (input == null) {
                 return false;
             }
@@ -280,7 +280,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsServiceStatusInfo input) {
+        public override bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsServiceStatusInfo input) {
             if (input == null) {
                 return false;
             }

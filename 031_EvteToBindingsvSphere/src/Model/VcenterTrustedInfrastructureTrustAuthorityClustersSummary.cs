@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustAuthorityClustersSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersSummary input) {
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersSummary input) {
             if (input == null) {
                 return false;
             }
@@ -268,7 +268,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersSummary input) {
+        public override bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersSummary input) {
             if (input == null) {
                 return false;
             }

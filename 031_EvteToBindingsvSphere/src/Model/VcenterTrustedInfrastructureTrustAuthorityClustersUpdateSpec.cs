@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustAuthorityClustersUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersUpdateSpec input) {
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersUpdateSpec input) {
             if (input == null) {
                 return false;
             }
@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersUpdateSpec input) {
+        public override bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersUpdateSpec input) {
             if (input == null) {
                 return false;
             }

@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustAuthorityHostsAttestationFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityHostsAttestationFilterSpec input)
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustAuthorityHostsAttestationFilterSpec input)
         {
             if (input == null)
                 return false;
@@ -352,7 +352,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustAuthorityHostsAttestationFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityHostsAttestationFilterSpec input)
+        public override bool Equals(VcenterTrustedInfrastructureTrustAuthorityHostsAttestationFilterSpec input)
         {
             // Against a plain FilterSpec, the indented output of input.ToJson is what gets
             // compared.

@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustAuthorityHostsAttestationInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityHostsAttestationInfo input)
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustAuthorityHostsAttestationInfo input)
         {
             if (input == null)
                 return false;
@@ -372,7 +372,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustAuthorityHostsAttestationInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityHostsAttestationInfo input)
+        public override bool Equals(VcenterTrustedInfrastructureTrustAuthorityHostsAttestationInfo input)
         {
             // Against a plain Info, its indented ToJson output is what is compared.
             if (input == null)

@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Two nulls count as equal per member.
         /// </summary>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityHostsAttestationSummary input)
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustAuthorityHostsAttestationSummary input)
         {
             if (input == null)
             {
@@ -365,7 +365,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// only matches if the text equals its indented serialization, so whitespace differences
         /// make the two unequal.
         /// </summary>
-        public new bool Equals(VcenterTrustedInfrastructureTrustAuthorityHostsAttestationSummary input)
+        public override bool Equals(VcenterTrustedInfrastructureTrustAuthorityHostsAttestationSummary input)
         {
             if (input == null)
             {

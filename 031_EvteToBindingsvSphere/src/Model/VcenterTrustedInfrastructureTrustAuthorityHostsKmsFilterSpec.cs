@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Lists compare element by element in order, so the same values in a different order are
         /// unequal; two null lists are equal, but a null list and an empty list are not.
         /// </summary>
-        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityHostsKmsFilterSpec input)
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustAuthorityHostsKmsFilterSpec input)
         {
             if (input == null)
             {
@@ -310,7 +310,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if objects are equal
         /// </summary>
-        public new bool Equals(VcenterTrustedInfrastructureTrustAuthorityHostsKmsFilterSpec input)
+        public override bool Equals(VcenterTrustedInfrastructureTrustAuthorityHostsKmsFilterSpec input)
         {
             if (input == null)
             {

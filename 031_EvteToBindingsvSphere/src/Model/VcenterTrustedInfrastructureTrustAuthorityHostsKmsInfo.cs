@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterTrustedInfrastructureTrustAuthorityHostsKmsInfo to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterTrustedInfrastructureTrustAuthorityHostsKmsInfo input)
+		public virtual bool Equals(VcenterTrustedInfrastructureTrustAuthorityHostsKmsInfo input)
 		{
 			if (input == null)
 				return false;

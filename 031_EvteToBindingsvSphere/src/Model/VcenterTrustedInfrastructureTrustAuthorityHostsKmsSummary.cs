@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterTrustedInfrastructureTrustAuthorityHostsKmsSummary to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterTrustedInfrastructureTrustAuthorityHostsKmsSummary input)
+		public virtual bool Equals(VcenterTrustedInfrastructureTrustAuthorityHostsKmsSummary input)
 		{
 			if (input == null)
 				return false;

@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterTrustedInfrastructureTrustAuthorityHostsKmsSummary to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterTrustedInfrastructureTrustAuthorityHostsKmsSummary input)
+		public override bool Equals(VcenterTrustedInfrastructureTrustAuthorityHostsKmsSummary input)
 		{
 			if (input == null)
 				return false;

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigFilterSpec input) {
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigFilterSpec input) {
             if (input == null)
                 return false;
             if (input is VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigFilterSpecJsonWrapper)

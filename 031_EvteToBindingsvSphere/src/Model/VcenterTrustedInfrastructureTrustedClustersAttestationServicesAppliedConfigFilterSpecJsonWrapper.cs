@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigFilterSpec input) {
+        public override bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigFilterSpec input) {
             if (input == null)
                 return false;
 

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigInfo input) {
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigInfo input) {
             if (input == null)
                 return false;
             if (input is VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigInfoJsonWrapper)

@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigInfo input) {
+        public override bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigInfo input) {
             if (input == null)
                 return false;
 

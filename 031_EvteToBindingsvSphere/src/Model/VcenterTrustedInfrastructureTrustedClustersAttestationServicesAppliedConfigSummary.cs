@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of AttestationServicesAppliedConfigSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigSummary input)
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigSummary input)
         {
             // A null argument is never equal. A null property on both sides is handled inside each
             // clause.
@@ -339,7 +339,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigSummaryJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigSummary input)
+        public override bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigSummary input)
         {
             if (input == null)
                 return false;

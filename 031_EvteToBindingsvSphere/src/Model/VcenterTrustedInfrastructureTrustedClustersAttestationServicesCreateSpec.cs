@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of AttestationServicesCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesCreateSpec input)
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesCreateSpec input)
         {
             if (input == null)
                 return false;
@@ -331,7 +331,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustedClustersAttestationServicesCreateSpecJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesCreateSpec input)
+        public override bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of AttestationServicesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesFilterSpec input)
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesFilterSpec input)
         {
             if (input == null)
                 return false;

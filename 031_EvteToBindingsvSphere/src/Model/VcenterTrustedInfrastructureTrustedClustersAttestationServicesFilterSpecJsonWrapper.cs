@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// </summary>
 		/// <param name="input">Object to compare.</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesFilterSpec input) {
+		public override bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesFilterSpec input) {
 			if (input == null) {
 				return false;
 			}

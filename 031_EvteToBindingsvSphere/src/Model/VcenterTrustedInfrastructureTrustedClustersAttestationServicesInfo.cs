@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// </summary>
 		/// <param name="input">Instance of VcenterTrustedInfrastructureTrustedClustersAttestationServicesInfo to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesInfo input) {
+		public virtual bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesInfo input) {
 			if (input == null)
 				return false;
 			if (input is VcenterTrustedInfrastructureTrustedClustersAttestationServicesInfoJsonWrapper)

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// </summary>
 		/// <param name="input">Object to compare.</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesInfo input) {
+		public override bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesInfo input) {
 			if (input == null) {
 				return false;
 			}

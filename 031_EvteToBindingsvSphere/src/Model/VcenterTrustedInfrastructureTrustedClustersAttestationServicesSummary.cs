@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// </summary>
 		/// <param name="input">Instance of VcenterTrustedInfrastructureTrustedClustersAttestationServicesSummary to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesSummary input) {
+		public virtual bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesSummary input) {
 			if (input == null)
 				return false;
 			if (input is VcenterTrustedInfrastructureTrustedClustersAttestationServicesSummaryJsonWrapper)

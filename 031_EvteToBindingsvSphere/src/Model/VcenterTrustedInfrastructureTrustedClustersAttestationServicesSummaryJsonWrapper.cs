@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// </summary>
 		/// <param name="input">Object to compare.</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesSummary input) {
+		public override bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesSummary input) {
 			if (input == null) {
 				return false;
 			}

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigFilterSpec input) {
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigFilterSpec input) {
             if (input == null)
                 return false;
             if (input is VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigFilterSpecJsonWrapper)
@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <exclude/>
-        public bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigFilterSpec input) {
+        public override bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigFilterSpec input) {
             if (input == null)
                 return false;
 

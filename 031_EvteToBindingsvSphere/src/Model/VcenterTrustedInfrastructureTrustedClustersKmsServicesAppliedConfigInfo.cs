@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigInfo input) {
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigInfo input) {
             if (input == null)
                 return false;
             if (input is VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigInfoJsonWrapper)
@@ -315,7 +315,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <exclude/>
-        public bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigInfo input) {
+        public override bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigInfo input) {
             if (input == null)
                 return false;
 

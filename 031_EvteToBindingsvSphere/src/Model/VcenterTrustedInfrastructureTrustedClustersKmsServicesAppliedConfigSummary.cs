@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigSummary input)
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigSummary input)
         {
             if (input == null)
             {
@@ -314,7 +314,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigSummary input)
+        public override bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigSummary input)
         {
             if (input == null)
             {

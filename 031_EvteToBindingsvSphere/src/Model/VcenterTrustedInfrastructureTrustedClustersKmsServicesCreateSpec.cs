@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustedClustersKmsServicesCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesCreateSpec input)
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesCreateSpec input)
         {
             if (input == null)
             {
@@ -307,7 +307,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustedClustersKmsServicesCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesCreateSpec input)
+        public override bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesCreateSpec input)
         {
             if (input == null)
             {

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustedClustersKmsServicesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesFilterSpec input)
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesFilterSpec input)
         {
             if (input == null)
             {

@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of SpecJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesFilterSpec input)
+        public override bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesFilterSpec input)
         {
             if (input == null)
                 return false;

@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustedClustersKmsServicesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesInfo input)
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesInfo input)
         {
             if (input == null)
                 return false;

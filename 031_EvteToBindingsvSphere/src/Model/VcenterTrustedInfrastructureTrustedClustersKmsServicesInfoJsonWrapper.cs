@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of InfoJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesInfo input)
+        public override bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesInfo input)
         {
             if (input == null)
                 return false;

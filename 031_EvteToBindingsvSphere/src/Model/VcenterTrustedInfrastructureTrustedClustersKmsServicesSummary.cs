@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureTrustedClustersKmsServicesSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesSummary input)
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesSummary input)
         {
             if (input == null)
                 return false;

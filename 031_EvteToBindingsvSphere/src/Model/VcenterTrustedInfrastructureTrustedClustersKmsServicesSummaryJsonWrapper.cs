@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of SummaryJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesSummary input)
+        public override bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesSummary input)
         {
             if (input == null)
                 return false;

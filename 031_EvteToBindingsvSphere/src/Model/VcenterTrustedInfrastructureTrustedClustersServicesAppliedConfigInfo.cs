@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <param name="input">Instance of
         /// VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigInfo input) {
+        public virtual bool Equals(VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigInfo input) {
             // A null argument is never equal. Two null fields on both sides count as equal in the
             // checks below.
             if (input == null) {

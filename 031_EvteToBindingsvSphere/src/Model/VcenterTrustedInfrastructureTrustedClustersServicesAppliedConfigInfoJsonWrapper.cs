@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <param name="input">Instance of
         /// VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigInfo input) {
+        public override bool Equals(VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigInfo input) {
             if (input == null) {
                 return false;
             }

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureX509CertChain to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureX509CertChain input) {
+        public virtual bool Equals(VcenterTrustedInfrastructureX509CertChain input) {
             // A null argument is never equal to this instance.
             if (input == null) {
                 return false;

@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureX509CertChain to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureX509CertChain input) {
+        public override bool Equals(VcenterTrustedInfrastructureX509CertChain input) {
             if (input == null) {
                 return false;
             }

@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureHostsHardwareTpmPcrBank to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmPcrBank input) {
+        public virtual bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmPcrBank input) {
             if (input == null) {
                 return false;
             }
@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterTrustedInfrastructureHostsHardwareTpmPcrBank to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmPcrBank input) {
+        public override bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmPcrBank input) {
             if (input == null) {
                 return false;
             }

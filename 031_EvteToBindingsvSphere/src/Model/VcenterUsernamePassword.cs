@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterUsernamePassword to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterUsernamePassword input) {
+        public virtual bool Equals(VcenterUsernamePassword input) {
             // A null argument is never equal. Fields that are null on both sides count as equal.
             if (input == null) {
                 return false;

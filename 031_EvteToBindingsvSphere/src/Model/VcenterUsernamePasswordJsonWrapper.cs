@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterUsernamePassword to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterUsernamePassword input) {
+        public override bool Equals(VcenterUsernamePassword input) {
             if (input == null) {
                 return false;
             }

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterUtilizationConnectionsFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterUtilizationConnectionsFilterSpec input)
+        public virtual bool Equals(VcenterUtilizationConnectionsFilterSpec input)
         {
             if (input == null)
                 return false;
@@ -296,7 +296,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterUtilizationConnectionsFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public Boolean Equals(VcenterUtilizationConnectionsFilterSpec input)
+        public override Boolean Equals(VcenterUtilizationConnectionsFilterSpec input)
         {
             if (input == null)
                 return false;

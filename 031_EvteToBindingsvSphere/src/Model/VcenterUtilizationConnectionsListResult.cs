@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterUtilizationConnectionsListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterUtilizationConnectionsListResult input)
+        public virtual bool Equals(VcenterUtilizationConnectionsListResult input)
         {
             if (input == null)
                 return false;
@@ -291,7 +291,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterUtilizationConnectionsListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public Boolean Equals(VcenterUtilizationConnectionsListResult input)
+        public override Boolean Equals(VcenterUtilizationConnectionsListResult input)
         {
             if (input == null)
                 return false;

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterUtilizationConnectionsPeerInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterUtilizationConnectionsPeerInfo input)
+        public virtual bool Equals(VcenterUtilizationConnectionsPeerInfo input)
         {
             if (input == null)
                 return false;

@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterUtilizationConnectionsPeerInfo);
         }
 
-        public bool Equals(VcenterUtilizationConnectionsPeerInfo input)
+        public override bool Equals(VcenterUtilizationConnectionsPeerInfo input)
         {
             if (input == null)
             {

@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterUtilizationConnectionsPortInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterUtilizationConnectionsPortInfo input)
+        public virtual bool Equals(VcenterUtilizationConnectionsPortInfo input)
         {
             if (input == null)
                 return false;

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterUtilizationConnectionsPortInfo);
         }
 
-        public bool Equals(VcenterUtilizationConnectionsPortInfo input)
+        public override bool Equals(VcenterUtilizationConnectionsPortInfo input)
         {
             if (input == null)
             {

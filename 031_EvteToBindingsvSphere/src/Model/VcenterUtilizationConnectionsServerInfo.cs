@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterUtilizationConnectionsServerInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterUtilizationConnectionsServerInfo input)
+        public virtual bool Equals(VcenterUtilizationConnectionsServerInfo input)
         {
             if (input == null)
                 return false;

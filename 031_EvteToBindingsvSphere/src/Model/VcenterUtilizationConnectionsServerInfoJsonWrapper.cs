@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterUtilizationConnectionsServerInfo);
         }
 
-        public bool Equals(VcenterUtilizationConnectionsServerInfo input)
+        public override bool Equals(VcenterUtilizationConnectionsServerInfo input)
         {
             if (input == null)
             {

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterUtilizationProxiesBackpressureInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterUtilizationProxiesBackpressureInfo input)
+        public virtual bool Equals(VcenterUtilizationProxiesBackpressureInfo input)
         {
             // A null argument is never equal. Without this check, the property reads below would
             // throw.
@@ -293,7 +293,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterUtilizationProxiesBackpressureInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterUtilizationProxiesBackpressureInfo input)
+        public override bool Equals(VcenterUtilizationProxiesBackpressureInfo input)
         {
             if(input == null)
             {

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterUtilizationProxiesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterUtilizationProxiesFilterSpec input)
+        public virtual bool Equals(VcenterUtilizationProxiesFilterSpec input)
         {
             // A null argument is never equal.
             if (input == null)
@@ -260,7 +260,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterUtilizationProxiesFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterUtilizationProxiesFilterSpec input)
+        public override bool Equals(VcenterUtilizationProxiesFilterSpec input)
         {
             if(input == null)
             {

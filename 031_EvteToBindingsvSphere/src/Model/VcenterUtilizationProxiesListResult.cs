@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterUtilizationProxiesListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterUtilizationProxiesListResult input)
+        public virtual bool Equals(VcenterUtilizationProxiesListResult input)
         {
             // A null argument is never equal.
             if (input == null)
@@ -296,7 +296,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterUtilizationProxiesListResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterUtilizationProxiesListResult input)
+        public override bool Equals(VcenterUtilizationProxiesListResult input)
         {
             if(input == null)
             {

@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterUtilizationProxiesPeerInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterUtilizationProxiesPeerInfo input)
+        public virtual bool Equals(VcenterUtilizationProxiesPeerInfo input)
         {
             if (input == null)
                 return false;

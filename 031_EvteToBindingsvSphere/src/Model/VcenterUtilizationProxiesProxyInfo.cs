@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterUtilizationProxiesProxyInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterUtilizationProxiesProxyInfo input)
+        public virtual bool Equals(VcenterUtilizationProxiesProxyInfo input)
         {
             if (input == null)
                 return false;

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterUtilizationProxiesProxyInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterUtilizationProxiesProxyInfo input)
+        public override bool Equals(VcenterUtilizationProxiesProxyInfo input)
         {
             if (input == null)
                 return false;

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterUtilizationProxiesRouteInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterUtilizationProxiesRouteInfo input)
+        public virtual bool Equals(VcenterUtilizationProxiesRouteInfo input)
         {
             if (input == null)
                 return false;

@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterUtilizationProxiesUpstreamInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterUtilizationProxiesUpstreamInfo input)
+        public override bool Equals(VcenterUtilizationProxiesUpstreamInfo input)
         {
             if (input == null)
                 return false;

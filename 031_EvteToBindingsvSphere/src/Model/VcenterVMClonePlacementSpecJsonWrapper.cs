@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of ClonePlacementSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVMClonePlacementSpec input)
+        public override bool Equals(VcenterVMClonePlacementSpec input)
         {
             if (input == null)
                 return false;

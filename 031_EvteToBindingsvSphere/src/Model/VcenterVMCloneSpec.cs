@@ -147,7 +147,7 @@ public override bool Equals(object input)
 /// </summary>
 /// <param name="input">Instance of VcenterVMCloneSpec to be compared.</param>
 /// <returns>Boolean.</returns>
-        public bool Equals(VcenterVMCloneSpec input){
+        public virtual bool Equals(VcenterVMCloneSpec input){
             // A null argument is never equal. Two instances with all members null still compare
             // equal.
             if (input == null)
@@ -429,7 +429,7 @@ public override bool Equals(object input)
         /// </summary>
         /// <param name="input">Instance of VcenterVMCloneSpec to be compared.</param>
         /// <returns>Boolean.</returns>
-        public bool Equals(VcenterVMCloneSpec input)
+        public override bool Equals(VcenterVMCloneSpec input)
         {
             if (input == null)
                 return false;

@@ -119,7 +119,7 @@ public override bool Equals(object input)
 /// </summary>
 /// <param name="input">Instance of VcenterVMComputePlacementSpec to be compared.</param>
 /// <returns>Boolean.</returns>
-        public bool Equals(VcenterVMComputePlacementSpec input){
+        public virtual bool Equals(VcenterVMComputePlacementSpec input){
             // A null argument is never equal. Two instances with all members null compare equal.
             if (input == null)
                 return false;
@@ -332,7 +332,7 @@ public override bool Equals(object input)
         /// </summary>
         /// <param name="input">Instance of VcenterVMComputePlacementSpec to be compared.</param>
         /// <returns>Boolean.</returns>
-        public bool Equals(VcenterVMComputePlacementSpec input)
+        public override bool Equals(VcenterVMComputePlacementSpec input)
         {
             if (input == null)
                 return false;

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVMDiskCloneSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVMDiskCloneSpec input)
+        public virtual bool Equals(VcenterVMDiskCloneSpec input)
         {
             if (input == null)
                 return false;

@@ -55,7 +55,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterVMDiskCloneSpec);
         }
 
-        public bool Equals(VcenterVMDiskCloneSpec input)
+        public override bool Equals(VcenterVMDiskCloneSpec input)
         {
             if (input == null)
                 return false;

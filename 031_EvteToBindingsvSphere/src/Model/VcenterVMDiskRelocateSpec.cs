@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVMDiskRelocateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVMDiskRelocateSpec input)
+        public virtual bool Equals(VcenterVMDiskRelocateSpec input)
         {
             if (input == null)
                 return false;

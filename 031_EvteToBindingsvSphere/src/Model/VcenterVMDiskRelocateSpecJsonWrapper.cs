@@ -55,7 +55,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterVMDiskRelocateSpec);
         }
 
-        public bool Equals(VcenterVMDiskRelocateSpec input)
+        public override bool Equals(VcenterVMDiskRelocateSpec input)
         {
             if (input == null)
                 return false;

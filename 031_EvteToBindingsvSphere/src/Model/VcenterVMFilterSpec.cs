@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVMFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVMFilterSpec input)
+        public virtual bool Equals(VcenterVMFilterSpec input)
         {
             if (input == null)
                 return false;

@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterVMFilterSpec);
         }
 
-        public bool Equals(VcenterVMFilterSpec input)
+        public override bool Equals(VcenterVMFilterSpec input)
         {
             if (input == null)
             {

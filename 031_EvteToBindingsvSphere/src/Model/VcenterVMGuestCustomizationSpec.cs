@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterVMGuestCustomizationSpec);
         }
 
-        public bool Equals(VcenterVMGuestCustomizationSpec input)
+        public virtual bool Equals(VcenterVMGuestCustomizationSpec input)
         {
             if (input == null)
             {

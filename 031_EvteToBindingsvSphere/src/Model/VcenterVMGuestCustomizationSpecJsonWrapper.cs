@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterVMGuestCustomizationSpec);
         }
 
-        public bool Equals(VcenterVMGuestCustomizationSpec input)
+        public override bool Equals(VcenterVMGuestCustomizationSpec input)
         {
             if (input == null)
             {

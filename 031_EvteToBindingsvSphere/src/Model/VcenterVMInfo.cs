@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVMInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVMInfo input)
+        public virtual bool Equals(VcenterVMInfo input)
         {
             // Null never equals an instance; the caller's own null is handled by the is-null
             // checks below.

@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// that one is serialized with indentation, so the texts match only if this wrapper's
         /// string has the same layout.
         /// </summary>
-        public bool Equals(VcenterVMInfo input) {
+        public override bool Equals(VcenterVMInfo input) {
             if (input == null)
                 return false;
 

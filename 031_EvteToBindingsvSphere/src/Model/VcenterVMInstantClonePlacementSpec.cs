@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Strings compare ordinally and case-sensitively; two nulls count as equal.
         /// </summary>
-        public bool Equals(VcenterVMInstantClonePlacementSpec input) {
+        public virtual bool Equals(VcenterVMInstantClonePlacementSpec input) {
             if (input == null) {
                 return false;
             }

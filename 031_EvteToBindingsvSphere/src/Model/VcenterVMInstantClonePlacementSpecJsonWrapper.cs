@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Compares the wrapped text with the other side's JSON, so a plain spec matches only
         /// when its indented serialization equals this text character for character.
         /// </summary>
-        public bool Equals(VcenterVMInstantClonePlacementSpec input) {
+        public override bool Equals(VcenterVMInstantClonePlacementSpec input) {
             if (input == null) {
                 return false;
             }

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// entries added in a different order can compare unequal. Entry values compare through
         /// their own Equals.
         /// </summary>
-        public bool Equals(VcenterVMInstantCloneSpec input) {
+        public virtual bool Equals(VcenterVMInstantCloneSpec input) {
             if (input == null) {
                 return false;
             }

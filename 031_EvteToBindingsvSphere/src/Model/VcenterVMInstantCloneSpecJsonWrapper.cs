@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as VcenterVMInstantCloneSpec);
         }
 
-        public bool Equals(VcenterVMInstantCloneSpec input) {
+        public override bool Equals(VcenterVMInstantCloneSpec input) {
             if (input == null) {
                 return false;
             }

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVMInventoryPlacementSpec to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVMInventoryPlacementSpec input)
+        public virtual bool Equals(VcenterVMInventoryPlacementSpec input)
         {
             if (input == null)
                 return false;

@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVMInventoryPlacementSpec to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVMInventoryPlacementSpec input)
+        public override bool Equals(VcenterVMInventoryPlacementSpec input)
         {
             if (input == null)
                 return false;

@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVMPlacementSpec to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVMPlacementSpec input)
+        public override bool Equals(VcenterVMPlacementSpec input)
         {
             if (input == null)
                 return false;

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVMRegisterPlacementSpec to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVMRegisterPlacementSpec input)
+        public virtual bool Equals(VcenterVMRegisterPlacementSpec input)
         {
             if (input == null)
                 return false;

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Compares JSON text with the other object's ToJson output, so key order, whitespace
         /// and indentation differences make two equivalent specs unequal.
         /// </summary>
-        public bool Equals(VcenterVMRegisterPlacementSpec input)
+        public override bool Equals(VcenterVMRegisterPlacementSpec input)
         {
             if (input == null) { return false; }
             // A null wrapped string compares as smaller than any non-null text, so it never equals

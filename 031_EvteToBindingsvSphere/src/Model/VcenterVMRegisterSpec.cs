@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVMRegisterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVMRegisterSpec input)
+        public virtual bool Equals(VcenterVMRegisterSpec input)
         {
             if (input == null)
             {

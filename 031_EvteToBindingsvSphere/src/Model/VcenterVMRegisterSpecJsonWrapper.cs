@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if objects are equal
         /// </summary>
-        public bool Equals(VcenterVMRegisterSpec input)
+        public override bool Equals(VcenterVMRegisterSpec input)
         {
             if (input == null) { return false; }
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVMRelocatePlacementSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVMRelocatePlacementSpec input)
+        public virtual bool Equals(VcenterVMRelocatePlacementSpec input)
         {
             if (input == null)
             {

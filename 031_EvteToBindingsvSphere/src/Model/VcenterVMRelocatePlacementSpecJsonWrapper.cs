@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if objects are equal
         /// </summary>
-        public bool Equals(VcenterVMRelocatePlacementSpec input)
+        public override bool Equals(VcenterVMRelocatePlacementSpec input)
         {
             if (input == null) { return false; }
             // A null wrapped string never matches a non-null serialisation.

@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterVMRelocateSpec);
         }
 
-        public bool Equals(VcenterVMRelocateSpec input) {
+        public virtual bool Equals(VcenterVMRelocateSpec input) {
             if (input == null)
                 return false;
             if (input is VcenterVMRelocateSpecJsonWrapper)

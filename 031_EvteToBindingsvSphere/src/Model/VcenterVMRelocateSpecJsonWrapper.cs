@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterVMRelocateSpec);
         }
 
-        public bool Equals(VcenterVMRelocateSpec input) {
+        public override bool Equals(VcenterVMRelocateSpec input) {
             if (input == null)
                 return false;
             // Compares the stored text with the other object's JSON using an ordinal comparison.

@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterVMStoragePlacementSpec);
         }
 
-        public bool Equals(VcenterVMStoragePlacementSpec input) {
+        public virtual bool Equals(VcenterVMStoragePlacementSpec input) {
             if (input == null)
                 return false;
             if (input is VcenterVMStoragePlacementSpecJsonWrapper)

@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterVMStoragePlacementSpec);
         }
 
-        public bool Equals(VcenterVMStoragePlacementSpec input) {
+        public override bool Equals(VcenterVMStoragePlacementSpec input) {
             if (input == null)
                 return false;
             // Ordinal comparison of the stored text with the other object's JSON. Whitespace

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterVMStoragePolicySpec);
         }
 
-        public bool Equals(VcenterVMStoragePolicySpec input) {
+        public virtual bool Equals(VcenterVMStoragePolicySpec input) {
             if (input == null)
                 return false;
             if (input is VcenterVMStoragePolicySpecJsonWrapper)

@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterVMStoragePolicySpec);
         }
 
-        public bool Equals(VcenterVMStoragePolicySpec input) {
+        public override bool Equals(VcenterVMStoragePolicySpec input) {
             if (input == null)
                 return false;
             // Ordinal comparison of the stored text with the other object's JSON. Whitespace

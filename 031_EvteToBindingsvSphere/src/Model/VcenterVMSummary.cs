@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVMSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVMSummary input)
+        public virtual bool Equals(VcenterVMSummary input)
         {
             if (input == null)
             {
@@ -298,7 +298,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc/>
-        public bool Equals(VcenterVMSummary input)
+        public override bool Equals(VcenterVMSummary input)
         {
             if (input == null)
             {

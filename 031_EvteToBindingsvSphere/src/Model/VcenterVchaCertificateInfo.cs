@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVchaCertificateInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaCertificateInfo input)
+        public virtual bool Equals(VcenterVchaCertificateInfo input)
         {
             if (input == null)
             {
@@ -242,7 +242,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc/>
-        public bool Equals(VcenterVchaCertificateInfo input)
+        public override bool Equals(VcenterVchaCertificateInfo input)
         {
             if (input == null)
             {

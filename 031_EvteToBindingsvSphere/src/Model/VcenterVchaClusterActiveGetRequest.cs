@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVchaClusterActiveGetRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterActiveGetRequest input)
+        public virtual bool Equals(VcenterVchaClusterActiveGetRequest input)
         {
             if (input == null)
             {

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Model to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterErrorCondition input)
+        public virtual bool Equals(VcenterVchaClusterErrorCondition input)
         {
             if (input == null)
             {

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>
         /// Boolean
         /// </returns>
-        public bool Equals(VcenterVchaClusterErrorCondition input)
+        public override bool Equals(VcenterVchaClusterErrorCondition input)
         {
             if (input == null)
             {

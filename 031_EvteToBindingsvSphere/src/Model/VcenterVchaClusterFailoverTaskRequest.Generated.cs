@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVchaClusterFailoverTaskRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterFailoverTaskRequest input)
+        public virtual bool Equals(VcenterVchaClusterFailoverTaskRequest input)
         {
             if (input == null)
             {
@@ -272,7 +272,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>
         /// Boolean
         /// </returns>
-        public bool Equals(VcenterVchaClusterFailoverTaskRequest input)
+        public override bool Equals(VcenterVchaClusterFailoverTaskRequest input)
         {
             if (input == null)
             {

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVchaClusterGetRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterGetRequest input)
+        public virtual bool Equals(VcenterVchaClusterGetRequest input)
         {
             if (input == null)
             {
@@ -293,7 +293,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>
         /// Boolean
         /// </returns>
-        public bool Equals(VcenterVchaClusterGetRequest input)
+        public override bool Equals(VcenterVchaClusterGetRequest input)
         {
             if (input == null)
             {

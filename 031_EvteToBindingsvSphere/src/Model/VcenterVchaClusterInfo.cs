@@ -229,7 +229,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Another object that should be checked for equality.</param>
         /// <returns>true if the objects are equal, otherwise false.</returns>
-        public bool Equals(VcenterVchaClusterInfo input)
+        public virtual bool Equals(VcenterVchaClusterInfo input)
         {
             if (input == null)
             {
@@ -609,7 +609,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc />
-        public bool Equals(VcenterVchaClusterInfo input)
+        public override bool Equals(VcenterVchaClusterInfo input)
         {
             if (input == null)
             {

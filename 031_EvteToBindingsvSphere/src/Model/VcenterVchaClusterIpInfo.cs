@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Another object that should be checked for equality.</param>
         /// <returns>true if the objects are equal, otherwise false.</returns>
-        public bool Equals(VcenterVchaClusterIpInfo input)
+        public virtual bool Equals(VcenterVchaClusterIpInfo input)
         {
             if (input == null)
             {
@@ -352,7 +352,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc />
-        public bool Equals(VcenterVchaClusterIpInfo input)
+        public override bool Equals(VcenterVchaClusterIpInfo input)
         {
             if (input == null)
             {

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVchaClusterModeSetTaskRequest to be compared with.</param>
         /// <returns>Boolean indicating if the objects are equal.</returns>
-        public bool Equals(VcenterVchaClusterModeSetTaskRequest input)
+        public virtual bool Equals(VcenterVchaClusterModeSetTaskRequest input)
         {
             if (input == null)
             {

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVchaClusterNodeInfo to be compared with.</param>
         /// <returns>Boolean indicating if the objects are equal.</returns>
-        public bool Equals(VcenterVchaClusterNodeInfo input)
+        public override bool Equals(VcenterVchaClusterNodeInfo input)
         {
             if(input == null)
             {

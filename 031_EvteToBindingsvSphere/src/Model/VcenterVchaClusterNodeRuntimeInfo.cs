@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVchaClusterNodeRuntimeInfo to be compared with.</param>
         /// <returns>Boolean indicating if the objects are equal.</returns>
-        public bool Equals(VcenterVchaClusterNodeRuntimeInfo input)
+        public virtual bool Equals(VcenterVchaClusterNodeRuntimeInfo input)
         {
             if (input == null)
             {

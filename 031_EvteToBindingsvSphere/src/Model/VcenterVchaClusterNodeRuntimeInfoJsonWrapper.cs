@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVchaClusterNodeRuntimeInfo to be compared with.</param>
         /// <returns>Boolean indicating if the objects are equal.</returns>
-        public bool Equals(VcenterVchaClusterNodeRuntimeInfo input)
+        public override bool Equals(VcenterVchaClusterNodeRuntimeInfo input)
         {
             if(input == null)
             {

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVchaClusterNodeVmInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterNodeVmInfo input)
+        public virtual bool Equals(VcenterVchaClusterNodeVmInfo input)
         {
             if (input == null)
             {

@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVchaClusterPassiveCheckResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterPassiveCheckResult input)
+        public virtual bool Equals(VcenterVchaClusterPassiveCheckResult input)
         {
             if (input == null)
             {

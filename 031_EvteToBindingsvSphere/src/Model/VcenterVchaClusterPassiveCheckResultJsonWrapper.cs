@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// </summary>
       /// <param name="input">Instance of VcenterVchaClusterPassiveCheckResult to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(VcenterVchaClusterPassiveCheckResult input) {
+      public override bool Equals(VcenterVchaClusterPassiveCheckResult input) {
         if (input == null) {
           return false;
         }

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVchaClusterPassiveCheckSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterPassiveCheckSpec input)
+        public virtual bool Equals(VcenterVchaClusterPassiveCheckSpec input)
         {
             if (input == null)
             {

@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// </summary>
       /// <param name="input">Instance of VcenterVchaClusterPassiveCheckSpec to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(VcenterVchaClusterPassiveCheckSpec input) {
+      public override bool Equals(VcenterVchaClusterPassiveCheckSpec input) {
         if (input == null) {
           return false;
         }

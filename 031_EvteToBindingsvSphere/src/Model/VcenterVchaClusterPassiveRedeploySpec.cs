@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVchaClusterPassiveRedeploySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterPassiveRedeploySpec input)
+        public virtual bool Equals(VcenterVchaClusterPassiveRedeploySpec input)
         {
             // Null input is never equal. This check also covers the failed cast in Equals(object).
             if (input == null)

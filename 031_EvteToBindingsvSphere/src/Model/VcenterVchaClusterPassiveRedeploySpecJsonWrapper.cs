@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Other object to compare </param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterPassiveRedeploySpec input)
+        public override bool Equals(VcenterVchaClusterPassiveRedeploySpec input)
         {
             // A null argument, or an object that is not a VcenterVchaClusterPassiveRedeploySpec,
             // reaches this point as null and compares unequal.

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVchaClusterPassiveSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterPassiveSpec input)
+        public virtual bool Equals(VcenterVchaClusterPassiveSpec input)
         {
             // Null input is never equal.
             if (input == null)

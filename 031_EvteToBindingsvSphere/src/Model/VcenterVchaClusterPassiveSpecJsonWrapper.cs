@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Other object to compare </param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterPassiveSpec input)
+        public override bool Equals(VcenterVchaClusterPassiveSpec input)
         {
             if (input == null)
                 return false;

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVchaClusterUndeploySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterUndeploySpec input)
+        public virtual bool Equals(VcenterVchaClusterUndeploySpec input)
         {
             // Null input never matches.
             if (input == null)

@@ -60,7 +60,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterVchaClusterUndeploySpec);
         }
 
-        public new bool Equals(VcenterVchaClusterUndeploySpec input)
+        public override bool Equals(VcenterVchaClusterUndeploySpec input)
         {
             if (input == null)
             {

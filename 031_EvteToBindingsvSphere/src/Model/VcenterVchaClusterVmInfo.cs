@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVchaClusterVmInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterVmInfo input)
+        public virtual bool Equals(VcenterVchaClusterVmInfo input)
         {
             if (input == null)
                 return false;
@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Hides the base IEquatable method; the class re-implements
         /// IEquatable&lt;VcenterVchaClusterVmInfo&gt;, so a call through that interface runs this one.
         /// </summary>
-        public new bool Equals(VcenterVchaClusterVmInfo input)
+        public override bool Equals(VcenterVchaClusterVmInfo input)
         {
             if (input == null)
             {

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVchaClusterWitnessCheckResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterWitnessCheckResult input)
+        public virtual bool Equals(VcenterVchaClusterWitnessCheckResult input)
         {
             if (input == null)
                 return false;
@@ -242,7 +242,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Hides rather than overrides the base method; called through the base type, the list
         /// properties are read and throw.
         /// </summary>
-        public new bool Equals(VcenterVchaClusterWitnessCheckResult input)
+        public override bool Equals(VcenterVchaClusterWitnessCheckResult input)
         {
             if (input == null)
             {

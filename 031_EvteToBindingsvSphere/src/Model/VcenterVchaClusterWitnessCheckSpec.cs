@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVchaClusterWitnessCheckSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterWitnessCheckSpec input)
+        public virtual bool Equals(VcenterVchaClusterWitnessCheckSpec input)
         {
             if (input == null)
                 return false;

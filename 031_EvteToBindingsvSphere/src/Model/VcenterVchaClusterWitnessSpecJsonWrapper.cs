@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVchaClusterWitnessSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaClusterWitnessSpec input)
+        public override bool Equals(VcenterVchaClusterWitnessSpec input)
         {
             if (input == null)
             {

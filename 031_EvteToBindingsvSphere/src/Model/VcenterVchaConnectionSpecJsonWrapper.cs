@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVchaConnectionSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaConnectionSpec input)
+        public override bool Equals(VcenterVchaConnectionSpec input)
         {
             if (input == null)
             {

@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVchaCredentialsSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaCredentialsSpec input)
+        public override bool Equals(VcenterVchaCredentialsSpec input)
         {
             if (input == null)
             {

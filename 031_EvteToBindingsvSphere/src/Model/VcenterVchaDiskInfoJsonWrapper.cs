@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVchaDiskInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaDiskInfo input) {
+        public override bool Equals(VcenterVchaDiskInfo input) {
             if (input == null) {
                 return false;
             }

@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVchaDiskSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaDiskSpec input) {
+        public override bool Equals(VcenterVchaDiskSpec input) {
             if (input == null) {
                 return false;
             }

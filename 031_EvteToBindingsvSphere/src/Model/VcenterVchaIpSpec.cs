@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVchaIpSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaIpSpec input) {
+        public virtual bool Equals(VcenterVchaIpSpec input) {
             if (input == null) {
                 return false;
             }

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterVchaIpv4Spec);
         }
 
-        public bool Equals(VcenterVchaIpv4Spec input)
+        public virtual bool Equals(VcenterVchaIpv4Spec input)
         {
             if (input == null)
                 return false;
@@ -275,7 +275,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterVchaIpv4Spec);
         }
 
-        public bool Equals(VcenterVchaIpv4Spec input)
+        public override bool Equals(VcenterVchaIpv4Spec input)
         {
             if (input == null)
                 return false;

@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterVchaIpv6Spec);
         }
 
-        public bool Equals(VcenterVchaIpv6Spec input)
+        public virtual bool Equals(VcenterVchaIpv6Spec input)
         {
             if (input == null)
                 return false;
@@ -235,7 +235,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterVchaIpv6Spec);
         }
 
-        public bool Equals(VcenterVchaIpv6Spec input)
+        public override bool Equals(VcenterVchaIpv6Spec input)
         {
             if (input == null)
                 return false;

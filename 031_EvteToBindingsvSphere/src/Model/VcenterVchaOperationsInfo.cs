@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterVchaOperationsInfo);
         }
 
-        public bool Equals(VcenterVchaOperationsInfo input)
+        public virtual bool Equals(VcenterVchaOperationsInfo input)
         {
             if (input == null)
                 return false;
@@ -247,7 +247,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterVchaOperationsInfo);
         }
 
-        public bool Equals(VcenterVchaOperationsInfo input)
+        public override bool Equals(VcenterVchaOperationsInfo input)
         {
             if (input == null)
                 return false;

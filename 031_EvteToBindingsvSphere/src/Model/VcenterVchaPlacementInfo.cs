@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVchaPlacementInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaPlacementInfo input)
+        public virtual bool Equals(VcenterVchaPlacementInfo input)
         {
             // A null argument is never equal to this instance.
             if (input == null)

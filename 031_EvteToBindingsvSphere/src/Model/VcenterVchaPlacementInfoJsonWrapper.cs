@@ -328,7 +328,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// reference of the base type runs the member-by-member comparison, which reads the
         /// throwing properties.
         /// </summary>
-        public bool Equals(VcenterVchaPlacementInfo input)
+        public override bool Equals(VcenterVchaPlacementInfo input)
         {
             // A null argument is never equal.
             if (input == null)

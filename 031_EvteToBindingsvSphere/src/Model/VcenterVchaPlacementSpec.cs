@@ -148,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVchaPlacementSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVchaPlacementSpec input)
+        public virtual bool Equals(VcenterVchaPlacementSpec input)
         {
             if (input == null)
                 return false;

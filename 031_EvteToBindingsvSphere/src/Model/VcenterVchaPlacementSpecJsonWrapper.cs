@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterVchaPlacementSpec);
         }
 
-        public bool Equals(VcenterVchaPlacementSpec input)
+        public override bool Equals(VcenterVchaPlacementSpec input)
         {
             if (input == null)
                 return false;

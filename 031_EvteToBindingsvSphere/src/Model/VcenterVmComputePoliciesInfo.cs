@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmComputePoliciesInfo input)
+        public virtual bool Equals(VcenterVmComputePoliciesInfo input)
         {
             if (input == null)
                 return false;

@@ -57,7 +57,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterVmComputePoliciesInfo);
         }
 
-        public bool Equals(VcenterVmComputePoliciesInfo input)
+        public override bool Equals(VcenterVmComputePoliciesInfo input)
         {
             if (input == null)
                 return false;

@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmConsoleTicketsCreateSpec input)
+        public virtual bool Equals(VcenterVmConsoleTicketsCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -57,7 +57,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterVmConsoleTicketsCreateSpec);
         }
 
-        public bool Equals(VcenterVmConsoleTicketsCreateSpec input)
+        public override bool Equals(VcenterVmConsoleTicketsCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmConsoleTicketsSummary input)
+        public virtual bool Equals(VcenterVmConsoleTicketsSummary input)
         {
             if (input == null)
                 return false;

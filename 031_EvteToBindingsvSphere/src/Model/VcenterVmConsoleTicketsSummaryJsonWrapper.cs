@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
     }
 
     /// <inheritdoc/>
-    public bool Equals(VcenterVmConsoleTicketsSummary input)
+    public override bool Equals(VcenterVmConsoleTicketsSummary input)
     {
       if (input == null)
       {

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
     }
 
     /// <inheritdoc/>
-    public bool Equals(VcenterVmDataSetsCreateSpec input)
+    public virtual bool Equals(VcenterVmDataSetsCreateSpec input)
     {
       if (input == null)
       {

@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
     }
 
     /// <inheritdoc/>
-    public bool Equals(VcenterVmDataSetsCreateSpec input)
+    public override bool Equals(VcenterVmDataSetsCreateSpec input)
     {
       if (input == null)
       {

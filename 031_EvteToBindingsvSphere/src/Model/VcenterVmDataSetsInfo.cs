@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
     }
 
     /// <inheritdoc/>
-    public bool Equals(VcenterVmDataSetsInfo input)
+    public virtual bool Equals(VcenterVmDataSetsInfo input)
     {
       if (input == null)
       {

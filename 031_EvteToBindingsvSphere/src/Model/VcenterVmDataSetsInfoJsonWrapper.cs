@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
     }
 
     /// <inheritdoc/>
-    public bool Equals(VcenterVmDataSetsInfo input)
+    public override bool Equals(VcenterVmDataSetsInfo input)
     {
       if (input == null)
       {

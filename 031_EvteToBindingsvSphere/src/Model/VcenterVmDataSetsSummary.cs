@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmDataSetsSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmDataSetsSummary input) {
+        public virtual bool Equals(VcenterVmDataSetsSummary input) {
             // A null argument, or an object of another type passed through Equals(object), is
             // never equal to this instance.
             if (input == null) {
@@ -270,7 +270,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmDataSetsSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmDataSetsSummary input) {
+        public override bool Equals(VcenterVmDataSetsSummary input) {
             if (input == null)
                 return false;
 

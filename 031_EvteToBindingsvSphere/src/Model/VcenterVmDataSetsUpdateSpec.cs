@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmDataSetsUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmDataSetsUpdateSpec input) {
+        public virtual bool Equals(VcenterVmDataSetsUpdateSpec input) {
             if (input == null) {
                 return false;
             }
@@ -294,7 +294,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmDataSetsUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmDataSetsUpdateSpec input) {
+        public override bool Equals(VcenterVmDataSetsUpdateSpec input) {
             if (input == null)
                 return false;
 

@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmEvcModeInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmEvcModeInfo input) {
+        public virtual bool Equals(VcenterVmEvcModeInfo input) {
             if (input == null) {
                 return false;
             }
@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmEvcModeInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmEvcModeInfo input) {
+        public override bool Equals(VcenterVmEvcModeInfo input) {
             if (input == null)
                 return false;
 

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmEvcModeSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmEvcModeSetSpec input)
+        public virtual bool Equals(VcenterVmEvcModeSetSpec input)
         {
             if (input == null) {
                 return false;
@@ -228,7 +228,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return this.Equals(input as VcenterVmEvcModeSetSpec);
         }
-        public bool Equals(VcenterVmEvcModeSetSpec input)
+        public override bool Equals(VcenterVmEvcModeSetSpec input)
         {
             if (input == null) {
                 return false;

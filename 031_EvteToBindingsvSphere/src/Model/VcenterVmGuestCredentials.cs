@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestCredentials to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestCredentials input)
+        public virtual bool Equals(VcenterVmGuestCredentials input)
         {
             if (input == null) {
                 return false;
@@ -302,7 +302,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return this.Equals(input as VcenterVmGuestCredentials);
         }
-        public bool Equals(VcenterVmGuestCredentials input)
+        public override bool Equals(VcenterVmGuestCredentials input)
         {
             if (input == null) {
                 return false;

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestCustomizationCheckInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestCustomizationCheckInfo input)
+        public virtual bool Equals(VcenterVmGuestCustomizationCheckInfo input)
         {
             if (input == null) {
                 return false;

@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestCustomizationInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestCustomizationInfo input)
+        public virtual bool Equals(VcenterVmGuestCustomizationInfo input)
         {
             if (input == null)
             {

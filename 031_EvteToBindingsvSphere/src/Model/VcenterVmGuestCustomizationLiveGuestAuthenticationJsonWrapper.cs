@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestCustomizationLiveGuestAuthentication to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestCustomizationLiveGuestAuthentication input)
+        public override bool Equals(VcenterVmGuestCustomizationLiveGuestAuthentication input)
         {
             if (input == null)
             {

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestCustomizationLiveInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestCustomizationLiveInfo input)
+        public virtual bool Equals(VcenterVmGuestCustomizationLiveInfo input)
         {
             if (input == null)
                 return false;

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary> 
         /// <param name="input">Instance of VcenterVmGuestCustomizationLiveInfo to be compared</param> 
         /// <returns>Boolean</returns> 
-        public Boolean Equals(VcenterVmGuestCustomizationLiveInfo input)
+        public override Boolean Equals(VcenterVmGuestCustomizationLiveInfo input)
         {
             if (input == null)
                 return false;

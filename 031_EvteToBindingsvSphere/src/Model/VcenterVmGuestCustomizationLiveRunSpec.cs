@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestCustomizationLiveRunSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestCustomizationLiveRunSpec input)
+        public virtual bool Equals(VcenterVmGuestCustomizationLiveRunSpec input)
         {
             if (input == null)
                 return false;

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary> 
         /// <param name="input">Instance of VcenterVmGuestCustomizationLiveRunSpec to be compared</param> 
         /// <returns>Boolean</returns> 
-        public Boolean Equals(VcenterVmGuestCustomizationLiveRunSpec input)
+        public override Boolean Equals(VcenterVmGuestCustomizationLiveRunSpec input)
         {
             if (input == null)
                 return false;

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestCustomizationSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestCustomizationSetSpec input)
+        public virtual bool Equals(VcenterVmGuestCustomizationSetSpec input)
         {
             if (input == null)
                 return false;

@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model
          return this.Equals(input as global::EvteTo.Bindings.vSphere.Model.VcenterVmGuestCustomizationSetSpec);
       }
 
-      public bool Equals(global::EvteTo.Bindings.vSphere.Model.VcenterVmGuestCustomizationSetSpec input)
+      public override bool Equals(global::EvteTo.Bindings.vSphere.Model.VcenterVmGuestCustomizationSetSpec input)
       {
          if (input == null)
          {

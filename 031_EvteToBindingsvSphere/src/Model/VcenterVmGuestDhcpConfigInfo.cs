@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <summary>Returns true if VcenterVmGuestDhcpConfigInfo instances are equal</summary>
       /// <param name="input">Instance of VcenterVmGuestDhcpConfigInfo to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(VcenterVmGuestDhcpConfigInfo input)
+      public virtual bool Equals(VcenterVmGuestDhcpConfigInfo input)
       {
 	      if (input == null)
 	      {

@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model
          return this.Equals(input as VcenterVmGuestDhcpConfigInfo);
       }
 
-      public bool Equals(VcenterVmGuestDhcpConfigInfo input)
+      public override bool Equals(VcenterVmGuestDhcpConfigInfo input)
       {
          if (input == null)
          {

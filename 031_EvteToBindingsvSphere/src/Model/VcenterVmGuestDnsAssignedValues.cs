@@ -67,7 +67,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <summary>Returns true if VcenterVmGuestDnsAssignedValues instances are equal</summary>
       /// <param name="input">Instance of VcenterVmGuestDnsAssignedValues to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(VcenterVmGuestDnsAssignedValues input)
+      public virtual bool Equals(VcenterVmGuestDnsAssignedValues input)
       {
 	      if (input == null)
 	      {

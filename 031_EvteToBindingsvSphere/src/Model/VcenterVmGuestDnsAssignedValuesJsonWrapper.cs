@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.vSphere.Model
          return this.Equals(input as VcenterVmGuestDnsAssignedValues);
       }
 
-      public bool Equals(VcenterVmGuestDnsAssignedValues input)
+      public override bool Equals(VcenterVmGuestDnsAssignedValues input)
       {
          if (input == null)
          {

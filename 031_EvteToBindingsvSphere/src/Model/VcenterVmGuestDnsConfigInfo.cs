@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <summary>Returns true if VcenterVmGuestDnsConfigInfo instances are equal</summary>
       /// <param name="input">Instance of VcenterVmGuestDnsConfigInfo to be compared</param>
       /// <returns>Boolean</returns>
-      public bool Equals(VcenterVmGuestDnsConfigInfo input)
+      public virtual bool Equals(VcenterVmGuestDnsConfigInfo input)
       {
 	      if (input == null)
 	      {

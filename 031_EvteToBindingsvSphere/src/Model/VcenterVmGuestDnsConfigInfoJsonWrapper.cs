@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <return>Boolean</return>
-        public bool Equals(VcenterVmGuestDnsConfigInfo input)
+        public override bool Equals(VcenterVmGuestDnsConfigInfo input)
         {
             if (input == null)
             {

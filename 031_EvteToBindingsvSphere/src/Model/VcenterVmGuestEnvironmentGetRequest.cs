@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestEnvironmentGetRequest to be compared</param>
         /// <return>Boolean</return>
-        public bool Equals(VcenterVmGuestEnvironmentGetRequest input)
+        public virtual bool Equals(VcenterVmGuestEnvironmentGetRequest input)
         {
             if (input == null)
             {

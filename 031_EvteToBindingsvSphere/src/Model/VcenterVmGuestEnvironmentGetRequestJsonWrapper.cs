@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <return>Boolean</return>
-        public bool Equals(VcenterVmGuestEnvironmentGetRequest input)
+        public override bool Equals(VcenterVmGuestEnvironmentGetRequest input)
         {
             if (input == null)
             {

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestEnvironmentListRequest to be compared</param>
         /// <return>Boolean</return>
-        public bool Equals(VcenterVmGuestEnvironmentListRequest input)
+        public virtual bool Equals(VcenterVmGuestEnvironmentListRequest input)
         {
             if (input == null)
             {

@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <return>Boolean</return>
-        public bool Equals(VcenterVmGuestEnvironmentListRequest input)
+        public override bool Equals(VcenterVmGuestEnvironmentListRequest input)
         {
             if (input == null)
             {

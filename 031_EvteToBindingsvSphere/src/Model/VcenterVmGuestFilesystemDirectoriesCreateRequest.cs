@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemDirectoriesCreateRequest to be compared</param>
         /// <return>Boolean</return>
-        public bool Equals(VcenterVmGuestFilesystemDirectoriesCreateRequest input)
+        public virtual bool Equals(VcenterVmGuestFilesystemDirectoriesCreateRequest input)
         {
             if (input == null)
             {

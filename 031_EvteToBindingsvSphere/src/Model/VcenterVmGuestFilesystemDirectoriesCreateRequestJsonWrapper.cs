@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemDirectoriesCreateRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestFilesystemDirectoriesCreateRequest input)
+        public override bool Equals(VcenterVmGuestFilesystemDirectoriesCreateRequest input)
         {
             if (input == null)
                 return false;

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemDirectoriesCreateTemporaryRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestFilesystemDirectoriesCreateTemporaryRequest input)
+        public virtual bool Equals(VcenterVmGuestFilesystemDirectoriesCreateTemporaryRequest input)
         {
             if (input == null)
                 return false;

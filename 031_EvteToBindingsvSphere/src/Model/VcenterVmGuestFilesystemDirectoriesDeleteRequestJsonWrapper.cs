@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemDirectoriesDeleteRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestFilesystemDirectoriesDeleteRequest input)
+        public override bool Equals(VcenterVmGuestFilesystemDirectoriesDeleteRequest input)
         {
             if (input == null)
                 return false;

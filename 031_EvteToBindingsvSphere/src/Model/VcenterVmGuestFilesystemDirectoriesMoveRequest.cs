@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// Returns true if the input is equal to this instance, and false otherwise.
-        public bool Equals(VcenterVmGuestFilesystemDirectoriesMoveRequest input)
+        public virtual bool Equals(VcenterVmGuestFilesystemDirectoriesMoveRequest input)
         {
             if (input == null) return false;
             if (input is VcenterVmGuestFilesystemDirectoriesMoveRequestJsonWrapper) return input.Equals((object)this);
@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// Returns true if the input JSON string equals this instance's JSON string.
-        public bool Equals(VcenterVmGuestFilesystemDirectoriesMoveRequest input)
+        public override bool Equals(VcenterVmGuestFilesystemDirectoriesMoveRequest input)
         {
             if (input == null) return false;
             // The other side is turned into text by its own ToJson, so a plain model is compared

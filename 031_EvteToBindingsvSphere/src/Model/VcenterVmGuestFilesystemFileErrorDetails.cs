@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// Returns true if the input is equal to this instance, and false otherwise.
-        public bool Equals(VcenterVmGuestFilesystemFileErrorDetails input)
+        public virtual bool Equals(VcenterVmGuestFilesystemFileErrorDetails input)
         {
             if (input == null) return false;
             if (input is VcenterVmGuestFilesystemFileErrorDetailsJsonWrapper) return input.Equals((object)this);
@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// Returns true if the input JSON string equals this instance's JSON string.
-        public bool Equals(VcenterVmGuestFilesystemFileErrorDetails input)
+        public override bool Equals(VcenterVmGuestFilesystemFileErrorDetails input)
         {
             if (input == null) return false;
             // Compares the wrapped text with the other side's ToJson output; a plain model

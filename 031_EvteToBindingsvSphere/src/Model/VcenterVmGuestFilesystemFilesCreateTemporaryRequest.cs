@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// Returns true if the input is equal to this instance, and false otherwise.
-        public bool Equals(VcenterVmGuestFilesystemFilesCreateTemporaryRequest input)
+        public virtual bool Equals(VcenterVmGuestFilesystemFilesCreateTemporaryRequest input)
         {
             if (input == null) return false;
             if (input is VcenterVmGuestFilesystemFilesCreateTemporaryRequestJsonWrapper) return input.Equals((object)this);

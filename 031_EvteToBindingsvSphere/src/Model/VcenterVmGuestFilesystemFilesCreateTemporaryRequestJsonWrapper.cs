@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemFilesCreateTemporaryRequestJsonWrapper to be compared</param>
         /// <returns><see cref="bool"/></returns>
-        public bool Equals(VcenterVmGuestFilesystemFilesCreateTemporaryRequest input)
+        public override bool Equals(VcenterVmGuestFilesystemFilesCreateTemporaryRequest input)
         {
             if (input is null)
             {

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemFilesDeleteRequest to be compared</param>
         /// <returns><see cref="bool"/></returns>
-        public bool Equals(VcenterVmGuestFilesystemFilesDeleteRequest input)
+        public virtual bool Equals(VcenterVmGuestFilesystemFilesDeleteRequest input)
         {
             if (input is null)
             {

@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemFilesDeleteRequestJsonWrapper to be compared</param>
         /// <returns><see cref="bool"/></returns>
-        public bool Equals(VcenterVmGuestFilesystemFilesDeleteRequest input)
+        public override bool Equals(VcenterVmGuestFilesystemFilesDeleteRequest input)
         {
             if (input is null)
             {

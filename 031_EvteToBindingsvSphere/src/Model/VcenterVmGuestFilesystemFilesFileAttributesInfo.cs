@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemFilesFileAttributesInfo to be compared</param>
         /// <returns><see cref="bool"/></returns>
-        public bool Equals(VcenterVmGuestFilesystemFilesFileAttributesInfo input)
+        public virtual bool Equals(VcenterVmGuestFilesystemFilesFileAttributesInfo input)
         {
             if (input is null)
             {

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemFilesFileAttributesInfoJsonWrapper to be compared</param>
         /// <returns><see cref="bool"/></returns>
-        public bool Equals(VcenterVmGuestFilesystemFilesFileAttributesInfo input)
+        public override bool Equals(VcenterVmGuestFilesystemFilesFileAttributesInfo input)
         {
             if (input is null)
             {

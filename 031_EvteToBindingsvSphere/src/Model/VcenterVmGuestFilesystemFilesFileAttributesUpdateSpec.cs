@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of FileAttributesUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestFilesystemFilesFileAttributesUpdateSpec input) {
+        public virtual bool Equals(VcenterVmGuestFilesystemFilesFileAttributesUpdateSpec input) {
             // Null input is never equal; the same instance compares equal through the checks
             // below.
             if (input == null)

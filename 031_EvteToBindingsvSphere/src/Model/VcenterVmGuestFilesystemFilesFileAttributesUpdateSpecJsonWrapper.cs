@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of FileAttributesUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestFilesystemFilesFileAttributesUpdateSpec input) {
+        public override bool Equals(VcenterVmGuestFilesystemFilesFileAttributesUpdateSpec input) {
             if (input == null) {
                 return false;
             }

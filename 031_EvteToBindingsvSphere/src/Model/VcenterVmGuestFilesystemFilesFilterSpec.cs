@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of FilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestFilesystemFilesFilterSpec input) {
+        public virtual bool Equals(VcenterVmGuestFilesystemFilesFilterSpec input) {
             if (input == null)
                 return false;
             if (input is VcenterVmGuestFilesystemFilesFilterSpecJsonWrapper)

@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of FilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestFilesystemFilesFilterSpec input) {
+        public override bool Equals(VcenterVmGuestFilesystemFilesFilterSpec input) {
             if (input == null) {
                 return false;
             }

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of get_request to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestFilesystemFilesGetRequest input) {
+        public virtual bool Equals(VcenterVmGuestFilesystemFilesGetRequest input) {
             if (input == null)
                 return false;
             if (input is VcenterVmGuestFilesystemFilesGetRequestJsonWrapper)

@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterVmGuestFilesystemFilesGetRequest to be compared</param>
 		/// <returns>boolean</returns>
-		public bool Equals(VcenterVmGuestFilesystemFilesGetRequest input)
+		public override bool Equals(VcenterVmGuestFilesystemFilesGetRequest input)
 		{
 			if (input == null)
 				return false;

@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterVmGuestFilesystemFilesInfo to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterVmGuestFilesystemFilesInfo input)
+		public virtual bool Equals(VcenterVmGuestFilesystemFilesInfo input)
 		{
 			if (input == null)
 				return false;

@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterVmGuestFilesystemFilesInfo to be compared</param>
 		/// <returns>boolean</returns>
-		public bool Equals(VcenterVmGuestFilesystemFilesInfo input)
+		public override bool Equals(VcenterVmGuestFilesystemFilesInfo input)
 		{
 			if (input == null)
 				return false;

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterVmGuestFilesystemFilesIterationSpec to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterVmGuestFilesystemFilesIterationSpec input)
+		public virtual bool Equals(VcenterVmGuestFilesystemFilesIterationSpec input)
 		{
 			if (input == null)
 				return false;

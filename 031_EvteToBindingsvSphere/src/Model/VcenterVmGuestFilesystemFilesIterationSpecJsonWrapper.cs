@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of VcenterVmGuestFilesystemFilesIterationSpec to be compared</param>
 		/// <returns>boolean</returns>
-		public bool Equals(VcenterVmGuestFilesystemFilesIterationSpec input)
+		public override bool Equals(VcenterVmGuestFilesystemFilesIterationSpec input)
 		{
 			if (input == null)
 				return false;

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemFilesListRequest to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestFilesystemFilesListRequest input)
+        public virtual bool Equals(VcenterVmGuestFilesystemFilesListRequest input)
         {
             if (input == null)
                 return false;
@@ -315,7 +315,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemFilesListRequest to be compared.</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(VcenterVmGuestFilesystemFilesListRequest input)
+        public override bool Equals(VcenterVmGuestFilesystemFilesListRequest input)
         {
             if (input == null)
                 return false;

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemFilesListResult to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestFilesystemFilesListResult input)
+        public virtual bool Equals(VcenterVmGuestFilesystemFilesListResult input)
         {
             if (input == null)
                 return false;
@@ -346,7 +346,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemFilesListResult to be compared.</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(VcenterVmGuestFilesystemFilesListResult input)
+        public override bool Equals(VcenterVmGuestFilesystemFilesListResult input)
         {
             if (input == null)
                 return false;

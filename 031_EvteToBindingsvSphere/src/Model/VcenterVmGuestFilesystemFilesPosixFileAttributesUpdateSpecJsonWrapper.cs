@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemFilesPosixFileAttributesUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestFilesystemFilesPosixFileAttributesUpdateSpec input)
+        public override bool Equals(VcenterVmGuestFilesystemFilesPosixFileAttributesUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemFilesSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestFilesystemFilesSummary input)
+        public virtual bool Equals(VcenterVmGuestFilesystemFilesSummary input)
         {
             if (input == null)
                 return false;
@@ -343,7 +343,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemFilesSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestFilesystemFilesSummary input)
+        public override bool Equals(VcenterVmGuestFilesystemFilesSummary input)
         {
             if (input == null)
                 return false;

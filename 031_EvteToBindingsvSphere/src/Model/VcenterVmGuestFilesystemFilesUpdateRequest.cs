@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemFilesUpdateRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestFilesystemFilesUpdateRequest input)
+        public virtual bool Equals(VcenterVmGuestFilesystemFilesUpdateRequest input)
         {
             if (input == null)
                 return false;
@@ -338,7 +338,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemFilesUpdateRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestFilesystemFilesUpdateRequest input)
+        public override bool Equals(VcenterVmGuestFilesystemFilesUpdateRequest input)
         {
             if (input == null)
                 return false;

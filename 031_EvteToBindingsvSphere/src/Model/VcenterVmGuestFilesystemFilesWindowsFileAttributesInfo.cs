@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemFilesWindowsFileAttributesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestFilesystemFilesWindowsFileAttributesInfo input)
+        public virtual bool Equals(VcenterVmGuestFilesystemFilesWindowsFileAttributesInfo input)
         {
             // Null never equals an instance. The virtual properties below are read on both sides,
             // so a JSON wrapper is first handed to its own Equals.
@@ -317,7 +317,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemFilesWindowsFileAttributesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestFilesystemFilesWindowsFileAttributesInfo input)
+        public override bool Equals(VcenterVmGuestFilesystemFilesWindowsFileAttributesInfo input)
         {
             if (input == null)
                 return false;

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemFilesWindowsFileAttributesUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestFilesystemFilesWindowsFileAttributesUpdateSpec input)
+        public virtual bool Equals(VcenterVmGuestFilesystemFilesWindowsFileAttributesUpdateSpec input)
         {
             // Null input is never equal. A wrapper is compared through its own Equals.
             if (input == null)
@@ -285,7 +285,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemFilesWindowsFileAttributesUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestFilesystemFilesWindowsFileAttributesUpdateSpec input)
+        public override bool Equals(VcenterVmGuestFilesystemFilesWindowsFileAttributesUpdateSpec input)
         {
             if (input == null)
                 return false;

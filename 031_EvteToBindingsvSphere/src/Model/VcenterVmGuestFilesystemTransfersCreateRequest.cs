@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemTransfersCreateRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestFilesystemTransfersCreateRequest input)
+        public virtual bool Equals(VcenterVmGuestFilesystemTransfersCreateRequest input)
         {
             // Null is never equal. Both members are reference types and are null-checked below.
             if (input == null)

@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean value indicating the result of the comparison.</returns>
-        public bool Equals(VcenterVmGuestFilesystemTransfersCreateRequest input)
+        public override bool Equals(VcenterVmGuestFilesystemTransfersCreateRequest input)
         {
             if (input == null)
             {

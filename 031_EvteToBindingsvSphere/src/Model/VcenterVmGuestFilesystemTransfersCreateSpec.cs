@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean value indicating the result of the comparison.</returns>
-        public bool Equals(VcenterVmGuestFilesystemTransfersCreateSpec input)
+        public virtual bool Equals(VcenterVmGuestFilesystemTransfersCreateSpec input)
         {
             if (input == null)
             {

@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean value indicating the result of the comparison.</returns>
-        public bool Equals(VcenterVmGuestFilesystemTransfersCreateSpec input)
+        public override bool Equals(VcenterVmGuestFilesystemTransfersCreateSpec input)
         {
             if (input == null)
             {

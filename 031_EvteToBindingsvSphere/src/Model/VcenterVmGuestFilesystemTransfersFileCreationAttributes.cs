@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean value indicating the result of the comparison.</returns>
-        public bool Equals(VcenterVmGuestFilesystemTransfersFileCreationAttributes input)
+        public virtual bool Equals(VcenterVmGuestFilesystemTransfersFileCreationAttributes input)
         {
             if (input == null)
             {

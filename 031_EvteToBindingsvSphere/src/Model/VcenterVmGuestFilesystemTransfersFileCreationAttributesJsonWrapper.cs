@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean value indicating the result of the comparison.</returns>
-        public bool Equals(VcenterVmGuestFilesystemTransfersFileCreationAttributes input)
+        public override bool Equals(VcenterVmGuestFilesystemTransfersFileCreationAttributes input)
         {
             if (input == null)
             {

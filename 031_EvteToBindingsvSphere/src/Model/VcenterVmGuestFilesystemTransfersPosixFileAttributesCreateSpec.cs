@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemTransfersPosixFileAttributesCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestFilesystemTransfersPosixFileAttributesCreateSpec input)
+        public virtual bool Equals(VcenterVmGuestFilesystemTransfersPosixFileAttributesCreateSpec input)
         {
             if (input == null)
                 return false;
@@ -297,7 +297,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemTransfersPosixFileAttributesCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestFilesystemTransfersPosixFileAttributesCreateSpec input)
+        public override bool Equals(VcenterVmGuestFilesystemTransfersPosixFileAttributesCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemTransfersWindowsFileAttributesCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestFilesystemTransfersWindowsFileAttributesCreateSpec input)
+        public virtual bool Equals(VcenterVmGuestFilesystemTransfersWindowsFileAttributesCreateSpec input)
         {
             if (input == null)
                 return false;
@@ -269,7 +269,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemTransfersWindowsFileAttributesCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestFilesystemTransfersWindowsFileAttributesCreateSpec input)
+        public override bool Equals(VcenterVmGuestFilesystemTransfersWindowsFileAttributesCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestIdentityInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestIdentityInfo input)
+        public virtual bool Equals(VcenterVmGuestIdentityInfo input)
         {
             if (input == null)
                 return false;

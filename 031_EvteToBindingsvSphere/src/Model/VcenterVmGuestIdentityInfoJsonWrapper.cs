@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestIdentityInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestIdentityInfo input) => (input == null) ? false : string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
+        public override bool Equals(VcenterVmGuestIdentityInfo input) => (input == null) ? false : string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         /// <summary>
         /// Gets the hash code

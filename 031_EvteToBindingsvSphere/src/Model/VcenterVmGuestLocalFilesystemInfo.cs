@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestLocalFilesystemInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestLocalFilesystemInfo input) => (input == null) ? false : 
+        public virtual bool Equals(VcenterVmGuestLocalFilesystemInfo input) => (input == null) ? false : 
         (input is VcenterVmGuestLocalFilesystemInfoJsonWrapper) ? input.Equals((object)this) :
         (
                 (

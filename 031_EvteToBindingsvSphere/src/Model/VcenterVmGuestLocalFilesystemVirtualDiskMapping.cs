@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestLocalFilesystemVirtualDiskMapping to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestLocalFilesystemVirtualDiskMapping input) => (input == null) ? false : 
+        public virtual bool Equals(VcenterVmGuestLocalFilesystemVirtualDiskMapping input) => (input == null) ? false : 
         (input is VcenterVmGuestLocalFilesystemVirtualDiskMappingJsonWrapper) ? input.Equals((object)this) :
         (
                 (

@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestLocalFilesystemVirtualDiskMapping to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestLocalFilesystemVirtualDiskMapping input) => (input == null) ? false : string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
+        public override bool Equals(VcenterVmGuestLocalFilesystemVirtualDiskMapping input) => (input == null) ? false : string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         /// <summary>
         /// Gets the hash code

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestNetworkingInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestNetworkingInfo input)
+        public virtual bool Equals(VcenterVmGuestNetworkingInfo input)
         {
             if (input == null)
                 return false;

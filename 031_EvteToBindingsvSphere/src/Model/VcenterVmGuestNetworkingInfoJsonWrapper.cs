@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestNetworkingInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(VcenterVmGuestNetworkingInfo input)
+        public override bool Equals(VcenterVmGuestNetworkingInfo input)
         {
             if (input == null)
                 return false;

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestNetworkingInterfacesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestNetworkingInterfacesInfo input)
+        public virtual bool Equals(VcenterVmGuestNetworkingInterfacesInfo input)
         {
             if (input == null)
                 return false;

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestNetworkingInterfacesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(VcenterVmGuestNetworkingInterfacesInfo input)
+        public override bool Equals(VcenterVmGuestNetworkingInterfacesInfo input)
         {
             if (input == null)
                 return false;

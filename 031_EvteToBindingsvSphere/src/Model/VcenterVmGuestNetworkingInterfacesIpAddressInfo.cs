@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestNetworkingInterfacesIpAddressInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestNetworkingInterfacesIpAddressInfo input)
+        public virtual bool Equals(VcenterVmGuestNetworkingInterfacesIpAddressInfo input)
         {
             if (input == null)
                 return false;

@@ -73,7 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return this.Equals(input as VcenterVmGuestNetworkingInterfacesIpAddressInfo);
         }
-        public bool Equals(VcenterVmGuestNetworkingInterfacesIpAddressInfo input)
+        public override bool Equals(VcenterVmGuestNetworkingInterfacesIpAddressInfo input)
         {
             if (input == null)
             {

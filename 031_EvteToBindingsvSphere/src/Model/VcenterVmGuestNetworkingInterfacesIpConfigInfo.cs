@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestNetworkingInterfacesIpConfigInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestNetworkingInterfacesIpConfigInfo input)
+        public virtual bool Equals(VcenterVmGuestNetworkingInterfacesIpConfigInfo input)
         {
             if (input == null)
             {

@@ -57,7 +57,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return this.Equals(input as VcenterVmGuestNetworkingInterfacesIpConfigInfo);
         }
-        public bool Equals(VcenterVmGuestNetworkingInterfacesIpConfigInfo input)
+        public override bool Equals(VcenterVmGuestNetworkingInterfacesIpConfigInfo input)
         {
             if (input == null)
             {

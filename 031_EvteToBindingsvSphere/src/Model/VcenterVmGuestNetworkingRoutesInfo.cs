@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestNetworkingRoutesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestNetworkingRoutesInfo input)
+        public virtual bool Equals(VcenterVmGuestNetworkingRoutesInfo input)
         {
             if (input == null)
             {

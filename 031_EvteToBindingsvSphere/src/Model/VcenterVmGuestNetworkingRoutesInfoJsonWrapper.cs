@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return this.Equals(input as VcenterVmGuestNetworkingRoutesInfo);
         }
-        public bool Equals(VcenterVmGuestNetworkingRoutesInfo input)
+        public override bool Equals(VcenterVmGuestNetworkingRoutesInfo input)
         {
             if (input == null)
             {

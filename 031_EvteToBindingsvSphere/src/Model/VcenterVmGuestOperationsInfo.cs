@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input"></param>
         /// <returns> true if equal, false otherwise. </returns>
-        public bool Equals(VcenterVmGuestOperationsInfo input)
+        public virtual bool Equals(VcenterVmGuestOperationsInfo input)
         {
             if (input == null)
             {
@@ -283,7 +283,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input"></param>
         /// <returns> true if equal, false otherwise. </returns>
-        public new bool Equals(VcenterVmGuestOperationsInfo input)
+        public override bool Equals(VcenterVmGuestOperationsInfo input)
         {
             if (input == null)
             {

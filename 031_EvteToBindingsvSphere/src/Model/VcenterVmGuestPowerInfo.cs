@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input"></param>
         /// <returns> true if equal, false otherwise. </returns>
-        public bool Equals(VcenterVmGuestPowerInfo input)
+        public virtual bool Equals(VcenterVmGuestPowerInfo input)
         {
             if (input == null)
             {
@@ -285,7 +285,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input"></param>
         /// <returns> true if equal, false otherwise. </returns>
-        public new bool Equals(VcenterVmGuestPowerInfo input)
+        public override bool Equals(VcenterVmGuestPowerInfo input)
         {
             if (input == null)
             {

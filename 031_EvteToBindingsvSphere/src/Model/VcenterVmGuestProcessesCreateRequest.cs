@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input"></param>
         /// <returns> true if equal, false otherwise. </returns>
-        public bool Equals(VcenterVmGuestProcessesCreateRequest input)
+        public virtual bool Equals(VcenterVmGuestProcessesCreateRequest input)
         {
             if (input == null)
             {
@@ -284,7 +284,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input"></param>
         /// <returns> true if equal, false otherwise. </returns>
-        public new bool Equals(VcenterVmGuestProcessesCreateRequest input)
+        public override bool Equals(VcenterVmGuestProcessesCreateRequest input)
         {
             if (input == null)
             {

@@ -49,7 +49,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as VcenterVmGuestProcessesCreateSpec);
         }
 
-        public bool Equals(VcenterVmGuestProcessesCreateSpec input)
+        public virtual bool Equals(VcenterVmGuestProcessesCreateSpec input)
         {
             if (input == null)
                 return false;
@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as VcenterVmGuestProcessesCreateSpec);
         }
 
-        public bool Equals(VcenterVmGuestProcessesCreateSpec input)
+        public override bool Equals(VcenterVmGuestProcessesCreateSpec input)
         {
             if (input == null)
                 return false;

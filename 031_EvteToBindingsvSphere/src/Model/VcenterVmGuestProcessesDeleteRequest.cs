@@ -42,7 +42,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Credentials equality falls to that type's Equals.
         /// </summary>
-        public bool Equals(VcenterVmGuestProcessesDeleteRequest input)
+        public virtual bool Equals(VcenterVmGuestProcessesDeleteRequest input)
         {
             if (input == null)
                 return false;
@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as VcenterVmGuestProcessesDeleteRequest);
         }
 
-        public bool Equals(VcenterVmGuestProcessesDeleteRequest input)
+        public override bool Equals(VcenterVmGuestProcessesDeleteRequest input)
         {
             if (input == null)
                 return false;

@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as VcenterVmGuestProcessesGetRequest);
         }
 
-        public bool Equals(VcenterVmGuestProcessesGetRequest input)
+        public virtual bool Equals(VcenterVmGuestProcessesGetRequest input)
         {
             if (input == null)
                 return false;

@@ -67,7 +67,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestProcessesGetRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestProcessesGetRequest input)
+        public override bool Equals(VcenterVmGuestProcessesGetRequest input)
         {
             if (input == null)
                 return false;

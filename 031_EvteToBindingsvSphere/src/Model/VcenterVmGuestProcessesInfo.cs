@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestProcessesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestProcessesInfo input)
+        public virtual bool Equals(VcenterVmGuestProcessesInfo input)
         {
             if (input == null)
                 return false;

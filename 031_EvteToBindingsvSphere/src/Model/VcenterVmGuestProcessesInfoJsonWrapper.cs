@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestProcessesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestProcessesInfo input)
+        public override bool Equals(VcenterVmGuestProcessesInfo input)
         {
             if (input == null)
                 return false;

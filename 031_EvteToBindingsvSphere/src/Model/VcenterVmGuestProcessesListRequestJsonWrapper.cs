@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestProcessesListRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestProcessesListRequest input)
+        public override bool Equals(VcenterVmGuestProcessesListRequest input)
         {
             if (input == null)
                 return false;

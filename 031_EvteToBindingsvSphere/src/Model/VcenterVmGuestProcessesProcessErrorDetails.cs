@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Checks equality of this instance against a typed object.
         /// </summary>
-        public bool Equals(VcenterVmGuestProcessesProcessErrorDetails input)
+        public virtual bool Equals(VcenterVmGuestProcessesProcessErrorDetails input)
         {
             // The value-type Pid cannot be null, so only the reference needs checking.
             if (input == null)
@@ -232,7 +232,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc />
-        public bool Equals(VcenterVmGuestProcessesProcessErrorDetails input)
+        public override bool Equals(VcenterVmGuestProcessesProcessErrorDetails input)
         {
             // For a plain model, input.ToJson() is its indented serialization. Text equality
             // therefore depends on the wrapped string using the same layout.

@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Checks equality of this instance against a typed object.
         /// </summary>
-        public bool Equals(VcenterVmGuestProcessesSummary input)
+        public virtual bool Equals(VcenterVmGuestProcessesSummary input)
         {
             if (input == null)
                 return false;
@@ -307,7 +307,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <inheritdoc />
-        public bool Equals(VcenterVmGuestProcessesSummary input)
+        public override bool Equals(VcenterVmGuestProcessesSummary input)
         {
             // Comparing against a plain model uses its indented serialization. A compact wrapped
             // string will not match it.

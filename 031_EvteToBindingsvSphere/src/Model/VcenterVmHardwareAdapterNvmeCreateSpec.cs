@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Checks equality of this instance against a typed object.
         /// </summary>
-        public bool Equals(VcenterVmHardwareAdapterNvmeCreateSpec input)
+        public virtual bool Equals(VcenterVmHardwareAdapterNvmeCreateSpec input)
         {
             // Bus and PciSlotNumber are nullable, so null on both sides counts as equal through
             // the == on lifted values.

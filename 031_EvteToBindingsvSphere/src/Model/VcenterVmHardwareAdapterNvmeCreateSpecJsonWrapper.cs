@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareAdapterNvmeCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareAdapterNvmeCreateSpec input) 
+        public override bool Equals(VcenterVmHardwareAdapterNvmeCreateSpec input) 
         {
             if (input == null)
             {

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareAdapterNvmeInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareAdapterNvmeInfo input) 
+        public virtual bool Equals(VcenterVmHardwareAdapterNvmeInfo input) 
         {
             if (input == null)
             {

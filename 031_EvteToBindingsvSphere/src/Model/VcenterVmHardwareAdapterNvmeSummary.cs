@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareAdapterNvmeSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareAdapterNvmeSummary input) 
+        public virtual bool Equals(VcenterVmHardwareAdapterNvmeSummary input) 
         {
             if (input == null)
             {

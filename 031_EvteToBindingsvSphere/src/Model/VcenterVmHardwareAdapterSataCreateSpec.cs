@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareAdapterSataCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareAdapterSataCreateSpec input)
+        public virtual bool Equals(VcenterVmHardwareAdapterSataCreateSpec input)
         {
             // A null argument is never equal. Other nulls are handled per property below.
             if (input == null)

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareAdapterSataCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareAdapterSataCreateSpec input)
+        public override bool Equals(VcenterVmHardwareAdapterSataCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareAdapterSataInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareAdapterSataInfo input)
+        public virtual bool Equals(VcenterVmHardwareAdapterSataInfo input)
         {
             // A null argument is never equal. Null properties are handled below, where both-null
             // counts as equal.

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareAdapterSataInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareAdapterSataInfo input)
+        public override bool Equals(VcenterVmHardwareAdapterSataInfo input)
         {
             if (input == null)
                 return false;

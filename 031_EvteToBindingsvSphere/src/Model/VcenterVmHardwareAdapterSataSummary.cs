@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareAdapterSataSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareAdapterSataSummary input)
+        public virtual bool Equals(VcenterVmHardwareAdapterSataSummary input)
         {
             // A null argument is never equal. Two null Adapter values count as equal below.
             if (input == null)

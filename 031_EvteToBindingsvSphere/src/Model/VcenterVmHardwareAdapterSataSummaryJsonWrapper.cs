@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">The input model to compare with.</param>
         /// <returns>Returns the result of comparison.</returns>
-        public bool Equals(VcenterVmHardwareAdapterSataSummary input)
+        public override bool Equals(VcenterVmHardwareAdapterSataSummary input)
         {
             if (input == null)
             {

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">The input model to compare.</param>
         /// <returns>Boolean value indicating the result of comparison.</returns>
-        public bool Equals(VcenterVmHardwareAdapterScsiCreateSpec input)
+        public virtual bool Equals(VcenterVmHardwareAdapterScsiCreateSpec input)
         {
             if (input == null)
                 return false;

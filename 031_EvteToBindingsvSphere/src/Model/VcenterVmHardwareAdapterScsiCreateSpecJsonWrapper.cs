@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">The input model to compare with.</param>
         /// <returns>Returns the result of comparison.</returns>
-        public bool Equals(VcenterVmHardwareAdapterScsiCreateSpec input)
+        public override bool Equals(VcenterVmHardwareAdapterScsiCreateSpec input)
         {
             if (input == null)
             {

@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">The input model to compare.</param>
         /// <returns>Boolean value indicating the result of comparison.</returns>
-        public bool Equals(VcenterVmHardwareAdapterScsiInfo input)
+        public virtual bool Equals(VcenterVmHardwareAdapterScsiInfo input)
         {
             if (input == null)
                 return false;

@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">The input model to compare with.</param>
         /// <returns>Returns the result of comparison.</returns>
-        public bool Equals(VcenterVmHardwareAdapterScsiInfo input)
+        public override bool Equals(VcenterVmHardwareAdapterScsiInfo input)
         {
             if (input == null)
             {

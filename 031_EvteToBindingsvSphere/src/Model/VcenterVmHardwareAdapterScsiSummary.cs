@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareAdapterScsiSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareAdapterScsiSummary input)
+        public virtual bool Equals(VcenterVmHardwareAdapterScsiSummary input)
         {
             // A null argument is never equal. The same applies to an object of another type cast
             // to null above.
@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareAdapterScsiSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareAdapterScsiSummary input)
+        public override bool Equals(VcenterVmHardwareAdapterScsiSummary input)
         {
             if (input == null)
                 return false;

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareAdapterScsiUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareAdapterScsiUpdateSpec input)
+        public virtual bool Equals(VcenterVmHardwareAdapterScsiUpdateSpec input)
         {
             // Null input is never equal to an instance.
             if (input == null)
@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareAdapterScsiUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareAdapterScsiUpdateSpec input)
+        public override bool Equals(VcenterVmHardwareAdapterScsiUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareBootCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareBootCreateSpec input)
+        public virtual bool Equals(VcenterVmHardwareBootCreateSpec input)
         {
             // A null argument always gives false.
             if (input == null)

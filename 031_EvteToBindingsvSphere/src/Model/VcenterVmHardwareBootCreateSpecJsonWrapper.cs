@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Compares the stored text against the other object's JSON; a plain model is serialized
         /// first, so equality depends on matching formatting and property order.
         /// </summary>
-        public bool Equals(VcenterVmHardwareBootCreateSpec input)
+        public override bool Equals(VcenterVmHardwareBootCreateSpec input)
         {
             if (input == null)
                 return false;

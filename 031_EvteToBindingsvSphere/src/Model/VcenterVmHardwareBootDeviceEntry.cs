@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterVmHardwareBootDeviceEntry);
         }
 
-        public bool Equals(VcenterVmHardwareBootDeviceEntry input)
+        public virtual bool Equals(VcenterVmHardwareBootDeviceEntry input)
         {
             if (input == null)
                 return false;

@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterVmHardwareBootDeviceEntryCreateSpec);
         }
 
-        public bool Equals(VcenterVmHardwareBootDeviceEntryCreateSpec input)
+        public virtual bool Equals(VcenterVmHardwareBootDeviceEntryCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -57,7 +57,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if objects are equal
         /// </summary>
-        public bool Equals(VcenterVmHardwareBootDeviceEntryCreateSpec input)
+        public override bool Equals(VcenterVmHardwareBootDeviceEntryCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if objects are equal
         /// </summary>
-        public bool Equals(VcenterVmHardwareBootDeviceEntry input)
+        public override bool Equals(VcenterVmHardwareBootDeviceEntry input)
         {
             if (input == null)
                 return false;

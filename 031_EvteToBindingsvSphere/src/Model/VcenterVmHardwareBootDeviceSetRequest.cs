@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>Returns true if VcenterVmHardwareBootDeviceSetRequest instances are equal</summary>
         /// <param name="input">Instance of VcenterVmHardwareBootDeviceSetRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareBootDeviceSetRequest input) {
+        public virtual bool Equals(VcenterVmHardwareBootDeviceSetRequest input) {
             if (input == null)
                 return false;
             if (input is VcenterVmHardwareBootDeviceSetRequestJsonWrapper)

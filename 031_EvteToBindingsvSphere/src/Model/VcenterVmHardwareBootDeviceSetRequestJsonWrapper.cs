@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterVmHardwareBootDeviceSetRequest);
         }
 
-       public bool Equals(VcenterVmHardwareBootDeviceSetRequest input) {
+       public override bool Equals(VcenterVmHardwareBootDeviceSetRequest input) {
             if (input == null)
                 return false;
 

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>Returns true if VcenterVmHardwareBootInfo instances are equal</summary>
         /// <param name="input">Instance of VcenterVmHardwareBootInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareBootInfo input) {
+        public virtual bool Equals(VcenterVmHardwareBootInfo input) {
             if (input == null)
                 return false;
             if (input is VcenterVmHardwareBootInfoJsonWrapper)

@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterVmHardwareBootInfo);
         }
 
-       public bool Equals(VcenterVmHardwareBootInfo input) {
+       public override bool Equals(VcenterVmHardwareBootInfo input) {
             if (input == null)
                 return false;
 

@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareBootUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareBootUpdateSpec input)
+        public virtual bool Equals(VcenterVmHardwareBootUpdateSpec input)
         {
             if (input == null)
                 return false;

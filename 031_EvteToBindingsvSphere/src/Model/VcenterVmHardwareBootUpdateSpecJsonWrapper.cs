@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
 
-        public  bool Equals(VcenterVmHardwareBootUpdateSpec input)
+        public override bool Equals(VcenterVmHardwareBootUpdateSpec input)
         {
             if (input == null)
             {

@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareCdromBackingInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareCdromBackingInfo input)
+        public virtual bool Equals(VcenterVmHardwareCdromBackingInfo input)
         {
             if (input == null)
                 return false;

@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
 
-        public  bool Equals(VcenterVmHardwareCdromBackingInfo input)
+        public override bool Equals(VcenterVmHardwareCdromBackingInfo input)
         {
             if (input == null)
             {

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareCdromBackingSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareCdromBackingSpec input)
+        public virtual bool Equals(VcenterVmHardwareCdromBackingSpec input)
         {
             // A null input is never equal, and a wrong runtime type arrives here as null through
             // the object overload.
@@ -311,7 +311,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterVmHardwareCdromBackingSpec);
         }
 
-        public bool Equals(VcenterVmHardwareCdromBackingSpec input)
+        public override bool Equals(VcenterVmHardwareCdromBackingSpec input)
         {
             if (input == null)
                 return false;

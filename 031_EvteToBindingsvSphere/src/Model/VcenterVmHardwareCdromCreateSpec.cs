@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareCdromCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareCdromCreateSpec input)
+        public virtual bool Equals(VcenterVmHardwareCdromCreateSpec input)
         {
             // Null input, or any object that is not this type when called through Equals(object),
             // gives false.
@@ -365,7 +365,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterVmHardwareCdromCreateSpec);
         }
 
-        public bool Equals(VcenterVmHardwareCdromCreateSpec input)
+        public override bool Equals(VcenterVmHardwareCdromCreateSpec input)
         {
             if (input == null)
                 return false;

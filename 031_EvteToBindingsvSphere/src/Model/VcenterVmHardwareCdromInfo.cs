@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareCdromInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareCdromInfo input)
+        public virtual bool Equals(VcenterVmHardwareCdromInfo input)
         {
             if (input == null)
                 return false;
@@ -366,7 +366,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareCdromInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareCdromInfo input)
+        public override bool Equals(VcenterVmHardwareCdromInfo input)
         {
             if (input == null)
                 return false;

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareCdromSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareCdromSummary input)
+        public virtual bool Equals(VcenterVmHardwareCdromSummary input)
         {
             if (input == null)
                 return false;
@@ -218,7 +218,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareCdromSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareCdromSummary input)
+        public override bool Equals(VcenterVmHardwareCdromSummary input)
         {
             if (input == null)
                 return false;

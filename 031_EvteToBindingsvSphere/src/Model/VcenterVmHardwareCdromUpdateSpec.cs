@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareCdromUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareCdromUpdateSpec input)
+        public virtual bool Equals(VcenterVmHardwareCdromUpdateSpec input)
         {
             if (input == null)
                 return false;

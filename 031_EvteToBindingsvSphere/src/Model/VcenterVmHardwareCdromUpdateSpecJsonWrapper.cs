@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Compares the wrapped text with the other spec's ToJson output; whitespace or key order
         /// differences make them unequal.
         /// </summary>
-        public bool Equals(VcenterVmHardwareCdromUpdateSpec input)
+        public override bool Equals(VcenterVmHardwareCdromUpdateSpec input)
         {
             if (input == null)
             {

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Spec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareConnectionUpdateSpec input)
+        public virtual bool Equals(VcenterVmHardwareConnectionUpdateSpec input)
         {
             // A null argument is never equal, even when both flags on this instance are null.
             if (input == null)
@@ -287,7 +287,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Spec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareConnectionUpdateSpec input)
+        public override bool Equals(VcenterVmHardwareConnectionUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterVmHardwareConnectionCreateSpec);
         }
 
-        public bool Equals(VcenterVmHardwareConnectionCreateSpec input)
+        public virtual bool Equals(VcenterVmHardwareConnectionCreateSpec input)
         {
             if (input == null) { return false; }
             if (input is VcenterVmHardwareConnectionCreateSpecJsonWrapper) { return input.Equals((object)this); }

@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Equality is a ordinal match against the other object's ToJson, so a typed spec with
         /// the same fields in a different layout is not equal.
         /// </summary>
-        public bool Equals(VcenterVmHardwareConnectionCreateSpec input)
+        public override bool Equals(VcenterVmHardwareConnectionCreateSpec input)
         {
             if (input == null)
             {

@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterVmHardwareConnectionInfo);
         }
 
-        public bool Equals(VcenterVmHardwareConnectionInfo input)
+        public virtual bool Equals(VcenterVmHardwareConnectionInfo input)
         {
             if (input == null) { return false; }
             if (input is VcenterVmHardwareConnectionInfoJsonWrapper) { return input.Equals((object)this); }

@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if objects are equal
         /// </summary>
-        public bool Equals(VcenterVmHardwareConnectionInfo input)
+        public override bool Equals(VcenterVmHardwareConnectionInfo input)
         {
             if (input == null)
             {

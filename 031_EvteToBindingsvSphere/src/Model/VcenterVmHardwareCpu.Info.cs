@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Info to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareCpuInfo input)
+        public virtual bool Equals(VcenterVmHardwareCpuInfo input)
         {
             // A null argument is always unequal.
             if (input == null)
@@ -354,7 +354,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Info to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareCpuInfo input)
+        public override bool Equals(VcenterVmHardwareCpuInfo input)
         {
             if (input == null)
                 return false;

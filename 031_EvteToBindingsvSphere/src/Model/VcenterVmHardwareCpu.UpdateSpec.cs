@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Spec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareCpuUpdateSpec input)
+        public virtual bool Equals(VcenterVmHardwareCpuUpdateSpec input)
         {
             // A null argument is always unequal, even for a spec with every member null.
             if (input == null)

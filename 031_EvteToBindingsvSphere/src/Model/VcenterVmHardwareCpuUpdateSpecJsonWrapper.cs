@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterVmHardwareCpuUpdateSpec);
         }
 
-        public bool Equals(VcenterVmHardwareCpuUpdateSpec input) {
+        public override bool Equals(VcenterVmHardwareCpuUpdateSpec input) {
             if (input == null) {
                 return false;
             }

@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterVmHardwareDiskBackingInfo);
         }
 
-        public bool Equals(VcenterVmHardwareDiskBackingInfo input) {
+        public override bool Equals(VcenterVmHardwareDiskBackingInfo input) {
             if (input == null) {
                 return false;
             }

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterVmHardwareDiskBackingSpec);
         }
 
-        public bool Equals(VcenterVmHardwareDiskBackingSpec input) {
+        public virtual bool Equals(VcenterVmHardwareDiskBackingSpec input) {
             if (input == null) {
                 return false;
             }

@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterVmHardwareDiskBackingSpec);
         }
 
-        public bool Equals(VcenterVmHardwareDiskBackingSpec input) {
+        public override bool Equals(VcenterVmHardwareDiskBackingSpec input) {
             if (input == null) {
                 return false;
             }

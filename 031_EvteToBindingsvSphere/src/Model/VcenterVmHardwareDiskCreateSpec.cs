@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareDiskCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareDiskCreateSpec input)
+        public virtual bool Equals(VcenterVmHardwareDiskCreateSpec input)
         {
             if (input == null)
                 return false;
@@ -362,7 +362,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	    /// </summary>
 	    /// <param name="input">Instance of VcenterVmHardwareDiskCreateSpec to be compared</param>
 	    /// <returns>Boolean</returns>
-	    public bool Equals(VcenterVmHardwareDiskCreateSpec input)
+	    public override bool Equals(VcenterVmHardwareDiskCreateSpec input)
 	    {
 		    if (input == null) return false;
 		    // Compares text ordinally. A plain instance is compared through its indented

@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareDiskInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareDiskInfo input)
+        public virtual bool Equals(VcenterVmHardwareDiskInfo input)
         {
             if (input == null)
                 return false;
@@ -380,7 +380,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	    /// </summary>
 	    /// <param name="input">Instance of VcenterVmHardwareDiskInfo to be compared</param>
 	    /// <returns>Boolean</returns>
-	    public bool Equals(VcenterVmHardwareDiskInfo input)
+	    public override bool Equals(VcenterVmHardwareDiskInfo input)
 	    {
 		    if (input == null) return false;
 		    // Compares text ordinally. A plain instance is compared through its indented

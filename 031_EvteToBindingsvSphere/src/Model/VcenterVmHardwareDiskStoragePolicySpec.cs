@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareDiskStoragePolicySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareDiskStoragePolicySpec input)
+        public virtual bool Equals(VcenterVmHardwareDiskStoragePolicySpec input)
         {
             // A null argument is never equal, so the equality is not symmetric with null.
             if (input == null)
@@ -230,7 +230,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareDiskStoragePolicySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareDiskStoragePolicySpec input)
+        public override bool Equals(VcenterVmHardwareDiskStoragePolicySpec input)
         {
             if (input == null)
                 return false;

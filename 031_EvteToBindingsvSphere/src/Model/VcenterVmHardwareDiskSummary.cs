@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareDiskSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareDiskSummary input)
+        public virtual bool Equals(VcenterVmHardwareDiskSummary input)
         {
             if (input == null)
                 return false;
@@ -222,7 +222,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareDiskSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareDiskSummary input)
+        public override bool Equals(VcenterVmHardwareDiskSummary input)
         {
             if (input == null)
                 return false;

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareDiskUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareDiskUpdateSpec input)
+        public virtual bool Equals(VcenterVmHardwareDiskUpdateSpec input)
         {
             if (input == null)
                 return false;
@@ -219,7 +219,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareDiskUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareDiskUpdateSpec input)
+        public override bool Equals(VcenterVmHardwareDiskUpdateSpec input)
         {
             if (input == null)
                 return false;

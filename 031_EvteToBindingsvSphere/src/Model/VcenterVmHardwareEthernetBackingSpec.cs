@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <remarks>EvteTo vSphere API</remarks>
         /// <param name="input">Instance of VcenterVmHardwareEthernetBackingSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareEthernetBackingSpec input)
+        public virtual bool Equals(VcenterVmHardwareEthernetBackingSpec input)
         {
             if (input == null)
                 return false;

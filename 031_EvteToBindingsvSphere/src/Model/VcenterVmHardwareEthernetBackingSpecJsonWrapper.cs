@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <remarks>EvteTo vSphere API</remarks>
         /// <param name="input">Instance of VcenterVmHardwareEthernetBackingSpecJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareEthernetBackingSpec input)
+        public override bool Equals(VcenterVmHardwareEthernetBackingSpec input)
         {
             if (input == null)
                 return false;

@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <remarks>EvteTo vSphere API</remarks>
         /// <param name="input">Instance of VcenterVmHardwareEthernetCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareEthernetCreateSpec input)
+        public virtual bool Equals(VcenterVmHardwareEthernetCreateSpec input)
         {
             if (input == null)
                 return false;

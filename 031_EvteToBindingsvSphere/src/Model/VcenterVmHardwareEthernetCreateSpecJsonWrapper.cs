@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <remarks>EvteTo vSphere API</remarks>
         /// <param name="input">Instance of VcenterVmHardwareEthernetCreateSpecJsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareEthernetCreateSpec input)
+        public override bool Equals(VcenterVmHardwareEthernetCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareEthernetInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareEthernetInfo input) {
+        public virtual bool Equals(VcenterVmHardwareEthernetInfo input) {
             // input equals null
             if (input == null)
                 return false;
@@ -583,7 +583,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareEthernetInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareEthernetInfo input) {
+        public override bool Equals(VcenterVmHardwareEthernetInfo input) {
             // A null input is unequal, and this check must stay first because the comparison below
             // calls a method on the input.
             if (input == null)

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareEthernetSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareEthernetSummary input) {
+        public virtual bool Equals(VcenterVmHardwareEthernetSummary input) {
             // input equals null
             if (input == null)
                 return false;
@@ -248,7 +248,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareEthernetSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareEthernetSummary input) {
+        public override bool Equals(VcenterVmHardwareEthernetSummary input) {
             // A null input is rejected before its ToJson is called.
             if (input == null)
                 return false;

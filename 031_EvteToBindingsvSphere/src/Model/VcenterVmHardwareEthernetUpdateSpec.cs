@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareEthernetUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareEthernetUpdateSpec input)
+        public virtual bool Equals(VcenterVmHardwareEthernetUpdateSpec input)
         {
             if (input == null)
                 return false;

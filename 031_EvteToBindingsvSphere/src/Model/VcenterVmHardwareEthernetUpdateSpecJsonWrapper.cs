@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of DTO to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterVmHardwareEthernetUpdateSpec input)
+		public override bool Equals(VcenterVmHardwareEthernetUpdateSpec input)
         {
             if (input == null)
                 return false;

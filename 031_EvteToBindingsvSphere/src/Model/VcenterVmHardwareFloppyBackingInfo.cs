@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareFloppyBackingInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareFloppyBackingInfo input)
+        public virtual bool Equals(VcenterVmHardwareFloppyBackingInfo input)
         {
             if (input == null)
                 return false;

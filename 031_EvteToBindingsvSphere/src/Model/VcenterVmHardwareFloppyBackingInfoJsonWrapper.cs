@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Instance of DTO to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VcenterVmHardwareFloppyBackingInfo input)
+		public override bool Equals(VcenterVmHardwareFloppyBackingInfo input)
         {
             if (input == null)
                 return false;

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareFloppyBackingSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareFloppyBackingSpec input)
+        public virtual bool Equals(VcenterVmHardwareFloppyBackingSpec input)
         {
             if (input == null)
                 return false;
@@ -288,7 +288,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareFloppyBackingSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareFloppyBackingSpec input)
+        public override bool Equals(VcenterVmHardwareFloppyBackingSpec input)
         {
             if (input == null)
                 return false;

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareFloppyCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareFloppyCreateSpec input)
+        public virtual bool Equals(VcenterVmHardwareFloppyCreateSpec input)
         {
             if (input == null)
                 return false;
@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareFloppyCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareFloppyCreateSpec input)
+        public override bool Equals(VcenterVmHardwareFloppyCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareFloppyInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareFloppyInfo input)
+        public virtual bool Equals(VcenterVmHardwareFloppyInfo input)
         {
             if (input == null)
                 return false;

@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">VcenterVmHardwareFloppyInfo to be compared to current object</param>
         /// <return>Returns true if objects are equal otherwise returns false</return>
-        public Boolean Equals(VcenterVmHardwareFloppyInfo input) {
+        public override Boolean Equals(VcenterVmHardwareFloppyInfo input) {
             if (input == null) {
                 return false;
             }

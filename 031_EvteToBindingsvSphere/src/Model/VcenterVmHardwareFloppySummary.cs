@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <param name="input">Instance of VcenterVmHardwareFloppySummary
         /// to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareFloppySummary input) {
+        public virtual bool Equals(VcenterVmHardwareFloppySummary input) {
             if (input == null) {
                 return false;
             }

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">VcenterVmHardwareFloppySummary to be compared to current object</param>
         /// <return>Returns true if objects are equal otherwise returns false</return>
-        public Boolean Equals(VcenterVmHardwareFloppySummary input) {
+        public override Boolean Equals(VcenterVmHardwareFloppySummary input) {
             if (input == null) {
                 return false;
             }

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <param name="input">Instance of
         /// VcenterVmHardwareFloppyUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareFloppyUpdateSpec input) {
+        public virtual bool Equals(VcenterVmHardwareFloppyUpdateSpec input) {
             if (input == null) {
                 return false;
             }

@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">VcenterVmHardwareFloppyUpdateSpec to be compared to current object</param>
         /// <return>Returns true if objects are equal otherwise returns false</return>
-        public Boolean Equals(VcenterVmHardwareFloppyUpdateSpec input) {
+        public override Boolean Equals(VcenterVmHardwareFloppyUpdateSpec input) {
             if (input == null) {
                 return false;
             }

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <param name="input">Instance of
         /// VcenterVmHardwareIdeAddressInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareIdeAddressInfo input) {
+        public virtual bool Equals(VcenterVmHardwareIdeAddressInfo input) {
             if (input == null) {
                 return false;
             }

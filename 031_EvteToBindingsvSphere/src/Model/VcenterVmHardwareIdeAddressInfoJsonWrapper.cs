@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareIdeAddressInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareIdeAddressInfo input) {            
+        public override bool Equals(VcenterVmHardwareIdeAddressInfo input) {            
             if (input == null)
                 return false;
 

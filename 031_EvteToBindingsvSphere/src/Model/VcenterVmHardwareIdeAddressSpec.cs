@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareIdeAddressSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareIdeAddressSpec input) {            
+        public virtual bool Equals(VcenterVmHardwareIdeAddressSpec input) {            
             if (input == null)
                 return false;
             if (input is VcenterVmHardwareIdeAddressSpecJsonWrapper)

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareIdeAddressSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareIdeAddressSpec input) {            
+        public override bool Equals(VcenterVmHardwareIdeAddressSpec input) {            
             if (input == null)
                 return false;
 

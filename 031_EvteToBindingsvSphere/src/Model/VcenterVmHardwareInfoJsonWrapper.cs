@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareInfo input) {            
+        public override bool Equals(VcenterVmHardwareInfo input) {            
             if (input == null)
                 return false;
 

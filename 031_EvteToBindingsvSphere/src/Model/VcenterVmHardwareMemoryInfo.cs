@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">The object to be compared with cureent object.</param>
         /// <returns>true if the specified object has the same value as the VcenterVmHardwareMemoryInfo object; otherwise, false.</returns>
-        public bool Equals(VcenterVmHardwareMemoryInfo input)
+        public virtual bool Equals(VcenterVmHardwareMemoryInfo input)
         {
             if (input == null)
                 return false;

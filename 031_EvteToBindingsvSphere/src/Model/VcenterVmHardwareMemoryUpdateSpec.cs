@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">The object to be compared with cureent object.</param>
         /// <returns>true if the specified object has the same value as the VcenterVmHardwareMemoryUpdateSpec object; otherwise, false.</returns>
-        public bool Equals(VcenterVmHardwareMemoryUpdateSpec input)
+        public virtual bool Equals(VcenterVmHardwareMemoryUpdateSpec input)
         {
             if (input == null)
                 return false;

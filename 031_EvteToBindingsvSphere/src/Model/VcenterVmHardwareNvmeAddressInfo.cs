@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">The object to be compared with cureent object.</param>
         /// <returns>true if the specified object has the same value as the VcenterVmHardwareNvmeAddressInfo object; otherwise, false.</returns>
-        public bool Equals(VcenterVmHardwareNvmeAddressInfo input)
+        public virtual bool Equals(VcenterVmHardwareNvmeAddressInfo input)
         {
             if (input == null)
                 return false;

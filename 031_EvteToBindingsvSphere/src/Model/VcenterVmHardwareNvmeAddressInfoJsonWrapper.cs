@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareNvmeAddressInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareNvmeAddressInfo input)
+        public override bool Equals(VcenterVmHardwareNvmeAddressInfo input)
         {
             if (input == null)
                 return false;

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareNvmeAddressSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareNvmeAddressSpec input)
+        public virtual bool Equals(VcenterVmHardwareNvmeAddressSpec input)
         {
             if (input == null)
                 return false;

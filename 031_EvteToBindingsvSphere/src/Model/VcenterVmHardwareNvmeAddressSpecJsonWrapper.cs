@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareNvmeAddressSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareNvmeAddressSpec input)
+        public override bool Equals(VcenterVmHardwareNvmeAddressSpec input)
         {
             if (input == null)
                 return false;

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareParallelBackingInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareParallelBackingInfo input)
+        public virtual bool Equals(VcenterVmHardwareParallelBackingInfo input)
         {
             if (input == null)
                 return false;

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterVmHardwareParallelBackingSpec);
         }
 
-        public bool Equals(VcenterVmHardwareParallelBackingSpec input)
+        public virtual bool Equals(VcenterVmHardwareParallelBackingSpec input)
         {
             if (input == null) return false;
             if (input is VcenterVmHardwareParallelBackingSpecJsonWrapper) return input.Equals((object)this);

@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterVmHardwareParallelBackingSpec);
         }
 
-        public bool Equals(VcenterVmHardwareParallelBackingSpec input)
+        public override bool Equals(VcenterVmHardwareParallelBackingSpec input)
         {
             if (input == null) return false;
             // Compares the stored text with the other side's ToJson. A typed spec is compared

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterVmHardwareParallelCreateSpec);
         }
 
-        public bool Equals(VcenterVmHardwareParallelCreateSpec input)
+        public virtual bool Equals(VcenterVmHardwareParallelCreateSpec input)
         {
             if (input == null) return false;
             if (input is VcenterVmHardwareParallelCreateSpecJsonWrapper) return input.Equals((object)this);

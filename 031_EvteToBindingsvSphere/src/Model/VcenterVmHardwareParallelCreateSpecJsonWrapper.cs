@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterVmHardwareParallelCreateSpec);
         }
 
-        public bool Equals(VcenterVmHardwareParallelCreateSpec input)
+        public override bool Equals(VcenterVmHardwareParallelCreateSpec input)
         {
             if (input == null) return false;
             // A typed spec is compared through its indented serialization, so whitespace and

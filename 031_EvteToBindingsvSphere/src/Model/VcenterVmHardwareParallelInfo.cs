@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterVmHardwareParallelInfo);
         }
 
-        public bool Equals(VcenterVmHardwareParallelInfo input)
+        public virtual bool Equals(VcenterVmHardwareParallelInfo input)
         {
             if (input == null) return false;
             if (input is VcenterVmHardwareParallelInfoJsonWrapper) return input.Equals((object)this);

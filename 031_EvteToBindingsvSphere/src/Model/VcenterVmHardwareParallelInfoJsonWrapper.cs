@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Equality is an ordinal text comparison against the other object's ToJson, so
         /// differences in whitespace or key order make two equivalent payloads unequal.
         /// </summary>
-        public bool Equals(VcenterVmHardwareParallelInfo input) {
+        public override bool Equals(VcenterVmHardwareParallelInfo input) {
             if (input == null) {
                 return false;
             }

@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// Port is compared by string value.
         /// </summary>
-        public bool Equals(VcenterVmHardwareParallelSummary input) {
+        public virtual bool Equals(VcenterVmHardwareParallelSummary input) {
             if (input == null) {
                 return false;
             }

@@ -60,7 +60,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// This compares the wrapped text with the other object's ToJson, ordinal, so
         /// formatting or key order differences make payloads unequal.
         /// </summary>
-        public bool Equals(VcenterVmHardwareParallelSummary input) {
+        public override bool Equals(VcenterVmHardwareParallelSummary input) {
             if (input == null) {
                 return false;
             }

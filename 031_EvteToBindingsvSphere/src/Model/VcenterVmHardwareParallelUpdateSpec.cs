@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Nullable flags are equal when both are null or both hold the same value. Backing is
         /// compared with its own Equals.
         /// </summary>
-        public bool Equals(VcenterVmHardwareParallelUpdateSpec input) {
+        public virtual bool Equals(VcenterVmHardwareParallelUpdateSpec input) {
             if (input == null) {
                 return false;
             }

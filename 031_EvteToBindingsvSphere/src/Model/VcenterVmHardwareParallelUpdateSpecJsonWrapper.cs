@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// This is an ordinal text comparison with input.ToJson(); semantically equal JSON with
         /// different spacing or member order compares unequal.
         /// </summary>
-        public bool Equals(VcenterVmHardwareParallelUpdateSpec input) {
+        public override bool Equals(VcenterVmHardwareParallelUpdateSpec input) {
             if (input == null) {
                 return false;
             }

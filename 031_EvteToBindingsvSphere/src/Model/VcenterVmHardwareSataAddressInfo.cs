@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Bus and Unit are non-nullable longs, so the null checks never hold and each pair is
         /// equal only on identical values.
         /// </summary>
-        public bool Equals(VcenterVmHardwareSataAddressInfo input) {
+        public virtual bool Equals(VcenterVmHardwareSataAddressInfo input) {
             if (input == null) {
                 return false;
             }

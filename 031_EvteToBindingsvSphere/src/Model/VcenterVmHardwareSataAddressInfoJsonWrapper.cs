@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return Equals(input as VcenterVmHardwareSataAddressInfo);
         }
-        public bool Equals(VcenterVmHardwareSataAddressInfo input)
+        public override bool Equals(VcenterVmHardwareSataAddressInfo input)
         {
             if (input == null)
                 return false;

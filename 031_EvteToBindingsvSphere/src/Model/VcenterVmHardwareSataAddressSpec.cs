@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareSataAddressSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareSataAddressSpec input)
+        public virtual bool Equals(VcenterVmHardwareSataAddressSpec input)
         {
             if (input == null)
                 return false;

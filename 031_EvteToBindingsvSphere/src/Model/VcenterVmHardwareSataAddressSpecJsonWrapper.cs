@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return Equals(input as VcenterVmHardwareSataAddressSpec);
         }
-        public bool Equals(VcenterVmHardwareSataAddressSpec input)
+        public override bool Equals(VcenterVmHardwareSataAddressSpec input)
         {
             if (input == null)
                 return false;

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareScsiAddressInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareScsiAddressInfo input)
+        public virtual bool Equals(VcenterVmHardwareScsiAddressInfo input)
         {
             if (input == null)
                 return false;

@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return Equals(input as VcenterVmHardwareScsiAddressInfo);
         }
-        public bool Equals(VcenterVmHardwareScsiAddressInfo input)
+        public override bool Equals(VcenterVmHardwareScsiAddressInfo input)
         {
             if (input == null)
                 return false;

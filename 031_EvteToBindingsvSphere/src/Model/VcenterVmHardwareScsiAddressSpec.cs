@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareScsiAddressSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareScsiAddressSpec input)
+        public virtual bool Equals(VcenterVmHardwareScsiAddressSpec input)
         {
             if (input == null)
                 return false;

@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return Equals(input as VcenterVmHardwareScsiAddressSpec);
         }
-        public bool Equals(VcenterVmHardwareScsiAddressSpec input)
+        public override bool Equals(VcenterVmHardwareScsiAddressSpec input)
         {
             if (input == null)
                 return false;

@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareSerialBackingInfo to be compared.</param>
         /// <returns>true if both instances are equal.</returns>
-        public bool Equals(VcenterVmHardwareSerialBackingInfo input)
+        public virtual bool Equals(VcenterVmHardwareSerialBackingInfo input)
         {
             // A null argument is not equal. Each field check below treats two nulls as equal.
             if (input == null)

@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // cast, and the comparison returns false.
             return this.Equals(input as VcenterVmHardwareSerialBackingInfo);
         }
-        public bool Equals(VcenterVmHardwareSerialBackingInfo input)
+        public override bool Equals(VcenterVmHardwareSerialBackingInfo input)
         {        if (input == null)
             return false;
 

@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareSerialBackingSpec to be compared.</param>
         /// <returns>true if both instances are equal.</returns>
-        public bool Equals(VcenterVmHardwareSerialBackingSpec input)
+        public virtual bool Equals(VcenterVmHardwareSerialBackingSpec input)
         {
             // A null argument is not equal. Each field check below treats two nulls as equal.
             if (input == null)

@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterVmHardwareSerialBackingSpec);
         }
 
-        public bool Equals(VcenterVmHardwareSerialBackingSpec input)
+        public override bool Equals(VcenterVmHardwareSerialBackingSpec input)
         {
             if (input == null) { return false; }
 

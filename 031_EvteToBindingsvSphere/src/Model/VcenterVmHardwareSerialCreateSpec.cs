@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareSerialCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareSerialCreateSpec input)
+        public virtual bool Equals(VcenterVmHardwareSerialCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterVmHardwareSerialCreateSpec);
         }
 
-        public bool Equals(VcenterVmHardwareSerialCreateSpec input)
+        public override bool Equals(VcenterVmHardwareSerialCreateSpec input)
         {
             if (input == null) { return false; }
 

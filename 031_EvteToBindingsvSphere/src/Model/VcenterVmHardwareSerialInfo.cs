@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareSerialInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareSerialInfo input)
+        public virtual bool Equals(VcenterVmHardwareSerialInfo input)
         {
             if (input == null)
                 return false;

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterVmHardwareSerialInfo);
         }
 
-        public bool Equals(VcenterVmHardwareSerialInfo input)
+        public override bool Equals(VcenterVmHardwareSerialInfo input)
         {
             if (input == null) { return false; }
 

@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareSerialSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareSerialSummary input)
+        public override bool Equals(VcenterVmHardwareSerialSummary input)
         {
             if (input == null)
                 return false;

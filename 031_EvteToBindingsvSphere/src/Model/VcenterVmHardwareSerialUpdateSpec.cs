@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareSerialUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareSerialUpdateSpec input)
+        public virtual bool Equals(VcenterVmHardwareSerialUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareSerialUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareSerialUpdateSpec input)
+        public override bool Equals(VcenterVmHardwareSerialUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareUpdateSpec input)
+        public virtual bool Equals(VcenterVmHardwareUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">VcenterVmHardwareUpdateSpec to be compared</param>
         /// <returns>boolean</returns>
-        public bool Equals(VcenterVmHardwareUpdateSpec input)
+        public override bool Equals(VcenterVmHardwareUpdateSpec input)
         {
             // A null input is never equal, keeping Equals consistent with the contract for
             // object.Equals.

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmHardwareUpgradeRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmHardwareUpgradeRequest input)
+        public virtual bool Equals(VcenterVmHardwareUpgradeRequest input)
         {
             if (input == null)
             {

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">VcenterVmHardwareUpgradeRequest to be compared</param>
         /// <returns>boolean</returns>
-        public bool Equals(VcenterVmHardwareUpgradeRequest input)
+        public override bool Equals(VcenterVmHardwareUpgradeRequest input)
         {
             // A null input is never equal.
             if (input == null)

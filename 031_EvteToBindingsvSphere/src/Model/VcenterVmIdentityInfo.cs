@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmIdentityInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmIdentityInfo input)
+        public virtual bool Equals(VcenterVmIdentityInfo input)
         {
             if (input == null)
             {

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">VcenterVmIdentityInfo to be compared</param>
         /// <returns>boolean</returns>
-        public bool Equals(VcenterVmIdentityInfo input)
+        public override bool Equals(VcenterVmIdentityInfo input)
         {
             // A null input is never equal.
             if (input == null)

@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmLibraryItemCheckOutInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmLibraryItemCheckOutInfo input)
+        public virtual bool Equals(VcenterVmLibraryItemCheckOutInfo input)
         {
             if (input == null)
             {

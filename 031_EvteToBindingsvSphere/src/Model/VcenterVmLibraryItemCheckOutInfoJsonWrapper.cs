@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmLibraryItemCheckOutInfo input) 
+        public override bool Equals(VcenterVmLibraryItemCheckOutInfo input) 
         {
             if (input == null)
             {

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmLibraryItemInfo input) 
+        public virtual bool Equals(VcenterVmLibraryItemInfo input) 
         {
             if (input == null) {
                 return false;

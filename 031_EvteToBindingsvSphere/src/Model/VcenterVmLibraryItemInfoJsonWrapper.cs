@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmLibraryItemInfo input) 
+        public override bool Equals(VcenterVmLibraryItemInfo input) 
         {
             if (input == null)
             {

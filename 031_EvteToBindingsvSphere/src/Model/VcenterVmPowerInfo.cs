@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmPowerInfo input) 
+        public virtual bool Equals(VcenterVmPowerInfo input) 
         {
             if (input == null) {
                 return false;

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmPowerInfo input) 
+        public override bool Equals(VcenterVmPowerInfo input) 
         {
             if (input == null)
             {

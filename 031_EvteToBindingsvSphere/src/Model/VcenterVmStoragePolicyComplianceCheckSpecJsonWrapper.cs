@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterVmStoragePolicyComplianceCheckSpec);
         }
 
-        public bool Equals(VcenterVmStoragePolicyComplianceCheckSpec input)
+        public override bool Equals(VcenterVmStoragePolicyComplianceCheckSpec input)
         {
             if (input == null)
             {

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmStoragePolicyComplianceInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmStoragePolicyComplianceInfo input)
+        public virtual bool Equals(VcenterVmStoragePolicyComplianceInfo input)
         {
             if (input == null)
                 return false;

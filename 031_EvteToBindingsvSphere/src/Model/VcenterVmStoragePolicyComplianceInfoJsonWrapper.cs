@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterVmStoragePolicyComplianceInfo);
         }
 
-        public bool Equals(VcenterVmStoragePolicyComplianceInfo input)
+        public override bool Equals(VcenterVmStoragePolicyComplianceInfo input)
         {
             if (input == null)
             {

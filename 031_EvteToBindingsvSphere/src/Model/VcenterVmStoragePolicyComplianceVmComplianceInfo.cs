@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmStoragePolicyComplianceVmComplianceInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmStoragePolicyComplianceVmComplianceInfo input)
+        public virtual bool Equals(VcenterVmStoragePolicyComplianceVmComplianceInfo input)
         {
             if (input == null)
                 return false;

@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VcenterVmStoragePolicyComplianceVmComplianceInfo);
         }
 
-        public bool Equals(VcenterVmStoragePolicyComplianceVmComplianceInfo input)
+        public override bool Equals(VcenterVmStoragePolicyComplianceVmComplianceInfo input)
         {
             if (input == null)
             {

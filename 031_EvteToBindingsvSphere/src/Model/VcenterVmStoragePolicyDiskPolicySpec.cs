@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">An object to compare with this object. </param>
         /// <returns>true if the current object is equal to the other parameter; otherwise, false.</returns>
-        public bool Equals(VcenterVmStoragePolicyDiskPolicySpec input)
+        public virtual bool Equals(VcenterVmStoragePolicyDiskPolicySpec input)
         {
             if (input == null)
                 return false;
@@ -235,7 +235,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">An object to compare with this object. </param>
         /// <returns>true if the current object is equal to the other parameter; otherwise, false.</returns>
-        public bool Equals(VcenterVmStoragePolicyDiskPolicySpec input)
+        public override bool Equals(VcenterVmStoragePolicyDiskPolicySpec input)
         {
             if (input == null)
                 return false;

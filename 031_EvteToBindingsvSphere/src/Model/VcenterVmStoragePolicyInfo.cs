@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">An object to compare with this object. </param>
         /// <returns>true if the current object is equal to the other parameter; otherwise, false.</returns>
-        public bool Equals(VcenterVmStoragePolicyInfo input)
+        public virtual bool Equals(VcenterVmStoragePolicyInfo input)
         {
             if (input == null)
                 return false;
@@ -228,7 +228,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">An object to compare with this object. </param>
         /// <returns>true if the current object is equal to the other parameter; otherwise, false.</returns>
-        public bool Equals(VcenterVmStoragePolicyInfo input)
+        public override bool Equals(VcenterVmStoragePolicyInfo input)
         {
             if (input == null)
                 return false;

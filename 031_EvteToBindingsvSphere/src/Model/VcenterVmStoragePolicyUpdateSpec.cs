@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">An object to compare with this object. </param>
         /// <returns>true if the current object is equal to the other parameter; otherwise, false.</returns>
-        public bool Equals(VcenterVmStoragePolicyUpdateSpec input)
+        public virtual bool Equals(VcenterVmStoragePolicyUpdateSpec input)
         {
             if (input == null)
                 return false;
@@ -230,7 +230,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">An object to compare with this object. </param>
         /// <returns>true if the current object is equal to the other parameter; otherwise, false.</returns>
-        public bool Equals(VcenterVmStoragePolicyUpdateSpec input)
+        public override bool Equals(VcenterVmStoragePolicyUpdateSpec input)
         {
             if (input == null)
                 return false;

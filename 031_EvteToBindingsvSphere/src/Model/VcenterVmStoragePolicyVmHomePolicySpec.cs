@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmStoragePolicyVmHomePolicySpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmStoragePolicyVmHomePolicySpec input)
+        public virtual bool Equals(VcenterVmStoragePolicyVmHomePolicySpec input)
         {
             if (input == null)
                 return false;
@@ -251,7 +251,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Compares the stored text against the other object's JSON. A typed instance serializes
         /// with indentation, so it matches only if the stored text has exactly the same layout.
         /// </summary>
-        public bool Equals(VcenterVmStoragePolicyVmHomePolicySpec input)
+        public override bool Equals(VcenterVmStoragePolicyVmHomePolicySpec input)
         {
 
             if (input == null)

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of
         /// VcenterVmTemplateLibraryItemsCheckOutsCheckInSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsCheckOutsCheckInSpec input)
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsCheckOutsCheckInSpec input)
         {
             if (input == null)
                 return false;
@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterVmTemplateLibraryItemsCheckOutsCheckInSpec);
         }
 
-        public bool Equals(VcenterVmTemplateLibraryItemsCheckOutsCheckInSpec input)
+        public override bool Equals(VcenterVmTemplateLibraryItemsCheckOutsCheckInSpec input)
         {
 
             if (input == null)

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of
         /// VcenterVmTemplateLibraryItemsCheckOutsCheckOutSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsCheckOutsCheckOutSpec input)
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsCheckOutsCheckOutSpec input)
         {
             if (input == null)
                 return false;

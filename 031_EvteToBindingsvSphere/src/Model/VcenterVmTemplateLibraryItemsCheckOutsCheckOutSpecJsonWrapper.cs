@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsCheckOutsCheckOutSpec input)
+        public override bool Equals(VcenterVmTemplateLibraryItemsCheckOutsCheckOutSpec input)
         {
             if (input == null)
                 return false;

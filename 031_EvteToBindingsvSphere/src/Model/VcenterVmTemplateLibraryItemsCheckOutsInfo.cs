@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsCheckOutsInfo input)
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsCheckOutsInfo input)
         {
             if (input == null)
                 return false;

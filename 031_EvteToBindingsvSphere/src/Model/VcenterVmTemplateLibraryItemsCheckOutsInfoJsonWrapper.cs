@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsCheckOutsInfo input)
+        public override bool Equals(VcenterVmTemplateLibraryItemsCheckOutsInfo input)
         {
             if (input == null)
                 return false;

@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsCheckOutsPlacementSpec input)
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsCheckOutsPlacementSpec input)
         {
             if (input == null)
                 return false;

@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsCheckOutsPlacementSpec input)
+        public override bool Equals(VcenterVmTemplateLibraryItemsCheckOutsPlacementSpec input)
         {
             if (input == null)
                 return false;

@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmTemplateLibraryItemsCreatePlacementSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsCreatePlacementSpec input)
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsCreatePlacementSpec input)
         {
             if (input == null)
                 return false;

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmTemplateLibraryItemsCreatePlacementSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsCreatePlacementSpec input)
+        public override bool Equals(VcenterVmTemplateLibraryItemsCreatePlacementSpec input)
         {
             if (input == null)
                 return false;

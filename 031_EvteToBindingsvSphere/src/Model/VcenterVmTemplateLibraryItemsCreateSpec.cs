@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmTemplateLibraryItemsCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsCreateSpec input)
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsCreateSpec input)
         {
             if (input == null)
                 return false;

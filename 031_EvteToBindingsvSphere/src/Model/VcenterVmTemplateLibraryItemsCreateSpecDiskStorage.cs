@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Two instances are equal only when both members and the extension data match.
         /// </summary>
-        public bool Equals(VcenterVmTemplateLibraryItemsCreateSpecDiskStorage input)
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsCreateSpecDiskStorage input)
         {
             if (input == null)
                 return false;
@@ -246,7 +246,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterVmTemplateLibraryItemsCreateSpecDiskStorage);
         }
         
-        public bool Equals(VcenterVmTemplateLibraryItemsCreateSpecDiskStorage input)
+        public override bool Equals(VcenterVmTemplateLibraryItemsCreateSpecDiskStorage input)
         {
             if (input == null)
                 return false;

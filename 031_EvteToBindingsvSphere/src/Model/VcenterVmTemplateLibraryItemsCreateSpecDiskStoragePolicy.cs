@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Type and Policy are compared with ordinal, case-sensitive string equality, where two
         /// nulls count as equal.
         /// </summary>
-        public bool Equals(VcenterVmTemplateLibraryItemsCreateSpecDiskStoragePolicy input)
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsCreateSpecDiskStoragePolicy input)
         {
             if (input == null)
                 return false;
@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterVmTemplateLibraryItemsCreateSpecDiskStoragePolicy);
         }
         
-        public bool Equals(VcenterVmTemplateLibraryItemsCreateSpecDiskStoragePolicy input)
+        public override bool Equals(VcenterVmTemplateLibraryItemsCreateSpecDiskStoragePolicy input)
         {
             if (input == null)
                 return false;

@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmTemplateLibraryItemsCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsCreateSpec input)
+        public override bool Equals(VcenterVmTemplateLibraryItemsCreateSpec input)
         {
             if (input == null)
                 return false;

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// A null input is never equal. StoragePolicy compares by value through its own Equals.
         /// </summary>
-        public bool Equals(VcenterVmTemplateLibraryItemsCreateSpecVmHomeStorage input)
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsCreateSpecVmHomeStorage input)
         {
             if (input == null)
                 return false;

@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// true if the specified <seealso cref = "EvteTo.Bindings.vSphere.Model.VcenterVmTemplateLibraryItemsCreateSpecVmHomeStoragePolicy"/> object is
         /// equal to this structure instance; otherwise,false.
         /// </returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsCreateSpecVmHomeStoragePolicy input)
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsCreateSpecVmHomeStoragePolicy input)
         {
             // Null input is never equal; this also keeps the member reads below from throwing.
             if (input == null) {

@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// true if the specified <seealso cref = "EvteTo.Bindings.vSphere.Model.VcenterVmTemplateLibraryItemsDeployPlacementSpec"/> object is
         /// equal to this structure instance; otherwise,false.
         /// </returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsDeployPlacementSpec input)
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsDeployPlacementSpec input)
         {
             // Checked first so that the property reads on input below cannot throw.
             if (input == null) {

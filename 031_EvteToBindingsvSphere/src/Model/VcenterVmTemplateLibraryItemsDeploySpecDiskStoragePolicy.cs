@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">An instance of VcenterVmTemplateLibraryItemsDeploySpecDiskStoragePolicy to be compared with</param>
         /// <returns>true if both are Equal; false otherwise</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsDeploySpecDiskStoragePolicy input)
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsDeploySpecDiskStoragePolicy input)
         {
             if (input == null)
                 return false;
@@ -258,7 +258,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as VcenterVmTemplateLibraryItemsDeploySpecDiskStoragePolicy);
         }
 
-        public new bool Equals(VcenterVmTemplateLibraryItemsDeploySpecDiskStoragePolicy input) {
+        public override bool Equals(VcenterVmTemplateLibraryItemsDeploySpecDiskStoragePolicy input) {
             if (null == input) {
                 return false;
             }

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">An instance of VcenterVmTemplateLibraryItemsDeploySpecVmHomeStorage to be compared with</param>
         /// <returns>true if both are Equal; false otherwise</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsDeploySpecVmHomeStorage input)
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsDeploySpecVmHomeStorage input)
         {
             if (input == null)
                 return false;
@@ -256,7 +256,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as VcenterVmTemplateLibraryItemsDeploySpecVmHomeStorage);
         }
 
-        public new bool Equals(VcenterVmTemplateLibraryItemsDeploySpecVmHomeStorage input) {
+        public override bool Equals(VcenterVmTemplateLibraryItemsDeploySpecVmHomeStorage input) {
             if (null == input) {
                 return false;
             }

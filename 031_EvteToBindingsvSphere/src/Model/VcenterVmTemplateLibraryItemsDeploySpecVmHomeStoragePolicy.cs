@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">An instance of VcenterVmTemplateLibraryItemsDeploySpecVmHomeStoragePolicy to be compared with</param>
         /// <returns>true if both are Equal; false otherwise</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsDeploySpecVmHomeStoragePolicy input)
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsDeploySpecVmHomeStoragePolicy input)
         {
             if (input == null)
                 return false;

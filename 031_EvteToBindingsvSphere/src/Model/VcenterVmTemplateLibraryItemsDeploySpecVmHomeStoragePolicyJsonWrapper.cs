@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">JsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsDeploySpecVmHomeStoragePolicy input)
+        public override bool Equals(VcenterVmTemplateLibraryItemsDeploySpecVmHomeStoragePolicy input)
         {
             // Equality compares JSON text, not values, so whitespace, key order or indentation
             // differences make equal data unequal.

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">VcenterVmTemplateLibraryItemsDiskInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsDiskInfo input)
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsDiskInfo input)
         {
             if (input == null)
                 return false;

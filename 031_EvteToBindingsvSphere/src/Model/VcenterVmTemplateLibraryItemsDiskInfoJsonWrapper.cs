@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">JsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsDiskInfo input)
+        public override bool Equals(VcenterVmTemplateLibraryItemsDiskInfo input)
         {
             // Compares text against the other side's ToJson, which for a plain model is indented
             // output, so compact wrapped JSON with the same data does not match.

@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">VcenterVmTemplateLibraryItemsDiskStorageInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsDiskStorageInfo input)
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsDiskStorageInfo input)
         {
             if (input == null)
                 return false;

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">JsonWrapper to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsDiskStorageInfo input)
+        public override bool Equals(VcenterVmTemplateLibraryItemsDiskStorageInfo input)
         {
             if (input == null)
                 return false;

@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">VcenterVmTemplateLibraryItemsDiskUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsDiskUpdateSpec input)
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsDiskUpdateSpec input)
         {
             if (input == null)
                 return false;

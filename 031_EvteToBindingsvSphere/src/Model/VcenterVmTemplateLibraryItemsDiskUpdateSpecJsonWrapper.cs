@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>bool</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsDiskUpdateSpec input)
+        public override bool Equals(VcenterVmTemplateLibraryItemsDiskUpdateSpec input)
         {
             if (input == null)
                 return false;

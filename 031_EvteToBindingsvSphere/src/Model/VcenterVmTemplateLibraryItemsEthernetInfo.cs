@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">instance of VcenterVmTemplateLibraryItemsEthernetInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsEthernetInfo input)
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsEthernetInfo input)
         {
             if (input == null)
                 return false;

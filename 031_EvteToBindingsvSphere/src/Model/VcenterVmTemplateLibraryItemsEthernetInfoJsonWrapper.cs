@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>bool</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsEthernetInfo input)
+        public override bool Equals(VcenterVmTemplateLibraryItemsEthernetInfo input)
         {
             if (input == null)
                 return false;

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">instance of VcenterVmTemplateLibraryItemsEthernetUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsEthernetUpdateSpec input)
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsEthernetUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>bool</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsEthernetUpdateSpec input)
+        public override bool Equals(VcenterVmTemplateLibraryItemsEthernetUpdateSpec input)
         {
             if (input == null)
                 return false;

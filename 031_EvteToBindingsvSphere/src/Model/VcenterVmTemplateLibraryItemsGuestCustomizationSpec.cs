@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">instance of VcenterVmTemplateLibraryItemsGuestCustomizationSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsGuestCustomizationSpec input)
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsGuestCustomizationSpec input)
         {
             if (input == null)
                 return false;

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsInfo input)
+        public override bool Equals(VcenterVmTemplateLibraryItemsInfo input)
         {
             // Every overridden property throws, so equality cannot look at fields and compares
             // JSON text only.

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmTemplateLibraryItemsMemoryInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsMemoryInfo input)
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsMemoryInfo input)
         {
             if (input == null)
                 return false;

@@ -67,7 +67,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsMemoryInfo input)
+        public override bool Equals(VcenterVmTemplateLibraryItemsMemoryInfo input)
         {
             if (input == null)
                 return false;

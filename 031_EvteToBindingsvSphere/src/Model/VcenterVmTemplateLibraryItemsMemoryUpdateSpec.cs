@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmTemplateLibraryItemsMemoryUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsMemoryUpdateSpec input)
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsMemoryUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsMemoryUpdateSpec input)
+        public override bool Equals(VcenterVmTemplateLibraryItemsMemoryUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmTemplateLibraryItemsTagNameSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsTagNameSpec input)
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsTagNameSpec input)
         {
             if (input == null)
                 return false;

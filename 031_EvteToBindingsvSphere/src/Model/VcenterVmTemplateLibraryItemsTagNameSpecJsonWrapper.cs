@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterVmTemplateLibraryItemsTagNameSpec);
         }
 
-        public bool Equals(VcenterVmTemplateLibraryItemsTagNameSpec input)
+        public override bool Equals(VcenterVmTemplateLibraryItemsTagNameSpec input)
         {
             if (input == null)
             {

@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmTemplateLibraryItemsTagSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsTagSpec input)
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsTagSpec input)
         {
             if (input == null)
             {

@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterVmTemplateLibraryItemsTagSpec);
         }
 
-        public bool Equals(VcenterVmTemplateLibraryItemsTagSpec input)
+        public override bool Equals(VcenterVmTemplateLibraryItemsTagSpec input)
         {
             if (input == null)
             {

@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmTemplateLibraryItemsVersionsInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsVersionsInfo input)
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsVersionsInfo input)
         {
             if (input == null)
             {

@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VcenterVmTemplateLibraryItemsVersionsInfo);
         }
 
-        public bool Equals(VcenterVmTemplateLibraryItemsVersionsInfo input)
+        public override bool Equals(VcenterVmTemplateLibraryItemsVersionsInfo input)
         {
             if (input == null)
             {

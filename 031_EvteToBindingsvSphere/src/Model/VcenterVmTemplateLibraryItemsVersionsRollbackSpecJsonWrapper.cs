@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmTemplateLibraryItemsVersionsRollbackSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsVersionsRollbackSpec input)
+        public override bool Equals(VcenterVmTemplateLibraryItemsVersionsRollbackSpec input)
         {
             if (input == null)
             {

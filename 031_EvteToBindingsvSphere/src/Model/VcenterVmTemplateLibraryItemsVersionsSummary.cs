@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Current object instance to be compared</param>
         /// <returns>boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsVersionsSummary input)
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsVersionsSummary input)
         {
             if (input == null)
             {

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmTemplateLibraryItemsVersionsSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsVersionsSummary input)
+        public override bool Equals(VcenterVmTemplateLibraryItemsVersionsSummary input)
         {
             if (input == null)
             {

@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Current object instance to be compared</param>
         /// <returns>boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsVmHomeStorageInfo input)
+        public virtual bool Equals(VcenterVmTemplateLibraryItemsVmHomeStorageInfo input)
         {
             if (input == null)
             {

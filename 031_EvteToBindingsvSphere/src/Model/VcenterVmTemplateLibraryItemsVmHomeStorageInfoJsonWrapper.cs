@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmTemplateLibraryItemsVmHomeStorageInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsVmHomeStorageInfo input)
+        public override bool Equals(VcenterVmTemplateLibraryItemsVmHomeStorageInfo input)
         {
             if (input == null)
             {

@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmToolsGuestRebootStatus input)
+        public virtual bool Equals(VcenterVmToolsGuestRebootStatus input)
         {
             if (input == null)
             {

@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmToolsGuestRebootStatus input)
+        public override bool Equals(VcenterVmToolsGuestRebootStatus input)
         {
             if (input == null)
             {

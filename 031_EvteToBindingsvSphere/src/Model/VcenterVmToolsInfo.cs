@@ -228,7 +228,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmToolsInfo input)
+        public virtual bool Equals(VcenterVmToolsInfo input)
         {
             if (input == null)
             {

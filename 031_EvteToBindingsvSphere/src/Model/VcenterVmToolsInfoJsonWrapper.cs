@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmToolsInfo input)
+        public override bool Equals(VcenterVmToolsInfo input)
         {
             if (input == null)
             {

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmToolsInstallerInfo to be compared</param>
         /// <return>Boolean</return>
-        public bool Equals(VcenterVmToolsInstallerInfo input)
+        public virtual bool Equals(VcenterVmToolsInstallerInfo input)
         {
             if (input == null)
             {

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmToolsInstallerInfo to be compared</param>
         /// <return>Boolean</return>
-        public bool Equals(VcenterVmToolsInstallerInfo input)
+        public override bool Equals(VcenterVmToolsInstallerInfo input)
         {
             if (input == null) 
             {

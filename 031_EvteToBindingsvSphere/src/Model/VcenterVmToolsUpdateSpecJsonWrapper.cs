@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmToolsUpdateSpec to be compared</param>
         /// <return>Boolean</return>
-        public bool Equals(VcenterVmToolsUpdateSpec input)
+        public override bool Equals(VcenterVmToolsUpdateSpec input)
         {
             if (input == null) 
             {

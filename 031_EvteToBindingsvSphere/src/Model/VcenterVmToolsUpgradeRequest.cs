@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmToolsUpgradeRequest to be compared</param>
         /// <return>Boolean</return>
-        public bool Equals(VcenterVmToolsUpgradeRequest input)
+        public virtual bool Equals(VcenterVmToolsUpgradeRequest input)
         {
             if (input == null)
             {

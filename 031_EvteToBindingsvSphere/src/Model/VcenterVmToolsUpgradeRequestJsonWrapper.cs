@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterVmToolsUpgradeRequest to be compared</param>
         /// <return>Boolean</return>
-        public bool Equals(VcenterVmToolsUpgradeRequest input)
+        public override bool Equals(VcenterVmToolsUpgradeRequest input)
         {
             if (input == null) 
             {

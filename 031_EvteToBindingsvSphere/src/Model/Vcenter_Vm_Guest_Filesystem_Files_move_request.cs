@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemFilesMoveRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestFilesystemFilesMoveRequest input)
+        public virtual bool Equals(VcenterVmGuestFilesystemFilesMoveRequest input)
         {
             if (input == null)
                 return false;
@@ -301,7 +301,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemFilesMoveRequest to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestFilesystemFilesMoveRequest input)
+        public override bool Equals(VcenterVmGuestFilesystemFilesMoveRequest input)
         {
             if (input == null)
                 return false;

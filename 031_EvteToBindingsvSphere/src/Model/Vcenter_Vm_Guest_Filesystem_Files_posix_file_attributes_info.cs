@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemFilesPosixFileAttributesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestFilesystemFilesPosixFileAttributesInfo input)
+        public virtual bool Equals(VcenterVmGuestFilesystemFilesPosixFileAttributesInfo input)
         {
             if (input == null)
                 return false;
@@ -279,7 +279,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemFilesPosixFileAttributesInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterVmGuestFilesystemFilesPosixFileAttributesInfo input)
+        public override bool Equals(VcenterVmGuestFilesystemFilesPosixFileAttributesInfo input)
         {
             if (input == null)
                 return false;

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Each member matches when both sides are null or Equals holds. A null on only one side
         /// makes the whole result false.
         /// </summary>
-        public bool Equals(VcenterVmHardwareDiskVmdkCreateSpec input) {
+        public virtual bool Equals(VcenterVmHardwareDiskVmdkCreateSpec input) {
             if (input == null)
                 return false;
             if (input is VcenterVmHardwareDiskVmdkCreateSpecJsonWrapper)
@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterVmHardwareDiskVmdkCreateSpec);
         }
 
-        public bool Equals(VcenterVmHardwareDiskVmdkCreateSpec input) {
+        public override bool Equals(VcenterVmHardwareDiskVmdkCreateSpec input) {
             if (input == null)
                 return false;
             // Ordinal text comparison against the other object's ToJson. Whitespace or member

@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as VstatsAcqSpecsCounterSpec);
         }
 
-        public bool Equals(VstatsAcqSpecsCounterSpec input)
+        public virtual bool Equals(VstatsAcqSpecsCounterSpec input)
         {
             // A null argument is never equal, even though two null fields compare equal below.
             if (input == default(VstatsAcqSpecsCounterSpec))
@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as VstatsAcqSpecsCounterSpec);
         }
 
-        public bool Equals(VstatsAcqSpecsCounterSpec input)
+        public override bool Equals(VstatsAcqSpecsCounterSpec input)
         {
             if (input == null)
             {

@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as VstatsAcqSpecsCreateSpec);
         }
 
-        public bool Equals(VstatsAcqSpecsCreateSpec input)
+        public virtual bool Equals(VstatsAcqSpecsCreateSpec input)
         {
             // A null argument is never equal.
             if (input == default(VstatsAcqSpecsCreateSpec))
@@ -268,7 +268,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as VstatsAcqSpecsCreateSpec);
         }
 
-        public bool Equals(VstatsAcqSpecsCreateSpec input)
+        public override bool Equals(VstatsAcqSpecsCreateSpec input)
         {
             if (input == null)
             {

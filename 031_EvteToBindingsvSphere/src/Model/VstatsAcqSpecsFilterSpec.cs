@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(input as VstatsAcqSpecsFilterSpec);
         }
 
-        public bool Equals(VstatsAcqSpecsFilterSpec input)
+        public virtual bool Equals(VstatsAcqSpecsFilterSpec input)
         {
             // Null input is never equal to an instance.
             if (input == default(VstatsAcqSpecsFilterSpec))

@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if objects are equal
         /// </summary>
-        public bool Equals(VstatsAcqSpecsFilterSpec input)
+        public override bool Equals(VstatsAcqSpecsFilterSpec input)
         {
             if (input == null)
             {

@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if VstatsAcqSpecsInfo instances are equal
         /// </summary>
-        public bool Equals(VstatsAcqSpecsInfo input)
+        public virtual bool Equals(VstatsAcqSpecsInfo input)
         {
             if (input == null)
             {

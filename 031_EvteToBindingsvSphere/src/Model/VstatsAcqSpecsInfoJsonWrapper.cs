@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if objects are equal
         /// </summary>
-        public bool Equals(VstatsAcqSpecsInfo input)
+        public override bool Equals(VstatsAcqSpecsInfo input)
         {
             if (input == null)
             {

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if VstatsAcqSpecsListResult instances are equal
         /// </summary>
-        public bool Equals(VstatsAcqSpecsListResult input)
+        public virtual bool Equals(VstatsAcqSpecsListResult input)
         {
             if (input == null)
             {

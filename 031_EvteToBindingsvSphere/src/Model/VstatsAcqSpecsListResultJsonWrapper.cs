@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Returns true if objects are equal
         /// </summary>
-        public bool Equals(VstatsAcqSpecsListResult input)
+        public override bool Equals(VstatsAcqSpecsListResult input)
         {
             if (input == null)
             {

@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VstatsAcqSpecsUpdateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VstatsAcqSpecsUpdateSpec input)
+        public virtual bool Equals(VstatsAcqSpecsUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VstatsAcqSpecsUpdateSpec input)
+        public override bool Equals(VstatsAcqSpecsUpdateSpec input)
         {
             if (input == null)
                 return false;

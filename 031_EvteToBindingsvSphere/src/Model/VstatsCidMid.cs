@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VstatsCidMid to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VstatsCidMid input)
+        public virtual bool Equals(VstatsCidMid input)
         {
             if (input == null)
                 return false;

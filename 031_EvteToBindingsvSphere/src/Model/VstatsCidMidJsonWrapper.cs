@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VstatsCidMid input)
+        public override bool Equals(VstatsCidMid input)
         {
             if (input == null)
                 return false;

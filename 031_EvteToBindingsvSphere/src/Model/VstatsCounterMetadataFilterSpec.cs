@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VstatsCounterMetadataFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VstatsCounterMetadataFilterSpec input)
+        public virtual bool Equals(VstatsCounterMetadataFilterSpec input)
         {
             if (input == null)
                 return false;

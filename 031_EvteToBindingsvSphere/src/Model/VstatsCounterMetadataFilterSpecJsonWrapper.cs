@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VstatsCounterMetadataFilterSpec);
          }
 
-         public bool Equals(VstatsCounterMetadataFilterSpec input)
+         public override bool Equals(VstatsCounterMetadataFilterSpec input)
          {
             if (input == null)
                return false;

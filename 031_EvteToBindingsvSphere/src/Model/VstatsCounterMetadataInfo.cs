@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VstatsCounterMetadataInfo);
         }
 
-        public bool Equals(VstatsCounterMetadataInfo input)
+        public virtual bool Equals(VstatsCounterMetadataInfo input)
         {
             if (input == null)
                 return false;

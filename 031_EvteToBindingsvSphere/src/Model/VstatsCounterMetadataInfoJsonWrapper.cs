@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VstatsCounterMetadataInfo);
          }
 
-         public bool Equals(VstatsCounterMetadataInfo input)
+         public override bool Equals(VstatsCounterMetadataInfo input)
          {
             if (input == null)
                return false;

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return Equals(input as VstatsCounterSetsInfo);
         }
 
-        public bool Equals(VstatsCounterSetsInfo input)
+        public virtual bool Equals(VstatsCounterSetsInfo input)
         {
             if (input == null)
                 return false;

@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VstatsCounterSetsInfo);
          }
 
-         public bool Equals(VstatsCounterSetsInfo input)
+         public override bool Equals(VstatsCounterSetsInfo input)
          {
             if (input == null)
                return false;

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">VstatsCountersFilterSpec instance to be compared</param>
         /// <returns>Boolean to indicate if objects are identical</returns>
-        public bool Equals(VstatsCountersFilterSpec input)
+        public override bool Equals(VstatsCountersFilterSpec input)
         {
             if (input == null)
                 return false;

@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">VstatsCountersInfo instance to be compared</param>
         /// <returns>Boolean to indicate if objects are identical</returns>
-        public bool Equals(VstatsCountersInfo input)
+        public override bool Equals(VstatsCountersInfo input)
         {
             if (input == null)
                 return false;

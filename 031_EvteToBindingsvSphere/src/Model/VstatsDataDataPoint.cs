@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">VstatsDataDataPoint instance to be compared</param>
         /// <returns>Boolean to indicate if objects are identical</returns>
-        public bool Equals(VstatsDataDataPoint input)
+        public virtual bool Equals(VstatsDataDataPoint input)
         {
             if (input == null)
                 return false;

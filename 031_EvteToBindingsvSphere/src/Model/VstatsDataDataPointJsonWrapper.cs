@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <param name="input">Instance of VstatsDataDataPoint to be compared.</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VstatsDataDataPoint input)
+    public override bool Equals(VstatsDataDataPoint input)
     {
       if (input == null)
         return false;

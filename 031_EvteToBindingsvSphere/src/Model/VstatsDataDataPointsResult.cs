@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <param name="input">Instance of VstatsDataDataPointsResult to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VstatsDataDataPointsResult input)
+    public virtual bool Equals(VstatsDataDataPointsResult input)
     {
       if (input == null)
         return false;

@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <param name="input">Instance of VstatsDataFilterSpec to be compared.</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VstatsDataFilterSpec input)
+    public override bool Equals(VstatsDataFilterSpec input)
     {
       if (input == null)
         return false;

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Object to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VstatsResourceAddressSchemasResourceIdDefinition input)
+		public virtual bool Equals(VstatsResourceAddressSchemasResourceIdDefinition input)
 		{
 			if (input == null)
 			{

@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Object to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VstatsResourceAddressSchemasResourceIdDefinition input)
+		public override bool Equals(VstatsResourceAddressSchemasResourceIdDefinition input)
 		{
 			if (input == null)
 			{

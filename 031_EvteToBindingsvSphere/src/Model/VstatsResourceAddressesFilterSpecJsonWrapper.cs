@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Object to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VstatsResourceAddressesFilterSpec input)
+		public override bool Equals(VstatsResourceAddressesFilterSpec input)
 		{
 			if (input == null)
 			{

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		/// <param name="input">Object to be compared</param>
 		/// <returns>Boolean</returns>
-		public bool Equals(VstatsResourceAddressesInfo input)
+		public virtual bool Equals(VstatsResourceAddressesInfo input)
 		{
 			if (input == null)
 			{

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VstatsResourceAddressesInfo input)
+        public override bool Equals(VstatsResourceAddressesInfo input)
         {
             if (input == null)
             {

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VstatsResourceAddressesListResult input)
+        public virtual bool Equals(VstatsResourceAddressesListResult input)
         {
             if (input == null)
             {

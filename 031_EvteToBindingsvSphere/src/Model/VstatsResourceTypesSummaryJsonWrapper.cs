@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VstatsResourceTypesSummary input)
+        public override bool Equals(VstatsResourceTypesSummary input)
         {
             if (input == null)
             {

@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VstatsRsrcId input)
+        public virtual bool Equals(VstatsRsrcId input)
         {
             if (input == null)
             {

@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override bool Equals(object input) {
             return this.Equals(input as VstatsRsrcId);
         }
-        public bool Equals(VstatsRsrcId input) {
+        public override bool Equals(VstatsRsrcId input) {
             if (input == null) {
                 return false;
             }

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VstatsUserInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VstatsUserInfo input)
+        public virtual bool Equals(VstatsUserInfo input)
         {
             if (input == null)
                 return false;

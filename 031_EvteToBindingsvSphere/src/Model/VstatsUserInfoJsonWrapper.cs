@@ -48,7 +48,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override bool Equals(object input) {
             return this.Equals(input as VstatsUserInfo);
         }
-        public bool Equals(VstatsUserInfo input) {
+        public override bool Equals(VstatsUserInfo input) {
             if (input == null) {
                 return false;
             }

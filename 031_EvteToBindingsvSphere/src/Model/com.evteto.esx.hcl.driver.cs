@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxHclDriver to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHclDriver input) {
+        public virtual bool Equals(EsxHclDriver input) {
             if (input == null)
                 return false;
             if (input is EsxHclDriverJsonWrapper)
@@ -294,7 +294,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxHclDriver to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHclDriver input) {
+        public override bool Equals(EsxHclDriver input) {
             if (input == null)
                 return false;
 

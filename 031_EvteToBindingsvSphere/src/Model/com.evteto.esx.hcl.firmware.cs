@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxHclFirmware to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHclFirmware input) {
+        public virtual bool Equals(EsxHclFirmware input) {
             if (input == null)
                 return false;
             if (input is EsxHclFirmwareJsonWrapper)
@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxHclFirmware to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHclFirmware input) {
+        public override bool Equals(EsxHclFirmware input) {
             if (input == null)
                 return false;
 

@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxHclHostsCompatibilityReleasesEsxiCompatibilityReleases to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxHclHostsCompatibilityReleasesEsxiCompatibilityReleases input) {
+        public virtual bool Equals(EsxHclHostsCompatibilityReleasesEsxiCompatibilityReleases input) {
             if (input == null)
                 return false;
             if (input is EsxHclHostsCompatibilityReleasesEsxiCompatibilityReleasesJsonWrapper)

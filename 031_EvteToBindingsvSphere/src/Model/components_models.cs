@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotContentComponentsComponentVersionSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotContentComponentsComponentVersionSummary input)
+        public override bool Equals(EsxSettingsDepotContentComponentsComponentVersionSummary input)
         {
             if (input == null)
             {
@@ -297,7 +297,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotContentComponentsFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotContentComponentsFilterSpec input)
+        public virtual bool Equals(EsxSettingsDepotContentComponentsFilterSpec input)
         {
             if (input == null)
             {
@@ -483,7 +483,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotContentComponentsFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotContentComponentsFilterSpec input)
+        public override bool Equals(EsxSettingsDepotContentComponentsFilterSpec input)
         {
             if (input == null)
             {
@@ -611,7 +611,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotContentComponentsSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotContentComponentsSummary input)
+        public virtual bool Equals(EsxSettingsDepotContentComponentsSummary input)
         {
             if (input == null)
             {
@@ -877,7 +877,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotContentComponentsSummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsDepotContentComponentsSummary input)
+        public override bool Equals(EsxSettingsDepotContentComponentsSummary input)
         {
             if (input == null)
             {

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryCheckEntitiesResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryCheckEntitiesResult input)
+        public virtual bool Equals(EsxSettingsInventoryCheckEntitiesResult input)
         {
             if (input == null) return false;
             if (input is EsxSettingsInventoryCheckEntitiesResultJsonWrapper) return input.Equals((object)this);
@@ -286,7 +286,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <param name="input">Other object</param>
         /// <returns>True if other object is equal to this</returns>
-        public bool Equals(EsxSettingsInventoryCheckEntitiesResult input)
+        public override bool Equals(EsxSettingsInventoryCheckEntitiesResult input)
         {
             if (input == null) 
                 return false;

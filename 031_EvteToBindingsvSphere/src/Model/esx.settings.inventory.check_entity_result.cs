@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryCheckEntityResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryCheckEntityResult input)
+        public virtual bool Equals(EsxSettingsInventoryCheckEntityResult input)
         {
             if (input == null) return false;
             if (input is EsxSettingsInventoryCheckEntityResultJsonWrapper) return input.Equals((object)this);
@@ -232,7 +232,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <param name="input">Other object</param>
         /// <returns>True if other object is equal to this</returns>
-        public bool Equals(EsxSettingsInventoryCheckEntityResult input)
+        public override bool Equals(EsxSettingsInventoryCheckEntityResult input)
         {
             if (input == null) 
                 return false;

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of EsxSettingsInventoryCheckSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsInventoryCheckSpec input)
+        public virtual bool Equals(EsxSettingsInventoryCheckSpec input)
         {
             if (input == null) return false;
             if (input is EsxSettingsInventoryCheckSpecJsonWrapper) return input.Equals((object)this);

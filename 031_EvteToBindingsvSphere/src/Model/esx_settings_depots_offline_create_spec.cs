@@ -103,7 +103,7 @@ public class EsxSettingsDepotsOfflineCreateSpec : IExtensionData, IEquatable<Esx
     /// </summary>
     /// <param name="input">Another EsxSettingsDepotsOfflineCreateSpec object</param>
     /// <returns>true if this object is equal to the other object</returns>
-	public bool Equals(EsxSettingsDepotsOfflineCreateSpec input) {
+	public virtual bool Equals(EsxSettingsDepotsOfflineCreateSpec input) {
 		if (input is EsxSettingsDepotsOfflineCreateSpecJsonWrapper)
 			return input.Equals((object)this);
 		// Each property counts as equal when both sides are null or the values are equal.
@@ -301,7 +301,7 @@ public class EsxSettingsDepotsOfflineCreateSpecJsonWrapper : EsxSettingsDepotsOf
     /// </summary>
     /// <param name="input">Another EsxSettingsDepotsOfflineCreateSpec object</param>
     /// <returns>true if this object is equal to the other object</returns>
-	public bool Equals(EsxSettingsDepotsOfflineCreateSpec input) {
+	public override bool Equals(EsxSettingsDepotsOfflineCreateSpec input) {
 		// Compares the stored text with the other object's ToJson() output. Against a plain
 		// instance, that output is indented Json.NET serialization, so a match depends on
 		// identical formatting and member order.

@@ -69,7 +69,7 @@ public class EsxSettingsDepotsOfflineDeleteResult : IExtensionData, IEquatable<E
     /// </summary>
     /// <param name="input">Another EsxSettingsDepotsOfflineDeleteResult object</param>
     /// <returns>true if this object is equal to the other object</returns>
-	public bool Equals(EsxSettingsDepotsOfflineDeleteResult input) {
+	public virtual bool Equals(EsxSettingsDepotsOfflineDeleteResult input) {
 		if (input is EsxSettingsDepotsOfflineDeleteResultJsonWrapper)
 			return input.Equals((object)this);
 		// Notifications match when both are null or Equals holds.
@@ -185,7 +185,7 @@ public class EsxSettingsDepotsOfflineDeleteResultJsonWrapper : EsxSettingsDepots
     /// </summary>
     /// <param name="input">Another EsxSettingsDepotsOfflineDeleteResult object</param>
     /// <returns>true if this object is equal to the other object</returns>
-	public bool Equals(EsxSettingsDepotsOfflineDeleteResult input) {
+	public override bool Equals(EsxSettingsDepotsOfflineDeleteResult input) {
 		// Compares, against the other side's ToJson(). For a plain instance that is indented
 		// serialization.
 		return input != null &&

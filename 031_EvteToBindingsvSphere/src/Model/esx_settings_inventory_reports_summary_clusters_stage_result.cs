@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">An <see cref="EsxSettingsInventoryReportsSummaryClustersStageResult" /> instance to compare with.</param>
         /// <returns>true if the <see cref="EsxSettingsInventoryReportsSummaryClustersStageResult" /> instances are equal.</returns>
-        public bool Equals(EsxSettingsInventoryReportsSummaryClustersStageResult input)
+        public virtual bool Equals(EsxSettingsInventoryReportsSummaryClustersStageResult input)
         {
             if (input == null)
             {
@@ -339,7 +339,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">An <see cref="EsxSettingsInventoryReportsSummaryClustersStageResult" /> instance to compare with.</param>
         /// <returns>true if the <see cref="EsxSettingsInventoryReportsSummaryClustersStageResult" /> instances are equal.</returns>
-        public bool Equals(EsxSettingsInventoryReportsSummaryClustersStageResult input)
+        public override bool Equals(EsxSettingsInventoryReportsSummaryClustersStageResult input)
         {
           if (input == null)
           {

@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">An <see cref="EsxSettingsInventoryReportsSummaryHostsApplyResult" /> instance to compare with.</param>
         /// <returns>true if the <see cref="EsxSettingsInventoryReportsSummaryHostsApplyResult" /> instances are equal.</returns>
-        public bool Equals(EsxSettingsInventoryReportsSummaryHostsApplyResult input)
+        public virtual bool Equals(EsxSettingsInventoryReportsSummaryHostsApplyResult input)
         {
             if (input == null)
             {
@@ -330,7 +330,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">An <see cref="EsxSettingsInventoryReportsSummaryHostsApplyResult" /> instance to compare with.</param>
         /// <returns>true if the <see cref="EsxSettingsInventoryReportsSummaryHostsApplyResult" /> instances are equal.</returns>
-        public bool Equals(EsxSettingsInventoryReportsSummaryHostsApplyResult input)
+        public override bool Equals(EsxSettingsInventoryReportsSummaryHostsApplyResult input)
         {
           if (input == null)
           {

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Esx.Settings.Repository.Software.Drafts.AlternativeImages.CreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRepositorySoftwareDraftsAlternativeImagesCreateSpec input)
+        public virtual bool Equals(EsxSettingsRepositorySoftwareDraftsAlternativeImagesCreateSpec input)
         {
             if (input == null)
             {
@@ -280,7 +280,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Esx.Settings.Repository.Software.Drafts.AlternativeImages.CreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(Model.EsxSettingsRepositorySoftwareDraftsAlternativeImagesCreateSpec input)
+        public override bool Equals(Model.EsxSettingsRepositorySoftwareDraftsAlternativeImagesCreateSpec input)
         {
             if (input == null)
             {

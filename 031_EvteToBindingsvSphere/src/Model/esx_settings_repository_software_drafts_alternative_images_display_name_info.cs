@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Esx.Settings.Repository.Software.Drafts.AlternativeImages.DisplayName.Info to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameInfo input)
+        public virtual bool Equals(EsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameInfo input)
         {
             if (input == null)
             {
@@ -277,7 +277,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of Esx.Settings.Repository.Software.Drafts.AlternativeImages.DisplayName.Info to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(Model.EsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameInfo input)
+        public override bool Equals(Model.EsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameInfo input)
         {
             if (input == null)
             {

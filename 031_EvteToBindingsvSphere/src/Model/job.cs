@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to compare.</param>
         /// <returns>Whether the the given object is the same as the current instance.</returns>
-        public bool Equals(ApplianceRecoveryRestoreJobReturnResult input)
+        public virtual bool Equals(ApplianceRecoveryRestoreJobReturnResult input)
         {    
             if (input is ApplianceRecoveryRestoreJobReturnResultJsonWrapper)
             {
@@ -275,7 +275,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to compare.</param>
         /// <returns>Whether the the given object is the same as the current instance.</returns>
-        public bool Equals(ApplianceRecoveryRestoreJobReturnResult input)
+        public override bool Equals(ApplianceRecoveryRestoreJobReturnResult input)
         {
             return input != null && string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// 
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsRecoveryBackupJobsCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsRecoveryBackupJobsCreateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsRecoveryBackupJobsCreateSpec input)
         {
             if (input == null)
             {
@@ -200,7 +200,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// 
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksCreateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksCreateSpec input)
         {
             if (input == null)
             {
@@ -401,7 +401,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// 
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksCreateSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksCreateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksCreateSpec input)
         {
             if (input == null)
             {
@@ -513,7 +513,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// 
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksGetParams to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksGetParams input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksGetParams input)
         {
             if (input == null)
             {
@@ -709,7 +709,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// 
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksGetParams to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksGetParams input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksGetParams input)
         {
             if (input == null)
             {

@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// true if the specified <seealso cref = "EvteTo.Bindings.vSphere.Model.VcenterVmTemplateLibraryItemsCreateSpecVmHomeStorage"/> object is
         /// equal to this structure instance; otherwise,false.
         /// </returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsCreateSpecVmHomeStorage input) 
+        public override bool Equals(VcenterVmTemplateLibraryItemsCreateSpecVmHomeStorage input) 
         {
             if (input == null) {
                 return false;

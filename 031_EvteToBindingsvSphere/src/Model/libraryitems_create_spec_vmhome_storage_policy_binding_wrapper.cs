@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// true if the specified <seealso cref = "EvteTo.Bindings.vSphere.Model.VcenterVmTemplateLibraryItemsCreateSpecVmHomeStoragePolicy"/> object is
         /// equal to this structure instance; otherwise,false.
         /// </returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsCreateSpecVmHomeStoragePolicy input) 
+        public override bool Equals(VcenterVmTemplateLibraryItemsCreateSpecVmHomeStoragePolicy input) 
         {
             if (input == null) {
                 return false;

@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// true if the specified <seealso cref = "EvteTo.Bindings.vSphere.Model.VcenterVmTemplateLibraryItemsDeployPlacementSpec"/> object is
         /// equal to this structure instance; otherwise,false.
         /// </returns>
-        public bool Equals(VcenterVmTemplateLibraryItemsDeployPlacementSpec input) 
+        public override bool Equals(VcenterVmTemplateLibraryItemsDeployPlacementSpec input) 
         {
             if (input == null) {
                 return false;

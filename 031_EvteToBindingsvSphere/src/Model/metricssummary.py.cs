@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VstatsMetricsSummary);
         }
 
-        public bool Equals(VstatsMetricsSummary input)
+        public virtual bool Equals(VstatsMetricsSummary input)
         {
             if (input == null)
                 return false;

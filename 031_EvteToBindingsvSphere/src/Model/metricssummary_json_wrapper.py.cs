@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VstatsMetricsSummary);
         }
 
-        public bool Equals(VstatsMetricsSummary input)
+        public override bool Equals(VstatsMetricsSummary input)
         {
             if (input == null)
                 return false;

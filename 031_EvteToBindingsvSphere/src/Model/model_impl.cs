@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsHostSolutionInfo input)
+        public override bool Equals(EsxSettingsClustersVmsSolutionsHostSolutionInfo input)
         {
             if (input == null)
             {
@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsHostSolutionsApplyFilterSpec input)
+        public virtual bool Equals(EsxSettingsClustersVmsSolutionsHostSolutionsApplyFilterSpec input)
         {
             if (input == null)
             {
@@ -366,7 +366,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsHostSolutionsApplyFilterSpec input)
+        public override bool Equals(EsxSettingsClustersVmsSolutionsHostSolutionsApplyFilterSpec input)
         {
             if (input == null)
             {
@@ -473,7 +473,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsHostSolutionsApplyStatus input)
+        public virtual bool Equals(EsxSettingsClustersVmsSolutionsHostSolutionsApplyStatus input)
         {
             if (input == null)
             {
@@ -640,7 +640,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(EsxSettingsClustersVmsSolutionsHostSolutionsApplyStatus input)
+        public override bool Equals(EsxSettingsClustersVmsSolutionsHostSolutionsApplyStatus input)
         {
             if (input == null)
             {

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClustersMessage to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersMessage input) {
+        public virtual bool Equals(VcenterNamespaceManagementClustersMessage input) {
             if (input == null)
                 return false;
             if (input is VcenterNamespaceManagementClustersMessageJsonWrapper)
@@ -300,7 +300,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClustersMessage to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersMessage input) {
+        public override bool Equals(VcenterNamespaceManagementClustersMessage input) {
             if (input == null)
                 return false;
 
@@ -443,7 +443,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// to be compared
         /// </param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersNCPClusterNetworkEnableSpec input) {
+        public virtual bool Equals(VcenterNamespaceManagementClustersNCPClusterNetworkEnableSpec input) {
             if (input == null)
                 return false;
             if (input is VcenterNamespaceManagementClustersNCPClusterNetworkEnableSpecJsonWrapper)
@@ -730,7 +730,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// to be compared
         /// </param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersNCPClusterNetworkEnableSpec input) {
+        public override bool Equals(VcenterNamespaceManagementClustersNCPClusterNetworkEnableSpec input) {
             if (input == null)
                 return false;
 

@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePendingSummary);
         }
 
-        public bool Equals(EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePendingSummary input)
+        public override bool Equals(EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePendingSummary input)
         {
             if (input == null)
                 return false;
@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePrecheckReportReport);
         }
 
-        public bool Equals(EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePrecheckReportReport input)
+        public virtual bool Equals(EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePrecheckReportReport input)
         {
             if (input == null)
                 return false;
@@ -366,7 +366,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePrecheckReportReport);
         }
 
-        public bool Equals(EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePrecheckReportReport input)
+        public override bool Equals(EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePrecheckReportReport input)
         {
             if (input == null)
                 return false;
@@ -443,7 +443,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePrecheckReportReportSummary);
         }
 
-        public bool Equals(EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePrecheckReportReportSummary input)
+        public virtual bool Equals(EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePrecheckReportReportSummary input)
         {
             if (input == null)
                 return false;
@@ -569,7 +569,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePrecheckReportReportSummary);
         }
 
-        public bool Equals(EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePrecheckReportReportSummary input)
+        public override bool Equals(EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePrecheckReportReportSummary input)
         {
             if (input == null)
                 return false;

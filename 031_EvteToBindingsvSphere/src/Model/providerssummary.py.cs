@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VstatsProvidersSummary);
         }
 
-        public bool Equals(VstatsProvidersSummary input)
+        public virtual bool Equals(VstatsProvidersSummary input)
         {
             if (input == null)
                 return false;

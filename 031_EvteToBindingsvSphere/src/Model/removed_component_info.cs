@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary> 
         /// <param name="input"> Other instance of EsxSettingsDepotContentAddOnsVersionsRemovedComponentInfo to be compared</param>
         /// <returns> Boolean </returns>
-        public bool Equals(EsxSettingsDepotContentAddOnsVersionsRemovedComponentInfo input){
+        public virtual bool Equals(EsxSettingsDepotContentAddOnsVersionsRemovedComponentInfo input){
             if (input == null)
                 return false;
             if (input is EsxSettingsDepotContentAddOnsVersionsRemovedComponentInfoJsonWrapper)
@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary> 
         /// <param name="input"> Other instance of EsxSettingsDepotContentAddOnsVersionsRemovedComponentInfo to be compared</param>
         /// <returns> Boolean </returns>
-        public bool Equals(EsxSettingsDepotContentAddOnsVersionsRemovedComponentInfo input) {
+        public override bool Equals(EsxSettingsDepotContentAddOnsVersionsRemovedComponentInfo input) {
             if (input == null)
                 return false;
             // A plain instance is serialized with indentation first, so whitespace or property

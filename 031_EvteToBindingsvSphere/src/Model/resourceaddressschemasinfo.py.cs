@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as VstatsResourceAddressSchemasInfo);
         }
 
-        public bool Equals(VstatsResourceAddressSchemasInfo input)
+        public virtual bool Equals(VstatsResourceAddressSchemasInfo input)
         {
             if (input == null)
                 return false;

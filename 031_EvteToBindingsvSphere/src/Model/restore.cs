@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to compare.</param>
         /// <returns>Whether the the given object is the same as the current instance.</returns>
-        public bool Equals(ApplianceRecoveryRestoreLocalizableMessage input)
+        public virtual bool Equals(ApplianceRecoveryRestoreLocalizableMessage input)
         {    
             if (input is ApplianceRecoveryRestoreLocalizableMessageJsonWrapper)
             {
@@ -290,7 +290,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to compare.</param>
         /// <returns>Whether the the given object is the same as the current instance.</returns>
-        public bool Equals(ApplianceRecoveryRestoreLocalizableMessage input)
+        public override bool Equals(ApplianceRecoveryRestoreLocalizableMessage input)
         {
             return input != null && string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
@@ -450,7 +450,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to compare.</param>
         /// <returns>Whether the the given object is the same as the current instance.</returns>
-        public bool Equals(ApplianceRecoveryRestoreMetadata input)
+        public virtual bool Equals(ApplianceRecoveryRestoreMetadata input)
         {    
             if (input is ApplianceRecoveryRestoreMetadataJsonWrapper)
             {

@@ -60,7 +60,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as CisTasksGetSpec);
         }
 
-        public bool Equals(CisTasksGetSpec input) {
+        public virtual bool Equals(CisTasksGetSpec input) {
             if (input == null)
                 return false;
             if (input is CisTasksGetSpecJsonWrapper)
@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(toCompare);
         }
 
-        public bool Equals(CisTasksGetSpec input) {
+        public override bool Equals(CisTasksGetSpec input) {
             if (input == null)
                 return false;
             var otherJsonString = input.ToJson();
@@ -245,7 +245,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as CisTasksListRequest);
         }
 
-        public bool Equals(CisTasksListRequest input) {
+        public virtual bool Equals(CisTasksListRequest input) {
             if (input == null)
                 return false;
             if (input is CisTasksListRequestJsonWrapper)
@@ -362,7 +362,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return Equals(toCompare);
         }
 
-        public bool Equals(CisTasksListRequest input) {
+        public override bool Equals(CisTasksListRequest input) {
             if (input == null)
                 return false;
             var otherJsonString = input.ToJson();

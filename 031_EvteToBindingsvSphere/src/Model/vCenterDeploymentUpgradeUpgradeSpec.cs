@@ -189,7 +189,7 @@ public class VcenterDeploymentUpgradeUpgradeSpec : IExtensionData, IEquatable<Vc
     /// </summary>
     /// <param name="input">Instance of VcenterDeploymentUpgradeUpgradeSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterDeploymentUpgradeUpgradeSpec input)
+    public virtual bool Equals(VcenterDeploymentUpgradeUpgradeSpec input)
     {
         if (input == null)
             return false;

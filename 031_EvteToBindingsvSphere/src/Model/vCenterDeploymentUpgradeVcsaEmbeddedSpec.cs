@@ -91,7 +91,7 @@ public class VcenterDeploymentUpgradeVcsaEmbeddedSpec : IExtensionData, IEquatab
     /// </summary>
     /// <param name="input">Instance of VcenterDeploymentUpgradeVcsaEmbeddedSpec to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(VcenterDeploymentUpgradeVcsaEmbeddedSpec input)
+    public virtual bool Equals(VcenterDeploymentUpgradeVcsaEmbeddedSpec input)
     {
         if (input == null)
             return false;

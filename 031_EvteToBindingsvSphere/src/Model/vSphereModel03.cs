@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// output. Two documents that differ only in whitespace, property order or indentation
         /// compare unequal.
         /// </summary>
-        public new bool Equals(EsxSettingsDepotsOnlineCreateSpec input) {
+        public override bool Equals(EsxSettingsDepotsOnlineCreateSpec input) {
             if (input == null) {
                 return false;
             }
@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotsOnlineDeleteResult to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(EsxSettingsDepotsOnlineDeleteResult input) {
+        public virtual bool Equals(EsxSettingsDepotsOnlineDeleteResult input) {
             if (input == null) {
                 return false;
             }
@@ -344,7 +344,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Equality is a text comparison of the wrapped JSON against the other object's ToJson
         /// output. Any difference in whitespace or property order makes them unequal.
         /// </summary>
-        public new bool Equals(EsxSettingsDepotsOnlineDeleteResult input) {
+        public override bool Equals(EsxSettingsDepotsOnlineDeleteResult input) {
             if (input == null) {
                 return false;
             }
@@ -425,7 +425,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotsOnlineDeleteSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(EsxSettingsDepotsOnlineDeleteSpec input) {
+        public virtual bool Equals(EsxSettingsDepotsOnlineDeleteSpec input) {
             if (input == null) {
                 return false;
             }
@@ -540,7 +540,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Equality is a text comparison of the wrapped JSON against the other object's ToJson
         /// output. Any difference in whitespace or property order makes them unequal.
         /// </summary>
-        public new bool Equals(EsxSettingsDepotsOnlineDeleteSpec input) {
+        public override bool Equals(EsxSettingsDepotsOnlineDeleteSpec input) {
             if (input == null) {
                 return false;
             }
@@ -620,7 +620,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="input">Instance of EsxSettingsDepotsOnlineFlushResult to be compared</param>
         /// <returns>Boolean</returns>
-        public new bool Equals(EsxSettingsDepotsOnlineFlushResult input) {
+        public virtual bool Equals(EsxSettingsDepotsOnlineFlushResult input) {
             if (input == null) {
                 return false;
             }

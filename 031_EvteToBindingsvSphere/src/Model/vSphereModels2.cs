@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsSupportBundlesCreateResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsSupportBundlesCreateResult input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsSupportBundlesCreateResult input)
         {
             if (input == null)
                 return false;
@@ -265,7 +265,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsSupportBundlesCreateResult to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsSupportBundlesCreateResult input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsSupportBundlesCreateResult input)
         {
             if (input == null)
                 return false;
@@ -373,7 +373,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsSupportBundlesToken to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsSupportBundlesToken input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsSupportBundlesToken input)
         {
             if (input == null)
                 return false;
@@ -549,7 +549,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsSupportBundlesToken to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsSupportBundlesToken input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsSupportBundlesToken input)
         {
             if (input == null)
                 return false;
@@ -657,7 +657,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsTopologyInfo to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementSupervisorsTopologyInfo input)
+        public virtual bool Equals(VcenterNamespaceManagementSupervisorsTopologyInfo input)
         {
             if (input == null)
                 return false;

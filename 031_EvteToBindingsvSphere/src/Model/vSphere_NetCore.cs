@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterGuestIpv4 to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestIpv4 input) {
+        public override bool Equals(VcenterGuestIpv4 input) {
 			if (input == null) {
                 return false;
             }
@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterGuestIpv6 to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestIpv6 input) {
+        public virtual bool Equals(VcenterGuestIpv6 input) {
 			if (input == null) {
                 return false;
             }
@@ -362,7 +362,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterGuestIpv6 to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestIpv6 input) {
+        public override bool Equals(VcenterGuestIpv6 input) {
 			if (input == null) {
                 return false;
             }
@@ -448,7 +448,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterGuestIpv6Address to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestIpv6Address input) {
+        public virtual bool Equals(VcenterGuestIpv6Address input) {
 			if (input == null) {
                 return false;
             }
@@ -586,7 +586,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterGuestIpv6Address to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterGuestIpv6Address input) {
+        public override bool Equals(VcenterGuestIpv6Address input) {
 			if (input == null) {
                 return false;
             }

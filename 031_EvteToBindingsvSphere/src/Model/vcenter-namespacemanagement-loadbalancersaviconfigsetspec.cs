@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return this.Equals(input as VcenterNamespaceManagementLoadBalancersAviConfigSetSpec);
         }
-        public bool Equals(VcenterNamespaceManagementLoadBalancersAviConfigSetSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementLoadBalancersAviConfigSetSpec input)
         {
             if (input == null)
                 return false;
@@ -276,7 +276,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return this.Equals(input as VcenterNamespaceManagementLoadBalancersAviConfigSetSpec);
         }
-        public bool Equals(VcenterNamespaceManagementLoadBalancersAviConfigSetSpec input)
+        public override bool Equals(VcenterNamespaceManagementLoadBalancersAviConfigSetSpec input)
         {
             if (input == null)
                 return false;

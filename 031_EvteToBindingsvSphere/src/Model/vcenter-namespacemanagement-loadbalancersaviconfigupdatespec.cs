@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return this.Equals(input as VcenterNamespaceManagementLoadBalancersAviConfigUpdateSpec);
         }
-        public bool Equals(VcenterNamespaceManagementLoadBalancersAviConfigUpdateSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementLoadBalancersAviConfigUpdateSpec input)
         {
             if (input == null)
                 return false;
@@ -245,7 +245,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             return this.Equals(input as VcenterNamespaceManagementLoadBalancersAviConfigUpdateSpec);
         }
-        public bool Equals(VcenterNamespaceManagementLoadBalancersAviConfigUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementLoadBalancersAviConfigUpdateSpec input)
         {
             if (input == null)
                 return false;

@@ -96,7 +96,7 @@ public class EsxSettingsClustersVmsOvfResource : EvteTo.Binding.OpenApi.Model.IE
   /// </summary>
   /// <param name="input">EsxSettingsClustersVmsOvfResource instance to be compared</param>
   /// <returns>Boolean</returns>
-  public bool Equals(EsxSettingsClustersVmsOvfResource input)
+  public virtual bool Equals(EsxSettingsClustersVmsOvfResource input)
   {
       if (input == null)
           return false;

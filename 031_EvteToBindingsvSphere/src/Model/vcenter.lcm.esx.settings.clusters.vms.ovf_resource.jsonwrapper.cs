@@ -106,7 +106,7 @@ public class EsxSettingsClustersVmsOvfResourceJsonWrapper: EsxSettingsClustersVm
     /// </summary>
     /// <param name="input">EsxSettingsClustersVmsOvfResource instance to be compared</param>
     /// <returns>Boolean</returns>
-    public bool Equals(EsxSettingsClustersVmsOvfResource input)
+    public override bool Equals(EsxSettingsClustersVmsOvfResource input)
     {
         if (input == null)
             return false;

@@ -143,7 +143,7 @@ public class EsxSettingsClustersVmsSolutionSpec : EvteTo.Binding.OpenApi.Model.I
   /// </summary>
   /// <param name="input">EsxSettingsClustersVmsSolutionSpec instance to be compared</param>
   /// <returns>Boolean</returns>
-  public bool Equals(EsxSettingsClustersVmsSolutionSpec input)
+  public virtual bool Equals(EsxSettingsClustersVmsSolutionSpec input)
   {
       if (input == null)
           return false;

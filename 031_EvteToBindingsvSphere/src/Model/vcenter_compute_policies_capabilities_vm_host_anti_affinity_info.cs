@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterComputePoliciesCapabilitiesVmHostAntiAffinityInfo);
         }
 
-        public bool Equals(VcenterComputePoliciesCapabilitiesVmHostAntiAffinityInfo input) {
+        public virtual bool Equals(VcenterComputePoliciesCapabilitiesVmHostAntiAffinityInfo input) {
             if (input == null) {
                 return false;
             }
@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterComputePoliciesCapabilitiesVmHostAntiAffinityInfo);
         }
 
-        public bool Equals(VcenterComputePoliciesCapabilitiesVmHostAntiAffinityInfo input) {
+        public override bool Equals(VcenterComputePoliciesCapabilitiesVmHostAntiAffinityInfo input) {
             if ( input == null) {
                 return false;
             }

@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsCreateSpec);
         }
 
-        public bool Equals(VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsCreateSpec input) {
+        public virtual bool Equals(VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsCreateSpec input) {
             if (input == null) {
                 return false;
             }
@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return this.Equals(input as VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsCreateSpec);
         }
 
-        public bool Equals(VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsCreateSpec input) {
+        public override bool Equals(VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsCreateSpec input) {
             if ( input == null) {
                 return false;
             }

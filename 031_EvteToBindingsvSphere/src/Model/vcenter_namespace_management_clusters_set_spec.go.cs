@@ -253,7 +253,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementClustersSetSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementClustersSetSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementClustersSetSpec input)
         {
             // A null argument, or an object of another type cast to null by the overload above, is
             // never equal to this instance.

@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilitySummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilitySummary input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilitySummary input)
         {
             if (input == null)
                 return false;
@@ -336,7 +336,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilitySummary to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilitySummary input)
+        public override bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilitySummary input)
         {
             if (input == null)
                 return false;

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityFilterSpec input)
+        public virtual bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityFilterSpec input)
         {
             if (input == null)
                 return false;
@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityFilterSpec to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityFilterSpec input)
+        public override bool Equals(VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityFilterSpec input)
         {
             if (input == null)
                 return false;

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Ordinal comparison of raw text; semantically equal JSON with other spacing or key
         /// order is unequal.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNetworkSegmentsUpdateSpec input)
+        public override bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNetworkSegmentsUpdateSpec input)
         {
             if (input == null)
                 return false;

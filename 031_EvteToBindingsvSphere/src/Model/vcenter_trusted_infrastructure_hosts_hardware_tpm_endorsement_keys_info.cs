@@ -183,7 +183,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysInfo
         /// to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysInfo input)
+        public virtual bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysInfo input)
         {
             // A null argument is never equal to an instance.
             if (input == null)
@@ -532,7 +532,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Instance of VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysInfo
         /// to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysInfo input)
+        public override bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysInfo input)
         {
             // A null argument is never equal.
             if (input == null)

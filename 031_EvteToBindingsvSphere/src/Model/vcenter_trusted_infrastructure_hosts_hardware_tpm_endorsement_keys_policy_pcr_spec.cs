@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysPolicyPcrSpec to be
         /// compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysPolicyPcrSpec input)
+        public virtual bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysPolicyPcrSpec input)
         {
             // A null argument is never equal.
             if (input == null)
@@ -316,7 +316,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysPolicyPcrSpec to be
         /// compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysPolicyPcrSpec input)
+        public override bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysPolicyPcrSpec input)
         {
             if (input == null)
             {

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// nullable property is not set, it is excluded from comparison.
 		/// Derived classes should not, and cannot, override this method.
 		/// </summary>
-		public bool Equals(VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesCreateSpec input) {
+		public virtual bool Equals(VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesCreateSpec input) {
 			if (input == null) {
 				return false;
 			}

@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// objects are equal
 		/// </summary>
 		/// <param name="input">Object to be compared</param>
-		public bool Equals(VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesCreateSpec input) {
+		public override bool Equals(VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesCreateSpec input) {
 			if (input == null) {
 				return false;
 			}

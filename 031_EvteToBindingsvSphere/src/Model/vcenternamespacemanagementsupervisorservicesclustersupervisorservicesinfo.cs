@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// nullable property is not set, it is excluded from comparison.
 		/// Derived classes should not, and cannot, override this method.
 		/// </summary>
-		public bool Equals(VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesInfo input) {
+		public virtual bool Equals(VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesInfo input) {
 			if (input == null) {
 				return false;
 			}

@@ -218,7 +218,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// objects are equal
 		/// </summary>
 		/// <param name="input">Object to be compared</param>
-		public bool Equals(VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesInfo input) {
+		public override bool Equals(VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesInfo input) {
 			if (input == null) {
 				return false;
 			}

@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary> 
         /// <param name="input"> Other instance of EsxSettingsDepotContentAddOnsVersionsInfo to be compared</param>
         /// <returns> Boolean </returns>
-        public bool Equals(EsxSettingsDepotContentAddOnsVersionsInfo input){
+        public virtual bool Equals(EsxSettingsDepotContentAddOnsVersionsInfo input){
             // Equality is never true against null, which keeps Equals consistent with the object
             // overload above.
             if (input == null)
@@ -450,7 +450,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary> 
         /// <param name="input"> Other instance of EsxSettingsDepotContentAddOnsVersionsInfo to be compared</param>
         /// <returns> Boolean </returns>
-        public bool Equals(EsxSettingsDepotContentAddOnsVersionsInfo input) {
+        public override bool Equals(EsxSettingsDepotContentAddOnsVersionsInfo input) {
             if (input == null)
                 return false;
             // For a plain instance this serializes it with indentation, so it matches only a

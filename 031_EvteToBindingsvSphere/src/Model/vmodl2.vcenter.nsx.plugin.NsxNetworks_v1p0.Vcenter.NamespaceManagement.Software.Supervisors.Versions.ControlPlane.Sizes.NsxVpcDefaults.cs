@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Checks equality by comparing each attribute value.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesNsxVpcDefaults input)
+        public virtual bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesNsxVpcDefaults input)
         {
             if (input == null)
                 return false;
@@ -267,7 +267,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Checks equality by comparing each attribute value.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesNsxVpcDefaults input)
+        public override bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesNsxVpcDefaults input)
         {
             if (input == null)
                 return false;

@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Checks equality by comparing each attribute value.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesSummary input)
+        public virtual bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesSummary input)
         {
             if (input == null)
                 return false;
@@ -401,7 +401,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Checks equality by comparing each attribute value.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesSummary input)
+        public override bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesSummary input)
         {
             if (input == null)
                 return false;

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to compare with this instance</param>
         /// <returns>true if equal, false otherwise</returns>
-        public bool Equals(EsxSettingsBaseImageSpec input)
+        public virtual bool Equals(EsxSettingsBaseImageSpec input)
         {
             if (input == null)
             {
@@ -263,7 +263,7 @@ namespace EvteTo.Bindings.vSphere.Model
        /// </summary>
        /// <param name="input">Object to compare with this instance</param>
        /// <returns>true if equals to the wrapped string, false otherwise</returns>
-        public bool Equals(EsxSettingsBaseImageSpec input)
+        public override bool Equals(EsxSettingsBaseImageSpec input)
         {
             if (input == null)
             {
@@ -378,7 +378,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to compare with this instance</param>
         /// <returns>true if equal, false otherwise</returns>
-        public bool Equals(EsxSettingsBaseImageInfo input)
+        public virtual bool Equals(EsxSettingsBaseImageInfo input)
         {
             if (input == null)
             {
@@ -570,7 +570,7 @@ namespace EvteTo.Bindings.vSphere.Model
        /// </summary>
        /// <param name="input">Object to compare with this instance</param>
        /// <returns>true if equals to the wrapped string, false otherwise</returns>
-        public bool Equals(EsxSettingsBaseImageInfo input)
+        public override bool Equals(EsxSettingsBaseImageInfo input)
         {
             if (input == null)
             {
@@ -685,7 +685,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="input">Object to compare with this instance</param>
         /// <returns>true if equal, false otherwise</returns>
-        public bool Equals(EsxSettingsCheckDescription input)
+        public virtual bool Equals(EsxSettingsCheckDescription input)
         {
             if (input == null)
             {
@@ -898,7 +898,7 @@ namespace EvteTo.Bindings.vSphere.Model
        /// </summary>
        /// <param name="input">Object to compare with this instance</param>
        /// <returns>true if equals to the wrapped string, false otherwise</returns>
-        public bool Equals(EsxSettingsCheckDescription input)
+        public override bool Equals(EsxSettingsCheckDescription input)
         {
             if (input == null)
             {
