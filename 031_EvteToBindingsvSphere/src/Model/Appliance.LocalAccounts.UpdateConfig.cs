@@ -357,8 +357,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             }
             
             /// <summary>
-            /// Both the getter and the setter throw, so code that sets or reads fields, including
-            /// the base Equals and GetHashCode, fails on this type. ToString gives the type name.
+            /// Both the getter and the setter throw, so code that sets or reads fields fails on this
+            /// type; the base Equals and GetHashCode would too, so both are overridden. ToString gives
+            /// the type name.
             /// </summary>
             public override long? MaxDaysBetweenPasswordChange {
                 get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  }

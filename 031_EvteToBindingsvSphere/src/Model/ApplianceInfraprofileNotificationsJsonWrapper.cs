@@ -30,7 +30,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Both accessors throw, so any code that walks the typed members fails on this type. That
-        /// includes the base Equals, GetHashCode and serialization through properties.
+        /// includes serialization through properties; the base Equals and GetHashCode would fail
+        /// too, so both are overridden.
         /// </summary>
         public override List<ApplianceInfraprofileNotification> Info
         {

@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every typed member throws on both get and set. Any inherited logic that reads members
-        /// fails for this type. That includes base hashing and equality, and
+        /// fails for this type. That would include base hashing and equality, which are overridden, and
         /// property-based serialization.
         /// </summary>
         public override string Parent

@@ -30,8 +30,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 	public override System.Nullable<long> MinDays
 	{
 		get {
-			// Any reader of the typed properties fails at once, and this includes the base Equals
-			// and GetHashCode, both of which read them.
+			// Any reader of the typed properties fails at once. The base Equals
+			// and GetHashCode read them too, so both are overridden.
 			throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 		}
 		set {

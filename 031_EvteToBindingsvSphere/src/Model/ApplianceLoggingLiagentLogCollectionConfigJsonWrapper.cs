@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // The getter throws as well, so anything that reads base properties fails on this
-                // type; that includes the base class's Equals and GetHashCode.
+                // type; the base class's Equals and GetHashCode would too, so both are overridden.
                 throw new NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

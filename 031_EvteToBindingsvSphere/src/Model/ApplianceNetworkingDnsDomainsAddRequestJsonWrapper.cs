@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 
         /// <summary>
         /// Both accessors throw, so code that reads Domain, such as the base Equals,
-        /// fails for a wrapper.
+        /// would fail for a wrapper; Equals is overridden here.
         /// </summary>
         public override string Domain {
             get {

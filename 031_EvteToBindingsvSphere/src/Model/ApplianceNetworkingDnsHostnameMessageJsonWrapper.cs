@@ -24,8 +24,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Reading or writing Result throws; the base-class Equals and GetHashCode also
-        /// throw if they run against this type through the base.
+        /// Reading or writing Result throws; the base-class Equals and GetHashCode would also
+        /// throw, so both are overridden here.
         /// </summary>
         public override string Result
         {

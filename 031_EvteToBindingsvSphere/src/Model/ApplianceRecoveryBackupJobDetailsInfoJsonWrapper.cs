@@ -37,7 +37,8 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every typed property throws on both get and set. Code that reads fields,
-                // including the base class Equals and GetHashCode, fails on a wrapper.
+                // including the base class Equals and GetHashCode, would fail on a wrapper; those
+                // two are overridden.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 

@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <value>Do not use this property. This property is not used. Refer to constructor for construction</value>
         public override List<string> Args {
             // Reading or writing Args throws. The base Equals and GetHashCode both read
-            // it, so calling them through the base type on a wrapper throws.
+            // it, so both are overridden here.
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
 
         /// <summary>
-        /// Any access throws, including the base class's own Equals when it is called on a
+        /// Any access throws; the base class's own Equals would too, so it is overridden for the
         /// wrapper. ToString gives the wrapper's type name.
         /// </summary>
         public override System.String Schedule

@@ -307,8 +307,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the raw text against the other object's ToJson, so {"a":1} equals {"A":1}
-            // but not { "a": 1 } with extra spaces. A typed base instance yields indented JSON
+            // Compares the raw text against the other object's ToJson, so {"a":1} does not equal {"A":1}
+            // or { "a": 1 } with extra spaces. A typed base instance yields indented JSON
             // and rarely matches compact text.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

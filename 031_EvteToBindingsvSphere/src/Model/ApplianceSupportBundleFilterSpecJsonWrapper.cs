@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Any code that reads the wrapper as an ordinary filter spec, for example the base
-                // Equals, fails here.
+                // Equals, would fail here, so Equals is overridden.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 

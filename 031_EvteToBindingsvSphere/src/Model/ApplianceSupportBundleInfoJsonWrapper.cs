@@ -43,7 +43,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Base-class members that read properties, such as the property-based
-                // Equals, throw when called on this wrapper.
+                // Equals, would throw on this wrapper; Equals is overridden for that reason.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 

@@ -41,7 +41,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		public override bool Enabled
         {
             // Reading Enabled always throws, so any code that inspects the model's fields,
-            // including a value-based Equals on the base type, fails on a wrapper.
+            // including a value-based Equals on the base type, would fail on a wrapper; Equals is overridden.
             get
 			{
 				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public override bool Equals(ApplianceSystemStorageStorageMapping input)
         {
-            // Compares JSON text ordinally, so "{"Disk":"a"}" equals "{"disk":"A"}", but differing
+            // Compares JSON text ordinally, so "{"Disk":"a"}" does not equal "{"disk":"A"}", and differing
             // whitespace or key order makes two equivalent documents unequal. Calling ToJson on a
             // plain instance serializes it indented, so it matches only text laid out the same
             // way.

@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>throws NotSupportedException</value>
         public override List<string> Ciphers {
             // Any use of the typed property, including by a serializer or by the base Equals
-            // or GetHashCode, throws.
+            // or GetHashCode if they were not overridden, throws.
             get {
 				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 				

@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>throws NotSupportedException</value>
         public override bool FipsEnforced {
             // The serializer, the base Equals and GetHashCode all read this flag, so
-            // each of them throws on a wrapper.
+            // the serializer throws on a wrapper; Equals and GetHashCode are overridden.
             get {
 				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 				

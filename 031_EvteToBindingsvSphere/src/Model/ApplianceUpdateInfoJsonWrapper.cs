@@ -144,8 +144,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input) // generated.method_declaration.class.Equals
         {
-            // This overload must stay here, because the base Equals(object) calls the base typed
-            // Equals, which would read the throwing members.
+            // Goes to the typed Equals below, which overrides the base one, so the base typed
+            // Equals, which would read the throwing members, is not used.
             return this.Equals(input as ApplianceUpdateInfo);
         }
 

@@ -254,7 +254,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares texts ordinally, so {"A":1} matches {"a":1}. Any whitespace difference
+            // Compares texts ordinally, so {"A":1} does not match {"a":1}. Any whitespace difference
             // makes them unequal, for example against the indented output of the base ToJson.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

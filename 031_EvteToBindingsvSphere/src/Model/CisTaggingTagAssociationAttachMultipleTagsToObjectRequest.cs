@@ -211,8 +211,8 @@ namespace EvteTo.Bindings.vSphere.Model
         #region properties
         public override VapiStdDynamicID ObjectId
         {
-            // Any read or write throws, including reads from the base Equals and
-            // GetHashCode.
+            // Any read or write throws; the base Equals and
+            // GetHashCode would read it, so both are overridden.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -210,8 +210,8 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       public override List<VapiStdDynamicID> ObjectIds {
          // The typed view is unavailable, so any code that reads or writes ids on this type
-         // throws. That includes the base Equals and GetHashCode if called through the
-         // base.
+         // throws. The base Equals and GetHashCode would too, so both are overridden
+         // here.
          get {
             throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
          }

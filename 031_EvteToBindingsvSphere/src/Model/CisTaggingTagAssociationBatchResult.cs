@@ -217,7 +217,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       public override bool Success {
          // Both the getter and the setter throw. Code that reads Success through the base type,
-         // including the base Equals and GetHashCode, fails on a wrapper.
+         // including the base Equals and GetHashCode, would fail on a wrapper; those two are overridden.
          get {
             throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
          }

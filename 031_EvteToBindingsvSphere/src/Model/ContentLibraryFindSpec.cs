@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every property accessor on this wrapper throws, so the base Equals and GetHashCode
-        /// also throw when they are run against a wrapper.
+        /// would also throw on a wrapper; both are overridden.
         /// </summary>
         public override string Type 
         {

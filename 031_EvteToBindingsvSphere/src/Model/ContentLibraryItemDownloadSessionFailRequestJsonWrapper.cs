@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Both accessors throw, so any code that reads the base property, such as base Equals,
-        /// fails on a wrapper.
+        /// would fail on a wrapper; Equals is overridden.
         /// </summary>
         public override string ClientErrorMessage
         {

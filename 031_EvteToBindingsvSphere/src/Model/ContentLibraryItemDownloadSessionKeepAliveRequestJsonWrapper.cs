@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Both accessors throw, so the base Equals and GetHashCode, which read Progress,
-        /// fail on a wrapper.
+        /// would fail on a wrapper; both are overridden.
         /// </summary>
         public override long? Progress
         {

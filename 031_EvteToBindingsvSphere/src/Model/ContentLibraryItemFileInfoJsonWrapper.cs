@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Version
         {
             // Every model property getter and setter throws, so the base-class
-            // field-by-field Equals fails on a wrapper.
+            // field-by-field Equals would fail on a wrapper; Equals is overridden.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

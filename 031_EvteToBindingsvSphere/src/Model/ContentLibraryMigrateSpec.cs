@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // Throwing here means code that expects a typed spec fails fast instead of getting
             // empty data. Base members that read StorageBackings, such as the base
-            // Equals, throw on this type.
+            // Equals, would throw on this type; Equals is overridden.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

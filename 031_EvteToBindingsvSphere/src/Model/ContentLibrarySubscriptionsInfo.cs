@@ -293,8 +293,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Reading this property throws, and so does the base Equals or
-                // GetHashCode logic, because they both read the declared properties.
+                // Reading this property throws, and so would the base Equals or
+                // GetHashCode logic, because they both read the declared properties; both are overridden.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 

@@ -291,8 +291,8 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every data property throws on get and set. Any code path that reads members,
-                // such as the base Equals and GetHashCode, fails on a
-                // wrapper.
+                // such as the base Equals and GetHashCode, would fail on a
+                // wrapper; those two are overridden.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 

@@ -111,8 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// This hides the base Equals rather than overriding it. Equals(object) routes here, but a
-        /// call made through a base-typed reference binds to the base method.
+        /// This overrides the base typed Equals. Equals(object) routes here, and so does a
+        /// call made through a base-typed reference.
         /// </summary>
         public override bool Equals(ContentLibrarySubscriptionsUpdateSpecPlacement input)
         {

@@ -236,8 +236,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// This hides the base Equals. Equals(object) forwards here, but calls through the base
-        /// type use field comparison, which throws on this wrapper.
+        /// This overrides the base typed Equals. Equals(object) forwards here, and calls through the base
+        /// type also run this text comparison.
         /// </summary>
         public override bool Equals(ContentLibrarySubscriptionsUpdateSpecVcenter input)
         {

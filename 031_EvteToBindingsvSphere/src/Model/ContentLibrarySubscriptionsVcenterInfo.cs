@@ -265,7 +265,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Hides the base Equals.
+        /// Overrides the base typed Equals.
         /// </summary>
         public override bool Equals(ContentLibrarySubscriptionsVcenterInfo input)
         {

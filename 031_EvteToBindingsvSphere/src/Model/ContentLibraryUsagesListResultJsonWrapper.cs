@@ -23,8 +23,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Gets or Sets LibraryUsageList. Methods are not supported.
         /// </summary>
         public override List<ContentLibraryUsagesSummary> LibraryUsageList {
-            // Any code that reads typed members, including base equality,
-            // fails on this wrapper.
+            // Any code that reads typed members fails on this wrapper;
+            // base equality would too, so it is overridden.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override Dictionary<string, string> ItemTypeRules {
             get {
                 // All three properties throw on get and set, so any base member that reads them
-                // (the field-by-field Equals) throws on a wrapper.
+                // (the field-by-field Equals) would throw on a wrapper; Equals is overridden.
                 throw new NotSupportedException($"This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {

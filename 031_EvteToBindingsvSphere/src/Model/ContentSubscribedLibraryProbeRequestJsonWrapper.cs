@@ -26,8 +26,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Throws on get and set, so the base field-by-field Equals throws on a wrapper. The
-        /// inherited ToString gives the wrapper's type name.
+        /// Throws on get and set, so the base field-by-field Equals would throw on a wrapper; it is
+        /// overridden. The inherited ToString gives the wrapper's type name.
         /// </summary>
         public override ContentLibrarySubscriptionInfo SubscriptionInfo {
             get {

@@ -37,8 +37,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Reading or writing Certificates always throws, including from serializers or
-                // equality code in the base class that touch the property.
+                // Reading or writing Certificates always throws, including from serializers;
+                // equality code in the base class that touches the property is overridden.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -37,8 +37,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Any code that reads Version throws, and that includes the base class's Equals
-                // and GetHashCode.
+                // Any code that reads Version throws, so the base class's Equals
+                // and GetHashCode are overridden.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

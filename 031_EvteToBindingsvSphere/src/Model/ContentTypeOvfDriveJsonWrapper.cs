@@ -34,8 +34,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // The base Equals reads this property, so calling it on a wrapper
-                // also throws.
+                // The base Equals reads this property, so on a wrapper it
+                // would also throw; Equals is overridden.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

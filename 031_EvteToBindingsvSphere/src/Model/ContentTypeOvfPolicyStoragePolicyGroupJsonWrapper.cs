@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Name { 
             get {
                 // Any code that reads the typed properties, including base
-                // Equals, fails on this type.
+                // Equals, would fail on this type; Equals is overridden.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             

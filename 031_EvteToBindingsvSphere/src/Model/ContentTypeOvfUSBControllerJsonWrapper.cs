@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Type { 
             get {
                 // Any reader of typed members, such as base Equals,
-                // throws on this type.
+                // would throw on this type; Equals is overridden.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             

@@ -26,8 +26,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Every typed property throws, so base Equals and GetHashCode also throw if
-        /// reached through this instance.
+        /// Every typed property throws, so base Equals and GetHashCode would also throw if
+        /// not overridden here.
         /// </summary>
         public override string Action
         {

@@ -105,8 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// This hides the base Equals(EsxHostsAlternativeImageInfo), so which overload runs depends
-        /// on the static type of the receiver.
+        /// This overrides the base Equals(EsxHostsAlternativeImageInfo), so it runs whatever the
+        /// static type of the receiver.
         /// </summary>
         public override bool Equals(EsxHostsAlternativeImageInfo input)
         {

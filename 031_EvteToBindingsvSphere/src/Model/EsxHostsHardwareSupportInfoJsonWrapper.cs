@@ -24,8 +24,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         
         /// <summary>
-        /// Any access throws, including the Packages read made by the base Equals and
-        /// GetHashCode.
+        /// Any access throws, including the Packages read the base Equals and
+        /// GetHashCode would make; both are overridden.
         /// </summary>
         public override Dictionary<string, EsxHostsHardwareSupportPackageInfo> Packages
         {

@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override List<string> OemStrings
         {
             // The typed members always throw here. Any code that reads them, including the
-            // base Equals, fails on a wrapper.
+            // base Equals, would fail on a wrapper; Equals is overridden.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -37,8 +37,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc/> 
         public override DateTime Time { 
             // Time throws like the other members, so code that reads Time from any
-            // EsxHostsNotification, including the base Equals, fails on this
-            // subclass.
+            // EsxHostsNotification, including the base Equals, would fail on this
+            // subclass; Equals is overridden.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every override throws in both directions, so any code that reads members, including the
-        /// base Equals and GetHashCode, fails on a wrapper.
+        /// base Equals and GetHashCode, would fail on a wrapper; those two are overridden.
         /// </summary>
         public override List<string> RemovedComponents {
             get

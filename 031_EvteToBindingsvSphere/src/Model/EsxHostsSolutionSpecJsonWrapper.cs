@@ -8,8 +8,8 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Stands in for an EsxHostsSolutionSpec whose JSON text is already known. Base-class logic
-    /// that touches properties, such as the base Equals, will throw on an instance of
-    /// this wrapper.
+    /// that touches properties, such as the base Equals, would throw on an instance of
+    /// this wrapper; Equals is overridden.
     /// </summary>
     public class EsxHostsSolutionSpecJsonWrapper : EsxHostsSolutionSpec, IJsonWrapper, IEquatable<EsxHostsSolutionSpec>
     {

@@ -35,8 +35,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>Enable or disable parallel remediation.</value>
         public override bool Enabled 
         { 
-            // Every read throws, including reads made by the base class Equals and
-            // GetHashCode, and by Newtonsoft.Json when serializing the object.
+            // Every read throws, including reads made by Newtonsoft.Json when serializing the object.
+            // The base class Equals and GetHashCode would read them too, so both are overridden.
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             // Writes throw as well, so this wrapper cannot be filled in field by field.
             set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -33,9 +33,9 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>In a vSAN cluster, use this action to enable and remediate Live Patch updates.</value>
         public override EsxSettingsClusterLivePatchAction LivePatchAction 
         { 
-            // Every read throws, including reads made by the base Equals and
-            // GetHashCode, and by Newtonsoft.Json when this object sits inside a ResetInfo that is
-            // being serialized.
+            // Every read throws, including reads made by Newtonsoft.Json when this object sits inside
+            // a ResetInfo that is being serialized. The base Equals and GetHashCode would read them
+            // too, so both are overridden.
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             // Writes throw as well, so a wrapper cannot be edited in place.
             set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

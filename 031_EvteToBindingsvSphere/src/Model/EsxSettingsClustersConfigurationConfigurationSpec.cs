@@ -248,7 +248,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Hides the base Equals overload for callers typed as the wrapper; compares by JSON
+            // Goes to the typed Equals, which this wrapper overrides; compares by JSON
             // text instead of by fields.
             return Equals(input as EsxSettingsClustersConfigurationConfigurationSpec);
         }

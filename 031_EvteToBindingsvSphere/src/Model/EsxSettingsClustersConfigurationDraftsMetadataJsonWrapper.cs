@@ -31,8 +31,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>Image reference host. &lt;br&gt;Type: string&lt;br&gt;Identifier: esx.settings.clusters.configuration.drafts:esx.settings.clusters.configuration.drafts:esx.settings.clusters.configuration.drafts.info:Metadata_esx.settings.clusters.configuration.drafts.info:Metadata-image_reference_host&lt;/br&gt;&lt;br&gt;Notes&lt;/br&gt;</value>
         public override string ImageReferenceHost
         {
-            // Any code that reads or writes typed members, including the base Equals and
-            // AdditionalProperties paths that touch them, fails on this wrapper.
+            // Any code that reads or writes typed members, including AdditionalProperties paths that
+            // touch them, fails on this wrapper; the base Equals would too, so it is overridden.
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

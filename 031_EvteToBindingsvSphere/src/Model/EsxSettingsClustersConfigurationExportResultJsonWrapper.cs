@@ -36,8 +36,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             get
             {
-                // The wrapper has no typed view. Reading Config throws, and so do the base Equals
-                // and GetHashCode, because they read Config.
+                // The wrapper has no typed view. Reading Config throws, and so would the base Equals
+                // and GetHashCode, because they read Config; both are overridden.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             get
             {
                 // The wrapper has no typed view, so Status always throws. Because of that, the
-                // base Equals and GetHashCode throw too.
+                // base Equals and GetHashCode would throw too, so both are overridden.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

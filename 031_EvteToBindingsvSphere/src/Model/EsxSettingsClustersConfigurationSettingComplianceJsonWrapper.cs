@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.vSphere.Model{
         public override string Current {
             
 			// Every overridden property throws, so base-class code that reads fields from this
-			// object fails, including base Equals and GetHashCode if called on it.
+			// object fails; base Equals and GetHashCode would too, so both are overridden.
 			get {
 				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}

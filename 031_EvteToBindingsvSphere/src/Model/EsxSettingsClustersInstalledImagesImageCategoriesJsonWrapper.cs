@@ -18,9 +18,9 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// The base class's Equals, GetHashCode and ToString read these properties. Calling them
-        /// through a base-typed reference therefore throws unless the wrapper's overrides are
-        /// chosen.
+        /// The base class's Equals, GetHashCode and ToString read these properties. The wrapper
+        /// overrides all three, so even a call through a base-typed reference does not
+        /// reach them.
         /// </summary>
         public override EsxSettingsClustersInstalledImagesInstalledImage MostWidelyUsedImage {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

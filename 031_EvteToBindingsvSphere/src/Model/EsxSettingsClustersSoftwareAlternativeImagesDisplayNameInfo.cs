@@ -217,8 +217,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Every access throws, so any code path that reads the name, including base Equals or
-        /// GetHashCode and JSON serialization, fails on a wrapper.
+        /// Every access throws, so any code path that reads the name, including JSON
+        /// serialization, fails on a wrapper; base Equals and GetHashCode are overridden.
         /// </summary>
         public override string DisplayName
         {

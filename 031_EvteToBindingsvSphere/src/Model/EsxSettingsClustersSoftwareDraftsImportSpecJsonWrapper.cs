@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Throws on both get and set. Code that reads typed members, such as the base
-        /// Equals, fails on this type.
+        /// Equals, would fail on this type; Equals is overridden.
         /// </summary>
         public override string FileId {
             get

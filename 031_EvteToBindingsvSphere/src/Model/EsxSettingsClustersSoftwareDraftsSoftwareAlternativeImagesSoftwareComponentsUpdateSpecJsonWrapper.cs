@@ -38,8 +38,8 @@ namespace EvteTo.Bindings.vSphere.Model
         #region Properties
 
         /// <summary>
-        /// Any code that reads or writes the typed members fails here, including the base class's
-        /// Equals and GetHashCode when called on a wrapper.
+        /// Any code that reads or writes the typed members fails here; the base class's
+        /// Equals and GetHashCode would too, so both are overridden.
         /// </summary>
         public override System.Collections.Generic.List<string> ComponentsToDelete
         {

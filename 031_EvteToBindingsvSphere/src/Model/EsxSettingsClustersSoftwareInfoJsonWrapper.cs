@@ -43,8 +43,8 @@ namespace EvteTo.Bindings.vSphere.Model
         { 
             get
             {
-                  // Any access throws, including indirect access through the base
-                  // equality.
+                  // Any access throws; the base equality, which would read it, is
+                  // overridden.
                   throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -40,8 +40,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
         	get
             {
-                // Every property accessor throws, so code that reads the typed fields, including
-                // base-class equality or hashing, fails on a wrapper.
+                // Every property accessor throws, so code that reads the typed fields fails on a wrapper;
+                // base-class equality and hashing would too, so both are overridden.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         		

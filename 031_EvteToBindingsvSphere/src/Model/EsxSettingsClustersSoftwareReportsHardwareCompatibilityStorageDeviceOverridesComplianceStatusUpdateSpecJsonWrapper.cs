@@ -39,8 +39,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>The list of overriding compliance status of storage devices. Only            overriding compliance statuses will be updated. The storage device overrides            which are not specified in the list are not changed.</value>
         public override List<EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusReclassificationSpec> DeviceReclassifications
         {
-            // Any access to DeviceReclassifications throws, so the base
-            // equality path and Newtonsoft.Json serialization both fail on a wrapper.
+            // Any access to DeviceReclassifications throws, so Newtonsoft.Json serialization fails on
+            // a wrapper; the base equality path would too, so it is overridden.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

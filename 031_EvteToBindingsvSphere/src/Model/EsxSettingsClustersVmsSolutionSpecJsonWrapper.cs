@@ -34,8 +34,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         //     was added in vSphere API 7.0.2.1.
         public override string DisplayName {
             // Both accessors throw, so any code that walks the properties of this instance fails
-            // on the first one it touches. That includes base-type equality or
-            // reflection-based serialization of the object itself.
+            // on the first one it touches. That includes reflection-based serialization of the
+            // object itself; base-type equality is overridden.
             get {  throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
                 set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -205,7 +205,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // Equality is a textual comparison against the other side's ToJson, with ordinal
-            // matching and no JSON parsing. {"a":"X"} equals {"a":"x"}, but {"a":1} does not
+            // matching and no JSON parsing. {"a":"X"} does not equal {"a":"x"}, and {"a":1} does not
             // equal { "a": 1 }, because whitespace counts.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

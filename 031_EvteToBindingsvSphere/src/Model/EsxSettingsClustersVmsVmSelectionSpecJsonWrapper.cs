@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public override bool Equals(Object input)
         {
-            // This override is needed because the inherited Equals compares properties, and those
+            // The typed Equals below overrides the inherited one, which compares properties, and those
             // throw in the wrapper.
             return this.Equals(input as EsxSettingsClustersVmsVmSelectionSpec);
         }

@@ -276,8 +276,8 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every typed member of the wrapper throws on both get and set. Any code that
-                // reads the properties, such as base Equals, GetHashCode or normal
-                // serialization, fails with this wrapper.
+                // reads the properties, such as normal serialization, fails with this wrapper; base
+                // Equals and GetHashCode are overridden.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override string DisplayName {
             get {
                 // Every typed property throws on read and write. Any code that reads fields,
-                // including the base Equals or GetHashCode, fails on this object.
+                // including the base Equals or GetHashCode, would fail on this object; both are overridden.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {

@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Overridden so that nothing can read or write typed data on a wrapper; any code that uses
-        /// the properties, including the base Equals, throws NotSupportedException.
+        /// the properties throws NotSupportedException. The base Equals would too, so it is overridden.
         /// </summary>
         public override string Category
         {

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       override public Dictionary<string, EsxSettingsDepotsAddonSummary> AffectedAddon { 
          get {
             // Every typed property throws on both get and set. Code that treats the wrapper as the
-            // base type (the base Equals) fails on first access. Only ToJson, GetJson,
+            // base type fails on first access, and so would the base Equals. Only ToJson, GetJson,
             // Equals, GetHashCode, ToString and Validate are usable.
             throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
          }

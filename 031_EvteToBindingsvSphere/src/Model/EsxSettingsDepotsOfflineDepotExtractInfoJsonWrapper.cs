@@ -46,7 +46,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get 
             {
             // All three typed members throw on read and write, so code that walks the base type's
-            // properties, such as the base Equals, fails on this wrapper.
+            // properties, such as the base Equals, would fail on this wrapper; Equals is overridden.
             throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             } 
             set

@@ -34,8 +34,8 @@ namespace EvteTo.Bindings.vSphere.Model
        /// <inheritdoc/>
         public override List<EsxSettingsDepotsAffectedDesiredStateInfo> AffectedDesiredStates
         {
-            // Throwing here also means the base Equals fails when it reaches
-            // a wrapper instance.
+            // Throwing here also means the base Equals would fail on
+            // a wrapper instance, so Equals is overridden.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

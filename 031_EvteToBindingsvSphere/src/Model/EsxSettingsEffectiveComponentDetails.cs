@@ -326,8 +326,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override string Vendor {
             get {
                 // Reading or writing any typed member throws NotSupportedException, so code that
-                // walks the properties, including the base Equals and GetHashCode, fails
-                // on a wrapper.
+                // walks the properties, including the base Equals and GetHashCode, would fail
+                // on a wrapper; those two are overridden.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {

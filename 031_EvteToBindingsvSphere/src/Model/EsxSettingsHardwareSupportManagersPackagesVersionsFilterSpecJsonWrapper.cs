@@ -21,8 +21,8 @@ namespace EvteTo.Bindings.vSphere.Model
     }
 
     public override string BaseImageVersion {
-      // Any code that reads or writes the typed property on a wrapper fails here, including
-      // base-class Equals and GetHashCode.
+      // Any code that reads or writes the typed property on a wrapper fails here; so would
+      // base-class Equals and GetHashCode, which are overridden.
       get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
       set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }

@@ -21,8 +21,8 @@ namespace EvteTo.Bindings.vSphere.Model
     }
 
     public override string Version {
-      // Any code that reads or writes a typed property on a wrapper fails, including base-class
-      // Equals and GetHashCode.
+      // Any code that reads or writes a typed property on a wrapper fails; so would base-class
+      // Equals and GetHashCode, which are overridden.
       get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
       set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }

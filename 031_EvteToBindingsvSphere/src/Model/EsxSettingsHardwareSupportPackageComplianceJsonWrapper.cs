@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wraps raw JSON text in place of a parsed compliance model. Reading or writing any model
     /// property throws NotSupportedException, so code that walks properties, such as the base
-    /// Equals, fails on a wrapper.
+    /// Equals, would fail on a wrapper; Equals is overridden.
     /// </summary>
     public class EsxSettingsHardwareSupportPackageComplianceJsonWrapper : EsxSettingsHardwareSupportPackageCompliance, IJsonWrapper, IEquatable<EsxSettingsHardwareSupportPackageCompliance>
     {

@@ -28,8 +28,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Version
         {
             // Both accessors throw on purpose so no code reads or writes typed fields that were
-            // never filled. Base members that use them, such as the base Equals, also
-            // throw on this type.
+            // never filled. Base members that use them, such as the base Equals, would also
+            // throw on this type; Equals is overridden.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

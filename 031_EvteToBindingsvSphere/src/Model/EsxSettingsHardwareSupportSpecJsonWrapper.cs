@@ -49,7 +49,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // Both accessors always throw so that the typed map is never used in place of the
             // wrapped text. Base members that read Packages, such as the base Equals,
-            // also throw on this type.
+            // would also throw on this type; Equals is overridden.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       /// <value>Information about the warning or error status.</value>
     public override List<EsxSettingsHostsSoftwareReportsLastCheckResultCheckIssue> CheckIssues {
-        // Reading throws, so base-style equality fails on a wrapper.
+        // Reading throws, so base-style equality would fail on a wrapper; it is overridden.
         get {
             //Json Wrapper object is just a wrapper for the Json string, non of the properties are used
             throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

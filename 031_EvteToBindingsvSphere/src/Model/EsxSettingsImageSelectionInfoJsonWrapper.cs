@@ -30,8 +30,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         override public EsxSettingsHostHardwareInfo HostHardwareSpec {
             get {
                 // All typed properties throw on both get and set, so base members that read them
-                // (the base Equals(EsxSettingsImageSelectionInfo) overload) throw when
-                // called on this type.
+                // (the base Equals(EsxSettingsImageSelectionInfo) overload) would throw
+                // on this type, so it is overridden.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         override public EsxSettingsHostHardwareSpec HostHardwareSpec {
             get {
                 // Every typed property throws on get and set, so inherited members that read them
-                // (the base typed Equals overload) throw on this type.
+                // (the base typed Equals overload) would throw on this type, so it is overridden.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {

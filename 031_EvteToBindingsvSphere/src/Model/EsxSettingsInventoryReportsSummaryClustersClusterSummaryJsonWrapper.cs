@@ -19,8 +19,8 @@ namespace EvteTo.Bindings.vSphere.Model
             _jsonString = jsonString;
         }
        /// <summary>
-       /// Each of these overrides throws, so a serializer or the base Equals reading this object
-       /// fails; use ToJson or GetJson.
+       /// Each of these overrides throws, so a serializer reading this object
+       /// fails; use ToJson or GetJson. The base Equals would fail too, so it is overridden.
        /// </summary>
        public override EsxSettingsInventoryReportsSummaryClustersComplianceResult ComplianceSummary { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
         

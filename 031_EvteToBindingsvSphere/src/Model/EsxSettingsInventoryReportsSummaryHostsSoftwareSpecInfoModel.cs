@@ -278,7 +278,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Routes through the hiding overload below, so the comparison is by JSON text rather
+            // Routes through the overriding overload below, so the comparison is by JSON text rather
             // than by members.
             return this.Equals(input as EsxSettingsInventoryReportsSummaryHostsSoftwareSpecInfo);
         }

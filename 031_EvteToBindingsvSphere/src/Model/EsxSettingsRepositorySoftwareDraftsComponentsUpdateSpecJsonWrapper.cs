@@ -30,8 +30,8 @@
           /// </summary>
       public override List<string> ComponentsToDelete {
           get {
-             // All typed access throws, including through the base Equals and
-             // GetHashCode.
+             // All typed access throws, so the base Equals and
+             // GetHashCode are overridden.
              throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
           }
           set {

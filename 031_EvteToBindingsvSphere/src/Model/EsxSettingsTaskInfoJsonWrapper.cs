@@ -46,9 +46,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public override Dictionary<string, EsxSettingsTaskInfo> Subtasks
         {
             // Every property accessor throws, both get and set, so any code that walks the
-            // properties fails on a wrapper. That includes the base Equals and
-            // GetHashCode, and also JSON serialization of the object. Only ToJson, GetJson and ToString are
-            // usable.
+            // properties fails on a wrapper. That includes JSON serialization of the object. Only
+            // ToJson, GetJson, Equals, GetHashCode and ToString are usable.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

@@ -242,9 +242,9 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every property of the wrapper throws, so callers must use ToJson or GetJson
-                // instead. This includes base members that read properties, such as Equals
-                // inherited from the plain spec, and serializing the wrapper as an
-                // object.
+                // instead. This includes serializing the wrapper as an object. The base Equals
+                // inherited from the plain spec would throw too, so the wrapper overrides
+                // it.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -257,8 +257,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Any code that reads or writes typed properties fails on this type, including the base
-        /// Equals and GetHashCode.
+        /// Any code that reads or writes typed properties fails on this type; the base
+        /// Equals and GetHashCode would too, so both are overridden.
         /// </summary>
         public override VcenterLcmNotifications Notifications
         {

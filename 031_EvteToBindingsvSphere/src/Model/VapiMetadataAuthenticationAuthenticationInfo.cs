@@ -338,7 +338,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override bool Equals(object input)
         {
             // Uses the typed overload declared in this class, not the base one, because of the
-            // cast target and the new modifier.
+            // cast target and the override.
             return this.Equals(input as VapiMetadataAuthenticationAuthenticationInfo);
         }
 

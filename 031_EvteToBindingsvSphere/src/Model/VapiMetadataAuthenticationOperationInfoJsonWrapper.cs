@@ -34,9 +34,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Both accessors throw. Any code that touches Schemes on a wrapper fails,
-                // including the base Equals and GetHashCode and reflection-based JSON
-                // serialization.
+                // Both accessors throw. Any code that touches Schemes on a wrapper fails, including
+                // reflection-based JSON serialization. The base Equals and GetHashCode would too, so
+                // both are overridden.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

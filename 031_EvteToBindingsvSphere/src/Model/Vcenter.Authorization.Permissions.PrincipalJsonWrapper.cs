@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every typed property throws on both get and set. Any code path that reads fields,
-        /// including the base Equals, fails on a wrapper.
+        /// including the base Equals, would fail on a wrapper; Equals is overridden.
         /// </summary>
         public override string Type
         {

@@ -296,7 +296,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override List<string> SupportedIpProtocol
         {
             // Every field accessor on the wrapper throws on both read and write. Base members that
-            // touch the fields, such as base equality, fail on it.
+            // touch the fields, such as base equality, would fail on it; equality is overridden.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Every property throws on get and set so that nothing on the wrapper is mistaken for
         /// parsed data; base members that read properties, such as the base Equals,
-        /// throw too.
+        /// would throw too, so Equals is overridden.
         /// </summary>
         public override bool? Replicating
         {

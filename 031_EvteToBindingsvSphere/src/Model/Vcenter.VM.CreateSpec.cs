@@ -577,7 +577,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             // Compares the stored text with whatever the other object's ToJson returns with
             // ordinal rules. For a plain spec that is its indented serialization; for another
             // wrapper it is that wrapper's raw string. For example, {"name":"a"} and {"NAME":"A"}
-            // compare equal, but the same content with different whitespace does not.
+            // compare unequal, as does the same content with different whitespace.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -22,8 +22,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Any code that reads Items through the base type, including the base class's typed
-        /// Equals, throws here.
+        /// Any code that reads Items through the base type throws here. The base class's typed
+        /// Equals would too, so it is overridden.
         /// </summary>
         public override List<VcenterAuthorizationPrivilegeChecksInfo> Items
         {

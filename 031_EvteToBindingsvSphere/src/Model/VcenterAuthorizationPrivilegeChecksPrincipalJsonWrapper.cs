@@ -22,8 +22,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Code that reads Name through the base type, including the base class's typed Equals,
-        /// throws here.
+        /// Code that reads Name through the base type throws here. The base class's typed Equals
+        /// would too, so it is overridden.
         /// </summary>
         public override string Name
         {

@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every typed property throws on both get and set, so code such as
-                // base Equals that reads properties fails on a wrapper.
+                // base Equals that reads properties would fail on a wrapper; Equals is overridden.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

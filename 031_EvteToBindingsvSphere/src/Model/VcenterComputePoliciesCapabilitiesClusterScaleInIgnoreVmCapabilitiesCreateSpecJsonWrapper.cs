@@ -39,8 +39,8 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Reading or writing either typed property on the wrapper throws, so any code that
-                // walks properties, such as base equality or hashing, fails on a
-                // wrapper.
+                // walks properties, such as base equality or hashing, would fail on a
+                // wrapper; those two are overridden.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

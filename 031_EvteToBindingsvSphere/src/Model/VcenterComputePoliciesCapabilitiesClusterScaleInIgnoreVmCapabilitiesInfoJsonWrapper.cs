@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Reading or writing either typed property on the wrapper throws, so base
-                // equality and hashing fail on a wrapper.
+                // equality and hashing would fail on a wrapper; both are overridden.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -24,8 +24,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Both accessors throw. This includes calls made by the base
-        /// member-wise Equals.
+        /// Both accessors throw. This would include calls made by the base
+        /// member-wise Equals, which is overridden.
         /// </summary>
         public override string Capability
         {

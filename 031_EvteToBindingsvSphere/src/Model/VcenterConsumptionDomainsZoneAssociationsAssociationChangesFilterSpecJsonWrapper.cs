@@ -95,8 +95,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares text rather than fields: ["A"] and ["a"] match, while the same zones
-            // with different whitespace do not.
+            // Compares text rather than fields: ["A"] and ["a"] do not match, nor do the same zones
+            // with different whitespace.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

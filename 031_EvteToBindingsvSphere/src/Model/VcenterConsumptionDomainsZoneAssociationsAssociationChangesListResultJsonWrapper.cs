@@ -16,8 +16,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         #region Generated Properties
 
         /// <summary>
-        /// Reading or writing Changes always throws NotSupportedException, including from the base
-        /// class's own equality, hashing and text output.
+        /// Reading or writing Changes always throws NotSupportedException; the base
+        /// class's own equality, hashing and text output would too, so they are overridden.
         /// </summary>
         public override System.Collections.Generic.List<VcenterConsumptionDomainsZoneAssociationsAssociationChangesChange> Changes {
             get {

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string Description
         {
-            // Throwing accessors make the inherited Equals fail on this type.
+            // Throwing accessors would make the inherited Equals fail on this type, so it is overridden.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

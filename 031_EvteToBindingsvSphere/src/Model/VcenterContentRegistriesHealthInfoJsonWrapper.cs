@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <exception cref="System.NotSupportedException">Thrown when one attempts to get or modify this property.</exception>
         public override string Status {
            // Every field accessor throws, so base-class code such as the base Equals
-           // fails on a wrapper instance.
+           // would fail on a wrapper instance; Equals is overridden.
            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -197,8 +197,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Any read or write of KeyId on the wrapper throws NotSupportedException. This includes
-        /// the base class Equals and GetHashCode, and any serializer that reads
-        /// properties.
+        /// any serializer that reads properties; the base class Equals and GetHashCode are
+        /// overridden.
         /// </summary>
         public override string KeyId
         {

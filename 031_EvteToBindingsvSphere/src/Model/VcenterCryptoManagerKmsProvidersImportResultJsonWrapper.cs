@@ -141,8 +141,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// This hides the base typed overload rather than overriding it. A call made through a
-        /// base-typed reference still runs the base comparison.
+        /// This overrides the base typed overload. A call made through a
+        /// base-typed reference also runs this text comparison.
         /// </summary>
         public override bool Equals(VcenterCryptoManagerKmsProvidersImportResult input)
         {

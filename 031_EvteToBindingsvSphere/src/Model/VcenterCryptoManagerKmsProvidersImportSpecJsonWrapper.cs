@@ -114,8 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// The typed overload is hidden rather than overridden, so the choice between the base and
-        /// wrapper behaviour depends on the static type of the reference.
+        /// The typed overload is overridden, so a wrapper uses this text comparison whatever the
+        /// static type of the reference.
         /// </summary>
         public override bool Equals(VcenterCryptoManagerKmsProvidersImportSpec input)
         {

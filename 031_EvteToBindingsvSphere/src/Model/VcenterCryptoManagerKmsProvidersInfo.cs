@@ -277,7 +277,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// The getter and setter both throw. Any code that reads the typed members, including the
-        /// base class Equals and GetHashCode, fails on a wrapper instance.
+        /// base class Equals and GetHashCode, would fail on a wrapper instance; both are overridden.
         /// </summary>
         public override String Type {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

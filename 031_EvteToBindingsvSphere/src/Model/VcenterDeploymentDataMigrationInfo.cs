@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
 		/// <summary>
 		/// All five scope properties throw on get and set. Any code that reads a scope from a
-		/// wrapper, including the base Equals and GetHashCode, fails.
+		/// wrapper fails; the base Equals and GetHashCode would too, so both are overridden.
 		/// </summary>
 		public override VcenterDeploymentDataMigrationEstimate AllWithDeferred {
 			get {

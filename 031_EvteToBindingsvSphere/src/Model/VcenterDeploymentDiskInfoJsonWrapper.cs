@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <summary>
         /// Every typed property throws, so base-class code such as the field-by-field
-        /// Equals fails on this type.
+        /// Equals would fail on this type; Equals is overridden.
         /// </summary>
         public override double Used
         {

@@ -208,8 +208,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         public override Nullable<bool> AutoAnswer {
             // Both accessors throw, including the getter. Base members that read this property,
-            // such as the base Equals, therefore throw when called on a wrapper. The base ToString
-            // gives the wrapper's type name.
+            // such as the base Equals, would throw on a wrapper, so Equals is overridden. The base
+            // ToString gives the wrapper's type name.
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

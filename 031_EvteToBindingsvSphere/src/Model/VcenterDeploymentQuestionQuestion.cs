@@ -256,8 +256,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string Type
         {
-            // Any access throws, including from code that reads the base properties, such as the
-            // base Equals.
+            // Any access throws, including from code that reads the base properties; the
+            // base Equals, which reads them, is overridden.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -330,7 +330,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Needed so that comparisons run on the JSON text instead of the base field checks,
+            // Comparisons run on the JSON text of the overriding typed Equals, not the base field checks,
             // which would hit the throwing properties.
             return this.Equals(input as VcenterDeploymentQuestionQuestion);
         }

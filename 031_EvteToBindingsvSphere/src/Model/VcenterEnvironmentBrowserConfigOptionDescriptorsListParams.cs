@@ -224,8 +224,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Every access throws, so any code that reads Clusters on a wrapper, including the
-                // base Equals and GetHashCode, throws NotSupportedException.
+                // Every access throws, so any code that reads Clusters on a wrapper
+                // throws NotSupportedException; the base Equals and GetHashCode are overridden.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Reads and writes both throw, so anything that reflects over the properties, such
-                // as JsonConvert or base Equals, fails on this type.
+                // as JsonConvert, fails on this type; base Equals would too, so it is overridden.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

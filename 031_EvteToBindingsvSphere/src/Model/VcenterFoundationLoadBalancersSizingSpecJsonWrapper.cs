@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-             // Hides the base typed overload, so comparisons that go through object always use the
+             // Goes to the overridden typed overload, so comparisons that go through object always use the
              // text comparison below.
              return this.Equals(input as VcenterFoundationLoadBalancersSizingSpec);
         }

@@ -243,7 +243,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every overridden property throws on both get and set. Code that reads properties
-        /// generically, such as the base Equals, throws on this type.
+        /// generically, such as the base Equals, would throw on this type; Equals is overridden.
         /// </summary>
         public override string Domain
         {

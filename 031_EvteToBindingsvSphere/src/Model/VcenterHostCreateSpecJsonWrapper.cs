@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			get
 			{
 				// Every typed property throws on get and set. Base-class code that reads members,
-				// such as the base Equals or serializing the object itself, fails on a wrapper. The
+				// such as serializing the object itself, fails on a wrapper; the base Equals is overridden. The
 				// base ToString gives the wrapper's type name.
 				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override System.Nullable<long> ReservedUsedMemory
         {
             // Getters and setters all throw, so base class members that read fields, such as
-            // the base Equals, throw on a wrapper.
+            // the base Equals, would throw on a wrapper; Equals is overridden.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -38,8 +38,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// All fourteen properties throw on get and set, so base methods that read them, such as
-        /// the base Equals, also throw when called on this wrapper. The base ToString gives the
-        /// wrapper's type name.
+        /// the base Equals, would throw on this wrapper; Equals is overridden. The base ToString
+        /// gives the wrapper's type name.
         /// </summary>
         public override VcenterIdentityProvidersOauth2CreateSpec Oauth2 {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -37,9 +37,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Any code that reads a typed member, including the base class's field-by-field
-                // Equals, fails with this exception. The base ToString gives the wrapper's type
-                // name.
+                // Any code that reads a typed member fails with this exception; the base class's
+                // field-by-field Equals would too, so it is overridden. The base ToString gives the
+                // wrapper's type name.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
@@ -303,7 +303,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // For example, a stored {"name":"A"} equals a wrapper holding {"NAME":"a"}. Whitespace
+            // For example, a stored {"name":"A"} does not equal a wrapper holding {"NAME":"a"}. Whitespace
             // differences make texts unequal, so a plain instance, which serializes indented,
             // rarely matches a compact string.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

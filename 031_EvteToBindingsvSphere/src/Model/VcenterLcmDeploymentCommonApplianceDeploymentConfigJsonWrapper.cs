@@ -28,8 +28,9 @@ namespace EvteTo.Bindings.vSphere.Model
 
         #region Unused properties. All the properties are only to serve IEquatable interface and are not expected to be used.
         /// <summary>
-        /// Each property throws on any access, which also covers the base Equals, since it
-        /// reads these properties. The base ToString gives the wrapper's type name.
+        /// Each property throws on any access, which would also break the base Equals, since it
+        /// reads these properties; Equals is overridden. The base ToString gives the wrapper's
+        /// type name.
         /// </summary>
         public override VcenterLcmDeploymentCommonLocation Location 
         { 

@@ -19,7 +19,7 @@ public class VcenterLcmDeploymentMigrationUpgradeDeleteVmPolicyJsonWrapper : Vce
     }
 
     /// <summary>
-    /// Throws even on read, so the base GetHashCode fails if called through this type.
+    /// Throws even on read, so the base GetHashCode would fail here; it is overridden below.
     /// </summary>
     public override bool SourceVc {
         get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -30,8 +30,9 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>Product version</value>
         public override string Version
         {
-            // All three typed properties throw, so any base-class member that reads them (Equals,
-            // GetHashCode, ToString) fails for a wrapper.
+            // All three typed properties throw, so the base-class members that read them (Equals,
+            // GetHashCode, ToString) would fail for a wrapper; they are overridden here to use the
+            // JSON string.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -191,9 +191,9 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Check whether the passed in Json string matches with the Json string of the current object.
-        /// Case comparison is not taken into account while comparing Json strings
+        /// The comparison is ordinal, so case counts.
         /// </summary>
-        /// <returns>true if Json strings match. Case comparison is not taken into account while comparing Json strings</returns>
+        /// <returns>true if Json strings match exactly, case included</returns>
         public override bool Equals(VcenterLcmUpdatePendingInfo input)
         {
             if (input == null)
@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Only the text is compared, using an ordinal comparison. For example, {"a":1}
-            // equals {"A":1}, but {"a":1} does not equal { "a": 1 }. For a non-wrapper input,
+            // does not equal {"A":1}, nor does {"a":1} equal { "a": 1 }. For a non-wrapper input,
             // input.ToJson() is whatever that type produces. String.Compare treats two null
             // strings as equal.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

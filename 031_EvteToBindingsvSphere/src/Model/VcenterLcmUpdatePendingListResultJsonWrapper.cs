@@ -117,9 +117,9 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Check whether the passed in Json string matches with the Json string of the current object.
-        /// Case comparison is not taken into account while comparing Json strings
+        /// The comparison is ordinal, so case counts.
         /// </summary>
-        /// <returns>true if Json strings match. Case comparison is not taken into account while comparing Json strings</returns>
+        /// <returns>true if Json strings match exactly, case included</returns>
         public override bool Equals(VcenterLcmUpdatePendingListResult input)
         {
             if (input == null)

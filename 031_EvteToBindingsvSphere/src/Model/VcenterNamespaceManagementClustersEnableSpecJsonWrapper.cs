@@ -40,9 +40,8 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every typed property throws on read and write, so any code that walks the
-                // properties, such as the base Equals or GetHashCode of the spec, fails on a
-                // wrapper instead of returning data. The base ToString gives the wrapper's type
-                // name.
+                // properties fails on a wrapper instead of returning data; the base Equals and
+                // GetHashCode are overridden. The base ToString gives the wrapper's type name.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. " +
                     "Non of the properties are used in anyway");
             }

@@ -55,8 +55,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Hostname behaves the same way: reading throws, including from the base Equals
-                // and GetHashCode.
+                // Hostname behaves the same way: reading throws, which is why the base Equals
+                // and GetHashCode are overridden.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. " +
                     "Non of the properties are used in anyway");
             }

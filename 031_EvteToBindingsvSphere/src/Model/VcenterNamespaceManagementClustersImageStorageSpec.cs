@@ -102,9 +102,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             if (input is VcenterNamespaceManagementClustersImageStorageSpecJsonWrapper)
                 return input.Equals((object)this);
-            // StoragePolicy compares by ordinal value, and two nulls match. The extra-properties
-            // clause is the same reference test written twice, so it passes only for the same
-            // instance or for both null.
+            // StoragePolicy compares by ordinal value, and two nulls match. Extra properties
+            // compare by JSON content.
             return
                 (
                     this.StoragePolicy == input.StoragePolicy ||

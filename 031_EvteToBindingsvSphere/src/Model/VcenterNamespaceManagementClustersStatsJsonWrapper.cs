@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         
         /// <summary>
         /// This and the other statistic overrides throw. Base members that read them, such as
-        /// the base typed Equals and GetHashCode, fail on a wrapper.
+        /// the base typed Equals and GetHashCode, would fail on a wrapper, so both are overridden.
         /// </summary>
         public override System.Int64 CpuCapacity
         {
@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override System.String ToString() => _jsonString;
 
         /// <summary>
-        /// Hides the base overload, so equality is computed from the text.
+        /// Goes to the overridden typed Equals, so equality is computed from the text.
         /// </summary>
         public override bool Equals(object input) => Equals(input as VcenterNamespaceManagementClustersStats);
 

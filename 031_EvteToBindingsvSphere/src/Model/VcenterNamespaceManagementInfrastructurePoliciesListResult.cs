@@ -139,8 +139,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Wraps on overflow instead of throwing.
             unchecked
             {
-                // Each non-null member is folded in as hash*59+h. With only Items set, the result
-                // is 2419 + h(Items).
+                // Each non-null member is folded in as hash*59+h. With only Items set to one item
+                // hashing to h, the result is 2419 + h.
                 int hashCode = 41;
                 if (this.Items != null)
                 {

@@ -250,7 +250,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public string GetJson() => _jsonString;
 
         /// <summary>
-        /// This override is needed because the base Equals reads the properties, and on a wrapper
+        /// Goes to the overriding typed Equals below; the base one reads the properties, and on a wrapper
         /// every property throws.
         /// </summary>
         public override bool Equals(object input) => Equals(input as VcenterNamespaceManagementLoadBalancersHAProxyConfigSetSpec);
@@ -470,7 +470,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public string GetJson() => _jsonString;
 
         /// <summary>
-        /// This override is needed because the base Equals reads the properties, and on a wrapper
+        /// Goes to the overriding typed Equals below; the base one reads the properties, and on a wrapper
         /// every property throws.
         /// </summary>
         public override bool Equals(object input) => Equals(input as VcenterNamespaceManagementLoadBalancersHAProxyConfigUpdateSpec);

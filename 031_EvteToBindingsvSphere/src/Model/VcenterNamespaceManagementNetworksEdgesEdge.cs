@@ -305,9 +305,9 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         public override VcenterNamespaceManagementNetworksEdgesVsphereFoundationConfig Foundation
         { 
-            // Every mapped property throws on get and set, so the base Equals, GetHashCode and
-            // JsonConvert serialization of this wrapper all throw. Use ToJson or GetJson instead.
-            // The base ToString gives the wrapper's type name.
+            // Every mapped property throws on get and set, so JsonConvert serialization of this
+            // wrapper throws; the base Equals and GetHashCode are overridden. Use ToJson or GetJson
+            // instead. The base ToString gives the wrapper's type name.
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

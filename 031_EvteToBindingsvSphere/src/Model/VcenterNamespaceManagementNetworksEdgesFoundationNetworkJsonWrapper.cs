@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         
         /// <summary>
-        /// Compares the Json string ignoring the case.
+        /// Compares the Json string ordinally, so case counts.
         /// </summary>
         public override bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationNetwork input)
         {

@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override List<VcenterNamespaceManagementIpv4Cidr> NamespaceNetworkCidrs 
         { 
             // Every typed property throws on get and on set, so the base Equals and GetHashCode
-            // throw on a wrapper; use ToJson or GetJson instead.
+            // would throw on a wrapper and are overridden; use ToJson or GetJson instead.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
         }

@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override System.Collections.Generic.List<VcenterNamespaceManagementIPRange> AddressRanges
         {
             // Every typed property throws on both get and set, including Mode, so base members
-            // that read them fail for this type. This includes the base Equals.
+            // that read them fail for this type. The base Equals would too, so it is overridden.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

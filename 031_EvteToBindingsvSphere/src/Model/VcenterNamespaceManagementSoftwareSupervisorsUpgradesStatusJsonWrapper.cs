@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Hides the base Equals and compares the raw text with input.ToJson(). A parsed Status
+        /// Overrides the base typed Equals and compares the raw text with input.ToJson(). A parsed Status
         /// matches only if its indented serialization is textually identical.
         /// </summary>
         public override bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesStatus input)

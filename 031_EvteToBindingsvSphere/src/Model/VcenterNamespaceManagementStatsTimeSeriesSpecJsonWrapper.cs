@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get {
                 // All five overridden properties throw, so base members that read them, such as
-                // GetHashCode and the base Equals, throw on a wrapper.
+                // GetHashCode and the base Equals, would throw on a wrapper; both are overridden.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {

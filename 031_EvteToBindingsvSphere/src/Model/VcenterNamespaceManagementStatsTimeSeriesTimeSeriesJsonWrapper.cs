@@ -35,8 +35,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public override List<long> Values
         {
             // Every data property throws on both get and set, so the base members cannot be read,
-            // and anything that reads them (a serializer, the base Equals) fails on
-            // this type.
+            // and anything that reads them (a serializer) fails on
+            // this type; the base Equals is overridden.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

@@ -299,9 +299,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override List<VcenterNamespaceManagementStorageProfilesItem> Items
         {
-            // Any code that reads or writes a property, including base Equals, GetHashCode
-            // or serialization, throws on a wrapper; only ToJson, GetJson, Equals, GetHashCode
-            // and ToString below work.
+            // Any code that reads or writes a property, including serialization, throws on a
+            // wrapper; only ToJson, GetJson, Equals, GetHashCode and ToString below work.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

@@ -264,7 +264,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override VcenterNamespaceManagementSupervisorServicesVersionsCustomCreateSpec VersionSpec {
             get {
                 // Base members such as the base Equals read these properties and
-                // throw on a wrapper.
+                // would throw on a wrapper, so the wrapper overrides them.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {
@@ -340,7 +340,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <param name="input">Instance to be compared.</param>
         /// <returns>Boolean.</returns>
         public override bool Equals(object input) {
-            // Hides the base typed Equals, so comparison always goes through the JSON-text rule
+            // Goes to the overridden typed Equals, so comparison always goes through the JSON-text rule
             // below.
             return this.Equals(input as VcenterNamespaceManagementSupervisorServicesCustomCreateSpec);
         }

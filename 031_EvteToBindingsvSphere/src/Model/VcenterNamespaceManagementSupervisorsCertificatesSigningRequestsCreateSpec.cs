@@ -474,8 +474,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Sends the call to the wrapper's typed Equals, since that method hides the base one
-            // rather than overriding it.
+            // Sends the call to the wrapper's typed Equals, which overrides the base one.
             return this.Equals(input as VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpec);
         }
 

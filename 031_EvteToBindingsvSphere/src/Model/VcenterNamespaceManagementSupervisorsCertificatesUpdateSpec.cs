@@ -295,7 +295,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Routes to the wrapper's own typed Equals, which hides the base one.
+            // Routes to the wrapper's own typed Equals, which overrides the base one.
             return this.Equals(input as VcenterNamespaceManagementSupervisorsCertificatesUpdateSpec);
         }
 

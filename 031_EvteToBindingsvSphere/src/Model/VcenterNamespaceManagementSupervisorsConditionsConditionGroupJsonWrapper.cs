@@ -128,8 +128,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override bool Equals(VcenterNamespaceManagementSupervisorsConditionsConditionGroup input)
         {
-            // This method hides the base Equals instead of overriding it, so calls through a
-            // base-class reference use the base comparison and throw on a wrapper.
+            // This method overrides the base Equals, so calls through a base-class reference also
+            // use this text comparison.
             if (input == null)
                 return false;
 

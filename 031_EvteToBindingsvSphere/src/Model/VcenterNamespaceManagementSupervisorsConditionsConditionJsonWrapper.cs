@@ -37,8 +37,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public override DateTime? LastTransitionTime
         {
             // Every typed member throws NotSupportedException, so a wrapper can only be used
-            // through ToJson, GetJson, Equals, GetHashCode and ToString. Code that reads properties,
-            // including the base Equals, fails on a wrapper.
+            // through ToJson, GetJson, Equals, GetHashCode and ToString. Code that reads properties
+            // fails on a wrapper; the base Equals would too, so it is overridden.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -176,9 +176,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override bool Equals(VcenterNamespaceManagementSupervisorsConditionsCondition input)
         {
-            // This overload hides the base method rather than overriding it, so a call through a
-            // variable typed as the base class uses the property-by-property comparison and throws
-            // here.
+            // This overload overrides the base method, so a call through a variable typed as the
+            // base class also uses this text comparison.
             if (input == null)
                 return false;
 

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash seeds are 41 and 59. With only Servers set to a list whose hash is h, the
+            // Hash seeds are 41 and 59. With only Servers set to one server hashing to h, the
             // result is 41 * 59 + h = 2419 + h. Overflow wraps, because C# arithmetic is unchecked
             // by default.
             int hashCode = 41;

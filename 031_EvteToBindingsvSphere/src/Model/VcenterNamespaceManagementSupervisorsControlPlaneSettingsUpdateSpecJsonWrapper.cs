@@ -68,8 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // This binds to the new Equals below, not to the base one, because the call is made on
-            // this wrapper type.
+            // This goes to the Equals below, which overrides the base one.
             return this.Equals(input as VcenterNamespaceManagementSupervisorsControlPlaneSettingsUpdateSpec);
         }
 

@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Routes to the new Equals overload of this wrapper, which compares text.
+            // Routes to the overriding Equals overload of this wrapper, which compares text.
             return this.Equals(input as VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesInfo);
         }
 

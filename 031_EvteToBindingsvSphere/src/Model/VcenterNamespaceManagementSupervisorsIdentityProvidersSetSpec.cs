@@ -376,8 +376,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override System.Collections.Generic.Dictionary<string, string> AdditionalAuthorizeParameters
         {
             // Both the getter and the setter throw. Any code that reads or writes properties on
-            // the wrapper, including base-class Equals and GetHashCode, fails with
-            // NotSupportedException. The base ToString gives the wrapper's type name.
+            // the wrapper fails with NotSupportedException; base-class Equals and GetHashCode are
+            // overridden. The base ToString gives the wrapper's type name.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -566,7 +566,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Boolean</returns>
         public override bool Equals(object other)
         {
-            // Dispatches to the hiding Equals below, which compares JSON text rather than member
+            // Dispatches to the overriding Equals below, which compares JSON text rather than member
             // values.
             return Equals(other as VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec);
         }

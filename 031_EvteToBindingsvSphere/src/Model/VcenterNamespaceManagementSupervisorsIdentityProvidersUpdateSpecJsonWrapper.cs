@@ -50,10 +50,9 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>Base64-encoded certificate that was used to sign the identity provider's web certificate.</value>
         public override string CertificateAuthorityData
         {
-            // Any code that reads or writes a typed property on a wrapper fails. This includes the
-            // base class's Equals and GetHashCode, and a direct
-            // JsonConvert.SerializeObject call on the wrapper. The base ToString gives the
-            // wrapper's type name.
+            // Any code that reads or writes a typed property on a wrapper fails. This includes a
+            // direct JsonConvert.SerializeObject call on the wrapper; the base class's Equals and
+            // GetHashCode are overridden. The base ToString gives the wrapper's type name.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

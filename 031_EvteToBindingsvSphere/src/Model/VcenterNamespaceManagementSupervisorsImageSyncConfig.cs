@@ -171,8 +171,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             var sb = new StringBuilder();
             sb.Append("Repository: ").Append(Repository).Append(", ");
             sb.Append("KubernetesContentLibrary: ").Append(KubernetesContentLibrary).Append(", ");
-            // Registry is appended through its own ToString, which includes the password in plain
-            // text. The list prints only its type name.
+            // Registry is appended through its own ToString, which masks the password as
+            // ********. The list prints only its type name.
             sb.Append("Registry: ").Append(Registry).Append(", ");
             sb.Append("ContentLibraries: ").Append(ContentLibraries);
             return sb.ToString();

@@ -53,8 +53,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Every typed property throws on get and set, so code that serializes or compares
-                // through the base members fails on a wrapper. Use ToJson or GetJson.
+                // Every typed property throws on get and set, so code that serializes
+                // through the base members fails on a wrapper; Equals is overridden. Use ToJson or GetJson.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

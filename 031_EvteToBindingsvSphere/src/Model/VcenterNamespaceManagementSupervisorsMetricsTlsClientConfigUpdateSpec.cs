@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return GetType().Name;
             }
             // Builds a labelled, comma-separated line of the three fields, for example
-            // "ClientCertificate: A, CertificateAuthorityChain: B, ClientPrivateKey: C". A null
+            // "ClientCertificate: A, CertificateAuthorityChain: B, ClientPrivateKey: ********". A null
             // field prints as empty text.
             var sb = new StringBuilder();
 

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model
             public override string Network
             {
                 // Throws on get and set; the base member-wise Equals depends on these
-                // members and fails for this type.
+                // members and would fail for this type, so Equals is overridden.
                 get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
                 set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             }

@@ -386,8 +386,7 @@ using System.Text;
         /// Returns true if objects are equal
         /// </summary>
         public override bool Equals(object input) {
-            // Routes to the wrapper's own typed Equals, since "new" hides the base overload rather
-            // than overriding it.
+            // Routes to the wrapper's own typed Equals, which overrides the base overload.
             return Equals(input as VcenterNamespaceManagementSupervisorsNetworksWorkloadNetwork);
         }
 

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Both accessors throw, so any code that reads or writes VmReservations on a wrapper
-        /// fails. This includes the base Equals and GetHashCode.
+        /// fails. The base Equals and GetHashCode would too, so both are overridden.
         /// </summary>
         public override List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassAllocationInfo> VmReservations 
         {

@@ -95,8 +95,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
                 
             // A plain instance serializes indented, so the same values formatted differently do
-            // not match. Calling the base Equals with a wrapper as the receiver would hit the
-            // throwing properties.
+            // not match. The base Equals would hit the
+            // throwing properties, so it is overridden.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

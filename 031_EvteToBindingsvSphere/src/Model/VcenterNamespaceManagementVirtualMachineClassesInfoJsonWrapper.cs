@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             // A plain model is equal only if its indented serialization matches the stored text,
             // so extra whitespace or a different property order makes them unequal. For example,
-            // {"id":"A"} equals {"ID":"a"}.
+            // {"id":"A"} does not equal {"ID":"a"}.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

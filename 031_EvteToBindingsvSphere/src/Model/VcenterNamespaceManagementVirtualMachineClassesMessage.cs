@@ -208,8 +208,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
         
         /// <summary>
-        /// Details throws the same way, including from the base class's Equals and
-        /// GetHashCode paths.
+        /// Details throws the same way, which is why the base class's Equals and
+        /// GetHashCode are overridden.
         /// </summary>
         public override VapiStdLocalizableMessage Details { 
             get {throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -94,8 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <param name="input">Right hand side of the comparison</param>
         /// <returns>Boolean value representing equality</returns>
         public override bool Equals(object input) {
-            // This override is needed so that Equals(object) reaches the string comparison below,
-            // not the base property comparison that would throw.
+            // Equals(object) reaches the string comparison below, which overrides
+            // the base property comparison that would throw.
             return this.Equals(input as VcenterNamespacesInstancesEdgeUpdateSpec);
         }
 

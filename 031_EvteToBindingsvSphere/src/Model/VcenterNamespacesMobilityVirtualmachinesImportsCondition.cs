@@ -267,8 +267,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
           
         /// <summary>
-        /// Every overridden property throws on get and on set. This includes the base Equals and
-        /// GetHashCode if they are reached through a base-type reference, so use
+        /// Every overridden property throws on get and on set. The base Equals and
+        /// GetHashCode, which read them, are overridden; for the fields use
         /// ToJson or GetJson instead.
         /// </summary>
         public override string Type

@@ -248,7 +248,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every typed property throws, so base-class members that read them, such as
-                // the base Equals, throw on a wrapper.
+                // the base Equals, would throw on a wrapper; Equals is overridden.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

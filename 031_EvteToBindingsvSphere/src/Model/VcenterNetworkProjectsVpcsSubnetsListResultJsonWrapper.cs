@@ -24,8 +24,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Gets or Sets Subnets
     /// </summary>
     public override List<VcenterNetworkProjectsVpcsSubnetsInfo> Subnets {
-      // Any code that reads Subnets, including the base Equals and GetHashCode, throws
-      // on this type.
+      // Any code that reads Subnets throws on this type; the base Equals and GetHashCode
+      // would too, so both are overridden.
       get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
       set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }

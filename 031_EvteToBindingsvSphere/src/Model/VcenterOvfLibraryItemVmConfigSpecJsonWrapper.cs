@@ -32,8 +32,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string Xml
         {
-            // Every property accessor throws, so anything that reads these members on a wrapper,
-            // including the base Equals, fails with NotSupportedException.
+            // Every property accessor throws, so anything that reads these members on a wrapper
+            // fails with NotSupportedException; the base Equals would too, so it is overridden.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

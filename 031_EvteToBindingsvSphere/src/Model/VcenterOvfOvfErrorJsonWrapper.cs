@@ -73,7 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string Category
         {
-            // Every property accessor throws, so the base Equals fails on a
+            // Every property accessor throws, so the base Equals would fail on a
             // wrapper; only ToJson, GetJson, Equals, GetHashCode and ToString here are usable.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -365,7 +365,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             
-            // Compares raw text, so {"name":"A"} equals {"NAME":"a"}, while the same data with
+            // Compares raw text, so {"name":"A"} does not equal {"NAME":"a"}, and the same data with
             // different whitespace or key order is unequal. Against a regular spec, input.ToJson()
             // yields indented output, so equality holds only if the wrapped text matches that
             // layout.

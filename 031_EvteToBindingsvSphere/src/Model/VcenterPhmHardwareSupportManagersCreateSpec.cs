@@ -218,8 +218,8 @@ namespace EvteTo.Bindings.vSphere.Model {
       _jsonString = jsonString;
     }
     /// <summary>
-    /// Both accessors throw. Any code that reads the typed fields, including the base
-    /// field-by-field comparison, fails on this type.
+    /// Both accessors throw. Any code that reads the typed fields fails on this type; the base
+    /// field-by-field comparison would too, so Equals is overridden.
     /// </summary>
     public override List<VcenterPhmHardwareSupportManagersHealthUpdateInfoConfig> HealthUpdateInfoDefaultConfigs {
       get {

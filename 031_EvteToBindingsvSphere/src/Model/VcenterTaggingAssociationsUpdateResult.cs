@@ -264,8 +264,8 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every typed member throws, so code meant for the base class that reads
-                // properties, including the base Equals and GetHashCode, fails on this
-                // wrapper.
+                // properties fails on this
+                // wrapper; the base Equals and GetHashCode would too, so both are overridden.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -41,7 +41,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Resource {
             get {
                 // Reading any property throws. Code that treats this object as a plain spec, such
-                // as the base Equals or GetHashCode, fails when it reaches a property.
+                // as the base Equals or GetHashCode, would fail when it reaches a property; both are
+                // overridden.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {

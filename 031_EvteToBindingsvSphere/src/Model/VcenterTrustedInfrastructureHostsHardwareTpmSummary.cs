@@ -185,8 +185,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// All overridden properties throw, so code that serializes or compares through the base
-        /// members fails on the wrapper.
+        /// All overridden properties throw, so code that serializes through the base
+        /// members fails on the wrapper; Equals is overridden.
         /// </summary>
         public override long MajorVersion {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

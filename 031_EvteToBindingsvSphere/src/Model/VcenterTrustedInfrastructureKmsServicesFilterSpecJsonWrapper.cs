@@ -37,8 +37,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Any code that reads the filter lists, including the base class Equals
-                // and GetHashCode, throws on this type.
+                // Any code that reads the filter lists throws on this type; the base class Equals
+                // and GetHashCode would too, so both are overridden.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -33,8 +33,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Reading any typed member fails. This includes the base Equals and
-                // GetHashCode, which read these properties.
+                // Reading any typed member fails. The base Equals and
+                // GetHashCode read these properties, so both are overridden.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -237,9 +237,9 @@ namespace EvteTo.Bindings.vSphere.Model
         #region Overrides of VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsCreateSpec
 
         /// <summary>
-        /// Every property accessor throws, so anything reading the model's fields (including base
-        /// Equals) fails on a wrapper; only ToJson, GetJson, Equals, GetHashCode and
-        /// ToString are usable.
+        /// Every property accessor throws, so anything reading the model's fields (as the base
+        /// Equals would, were it not overridden) fails on a wrapper; only ToJson, GetJson, Equals,
+        /// GetHashCode and ToString are usable.
         /// </summary>
         public override VcenterTrustedInfrastructureStsPrincipal Principal { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set =>throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         public override string IssuerAlias { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set =>throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

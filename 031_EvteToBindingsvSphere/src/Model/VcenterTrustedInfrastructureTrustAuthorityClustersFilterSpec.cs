@@ -250,8 +250,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>List of labels the trust state of trusted clusters should match</value>
         public override System.Collections.Generic.List<string> State
         {
-            // Any code path that reads or writes the typed properties, including the base Equals,
-            // throws on this wrapper.
+            // Any code path that reads or writes the typed properties
+            // throws on this wrapper; the base Equals would too, so it is overridden.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

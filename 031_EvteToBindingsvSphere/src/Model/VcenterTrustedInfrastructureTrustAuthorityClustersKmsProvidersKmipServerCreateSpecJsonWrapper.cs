@@ -41,7 +41,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Username
         {
             // Reading any model property throws, so code that walks properties, such as the base
-            // Equals, fails on a wrapper.
+            // Equals, would fail on a wrapper; Equals is overridden.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of" +

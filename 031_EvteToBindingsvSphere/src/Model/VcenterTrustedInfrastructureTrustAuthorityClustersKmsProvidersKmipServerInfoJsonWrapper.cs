@@ -40,7 +40,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Username
         {
             // The getter throws, so any code reading model properties, including the base Equals,
-            // fails on a wrapper.
+            // would fail on a wrapper; Equals is overridden.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of" +

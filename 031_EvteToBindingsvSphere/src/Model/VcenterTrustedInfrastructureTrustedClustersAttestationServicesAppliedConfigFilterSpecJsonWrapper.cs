@@ -86,8 +86,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
         public override bool Equals(object input) {
-            // This routes through the hiding Equals below. A plain base-typed reference would call
-            // the base Equals instead, because 'new' does not override it.
+            // This routes through the overriding Equals below. A plain base-typed reference reaches
+            // it too.
             return this.Equals(input as VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigFilterSpec);
         }
 

@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override System.Collections.Generic.List<VcenterTrustedInfrastructureX509CertChain> TrustedcAs {
             get {
                 // The getter and setter both throw. Base members that read properties, such as
-                // the base Equals, fail on this object.
+                // the base Equals, would fail on this object, so Equals is overridden.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {
@@ -135,8 +135,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
         public override bool Equals(object input) {
-            // This dispatches to the hiding Equals below. A call through a base-typed reference
-            // reaches the base version instead.
+            // This dispatches to the overriding Equals below. A call through a base-typed reference
+            // reaches it too.
             return this.Equals(input as VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigInfo);
         }
 

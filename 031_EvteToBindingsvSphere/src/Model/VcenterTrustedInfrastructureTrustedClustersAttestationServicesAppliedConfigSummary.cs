@@ -270,7 +270,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Health
         {
             // Every typed accessor throws, so code that reads members such as Health, including
-            // the base Equals, fails on a wrapper.
+            // the base Equals, would fail on a wrapper; Equals is overridden.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

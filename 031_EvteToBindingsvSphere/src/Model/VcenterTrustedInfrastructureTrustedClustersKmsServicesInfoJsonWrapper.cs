@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string TrustAuthorityCluster
         {
             // Base-class code that reads these properties, including the base Equals and
-            // GetHashCode, throws when given this object.
+            // GetHashCode, would throw when given this object; both are overridden.
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }

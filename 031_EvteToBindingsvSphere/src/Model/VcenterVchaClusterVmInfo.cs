@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Hides the base IEquatable method; the class re-implements
+        /// Overrides the base IEquatable method; the class also re-implements
         /// IEquatable&lt;VcenterVchaClusterVmInfo&gt;, so a call through that interface runs this one.
         /// </summary>
         public override bool Equals(VcenterVchaClusterVmInfo input)

@@ -239,8 +239,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Hides rather than overrides the base method; called through the base type, the list
-        /// properties are read and throw.
+        /// Overrides the base method, so a call through the base type also compares text and the list
+        /// properties, which throw, are not read.
         /// </summary>
         public override bool Equals(VcenterVchaClusterWitnessCheckResult input)
         {

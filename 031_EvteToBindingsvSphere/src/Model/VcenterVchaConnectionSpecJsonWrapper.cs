@@ -40,8 +40,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 // Every accessor throws, including for Password, Hostname and the obsolete
                 // SslThumbprint. Base-class members that read properties, such as the base typed
-                // Equals, therefore throw on this wrapper. The base ToString gives the wrapper's
-                // type name.
+                // Equals, would therefore throw on this wrapper, so Equals is overridden. The base
+                // ToString gives the wrapper's type name.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

@@ -39,8 +39,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Because this accessor throws, the base field-by-field Equals throws on this
-                // wrapper. The base ToString gives the wrapper's type name.
+                // Because this accessor throws, the base field-by-field Equals would throw on this
+                // wrapper, so Equals is overridden. The base ToString gives the wrapper's type name.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

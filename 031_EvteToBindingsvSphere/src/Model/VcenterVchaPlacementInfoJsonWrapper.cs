@@ -324,9 +324,9 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// This method hides the base typed Equals rather than overriding it. A call made through a
-        /// reference of the base type runs the member-by-member comparison, which reads the
-        /// throwing properties.
+        /// This method overrides the base typed Equals. A call made through a
+        /// reference of the base type also runs this text comparison, not the member-by-member one,
+        /// which would read the throwing properties.
         /// </summary>
         public override bool Equals(VcenterVchaPlacementInfo input)
         {

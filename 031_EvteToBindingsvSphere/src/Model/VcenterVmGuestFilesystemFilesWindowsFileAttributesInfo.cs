@@ -250,7 +250,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override System.DateTime Created
         {
             // Every typed accessor throws. Anything that reads properties, such as the base
-            // Equals or GetHashCode, fails on a wrapper.
+            // Equals or GetHashCode, would fail on a wrapper; both are overridden.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -69,8 +69,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Routes to the new overload below. Calls made through the base-typed Equals do not
-            // reach that overload.
+            // Routes to the overload below. It overrides the base typed Equals, so calls made through
+            // the base type reach it too.
             return this.Equals(input as VcenterVmGuestNetworkingInfo);
         }
 

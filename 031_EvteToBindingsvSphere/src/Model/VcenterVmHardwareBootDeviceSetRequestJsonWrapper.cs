@@ -60,8 +60,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
         public override bool Equals(object input) {
-            // Needed because the Equals below hides the base Equals rather than overriding it.
-            // Without this method, the base Equals(object) would run the field comparison.
+            // Goes to the Equals below, which overrides the base typed Equals and compares text.
             return this.Equals(input as VcenterVmHardwareBootDeviceSetRequest);
         }
 

@@ -117,9 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
         public override bool Equals(object input) {
-            // This override routes to the text comparison below. The Equals below hides the base
-            // one, so without this override the base Equals(object) would compare properties and
-            // throw.
+            // This override routes to the text comparison below, which overrides the base typed
+            // Equals, so the base property comparison, which would throw, is not used.
             return this.Equals(input as VcenterVmHardwareBootInfo);
         }
 

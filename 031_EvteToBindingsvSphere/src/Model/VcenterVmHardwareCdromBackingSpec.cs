@@ -233,7 +233,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Every property throws in both directions, so any code path that reads fields, including
-        /// the base Equals and GetHashCode, fails for a wrapper.
+        /// the base Equals and GetHashCode, would fail for a wrapper; those two are overridden.
         /// </summary>
         public override string Type
         {

@@ -8,8 +8,8 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Stands in for a backing spec whose content is only a raw JSON string. Every property
-    /// accessor throws, so anything reading the fields fails, including the
-    /// base class Equals.
+    /// accessor throws, so anything reading the fields fails; the
+    /// base class Equals would too, so it is overridden.
     /// </summary>
     public class VcenterVmHardwareEthernetBackingSpecJsonWrapper : VcenterVmHardwareEthernetBackingSpec, IJsonWrapper, IEquatable<VcenterVmHardwareEthernetBackingSpec>
     {

@@ -8,8 +8,8 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Stands in for a create spec whose content is only a raw JSON string. Every property accessor
-    /// throws, so anything reading the fields fails, including the base
-    /// class Equals.
+    /// throws, so anything reading the fields fails; the base
+    /// class Equals would too, so it is overridden.
     /// </summary>
     public class VcenterVmHardwareEthernetCreateSpecJsonWrapper : VcenterVmHardwareEthernetCreateSpec, IJsonWrapper, IEquatable<VcenterVmHardwareEthernetCreateSpec>
     {

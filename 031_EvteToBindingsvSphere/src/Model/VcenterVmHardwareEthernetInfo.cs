@@ -386,7 +386,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <value>Specifies whether the guest can modify the run-time operational state of the virtual Ethernet adapter.</value>
         public override bool AllowGuestControl { 
             // Every typed member throws on read and on write, so anything that walks the
-            // properties, including base equality, fails on a wrapper.
+            // properties fails on a wrapper; base equality would too, so it is overridden.
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

@@ -32,8 +32,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public override bool? AllowGuestControl
         {
             // Every declared property throws on both read and write, so any code that treats the
-            // wrapper as a normal instance fails here, including the base Equals and
-            // GetHashCode.
+            // wrapper as a normal instance fails here; the base Equals and
+            // GetHashCode would too, so both are overridden.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

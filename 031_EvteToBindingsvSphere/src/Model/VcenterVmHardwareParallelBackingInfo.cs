@@ -110,7 +110,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return input.Equals((object)this);
 
             // comparison here is ordinal and case-sensitive, as is the wrapper's comparison.
-            // comparison here is ordinal and case-sensitive, unlike the wrapper's comparison.
             return 
                 (
                     this.Type == input.Type ||

@@ -27,8 +27,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary> Backing type used by this virtual device. </summary>
         public override string Type {
-            // Every property accessor throws, so any code that reads fields, such as
-            // base equality, fails on a wrapper.
+            // Every property accessor throws, so any code that reads fields fails on a wrapper;
+            // base equality would too, so it is overridden.
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }

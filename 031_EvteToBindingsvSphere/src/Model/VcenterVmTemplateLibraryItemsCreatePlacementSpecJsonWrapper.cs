@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string Folder
         {
             // Every property override throws, so any code that walks the base-type properties
-            // fails on a wrapper. That includes the base Equals and GetHashCode.
+            // fails on a wrapper. The base Equals and GetHashCode would too, so both are overridden.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -33,8 +33,8 @@ namespace EvteTo.Bindings.vSphere.Model
         // Get Set Properties
         public override Dictionary<string, VcenterVmTemplateLibraryItemsCreateSpecDiskStorage> DiskStorageOverrides
         {
-            // Every property override throws, so the base Equals and GetHashCode, and
-            // any serializer that reads properties, fail on a wrapper.
+            // Every property override throws, so the base Equals and GetHashCode are overridden, and
+            // any serializer that reads properties fails on a wrapper.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

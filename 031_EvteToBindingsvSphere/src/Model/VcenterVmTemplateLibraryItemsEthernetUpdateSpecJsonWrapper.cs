@@ -37,8 +37,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override string Network
         {
-                 // Any read, including one from the base Equals, throws
-                 // NotSupportedException.
+                 // Any read throws
+                 // NotSupportedException; the base Equals, which reads it, is overridden.
                  get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
                  set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -33,8 +33,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             get
             {
-                // Both accessors throw, so the base Equals fails on this wrapper
-                // wherever it reads StoragePolicy.
+                // Both accessors throw, so the base Equals would fail on this wrapper
+                // wherever it reads StoragePolicy; Equals is overridden.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

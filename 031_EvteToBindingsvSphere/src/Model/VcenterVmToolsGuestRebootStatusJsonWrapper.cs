@@ -56,7 +56,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override List<string> RequestingComponents
         {
             // Every typed property throws on both get and set. Anything that reads fields, such as
-            // the base field-by-field Equals, fails on a wrapper, so use
+            // the base field-by-field Equals, would fail on a wrapper (Equals is overridden), so use
             // ToJson or GetJson instead.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}

@@ -45,8 +45,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// returns TOOLS_NOT_INSTALLED.</value>
         public override string Version
         {
-            // Every typed property throws on both get and set. Inherited members that read fields,
-            // such as the base field-by-field Equals, fail on a wrapper, so read the
+            // Every typed property throws on both get and set. Inherited members that read fields
+            // fail on a wrapper (the base field-by-field Equals is overridden), so read the
             // data through ToJson or GetJson.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}

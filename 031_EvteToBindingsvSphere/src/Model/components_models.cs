@@ -780,7 +780,7 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Throws even when the list is only read, so anything that walks Versions on a
-                // summary, including the base Equals, fails on a wrapper.
+                // summary fails on a wrapper; the base Equals would too, so it is overridden.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 

@@ -386,8 +386,8 @@ namespace EvteTo.Bindings.vSphere.Model
             get
             {
                 // Every typed property throws on both get and set. Anything that reads members of
-                // the base type, such as the base Equals, fails with
-                // NotSupportedException on a wrapper.
+                // the base type, such as the base Equals, would fail with
+                // NotSupportedException on a wrapper; Equals is overridden.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
