@@ -85,9 +85,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// The category description is an optional field.  
         /// </summary>
-        [DataMember(Name = "description", IsRequired = true, EmitDefaultValue = true)]
+        [DataMember(Name = "description", EmitDefaultValue = true)]
         public virtual string Description {
-            // Although marked required, the property is still written and read as null when empty.
+            // The property is written and read as null when empty.
             get; set;
         }
         /// <summary>

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>
         /// The description of the category is an optional field.  
         /// </summary>
-        [DataMember(Name = "description", IsRequired = true, EmitDefaultValue = true)]
+        [DataMember(Name = "description", EmitDefaultValue = true)]
         public virtual string Description {
             get; set;
         }

@@ -51,7 +51,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// automatically as a sync job is initiated in intervals of com.evteto.vcenter.settings.content.LibrarySync#period
         /// . If the property is unset, the subscribed library is synchronized depending upon the global settings.
         /// </summary>
-        [DataMember(Name = "automatic_sync_enabled", IsRequired = true, EmitDefaultValue = true)]
+        [DataMember(Name = "automatic_sync_enabled", EmitDefaultValue = true)]
         public virtual bool AutomaticSyncEnabled { get; set; }
 
         /// <summary>

@@ -11,8 +11,8 @@ namespace EvteTo.Bindings.vSphere.Model
 {
 
     /// <summary>
-    /// Both bounds are required in the contract and are non-nullable, so an unset bound serializes
-    /// as DateTime.MinValue rather than being omitted.
+    /// Both bounds are non-nullable, so an unset bound serializes as DateTime.MinValue rather than
+    /// being omitted.
     /// </summary>
     [DataContract(Name = "Esx.Settings.Clusters.Configuration.AuditRecords.TimePeriod")]
     public class EsxSettingsClustersConfigurationAuditRecordsTimePeriod : IEquatable<EsxSettingsClustersConfigurationAuditRecordsTimePeriod>, IExtensionData, IValidatableObject
@@ -29,13 +29,13 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Time in UTC format (ISO 8601) from which to begin export draft operations. If not set, no specific range will be used as part of the export criteria.
         /// </summary>
         /// <value>Time in UTC format (ISO 8601) from which to begin export draft operations. If not set, no specific range will be used as part of the export criteria.</value>
-        [DataMember(Name = "start", IsRequired = true, EmitDefaultValue = true)]
+        [DataMember(Name = "start", EmitDefaultValue = true)]
         public virtual DateTime Start { get; set; }
         /// <summary>
         /// Time in UTC format (ISO 8601) until which to begin export draft operations. If not set, no specific range will be used as part of the export criteria.
         /// </summary>
         /// <value>Time in UTC format (ISO 8601) until which to begin export draft operations. If not set, no specific range will be used as part of the export criteria.</value>
-        [DataMember(Name = "end", IsRequired = true, EmitDefaultValue = true)]
+        [DataMember(Name = "end", EmitDefaultValue = true)]
         public virtual DateTime End { get; set; }
         /// <summary>
         /// Keeps JSON properties with no matching member so they are written back unchanged.

@@ -43,13 +43,13 @@ namespace EvteTo.Bindings.vSphere.Model
       /// The time when the software update check started on the host. If no check has been performed, this property is unset.
       /// </summary>
       /// <value>The time when the software update check started on the host. If no check has been performed, this property is unset.</value>
-      [DataMember(Name = "start_time", IsRequired=true, EmitDefaultValue=true)]
+      [DataMember(Name = "start_time", EmitDefaultValue=true)]
       public virtual DateTime StartTime { get; set; }
       /// <summary>
       /// Identifies all changes that vCenter Server made for the software update check operation. This test is missing if no check has been performed.
       /// </summary>
       /// <value>Identifies all changes that vCenter Server made for the software update check operation. This test is missing if no check has been performed.</value>
-      [DataMember(Name = "commit", IsRequired=true, EmitDefaultValue=true)]
+      [DataMember(Name = "commit", EmitDefaultValue=true)]
       public virtual string Commit { get; set; }
       /// <summary>
       /// Host information.
@@ -61,13 +61,13 @@ namespace EvteTo.Bindings.vSphere.Model
       /// The time when the software update check completed on the host. If no check has been performed, this property is unset.
       /// </summary>
       /// <value>The time when the software update check completed on the host. If no check has been performed, this property is unset.</value>
-      [DataMember(Name = "end_time", IsRequired=true, EmitDefaultValue=true)]
+      [DataMember(Name = "end_time", EmitDefaultValue=true)]
       public virtual DateTime EndTime { get; set; }
       /// <summary>
       /// The {@name EntityCheckResult} for the host. This property is unset if no check has been performed for the host.
       /// </summary>
       /// <value>The {@name EntityCheckResult} for the host. This property is unset if no check has been performed for the host.</value>
-      [DataMember(Name = "entity_result", IsRequired=true, EmitDefaultValue=true)]
+      [DataMember(Name = "entity_result", EmitDefaultValue=true)]
       public virtual EsxSettingsHostsSoftwareReportsLastCheckResultEntityCheckResult EntityResult { get; set; }
       /// <summary>
       /// Information about the status of a software update check.This status is INCOMPLETE if no check has been performed.

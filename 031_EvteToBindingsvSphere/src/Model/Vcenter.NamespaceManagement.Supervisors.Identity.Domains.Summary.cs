@@ -34,13 +34,13 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Identity domain name; this attribute is unset if the corresponding identity provider is deleted before vCenter had a chance to fetch this information.
         /// </summary>
-        [DataMember(Name = "display_name", IsRequired = true, EmitDefaultValue = true)]
+        [DataMember(Name = "display_name", EmitDefaultValue = true)]
         public virtual string DisplayName { get; set; }
 
         /// <summary>
         /// Identity domain reference; this attribute is unset if the corresponding identity provider is deleted before vCenter had a chance to fetch this information.
         /// </summary>
-        [DataMember(Name = "domain", IsRequired = true, EmitDefaultValue = true)]
+        [DataMember(Name = "domain", EmitDefaultValue = true)]
         public virtual string Domain { get; set; }
 
         /// <summary>

@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// represents the authentication method to be used when authenticating
         /// with external IdP.
         /// </value>
-        [DataMember(Name="authentication_method", IsRequired=true, EmitDefaultValue=true)]
+        [DataMember(Name="authentication_method", EmitDefaultValue=true)]
         public virtual string AuthenticationMethod { get; set; }
 
         /// <summary>

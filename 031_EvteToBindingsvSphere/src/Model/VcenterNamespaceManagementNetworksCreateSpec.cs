@@ -13,8 +13,8 @@ namespace EvteTo.Bindings.vSphere.Model
   using JsonSubTypes;
 
   /// <summary>
-  /// Settings for creating a namespace network. Network and NetworkProvider are required, while
-  /// VsphereNetwork and NsxNetwork are optional nested specs.
+  /// Settings for creating a namespace network. Network is required, while NetworkProvider may be
+  /// unset and VsphereNetwork and NsxNetwork are optional nested specs.
   /// </summary>
   [DataContract(Name = "Vcenter.NamespaceManagement.Networks.CreateSpec")]
   public class VcenterNamespaceManagementNetworksCreateSpec : IExtensionData, IEquatable<VcenterNamespaceManagementNetworksCreateSpec>, IValidatableObject
@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// field be set. - VSPHERE_NETWORK; requires the &lt;tt&gt;vsphere_network&lt;/tt&gt;
     /// field be set.
     /// </summary>
-    [DataMember(Name = "network_provider", IsRequired = true, EmitDefaultValue = true)]
+    [DataMember(Name = "network_provider", EmitDefaultValue = true)]
     public virtual string NetworkProvider { get; set; }
     /// <summary>
     /// Ignored by the serializer, since the same data is written back from _jsonExtensionData.

@@ -42,7 +42,7 @@ public class VcenterNamespaceManagementStorageProfilesFilterSpec : IValidatableO
         /// One or more zones. If none specified all zones are included for filtering.
         /// </summary>
         
-        [DataMember(Name = "zones", IsRequired = true, EmitDefaultValue = true)]
+        [DataMember(Name = "zones", EmitDefaultValue = true)]
         public virtual List<string> Zones { get; set; }
         
         /// <summary>
@@ -158,8 +158,7 @@ public class VcenterNamespaceManagementStorageProfilesFilterSpec : IValidatableO
         /// <returns>Validation messages</returns> 
         public virtual IEnumerable<IValidationResult> Validate()
         {
-            // No rule is checked, so a null Zones passes even though the member is marked
-            // required.
+            // No rule is checked, so a null Zones passes.
             yield break;
         }
         

@@ -62,11 +62,9 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// The display name of the supervisor service. optional if not available
         /// </summary>
-        [DataMember(Name = "display_name", IsRequired = true, EmitDefaultValue = true)]
+        [DataMember(Name = "display_name", EmitDefaultValue = true)]
         public virtual string DisplayName
         {
-            // This is marked IsRequired, even though its doc calls it optional when unavailable.
-            // Validate enforces neither.
             get; set;
         }
 

@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Contains the identifiers of the vSphere Namespaces using the virtual machine class. * This field is optional and will be populated only if a caller specifies so in action&#39;s request (if any) or the caller has called one of the below listed call with a flag which indicates that this information is required and the virtual machine class is associated with at-least one Namespaces. * VirtualMachineClasses#get * VirtualMachineClasses#list In all other APIs when the field is specified, it will be ignored and left unchanged even if it is provided.
         /// </summary>
         /// <value>Contains the identifiers of the vSphere Namespaces using the virtual machine class. * This field is optional and will be populated only if a caller specifies so in action&#39;s request (if any) or the caller has called one of the below listed call with a flag which indicates that this information is required and the virtual machine class is associated with at-least one Namespaces. * VirtualMachineClasses#get * VirtualMachineClasses#list In all other APIs when the field is specified, it will be ignored and left unchanged even if it is provided.</value>
-        [DataMember(Name = "namespaces", IsRequired = true, EmitDefaultValue = true)]
+        [DataMember(Name = "namespaces", EmitDefaultValue = true)]
         virtual public List<string> Namespaces {get; set; }
 
         /// <summary>
@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Contains the identifiers of the virtual machines which uses virtual machine class. That is these virtual machines are created with the virtual machine class. * This field is optional and will be populated only if a caller specifies so in action&#39;s request (if any) or the caller has called one of the below listed call with a flag which indicates that this information is required and the virtual machine class is associated with at-least one virtual machines. * VirtualMachineClasses#get * VirtualMachineClasses#list In all other APIs when the field is specified, it will be ignored and left unchanged even if it is provided.
         /// </summary>
         /// <value>Contains the identifiers of the virtual machines which uses virtual machine class. That is these virtual machines are created with the virtual machine class. * This field is optional and will be populated only if a caller specifies so in action&#39;s request (if any) or the caller has called one of the below listed call with a flag which indicates that this information is required and the virtual machine class is associated with at-least one virtual machines. * VirtualMachineClasses#get * VirtualMachineClasses#list In all other APIs when the field is specified, it will be ignored and left unchanged even if it is provided.</value>
-        [DataMember(Name = "vms", IsRequired = true, EmitDefaultValue = true)]
+        [DataMember(Name = "vms", EmitDefaultValue = true)]
         virtual public List<string> Vms {get; set; }
 
         /// <summary>

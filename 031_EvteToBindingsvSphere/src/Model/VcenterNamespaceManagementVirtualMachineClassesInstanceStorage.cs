@@ -48,7 +48,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Contains the identifier of the storage policy backing the instance storage volume. * This field is optional and it will be specified only if the virtual machine class supports instance storage. * The field is optional and it is only relevant when it is provided as part of the response.
         /// </summary>
         /// <value>Contains the identifier of the storage policy backing the instance storage volume. * This field is optional and it will be specified only if the virtual machine class supports instance storage. * The field is optional and it is only relevant when it is provided as part of the response.</value>
-        [DataMember(Name = "policy", IsRequired = true, EmitDefaultValue = true)]
+        [DataMember(Name = "policy", EmitDefaultValue = true)]
         virtual public string Policy {get; set; }
 
         /// <summary>

@@ -23,8 +23,8 @@ namespace EvteTo.Bindings.vSphere.Model
     /// name used on the wire. Every mapped property is virtual so that the JSON wrapper subclass
     /// below can replace each one with an accessor that throws. EmitDefaultValue is true on every
     /// member, so a null member is written as JSON null rather than left out. Json.NET reads
-    /// IsRequired on Supervisor and Namespace as "must be present, may be null", so deserializing
-    /// text that lacks either member throws.
+    /// IsRequired on Supervisor as "must be present, may be null", so deserializing text that
+    /// lacks it throws.
     /// </summary>
     [DataContract(Name = "Vcenter.Namespaces.Instances.CreateSpecV2") ]
     public class VcenterNamespacesInstancesCreateSpecV2 : IExtensionData,  IEquatable<VcenterNamespacesInstancesCreateSpecV2>, IValidatableObject
@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Namespace to create. Namespace is the identifier within a Supervisor. This field is immutable. If unset, a unique namespace will be generated.
         /// </summary>
         /// <value>Namespace to create. Namespace is the identifier within a Supervisor. This field is immutable. If unset, a unique namespace will be generated.</value>
-        [DataMember(Name = "namespace", IsRequired = true, EmitDefaultValue = true)]
+        [DataMember(Name = "namespace", EmitDefaultValue = true)]
         public virtual string Namespace { get; set; }
     
         /// <summary>
@@ -407,8 +407,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public virtual IEnumerable<IValidationResult> Validate()
         {
             // No rule is checked here. The iterator yields nothing, so callers always get an empty
-            // sequence, and required members such as Supervisor and Namespace are not enforced at
-            // this level.
+            // sequence, and the required Supervisor is not enforced at this level.
             yield break;
         }
 

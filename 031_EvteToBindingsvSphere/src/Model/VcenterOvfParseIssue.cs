@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Issue message containing the localizable text. This message will be missing for 'UNKNOWN' type warnings. 
         /// </summary>
         /// <value>Issue message containing the localizable text. This message will be missing for 'UNKNOWN' type warnings.</value>
-        [DataMember(Name = "message", IsRequired = true, EmitDefaultValue = true)]
+        [DataMember(Name = "message", EmitDefaultValue = true)]
         public virtual VapiStdLocalizableMessage Message { get; set; }
 
         // <summary>

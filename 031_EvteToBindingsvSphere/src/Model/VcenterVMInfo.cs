@@ -33,14 +33,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <term>Hardware customization for floppy drives.</term>
 /// <description>This parameter is optional, and is only used when the virtual machine is being cloned. If a clone specification is given, the customizations specified here replace the corresponding virtual hardware customization from the clone source.</description>
         /// </summary>
-        [DataMember(Name = "floppies", IsRequired=true, EmitDefaultValue=true)]
+        [DataMember(Name = "floppies", EmitDefaultValue=true)]
         public virtual Dictionary<string, VcenterVmHardwareFloppyInfo> Floppies { get; set; }
         
         /// <summary>
         /// <term>Devices that this virtual machine will attempt to boot from, in the order they are listed in this list.</term>
 /// <description>This parameter is optional.  If unset, the virtual machine will determine the boot order dynamically. If set to empty list, the virtual machine will not attempt to boot from any device.</description>
         /// </summary>
-        [DataMember(Name = "boot_devices", IsRequired=true, EmitDefaultValue=true)]
+        [DataMember(Name = "boot_devices", EmitDefaultValue=true)]
         public virtual List<VcenterVmHardwareBootDeviceEntry> BootDevices { get; set; }
         
         /// <summary>
@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <term>Hardware customization for parallel ports.</term>
 /// <description>This parameter is optional, and is only used when the virtual machine is being cloned. If a clone specification is given, the customizations specified here replace the corresponding virtual hardware customization from the clone source.</description>
         /// </summary>
-        [DataMember(Name = "parallel_ports", IsRequired=true, EmitDefaultValue=true)]
+        [DataMember(Name = "parallel_ports", EmitDefaultValue=true)]
         public virtual Dictionary<string, VcenterVmHardwareParallelInfo> ParallelPorts { get; set; }
         
         /// <summary>
@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <term>Hardware customization for serial ports.</term>
 /// <description>This parameter is optional, and is only used when the virtual machine is being cloned. If a clone specification is given, the customizations specified here replace the corresponding virtual hardware customization from the clone source.</description>
         /// </summary>
-        [DataMember(Name = "serial_ports", IsRequired=true, EmitDefaultValue=true)]
+        [DataMember(Name = "serial_ports", EmitDefaultValue=true)]
         public virtual Dictionary<string, VcenterVmHardwareSerialInfo> SerialPorts { get; set; }
         
         /// <summary>

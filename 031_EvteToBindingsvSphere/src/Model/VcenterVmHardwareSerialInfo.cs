@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// connect.
         /// </summary>
         /// <value>Backing for the serial port. This field may be unset if the virtual  device is not connected to anything and will not be able to  connect. </value>
-        [DataMember(Name = "backing", IsRequired = true, EmitDefaultValue = true)]
+        [DataMember(Name = "backing", EmitDefaultValue = true)]
         public virtual VcenterVmHardwareSerialBackingInfo Backing { get; set; }
 
         /// <summary>

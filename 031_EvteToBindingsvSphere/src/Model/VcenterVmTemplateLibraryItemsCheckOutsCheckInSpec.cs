@@ -46,7 +46,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// library item containing the virtual machine template.
         /// Gets or Sets Message
         /// </summary>
-        [DataMember(Name="message", IsRequired=true, EmitDefaultValue=true)]
+        [DataMember(Name="message", EmitDefaultValue=true)]
         public virtual string Message { get; set; }
 
         /// <summary>
