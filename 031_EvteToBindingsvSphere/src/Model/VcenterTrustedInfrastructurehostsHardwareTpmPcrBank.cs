@@ -90,7 +90,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Pcrs == input.Pcrs ||
                     this.Pcrs != null &&
                     input.Pcrs != null &&
-                    this.Pcrs.SequenceEqual(input.Pcrs)
+                    this.Pcrs.Count == input.Pcrs.Count &&
+                    this.Pcrs.All(kv => input.Pcrs.TryGetValue(kv.Key, out var other) &&
+                        (kv.Value == other || kv.Value != null && other != null && kv.Value.SequenceEqual(other)))
                 ) &&
                 (
                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
@@ -111,8 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Algorithm != null)
                     hashCode = hashCode * 59 + this.Algorithm.GetHashCode();
                 if (this.Pcrs != null)
-                    foreach (var item in this.Pcrs)
-                        hashCode = hashCode * 59 + item.GetHashCode();
+                    hashCode = hashCode * 59 + this.Pcrs.Count;
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
