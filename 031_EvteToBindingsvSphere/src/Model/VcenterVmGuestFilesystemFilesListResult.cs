@@ -54,7 +54,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Status is serialized and compared like the other members but has no description.
         /// </summary>
-        [DataMember(Name = "status", IsRequired = true, EmitDefaultValue = true)]
+        [DataMember(Name = "status", EmitDefaultValue = true)]
         public virtual string Status { get; set; }
 
         /// <summary>
@@ -199,8 +199,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Validation result.</returns>
         public virtual IEnumerable<IValidationResult> Validate()
         {
-            // No rule is checked here, so a missing Files or Status is not reported even though
-            // both are marked required.
+            // No rule is checked here, so a missing Files is not reported even though it is
+            // marked required.
             yield break;
         }
 
