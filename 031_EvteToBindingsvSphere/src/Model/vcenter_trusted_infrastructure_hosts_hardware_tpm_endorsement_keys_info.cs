@@ -211,12 +211,12 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.PublicArea == input.PublicArea ||
                     (this.PublicArea != null &&
-                        this.PublicArea.Equals(input.PublicArea))
+                        input.PublicArea != null && this.PublicArea.SequenceEqual(input.PublicArea))
                 ) &&
                 (
                     this.Name == input.Name ||
                     (this.Name != null &&
-                        this.Name.Equals(input.Name))
+                        input.Name != null && this.Name.SequenceEqual(input.Name))
                 ) &&
                 (
                     this.Certificate == input.Certificate ||
@@ -226,7 +226,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.QualifiedName == input.QualifiedName ||
                     (this.QualifiedName != null &&
-                        this.QualifiedName.Equals(input.QualifiedName))
+                        input.QualifiedName != null && this.QualifiedName.SequenceEqual(input.QualifiedName))
                 ) &&
                 (
                     this.Type == input.Type ||
@@ -268,12 +268,18 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.PublicArea != null)
                 {
-                    hashCode = hashCode * 59 + this.PublicArea.GetHashCode();
+                    foreach (var item in this.PublicArea)
+                    {
+                        hashCode = hashCode * 59 + item.GetHashCode();
+                    }
                 }
 
                 if (this.Name != null)
                 {
-                    hashCode = hashCode * 59 + this.Name.GetHashCode();
+                    foreach (var item in this.Name)
+                    {
+                        hashCode = hashCode * 59 + item.GetHashCode();
+                    }
                 }
 
                 if (this.Certificate != null)
@@ -283,7 +289,10 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.QualifiedName != null)
                 {
-                    hashCode = hashCode * 59 + this.QualifiedName.GetHashCode();
+                    foreach (var item in this.QualifiedName)
+                    {
+                        hashCode = hashCode * 59 + item.GetHashCode();
+                    }
                 }
 
                 if (this.Type != null)
