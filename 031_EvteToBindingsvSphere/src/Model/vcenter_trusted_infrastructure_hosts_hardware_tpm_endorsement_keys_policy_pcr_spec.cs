@@ -134,17 +134,17 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Each member matches when both sides are the same reference, both are null, or the
-            // left value's Equals accepts the right value.
+            // left value matches the right value (byte arrays are compared by content).
             return
                 (
                     this.Pcrs == input.Pcrs ||
-                    (this.Pcrs != null &&
-                        this.Pcrs.Equals(input.Pcrs))
+                    (this.Pcrs != null && input.Pcrs != null &&
+                        this.Pcrs.SequenceEqual(input.Pcrs))
                 ) &&
                 (
                     this.PcrDigest == input.PcrDigest ||
-                    (this.PcrDigest != null &&
-                        this.PcrDigest.Equals(input.PcrDigest))
+                    (this.PcrDigest != null && input.PcrDigest != null &&
+                        this.PcrDigest.SequenceEqual(input.PcrDigest))
                 ) &&
                 (
                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
@@ -160,17 +160,23 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 // The hash starts at 41, and each non-null member multiplies the total by 59 and
-                // adds its own hash. Example: with only Pcrs set to hash p, the result is 2419 +
-                // p.
+                // adds its own hash. The byte arrays add each byte in turn, as Equals compares
+                // them by content.
                 int hashCode = 41;
                 if (this.Pcrs != null)
                 {
-                    hashCode = hashCode * 59 + this.Pcrs.GetHashCode();
+                    foreach (var item in this.Pcrs)
+                    {
+                        hashCode = hashCode * 59 + item.GetHashCode();
+                    }
                 }
 
                 if (this.PcrDigest != null)
                 {
-                    hashCode = hashCode * 59 + this.PcrDigest.GetHashCode();
+                    foreach (var item in this.PcrDigest)
+                    {
+                        hashCode = hashCode * 59 + item.GetHashCode();
+                    }
                 }
 
                 if (this.AdditionalProperties != null)
