@@ -85,7 +85,7 @@ namespace EvteTo.VumAutomation
             }
             else
             {
-               result = Intersect(result, list, comparer);
+               result = Intersect(new HashSet<T>(result, comparer), list, comparer);
             }
          }
          return result;
