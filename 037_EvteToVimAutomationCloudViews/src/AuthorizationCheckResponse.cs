@@ -35,9 +35,9 @@ namespace EvteTo.VimAutomation.Cloud.Views
     	{
     		get
     		{
-			// The leading "/" and the trimmed absolute base produce a string that starts with
-			// "/http...". The "{id}" placeholder is left unresolved in the returned value.
-			return string.Format("/{0}/{1}", 
+			// The trimmed absolute base starts the returned string.
+			// The "{id}" placeholder is left unresolved in the returned value.
+			return string.Format("{0}/{1}", 
 			   	Client.RestClient.BaseAddress.AbsoluteUri.Trim('/'), 
 			   	
 			   	"admin/extension/service/{id}/authorizationcheck");
