@@ -38,7 +38,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
 			// The href is a fixed service path under the base address and does not depend on any
 			// id. It needs a client, so it throws on an instance built with the parameterless
 			// constructor.
-			return string.Format("/{0}/{1}", 
+			return string.Format("{0}/{1}", 
 			   	Client.RestClient.BaseAddress.AbsoluteUri.Trim('/'), 
 			   	
 			   	"admin/extension/service/localizationbundles");
