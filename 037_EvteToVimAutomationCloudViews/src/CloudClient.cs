@@ -448,6 +448,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             throw ExceptionUtil.ConvertException(ex, this);
          }
          _session = session;
+         _isConnected = true;
          return session;
       }
 
