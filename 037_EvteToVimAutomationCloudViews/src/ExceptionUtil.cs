@@ -36,15 +36,22 @@ namespace EvteTo.VimAutomation.Cloud.Views
                     if (!string.IsNullOrEmpty(responseContent))
                     {
                         var serializer = new XmlSerializer(typeof(ErrorType));
-                        using (StringReader stringReader = new StringReader(responseContent))
-                        using (XmlReader reader = XmlReader.Create(stringReader))
+                        try
                         {
-                            // Only a body that starts with an ErrorType element is parsed; any
-                            // other body keeps the original exception message.
-                            if (serializer.CanDeserialize(reader))
+                            using (StringReader stringReader = new StringReader(responseContent))
+                            using (XmlReader reader = XmlReader.Create(stringReader))
                             {
-                                errorType = serializer.Deserialize(reader) as ErrorType;
+                                // Only a body that starts with an ErrorType element is parsed; any
+                                // other body keeps the original exception message.
+                                if (serializer.CanDeserialize(reader))
+                                {
+                                    errorType = serializer.Deserialize(reader) as ErrorType;
+                                }
                             }
+                        }
+                        catch (XmlException)
+                        {
+                            errorType = null;
                         }
 
                         if (errorType != null)
