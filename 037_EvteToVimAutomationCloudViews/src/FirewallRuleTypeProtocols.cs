@@ -170,7 +170,10 @@ namespace EvteTo.VimAutomation.Cloud.Views
             for (var i = 0; i < items.Count; i++)
             {
                 schemaObject.ItemsElementName[i] = items[i];
-                schemaObject.Items[i] = true;
+                schemaObject.Items[i] = items[i] == ItemsChoiceType.Any ? this.Any.Value
+                    : items[i] == ItemsChoiceType.Icmp ? this.Icmp.Value
+                    : items[i] == ItemsChoiceType.Tcp ? this.Tcp.Value
+                    : this.Udp.Value;
             }
 
             return schemaObject;
