@@ -144,10 +144,12 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             }
             schemaObject.Description = Description;
             
-            // Enum.Parse needs EdgeGatewayType to hold a member name. If it is null it throws
-            // ArgumentNullException, and an unknown or empty name throws ArgumentException, so
-            // saving a gateway fails unless this property is valid.
-            schemaObject.EdgeGatewayType = (EdgeGatewayType)Enum.Parse(typeof (EdgeGatewayType), EdgeGatewayType);
+            // A null EdgeGatewayType is left unset. Otherwise Enum.Parse needs it to hold a member
+            // name, and an unknown or empty name throws ArgumentException, so saving a gateway
+            // fails unless a set value is valid.
+            if (EdgeGatewayType != null) {
+                schemaObject.EdgeGatewayType = (EdgeGatewayType)Enum.Parse(typeof (EdgeGatewayType), EdgeGatewayType);
+            }
 
             if (GatewayBackingRef != null) {
                 schemaObject.GatewayBackingRef = (GatewayBackingRefType)GatewayBackingRef.GetSchemaObject();
