@@ -57,14 +57,15 @@ namespace EvteTo.VimAutomation.Cloud.Views.Http
                     content.Headers.ContentType = new MediaTypeHeaderValue(contentStream.ContentType);
                 }
                 // The Content-Range value passed in is ignored and rebuilt from the stream: the
-                // range starts at the current Position and ends at ContentLength, which is also
-                // the total. With Position 1024 and ContentLength 4096 this gives "bytes
-                // 1024-4096/4096". If ContentLength is null, the end equals the start.
+                // range starts at the current Position, ContentLength counts the bytes left, and
+                // the total is their sum. With Position 400 and ContentLength 600 this gives
+                // "bytes 400-999/1000". If no bytes are left, the end equals the start.
                 if (contentStream.AdditionalHeaders.AllKeys.Contains("Content-Range"))
                 {
                     long from = contentStream.Position;
-                    long to = contentStream.ContentLength ?? from;
-                    content.Headers.ContentRange = new ContentRangeHeaderValue(from, to, to);
+                    long length = from + (contentStream.ContentLength ?? 0);
+                    long to = contentStream.ContentLength > 0 ? length - 1 : from;
+                    content.Headers.ContentRange = new ContentRangeHeaderValue(from, to, length);
                 }
                 // Content-Range is skipped here because it was already set as a typed header
                 // above, and adding it twice would throw.
