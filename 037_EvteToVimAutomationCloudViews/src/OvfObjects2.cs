@@ -834,11 +834,18 @@ namespace EvteTo.VimAutomation.Cloud.Views
                 }
                 if (Section != null)
                 {
-                    me.Items = new Section_Type[Section.Length];
+                    var items = me.Items;
+                    int contentCount = items == null ? 0 : items.Length;
+                    Array.Resize(ref items, contentCount + Section.Length);
+                    if (contentCount > 0)
+                    {
+                        Array.Copy(items, 0, items, Section.Length, contentCount);
+                    }
                     for (int i = 0; i < Section.Length; i++)
                     {
-                        (me.Items)[i] = (Section_Type)Section[i].GetSchemaObject();
+                        items[i] = (Section_Type)Section[i].GetSchemaObject();
                     }
+                    me.Items = items;
                 }
                 return me;
             }
