@@ -22,8 +22,6 @@ namespace EvteTo.VimAutomation.Cloud.Views
       [AddedIn("This field have been added in version 29.0 of the API.", "29.0")]
       private string _type;
 
-      private string _value;
-
       protected CloudClient _client;
 
       protected internal string _originalHref;
@@ -131,10 +129,10 @@ namespace EvteTo.VimAutomation.Cloud.Views
       /// <summary>
       /// Gets or sets value of <see href="SupportedHardwareVersionBase" /> as string.
       /// </summary>
-      public string Value
+      public new string Value
       {
-         get { return _value; }
-         set { _value = value; }
+         get { return base.Value; }
+         set { base.Value = value; }
       }
 
       /// <summary>
