@@ -86,7 +86,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             // STEP 1 - Convert the SDK object to schema class
             requestData = new MigrateParamsType()
             {
-              VmRef = (ReferenceType[])vmRef.GetSchemaObject(),
+              VmRef = new ReferenceType[] { (ReferenceType)vmRef.GetSchemaObject() },
               ResourcePoolRef = (VimObjectRefType1)destinationResourcePoolRef.GetSchemaObject()               
             };
             // STEP 3 - Execute the REST Request
