@@ -228,9 +228,12 @@ namespace EvteTo.VimAutomation.Cloud.Views {
                 }
             }
             
-            // Enum.Parse throws on null or an unknown name, so NetworkBackingType must hold a
+            // Enum.Parse throws on an unknown name, so a non-null NetworkBackingType must hold a
             // valid member name before saving.
-            _returnValue.NetworkBackingType = ((EvteTo.VimAutomation.Cloud.Schema.VdcTemplateNetworkBackingType)Enum.Parse(typeof(EvteTo.VimAutomation.Cloud.Schema.VdcTemplateNetworkBackingType), this.NetworkBackingType));
+            if (this.NetworkBackingType != null)
+            {
+                _returnValue.NetworkBackingType = ((EvteTo.VimAutomation.Cloud.Schema.VdcTemplateNetworkBackingType)Enum.Parse(typeof(EvteTo.VimAutomation.Cloud.Schema.VdcTemplateNetworkBackingType), this.NetworkBackingType));
+            }
             
             if (this.ProviderVdcReference != null)
             {
