@@ -467,7 +467,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             RequestOptions localVarRequestOptions = new RequestOptions();
 
             String[] _contentTypes = new String[] {
-                "application/application/x-www-form-urlencoded"
+                "application/x-www-form-urlencoded"
             };
             String[] _accepts = new String[] {
                 "application/json"
@@ -552,7 +552,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             RequestOptions localVarRequestOptions = new RequestOptions();
 
             String[] _contentTypes = new String[] {
-                "application/application/x-www-form-urlencoded"
+                "application/x-www-form-urlencoded"
             };
             String[] _accepts = new String[] {
                 "application/json"
