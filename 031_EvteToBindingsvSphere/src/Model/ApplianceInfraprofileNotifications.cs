@@ -132,9 +132,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // instead of throwing, even under a checked build.
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41, then each non-null member folds in as hash*59 + memberHash. Example:
-                // with only Info set, the result is 41*59 + Info.GetHashCode() = 2419 +
-                // Info.GetHashCode().
+                // Seed 41, then each item of each non-null list folds in as hash*59 + itemHash,
+                // and a null item as 0.
                 int hashCode = 41;
 
                 // A null member is skipped rather than hashed, so it leaves the running value

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // For example, with only Policies set, the result is 41 * 59 + Policies.GetHashCode().
+            // For example, with only Policies set, each policy folds in as hash * 59 + its hash.
             // Any overflow wraps around instead of throwing.
             unchecked // Overflow is fine, just wrap
             {

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     {
         private readonly string _jsonString;
         /// <summary>Creates a new instance of the VcenterVmHardwareParallelBackingInfoJsonWrapper class.</summary>
-        /// <param name="jsonString">JSON string. A NULL value is set to 'null'.</param>
+        /// <param name="jsonString">JSON string, kept as given; a null stays null.</param>
         public VcenterVmHardwareParallelBackingInfoJsonWrapper(string jsonString)
         {
             // The text is stored unchecked.
