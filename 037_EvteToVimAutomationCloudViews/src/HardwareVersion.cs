@@ -85,15 +85,15 @@ namespace EvteTo.VimAutomation.Cloud.Views
             }
         }
 
-        public string Value
+        public new string Value
         {
             get
             {
-                return _value;
+                return base.Value;
             }
             set
             {
-                this._value = value;
+                base.Value = value;
             }
         }
 
@@ -137,8 +137,6 @@ namespace EvteTo.VimAutomation.Cloud.Views
         private string _href;
 
         private string _type;
-
-        private string _value;
 
         protected CloudClient _client;
 
