@@ -24,7 +24,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
                 // Builds the URL from the client's base address with slashes trimmed. The path
                 // template is appended as it stands, so "{id}" is sent literally and is never
                 // replaced here.
-                return string.Format("/{0}/{1}", Client.RestClient.BaseAddress.AbsoluteUri.Trim('/'), "vdc/{id}/action/controlAccess");
+                return string.Format("{0}/{1}", Client.RestClient.BaseAddress.AbsoluteUri.Trim('/'), "vdc/{id}/action/controlAccess");
             }
         }
         

@@ -66,6 +66,6 @@ namespace EvteTo.VimAutomation.Cloud.Views {
         /// Built from the template path with the literal {id} left in place, so it does not point
         /// at any one user.
         /// </summary>
-        public string Href { get { return string.Format("/{0}/{1}", Client.RestClient.BaseAddress.AbsoluteUri.Trim('/'), "admin/user/{id}/entityRights");}}
+        public string Href { get { return string.Format("{0}/{1}", Client.RestClient.BaseAddress.AbsoluteUri.Trim('/'), "admin/user/{id}/entityRights");}}
     }
 }
