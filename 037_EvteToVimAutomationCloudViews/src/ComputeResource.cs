@@ -177,10 +177,12 @@ namespace EvteTo.VimAutomation.Cloud.Views
                 schemaObject.SharesSpecified = false;
             }
 
-            // Enum.Parse is case-sensitive here and needs an exact member name; a null SharesLevel
-            // throws ArgumentNullException and an unknown name throws ArgumentException, so the
-            // text must match a ResourceSharesLevelType member, for example "HIGH".
-            schemaObject.SharesLevel = ((EvteTo.VimAutomation.Cloud.Schema.ResourceSharesLevelType)(System.Enum.Parse(typeof(EvteTo.VimAutomation.Cloud.Schema.ResourceSharesLevelType), SharesLevel)));
+            // A null SharesLevel is left unset. Otherwise Enum.Parse is case-sensitive here and
+            // an unknown name throws ArgumentException, so the text must match a
+            // ResourceSharesLevelType member, for example "HIGH".
+            if ((SharesLevel != null)) {
+                schemaObject.SharesLevel = ((EvteTo.VimAutomation.Cloud.Schema.ResourceSharesLevelType)(System.Enum.Parse(typeof(EvteTo.VimAutomation.Cloud.Schema.ResourceSharesLevelType), SharesLevel)));
+            }
 
             if ((VCloudExtension != null)) {
                 schemaObject.VCloudExtension = new VCloudExtensionType[VCloudExtension.Length];

@@ -120,9 +120,11 @@ namespace EvteTo.VimAutomation.Cloud.Views
             else {
                 schemaObject.SharesSpecified = false;
             }
-            // Enum.Parse throws when SharesLevel is null or not a ResourceSharesLevelType name, so
-            // a view built with the public constructor needs SharesLevel set first.
-            schemaObject.SharesLevel = (EvteTo.VimAutomation.Cloud.Schema.ResourceSharesLevelType)System.Enum.Parse(typeof(EvteTo.VimAutomation.Cloud.Schema.ResourceSharesLevelType), this.SharesLevel);
+            // A null SharesLevel is left unset. Otherwise Enum.Parse throws when it is not a
+            // ResourceSharesLevelType name.
+            if (this.SharesLevel != null) {
+                schemaObject.SharesLevel = (EvteTo.VimAutomation.Cloud.Schema.ResourceSharesLevelType)System.Enum.Parse(typeof(EvteTo.VimAutomation.Cloud.Schema.ResourceSharesLevelType), this.SharesLevel);
+            }
             if (this.VCloudExtension != null) {
                 schemaObject.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];
                 for (int i = 0; i < this.VCloudExtension.Length; i++) {

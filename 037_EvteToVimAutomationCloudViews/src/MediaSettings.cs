@@ -153,11 +153,15 @@ namespace EvteTo.VimAutomation.Cloud.Views {
          if (this.MediaImage != null) {
             result.MediaImage = (ReferenceType)this.MediaImage.GetSchemaObject();
          }
-         // MediaState and MediaType must hold an exact enum member name: null throws
-         // ArgumentNullException and an unknown name throws ArgumentException. Enum.Parse is
-         // case-sensitive here, and a numeric string such as "1" is also accepted.
-         result.MediaState = (MediaStateType)Enum.Parse(typeof(MediaStateType), this.MediaState);
-         result.MediaType = (MediaTypeType)Enum.Parse(typeof(MediaTypeType), this.MediaType);
+         // A null MediaState or MediaType is left unset. Any other text must be an exact enum
+         // member name, or Enum.Parse throws ArgumentException. Enum.Parse is case-sensitive
+         // here, and a numeric string such as "1" is also accepted.
+         if (this.MediaState != null) {
+            result.MediaState = (MediaStateType)Enum.Parse(typeof(MediaStateType), this.MediaState);
+         }
+         if (this.MediaType != null) {
+            result.MediaType = (MediaTypeType)Enum.Parse(typeof(MediaTypeType), this.MediaType);
+         }
          result.UnitNumber = this.UnitNumber;
          if (this.VCloudExtension != null) {
             result.VCloudExtension = new VCloudExtensionType[this.VCloudExtension.Length];

@@ -105,11 +105,11 @@ namespace EvteTo.VimAutomation.Cloud.Views
       /// <inheritdoc/>
       internal override object GetSchemaObject()
       { 
-         // Enum.Parse is case-sensitive here and throws for an unknown name, and a null Unit
-         // throws ArgumentNullException. Inherited Time members are not copied.
+         // Enum.Parse is case-sensitive here and throws for an unknown name; a null Unit is left
+         // unset. Inherited Time members are not copied.
          return new RelativeTimeType()
                 {
-                   unit=(TimeUnitType)Enum.Parse(typeof(TimeUnitType), this.Unit), 
+                   unit=this.Unit == null ? null : (TimeUnitType)Enum.Parse(typeof(TimeUnitType), this.Unit), 
                    interval=this.Interval
                 };
       }

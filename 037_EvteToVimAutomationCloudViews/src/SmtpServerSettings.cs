@@ -123,9 +123,12 @@ namespace EvteTo.VimAutomation.Cloud.Views
             {
                 dest.PortSpecified = false;
             }
-            // Enum.Parse throws if the mode is null or not a member name, so the mode must be set
-            // before saving; the match is case-sensitive.
-            dest.SmtpSecureMode = (SmtpSecureModeType) Enum.Parse(typeof(SmtpSecureModeType), this.SmtpSecureMode);
+            // A null mode is left unset. Otherwise Enum.Parse throws if the mode is not a member
+            // name; the match is case-sensitive.
+            if (this.SmtpSecureMode != null)
+            {
+                dest.SmtpSecureMode = (SmtpSecureModeType) Enum.Parse(typeof(SmtpSecureModeType), this.SmtpSecureMode);
+            }
             dest.SslTrustStore = this.SslTrustStore;
             dest.Username = this.Username;
             if (this.VCloudExtension != null)

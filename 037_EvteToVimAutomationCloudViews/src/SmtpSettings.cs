@@ -137,9 +137,12 @@ namespace EvteTo.VimAutomation.Cloud.Views
                 }
             }
             dest.Password = this.Password;
-            // Throws when SmtpSecureMode is null or not an exact enum name; a view made with the
-            // empty constructor must have it set first.
-            dest.SmtpSecureMode = (SmtpSecureModeType) Enum.Parse(typeof(SmtpSecureModeType), this.SmtpSecureMode);
+            // A null SmtpSecureMode is left unset. Any other text must be an exact enum name, or
+            // Enum.Parse throws.
+            if (this.SmtpSecureMode != null)
+            {
+                dest.SmtpSecureMode = (SmtpSecureModeType) Enum.Parse(typeof(SmtpSecureModeType), this.SmtpSecureMode);
+            }
             dest.SmtpServerName = this.SmtpServerName;
             // A null port sets the flag to false so the element is left out rather than sent as 0.
             if (this.SmtpServerPort.HasValue)

@@ -57,8 +57,8 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             
             
             // Converted from the enum to its member name, for example an enum member is stored as
-            // its identifier text.
-            this._networkBackingType = _sourceData.NetworkBackingType.ToString();
+            // its identifier text. A missing one stays null.
+            this._networkBackingType = _sourceData.NetworkBackingType?.ToString();
             
             
             

@@ -309,10 +309,11 @@ namespace EvteTo.VimAutomation.Cloud.Views
                              schemaObj.TimeSyncWithHostSpecified = false;
                          }
                          schemaObj.ToolsGuestOsId = ToolsGuestOsId;
-                          // Enum.Parse throws ArgumentNullException for a null VirtualCpuType and
-                          // ArgumentException for text that is not a member name, so that property
-                          // must hold a valid name before conversion.
-                          schemaObj.VirtualCpuType = (VirtualCpuTypeType) Enum.Parse(typeof(VirtualCpuTypeType), VirtualCpuType);
+                          // A null VirtualCpuType is left unset. Enum.Parse throws
+                          // ArgumentException for text that is not a member name.
+                          if(VirtualCpuType != null) {
+                             schemaObj.VirtualCpuType = (VirtualCpuTypeType) Enum.Parse(typeof(VirtualCpuTypeType), VirtualCpuType);
+                          }
                           schemaObj.VmToolsVersion = VmToolsVersion;
                           return schemaObj;
                  }
