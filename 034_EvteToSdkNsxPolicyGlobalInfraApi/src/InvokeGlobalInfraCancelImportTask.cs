@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
                      SupportsShouldProcess = true,
                      ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Model.ImportTask))]
-    public class InvokeGlobalInfraCancelImportTask : OpenApiInvokeCmdlet2<Api.PolicyTaskApi>
+    public class InvokeGlobalInfraCancelImportTask : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyTaskApi>
     {
         /// <summary>
         /// When -Server is omitted, the global connection list under this name is used.
@@ -52,13 +52,13 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
             }
         }
 
-        protected override Api.PolicyTaskApi CreateApiProxy(ApiClient client,
+        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyTaskApi CreateApiProxy(ApiClient client,
                                                            IReadableConfiguration configuration)
         {
             // One client instance serves as both the synchronous and asynchronous client.
-            return new Api.PolicyTaskApi(client, client, configuration, null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyTaskApi(client, client, configuration, null);
         }
-        protected override IEnumerable CallApiProxy(Api.PolicyTaskApi api)
+        protected override IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyTaskApi api)
         {
             // Yields the returned ImportTask once per server, so each result reaches the pipeline.
             yield return api.GlobalInfraCancelImportTask();

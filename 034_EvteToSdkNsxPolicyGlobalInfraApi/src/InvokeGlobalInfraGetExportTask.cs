@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
                      SupportsShouldProcess = true,
                      ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Model.ExportTask))]
-    public class InvokeGlobalInfraGetExportTask : OpenApiInvokeCmdlet2<Api.PolicyTaskApi>
+    public class InvokeGlobalInfraGetExportTask : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyTaskApi>
     {
         /// <summary>
         /// When -Server is omitted, the global connection list under this name is used.
@@ -51,13 +51,13 @@ namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
             }
         }
 
-        protected override Api.PolicyTaskApi CreateApiProxy(ApiClient client,
+        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyTaskApi CreateApiProxy(ApiClient client,
                                                            IReadableConfiguration configuration)
         {
             // One client instance serves as both the synchronous and asynchronous client.
-            return new Api.PolicyTaskApi(client, client, configuration, null);
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyTaskApi(client, client, configuration, null);
         }
-        protected override IEnumerable CallApiProxy(Api.PolicyTaskApi api)
+        protected override IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyTaskApi api)
         {
             // Yields one ExportTask per server. The request is sent only when the iterator is
             // enumerated.
