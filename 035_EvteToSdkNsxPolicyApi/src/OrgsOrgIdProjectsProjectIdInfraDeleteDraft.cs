@@ -16,7 +16,7 @@ public string DraftId { get; set; }
 // The base class uses this id to identify the request.
 protected override string OpenAPIOperationId => "OrgsOrgIdProjectsProjectIdInfraDeleteDraft";
 
-// Always suppress confirmation prompt for GET method, because it's a read-only operation
+// Suppress the confirmation prompt only for GET, a read-only operation; this DELETE asks first.
 protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
 // The same client object is passed as both of the first two constructor arguments.
