@@ -131,8 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.PendingChangesInfo.Equals(input.PendingChangesInfo))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties ||
-                    false
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 

@@ -117,8 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.EnforcedStatus.Equals(input.EnforcedStatus))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties ||
-                    false
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 

@@ -105,8 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Status.Equals(input.Status))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties ||
-                    false
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
