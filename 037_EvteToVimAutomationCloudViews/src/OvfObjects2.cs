@@ -834,18 +834,17 @@ namespace EvteTo.VimAutomation.Cloud.Views
                 }
                 if (Section != null)
                 {
-                    var items = me.Items;
-                    int contentCount = items == null ? 0 : items.Length;
-                    Array.Resize(ref items, contentCount + Section.Length);
-                    if (contentCount > 0)
-                    {
-                        Array.Copy(items, 0, items, Section.Length, contentCount);
-                    }
+                    // Sections and contents share the Items array; the sections come first.
+                    var contents = me.Items;
+                    me.Items = new object[Section.Length + (contents == null ? 0 : contents.Length)];
                     for (int i = 0; i < Section.Length; i++)
                     {
-                        items[i] = (Section_Type)Section[i].GetSchemaObject();
+                        me.Items[i] = (Section_Type)Section[i].GetSchemaObject();
                     }
-                    me.Items = items;
+                    if (contents != null)
+                    {
+                        Array.Copy(contents, 0, me.Items, Section.Length, contents.Length);
+                    }
                 }
                 return me;
             }
