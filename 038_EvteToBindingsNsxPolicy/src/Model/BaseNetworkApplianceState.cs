@@ -32,7 +32,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             /// Enum VirtualNetworkAppliance for value: VirtualNetworkAppliance
             /// </summary>
             [EnumMember(Value = "VirtualNetworkAppliance")]
-            VirtualNetworkAppliance = 1
+            VirtualNetworkAppliance = 1,
+
+            /// <summary>
+            /// Enum NetworkApplianceState for value: NetworkApplianceState
+            /// </summary>
+            [EnumMember(Value = "NetworkApplianceState")]
+            NetworkApplianceState = 2
         }
 
         /// <summary>
