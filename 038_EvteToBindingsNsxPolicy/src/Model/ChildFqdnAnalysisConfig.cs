@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Resource_type is readonly.
             // Fqdn_analysis_config is required.
-            if (this._flagFqdnAnalysisConfig)
+            if (this._flagFqdnAnalysisConfig && this._FqdnAnalysisConfig != null)
             {
                 foreach (var result in _FqdnAnalysisConfig.Validate())
                 {
