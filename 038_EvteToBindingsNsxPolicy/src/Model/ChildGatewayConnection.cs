@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // Resource_type is readonly.
-            if (this._flagGatewayConnection)
+            if (this._flagGatewayConnection && this._GatewayConnection != null)
             {
                 foreach (var result in _GatewayConnection.Validate())
                 {
