@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // Resource_type is readonly.
-            if (this._flagGatewayPolicy)
+            if (this._flagGatewayPolicy && this._GatewayPolicy != null)
             {
                 foreach (var result in _GatewayPolicy.Validate())
                 {
