@@ -20,8 +20,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public class ConfigOnboardingConflictRequest :  IExtensionData, IEquatable<ConfigOnboardingConflictRequest>, IValidatableObject
         {
             /// <summary>
-            /// Only Suffix has a set flag. SiteId and Prefix use private setters and are never
-            /// serialized.
+            /// Only Suffix has a set flag. SiteId uses a private setter and is never
+            /// serialized; Prefix is serialized when it is not null.
             /// </summary>
             private string _Suffix;
             private bool _flagSuffix;
@@ -61,17 +61,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             /// </summary>
             /// <value>Setting prefix will append prefix to resources with conflict. Prefix and Suffix Can be set simultaneosuly. Length of resulting value should not be greater than 255</value>
             [DataMember(Name = "prefix", EmitDefaultValue = true)]
-            public virtual string Prefix { get; private set; }
+            public virtual string Prefix { get; set; }
            
             /// <summary>
-            /// Returns false as Prefix should not be serialized given that it's read-only.
+            /// Returns true when Prefix holds a value and should be serialized.
             /// </summary>
-            /// <returns>false (boolean)</returns>
+            /// <returns>Whether Prefix is not null (boolean)</returns>
             public bool ShouldSerializePrefix()
             {
-                // Always false, so prefix is never written out. To have it sent, this must change
-                // along with the private setter.
-                return false;
+                // Written out only when a prefix has been given.
+                return Prefix != null;
             }
 
             /// <summary>
