@@ -93,14 +93,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         ///</summary>
         [DataMember (Name="total_in_traffic", EmitDefaultValue=false)]
         [JsonProperty(PropertyName = "total_in_traffic")]
-        public int? TotalInTraffic { get; set; }
+        public long? TotalInTraffic { get; set; }
 
         ///<summary>
         /// Traffics in bytes
         ///</summary>
         [DataMember (Name="total_out_traffic", EmitDefaultValue=false)]
         [JsonProperty(PropertyName = "total_out_traffic")]
-        public int? TotalOutTraffic { get; set; }
+        public long? TotalOutTraffic { get; set; }
 
         ///<summary>
         /// Unicast packets in the last collection interval
@@ -202,8 +202,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             sb.Append("  EdgePath: ").Append(EdgePath).Append("\n");
             sb.Append("  LogicalPortPath: ").Append(LogicalPortPath).Append("\n");
             sb.Append("  Status: ").Append(Status).Append("\n");
-            // TotalInTraffic and TotalOutTraffic are int? while the packet counters are long?, so
-            // a byte count above 2,147,483,647 cannot be held in these two properties.
+            // TotalInTraffic and TotalOutTraffic are long?, like the packet counters, so
+            // a byte count above 2,147,483,647 can be held in these two properties.
             sb.Append("  TotalInTraffic: ").Append(TotalInTraffic).Append("\n");
             sb.Append("  TotalOutTraffic: ").Append(TotalOutTraffic).Append("\n");
             sb.Append("  UnicastPacketsInCount: ").Append(UnicastPacketsInCount).Append("\n");
