@@ -19,6 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     [DataContract(Name = "AdvancedConfig")]
     [JsonConverter(typeof(JsonSubtypes), "high_performance_config_type")]
+    [JsonSubtypes.KnownSubType(typeof(AdvancedConfig), "ADV_CONFIG")]
     public class AdvancedConfig
     : HighPerformanceConfig, IExtensionData, IEquatable<AdvancedConfig>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject {
         /// <summary>

@@ -20,6 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// </summary>
     [System.Runtime.Serialization.DataContract(Name = "DriverConfig")]
     [JsonConverter(typeof(JsonSubtypes), "high_performance_config_type")]
+    [JsonSubtypes.KnownSubType(typeof(DriverConfig), "DRIVER_CONFIG")]
     public class DriverConfig : HighPerformanceConfig, IExtensionData, IEquatable<DriverConfig>, IValidatableObject
     {
         private List<string> _DriverInfo;

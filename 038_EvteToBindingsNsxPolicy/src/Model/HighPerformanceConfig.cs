@@ -19,9 +19,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     [DataContract(Name = "HighPerformanceConfig")]
     [JsonConverter(typeof(JsonSubtypes), "high_performance_config_type")]
-    [JsonSubtypes.KnownSubType(typeof(AdvancedConfig), "AdvancedConfig")]
-    [JsonSubtypes.KnownSubType(typeof(DriverConfig), "DriverConfig")]
-    [JsonSubtypes.KnownSubType(typeof(MiscConfig), "MiscConfig")]
+    [JsonSubtypes.KnownSubType(typeof(AdvancedConfig), "ADV_CONFIG")]
+    [JsonSubtypes.KnownSubType(typeof(DriverConfig), "DRIVER_CONFIG")]
+    [JsonSubtypes.KnownSubType(typeof(MiscConfig), "MISC_CONFIG")]
     public class HighPerformanceConfig : IExtensionData, IEquatable<HighPerformanceConfig>, IValidatableObject {
         /// <summary>
         /// StringEnumConverter writes the EnumMember values, such as "ADV_CONFIG", instead of the

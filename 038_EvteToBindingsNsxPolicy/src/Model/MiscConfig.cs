@@ -26,6 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     
         [DataContract(Name = "MiscConfig")]
         [JsonConverter(typeof(JsonSubtypes), "high_performance_config_type")]
+        [JsonSubtypes.KnownSubType(typeof(MiscConfig), "MISC_CONFIG")]
         public class MiscConfig : HighPerformanceConfig, IValidatableObject, IExtensionData, IEquatable<MiscConfig> {
         /// <summary>
         /// The ring sizes are nullable so that "not given" is kept apart from any number, and each
