@@ -24,6 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// </summary>
     [DataContract(Name = "DscpBit")]
     [JsonConverter(typeof(JsonSubtypes), "indicator_type")]
+    [JsonSubtypes.KnownSubType(typeof(DscpBit), "DSCP_BIT")]
 
     public class DscpBit : DscpIndicator, IExtensionData, IEquatable<DscpBit>, IValidatableObject
     {

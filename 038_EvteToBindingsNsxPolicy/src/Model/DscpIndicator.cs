@@ -24,8 +24,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// </summary>
     [DataContract(Name = "DscpIndicator")]
     [JsonConverter(typeof(JsonSubtypes), "indicator_type")]
-            [JsonSubtypes.KnownSubType(typeof(DscpBit), "DscpBit")]
-            [JsonSubtypes.KnownSubType(typeof(DscpValue), "DscpValue")]
+            [JsonSubtypes.KnownSubType(typeof(DscpBit), "DSCP_BIT")]
+            [JsonSubtypes.KnownSubType(typeof(DscpValue), "DSCP_VALUE")]
     public class DscpIndicator : IExtensionData, IEquatable<DscpIndicator>, IValidatableObject
     {
         #region Properties

@@ -19,6 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     [DataContract(
          Name = "DscpValue")]
     [JsonConverter(typeof(JsonSubtypes), "indicator_type")]
+    [JsonSubtypes.KnownSubType(typeof(DscpValue), "DSCP_VALUE")]
     public class DscpValue : DscpIndicator, IExtensionData, IEquatable<DscpValue>, IValidatableObject
     {
         private int __DscpValue;

@@ -18,10 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Collector
     /// </summary>
-    [JsonSubtypes.KnownSubType(typeof(VodapGlobalCollector), "VodapGlobalCollector")]
-    [JsonSubtypes.KnownSubType(typeof(VrniGlobalCollector), "VrniGlobalCollector")]
-    [JsonSubtypes.KnownSubType(typeof(VrniStreamingGlobalCollector), "VrniStreamingGlobalCollector")]
-    [JsonSubtypes.KnownSubType(typeof(WaveFrontGlobalCollector), "WaveFrontGlobalCollector")]
+    [JsonSubtypes.KnownSubType(typeof(VodapGlobalCollector), "VODAP_STREAMING")]
+    [JsonSubtypes.KnownSubType(typeof(VrniGlobalCollector), "VRNI")]
+    [JsonSubtypes.KnownSubType(typeof(VrniStreamingGlobalCollector), "VRNI_STREAMING")]
+    [JsonSubtypes.KnownSubType(typeof(WaveFrontGlobalCollector), "WAVE_FRONT")]
     [JsonConverter(typeof(JsonSubtypes), "collector_type")]
     [DataContract(Name = "GlobalCollectorConfig")]
     public class GlobalCollectorConfig : IExtensionData, IEquatable<GlobalCollectorConfig>, IValidatableObject

@@ -12,6 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Deep Inspection Profile
     /// </summary>
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
+    [JsonSubTypes.JsonSubtypes.KnownSubType(typeof(ShaDynamicPluginProfile), "DynamicPlugin")]
     [DataContract(Name = "ShaDynamicPluginProfile")]
     public class ShaDynamicPluginProfile : ShaPluginProfile, IExtensionData, IEquatable<ShaDynamicPluginProfile>, IValidatableObject
     {

@@ -19,9 +19,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     [DataContract(Name = "ShaPluginProfile")]
       [JsonConverter(typeof(JsonSubtypes), "resource_type")]
-      [JsonSubtypes.KnownSubType(typeof(ShaDynamicPluginProfile), "ShaDynamicPluginProfile")]
-      [JsonSubtypes.KnownSubType(typeof(ShaPredefinedPluginProfile), "ShaPredefinedPluginProfile")]
-      [JsonSubtypes.KnownSubType(typeof(ShaSystemPluginProfile), "ShaSystemPluginProfile")]
+      [JsonSubtypes.KnownSubType(typeof(ShaDynamicPluginProfile), "DynamicPlugin")]
+      [JsonSubtypes.KnownSubType(typeof(ShaPredefinedPluginProfile), "PredefinedPlugin")]
+      [JsonSubtypes.KnownSubType(typeof(ShaSystemPluginProfile), "SystemPlugin")]
     public class ShaPluginProfile : PolicyConfigResource, IExtensionData, IEquatable<ShaPluginProfile>, IValidatableObject {
         /// <summary>
         /// Defines ResourceType
@@ -52,8 +52,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         [DataMember(Name = "resource_type", IsRequired = true, EmitDefaultValue = true)]
         public virtual ResourceTypeEnum ResourceType {
-            // The JsonSubtypes converter on the class uses resource_type to pick the subclass, yet
-            // the enum values here are not the subtype names registered with KnownSubType.
+            // The JsonSubtypes converter on the class uses resource_type to pick the subclass.
             get { return _ResourceType; }
             // Setting the value also marks it for serialization. Before that it holds 0, which is
             // not a declared enum member.

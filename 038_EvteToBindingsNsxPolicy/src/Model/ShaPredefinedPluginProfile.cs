@@ -32,6 +32,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// </summary>
     [DataContract(Name = "ShaPredefinedPluginProfile")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
+    [JsonSubtypes.KnownSubType(typeof(ShaPredefinedPluginProfile), "PredefinedPlugin")]
     public class ShaPredefinedPluginProfile : ShaPluginProfile, IExtensionData, IEquatable<ShaPredefinedPluginProfile>, IValidatableObject
     {
 

@@ -18,6 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// </summary>
     [DataContract(Name = "ShaSystemPluginProfile")] 
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
+    [JsonSubtypes.KnownSubType(typeof(ShaSystemPluginProfile), "SystemPlugin")]
     public class ShaSystemPluginProfile :  ShaPluginProfile, IExtensionData, IEquatable<ShaSystemPluginProfile>, IValidatableObject
     {
 

@@ -18,6 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     [DataContract(Name = "VodapGlobalCollector")]
     [JsonConverter(typeof(JsonSubtypes), "collector_type")]
+    [JsonSubtypes.KnownSubType(typeof(VodapGlobalCollector), "VODAP_STREAMING")]
     public class VodapGlobalCollector :  GlobalCollectorConfig, IEquatable<VodapGlobalCollector>, IValidatableObject, IExtensionData 
     {
         /// <summary>

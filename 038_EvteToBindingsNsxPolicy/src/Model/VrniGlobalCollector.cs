@@ -21,6 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Global collector configuration
     /// </summary>
     [JsonConverter(typeof(JsonSubtypes), "collector_type")]
+    [JsonSubtypes.KnownSubType(typeof(VrniGlobalCollector), "VRNI")]
     [DataContract(Name = "VrniGlobalCollector")]
     [System.Reflection.Obfuscation(Exclude = true)]
     public partial class VrniGlobalCollector : GlobalCollectorConfig, IExtensionData, IEquatable<VrniGlobalCollector>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject

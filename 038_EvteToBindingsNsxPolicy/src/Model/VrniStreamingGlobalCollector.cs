@@ -22,6 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Streaming global collector configuration
     /// </summary>
     [JsonConverter(typeof(JsonSubtypes), "collector_type")]
+    [JsonSubtypes.KnownSubType(typeof(VrniStreamingGlobalCollector), "VRNI_STREAMING")]
     [DataContract(Name = "VrniStreamingGlobalCollector")]
     [System.Reflection.Obfuscation(Exclude = true)]
     public partial class VrniStreamingGlobalCollector : GlobalCollectorConfig, IExtensionData, IEquatable<VrniStreamingGlobalCollector>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject

@@ -19,6 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// </summary>
     [DataContract(Name = "WaveFrontGlobalCollector")]
     [JsonConverter(typeof(JsonSubtypes), "collector_type")]
+    [JsonSubtypes.KnownSubType(typeof(WaveFrontGlobalCollector), "WAVE_FRONT")]
     public class WaveFrontGlobalCollector : GlobalCollectorConfig, IValidatableObject, IExtensionData, IEquatable<WaveFrontGlobalCollector>
     {
         /// <summary>
