@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Name uses string equality with a null check. Status and Type are nullable enums, so
-            // two unset values compare equal. Extra properties must be the very same instance.
+            // two unset values compare equal. Extra properties are compared by content.
             return 
                 (
                     this.Name == input.Name ||
@@ -256,7 +256,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.Type.Equals(input.Type))
                 ) && 
                 (
-                    ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 

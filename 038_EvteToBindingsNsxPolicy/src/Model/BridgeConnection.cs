@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.VlanIds.SequenceEqual(input.VlanIds)
                 ) && 
                 (
-                    ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 

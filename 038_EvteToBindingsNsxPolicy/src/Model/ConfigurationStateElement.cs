@@ -852,8 +852,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
                 }
 
-                // Callers receive the same cached instance on each read, which is what makes the
-                // reference comparison in Equals hold for an object compared with itself.
+                // Callers receive the same cached instance on each read.
                 return _jsonExtensionExpandoObject;
             }            
         }
@@ -938,9 +937,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.FailureMessage.Equals(input.FailureMessage))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties ||
-                    (this.AdditionalProperties != null && input.AdditionalProperties != null
-                        && System.Object.ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 

@@ -151,15 +151,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties are compared by reference, not by content. Two separately
-            // deserialized objects with extra fields are unequal, while two without extra fields
-            // both hold null and compare equal.
+            // Extra fields are compared by content, so two separately deserialized objects with the
+            // same extra fields are equal.
             return 
                 (
                     this.Action == input.Action ||
                     (this.Action.Equals(input.Action))
                 ) &&
-                ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties);
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>

@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.IsRequired == input.IsRequired ||
                     (this.IsRequired.HasValue && this.IsRequired.Equals(input.IsRequired))
                 ) &&
-                ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties);
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>

@@ -258,8 +258,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Strings are compared ordinally and case-sensitively. Null equals null, and null
-            // never equals "". The extra fields must be the same reference, so two deserialized
-            // objects that both carry unknown fields compare unequal.
+            // never equals "". The extra fields are compared by content.
             return 
                 (
                     this.Name == input.Name ||
@@ -280,7 +279,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.Description != null &&
                     this.Description.Equals(input.Description))
                 ) &&
-                ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties);
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
               this.NatActiveConnLimit == input.NatActiveConnLimit ||
               (this.NatActiveConnLimit != null &&
               this.NatActiveConnLimit.Equals(input.NatActiveConnLimit))
-          ) && (ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties));
+          ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
     }
 
     /// <summary>

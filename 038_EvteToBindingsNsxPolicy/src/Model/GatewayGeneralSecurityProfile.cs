@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
               this.EnableDoubleFlow == input.EnableDoubleFlow ||
               (this.EnableDoubleFlow != null &&
               this.EnableDoubleFlow.Equals(input.EnableDoubleFlow))
-          ) && (ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties));
+          ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
     }
 
     /// <summary>

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
               this.InterfacePath == input.InterfacePath ||
               (this.InterfacePath != null &&
               this.InterfacePath.Equals(input.InterfacePath))
-          ) && (ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties));
+          ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
     }
 
     /// <summary>

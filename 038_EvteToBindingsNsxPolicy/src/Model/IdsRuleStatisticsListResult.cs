@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Results != null &&
                     input.Results != null &&
                     this.Results.SequenceEqual(input.Results)
-                ) && (ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties));
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         public override int GetHashCode() {

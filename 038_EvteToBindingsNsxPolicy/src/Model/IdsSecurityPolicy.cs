@@ -61,9 +61,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Extra fields match only when they are the same ExpandoObject instance; separately
-            // deserialized policies with the same unknown fields are unequal.
-            return base.Equals(input) && (ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties));
+            // Extra fields are compared by content; separately deserialized policies with the same
+            // unknown fields are equal.
+            return base.Equals(input) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         public override int GetHashCode() {

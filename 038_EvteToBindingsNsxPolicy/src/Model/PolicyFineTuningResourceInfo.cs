@@ -134,8 +134,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Names are compared by value, with null equal to null. Fields are compared in order,
-            // element by element. Extra properties count only when both sides return the same
-            // object; for instance, two objects both holding null compare equal.
+            // element by element. Extra properties are compared by content.
             return
                 (
                     this.ResourceName == input.ResourceName ||
@@ -148,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) &&
 
                 (
-                    ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 

@@ -128,8 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // FieldName is compared by value. SubType is compared through its own Equals, which
-            // recurses through nested details. Extra properties match only when both sides return
-            // the same reference, for instance both null.
+            // recurses through nested details. Extra properties are compared by content.
             return
                 (
                     this.FieldName == input.FieldName ||
@@ -141,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) &&
 
                 (
-                    ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 

@@ -99,15 +99,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Extra properties are compared by reference, so two instances deserialized separately
-            // with the same unknown fields are still unequal unless both have none, since null
-            // equals null.
+            // Extra properties are compared by content, so two instances deserialized separately
+            // with the same unknown fields are equal.
             return 
                 (
                     this.DeviceName == input.DeviceName ||
                     (this.DeviceName != null && this.DeviceName.Equals(input.DeviceName))
                 ) && 
-                (ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties));
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
         
         /// <summary>

@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     input.Endpoints != null &&
                     this.Endpoints.SequenceEqual(input.Endpoints)
                 ) && 
-                (ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties));
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
         
         public override int GetHashCode() {

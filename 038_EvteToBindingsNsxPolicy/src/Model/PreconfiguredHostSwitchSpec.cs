@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     input.HostSwitches != null &&
                     this.HostSwitches.SequenceEqual(input.HostSwitches)
                 ) && 
-                (ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties));
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
         
         public override int GetHashCode() {

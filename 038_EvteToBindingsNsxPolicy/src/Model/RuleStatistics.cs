@@ -395,7 +395,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ByteCount.Equals(input.ByteCount))
                 ) && 
                 (
-                    ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
