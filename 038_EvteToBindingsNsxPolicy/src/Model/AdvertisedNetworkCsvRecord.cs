@@ -61,20 +61,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         /// <summary>
-        /// Compares with another AdvertisedNetworkCsvRecord instance; always returns false
+        /// Compares with another AdvertisedNetworkCsvRecord instance by its extension data
         /// </summary>
         /// <param name="input">Instance of AdvertisedNetworkCsvRecord to be compared</param>
         /// <returns>Boolean</returns>
         public bool Equals(AdvertisedNetworkCsvRecord input)
         {
-            // Both branches return false, so a record never equals anything, itself included.
             if (input == null)
             {
                 return false;
             }
-            // Because of this, collections and lookups that rely on Equals will never find an
-            // existing record.
-            return false;
+            // The record has no declared fields, so equality rests on its extension data,
+            // compared by content as the hash is.
+            return JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>

@@ -59,9 +59,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <param name="input">Instance of BgpNeighborRouteDetailsCsvRecord to be compared</param>
         /// <returns>Boolean</returns>
         public bool Equals(BgpNeighborRouteDetailsCsvRecord input) {
-            // This always returns false, even when the input is the same instance, so
-            // Equals(object) is never true for this type.
-            return false;
+            if (input == null)
+            {
+                return false;
+            }
+            // The record has no declared fields, so equality rests on its extension data,
+            // compared by content as the hash is.
+            return JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
     
         /// <summary>

@@ -34,8 +34,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
         public override bool Equals(object input) {
-            // Because this override replaces the base one, a wrapper can equal another record,
-            // while the base record type never equals anything.
+            // Because this override replaces the base one, a wrapper is compared by its text.
             return this.Equals(input as BgpNeighborRouteDetailsCsvRecord);
         }
         /// <summary>

@@ -83,7 +83,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         ///</Summary>
         public bool Equals(GatewayRouteCsvRecord input)
         {
-            return false;
+            if (input == null)
+            {
+                return false;
+            }
+            // The record has no declared fields, so equality rests on its extension data,
+            // compared by content as the hash is.
+            return JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         ///<Summary>

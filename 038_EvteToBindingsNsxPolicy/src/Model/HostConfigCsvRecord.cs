@@ -76,13 +76,13 @@ public class HostConfigCsvRecord : IExtensionData, IEquatable<HostConfigCsvRecor
     public bool Equals(HostConfigCsvRecord input)
     {
         if (input == null)
+        {
             return false;
-
-        // Two records never compare equal, not even an instance with itself, so a collection of
-        // records never matches another one element by element.
-        return 
-        false;
         }
+        // The record has no declared fields, so equality rests on its extension data,
+        // compared by content as the hash is.
+        return JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
+    }
 
     /// <summary>
     /// Gets the hash code

@@ -45,7 +45,7 @@ public class HostConfigCsvRecordJsonWrapper : HostConfigCsvRecord, IJsonWrapper,
         {
             return false;
         }
-        // Unlike the base record, a wrapper can therefore equal another object.
+        // A wrapper is compared by its text, not by extension data.
         return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 

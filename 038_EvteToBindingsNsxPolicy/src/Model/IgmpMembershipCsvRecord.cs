@@ -85,9 +85,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(IgmpMembershipCsvRecord input)
         {
-            // Always false, even when input is this same instance, so these records never match in
-            // Equals-based lookups.
-            return false;
+            if (input == null)
+            {
+                return false;
+            }
+            // The record has no declared fields, so equality rests on its extension data,
+            // compared by content as the hash is.
+            return JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>

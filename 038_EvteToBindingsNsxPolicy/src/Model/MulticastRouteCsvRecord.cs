@@ -54,8 +54,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return this.Equals(input as MulticastRouteCsvRecord);
         }
         /// <summary>
-        /// Only reference equality through the object overload could matter here. This method
-        /// returns false for every non-null input, including the instance itself.
+        /// Returns true if MulticastRouteCsvRecord instances carry equal extension data.
         /// </summary>
         public bool Equals(MulticastRouteCsvRecord input)
         {
@@ -63,7 +62,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            return false;
+            // The record has no declared fields, so equality rests on its extension data,
+            // compared by content as the hash is.
+            return Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         public override int GetHashCode()

@@ -82,9 +82,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Always <c>false</c></returns>
         public bool Equals(OspfDabtabaseCsvRecord input)
         {
-            // Always false, even when an instance is compared with itself. A record therefore
-            // never matches in lookups or SequenceEqual.
-            return false;
+            if (input == null)
+            {
+                return false;
+            }
+            // The record has no declared fields, so equality rests on its extension data,
+            // compared by content as the hash is.
+            return JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>

@@ -74,9 +74,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <param name="input">SecurityLicenseUsageCSVRecord to be compared</param>
         /// <returns>Boolean</returns>
         public bool Equals(SecurityLicenseUsageCSVRecord input) {
-            // Always false, even for the same instance, so these records never match one another
-            // or themselves in collections.
-            return false;
+            if (input == null) {
+                return false;
+            }
+            // The record has no declared fields, so equality rests on its extension data,
+            // compared by content as the hash is.
+            return JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>

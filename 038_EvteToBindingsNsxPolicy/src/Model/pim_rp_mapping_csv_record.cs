@@ -82,9 +82,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(PimRpMappingCsvRecord input)
         {
-            // Every comparison returns false, even for the same instance, so equality never holds
-            // for this type.
-            return false;
+            if (input == null)
+            {
+                return false;
+            }
+            // The record has no declared fields, so equality rests on its extension data,
+            // compared by content as the hash is.
+            return JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
 
