@@ -279,21 +279,24 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // Non-null members fold in a fixed order: filters, aggregates, tier0 path, NAT,
-            // inbound networks, outbound networks, extras. Lists add their reference hash, not a
-            // hash of their items.
+            // inbound networks, outbound networks, extras. Lists add the hash of each item, in
+            // order.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
                 if (this.AdvertiseOutboundRouteFilters != null)
-                    hashCode = (hashCode * 59) + this.AdvertiseOutboundRouteFilters.GetHashCode();
+                    foreach (var item in this.AdvertiseOutboundRouteFilters)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AggregateRoutes != null)
-                    hashCode = (hashCode * 59) + this.AggregateRoutes.GetHashCode();
+                    foreach (var item in this.AggregateRoutes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Tier0Path != null)
                     hashCode = (hashCode * 59) + this.Tier0Path.GetHashCode();
                 if (this.NatConfig != null)
                     hashCode = (hashCode * 59) + this.NatConfig.GetHashCode();
                 if (this.InboundRemoteNetworks != null)
-                    hashCode = (hashCode * 59) + this.InboundRemoteNetworks.GetHashCode();
+                    foreach (var item in this.InboundRemoteNetworks)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdvertiseOutboundNetworks != null)
                     hashCode = (hashCode * 59) + this.AdvertiseOutboundNetworks.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -266,10 +266,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
                 if (this.IkeTrafficStatistics != null)
                     hashCode = hashCode * 59 + this.IkeTrafficStatistics.GetHashCode();
-                // List hashing uses the reference, not the contents, so equal lists in separate
-                // instances may hash differently.
                 if (this.PolicyStatistics != null)
-                    hashCode = hashCode * 59 + this.PolicyStatistics.GetHashCode();
+                    foreach (var item in this.PolicyStatistics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;

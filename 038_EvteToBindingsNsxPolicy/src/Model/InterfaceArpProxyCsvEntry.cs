@@ -97,9 +97,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 #pragma warning disable 
-			// Any non-null input also gives false, including this same instance, so two of these
-			// are never equal through this method.
-			return false;
+			// The entry has no declared fields, so equality rests on its extension data.
+			return JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
 #pragma warning restore
         }
 

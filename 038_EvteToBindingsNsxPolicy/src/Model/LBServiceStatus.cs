@@ -490,8 +490,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             int hashCode = base.GetHashCode();
 
                 if (this.StandbyTransportNodes != null) {
-                    // Lists contribute their own GetHashCode, not a combination of their elements.
-                    hashCode = (hashCode * 59) + this.StandbyTransportNodes.GetHashCode();
+                    // Lists contribute the hash of each element, in order.
+                    foreach (var item in this.StandbyTransportNodes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // Nullable values give 0 when empty, so these lines need no null check, unlike the
                 // reference-typed fields.
@@ -499,19 +500,23 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.ServiceStatus.GetHashCode();
                 hashCode = (hashCode * 59) + this.CpuUsage.GetHashCode();
                 if (this.InstanceDetailPerTn != null) {
-                    hashCode = (hashCode * 59) + this.InstanceDetailPerTn.GetHashCode();
+                    foreach (var item in this.InstanceDetailPerTn)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ErrorMessage != null) {
                     hashCode = (hashCode * 59) + this.ErrorMessage.GetHashCode();
                 }
                 if (this.Pools != null) {
-                    hashCode = (hashCode * 59) + this.Pools.GetHashCode();
+                    foreach (var item in this.Pools)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ActiveTransportNodes != null) {
-                    hashCode = (hashCode * 59) + this.ActiveTransportNodes.GetHashCode();
+                    foreach (var item in this.ActiveTransportNodes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.VirtualServers != null) {
-                    hashCode = (hashCode * 59) + this.VirtualServers.GetHashCode();
+                    foreach (var item in this.VirtualServers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // An empty MemoryUsage contributes 0, the same as a value of 0.
                 hashCode = (hashCode * 59) + this.MemoryUsage.GetHashCode();

@@ -304,10 +304,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
         /// <returns>Hash code</returns>
         public override int GetHashCode () {
             int hashCode = 41;
-            // The list's own hash code is reference based, while Equals compares contents. Two
-            // equal instances holding different list objects can therefore hash differently.
+            // The list is hashed item by item, in order, as Equals compares it.
             if (this.Transports != null)
-                hashCode = hashCode * 59 + this.Transports.GetHashCode ();
+                foreach (var transport in this.Transports)
+                    hashCode = hashCode * 59 + transport.GetHashCode ();
             hashCode = hashCode * 59 + this.InterfaceIndex.GetHashCode ();
             // UserConfigurable is hashed even when it is null, because a null Nullable<bool>
             // hashes to 0 and does not throw.

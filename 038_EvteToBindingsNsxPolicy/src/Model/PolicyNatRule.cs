@@ -587,10 +587,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = (hashCode * 59) + this.FirewallMatch.GetHashCode();
             if (this.TranslatedNetwork != null)
                 hashCode = (hashCode * 59) + this.TranslatedNetwork.GetHashCode();
-            // This uses the list's reference hash, not its contents, so two rules with equal Scope
-            // lists in different list instances usually hash differently.
+            // Scope is hashed item by item, in order, as Equals compares it.
             if (this.Scope != null)
-                hashCode = (hashCode * 59) + this._Scope.GetHashCode();
+                foreach (var item in this._Scope)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             hashCode = (hashCode * 59) + this.Action.GetHashCode();
             hashCode = (hashCode * 59) + this.PolicyBasedVpnMode.GetHashCode();
             if (this.TranslatedPorts != null)

@@ -122,14 +122,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Each non-null part is folded in as hash = hash * 59 + part; for example, a base of 1
-            // and a list hash of 2 give 61.
+            // Each non-null part is folded in as hash = hash * 59 + part, each list item in turn.
             int hashCode = base.GetHashCode();
                 if (this.Results != null)
                 {
-                    // Uses the list's reference hash, so lists that are equal item by item usually
-                    // hash differently.
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

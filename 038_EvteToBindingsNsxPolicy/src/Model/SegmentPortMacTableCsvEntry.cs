@@ -86,10 +86,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                  return false;
-            // The leading false short-circuits the whole expression, so this always returns false,
-            // even when an instance is compared with itself.
+            // The entry has no declared fields, so equality rests on its extension data.
             return 
-                 false &&
                 JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData); // AdditionalProperties
         }
 

@@ -373,7 +373,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // unlike the reference-typed ones.
                 hashCode = hashCode * 59 + this.FailIfRttExceeded.GetHashCode();
                 if (this.SiteConnectionInfo != null)
-                    hashCode = hashCode * 59 + this.SiteConnectionInfo.GetHashCode();
+                    foreach (var item in this.SiteConnectionInfo)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.SiteNumber.GetHashCode();
                 hashCode = hashCode * 59 + this.SiteType.GetHashCode();
                 hashCode = hashCode * 59 + this.FailIfRtepMisconfigured.GetHashCode();
