@@ -73,6 +73,22 @@ namespace EvteTo.Tests
         }
 
         [Fact]
+        public void HostSwitchProfileConfigIsReadBackAsTheSubtypeItsTypeNames()
+        {
+            string id = Unique("hp");
+            var result = _f.Run($@"
+                $profile = '{{""resource_type"":""PolicyHighPerformanceHostSwitchProfile"",""high_performance_configs"":[{{""high_performance_config_type"":""MISC_CONFIG"",""uplink_rx_ring_size"":4096}}]}}'
+                $null = Invoke-CreateOrUpdatePolicyHostSwitchProfile -HostSwitchProfileId {id} -PolicyBaseHostSwitchProfile $profile -Confirm:$false
+                $config = (Invoke-GetPolicyHostSwitchProfile -HostSwitchProfileId {id}).HighPerformanceConfigs[0]
+                $config.GetType().Name
+                $config.UplinkRxRingSize");
+
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+            Assert.Equal(new object[] { "MiscConfig", 4096 }, result.Values);
+        }
+
+        [Fact]
         public void RegistryOperationWithItsParametersSetCreatesAGroupTheCmdletReads()
         {
             string id = Unique("app");
