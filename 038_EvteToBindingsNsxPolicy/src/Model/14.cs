@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // class hash.
             int hashCode = base.GetHashCode();
 
-            // The list's own hash code is used here rather than a hash of its elements.
+            // Results are hashed item by item, in order.
             if (this.Results != null)
                 foreach (var item in this.Results)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());

@@ -245,7 +245,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false; 
             }
-            // For example, {"a":1} and {"A":1} match, but {"a":1} and { "a":1 } do not.
+            // For example, {"a":1} matches neither {"A":1} nor { "a":1 }.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ;
         }
 

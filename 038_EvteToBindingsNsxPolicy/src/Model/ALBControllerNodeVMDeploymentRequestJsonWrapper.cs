@@ -23,8 +23,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Sets or gets form_factor.
         /// </summary>
         public new FormFactorEnum?  FormFactor {
-            // Only FormFactor is an override. The other properties hide the base members instead,
-            // so code that goes through a base-typed reference reaches the base getters, which
+            // FormFactor and the other properties hide the base members, so code that goes
+            // through a base-typed reference reaches the base getters, which
             // return null rather than throwing.
             get
             {
@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             
             // When the other object is a normal request, its ToJson output is indented Newtonsoft
-            // JSON. The wrapped text must match that exact layout, apart from case, for the two to
+            // JSON. The wrapped text must match that exact layout, case included, for the two to
             // be equal.
             return 
                 string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

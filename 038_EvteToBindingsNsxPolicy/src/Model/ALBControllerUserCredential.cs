@@ -156,8 +156,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             set
             {
                 _Password = value;
-                // Marks Password as assigned. Once set, ToJson writes the password, and ToString
-                // prints it as plain text.
+                // Marks Password as assigned. Once set, ToJson writes the password; ToString
+                // masks it.
                 _flagPassword = true;
             }
         }
@@ -452,7 +452,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The other side is serialized to text and compared without regard to case. Whitespace
+            // The other side is serialized to text and compared ordinally, case included. Whitespace
             // and key order therefore matter: indented output from a plain instance will not match
             // compact wrapped text.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -371,7 +371,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return this.Equals(input as ALGTypeServiceEntry);
         }
         /// <summary>
-        /// Equality compares raw JSON text without regard to case, so formatting or member order
+        /// Equality compares raw JSON text case-sensitively, so formatting or member order
         /// differences make otherwise equal objects unequal.
         /// </summary>
         public bool Equals(ALGTypeServiceEntry input) {

@@ -41,8 +41,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">A valid Json string</param>
         public AcceptableComponentVersionJsonWrapper(string jsonString) : base()
         {
-            // The string is stored unvalidated; null is accepted here and only fails later in
-            // GetHashCode.
+            // The string is stored unvalidated; null is accepted.
             this._jsonString = jsonString;
         }
 

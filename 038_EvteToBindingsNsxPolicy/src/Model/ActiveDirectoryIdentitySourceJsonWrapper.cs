@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(ActiveDirectoryIdentitySource input)
         {
-            // Compares raw text without regard to case against the other side's JSON. A parsed
+            // Compares raw text, case included, against the other side's JSON. A parsed
             // instance serializes indented, so it rarely matches a compact wrapped string.
             if (input == null)
                 return false;

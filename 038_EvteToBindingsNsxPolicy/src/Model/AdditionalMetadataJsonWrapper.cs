@@ -26,8 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as given, with no parsing or checks. GetHashCode dereferences it,
-        /// so a null here surfaces only when the object is hashed.
+        /// The string is stored as given, with no parsing or checks.
         /// </summary>
         public AdditionalMetadataJsonWrapper(string jsonString)
         {
@@ -493,9 +492,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         /// <summary>
         /// This comparison works on text, not structure. It compares the stored string with the
-        /// other object's ToJson output, ignoring ordinal case. Two documents with the same fields
-        /// in a different order or with different spacing compare unequal. For example, {"a":1} and
-        /// {"A":1} compare equal, while {"a":1} and { "a": 1 } do not.
+        /// other object's ToJson output ordinally. Two documents with the same fields in a
+        /// different order, with different spacing or with different case compare unequal. For
+        /// example, {"a":1} and {"A":1} do not compare equal, nor do {"a":1} and { "a": 1 }.
         /// </summary>
         new public bool Equals(AdditionalMetadata input)
         {

@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>string</returns>
     public virtual string ToJson() {
-    // Indented output. The wrapper's case-insensitive string equality compares against exactly
+    // Indented output. The wrapper's ordinal string equality compares against exactly
     // this text.
     return JsonConvert.SerializeObject(this, Formatting.Indented);
     }

@@ -55,7 +55,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
       if (input == null)
         return false;
-      // Matches another object only when its JSON text is equal apart from case.
+      // Matches another object only when its JSON text is identical.
       return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 

@@ -54,7 +54,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
       if (input == null)
         return false;
-      // Equal when the other object's JSON text matches apart from case.
+      // Equal when the other object's JSON text matches exactly.
       return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 

@@ -19,9 +19,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// This overrides the virtual property, unlike the hiding used in the other wrappers. Even
-        /// code that holds an AggregateTunnelTrafficStatistics reference gets the exception, so the
-        /// base serializer must not be run on this object.
+        /// This hides the virtual property with new, as the other wrappers do. Code that holds an
+        /// AggregateTunnelTrafficStatistics reference reads the base value and gets no exception.
         /// </summary>
         public new ResourceTypeEnum ResourceType
         {
@@ -31,8 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override String ToJson()
         {
-            // The override returns the raw text, so the failing ResourceType getter is never
-            // reached by ToJson.
+            // The override returns the raw text instead of serializing.
             return _jsonString;
         }
 

@@ -828,7 +828,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Wrapper equality compares JSON text ordinally without regard to case. A typed
+            // Wrapper equality compares JSON text ordinally, case included. A typed
             // instance is compared by its own ToJson output, so differences in whitespace or
             // member order make instances unequal.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -457,8 +457,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override string ToString()
         {
             StringBuilder sb = new StringBuilder();
-            // StringBuilder appends the action's own ToString. With an
-            // AllocationRuleActionJsonWrapper as the action, that call throws.
+            // StringBuilder appends the action's own ToString.
             sb.Append("Action: ").Append(Action);
             return sb.ToString();
         }
@@ -548,7 +547,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Ordinal comparison with case ignored against the other side's ToJson. A wrapper's
+            // Ordinal comparison, case included, against the other side's ToJson. A wrapper's
             // ToJson is its own stored string, so wrapper-to-wrapper comparison is text-to-text.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
@@ -741,9 +740,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
     }
     /// <summary>
-    /// Wraps an action that is kept only as raw JSON text. Because ActionType is overridden here
-    /// rather than hidden with new, any inherited member that reads it through the base type
-    /// throws, and that includes ToString. Code that uses this wrapper should call ToJson or
+    /// Wraps an action that is kept only as raw JSON text. Because ActionType is hidden with new
+    /// rather than overridden, any inherited member that reads it through the base type, ToString
+    /// included, gets the unset base value. Code that uses this wrapper should call ToJson or
     /// GetJson.
     /// </summary>
     public class AllocationRuleActionJsonWrapper : AllocationRuleAction, IJsonWrapper, IEquatable<AllocationRuleAction>
@@ -757,7 +756,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public new ActionTypeEnum ActionType 
         {
             // Throwing on every access means the wrapper never holds a typed value. Nothing
-            // reached through the virtual property can be mistaken for parsed data.
+            // read through the wrapper can be mistaken for parsed data.
             get
             {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

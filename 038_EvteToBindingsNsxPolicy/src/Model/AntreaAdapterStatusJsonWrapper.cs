@@ -81,8 +81,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // this wrapper throws if the other side is itself a wrapper whose Status getter is
-            // reached during its serialization.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
@@ -92,7 +90,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case while Equals ignores it, so equal instances may hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>

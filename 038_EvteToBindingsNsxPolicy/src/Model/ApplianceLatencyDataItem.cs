@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public virtual StatusEnum? Status
         {
             // Status uses the same set-flag scheme as the other properties. The JSON wrapper
-            // overrides this property so that both of its accessors throw.
+            // hides this property so that both of its accessors throw there.
             get
             { return _Status; }
             set

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class ApplianceLatencyDataItemJsonWrapper : ApplianceLatencyDataItem, IJsonWrapper, IEquatable<ApplianceLatencyDataItem>
     {
         /// <summary>
-        /// The other properties below only hide the base versions.
+        /// This and the properties below only hide the base versions.
         /// </summary>
         public new StatusEnum? Status { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 

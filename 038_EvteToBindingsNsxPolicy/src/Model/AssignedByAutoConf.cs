@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Base members must match as well. Unmapped fields are compared by reference only.
+            // Base members must match as well. Unmapped fields are compared by content.
             return base.Equals(input) && 
                 (
                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)

@@ -131,8 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             set
             {
                 _Password = value;
-                // Once set, the password goes into ToJson output and ToString, and from there into
-                // any log that prints this object.
+                // Once set, the password goes into ToJson output; ToString masks it.
                 _flagPassword = true;
             }
         }

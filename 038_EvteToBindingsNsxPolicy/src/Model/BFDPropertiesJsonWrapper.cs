@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         override public System.Nullable<BFDProperties.StateEnum> State
         {
             // Any code that reads typed fields through a BFDProperties reference fails on this
-            // wrapper, including the base Equals and GetHashCode.
+            // wrapper, including the base Equals.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -183,7 +183,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // serialize it fully.
             if (input == null)
                 return false;
-            // For example, "UP" and "up" match, but a change in whitespace does not.
+            // For example, "UP" and "up" differ, and so does a change in whitespace.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Compares text without regard to case. Formatting differences make the objects
+            // Compares text exactly, case included. Formatting differences make the objects
             // unequal even when the content is the same.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         /// <summary>
         /// Overrides the virtual property, so ResourceType throws even when reached through a
-        /// BackupSchedule reference, including from the base Equals and GetHashCode.
+        /// BackupSchedule reference, e.g. from a plain BackupSchedule's Equals given a wrapper.
         /// </summary>
         override public BackupSchedule.ResourceTypeEnum ResourceType {
             get {

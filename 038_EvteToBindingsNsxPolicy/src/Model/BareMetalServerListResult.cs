@@ -270,7 +270,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares against the other object's JSON text with case ignored. When the other side
+            // Compares against the other object's JSON text, case included. When the other side
             // is a plain model its ToJson output is indented, so equal data can compare unequal if
             // whitespace differs.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

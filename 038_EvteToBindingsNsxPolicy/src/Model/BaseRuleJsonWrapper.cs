@@ -252,8 +252,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Two wrappers holding "ABC" and "abc" are equal but can hash differently, so they can
-            // miss each other in a hash set or dictionary.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

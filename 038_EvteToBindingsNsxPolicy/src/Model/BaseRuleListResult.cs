@@ -74,8 +74,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // A plain ExpandoObject uses reference equality. Two lists with equal but separately
-            // built extra properties are therefore not equal unless both have none.
+            // Extra properties are compared by content.
             return this.Equals(input as BaseRuleListResult);
         }
 

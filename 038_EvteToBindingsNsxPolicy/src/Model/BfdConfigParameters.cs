@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.TransmitInterval.GetHashCode();
                 hashCode = hashCode * 59 + this.DeclareDeadMultiple.GetHashCode();
                 hashCode = hashCode * 59 + this.ReceiveInterval.GetHashCode();
-                // Hashes by reference, matching the reference comparison in Equals.
+                // Hashes by content, matching the content comparison in Equals.
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;

@@ -254,8 +254,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }       
         #endregion
         /// <summary>
-        /// The password takes part in ToString and in Equals/GetHashCode like every other field, so
-        /// it appears in any string rendering of this object.
+        /// The password takes part in Equals/GetHashCode like every other field; ToString masks it.
         /// </summary>
         private string _Password;
         private bool _flagPassword;
@@ -688,7 +687,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A nullable struct with no value hashes to 0, so value-type fields are folded in
                 // without a null guard. Reference-type fields skip the step when null.
                 hashCode = hashCode * 59 + this.EnableBfd.GetHashCode();
-                // Lists contribute their own GetHashCode rather than a hash of their items.
+                // Lists contribute a hash of their items, in order.
                 if (this.SourceAddresses != null)
                      foreach (var item in this.SourceAddresses)
                          hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());

@@ -269,8 +269,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Two wrappers that are equal under Equals can therefore produce different hash
-            // codes.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

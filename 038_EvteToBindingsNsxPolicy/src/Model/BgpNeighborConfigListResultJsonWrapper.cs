@@ -45,7 +45,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// A null jsonString is accepted here. GetHashCode would later throw on it.
+        /// A null jsonString is accepted here.
         /// </summary>
         public BgpNeighborConfigListResultJsonWrapper(string jsonString) { 
             _jsonString = jsonString;
@@ -114,8 +114,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash keeps case while Equals ignores it, so two wrappers that are equal can have
-            // different hash codes.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

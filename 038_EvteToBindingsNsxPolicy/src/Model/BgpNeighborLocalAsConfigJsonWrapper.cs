@@ -52,7 +52,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Accepts null; GetHashCode would then throw.
+        /// Accepts null.
         /// </summary>
         public BgpNeighborLocalAsConfigJsonWrapper(string jsonString) { 
             _jsonString = jsonString;
@@ -124,7 +124,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash keeps case while Equals ignores it, so equal wrappers may hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

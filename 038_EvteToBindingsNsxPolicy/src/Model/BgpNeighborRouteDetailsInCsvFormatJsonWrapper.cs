@@ -89,8 +89,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Hashes the exact stored text, so two wrappers that are Equal only through case
-            // differences can still hash differently.
             return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 

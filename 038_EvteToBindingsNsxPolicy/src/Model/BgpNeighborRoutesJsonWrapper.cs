@@ -126,8 +126,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Hash follows the exact stored text, so wrappers equal only up to case may hash
-            // differently.
             return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 

@@ -497,8 +497,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // JSON that differs only in whitespace or member order is unequal, and case-only
-            // differences in values count as equal.
+            // JSON that differs only in whitespace, member order or case is unequal.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

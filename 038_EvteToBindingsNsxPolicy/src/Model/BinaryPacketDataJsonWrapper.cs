@@ -60,7 +60,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Equality is by the other object's ToJson text, compared ordinally with case ignored.
+            // Equality is by the other object's ToJson text, compared ordinally.
             // The text is not parsed.
             return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">JSON string</param>
         public BridgeConnectionJsonWrapper(string jsonString)
         {
-            // Kept verbatim. The overridden property accessors below throw, so this string is the
+            // Kept verbatim. The hidden property accessors below throw, so this string is the
             // only content the object carries.
             _jsonString = jsonString;
         }

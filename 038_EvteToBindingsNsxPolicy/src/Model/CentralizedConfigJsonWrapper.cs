@@ -25,8 +25,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         /// <summary>
-        /// HaMode is overridden, unlike the hidden EdgeClusterPaths, so it throws even when called
-        /// through a base reference.
+        /// HaMode is hidden, like EdgeClusterPaths, so it throws only when the static type is the
+        /// wrapper.
         /// </summary>
         public new HaModeEnum HaMode {
             get {

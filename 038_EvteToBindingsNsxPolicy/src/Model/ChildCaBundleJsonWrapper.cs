@@ -24,7 +24,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <param name="jsonString"> The Json response</param>
         public ChildCaBundleJsonWrapper(string jsonString) : base() {
-            // A null string here makes GetHashCode fail.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -88,8 +87,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash takes case into account though Equals ignores it, so equal wrappers can get
-            // different hashes.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Raw text comparison with case ignored, so whitespace or key order differences make
+            // Exact raw text comparison, so whitespace or key order differences make
             // wrappers unequal.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

@@ -151,9 +151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // ExpandoObject does not override Equals, so two instances with any extra fields are
-            // equal only when they share the same cached object; equality holds in practice only
-            // when neither has unknown fields.
+            // Extra fields are compared by content.
             return base.Equals(input) && 
                 (
                     this.IPReputationSiteMapping == input.IPReputationSiteMapping ||

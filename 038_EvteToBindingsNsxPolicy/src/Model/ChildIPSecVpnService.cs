@@ -115,8 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       if (input == null)
         return false;
 
-      // ExpandoObject does not override Equals, so two instances with the same unknown fields only
-      // match if they share one cached object or both have none.
+      // Unknown fields are compared by content.
       return base.Equals(input) && 
         (
           this.IPSecVpnService == input.IPSecVpnService ||

@@ -93,7 +93,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // case-differing strings that Equals accepts can hash differently.
       return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
   /// <summary>
   /// This ChildIdsSiteVersionMappingJsonWrapper works around issue that C# class generator creates classes that are usable for Java and python.
-  /// This class will override the setter of methods so that the device can be used independent of Java and Python bugs.
+  /// This class will hide the setter of methods so that the device can be used independent of Java and Python bugs.
   /// In Java, Java binding will choose a appropriate child class to deserialize based on the information of children class provided by Vapi metadata.
   /// ChildIdsSiteVersionMapping does not serialize resource_type which results in serialization failure of Java.
   /// Similar issue with Python, but python `__Builder' object behaves like a data container which stores all the attribute and produces an instance of parent class as final product of build method.

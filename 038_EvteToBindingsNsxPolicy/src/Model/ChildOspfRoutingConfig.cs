@@ -119,8 +119,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // The base class fields must match too. The child model matches when it is the same
-            // reference, or when it is non-null and Equals the other one. AdditionalProperties is
-            // compared with ==.
+            // reference, or when it is non-null and Equals the other one. The extension data is
+            // compared by content.
             return
                 base.Equals(input) &&
                 (

@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // The base class fields must match too. The profile matches when it is the same
             // reference, or when it is non-null and Equals the other one. AdditionalProperties is
-            // compared with ==.
+            // compared by content.
             return
                 base.Equals(input) &&
                 (

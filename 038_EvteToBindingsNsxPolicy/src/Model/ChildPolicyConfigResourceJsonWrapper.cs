@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Compares without regard to case against the other object's ToJson text. A typed instance
+        /// Compares exactly against the other object's ToJson text. A typed instance
         /// serializes indented, so it equals a wrapper only if the whitespace matches too.
         /// </summary>
         public bool Equals(ChildPolicyConfigResource input)

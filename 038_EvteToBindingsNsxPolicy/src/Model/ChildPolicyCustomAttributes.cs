@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override string ToJson()
         {
             // The indented output matters to the wrapper's Equals, which compares this text
-            // literally except for letter case.
+            // literally.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
 

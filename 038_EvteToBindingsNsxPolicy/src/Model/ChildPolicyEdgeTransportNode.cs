@@ -288,9 +288,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares the text without regard to case, against whatever the other instance
-            // serializes to. A typed instance therefore matches only if its indented output is
-            // identical apart from case.
+            // Compares the text exactly against whatever the other instance serializes to. A
+            // typed instance therefore matches only if its indented output is identical.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

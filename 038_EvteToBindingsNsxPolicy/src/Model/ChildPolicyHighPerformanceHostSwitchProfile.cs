@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(ChildPolicyHighPerformanceHostSwitchProfile input) {
             if (input == null)
                 return false;
-            // Compares the raw text with the other object's JSON without regard to case. A
+            // Compares the raw text with the other object's JSON exactly, case included. A
             // non-wrapper matches only if its indented serialization is the same text.
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

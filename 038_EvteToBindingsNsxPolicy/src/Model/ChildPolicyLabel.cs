@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <param name="jsonString">String Representation of json object</param>
         public ChildPolicyLabelJsonWrapper(String jsonString):base() {
-            // A null string is accepted; GetHashCode then throws.
+            // A null string is accepted.
             this._jsonString = jsonString;
         }
 

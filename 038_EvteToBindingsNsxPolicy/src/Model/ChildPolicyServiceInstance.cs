@@ -127,8 +127,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // because each instance builds its own cache, it is effectively true only in that
-            // case.
             return base.Equals(input) && 
                 (
                     this.PolicyServiceInstance == input.PolicyServiceInstance ||

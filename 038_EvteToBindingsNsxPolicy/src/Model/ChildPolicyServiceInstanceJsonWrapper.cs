@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// This property is overridden to throw an exception if invoked.
+        /// This property is hidden to throw an exception if invoked.
         /// </summary>
         public new PolicyServiceInstance PolicyServiceInstance
         {
@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         /// <summary>
         /// Returns true if objects are equal, comparision is done by comparing the 
-        ///  JSON strings of objects for case insensitive
+        ///  JSON strings of objects case-sensitively
         /// </summary>
         /// <param name="input">Object to be compared.</param>
         /// <returns>Boolean value indicating whether objects are equal.</returns>
@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         /// <summary>
         /// Returns true if ChildPolicyServiceInstanceJsonWrapper instances are equal, comparision is done by comparing the 
-        ///  JSON strings of objects for case insensitive
+        ///  JSON strings of objects case-sensitively
         /// </summary>
         /// <param name="input">Instance of ChildPolicyServiceInstanceJsonWrapper to be compared</param>
         /// <returns>Boolean flag indicating whether ChildPolicyServiceInstanceJsonWrapper instances are equal.</returns>

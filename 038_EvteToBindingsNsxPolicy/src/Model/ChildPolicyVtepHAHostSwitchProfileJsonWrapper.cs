@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares raw text with case ignored, so any difference in whitespace or member order
+            // Compares raw text exactly, so any difference in case, whitespace or member order
             // makes two otherwise equal documents unequal.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (AdditionalProperties != null)
             {
-                // This is a reference hash, consistent with the reference comparison in Equals.
+                // This is a content hash, consistent with the content comparison in Equals.
                 hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;

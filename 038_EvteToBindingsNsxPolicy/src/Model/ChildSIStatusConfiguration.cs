@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // 123.
                 hashCode = (hashCode * 59) + this.PolicySIStatusConfiguration.GetHashCode();
             }
-            // Hashed by reference, which stays consistent with the reference check in Equals.
+            // Hashed by content, which stays consistent with the content check in Equals.
             if (AdditionalProperties != null)
                 hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;

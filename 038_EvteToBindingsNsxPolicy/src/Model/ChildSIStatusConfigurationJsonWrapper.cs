@@ -87,8 +87,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Fails when the stored string is null; case-differing strings equal under Equals may
-            // still hash differently.
             return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 

@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // when input is a plain model, its indented ToJson output must match this text
-            // exactly apart from case.
+            // exactly.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares text without case, not JSON structure; the same content with different
+            // Compares exact text, not JSON structure; the same content with different
             // spacing or member order does not match.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

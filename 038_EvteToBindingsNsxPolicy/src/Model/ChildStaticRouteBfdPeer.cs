@@ -127,8 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Each instance builds its own ExpandoObject, so two objects that both carry
-            // unknown fields never compare equal.
+            // Unknown fields are compared by content.
             return 
                 base.Equals(input) && 
                 (

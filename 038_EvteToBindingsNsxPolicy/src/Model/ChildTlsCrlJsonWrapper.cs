@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">JSON String that can be used to construct child object or this.</param>
         public ChildTlsCrlJsonWrapper(string jsonString)
         {
-            // A null string is stored as is; GetHashCode would then throw.
+            // A null string is stored as is.
             _jsonString = jsonString;
         }
 

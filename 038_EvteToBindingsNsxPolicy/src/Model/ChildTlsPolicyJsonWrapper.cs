@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">JSON String that can be used to construct child object or this.</param>
         public ChildTlsPolicyJsonWrapper(string jsonString)
         {
-            // A null string is stored as is; GetHashCode would then throw.
+            // A null string is stored as is.
             _jsonString = jsonString;
         }
 
@@ -82,8 +82,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Names and values are matched without regard to case; whitespace and key order must
-            // still be the same.
+            // Names, values, case, whitespace and key order must all match exactly.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 

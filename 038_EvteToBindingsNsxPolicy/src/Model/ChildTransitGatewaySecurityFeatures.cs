@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Unknown fields compare through ExpandoObject.Equals.
+            // Unknown fields compare by content.
             return base.Equals(input) && 
                 (
                     this.TransitGatewaySecurityFeatures == input.TransitGatewaySecurityFeatures ||

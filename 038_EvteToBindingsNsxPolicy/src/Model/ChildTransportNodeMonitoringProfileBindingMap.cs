@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Extra fields compare through ExpandoObject.Equals.
+            // Extra fields compare by content.
             return base.Equals(input) && 
                 (
                     this.TransportNodeMonitoringProfileBindingMap == input.TransportNodeMonitoringProfileBindingMap ||
@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.TransportNodeMonitoringProfileBindingMap != null)
                 hashCode = hashCode * 59 + this.TransportNodeMonitoringProfileBindingMap.GetHashCode();
-             // This uses the ExpandoObject's own hash code, in line with the comparison in Equals.
+             // This hashes the extra fields by content, in line with the comparison in Equals.
              if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;

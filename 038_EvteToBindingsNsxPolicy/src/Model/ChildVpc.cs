@@ -258,9 +258,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
                 
-            // Equality compares the wrapped text with the other object's JSON without regard to
-            // case. A typed ChildVpc is therefore equal only if its indented serialization matches
-            // this text exactly, whitespace included.
+            // Equality compares the wrapped text with the other object's JSON, case included. A
+            // typed ChildVpc is therefore equal only if its indented serialization matches this
+            // text exactly, whitespace included.
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -364,8 +364,7 @@ public class CidrUsageDetails : IExtensionData, IEquatable<CidrUsageDetails>, IV
         {
             // Starts at 41, and each non-null field mixes in as hash*59 + fieldHash, wrapping on
             // overflow. For example, with only Cidr set and its hash equal to 3, the result is
-            // 41*59+3 = 2422. The lists contribute their List<T>.GetHashCode value rather than a
-            // hash of their contents.
+            // 41*59+3 = 2422. The lists contribute a hash of their contents, in order.
             int hashCode = 41;
             if (this.AvailableIpsCount != null)
             {

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Compares the raw text against the other object's JSON without regard to case, so the
+            // Compares the raw text against the other object's JSON, case included, so the
             // same data with different key order or whitespace counts as unequal; this makes
             // equality depend on exact formatting.
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + this.VhcPath.GetHashCode();
                 }
                 if (AdditionalProperties != null) {
-                    // Reference-based hash, matching the reference comparison in Equals.
+                    // Content-based hash, matching the content comparison in Equals.
                     hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hashCode;
@@ -353,7 +353,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
 
-            // Equality compares JSON text without regard to case, so formatting or key order
+            // Equality compares JSON text exactly, so case, formatting or key order
             // differences make otherwise equal objects unequal.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

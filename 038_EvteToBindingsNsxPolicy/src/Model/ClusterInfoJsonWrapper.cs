@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Compares exact text, ignoring only case. The same content with different whitespace
+            // Compares exact text, case included. The same content with different whitespace
             // or key order is unequal; for example, a one-line body against another object's
             // indented ToJson output does not match.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

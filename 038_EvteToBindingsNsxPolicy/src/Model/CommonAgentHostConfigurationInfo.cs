@@ -455,7 +455,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
    }
 
    /// <summary>
-   /// A typed instance whose serialized text matches, apart from case, counts as equal.
+   /// A typed instance whose serialized text matches exactly counts as equal.
    /// </summary>
    public bool Equals(CommonAgentHostConfigurationInfo input)
    {

@@ -16,8 +16,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
     
         /// <summary>
-        /// This is an override, not a hide, so Direction throws even when reached through a
-        /// CommunicationEntry reference.
+        /// This hides the base property, so Direction throws only through a wrapper-typed
+        /// reference, not a CommunicationEntry one.
         /// </summary>
         public new DirectionEnum? Direction
         {

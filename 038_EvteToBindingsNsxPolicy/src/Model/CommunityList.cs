@@ -271,9 +271,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           if (input == null)
           return false;
 
-          // Two objects are equal when their JSON text matches without regard to case, for example
-          // "A" against "a". Key order and whitespace therefore matter, and so does how the other
-          // side formats its own ToJson output.
+          // Two objects are equal when their JSON text matches exactly, case included. Key order
+          // and whitespace therefore matter, and so does how the other side formats its own ToJson
+          // output.
           return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

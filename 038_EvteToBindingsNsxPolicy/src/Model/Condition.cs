@@ -404,7 +404,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Exclude != null)
                     hashCode = (hashCode * 59) + this.Exclude.GetHashCode();
                 hashCode = (hashCode * 59) + this.ScopeOperator.GetHashCode();
-                // This uses reference hashing, which matches the reference comparison in Equals.
+                // This uses content hashing, which matches the content comparison in Equals.
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) return false;
 
             // Calls ToJson on the other object, so a plain model is serialized with indentation
-            // before the compare; its text has to match the wrapped text exactly, apart from case.
+            // before the compare; its text has to match the wrapped text exactly.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

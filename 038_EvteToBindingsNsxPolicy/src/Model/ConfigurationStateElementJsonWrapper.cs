@@ -51,8 +51,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public ConfigurationStateElementJsonWrapper (string jsonString)
         {
-            // The string is stored as given, with no parsing or null check. A null argument shows
-            // up later, when GetHashCode dereferences it.
+            // The string is stored as given, with no parsing or null check.
             _jsonString = jsonString;
         }
 

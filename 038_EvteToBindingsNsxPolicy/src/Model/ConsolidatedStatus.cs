@@ -275,7 +275,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public new ConsolidatedStatusEnum? _ConsolidatedStatus
         {
-            // The wrapper overrides Equals and GetHashCode to avoid them.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -14,8 +14,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// Overridden rather than hidden because the base property is virtual, so reads through a
-        /// Constraint reference throw as well.
+        /// Hidden with new although the base property is virtual, so reads through a
+        /// Constraint reference do not throw.
         /// </summary>
         public new Constraint.TargetOwnerTypeEnum? TargetOwnerType {
             get {

@@ -71,7 +71,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Fails when constructed with null text.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -13,8 +13,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
         /// <summary>
-        /// CountType is overridden, not hidden, so it throws even when read through a
-        /// CountActionArgument reference. The serializer skips it because ShouldSerializeCountType
+        /// CountType is hidden, not overridden, so a read through a CountActionArgument reference
+        /// gets the unset base value. The serializer skips it because ShouldSerializeCountType
         /// returns false.
         /// </summary>
         public new CountActionArgument.CountTypeEnum? CountType

@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + AvgCpuCoreUsageDpdk.GetHashCode();
                 hashCode = hashCode * 59 + HighestCpuCoreUsageNonDpdk.GetHashCode();
                 hashCode = hashCode * 59 + AvgCpuCoreUsageNonDpdk.GetHashCode();
-                // Hashes the object reference, in line with the reference check in Equals.
+                // Hashes by content, in line with the content check in Equals.
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;

@@ -708,8 +708,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // A case-only difference gives a different hash even though Equals says the
-            // objects are equal.
             return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 

@@ -289,9 +289,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         if (input == null)
             return false;
 
-        // Two instances each holding their own extension data therefore never compare equal, even
-        // with identical contents. Whether a property was set plays no part: an unset property
-        // and one set to null compare equal.
+        // Extension data is compared by content. Whether a property was set plays no part: an
+        // unset property and one set to null compare equal.
         return 
             (
                 this.CurrentStep == input.CurrentStep ||
@@ -351,7 +350,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = (hashCode * 59) + this.BackupId.GetHashCode();
         hashCode = (hashCode * 59) + this.StartTime.GetHashCode();
         hashCode = (hashCode * 59) + this.OperationType.GetHashCode();
-        // A reference hash is used, matching the reference comparison in Equals.
+        // A content hash is used, matching the content comparison in Equals.
         if (this.AdditionalProperties != null)
             hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         

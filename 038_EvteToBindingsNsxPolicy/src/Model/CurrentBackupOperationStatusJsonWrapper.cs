@@ -20,8 +20,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Overridden rather than hidden, so the throw also happens when the object is used through
-        /// a CurrentBackupOperationStatus reference.
+        /// Hidden rather than overridden, so the throw does not happen when the object is used
+        /// through a CurrentBackupOperationStatus reference.
         /// </summary>
         public new CurrentStepEnum? CurrentStep
         {

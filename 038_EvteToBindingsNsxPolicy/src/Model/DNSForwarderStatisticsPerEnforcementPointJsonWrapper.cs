@@ -75,8 +75,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
      
-            // e.g. "A" and "a" as values still match. A null _jsonString equals a null ToJson
-            // result.
+            // A null _jsonString equals a null ToJson result.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     

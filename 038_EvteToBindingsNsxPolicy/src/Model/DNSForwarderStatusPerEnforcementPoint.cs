@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
                 if (this.EnforcementPointPath != null)
                     hashCode = (hashCode * 59) + this.EnforcementPointPath.GetHashCode();
-                // Reference-based hash, consistent with the reference comparison in Equals.
+                // Content-based hash, consistent with the content comparison in Equals.
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;

@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             this._jsonString = jsonString;
         }
 
-        //Overrides all getter/setter with NotSupportedException.
+        //Hides all getter/setter with NotSupportedException.
         /// <summary>
         /// CounterValue getter or setter.
         /// </summary>

@@ -50,8 +50,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Hands back the stored text instead of serializing, which would run into the throwing
-        /// OverallStatus override.
+        /// Hands back the stored text instead of serializing.
         /// </summary>
         public override string ToJson()
         {

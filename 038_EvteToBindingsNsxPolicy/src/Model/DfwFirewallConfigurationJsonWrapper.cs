@@ -57,8 +57,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Equality is by JSON text: the other object is serialized and compared without regard to
-        /// case, so a parsed instance can equal a wrapper whose text matches exactly.
+        /// Equality is by JSON text: the other object is serialized and compared exactly, so a
+        /// parsed instance can equal a wrapper whose text matches exactly.
         /// </summary>
         public override bool Equals(object input)
         {

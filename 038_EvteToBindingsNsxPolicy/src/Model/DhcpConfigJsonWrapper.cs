@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the whole text without regard to case. The typed DhcpConfig.Equals does not
+            // Compares the whole text exactly. The typed DhcpConfig.Equals does not
             // mirror this, so a.Equals(b) can differ from b.Equals(a).
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

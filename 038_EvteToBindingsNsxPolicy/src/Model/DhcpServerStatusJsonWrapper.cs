@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Key or value casing alone does not count as a difference.
+            // Key or value casing alone counts as a difference.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -87,8 +87,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Validation messages</returns>
         public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
-            // Skips base validation entirely, because the base rules would read properties that
-            // throw.
+            // Skips base validation entirely.
             yield break;
         }
     }

@@ -252,7 +252,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public new bool Equals(DhcpStatistics input) {
             if (input == null) return false;
 
-            // For example, "{\"a\":1}" equals "{\"A\":1}" but not "{ \"a\": 1 }".
+            // For example, "{\"a\":1}" equals neither "{\"A\":1}" nor "{ \"a\": 1 }".
             return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 

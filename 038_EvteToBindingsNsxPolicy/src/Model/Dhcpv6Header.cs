@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <value>DHCP server message type </value>
         [DataMember(Name = "msg_type", EmitDefaultValue = true)]
         public virtual Dhcpv6Header.MsgTypeEnum? MsgType { 
-            // Virtual so that Dhcpv6HeaderJsonWrapper can override it to throw.
+            // Virtual, though Dhcpv6HeaderJsonWrapper hides it with new to throw.
             get
             {
                 return _MsgType;

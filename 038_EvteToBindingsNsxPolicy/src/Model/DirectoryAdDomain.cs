@@ -263,7 +263,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
           hashCode = (hashCode * 59) + this.SelectiveSyncSettings.GetHashCode();
         if (this.BaseDistinguishedName != null)
           hashCode = (hashCode * 59) + this.BaseDistinguishedName.GetHashCode();
-        // Reference-based hash, which matches the reference comparison in Equals.
+        // Content-based hash, which matches the content comparison in Equals.
         if (this.AdditionalProperties != null)
           hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;

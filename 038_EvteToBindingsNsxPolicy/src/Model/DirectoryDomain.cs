@@ -260,7 +260,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.Name.GetHashCode();
                     // ResourceType is always folded in, because an enum is never null.
                     hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
-                // This uses the list's own GetHashCode, not a hash of its elements.
+                // Lists are hashed element by element, in order.
                 if (this.LdapServers != null)
                 foreach (var item in this.LdapServers)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());

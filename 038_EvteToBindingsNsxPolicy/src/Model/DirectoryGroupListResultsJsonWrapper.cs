@@ -57,7 +57,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null) return false;
 
-            // Compares against the other side's ToJson text without regard to case; a typed
+            // Compares against the other side's ToJson text exactly; a typed
             // instance produces indented text and matches only when the strings agree.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         /// <summary>
         /// A plain DirectoryLdapServer matches only if its indented output matches this text
-        /// character for character, apart from case.
+        /// character for character.
         /// </summary>
         new public bool Equals(DirectoryLdapServer input)
         {

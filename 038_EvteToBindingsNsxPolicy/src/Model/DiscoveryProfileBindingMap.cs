@@ -178,7 +178,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            // hashing keeps case, unlike Equals.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

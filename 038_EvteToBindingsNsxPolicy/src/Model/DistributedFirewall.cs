@@ -1178,7 +1178,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                     hashCode = hashCode * 59 + this.StateInsertDrops.GetHashCode();
                     hashCode = hashCode * 59 + this.TcpFloodOverlimitDrops.GetHashCode();
                 // AdditionalProperties is skipped when null, so instances without extension data
-                // hash only over the counters. This matches the reference comparison in Equals.
+                // hash only over the counters. This matches the content comparison in Equals.
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // The hash depends on mutable counters. An instance used as a dictionary key or

@@ -622,8 +622,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Validation Result</returns>
         public override IEnumerable<IValidationResult> Validate()
         {
-            // Yields nothing, so a wrapper always validates clean, and the base rules are skipped
-            // because they would read the throwing properties.
+            // Yields nothing, so a wrapper always validates clean, and the base rules are skipped.
             yield break;
         }
 

@@ -193,8 +193,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // default unchecked context.
                 hashCode = hashCode * 59 + EnableSyncache.GetHashCode();
                 hashCode = hashCode * 59 + EnableRstSpoofing.GetHashCode();
-                // AdditionalProperties contributes only when present. It is reference-hashed,
-                // which matches the reference comparison used in Equals.
+                // AdditionalProperties contributes only when present. It is hashed by content,
+                // which matches the content comparison used in Equals.
                 if (AdditionalProperties != null)
                 {
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);

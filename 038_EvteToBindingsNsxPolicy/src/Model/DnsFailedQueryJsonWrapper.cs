@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // A typed DnsFailedQuery is equal only when its indented output matches this text
-            // apart from case, including property order and whitespace.
+            // exactly, including case, property order and whitespace.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

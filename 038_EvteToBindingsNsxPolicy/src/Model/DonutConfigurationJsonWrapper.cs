@@ -146,8 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Whitespace or member-order differences make two equivalent objects unequal. For
-            // example, {"count":"a"} equals {"COUNT":"A"}.
+            // Whitespace, member-order or case differences make two equivalent objects unequal.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

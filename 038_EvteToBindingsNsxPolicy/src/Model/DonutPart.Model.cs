@@ -76,7 +76,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 		///</summary>
 		///<returns>Hash code</returns>
 		public override int GetHashCode() {
-			// avoid relying on them as dictionary or set keys with mixed-case JSON.
 			return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 		}
 

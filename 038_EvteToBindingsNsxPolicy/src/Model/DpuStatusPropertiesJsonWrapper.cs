@@ -97,8 +97,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hashcode</returns>
         public override int GetHashCode()
         {
-            // This hash keeps case while Equals ignores it, so wrappers that are equal may not
-            // share a hash code.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

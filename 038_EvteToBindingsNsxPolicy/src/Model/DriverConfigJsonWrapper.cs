@@ -87,7 +87,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hashcode</returns>
         public override int GetHashCode()
         {
-            // Keeps case while Equals ignores it, so equal wrappers can hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </remarks>
         public new List<StaticFilter> StaticFilters
         {
-            // All overridden model properties throw in both accessors. The wrapper carries only
+            // All hidden model properties throw in both accessors. The wrapper carries only
             // text, and reading a member would otherwise silently return the unset base field.
             // Access through a DropdownFilterWidgetConfiguration reference reaches the base
             // property instead, because these use new, not override.

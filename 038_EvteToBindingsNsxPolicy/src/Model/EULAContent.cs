@@ -97,8 +97,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>JSON string representation of the object</returns>
         public override string ToJson()
         {
-            // Indented output: the text this returns is what a JSON wrapper compares against,
-            // ignoring case, in its Equals.
+            // Indented output: the text this returns is what a JSON wrapper compares against in
+            // its Equals.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
 

@@ -117,8 +117,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             
-            // With no list and no extra properties the hash is the seed 41. Each non-null part
-            // folds in as hash * 59 + part hash, e.g. 41 * 59 = 2419 plus the list's hash.
+            // With no list and no extra properties the hash is the seed 41. Each list element, in
+            // order, folds in as hash * 59 + element hash, e.g. 41 * 59 = 2419 plus the first's.
             int hashCode = 41;
             if (this.SecurityStrategies != null)
                 foreach (var item in this.SecurityStrategies)

@@ -111,8 +111,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code.</returns>
         public override int GetHashCode() {
-            // Wraps on overflow instead of throwing; with a base hash h and list hash r the result
-            // is h*59 + r.
+            // Wraps on overflow instead of throwing; from a base hash h, each result r folds in
+            // as h*59 + r, in order.
             unchecked
 			{
                 int hashCode = base.GetHashCode();

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares against the other object's ToJson output without case. Against a plain
+            // Compares against the other object's ToJson output exactly. Against a plain
             // instance this means indented serializer output, so a compact string never matches
             // it.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

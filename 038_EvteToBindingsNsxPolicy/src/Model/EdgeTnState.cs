@@ -262,7 +262,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.ProgressState.GetHashCode();
             if (this.TransportNodeState != null)
                 hashCode = hashCode * 59 + this.TransportNodeState.GetHashCode();
-            // Reference-based hash, like the equality check above.
+            // Content-based hash, like the equality check above.
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Stored as given, with no parsing. A null string breaks GetHashCode.
+        /// Stored as given, with no parsing.
         /// </summary>
         public EdgeTransportNodeMemoryUsageJsonWrapper(string jsonString)
         {
@@ -167,7 +167,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Equal objects can still hash differently.
             return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 

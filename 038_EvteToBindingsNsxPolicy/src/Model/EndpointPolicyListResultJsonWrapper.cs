@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
         /// <summary>
-        /// A null string is stored as-is and breaks GetHashCode.
+        /// A null string is stored as-is.
         /// </summary>
         public EndpointPolicyListResultJsonWrapper(string jsonString)
         {

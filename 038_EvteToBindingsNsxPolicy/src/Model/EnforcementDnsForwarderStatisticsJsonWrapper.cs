@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         private readonly string _jsonString;
         public EnforcementDnsForwarderStatisticsJsonWrapper(string jsonString) {
             // The string is stored exactly as given, with no parsing or checking; null is accepted
-            // here but breaks GetHashCode later.
+            // and hashes to 0.
             _jsonString = jsonString;
         }
         /// <summary>

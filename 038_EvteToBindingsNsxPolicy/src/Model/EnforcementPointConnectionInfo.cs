@@ -329,8 +329,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// ResourceType is virtual, so this override also fires through a base-class reference,
-        /// unlike the hidden address property below.
+        /// Hidden with new, like the address property below, so a base-class reference reads the
+        /// base value instead of throwing.
         /// </summary>
         public new ResourceTypeEnum ResourceType
         {

@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality compares raw text without case, so formatting or member order differences
+            // Equality compares raw text exactly, so formatting or member order differences
             // make otherwise equal JSON unequal.
             return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal)==0;
         }

@@ -215,8 +215,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.SrcMac.GetHashCode();
                 if (this.DstMac != null)
                     hashCode = hashCode * 59 + this.DstMac.GetHashCode();
-                // This uses the reference hash of the converted object, consistent with the
-                // reference comparison in Equals.
+                // This uses a content hash of the extension data, consistent with the content
+                // comparison in Equals.
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality compares raw text without case, so differences in whitespace or member
+            // Equality compares raw text exactly, so differences in whitespace or member
             // order make otherwise equal JSON unequal. An ordinary EthernetHeader on the right is
             // compared through its indented serialization.
             return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal)==0;

@@ -50,8 +50,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public new ModeEnum? Mode
         {
-            // Mode is virtual, so unlike the hidden members this override throws through any
-            // reference, including during base serialization.
+            // Hidden with new like the other members, so only a wrapper-typed read throws; base
+            // serialization reads the base field.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public class EvpnTenantConfigListResultJsonWrapper: EvpnTenantConfigListResult, IJsonWrapper, IEquatable<EvpnTenantConfigListResult> {
         /// <param name="jsonString">jsonString</param>
         public EvpnTenantConfigListResultJsonWrapper(string jsonString) {
-            // Stored as is; it may be null, which breaks GetHashCode.
+            // Stored as is; it may be null, which hashes to 0.
             _jsonString = jsonString;
         }
         /// <summary>

@@ -137,8 +137,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Two wrappers holding "A" and "a" compare equal but may hash apart, so hashed
-            // collections can treat them as different keys.
             return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Ordinal comparison of the JSON text with case ignored; a parsed Ipv6Header holding
+            // Ordinal comparison of the JSON text; a parsed Ipv6Header holding
             // the same data serializes with indentation, so it differs whenever the whitespace
             // differs.
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

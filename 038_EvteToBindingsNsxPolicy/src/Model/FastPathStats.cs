@@ -555,7 +555,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.FlowTableOccupancy75Pct.GetHashCode();
                     hashCode = hashCode * 59 + this.FlowTableOccupancy0Pct.GetHashCode();
                 // The null guard only matters for readability. The property hash here is
-                // reference-based, which is consistent with the reference comparison in Equals.
+                // content-based, which is consistent with the content comparison in Equals.
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;

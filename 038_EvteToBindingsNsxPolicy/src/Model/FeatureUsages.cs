@@ -468,8 +468,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 {
                     hashCode = (hashCode * 59) + this.GATEWAY_FIREWALL.GetHashCode();
                 }
-                // Hashes the object reference, which matches the reference comparison used in
-                // Equals.
+                // Hashes by content, which matches the content comparison used in Equals.
                 if (this.AdditionalProperties != null)
                 {
                     hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);

@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // SiteAllocationIndices (List<SiteAllocationIndexForEdge>)
             if(SiteAllocationIndices != null)
             {
-                // Uses the list object's own hash rather than hashing its elements.
+                // Hashes each element, in order.
                 foreach (var item in SiteAllocationIndices)
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }

@@ -516,7 +516,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
 
             // A plain model's ToJson is indented, so differences in whitespace or key order
-            // make two values unequal. For example, {"name":"a"} equals {"NAME":"A"} but not
+            // make two values unequal. For example, {"name":"a"} equals neither {"NAME":"A"} nor
             // { "name": "a" }.
             return 
                 string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;

@@ -430,7 +430,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 hashCode = hashCode * 59 + this.SiteType.GetHashCode();
-                // Uses the list object's own GetHashCode, not a hash built from its elements.
+                // Folds in each element's hash, in order.
                 if (this.ComponentStatus != null)
                     foreach (var item in this.ComponentStatus)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());

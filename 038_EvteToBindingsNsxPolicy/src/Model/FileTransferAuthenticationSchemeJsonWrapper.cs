@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares raw text without case sensitivity against the other object's JSON. A normal
+            // Compares raw text exactly against the other object's JSON. A normal
             // instance yields indented JSON, so differences in layout or member order make equal
             // data compare unequal.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -226,8 +226,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             var sb = new StringBuilder();
             sb.Append("ProtocolName: ").Append(ProtocolName).Append(", ");
-            // Appending the nested scheme calls its ToString, which includes the password in plain
-            // text.
+            // Appending the nested scheme calls its ToString, which masks the password.
             sb.Append("AuthenticationScheme: ").Append(AuthenticationScheme).Append(", ");
             sb.Append("HostKeyAlgorithm: ").Append(HostKeyAlgorithm).Append(", ");
             sb.Append("SshFingerprint: ").Append(SshFingerprint);

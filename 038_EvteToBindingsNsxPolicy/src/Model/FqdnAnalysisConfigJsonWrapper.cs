@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
             // the other object's ToJson is indented, so a plain instance equals a wrapper only
-            // when the texts match character for character, apart from case.
+            // when the texts match character for character.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -131,8 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked {
                 int hashCode = base.GetHashCode();
                 if (this.Results != null) {
-                    // The list's own GetHashCode is used here, which is not derived from its
-                    // elements.
+                    // Each element's hash is folded in, in order.
                     foreach (var item in this.Results)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }

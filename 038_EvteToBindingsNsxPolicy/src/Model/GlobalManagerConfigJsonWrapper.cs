@@ -99,7 +99,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash depends on case while equality ignores it.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         #endregion

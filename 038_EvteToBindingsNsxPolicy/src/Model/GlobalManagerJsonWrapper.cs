@@ -144,7 +144,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash depends on case but equality does not.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         #endregion

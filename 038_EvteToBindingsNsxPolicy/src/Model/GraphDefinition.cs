@@ -217,7 +217,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Label.Equals(input.Label))
                 ) && 
                 (
-                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) //ExpandoObject == ExpandoObject
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -239,7 +239,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.RenderConfiguration != null)
                 {
-                    // This uses the list's own hash, not a hash built from its elements.
+                    // Each element is hashed in order.
                     foreach (var item in this.RenderConfiguration)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }

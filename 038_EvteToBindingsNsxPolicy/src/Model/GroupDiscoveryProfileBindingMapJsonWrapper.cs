@@ -49,8 +49,7 @@ private readonly string _jsonString;
     }
 
 	/// <summary>
-	/// A typed map serializes indented, so it matches only if the text is identical apart
-	/// from case.
+	/// A typed map serializes indented, so it matches only if the text is identical.
 	/// </summary>
 	public bool Equals(GroupDiscoveryProfileBindingMap input) {
 	    if (input == null)

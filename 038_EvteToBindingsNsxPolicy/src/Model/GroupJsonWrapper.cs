@@ -107,9 +107,6 @@ private readonly string _jsonString;
 	    return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
     }
 
-	/// <summary>
-	/// So "A" and "a" compare equal but may hash differently.
-	/// </summary>
 	public override int GetHashCode() {
 	    return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }

@@ -89,8 +89,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-only differences may give different hashes for instances that Equals treats as
-            // equal.
             return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 

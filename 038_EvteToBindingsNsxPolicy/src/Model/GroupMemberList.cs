@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = 41;
             if (this.Members != null)
             {
-                // This hash depends on the list instance, not its ids.
+                // This hash depends on the ids, in order.
                 foreach (var item in this.Members)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }

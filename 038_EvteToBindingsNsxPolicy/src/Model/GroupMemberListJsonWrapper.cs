@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The formatting must otherwise match character for character.
+            // The text, formatting included, must match character for character.
             return String.Compare(
                 this._jsonString, 
                 input.ToJson(), 

@@ -311,8 +311,8 @@ public bool ShouldSerializeSubHeaders() {
   {
     private string _jsonString;
     /// <summary>
-    /// Only ContentAlignment is overridden; the other three members below hide the base properties
-    /// with new members, so code holding a Header reference still reaches the base fields.
+    /// ContentAlignment and the other three members below hide the base properties, so code
+    /// holding a Header reference still reaches the base fields.
     /// </summary>
     public new Nullable<Header.ContentAlignmentEnum> ContentAlignment
     {

@@ -294,8 +294,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case, unlike Equals, so two wrappers equal by Equals can give different
-            // hash codes.
             return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 

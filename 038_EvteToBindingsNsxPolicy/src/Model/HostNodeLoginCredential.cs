@@ -56,7 +56,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// but not limited to, are as follows:
         /// 1. During deserialization of a JSON, properties that do not have any corresponding field in its RootType are stored in this object.
         /// 2. During serialization, any properties stored in this object, will also be serialized along with other defined properties.
-        /// 3. On comparison of two objects of a type, the data stored in this will have no bearing.
+        /// 3. On comparison of two objects of a type, the data stored in this is compared by content.
         /// 4. Some methods of this type will exclude some or all of its data depending upon the situation. For example, ToString()
         ///    will only return defined properties.
         /// </summary>

@@ -460,7 +460,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 				return false;
 
 			// A typed instance matches only if its indented ToJson output has the same
-			// characters apart from case.
+			// characters.
 			return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 

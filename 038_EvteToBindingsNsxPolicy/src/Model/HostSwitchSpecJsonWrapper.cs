@@ -25,8 +25,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// called accidentally (it should not get called in Json Wrapper typed object). 
         /// </summary>
         public new ResourceTypeEnum ResourceType { 
-            // Throws so that any read through this wrapper, including a read through a
-            // HostSwitchSpec reference, fails loudly instead of returning an empty value.
+            // Throws so that a read through a wrapper-typed reference fails loudly; a read through
+            // a HostSwitchSpec reference gets the base value instead.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");

@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			if (input == null)
 				return false;
 				
-			// Compares the stored text with the other side's JSON without regard to case, so any
+			// Compares the stored text with the other side's JSON exactly, so any
 			// difference in formatting or key order counts as unequal.
 			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}

@@ -625,7 +625,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         return false;
       }
       // The other object's ToJson is indented serialization unless it is also a wrapper, so text
-      // equality depends on matching whitespace and member order, compared without regard to case.
+      // equality depends on matching whitespace, member order and case.
       return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
 

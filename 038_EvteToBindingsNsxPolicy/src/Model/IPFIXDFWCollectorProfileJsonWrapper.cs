@@ -49,7 +49,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override bool Equals(object input)
         {
             // Equality rests on matching JSON text, so a typed profile only matches when its
-            // indented serialization matches exactly, apart from case.
+            // indented serialization matches exactly.
             return this.Equals(input as IPFIXDFWCollectorProfile);
         }
 

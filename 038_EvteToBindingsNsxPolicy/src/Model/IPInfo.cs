@@ -320,7 +320,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Equal only when the other object's JSON text matches this text apart from case;
+            // Equal only when the other object's JSON text matches this text exactly;
             // whitespace and key order both count.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Both texts must match character for character apart from case, so the same data with
+            // Both texts must match character for character, so the same data with
             // different whitespace or key order is not equal.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0; ;
         }

@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.ExclusionList != null)
                 {
-                    // This uses the list object's own hash, not a hash of its elements.
+                    // Each element folds in, in order.
                     foreach (var item in this.ExclusionList)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }

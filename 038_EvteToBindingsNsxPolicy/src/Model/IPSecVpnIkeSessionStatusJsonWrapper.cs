@@ -48,7 +48,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// IPSecVpnIkeSessionStatus is used in anyway.
         /// </summary>
         public new string FailReason { 
-            // FailReason is not virtual in the base, so it is hidden with new. Base-typed access
+            // FailReason is hidden with new, not overridden. Base-typed access
             // still reads the base value, which is always null here.
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of" +

@@ -104,8 +104,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
          }
 
         /// <summary>
-        /// Equality needs the same prefix length, the same addresses in the same order, and the
-        /// same additional-properties object. Two lists that are both null count as equal.
+        /// Equality needs the same prefix length, the same addresses in the same order, and
+        /// additional properties with the same content. Two lists that are both null count as equal.
         /// </summary>
         public bool Equals(IPSubnet input) {
             if (input == null) {

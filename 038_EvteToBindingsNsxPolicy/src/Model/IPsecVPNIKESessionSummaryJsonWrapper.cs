@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
         
         /// <summary>
-        /// The string is not checked, so an invalid value fails only where it is later parsed or
-        /// hashed.
+        /// The string is not checked, so an invalid value fails only where it is later parsed.
         /// </summary>
         public IPsecVPNIKESessionSummaryJsonWrapper(String jsonString) {
             _jsonString = jsonString;

@@ -267,7 +267,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.DomainName != null)
                     hashCode = hashCode * 59 + this.DomainName.GetHashCode();
 
-                // Adds the cached ExpandoObject's own hash, not its contents.
+                // Adds a hash of the extension data's contents.
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 

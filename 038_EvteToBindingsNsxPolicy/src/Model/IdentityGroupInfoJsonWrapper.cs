@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compare the underlying json string after ignoring the case
+            // Compare the underlying json string exactly
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compare the underlying json string after ignoring the case
+            // Compare the underlying json string exactly
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
@@ -149,7 +149,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code integer</returns>
         public override int GetHashCode()
         {
-            // Values that are equal under Equals may hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -158,8 +158,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // A wrapper subclass arriving here as input is compared field by field through its own
-            // property overrides.
+            // A wrapper subclass arriving here as input is compared field by field through its
+            // unset base fields; its hiding properties are not used.
             return this.Equals(input as IdfwVirtualMachineCondition);
         }
 

@@ -87,8 +87,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares raw text with no case sensitivity against the other object's indented JSON,
-            // so key order and whitespace must match.
+            // Compares raw text exactly against the other object's indented JSON, so case, key
+            // order and whitespace must match.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

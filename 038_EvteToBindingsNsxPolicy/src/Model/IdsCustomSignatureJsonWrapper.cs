@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
             // An ordinary IdsCustomSignature produces indented JSON, so it matches only text laid
-            // out the same way. A null wrapped string throws when the other object is a wrapper.
+            // out the same way.
             return
                 string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
                         }

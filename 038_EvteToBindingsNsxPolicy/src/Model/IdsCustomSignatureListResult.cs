@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
             unchecked {
                 int hashCode = base.GetHashCode();
-                // The list is hashed by its own GetHashCode, not by its items.
+                // The list is hashed by its items, in order.
                 if (this.Results != null)
                     foreach (var item in this.Results)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());

@@ -21,8 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public IdsCustomSignatureSettingsJsonWrapper(string jsonString)
         {
-            // Stored without checks; a null string fails only in GetHashCode or when the text is
-            // read.
+            // Stored without checks; null is accepted.
             this._jsonString = jsonString;
         }
         #endregion

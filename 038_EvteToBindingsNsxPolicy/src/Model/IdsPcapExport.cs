@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Compares against the other object's ToJson text with case ignored, so two exports
+            // Compares against the other object's ToJson text exactly, so two exports
             // that hold the same data but differ in spacing, indentation or property order compare
             // unequal.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

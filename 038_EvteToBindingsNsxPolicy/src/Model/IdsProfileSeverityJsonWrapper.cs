@@ -41,7 +41,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             get
             {
-                // Any access through this type throws, like the overridden Severity.
+                // Any access through this type throws, like the hidden Severity.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 

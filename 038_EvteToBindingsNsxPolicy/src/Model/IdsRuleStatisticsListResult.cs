@@ -103,8 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked {
                 int hashCode = base.GetHashCode();
                 if (Results != null) {
-                    // Uses the list's own hash code, which depends on the list instance rather
-                    // than its items.
+                    // Folds in each item's hash, in order.
                     foreach (var item in Results)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }

@@ -269,7 +269,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.Oversubscription.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    // Reference hash, in line with the reference comparison in Equals.
+                    // Content hash, in line with the content comparison in Equals.
                     hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;

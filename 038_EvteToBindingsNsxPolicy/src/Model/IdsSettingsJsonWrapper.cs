@@ -41,7 +41,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
         
         /// <summary>
-        /// Declared here without override, yet it throws on get and set just like the overridden
+        /// Declared here without override, so it throws on get and set just like the hidden
         /// property above.
         /// </summary>
         public System.Nullable<bool> IdsEverEnabled

@@ -421,7 +421,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                     /// <summary>
                     /// A plain IdsSignature produces its own ToJson text, so it is equal only if
-                    /// that text matches character for character apart from case. Differences in
+                    /// that text matches character for character. Differences in
                     /// whitespace or key order make the result false.
                     /// </summary>
                     public bool Equals(IdsSignature input)

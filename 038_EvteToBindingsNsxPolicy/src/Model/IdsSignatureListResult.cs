@@ -118,8 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             // Uses 59 as the multiplier to combine the base hash with the hashes of non-null
-            // members. Null members are skipped. Results contributes the list's own GetHashCode,
-            // not a hash of its items.
+            // members. Null members are skipped. Results contributes a hash of its items, in order.
             int hashCode = base.GetHashCode();
             if (this.Results != null)
                 foreach (var item in this.Results)

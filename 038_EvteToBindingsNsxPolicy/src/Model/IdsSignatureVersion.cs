@@ -356,7 +356,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // an empty Nullable returns 0. Reference fields are skipped when null, which
                 // leaves the hash unchanged.
                 int hashCode = base.GetHashCode();
-                // The list adds its own GetHashCode, not a combination of its items.
+                // The list adds a combination of its items, in order.
                 if (this.Sites != null)
                     foreach (var item in this.Sites)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());

@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Returns true if objects are of the same type and Json string are identical(case-insensitive)
+        /// Returns true if objects are of the same type and Json string are identical
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
@@ -228,7 +228,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(IdsSignatureVersion input)
         {
-            // For example, "LATEST" and "latest" compare equal here.
             return (input == null)
                 ? false
                 : string.Compare(

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash uses the stored text as given and does not go through the overridden
+            // The hash uses the stored text as given and does not go through the hidden
             // properties, so it does not throw.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }

@@ -220,7 +220,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             // Indented output matters. The wrapper's Equals compares its stored text against this
             // string, so a wrapper equals a plain model only when its text matches this exact
-            // layout, ignoring case.
+            // layout.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
 

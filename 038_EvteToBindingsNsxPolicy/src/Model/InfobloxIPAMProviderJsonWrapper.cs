@@ -61,7 +61,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			if (input == null)
 				return false;
 			// a typed provider equals this wrapper only if its ToJson output matches the stored
-			// text exactly apart from case.
+			// text exactly.
 			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 

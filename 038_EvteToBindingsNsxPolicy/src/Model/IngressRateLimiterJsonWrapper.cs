@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(IngressRateLimiter input) {
             if (input == null)
                 return false;
-            // By default Json Comparison ignoring the case
+            // By default Json Comparison respecting the case
             return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 

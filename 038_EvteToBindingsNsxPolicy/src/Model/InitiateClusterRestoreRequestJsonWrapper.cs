@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // read-only properties, so only its extension members take part.
             if (input == null)
                 return false;
-            // By default Json Comparison ignoring the case
+            // By default Json Comparison respecting the case
             return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 

@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(Injection input) {
             if (input == null)
                 return false;
-            // By default Json Comparison ignoring the case
+            // By default Json Comparison respecting the case
             return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 

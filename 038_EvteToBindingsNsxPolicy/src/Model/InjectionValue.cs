@@ -126,8 +126,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(InjectionValue input)
         {
-            // A wrapper passed in still compares by ResourceType here, and its ResourceType getter
-            // throws.
+            // A wrapper passed in still compares by ResourceType here, reading its unset base
+            // value.
             if (input == null)
                 return false;
             // The == check already covers equal enum values, so the Equals call adds nothing for

@@ -61,7 +61,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares text against the other object's JSON with case ignored, so the result
+            // Compares text against the other object's JSON exactly, so the result
             // depends on formatting; the same data indented differently is not equal.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

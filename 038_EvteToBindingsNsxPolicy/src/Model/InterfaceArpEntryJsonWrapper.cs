@@ -67,8 +67,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         /// <summary>
-        /// Hashes the exact text with case kept, so two wrappers that Equals treats as equal can
-        /// still hash differently.
+        /// Hashes the exact text, consistent with Equals.
         /// </summary>
         public override int GetHashCode() { return _jsonString == null ? 0 : _jsonString.GetHashCode(); }
 

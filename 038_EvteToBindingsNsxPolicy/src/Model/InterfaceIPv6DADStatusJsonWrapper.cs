@@ -32,8 +32,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Status is virtual in the base class, so this override throws even when called through an
-        /// InterfaceIPv6DADStatus reference, unlike the "new" properties below.
+        /// Hidden with "new", like the properties below, so an InterfaceIPv6DADStatus reference
+        /// reads the base value instead of throwing.
         /// </summary>
         public new InterfaceIPv6DADStatus.StatusEnum? Status
         {

@@ -727,8 +727,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // also builds the cached ExpandoObject as a side effect.
                 if (AdditionalProperties != null)
                 {
-                    // This uses the hash of the cached ExpandoObject. It stays the same for the
-                    // life of the instance because the cache is never replaced once built.
+                    // This hashes the extension data by content.
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public InterfaceStatsJsonWrapper(string jsonString) 
         {
             // Stored without parsing or checking, so malformed text and null are both accepted
-            // here. A null value only fails later, in GetHashCode.
+            // here.
             _jsonString = jsonString;
         }
 

@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">JSON string.</param>
         public InterfaceSubnetJsonWrapper(string jsonString) 
         {
-            // Not parsed or checked; null is accepted and only fails later in GetHashCode.
+            // Not parsed or checked; null is accepted.
             _jsonString = jsonString;
         }
 

@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             
-            // Matches the stored text against the other object's ToJson without regard to case. An
+            // Matches the stored text against the other object's ToJson exactly. An
             // ordinary summary serializes indented and leaves out its read-only fields, so it will
             // rarely match the raw text.
             return 

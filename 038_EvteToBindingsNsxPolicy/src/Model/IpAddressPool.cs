@@ -528,8 +528,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// This does not run the base validation, which would read the properties that throw, so a
-        /// wrapper always reports no errors.
+        /// This does not run the base validation, so a wrapper always reports no errors.
         /// </summary>
         public override IEnumerable<IValidationResult> Validate()
         {

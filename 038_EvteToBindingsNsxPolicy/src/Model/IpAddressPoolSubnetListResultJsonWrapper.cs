@@ -73,7 +73,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares serialized text without regard to case; differently formatted but
+            // Compares serialized text exactly; differently formatted but
             // equivalent JSON is unequal.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

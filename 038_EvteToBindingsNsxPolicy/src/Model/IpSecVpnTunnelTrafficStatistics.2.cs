@@ -15,9 +15,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Read-only statistics for one tunnel, filled from JSON. Every property has a ShouldSerialize
     /// method that returns false, so ToJson emits none of the named fields; values flow in from the
-    /// server but are never sent back. Equality and hashing compare every property, but the
-    /// extra-field part compares by reference, so two separately deserialized copies with unknown
-    /// fields are unequal.
+    /// server but are never sent back. Equality and hashing compare every property, and extra
+    /// fields by content.
     /// </summary>
     [DataContract(Name = "IpSecVpnTunnelTrafficStatistics")]
     public class IpSecVpnTunnelTrafficStatistics : EvteTo.Binding.OpenApi.Model.IExtensionData, IEquatable<IpSecVpnTunnelTrafficStatistics>, IValidatableObject
@@ -369,8 +368,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // leaves _jsonExtensionData unset.
                     _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
                 }
-                // The same cached instance is returned each time, which is what lets the reference
-                // comparison in Equals succeed for an object compared with itself.
+                // The same cached instance is returned each time.
                 return _jsonExtensionExpandoObject;
             }
         }

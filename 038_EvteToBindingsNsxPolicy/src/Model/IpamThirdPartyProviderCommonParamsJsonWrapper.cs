@@ -58,7 +58,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // This compares serialized text without regard to case. Equal content with different
+            // This compares serialized text exactly. Equal content with different
             // whitespace or key order compares unequal. When input is a plain model, its indented
             // ToJson output is what gets compared.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -77,9 +77,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // This compares text without regard to case. When the input is a parsed model, its
-            // indented ToJson output must match this string character for character, apart from
-            // case.
+            // This compares text exactly. When the input is a parsed model, its indented ToJson
+            // output must match this string character for character.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The comparison is by text, without case, against the other object's serialized form;
+            // The comparison is by exact text against the other object's serialized form;
             // whitespace or member order differences make the objects unequal.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }

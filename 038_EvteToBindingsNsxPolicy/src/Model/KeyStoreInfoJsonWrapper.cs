@@ -54,8 +54,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// A typed KeyStoreInfo matches only if its serialized form is textually identical apart
-        /// from case.
+        /// A typed KeyStoreInfo matches only if its serialized form is textually identical.
         /// </summary>
         public bool Equals(KeyStoreInfo input)
         {

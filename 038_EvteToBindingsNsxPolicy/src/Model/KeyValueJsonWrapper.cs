@@ -51,8 +51,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// This can match a typed KeyValue whose indented serialization is identical apart from
-        /// case.
+        /// This can match a typed KeyValue whose indented serialization is identical.
         /// </summary>
         public bool Equals(KeyValue input)
         {

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // Results are compared element by element in order, using each L2VPNService's own
-            // Equals, which throws for an L2VPNServiceJsonWrapper element.
+            // Equals.
             return 
                 base.Equals(input) &&
                 (

@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 if (TransportTunnels != null)
                 {
-                    // Uses the list object's own GetHashCode, not a hash over its elements.
+                    // Folds in each element's hash, in order.
                     foreach (var item in TransportTunnels)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }

@@ -17,8 +17,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
         /// <summary>
-        /// ResourceType is overridden and not hidden, so the base ToString, the base Equals and
-        /// JSON serialization of this object all throw through it.
+        /// ResourceType is hidden with new, so the base ToString and the base Equals read the
+        /// unset base value instead of throwing.
         /// </summary>
         public new ResourceTypeEnum ResourceType { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
 

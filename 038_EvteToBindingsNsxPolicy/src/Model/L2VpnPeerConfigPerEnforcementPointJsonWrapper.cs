@@ -19,8 +19,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Overridden rather than hidden so that callers using the base type also get the
-        /// exception, and the base Equals and ToString would throw if they reached it.
+        /// Hidden rather than overridden, so callers using the base type, including the base
+        /// Equals and ToString, read the base value and get no exception.
         /// </summary>
         public new L2VpnPeerConfigPerEnforcementPoint.ResourceTypeEnum ResourceType
         {

@@ -256,7 +256,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// Property overridden. Throws Not supported Error when accessed
+        /// Property hidden. Throws Not supported Error when accessed
         /// </summary>
         public new L3VpnStatisticsPerEnforcementPoint.ResourceTypeEnum ResourceType { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
         /// <summary>

@@ -30,10 +30,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public L7AccessEntryJsonWrapper(string jsonString) : base()
         {
-            // The string is stored as given. GetHashCode needs it to be non-null. The hidden
-            // properties (new) only throw when accessed through this type; through an
-            // L7AccessEntry reference the base properties are used, except Action, which is
-            // overridden and throws either way.
+            // The string is stored as given. The hidden properties (new), Action included, only
+            // throw when accessed through this type; through an L7AccessEntry reference the base
+            // properties are used.
             this._jsonString = jsonString;
         }
 

@@ -356,7 +356,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
        private readonly string _jsonString;
 
        /// <summary>
-       /// ToJson is overridden as well, so it never reaches them.
+       /// ToJson is overridden, so it never reaches the typed properties.
        /// </summary>
        public new Nullable<MatchTypeEnum> MatchType 
         {

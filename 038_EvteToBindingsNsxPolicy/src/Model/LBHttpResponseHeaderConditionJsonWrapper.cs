@@ -109,8 +109,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing also keeps case, unlike Equals, so instances that compare equal can
-            // hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>

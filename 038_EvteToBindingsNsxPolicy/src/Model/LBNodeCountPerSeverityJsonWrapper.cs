@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // When the input is a plain model, its indented ToJson output must match the wrapped
-            // text character for character, apart from case.
+            // text character for character.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
       

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         /// <summary>
         /// The JSON text is stored as given, with no parsing or validation; null is accepted here
-        /// but breaks GetHashCode later.
+        /// and hashes to 0.
         /// </summary>
         public LBPersistenceProfileJsonWrapper(string jsonString) : base()
         {

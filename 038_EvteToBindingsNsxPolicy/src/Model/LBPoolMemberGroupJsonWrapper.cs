@@ -22,9 +22,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       {
          get
          {
-            // This property is an override rather than a new member, so base members that call it
-            // (Equals, GetHashCode, ToString and serialization through the base type) throw
-            // NotSupportedException on a wrapper.
+            // This property hides the base one with new, so base members that read it (Equals,
+            // GetHashCode, ToString and serialization through the base type) get the unset base
+            // field instead of throwing.
             throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
          }
          set

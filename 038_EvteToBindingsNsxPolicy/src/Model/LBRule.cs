@@ -361,8 +361,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Overridden, not hidden, so even base-typed access to these throws, including from
-        /// ToString and the base Equals and GetHashCode.
+        /// Hidden with new, so base-typed access to these, including from ToString and the base
+        /// Equals, reads the base fields instead of throwing.
         /// </summary>
         public new MatchStrategyEnum? MatchStrategy
         {

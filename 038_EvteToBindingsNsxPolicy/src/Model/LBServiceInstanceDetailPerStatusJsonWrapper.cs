@@ -23,8 +23,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             get
             {
-                // Status is overridden, unlike the hidden properties, so even base-typed access
-                // throws, including when the base class's Equals, GetHashCode or ToString read it.
+                // Hidden with new, like the other properties, so base-typed access reads the
+                // unset base value instead of throwing.
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
@@ -90,8 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>JSON string presentation of the object</returns>
         public override string ToJson()
         {
-               // The raw text is returned so serializing the base class, whose Status getter
-               // throws here, is avoided.
+               // The raw text is returned instead of serializing the base class.
                return _jsonString;
         }
 

@@ -604,8 +604,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public LBServiceUsageSummaryJsonWrapper(string jsonString)
         {
-            // The text is stored without parsing, so invalid JSON or null is accepted here. A null
-            // value only causes a failure later, in GetHashCode.
+            // The text is stored without parsing, so invalid JSON or null is accepted here.
             _jsonString = jsonString;
         }
 

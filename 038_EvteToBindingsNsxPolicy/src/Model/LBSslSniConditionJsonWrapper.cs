@@ -56,7 +56,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override string ToJson()
         {
             // Returned as stored, so equality against a typed condition depends on matching its
-            // indented serialization exactly, case aside.
+            // indented serialization exactly.
             return _jsonString;
         }
 

@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares the raw text without regard to case. Whitespace and field order count, so
+            // Compares the raw text exactly. Case, whitespace and field order count, so
             // JSON that means the same thing but is laid out differently does not match.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

@@ -262,7 +262,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The strings are compared ordinally with case ignored. Two JSON texts that differ
+            // The strings are compared ordinally. Two JSON texts that differ
             // only in whitespace or key order are not equal, so a wrapper and a typed object match
             // only if the typed object's indented serialization is textually identical.
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

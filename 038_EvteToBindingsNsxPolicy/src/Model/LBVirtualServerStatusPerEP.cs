@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // ResourceType is compared ordinally and case-sensitively, and two nulls count as
-            // equal. AdditionalProperties is compared with ==.
+            // equal. AdditionalProperties is compared by content.
             return
                 base.Equals(input) &&
                 (

@@ -24,8 +24,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         #region Override
 
         /// <summary>
-        /// Because this is a real override, it throws even when reached through a
-        /// LabelValueConfiguration reference, unlike the new members below.
+        /// Hidden with new like the members below, so it does not throw when reached through a
+        /// LabelValueConfiguration reference.
         /// </summary>
         public new SubTypeEnum? SubType
         {

@@ -268,7 +268,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
               // LoadBalanceAlgorithm
               } else { return false; }
               
-              // Reference comparison only, as in the other model.
+              // Compared by content.
               if (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)) {
               // AdditionalProperties
               } else { return false; }

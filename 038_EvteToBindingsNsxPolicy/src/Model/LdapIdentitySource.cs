@@ -273,7 +273,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Both lists are compared element by element and in order with SequenceEqual. Two null
             // lists are equal, but a null list and an empty list are not. Strings are compared
-            // ordinally and case-sensitively. AdditionalProperties is compared with ==.
+            // ordinally and case-sensitively. AdditionalProperties is compared by content.
             return
                 base.Equals(input) &&
                 (

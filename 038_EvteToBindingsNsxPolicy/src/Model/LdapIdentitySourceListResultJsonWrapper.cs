@@ -76,8 +76,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Returns true if LdapIdentitySourceListResult instances are equal to the extent that json string representing them are identical when
-        /// compared using case insensitive comparison 
+        /// Returns true if LdapIdentitySourceListResult instances are equal to the extent that json string representing them are identical
         /// </summary>
         /// <param name="input">Instance of LdapIdentitySourceListResult to be compared</param>
         /// <returns>Boolean</returns>

@@ -57,7 +57,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public LegendJsonWrapper(string jsonString) => _jsonString = jsonString;
 
         /// <summary>
-        /// Reading or writing these members always throws, the same as the overridden ones above.
+        /// Reading or writing these members always throws, the same as the hidden ones above.
         /// Callers must use ToJson or GetJson for the content.
         /// </summary>
         public string OtherGroupLegendLabel

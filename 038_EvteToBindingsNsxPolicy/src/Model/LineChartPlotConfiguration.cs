@@ -503,7 +503,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.ShowMinMaxOnSeries.GetHashCode();
                 hashCode = hashCode * 59 + this.ShowGridLines.GetHashCode();
                 // AdditionalProperties is mixed in only when it is non-null. Its hash is by
-                // reference, like the Equals comparison.
+                // content, like the Equals comparison.
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;

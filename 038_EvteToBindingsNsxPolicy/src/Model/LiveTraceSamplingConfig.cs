@@ -154,8 +154,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Boolean</returns>
         public override bool Equals(object input) {
             // A LiveTraceSamplingConfigJsonWrapper passed here is cast and compared field by
-            // field, and its property getters throw. So comparing a plain config with a wrapper
-            // throws instead of returning false.
+            // field through its unset base properties, so comparing a plain config with a wrapper
+            // does not throw.
             return this.Equals(input as LiveTraceSamplingConfig);
         }
 

@@ -84,8 +84,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Differences in whitespace or member order make equal settings unequal, and
-            // differences in casing alone count as equal.
+            // Differences in whitespace, member order or casing make equal settings unequal.
             return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 
         }

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Calling it through a base reference runs the base comparison, which reads the
-            // overridden enum properties and throws.
+            // unset base properties.
             return
                 (
                     string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0

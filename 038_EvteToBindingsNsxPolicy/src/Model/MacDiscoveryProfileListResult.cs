@@ -289,7 +289,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // A wrapper matches a typed instance only when the indented serialization is identical
-            // text apart from case.
+            // text.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

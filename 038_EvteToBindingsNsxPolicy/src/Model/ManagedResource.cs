@@ -469,7 +469,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // Tags contributes the list's own hash, not a hash of its elements.
+                // Tags contributes each element's hash, in order.
                 if (this.Tags != null)
                     foreach (var item in this.Tags)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());

@@ -443,7 +443,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(MpOspfRouterLinkStates input) {
             if (input == null)
                 return false;
-            // The whole text is compared ordinally and without regard to case. Different spacing
+            // The whole text is compared ordinally, case included. Different spacing
             // or member order makes the result unequal even when the data is the same.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }

@@ -10,8 +10,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
 	/// <summary>
-	/// Holds raw JSON text as received; ExclusionType and OsType are overridden to throw, while the
-	/// other properties only hide the base ones.
+	/// Holds raw JSON text as received; its properties throw, but only hide the base ones.
 	/// </summary>
 	public class MpsExclusionJsonWrapper : MpsExclusion, IJsonWrapper, IEquatable<MpsExclusion>
 	{

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Ifuid matches when both are null or the strings are equal (ordinal). Extra fields
-            // are compared with dynamic ==.
+            // are compared by content.
             return 
                 (
                     this.Ifuid == input.Ifuid ||

@@ -422,7 +422,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Overridden so validation never touches the throwing properties.
+        /// Overridden so the base validation never runs on the wrapper.
         /// </summary>
         public override IEnumerable<IValidationResult> Validate()
         {

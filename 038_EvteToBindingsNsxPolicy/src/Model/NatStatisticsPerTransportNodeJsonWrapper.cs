@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares raw text without case sensitivity, so differences in whitespace or key
+            // Compares raw text exactly, so differences in whitespace or key
             // order make two equivalent documents unequal. Against a plain model, input.ToJson()
             // gives indented output, which rarely matches text from elsewhere.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -95,7 +95,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Two wrappers equal by Equals can therefore have different hashes.
             return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 

@@ -34,8 +34,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// This property overrides the base rather than hiding it, so it throws even when reached
-        /// through a NodeInterfaceAlias reference.
+        /// This property hides the base rather than overriding it, so it does not throw when
+        /// reached through a NodeInterfaceAlias reference.
         /// </summary>
         public new EvteTo.Bindings.Nsx.Policy.Model.NodeInterfaceAlias.IpConfigurationEnum? IpConfiguration
         {
@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Skips the base pattern checks, which would otherwise read the throwing properties.
+        /// Skips the base pattern checks.
         /// </summary>
         public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {

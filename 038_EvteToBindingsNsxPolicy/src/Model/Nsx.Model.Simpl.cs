@@ -78,8 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                     return false;
                 }
                 // For a plain IdfwSystemStats that output is re-serialized text, so the same data
-                // with different whitespace, key order or casing of values can compare as equal or
-                // unequal.
+                // with different whitespace, key order or casing of values compares unequal.
                 return string.Compare(_jsonString,input.ToJson(),StringComparison.Ordinal) == 0;
                 
         }
@@ -87,7 +86,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
         
         public override int GetHashCode()
         {
-            // Two wrappers that Equals treats as equal can therefore hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -50,7 +50,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Not used in wrapper class. Property from base class is overridden as NotSupported
+        /// Not used in wrapper class. Property from base class is hidden as NotSupported
         /// </summary>
         /// <value>Timestamp showing when status is populated</value>
         public long? Timestamp {
@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Not used in wrapper class. Property from base class is overridden as NotSupported
+        /// Not used in wrapper class. Property from base class is hidden as NotSupported
         /// </summary>
         /// <value>Extra message for the Error or Unknown status. In case of the status is NO_BACKUP, the message will be used to show the details of the BackupUnhealthyState.</value>
         public string ExtraMessage {

@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Not used in wrapper class. Property from base class is overridden as NotSupported
+        /// Not used in wrapper class. Property from base class is hidden as NotSupported
         /// </summary>
         /// <value>Statistic on upstream servers</value>
         public List<NsxTUpstreamServerStatistics> UpstreamStatistics {
@@ -49,7 +49,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Not used in wrapper class. Property from base class is overridden as NotSupported
+        /// Not used in wrapper class. Property from base class is hidden as NotSupported
         /// </summary>
         /// <value>Zone id. Null means default zone</value>
         public List<string> DomainNames {

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
         #pragma warning disable CS0114, CS0108
         /// <summary>
-        /// This property is virtual in the base, so it is overridden here, unlike the hidden
+        /// This property is virtual in the base, but it is hidden with "new" here, like the other
         /// members.
         /// </summary>
         public new ManagementStateEnum? ManagementState {

@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compares raw text without case, against the other object's ToJson; a plain StepInfo
+            // Compares raw text exactly, against the other object's ToJson; a plain StepInfo
             // serializes itself for this.
             return false || string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

@@ -16,8 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
 		public OspfRouteNextHopResultJsonWrapper(string jsonString)
 		{
-			// The string is stored unchecked, so a null argument is kept and only fails later when
-			// hashing.
+			// The string is stored unchecked, so a null argument is kept.
 			_jsonString = jsonString;
 		}
 

@@ -1084,7 +1084,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // AdditionalProperties here fills its cache as a side effect.
                 if (AdditionalProperties != null)
                 {
-                    // This adds the hash of the ExpandoObject instance itself.
+                    // This adds a content hash of the extension data.
                     hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;

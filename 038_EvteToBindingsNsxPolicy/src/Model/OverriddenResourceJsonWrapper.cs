@@ -63,7 +63,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            // Equal objects can therefore produce different hashes.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -516,7 +516,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // A non-wrapper argument is compared through its indented ToJson output, which
-            // must match this text exactly apart from case.
+            // must match this text exactly.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

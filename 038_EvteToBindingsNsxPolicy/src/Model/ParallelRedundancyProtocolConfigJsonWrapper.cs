@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       return ToJson();
     }
     /// <summary>
-    /// Returns true if objects are equal, we are doing case insensitive compare
+    /// Returns true if objects are equal, we are doing case sensitive compare
     /// </summary>
     /// <param name="input"></param>
     /// <returns>Boolean</returns>

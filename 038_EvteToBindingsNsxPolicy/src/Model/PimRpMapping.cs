@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.IsRp.GetHashCode();
             if (this.OutgoingInterface != null)
                 hashCode = hashCode * 59 + this.OutgoingInterface.GetHashCode();
-            // A reference hash, which stays consistent with the reference comparison in Equals.
+            // A content hash, which stays consistent with the content comparison in Equals.
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;

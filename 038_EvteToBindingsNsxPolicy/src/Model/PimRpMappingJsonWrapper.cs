@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // A plain PimRpMapping serializes indented with only its extension members, so it
-            // matches wrapped text only when the texts agree exactly apart from case.
+            // matches wrapped text only when the texts agree exactly.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

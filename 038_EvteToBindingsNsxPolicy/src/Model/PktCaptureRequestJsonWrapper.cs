@@ -23,8 +23,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         #region Constructors
 
         /// <summary>
-        /// Overridden rather than hidden because the base property is virtual, so reads through a
-        /// PktCaptureRequest reference throw too; that also includes the base Equals and ToString.
+        /// Hidden with new although the base property is virtual, so reads through a
+        /// PktCaptureRequest reference, including the base Equals and ToString, do not throw.
         /// </summary>
         public new PktCaptureRequest.CapsourceEnum Capsource
         {

@@ -208,7 +208,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // The other side is serialized with its own ToJson.
             if (input == null)
                 return false;
-            // For example, sessionname "A" and "a" compare equal here.
             return string.Compare(
                 this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }

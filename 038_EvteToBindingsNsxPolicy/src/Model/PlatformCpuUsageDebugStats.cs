@@ -316,7 +316,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.HostNetThreadTx.GetHashCode();
                 if (this.HostNetThreadRx != null)
                     hashCode = (hashCode * 59) + this.HostNetThreadRx.GetHashCode();
-                // Hashes by reference, which agrees with the reference comparison in Equals.
+                // Hashes by content, which agrees with the content comparison in Equals.
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;

@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.HostPcpu.GetHashCode();
                 if (this.HostNetThreadAll != null)
                     hashCode = (hashCode * 59) + this.HostNetThreadAll.GetHashCode();
-                // Hashes by reference, which matches the reference comparison in Equals.
+                // Hashes by content, which matches the content comparison in Equals.
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 return false;
             }
-            // Compares raw text with no case; against a plain model the other side is indented
+            // Compares raw text exactly; against a plain model the other side is indented
             // serializer output, so equal data can still compare unequal.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

@@ -245,7 +245,7 @@ public long? KeepAliveInterval
                 return false;
             }
 
-            // Compares the raw text against the other object's JSON without regard to case, so the
+            // Compares the raw text against the other object's JSON exactly, so the
             // result depends on formatting: the same data with different spacing or key order
             // compares unequal.
             return (String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0)

@@ -19,8 +19,8 @@ private readonly string _jsonString;
 /// <value>Type of the usage.</value>
 public new UsageTypeEnum UsageType
 {
- // This is the only overridden member; the rest are hidden with new and throw only when accessed
- // through the wrapper type.
+ // Like the rest, this is hidden with new and throws only when accessed through the wrapper
+ // type.
  get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
  set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 }
@@ -120,8 +120,6 @@ public new string DisplayName
         /// <returns>Hash Code</returns>
         public override int GetHashCode()
         {
-            // Hashing takes case into account while Equals ignores it, so objects that compare
-            // equal can produce different hashes.
             return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 

@@ -285,7 +285,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares raw text without regard to case, so the same data serialized with different
+            // Compares raw text exactly, so the same data serialized with different
             // whitespace or field order counts as unequal. A null wrapped string against non-null
             // JSON compares as unequal rather than throwing.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

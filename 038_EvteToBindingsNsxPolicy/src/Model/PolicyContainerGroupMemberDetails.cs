@@ -102,8 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (_jsonExtensionExpandoObject == null)
                 {
                     // The conversion is lazy and happens once. Without unknown fields the result
-                    // stays null, so the reference comparison in Equals only holds when both sides
-                    // have none.
+                    // stays null.
                     _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;

@@ -21,8 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored verbatim and is not parsed; null is accepted, but GetHashCode then
-        /// fails.
+        /// The string is stored verbatim and is not parsed; null is accepted.
         /// </summary>
         public PolicyEdgeClusterAllocationStatusJsonWrapper( string jsonString)
         {

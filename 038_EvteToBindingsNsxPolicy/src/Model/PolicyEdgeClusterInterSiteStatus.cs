@@ -409,7 +409,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text against the other side's ToJson with case ignored, so
+            // Compares the raw text against the other side's ToJson exactly, so
             // differences in whitespace or key order make them unequal.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }

@@ -256,7 +256,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares text without regard to case, so JSON that is equal in meaning but formatted
+            // Compares text exactly, so JSON that is equal in meaning but formatted
             // differently compares unequal.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }

@@ -364,8 +364,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     private readonly string _jsonString;
 
     /// <summary>
-    /// An override rather than new, so this throws even when Status is read through a base
-    /// reference, including from the base Equals.
+    /// Declared with new, so a read of Status through a base reference, including from the base
+    /// Equals, gets the base value instead of throwing.
     /// </summary>
     public new StatusEnum? Status
     {

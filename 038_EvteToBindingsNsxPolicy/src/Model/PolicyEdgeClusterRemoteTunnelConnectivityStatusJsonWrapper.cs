@@ -114,8 +114,8 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
             // A plain model's ToJson is indented and leaves out read-only fields, so it rarely
-            // matches raw text. Comparing in the other direction can throw, because the base
-            // Equals reads OverallStatus, which the wrapper overrides to throw.
+            // matches raw text. Comparing in the other direction runs the base Equals, which reads
+            // the wrapper's unset base OverallStatus.
             return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 

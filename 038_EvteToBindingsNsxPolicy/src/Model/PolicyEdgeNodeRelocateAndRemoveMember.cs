@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The JSON text is compared without regard to case. Against a plain instance this
+            // The JSON text is compared exactly. Against a plain instance this
             // compares with its indented serialization, so JSON that differs only in formatting
             // counts as unequal. The comparison is also one-sided: a plain instance's Equals does
             // not give the same answer back.

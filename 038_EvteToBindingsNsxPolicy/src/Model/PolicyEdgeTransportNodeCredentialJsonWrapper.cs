@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares raw text without case, so JSON that means the same thing but differs in
+            // Compares raw text exactly, so JSON that means the same thing but differs in
             // whitespace, key order or indentation compares unequal. A plain base instance
             // serializes with indentation, so it matches only text written in that same format.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Text comparison without case: formatting or key order differences make two objects
+            // Exact text comparison: formatting or key order differences make two objects
             // unequal even when they have the same content.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
@@ -81,7 +81,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // hashes with case, while Equals ignores it.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

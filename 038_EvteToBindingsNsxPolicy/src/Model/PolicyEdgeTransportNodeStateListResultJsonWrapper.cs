@@ -57,7 +57,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       if (input == null)
           return false;
 
-      // Equality compares JSON text ordinally with case ignored, so the same content with
+      // Equality compares JSON text ordinally, so the same content with
       // different whitespace or key order counts as unequal.
       return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }

@@ -16,8 +16,8 @@ public class PolicyEdgeTransportNodeSwitchProfileTypePathEntryJsonWrapper : Poli
         private readonly string _jsonString;
 
         /// <summary>
-        /// Overrides the base Key so any typed read or write fails loudly instead of returning an
-        /// empty value that hides the wrapped JSON.
+        /// Hides the base Key so any typed read or write through the wrapper fails loudly instead
+        /// of returning an empty value that hides the wrapped JSON.
         /// </summary>
         public new Nullable<PolicyEdgeTransportNodeSwitchProfileTypePathEntry.KeyEnum> Key {
             get {

@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compared as text without regard to case. A typed input is serialized indented, so a
+            // Compared as exact text. A typed input is serialized indented, so a
             // wrapper matches it only if the layouts line up.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

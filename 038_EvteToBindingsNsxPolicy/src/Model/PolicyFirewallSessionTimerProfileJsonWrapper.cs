@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public PolicyFirewallSessionTimerProfileJsonWrapper(string jsonString)
         {
             // The text is stored without parsing or a null check, so malformed JSON is carried
-            // along unnoticed and a null string only fails later in GetHashCode.
+            // along unnoticed.
             _jsonString = jsonString;
         }
 

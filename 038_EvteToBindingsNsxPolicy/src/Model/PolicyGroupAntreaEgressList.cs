@@ -141,8 +141,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Example of the mix: with Clusters set and no extra fields the result is 41 * 59 +
-            // hash of the list, wrapping on overflow.
+            // Example of the mix: with one cluster and no extra fields the result is 41 * 59 +
+            // that cluster's hash, wrapping on overflow.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;

@@ -86,7 +86,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Two instances that are Equal can still hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

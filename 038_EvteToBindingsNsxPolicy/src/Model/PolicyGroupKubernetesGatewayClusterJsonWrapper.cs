@@ -76,8 +76,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Equal only when the other object's ToJson text matches this string with case
-            // ignored; formatting differences make it unequal.
+            // Equal only when the other object's ToJson text matches this string exactly;
+            // formatting differences make it unequal.
             return string.Compare(_jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }
 

@@ -15,8 +15,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     {
         private readonly String _jsonString;
         /// <summary>
-        /// An override, not new, so even reads through a base reference throw, including Equals and
-        /// GetHashCode inherited paths and Newtonsoft reflection over it.
+        /// Hidden with new, so reads through a base reference, such as the inherited Equals, get the
+        /// base value instead of throwing.
         /// </summary>
         public new VlanMtuStatusEnum? VlanMtuStatus 
         { 
@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <param name="jsonString">Json string from user to wrap</param>
         public PolicyHealthCheckResultJsonWrapper(String jsonString)
         {
-            // Not checked, so a null string breaks GetHashCode later.
+            // Not checked; null is accepted.
             _jsonString = jsonString;
         }
         /// <summary>

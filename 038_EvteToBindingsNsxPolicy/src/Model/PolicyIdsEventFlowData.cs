@@ -715,7 +715,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model  {
           
           if (this.GatewayTags != null)
           {
-            // The list's own hash is used here, not a hash of its elements.
+            // Each element's hash is folded in, in order.
             foreach (var item in this.GatewayTags)
                 hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
           }

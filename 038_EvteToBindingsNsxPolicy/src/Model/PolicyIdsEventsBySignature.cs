@@ -40,8 +40,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
 
         /// <summary>
-        /// Unlike the other properties the setter is public and virtual, which lets the wrapper
-        /// subclass override it to throw; the other properties can only be hidden there with new.
+        /// Unlike the other properties the setter is public and virtual, which would let the
+        /// wrapper subclass override it; the wrapper hides it with new, like the others.
         /// </summary>
         [DataMember(Name = "traffic_type", EmitDefaultValue = true)]
         public virtual TrafficTypeEnum? TrafficType { get; set; }

@@ -282,8 +282,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (BfdPath != null)
                     hashCode = (hashCode * 59) + BfdPath.GetHashCode();
                 hashCode = (hashCode * 59) + NetworkType.GetHashCode();
-                // Uses the object's reference hash, which matches the reference comparison in
-                // Equals.
+                // Uses a content hash, which matches the content comparison in Equals.
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;

@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + this.SessionSummary.GetHashCode();
                 if (this.AggregateTrafficCounters != null)
                     hashCode = (hashCode * 59) + this.AggregateTrafficCounters.GetHashCode();
-                // This hashes the list instance rather than its items.
+                // This hashes the list's items in order.
                 if (this.TrafficSummaryPerSession != null)
                     foreach (var item in this.TrafficSummaryPerSession)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());

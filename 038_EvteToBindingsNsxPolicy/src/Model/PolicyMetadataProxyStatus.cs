@@ -350,7 +350,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override IEnumerable<IValidationResult> Validate()
         {
-            // Overridden so that validation never reads the throwing properties.
+            // Overridden so that the base validation never runs on the wrapper.
             yield break;
         }
     }

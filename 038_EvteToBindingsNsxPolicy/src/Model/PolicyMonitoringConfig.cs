@@ -278,7 +278,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override IEnumerable<IValidationResult> Validate()
         {
-            // Overridden so that validation never touches the throwing members.
+            // Overridden so that the base validation never runs on the wrapper.
             yield break;
         }
     }

@@ -148,8 +148,8 @@ public class PolicyMulticastRoutesInCsvFormat : CsvListResult, IExtensionData, I
             // extra properties.
             if (this.Results != null)
             {
-                // This hashes the list object itself, not its entries. Multiplying by 59 makes the
-                // result depend on the order of the fields.
+                // This hashes each entry in order. Multiplying by 59 makes the result depend on
+                // the order of the fields.
                 foreach (var item in this.Results)
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }

@@ -90,7 +90,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Two wrappers can be equal and still have different hashes.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

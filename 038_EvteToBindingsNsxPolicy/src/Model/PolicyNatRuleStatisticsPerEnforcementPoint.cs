@@ -186,8 +186,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             int hashCode = 41;
             if (RulePath != null)
                 hashCode = hashCode * 59 + RulePath.GetHashCode();
-            // Uses the list's own GetHashCode, which is based on the list instance rather than its
-            // elements.
+            // Folds in each element's hash, in order.
             if (RuleStatistics != null)
                 foreach (var item in RuleStatistics)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());

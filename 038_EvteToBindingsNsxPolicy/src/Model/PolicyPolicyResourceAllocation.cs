@@ -475,8 +475,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			if (input == null)
 				return false;
 
-			// Against a plain model, its indented output must match character for character
-			// apart from case.
+			// Against a plain model, its indented output must match character for character.
 			return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 		}
 

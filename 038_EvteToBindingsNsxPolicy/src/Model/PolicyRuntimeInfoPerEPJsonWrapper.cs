@@ -102,7 +102,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// <returns>Hash code.</returns>
 		public override int GetHashCode()
 		{
-			// Hashes with case, so equal instances by Equals can hash differently.
 			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 				

@@ -706,7 +706,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.ContextId.GetHashCode(); 
             if (this.SecondarySubnetMask != null)
                 hashCode = (hashCode * 59) + this.SecondarySubnetMask.GetHashCode(); 
-            // This uses the list object's own hash code, not a hash of its items.
+            // This folds in each item's hash, in order.
             if (this.Attributes != null)
                 foreach (var item in this.Attributes)
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());

@@ -26,8 +26,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         /// <summary>
-        /// Overridden rather than hidden, so this getter and setter throw even when the object is
-        /// reached through a PolicyServiceProfile reference.
+        /// Hidden rather than overridden, so this getter and setter throw only when the object is
+        /// reached through a wrapper-typed reference, not a PolicyServiceProfile one.
         /// </summary>
         public new RedirectionActionEnum? RedirectionAction {
             get {

@@ -561,7 +561,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
 
             // a typed instance serializes indented, so it equals a wrapper only when the stored
-            // text matches that exact layout apart from case.
+            // text matches that exact layout.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

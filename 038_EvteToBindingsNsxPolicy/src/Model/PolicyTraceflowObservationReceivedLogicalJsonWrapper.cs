@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares raw text without case, so two JSON documents that mean the same thing but
+            // Compares raw text exactly, so two JSON documents that mean the same thing but
             // differ in whitespace or member order compare unequal. A typed input is serialized
             // with ToJson before the comparison.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares raw text without case, so JSON that means the same thing but differs in
+            // Compares raw text exactly, so JSON that means the same thing but differs in
             // whitespace or member order compares unequal.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

@@ -494,7 +494,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public PolicyVmApplianceConfigJsonWrapper(string jsonString)
             : base()
         {
-            // Stored as given. Null is accepted here but later breaks GetHashCode.
+            // Stored as given. Null is accepted and hashes to 0.
             this._jsonString = jsonString;
         }
         /// <summary>

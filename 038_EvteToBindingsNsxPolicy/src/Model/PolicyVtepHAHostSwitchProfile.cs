@@ -406,7 +406,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// A null string is stored as given; GetHashCode would then throw.
+        /// A null string is stored as given.
         /// </summary>
         public PolicyVtepHAHostSwitchProfileJsonWrapper(string jsonString)
         {
@@ -517,7 +517,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            // two objects can be equal yet hash differently.
             return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 

@@ -126,7 +126,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Integer</returns>
         public override int GetHashCode()
         {
-			// case is significant in the hash but not in Equals.
 			return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

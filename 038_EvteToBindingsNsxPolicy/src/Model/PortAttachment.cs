@@ -751,9 +751,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The same data with different key order or whitespace compares unequal, and
-            // "true" equals "TRUE". A typed PortAttachment on the other side is compared
-            // through its indented ToJson output.
+            // The same data with different key order, whitespace or case compares unequal. A
+            // typed PortAttachment on the other side is compared through its indented ToJson
+            // output.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

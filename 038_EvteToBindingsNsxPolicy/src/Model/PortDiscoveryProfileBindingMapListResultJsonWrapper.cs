@@ -78,7 +78,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // equal objects may hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -304,13 +304,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // A typed profile serializes with its own formatting, so it matches only if that
-            // output is the same text up to case.
+            // output is the same text.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // keep this in mind before using wrappers as dictionary or set keys.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

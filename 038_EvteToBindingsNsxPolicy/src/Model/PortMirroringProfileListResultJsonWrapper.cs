@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // a typed list result matches only if its indented serialization matches this text
-            // apart from case.
+            // exactly.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -27,13 +27,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// To construct PreconfiguredEndpointJsonWrapper using json string
         /// </summary>
         public PreconfiguredEndpointJsonWrapper(string jsonString) {
-            // The text is stored exactly as given, with no parsing or validation. A null string
-            // breaks GetHashCode.
+            // The text is stored exactly as given, with no parsing or validation.
             _jsonString = jsonString;
         }
 
         /// <summary>
-        /// override getter of DeviceName to throw Exception if object is created using json string. 
+        /// hide getter of DeviceName to throw Exception if object is created using json string. 
         /// </summary>
         public new string DeviceName { 
             get {

@@ -27,12 +27,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// To construct PreconfiguredHostSwitchJsonWrapper using json string
         /// </summary>
         public PreconfiguredHostSwitchJsonWrapper(string jsonString) {
-            // Stored as given, unparsed. A null string breaks GetHashCode.
+            // Stored as given, unparsed.
             _jsonString = jsonString;
         }
 
         /// <summary>
-        /// override getter of TransportZoneEndpoints to throw Exception if object is created using json string. 
+        /// hide getter of TransportZoneEndpoints to throw Exception if object is created using json string. 
         /// </summary>
         public new List<TransportZoneEndPoint> TransportZoneEndpoints { 
             get {
@@ -45,7 +45,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
 
         /// <summary>
-        /// override getter of HostSwitchId to throw Exception if object is created using json string. 
+        /// hide getter of HostSwitchId to throw Exception if object is created using json string. 
         /// </summary>
         public new string HostSwitchId { 
             get {
@@ -58,7 +58,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
 
         /// <summary>
-        /// override getter of Endpoints to throw Exception if object is created using json string. 
+        /// hide getter of Endpoints to throw Exception if object is created using json string. 
         /// </summary>
         public new List<PreconfiguredEndpoint> Endpoints { 
             get {

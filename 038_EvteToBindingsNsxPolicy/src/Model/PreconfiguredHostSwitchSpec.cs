@@ -107,8 +107,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
         
         public override int GetHashCode() {
-            // Starts from the base hash. The list adds its instance hash, not a hash of its
-            // contents.
+            // Starts from the base hash. The list adds the hash of each item, in order.
             int hashCode = base.GetHashCode();
                 if (this.HostSwitches != null)
                     foreach (var item in this.HostSwitches)

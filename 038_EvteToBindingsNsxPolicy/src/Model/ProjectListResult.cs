@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (Results != null)
                 {
-                    // Hash of the list instance, not of the projects in it.
+                    // Hash of each project, in order.
                     foreach (var item in Results)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }

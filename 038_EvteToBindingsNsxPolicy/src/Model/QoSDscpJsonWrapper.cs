@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">JSON String.</param>
         public QoSDscpJsonWrapper(string? jsonString)
         {
-            // A null argument is stored; later calls to GetHashCode throw on it.
+            // A null argument is stored.
             this._jsonString = jsonString;
         }
         #pragma warning restore CS8632

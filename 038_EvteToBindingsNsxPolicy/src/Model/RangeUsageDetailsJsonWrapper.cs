@@ -34,8 +34,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
          */
         public RangeUsageDetailsJsonWrapper(string jsonString)
         {
-            // No null or format check here; a null string surfaces later, as a null ToJson result
-            // or as an exception from GetHashCode.
+            // No null or format check here; a null string surfaces later, as a null ToJson result.
             _jsonString = jsonString;
         }
 

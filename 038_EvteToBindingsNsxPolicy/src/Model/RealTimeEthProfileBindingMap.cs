@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-                // When unknown fields exist, this adds one step of hash * 59 + expando hash on top
+                // When unknown fields exist, this adds one step of hash * 59 + content hash on top
                 // of the base hash; with no unknown fields, the base hash is returned unchanged.
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);

@@ -305,7 +305,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is kept as given and is never parsed. A null value breaks GetHashCode.
+        /// The text is kept as given and is never parsed.
         /// </summary>
         public RealTimeEthernetConfigForEnhancedNetworkingStackSwitchJsonWrapper(string jsonString)
         {

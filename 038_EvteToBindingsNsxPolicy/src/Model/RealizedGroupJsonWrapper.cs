@@ -86,8 +86,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case is not folded here, so two wrappers equal under the comparison above
-            // may hash differently.
             return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
     

@@ -242,7 +242,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Compares the raw text with the other object's ToJson without regard to case.
+            // Compares the raw text with the other object's ToJson exactly.
             // Whitespace and member order must match; for example a compact string never equals
             // the indented output of a parsed object.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -242,7 +242,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>System.Int32 value for the hash code of the object</returns>
         public override int GetHashCode()
         {
-            // Hashing keeps case while Equals ignores it, so equal wrappers can hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -304,8 +304,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Path.GetHashCode();
                 if (this.ParentPath != null)
                     hashCode = hashCode * 59 + this.ParentPath.GetHashCode();
-                // A null list is skipped. Otherwise the list object's own GetHashCode is mixed in,
-                // not a hash of its items.
+                // A null list is skipped. Otherwise each item's hash is mixed in, in order.
                 if (this.ComputeIds != null)
                     foreach (var item in this.ComputeIds)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());

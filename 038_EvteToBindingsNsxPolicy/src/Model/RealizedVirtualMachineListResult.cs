@@ -249,8 +249,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality compares the raw text without regard to case against the other object's
-            // ToJson. Formatting or member order differences make otherwise equal content unequal.
+            // Equality compares the raw text exactly against the other object's ToJson.
+            // Formatting or member order differences make otherwise equal content unequal.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares raw text without regard to case, so the same data with different whitespace
+            // Compares raw text exactly, so the same data with different whitespace
             // or key order counts as unequal. Because the other side's ToJson is used, a plain
             // RemoteFileServer is compared by its indented serialization.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -362,8 +362,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             get
             {
-                // Because this member overrides rather than hides, any base-class code that reads
-                // Status also reaches this getter and throws.
+                // This hides the base member with "new", so base-class code that reads Status
+                // gets the base value and does not throw.
                 throw new NotSupportedException(@"This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set

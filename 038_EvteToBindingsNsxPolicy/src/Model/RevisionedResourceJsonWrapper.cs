@@ -71,8 +71,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The wrapped text is compared without case against the other object's JSON. Any
-            // difference in whitespace, indentation or key order makes them unequal. A null
+            // The wrapped text is compared exactly against the other object's JSON. Any
+            // difference in case, whitespace, indentation or key order makes them unequal. A null
             // input.ToJson() counts as less than any string, so it is unequal unless the wrapped
             // string is null as well.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -288,8 +288,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Name uses string.Equals, which is ordinal and case-sensitive, unlike the wrapper's
-            // case-insensitive JSON comparison.
+            // Name uses string.Equals, which is ordinal and case-sensitive, like the wrapper's
+            // JSON comparison.
             return 
                 (
                     this.Name == input.Name ||
@@ -402,9 +402,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
         
         /// <summary>
-        /// PrefixOperator and Action are virtual, so these overrides throw even when reached
-        /// through a base reference; base ToJson, Equals and ToString would therefore throw on a
-        /// wrapper, which is why those methods are overridden.
+        /// PrefixOperator and Action hide the base members with new, so access through a base
+        /// reference returns the base field rather than throwing.
         /// </summary>
         public
 		new System.Nullable<PrefixOperatorEnum> PrefixOperator 

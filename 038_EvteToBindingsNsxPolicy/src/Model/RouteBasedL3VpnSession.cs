@@ -253,7 +253,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + RoutingConfigPath.GetHashCode();
             }
             if (TunnelSubnets != null) {
-                // Uses the list's own hash, not a hash of its items.
+                // Hashes each item, in order.
                 foreach (var item in TunnelSubnets)
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
@@ -427,7 +427,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
             // For a plain model instance that is indented serialized output, so it matches only
-            // when the text is the same character for character apart from case.
+            // when the text is the same character for character.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -564,8 +564,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
             // The input's ToJson is used, so a wrapper can be compared with a fully built object
-            // through its serialized form. For example, {"a":1} and {"A":1} count as equal, but
-            // the same data with different whitespace or key order does not.
+            // through its serialized form. For example, {"a":1} and {"A":1} differ, and so does
+            // the same data with different whitespace or key order.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // A plain RouteDetails yields indented JSON of only its unknown fields, so it matches
             // only wrapped text that has exactly that layout. For example, {"a":1} and {"A":1}
-            // compare equal.
+            // compare unequal.
             return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 

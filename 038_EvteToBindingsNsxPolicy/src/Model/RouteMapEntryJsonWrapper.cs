@@ -19,8 +19,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly String _jsonString;
 
         /// <summary>
-        /// Overridden rather than hidden, so reading or writing Action through a RouteMapEntry
-        /// reference also throws.
+        /// Hidden rather than overridden, so reading or writing Action through a RouteMapEntry
+        /// reference does not throw.
         /// </summary>
         public new RouteMapEntry.ActionEnum Action
         {

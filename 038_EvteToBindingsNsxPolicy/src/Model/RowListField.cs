@@ -164,7 +164,7 @@ public override int GetHashCode()
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    // This is a reference-based hash, which matches the reference comparison in
+                    // This is a content-based hash, which matches the content comparison in
                     // Equals.
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
@@ -291,7 +291,7 @@ public class RowListFieldJsonWrapper: RowListField, IJsonWrapper, IEquatable<Row
         if (input == null)
             return false;
 
-        // The text is compared ordinally and without regard to case. A plain model is compared
+        // The text is compared ordinally, case included. A plain model is compared
         // through its indented ToJson output, so formatting differences make them unequal.
         return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }

@@ -485,7 +485,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // For a plain spec that is indented serializer output, so it matches only when the
-            // text matches exactly apart from case.
+            // text matches exactly.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (Results != null)
             {
-                // The list contributes its own hash code, not one derived from its elements.
+                // The list contributes a hash derived from its elements, in order.
                 foreach (var item in Results)
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }

@@ -190,13 +190,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(SearchReconcileStatus input)
         {
-            // A wrapper passed here is compared through its property getters, which throw
-            // NotSupportedException.
+            // A wrapper passed here is compared through its unset base properties, not its
+            // throwing getters.
             if (input == null)
                 return false;
 
-            // Two instances are equal here only when both have none, or when they share the
-            // same object.
+            // Extension data is compared by content.
             return
                 (
                     this.Action == input.Action ||

@@ -301,7 +301,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         
 
         /// <summary>
-        /// Gets or Sets InternalSectionId (Property overridden: Non of the properties are used in anyway, the property definition is here only for compilation)
+        /// Gets or Sets InternalSectionId (Property hidden: Non of the properties are used in anyway, the property definition is here only for compilation)
         /// </summary>
         new public string InternalSectionId
         {
@@ -312,7 +312,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// number of matched results (Property overridden: Non of the properties are used in anyway, the property definition is here only for compilation)
+        /// number of matched results (Property hidden: Non of the properties are used in anyway, the property definition is here only for compilation)
         /// </summary>
         /// <value>number of matched results</value>
         new public long? ResultCount
@@ -322,7 +322,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// The unique logical-router path for which statistics are fetched. For maintaining backwards compatibility, users can just fill in the UUID instead of the complete path if the Logical Group to be used resides at the toplevel scope. (Property overridden: Non of the properties are used in anyway, the property definition is here only for compilation)
+        /// The unique logical-router path for which statistics are fetched. For maintaining backwards compatibility, users can just fill in the UUID instead of the complete path if the Logical Group to be used resides at the toplevel scope. (Property hidden: Non of the properties are used in anyway, the property definition is here only for compilation)
         /// </summary>
         /// <value>The unique logical-router path for which statistics are fetched. For maintaining backwards compatibility, users can just fill in the UUID instead of the complete path if the Logical Group to be used resides at the toplevel scope.</value>
         new public string LrPath
@@ -332,7 +332,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Gets or Sets SegmentPath (Property overridden: Non of the properties are used in anyway, the property definition is here only for compilation)
+        /// Gets or Sets SegmentPath (Property hidden: Non of the properties are used in anyway, the property definition is here only for compilation)
         /// </summary>
         new public string SegmentPath
         {
@@ -341,7 +341,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Array of aggregated statistics on all the rules (Property overridden: Non of the properties are used in anyway, the property definition is here only for compilation)
+        /// Array of aggregated statistics on all the rules (Property hidden: Non of the properties are used in anyway, the property definition is here only for compilation)
         /// </summary>
         /// <value>Array of aggregated statistics on all the rules</value>
         new public List<RuleStatistics> Results

@@ -260,7 +260,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         
 
         /// <summary>
-        /// The enforcement point for which the statistics results are sent. (Property overridden: Non of the properties are used in anyway, the property definition is here only for compilation)
+        /// The enforcement point for which the statistics results are sent. (Property hidden: Non of the properties are used in anyway, the property definition is here only for compilation)
         /// </summary>
         /// <value>The enforcement point for which the statistics results are sent.</value>
         new public string EnforcementPoint
@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// The container cluster path identifying the container cluster to which the Enforcement Point belongs. This can be used to determine to which cluster a given enforcement point belongs in cases where two clusters have EPs with the same name. The field is only applicable in container cases, and empty for VMs. (Property overridden: Non of the properties are used in anyway, the property definition is here only for compilation)
+        /// The container cluster path identifying the container cluster to which the Enforcement Point belongs. This can be used to determine to which cluster a given enforcement point belongs in cases where two clusters have EPs with the same name. The field is only applicable in container cases, and empty for VMs. (Property hidden: Non of the properties are used in anyway, the property definition is here only for compilation)
         /// </summary>
         /// <value>The container cluster path identifying the container cluster to which the Enforcement Point belongs. This can be used to determine to which cluster a given enforcement point belongs in cases where two clusters have EPs with the same name. The field is only applicable in container cases, and empty for VMs.</value>
         new public string ContainerClusterPath
@@ -281,7 +281,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// aggregated security policy statistics (Property overridden: Non of the properties are used in anyway, the property definition is here only for compilation)
+        /// aggregated security policy statistics (Property hidden: Non of the properties are used in anyway, the property definition is here only for compilation)
         /// </summary>
         /// <value>aggregated security policy statistics</value>
         new public SecurityPolicyStatistics Statistics

@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            // This compares the raw text without regard to case, against whatever the other object
+            // This compares the raw text exactly, against whatever the other object
             // writes out, so a plain result compares equal only when its indented JSON matches
             // this string.
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

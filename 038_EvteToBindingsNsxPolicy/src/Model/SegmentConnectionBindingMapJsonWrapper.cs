@@ -103,7 +103,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Two instances can be Equal yet still hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

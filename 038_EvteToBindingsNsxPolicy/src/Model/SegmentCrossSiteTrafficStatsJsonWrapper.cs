@@ -138,7 +138,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            // Two strings equal under Equals can therefore hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -32,9 +32,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <value>Resource type of the dhcp config Subtype (required)</value>
         public new ResourceTypeEnum ResourceType 
         { 
-            // ResourceType is virtual, so unlike the hidden properties this override also throws
-            // when the object is used as SegmentDhcpConfig. The base class's Equals, GetHashCode
-            // and ToString all read it.
+            // Hidden like the other properties, so this does not throw when the object is used
+            // as SegmentDhcpConfig; the base class's Equals and ToString read the base value.
             get 
             { 
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 

@@ -278,10 +278,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
-            /// <summary>
-            /// Two wrappers that are equal under Equals, such as "{\"A\":1}" and "{\"a\":1}", can
-            /// therefore produce different hash codes.
-            /// </summary>
             public override int GetHashCode()
             {
                 return _jsonString == null ? 0 : _jsonString.GetHashCode();
@@ -289,7 +285,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             /// <summary>
             /// Nothing is validated, because no field is ever parsed from the wrapped text. Base
-            /// validation is not run either, since it would read the throwing properties.
+            /// validation is not run either.
             /// </summary>
             public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
             {

@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // a parsed instance matches only if its serialized text is the same character for
-            // character apart from case.
+            // character.
             return 0 == string.Compare(_jsonString, input?.ToJson(), StringComparison.Ordinal);
         }
 

@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.Results != null)
             {
-                // Uses the list object's own hash, not a hash of its elements.
+                // Folds in each element's hash, in order.
                 foreach (var item in this.Results)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }

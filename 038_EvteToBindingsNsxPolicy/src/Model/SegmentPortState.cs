@@ -328,7 +328,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         if (this.ExternalAddressBinding != null)
           hashCode = hashCode * 59 + this.ExternalAddressBinding.GetHashCode();
         hashCode = hashCode * 59 + this.RealTimeEthConfigState.GetHashCode();
-        // Lists contribute their own GetHashCode here, not a combined hash of their elements.
+        // Lists contribute a combined hash of their elements, in order.
         if (this.DiscoveredBindings != null)
           foreach (var item in this.DiscoveredBindings)
             hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());

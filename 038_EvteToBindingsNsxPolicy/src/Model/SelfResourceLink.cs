@@ -77,7 +77,7 @@ public class SelfResourceLink :  EvteTo.Bindings.Nsx.Policy.Model.ResourceLink ,
     public bool Equals(SelfResourceLink input) {
         if (input == null)
             return false;
-        // Both null counts as equal. Otherwise the ExpandoObject is compared with its own Equals.
+        // Both null counts as equal. Otherwise the extension data is compared by content.
         return base.Equals(input) && 
           (
             this.AdditionalProperties == input.AdditionalProperties ||

@@ -195,7 +195,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Two wrappers that compare equal may therefore hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

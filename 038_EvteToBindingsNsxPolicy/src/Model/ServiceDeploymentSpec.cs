@@ -197,7 +197,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         // If this value is null and the other is not, the first test fails and the
                         // second is skipped, so the result is false.
                         if (SvmVersion == input.SvmVersion || (SvmVersion != null && SvmVersion.Equals(input.SvmVersion))) {
-                            // instances that both have none (both null) can be.
                             return JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
                         }
                     }

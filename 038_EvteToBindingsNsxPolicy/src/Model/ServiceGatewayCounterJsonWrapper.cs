@@ -148,8 +148,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// a typed model only matches if its indented output equals this text exactly apart from
-        /// case.
+        /// a typed model only matches if its indented output equals this text exactly.
         /// </summary>
         public new bool Equals(ServiceGatewayCounter input)
         {

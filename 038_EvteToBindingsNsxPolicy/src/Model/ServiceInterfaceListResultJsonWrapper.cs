@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public ServiceInterfaceListResultJsonWrapper(string jsonString)
         {
             // No check is made here, so a null or malformed string is kept as is and only shows up
-            // later, for example as a null from ToJson or an exception from GetHashCode.
+            // later, for example as a null from ToJson.
             _jsonString = jsonString;
         }
 

@@ -26,8 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">The json string that is wrapped</param>
         public ServiceListResultJsonWrapper(string jsonString)
         {
-            // No check is made here, so a null or malformed string is kept and only fails later,
-            // for example in GetHashCode.
+            // No check is made here, so a null or malformed string is kept.
             _jsonString = jsonString;
         }
 

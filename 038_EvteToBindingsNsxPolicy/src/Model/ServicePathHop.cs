@@ -359,7 +359,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.NshLivenessSupport.GetHashCode();
                 
                     // Reading AdditionalProperties here may trigger the lazy conversion of
-                    // extension data. The resulting hash is by reference, consistent with Equals
+                    // extension data. The resulting hash is by content, consistent with Equals
                     // above.
                     if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);

@@ -232,7 +232,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             
-            // an instance that carries extension data equals only itself.
+            // Extension data is compared by content.
             return 
                 (
                     this.ResourceType == input.ResourceType ||

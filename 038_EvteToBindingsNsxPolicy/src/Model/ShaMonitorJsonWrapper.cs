@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </value>
         public new ResourceTypeEnum ResourceType 
         { 
-            // Reading ResourceType on a wrapper always throws, so callers that switch on the
+            // Reading ResourceType through a wrapper reference throws, so callers that switch on the
             // resource type must first check for IJsonWrapper and use GetJson.
             get
             { 
@@ -70,8 +70,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
         
         /// <summary>
-        /// The string is stored as given and never parsed or checked; a null or malformed string is
-        /// only noticed later, for example when GetHashCode dereferences it.
+        /// The string is stored as given and never parsed or checked.
         /// </summary>
         public ShaMonitorJsonWrapper(string jsonString)
         {
@@ -188,9 +187,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         
-        /// <summary>
-        /// two wrappers of "A" and "a" are equal but may hash differently.
-        /// </summary>
         public override int GetHashCode()
         {
             return _jsonString == null ? 0 : _jsonString.GetHashCode();

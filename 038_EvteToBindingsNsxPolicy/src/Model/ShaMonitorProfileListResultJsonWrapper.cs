@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         
 
         /// <summary>
-        /// The text is stored without checking it. A null string breaks GetHashCode.
+        /// The text is stored without checking it.
         /// </summary>
         public ShaMonitorProfileListResultJsonWrapper(string jsonString)
         {

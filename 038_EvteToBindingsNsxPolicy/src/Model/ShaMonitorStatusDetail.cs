@@ -57,8 +57,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         [DataMember(Name = "overall_status", EmitDefaultValue = true)]
         public virtual OverallStatusEnum? OverallStatus
         {
-            // The property is virtual so that the wrapper can override it. A call through a base
-            // reference on the wrapper therefore throws.
+            // The property is virtual, but the wrapper hides it with new. A call through a base
+            // reference on the wrapper therefore reaches this getter and does not throw.
             get
             {
                 return this._OverallStatus;

@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.StatusDescription.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    // Reference-based hashing, consistent with the reference comparison in Equals.
+                    // Content-based hashing, consistent with the content comparison in Equals.
                     hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Text compare without case; the other side's ToJson may be indented, so a compact
+            // Exact text compare; the other side's ToJson may be indented, so a compact
             // string will not match it.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

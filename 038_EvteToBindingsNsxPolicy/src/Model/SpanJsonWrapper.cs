@@ -81,8 +81,7 @@ public bool Equals(Span input)
   {
     return false;
   }
-  // when input is a plain Span, its indented serialized form must match exactly apart from
-  // case.
+  // when input is a plain Span, its indented serialized form must match exactly.
   return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 }
 

@@ -76,8 +76,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         
         /// <summary>
         /// The members from here on are declared without override, so they are reached only through
-        /// a reference typed as this wrapper. Through that reference they throw like the overrides
-        /// above.
+        /// a reference typed as this wrapper. Through that reference they throw like the hidden
+        /// members above.
         /// </summary>
         public List<Pnic> PnicsUninstallMigration
         {

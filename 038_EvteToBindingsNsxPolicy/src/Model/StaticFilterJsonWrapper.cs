@@ -111,7 +111,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // equal wrappers can still hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

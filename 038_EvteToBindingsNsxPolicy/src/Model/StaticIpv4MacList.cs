@@ -316,7 +316,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public new bool Equals(StaticIpv4MacList input) {
             if (input == null)
                 return false;
-            // Compares the stored text to the other side's ToJson without case sensitivity. A
+            // Compares the stored text to the other side's ToJson exactly. A
             // typed instance serializes indented, so whitespace and member order must match
             // exactly for it to count as equal.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -341,7 +341,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Against a plain StaticIpv6, the stored text must match that object's indented
-            // serialization character for character, apart from case.
+            // serialization character for character.
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

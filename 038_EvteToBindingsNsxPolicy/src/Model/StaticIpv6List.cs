@@ -216,8 +216,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The arithmetic is unchecked and wraps on overflow. IpList contributes its own
-            // GetHashCode, not a hash of its elements.
+            // The arithmetic is unchecked and wraps on overflow. IpList contributes a hash of its
+            // elements, in order.
             int hash = base.GetHashCode();
                 if (this.PrefixLength != null)
                     hash = hash * 59 + this.PrefixLength.GetHashCode();
@@ -388,7 +388,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // When the input is a populated StaticIpv6List, its indented ToJson output must
-            // match this string exactly, apart from case.
+            // match this string exactly.
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

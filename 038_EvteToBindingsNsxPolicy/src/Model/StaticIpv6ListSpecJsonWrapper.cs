@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares against the other object's JSON with case ignored. Against a typed
+            // Compares against the other object's JSON exactly. Against a typed
             // instance, this only matches if the wrapped text equals that instance's indented
             // Newtonsoft output.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;

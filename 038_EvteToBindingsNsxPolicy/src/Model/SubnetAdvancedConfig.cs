@@ -324,9 +324,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// ConnectivityState is overridden here, but the other properties are hidden with new.
-        /// Base-class code that reads StaticIpAllocation and the lists therefore still reaches the
-        /// empty base fields.
+        /// ConnectivityState and the other properties are hidden with new. Base-class code that
+        /// reads them therefore still reaches the empty base fields.
         /// </summary>
         public new Nullable<ConnectivityStateEnum> ConnectivityState {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -101,8 +101,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             get
             {
-                // The cache is an ExpandoObject, a fresh reference per instance, so the reference
-                // comparison in Equals matches only when both sides have no extra fields.
                 return _jsonExtensionExpandoObject ?? (_jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>());
             }
         }

@@ -271,8 +271,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
     }
     /// <summary>
-    /// Holds raw JSON only. The overridden Key throws on any access, while the hidden Value throws
-    /// only through a wrapper-typed reference.
+    /// Holds raw JSON only. The hidden Key and Value throw only through a wrapper-typed
+    /// reference.
     /// </summary>
     public class SwitchingProfileTypeIdEntryJsonWrapper: SwitchingProfileTypeIdEntry, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<SwitchingProfileTypeIdEntry>
     {

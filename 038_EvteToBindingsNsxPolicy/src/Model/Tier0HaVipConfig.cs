@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				return false;
 
 			// Comparing against input.ToJson() means a plain config is matched by its indented
-			// serialized form, so it equals the wrapper only when the texts match apart from case.
+			// serialized form, so it equals the wrapper only when the texts match exactly.
 			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 

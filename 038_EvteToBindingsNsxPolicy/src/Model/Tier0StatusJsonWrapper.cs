@@ -203,8 +203,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Reordered keys or changed whitespace make two equal documents unequal, and differing
-            // case in values still counts as equal.
+            // Reordered keys, changed whitespace or differing case in values make two equal
+            // documents unequal.
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
 

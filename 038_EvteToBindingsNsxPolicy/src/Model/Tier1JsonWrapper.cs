@@ -32,8 +32,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Gets or sets HaMode
         /// </summary>
         public new Tier1.HaModeEnum? HaMode {
-            // HaMode is overridden here so a read through a Tier1 reference still lands on the
-            // throwing accessor.
+            // HaMode is hidden here, so a read through a Tier1 reference lands on the base
+            // accessor, not the throwing one.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equality compares raw text without regard to case, so the same object serialized
+            // Equality compares raw text case-sensitively, so the same object serialized
             // with different whitespace or indentation compares unequal. For example, a wrapper
             // holding compact JSON never equals a Tier1 whose ToJson gives indented output.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -17,9 +17,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// This one is an override rather than new, so it throws even when the wrapper is reached
-        /// through a TlsProfile reference, including inside the base Equals, GetHashCode, ToString
-        /// and serialization.
+        /// Hidden with new like the others, so it does not throw when the wrapper is reached
+        /// through a TlsProfile reference.
         /// </summary>
         public new ResourceTypeEnum ResourceType { 
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

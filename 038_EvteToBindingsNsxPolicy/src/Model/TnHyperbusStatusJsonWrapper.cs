@@ -44,7 +44,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return this.Equals(input as TnHyperbusStatus);
         }
         /// <summary>
-        /// Compares the raw text without regard to case. Equal data with different formatting
+        /// Compares the raw text exactly. Equal data with different formatting
         /// compares unequal.
         /// </summary>
         public new bool Equals(TnHyperbusStatus input)

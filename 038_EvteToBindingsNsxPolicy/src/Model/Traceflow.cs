@@ -435,8 +435,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // running hash unchanged instead of adding 0 after the multiply.
                 if (this.LportId != null)
                     hashCode = (hashCode * 59) + this.LportId.GetHashCode();
-                // List<string> does not override GetHashCode, so this step adds the list
-                // instance's hash, not a hash of its contents.
+                // This step adds each item's hash, in order.
                 if (this.Analysis != null)
                     foreach (var item in this.Analysis)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());

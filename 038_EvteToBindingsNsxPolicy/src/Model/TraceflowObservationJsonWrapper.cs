@@ -66,8 +66,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <value>Component type of Observation. &lt;br/&gt;Observation could occur in a Transport Node (NODE). &lt;br/&gt;Observation could also occur in a &lt;b&gt;Component&lt;/b&gt;. A Component could represent a Router (T0 Router, T1 Router, SR, DNAT, SNAT, DR, etc.), or Overlay Service (Ethernet Service, IDPS, Edge Firewall, Malware, etc).</value>
         public new TraceflowObservation.ResourceTypeEnum ResourceType
         {
-            // Code that switches on the resource type before checking for a wrapper will throw
-            // here.
+            // Code that switches on the resource type through a wrapper-typed reference will
+            // throw here.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");   }
         }
@@ -209,9 +209,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             
-            // For example, {"a":1} equals {"A":1}, but {"a": 1} does not, because whitespace and
-            // key order count. A typed instance is compared through its own ToJson output, so it
-            // matches only if that output is textually identical to the wrapped string.
+            // For example, {"a":1} equals neither {"A":1} nor {"a": 1}, because case, whitespace
+            // and key order count. A typed instance is compared through its own ToJson output, so
+            // it matches only if that output is textually identical to the wrapped string.
             return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;     
         }
 

@@ -196,8 +196,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override string ToString()
         {
             StringBuilder sb = new StringBuilder();
-            // An unset OriginalType prints as "OriginalType: 0", because 0 has no enum name. On
-            // the wrapper this throws, since the wrapper's OriginalType getter throws.
+            // An unset OriginalType prints as "OriginalType: 0", because 0 has no enum name. A
+            // wrapper prints this too, since its OriginalType only hides this one.
             sb.Append("OriginalType: " + this.OriginalType.ToString());
             return sb.ToString();
         }

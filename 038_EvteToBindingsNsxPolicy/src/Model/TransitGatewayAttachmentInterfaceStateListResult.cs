@@ -108,8 +108,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Two instances that each hold converted extension data are therefore unequal even
-            // when their unknown fields match. Results is compared element by element with
+            // Extension data is compared by content. Results is compared element by element with
             // SequenceEqual.
             return base.Equals(input) && 
                 (

@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // against a plain TransitGateway this means its indented ToJson output must
-            // match character for character apart from case.
+            // match character for character.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <param name="jsonString">JSON encoded string data for this object.</param>
         public TransitGatewayNatListResultJsonWrapper(string jsonString)
         {
-            // A null string is stored as given; GetHashCode will then throw.
+            // A null string is stored as given.
             _jsonString = jsonString;
         }
 

@@ -204,8 +204,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// Features throws on a wrapper. Base Equals, GetHashCode, ToString and default
-        /// serialization all touch it.
+        /// Features throws through a wrapper-typed reference. Base Equals, ToString and default
+        /// serialization read the base property instead.
         /// </summary>
         public new List<TransitGatewaySecurityFeature> Features
         {

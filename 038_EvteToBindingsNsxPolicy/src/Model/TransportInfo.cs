@@ -217,8 +217,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             get
             {
-                // The lazily built ExpandoObject is cached, so Equals can only see two instances'
-                // extra data as equal when they share the same object.
+                // The lazily built ExpandoObject is cached.
                 return _jsonExtensionExpandoObject ?? (_jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>());
             }
         }

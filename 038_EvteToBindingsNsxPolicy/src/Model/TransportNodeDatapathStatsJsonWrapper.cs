@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Returns true if two JSON strings are equal ignoring the case.
+        /// Returns true if two JSON strings are equal, case included.
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>

@@ -944,7 +944,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                                                 if (Tier0s != null)
                     {
-                        // This uses List's own GetHashCode, not a hash built from the elements.
+                        // This uses a hash built from the elements, in order.
                         foreach (var item in Tier0s)
                             hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     }

@@ -301,8 +301,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    // ExpandoObject does not override GetHashCode, so this hash depends on the
-                    // instance, not its contents.
+                    // This hashes the extension data by content.
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;

@@ -82,8 +82,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			if (input == null)
 				return false;
 
-			// Compares the raw text against the other object's serialized form without regard to
-			// case, so whitespace and member order must match as well.
+			// Compares the raw text against the other object's serialized form exactly, so case,
+			// whitespace and member order must all match.
 			return String.Equals(_jsonString, input.ToJson(), StringComparison.Ordinal);
 		}
 

@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.TransportZoneId != null)
                     hashCode = hashCode * 59 + this.TransportZoneId.GetHashCode();
-                // The hash is taken from the list object itself and not from its entries.
+                // The hash is taken from the list's entries, in order.
                 if (this.TransportZoneProfileIds != null)
                     foreach (var item in this.TransportZoneProfileIds)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());

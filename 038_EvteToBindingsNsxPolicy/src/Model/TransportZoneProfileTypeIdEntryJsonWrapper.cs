@@ -80,7 +80,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hashcode</returns>
     public override int GetHashCode() {
-      // Hashes with case, while Equals ignores it.
       return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 

@@ -123,8 +123,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Strings compare by value and two nulls count as equal. two instances with none are
-            // equal, since both are null.
+            // Strings compare by value and two nulls count as equal.
             return base.Equals(input) && 
                 (
                     this.Source == input.Source ||

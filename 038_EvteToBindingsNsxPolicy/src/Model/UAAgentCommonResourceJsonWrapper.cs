@@ -26,8 +26,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Overrides, not hides, so even calls made through an UAAgentCommonResource reference
-        /// throw, including the base Equals, GetHashCode and ToString that read AdminAction.
+        /// Hides, not overrides, so calls made through an UAAgentCommonResource reference, including
+        /// the base Equals and ToString that read AdminAction, get the base value and do not throw.
         /// </summary>
         public new AdminActionEnum AdminAction {
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class UplinkJsonWrapper : Uplink, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Uplink>
     {
         /// <summary>
-        /// The wrapper answers only through this text; every typed property it overrides throws.
+        /// The wrapper answers only through this text; every typed property it hides throws.
         /// </summary>
         private readonly string _jsonString;
 

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
       if (input == null)
         return false;
-      // Compares the raw text with the other object's JSON without regard to case, so differences
+      // Compares the raw text with the other object's JSON exactly, so differences
       // in whitespace or formatting make them unequal even when the data is the same.
       return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }

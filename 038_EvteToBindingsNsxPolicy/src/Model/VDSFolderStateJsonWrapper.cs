@@ -102,7 +102,6 @@ public class VDSFolderStateJsonWrapper : VDSFolderState, EvteTo.Binding.OpenApi.
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // Two wrappers that Equals treats as equal can therefore have different hash codes.
         return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Two wrappers holding the same JSON in different case count as equal.
+            // Two wrappers holding the same JSON in different case count as unequal.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -1242,7 +1242,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     
                     hashCode = (hashCode * 59) + this.NdProxyReqFailDrops.GetHashCode();
                     // When there are no unknown fields, this term is skipped. That matches the
-                    // reference comparison in Equals, so equal instances still hash equally.
+                    // content comparison in Equals, so equal instances still hash equally.
                     if (this.AdditionalProperties != null)
                     {
                         hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);

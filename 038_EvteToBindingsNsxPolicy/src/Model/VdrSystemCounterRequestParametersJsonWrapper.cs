@@ -27,8 +27,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
          
         /// <summary>
-        /// The text is stored without any check; null is accepted here and only fails later, in
-        /// GetHashCode.
+        /// The text is stored without any check; null is accepted here.
         /// </summary>
         public VdrSystemCounterRequestParametersJsonWrapper(string jsonString)
         {

@@ -219,7 +219,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Equality is textual. The other side's `ToJson` is virtual, so a wrapper contributes its
         /// raw string, while a plain `VdrbCounters` contributes its indented serialisation. For
-        /// example, `{"rx_ipv4":1}` equals `{"RX_IPV4":1}` but not `{ "rx_ipv4": 1 }`.
+        /// example, `{"rx_ipv4":1}` equals neither `{"RX_IPV4":1}` nor `{ "rx_ipv4": 1 }`.
         /// </summary>
         public bool Equals(VdrbCounters input)
         {
@@ -228,8 +228,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // `OrdinalIgnoreCase` compares character codes after case folding, with no culture
-            // rules and no JSON awareness. Key order and whitespace therefore count.
+            // `Ordinal` compares character codes, with no case folding, culture rules or JSON
+            // awareness. Case, key order and whitespace therefore count.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

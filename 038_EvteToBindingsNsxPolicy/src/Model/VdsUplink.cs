@@ -239,7 +239,7 @@ public class VdsUplink : EvteTo.Binding.OpenApi.Model.IExtensionData, IEquatable
         }
         if (this.AdditionalProperties != null)
         {
-            // This matches the reference comparison used in Equals.
+            // This matches the content comparison used in Equals.
             hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
         return hashCode;

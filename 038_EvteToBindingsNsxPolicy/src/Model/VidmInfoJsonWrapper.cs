@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     public class VidmInfoJsonWrapper : VidmInfo, IJsonWrapper, IEquatable<VidmInfo> {
         /// <summary>
-        /// May be null when the constructor got null; GetHashCode then throws.
+        /// May be null when the constructor got null.
         /// </summary>
         readonly string _jsonString;
  

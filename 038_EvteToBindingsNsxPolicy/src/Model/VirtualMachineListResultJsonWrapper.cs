@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // A parsed input is turned into text first and then compared without regard to case.
+            // A parsed input is turned into text first and then compared exactly.
             // Differences in formatting or key order make two bodies unequal.
             return String.Compare(this._jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }

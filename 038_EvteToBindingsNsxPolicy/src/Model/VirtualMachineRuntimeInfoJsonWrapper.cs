@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares the text without regard to case against the other object's serialized form.
+            // Compares the text exactly against the other object's serialized form.
             // Whitespace or key order differences make the objects unequal.
             return String.Compare(this._jsonString, input.ToJson(),StringComparison.Ordinal) == 0;
         }

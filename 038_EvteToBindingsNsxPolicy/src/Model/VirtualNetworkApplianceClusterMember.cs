@@ -336,7 +336,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // It runs against the other object's ToJson, so a plain model is serialized first.
-            // For example, the texts {"a":1} and {"A":1} count as equal.
+            // For example, the texts {"a":1} and {"A":1} count as unequal.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

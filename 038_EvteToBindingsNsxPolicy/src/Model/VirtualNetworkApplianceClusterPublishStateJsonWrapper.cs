@@ -43,7 +43,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             _jsonString = jsonString;
         }
         /// <summary>
-        /// Overriding the Details property to return always throw excetion on get and sets. Details should not be accessed directly.
+        /// Hiding the Details property to return always throw excetion on get and sets. Details should not be accessed directly.
         /// </summary>
         public List<VirtualNetworkApplianceClusterMemberPublishState> Details
         {
@@ -52,7 +52,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
              set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         /// <summary>
-        /// Overriding the FailureMessage property to return always throw excetion on get and sets. FailureMessage should not be accessed directly.
+        /// Hiding the FailureMessage property to return always throw excetion on get and sets. FailureMessage should not be accessed directly.
         /// </summary>
         public string FailureMessage
         {
@@ -60,7 +60,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
              set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         /// <summary>
-        /// Overriding the PendingChangeList property to return always throw excetion on get and sets. PendingChangeList should not be accessed directly.
+        /// Hiding the PendingChangeList property to return always throw excetion on get and sets. PendingChangeList should not be accessed directly.
         /// </summary>
         public List<string> PendingChangeList
         {
@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
              set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         /// <summary>
-        /// Overriding the FailureCode property to return always throw excetion on get and sets. FailureCode should not be accessed directly.
+        /// Hiding the FailureCode property to return always throw excetion on get and sets. FailureCode should not be accessed directly.
         /// </summary>
         public long? FailureCode
         {
@@ -119,9 +119,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // "SUCCESS" and "success" would match, but differences in whitespace or key order make
-            // the two unequal. For a non-wrapper argument, the comparison is against its
-            // serialized output.
+            // Differences in case, whitespace or key order make the two unequal. For a non-wrapper
+            // argument, the comparison is against its serialized output.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -42,7 +42,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             _jsonString = jsonString;
         }
         /// <summary>
-        /// Overriding the DisplayName property to return always throw excetion on get and sets. DisplayName should not be accessed directly.
+        /// Hiding the DisplayName property to return always throw excetion on get and sets. DisplayName should not be accessed directly.
         /// </summary>
         public string DisplayName
         {
@@ -51,7 +51,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
              set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         /// <summary>
-        /// Overriding the PublishState property to return always throw excetion on get and sets. PublishState should not be accessed directly.
+        /// Hiding the PublishState property to return always throw excetion on get and sets. PublishState should not be accessed directly.
         /// </summary>
         public VirtualNetworkApplianceClusterPublishState PublishState
         {
@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
              set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         /// <summary>
-        /// Overriding the MembersState property to return always throw excetion on get and sets. MembersState should not be accessed directly.
+        /// Hiding the MembersState property to return always throw excetion on get and sets. MembersState should not be accessed directly.
         /// </summary>
         public List<VirtualNetworkApplianceClusterMemberState> MembersState
         {

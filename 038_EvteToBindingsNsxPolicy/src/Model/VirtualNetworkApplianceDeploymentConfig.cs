@@ -302,7 +302,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.HostAffinityConfig.GetHashCode();
                 if (this.DatastoreId != null)
                     hashCode = hashCode * 59 + this.DatastoreId.GetHashCode();
-                // A reference-based hash, consistent with the reference comparison in Equals.
+                // A content-based hash, consistent with the content comparison in Equals.
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;

@@ -307,7 +307,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.MaintenanceModeState.GetHashCode();
                 if (this.EdgeTransportNodeUuid != null)
                     hashCode = (hashCode * 59) + this.EdgeTransportNodeUuid.GetHashCode();
-                // This reference hash matches the reference comparison in Equals.
+                // This content hash matches the content comparison in Equals.
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// The text is compared without regard to case against the other side's ToJson, so a
+        /// The text is compared exactly against the other side's ToJson, so a
         /// non-wrapper is compared by its indented serialization.
         /// </summary>
         public bool Equals(VirtualNetworkApplianceState input)

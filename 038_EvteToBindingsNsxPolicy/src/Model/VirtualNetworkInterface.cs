@@ -436,7 +436,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.HostId != null)
                     hashCode = hashCode * 59 + this.HostId.GetHashCode();
 
-                // This matches the reference comparison used in Equals.
+                // This matches the content comparison used in Equals.
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;

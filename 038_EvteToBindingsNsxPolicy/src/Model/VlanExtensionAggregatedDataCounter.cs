@@ -186,8 +186,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.VlanToVpcPackets.GetHashCode();
                 if (this.VpcToVlanBytes != null)
                     hashCode = hashCode * 59 + this.VpcToVlanBytes.GetHashCode();
-                // Each object gets its own ExpandoObject, so the hash depends on the instance and
-                // is not stable between equal objects that carry extra fields.
+                // Extra fields are hashed by content, so equal objects hash alike.
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;

@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Strings are compared by ordinal, case-sensitive equality, and AdditionalProperties
-            // only by reference, so instances with extra members rarely compare equal.
+            // by content.
             return 
                 (
                     this.Vlans == input.Vlans ||

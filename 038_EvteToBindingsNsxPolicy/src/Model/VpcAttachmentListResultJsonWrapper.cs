@@ -30,7 +30,7 @@ public class VpcAttachmentListResultJsonWrapper : VpcAttachmentListResult,IJsonW
 	///<returns>VpcAttachmentListResultJsonWrapper class object.</returns>
 
 	public VpcAttachmentListResultJsonWrapper(string jsonString) {
-		// A null string is accepted here; GetHashCode would then throw.
+		// A null string is accepted here.
 		this._jsonString = jsonString;
 	}
 

@@ -30,7 +30,7 @@ public class VpcConnectivityProfileJsonWrapper : VpcConnectivityProfile,IJsonWra
 	///<returns>VpcConnectivityProfileJsonWrapper class object.</returns>
 
 	public VpcConnectivityProfileJsonWrapper(string jsonString) {
-		// Null is accepted here; GetHashCode would then throw.
+		// Null is accepted here.
 		this._jsonString = jsonString;
 	}
 

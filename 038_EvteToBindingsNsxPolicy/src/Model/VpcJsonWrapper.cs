@@ -39,8 +39,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public VpcJsonWrapper(string jsonString) : base()
         {
-            // The string is not checked. A null jsonString is stored, and GetHashCode later
-            // dereferences it.
+            // The string is not checked. A null jsonString is stored.
             _jsonString = jsonString;
         }
         /// <summary>

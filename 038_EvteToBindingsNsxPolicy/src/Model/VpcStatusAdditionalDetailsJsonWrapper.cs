@@ -75,7 +75,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Two instances that are equal can therefore land in different hash buckets.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

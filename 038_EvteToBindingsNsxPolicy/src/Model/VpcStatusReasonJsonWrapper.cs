@@ -59,8 +59,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override bool Equals(object input)
         {
             // Any object that is not a VpcStatusReason gives false. The comparison is not
-            // symmetric: a plain VpcStatusReason compared against a wrapper reads Results and
-            // throws.
+            // symmetric: a plain VpcStatusReason compared against a wrapper reads its unset base
+            // Results.
             return Equals(input as VpcStatusReason);
         }
         /// <summary>

@@ -382,9 +382,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Lists are compared element by element with SequenceEqual, while AdditionalProperties
-            // is compared through ExpandoObject.Equals, so the two cases follow different equality
-            // rules.
+            // Lists are compared element by element with SequenceEqual, and AdditionalProperties
+            // by content.
             return base.Equals(input) && 
                 (
                     Ipv4SubnetSize == input.Ipv4SubnetSize ||

@@ -135,7 +135,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Two wrappers that are equal under Equals can therefore hash differently.
             return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 

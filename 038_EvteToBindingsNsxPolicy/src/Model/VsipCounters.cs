@@ -873,9 +873,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             get
             {
                 // The conversion runs once and is cached, so repeated reads return the same
-                // ExpandoObject instance, and Equals and GetHashCode rely on that. It stays null
-                // when the server sent no unmodeled fields. Later changes to _jsonExtensionData
-                // after the first read are not reflected.
+                // ExpandoObject instance. It stays null when the server sent no unmodeled fields.
+                // Later changes to _jsonExtensionData after the first read are not reflected.
                 if (_jsonExtensionExpandoObject == null)
                 {
                     // The ?. operator leaves the result null when no extension data was captured,
@@ -1339,13 +1338,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 
                 hashCode = (hashCode * 59) + this.TcpFloodOverlimitDrops.GetHashCode();
 
-                // Without this check a null AdditionalProperties would throw on GetHashCode. When
-                // it is null it adds nothing, so an object with no unknown fields hashes only by
-                // its counters.
+                // When AdditionalProperties is null it adds nothing, so an object with no unknown
+                // fields hashes only by its counters.
                 if (AdditionalProperties != null)
                 {
-                    // The value stays stable for one object because the getter caches the
-                    // instance.
+                    // This hashes the extension data by content.
                     hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;

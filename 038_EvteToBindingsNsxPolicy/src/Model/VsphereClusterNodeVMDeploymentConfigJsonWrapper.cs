@@ -335,7 +335,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // When the argument is a typed model, its ToJson output is the indented serializer
-            // text, so it matches only if the wrapped text is identical apart from case.
+            // text, so it matches only if the wrapped text is identical.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
@@ -345,7 +345,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // keep that in mind before relying on hashed collections.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Against a plain instance, its indented serialisation must match this text character
-            // for character apart from case, including whitespace and member order.
+            // for character, including whitespace and member order.
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

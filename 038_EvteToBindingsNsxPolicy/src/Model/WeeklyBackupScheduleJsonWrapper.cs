@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Compares the raw text with the other object's JSON without regard to case.
+            // Compares the raw text with the other object's JSON exactly.
             // Whitespace and member order count, so a parsed instance, whose ToJson output is
             // indented, rarely equals a wrapper built from compact text.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -17,7 +17,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// any code that inspects ResourceType on a wrapper fails with NotSupportedException.
+        /// Code that inspects ResourceType through a wrapper-typed reference fails with
+        /// NotSupportedException.
         /// </summary>
         public new WidgetConfiguration.ResourceTypeEnum ResourceType
         {

@@ -699,8 +699,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // For example, {"a":1} and {"A":1} are equal, but {"a":1} and { "a": 1 } are not,
-            // because whitespace and key order count.
+            // For example, {"a":1} equals neither {"A":1} nor { "a": 1 }, because case,
+            // whitespace and key order count.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

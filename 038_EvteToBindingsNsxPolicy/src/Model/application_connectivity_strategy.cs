@@ -310,9 +310,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Defines ApplicationConnectivityStrategy
         public new ApplicationConnectivityStrategyEnum _ApplicationConnectivityStrategy
         {
-            // Unlike the new-hiding properties below, this is an override, so it throws even when
-            // reached through a base-class reference, including from the base Equals, GetHashCode
-            // and ToString.
+            // Hidden with "new" like the properties below, so it does not throw when reached
+            // through a base-class reference, as from the base Equals and ToString.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }

@@ -413,7 +413,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Two wrappers equal under Equals can hash differently.
             return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 

@@ -224,7 +224,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
             if (input == null)
                 return false;
             // A regular ChildNetworkSpan is compared through its indented serialization, so it
-            // matches only if that text lines up exactly apart from case.
+            // matches only if that text lines up exactly.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal)==0;
         }
 
@@ -457,8 +457,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes the raw text. Case-only differences make instances equal but can give them
-            // different hashes.
+            // Hashes the raw text.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 if (this.AllocationIp != null)
                     hashCode = (hashCode * 59) + this.AllocationIp.GetHashCode();
-                // Hashes by reference, consistent with the reference comparison in Equals.
+                // Hashes by content, consistent with the content comparison in Equals.
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 

@@ -225,8 +225,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // 59 * 59 = 142721, since a null int? hashes to 0.
                 int hashCode = 41;
                 hashCode = hashCode * 59 + this.SuccessCount.GetHashCode();
-                // Null lists are skipped rather than contributing 0. Each list adds its own
-                // GetHashCode, not a hash of its elements.
+                // Null lists are skipped rather than contributing 0. Each list adds a hash of its
+                // elements, in order.
                 if (this.ErrorsGeneral != null)
                     foreach (var item in this.ErrorsGeneral)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());

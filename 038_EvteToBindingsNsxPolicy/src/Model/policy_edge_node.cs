@@ -382,7 +382,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Compared as text with case ignored; differences in formatting or key order make the
+            // Compared as exact text; differences in formatting or key order make the
             // result unequal.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

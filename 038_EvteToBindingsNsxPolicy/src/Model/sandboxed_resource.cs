@@ -364,7 +364,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
          if (input == null)
             return false;
          // When the other object is a typed instance, its indented serialization must match
-         // character for character apart from case.
+         // character for character.
          return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
       }
 

@@ -319,7 +319,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
         
         /// <summary>
-        /// This property is overridden and made NOT-SETTABLE, so the property is not used anywhere in processing.
+        /// This property is hidden and made NOT-SETTABLE, so the property is not used anywhere in processing.
         /// </summary>
         /// <param>InspectionAction</param>
         public new System.Nullable<InspectionActionEnum> InspectionAction {
@@ -418,7 +418,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Matches only when the other object's ToJson text is the same apart from case; a
+            // Matches only when the other object's ToJson text is the same, case included; a
             // regular TlsStateObject produces indented output through its own ToJson.
             return 0 == string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal);
         }
