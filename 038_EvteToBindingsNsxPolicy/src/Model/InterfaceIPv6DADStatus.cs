@@ -70,11 +70,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Indicates whether to serialize the <c>Status</c> property.
         /// This is specific to Json serialization with <c>Newtonsoft.Json.JsonConvert.SerializeObject</c>.
         /// </summary>
-        /// <returns><c>False</c>.</returns>
+        /// <returns><c>True</c>.</returns>
         public bool ShouldSerializeStatus()
         {
             // Status is not readonly
-            return false;
+            return true;
         }
 
         /// <summary>
@@ -117,8 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns><c>False</c>. It is set to be readonly.</returns>
         public bool ShouldSerializeIpAddress()
         {
-            // With all three ShouldSerialize methods returning false, ToJson on this type can only
-            // emit extension data.
+            // Only Status and extension data are emitted by ToJson on this type.
             return false;
         }
 
