@@ -435,9 +435,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 yield return new ValidationResult("Invalid value for AllocationRange, must be a value less than or equal to 1048576.", new [] { "AllocationRange" });
             }
             // AllocationRange (long?) minimum
-            if (_flagAllocationRange && AllocationRange < (long?) 1)
+            if (_flagAllocationRange && AllocationRange < (long?) 0)
             {
-                yield return new ValidationResult("Invalid value for AllocationRange, must be a value greater than or equal to 1.", new [] { "AllocationRange" });
+                yield return new ValidationResult("Invalid value for AllocationRange, must be a value greater than or equal to 0.", new [] { "AllocationRange" });
             }
         }
 
