@@ -44,11 +44,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
 
         /// <summary>
-        /// Always false, so Newtonsoft never writes Results, whatever the flag says; ToJson output
-        /// carries only extension data.
+        /// True once the Results setter has run, so Newtonsoft writes Results only when it was set.
         /// </summary>
         public bool ShouldSerializeResults()
-        { return false; }
+        { return _flagResults; }
 
 
 
