@@ -242,7 +242,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.Body == input.Body ||
                     (this.Body != null &&
-                    this.Body.Equals(input.Body))
+                    input.Body != null && JToken.DeepEquals(JToken.FromObject(this.Body), JToken.FromObject(input.Body)))
                 ) &&
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
@@ -267,7 +267,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.Body != null)
             {
-                hashCode = (hashCode * 59) + this.Body.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(JToken.FromObject(this.Body));
             }
             if (this.AdditionalProperties != null)
             {

@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return
                 (
                     this.Body == input.Body ||
-                    (this.Body != null && this.Body.Equals(input.Body))
+                    (this.Body != null && input.Body != null && JToken.DeepEquals(JToken.FromObject(this.Body), JToken.FromObject(input.Body)))
                 ) &&
                 (
                     this.Headers == input.Headers ||
@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
 
                 if (this.Body != null)
-                    hashCode = (hashCode * 59) + this.Body.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(JToken.FromObject(this.Body));
 
                 if (this.Headers != null)
                     hashCode = (hashCode * 59) + this.Headers.GetHashCode();

@@ -169,8 +169,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
 
             // Lists compare element by element in order, so the same items in a different order
-            // are not equal. MetaInfo compares with its own Equals, so for a JToken payload that
-            // is reference equality. Both sides null counts as equal.
+            // are not equal. MetaInfo compares as JSON, by content. Both sides null counts as
+            // equal.
             return base.Equals(input) && 
                 (
                     this.CapacityUsage == input.CapacityUsage ||
@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 (
                     this.MetaInfo == input.MetaInfo ||
                     (this.MetaInfo != null &&
-                    this.MetaInfo.Equals(input.MetaInfo))
+                    input.MetaInfo != null && JToken.DeepEquals(JToken.FromObject(this.MetaInfo), JToken.FromObject(input.MetaInfo)))
                 ) && 
                 base.Equals(input) && 
                 (
@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 foreach (var item in this.CapacityUsage)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.MetaInfo != null)
-                hashCode = hashCode * 59 + this.MetaInfo.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(JToken.FromObject(this.MetaInfo));
             if (this.UnreportedUsageTypes != null)
                 foreach (var item in this.UnreportedUsageTypes)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());

@@ -125,13 +125,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Constant uses its own Equals.
+            // Constant compares as JSON, by content.
             return
                 base.Equals(input) &&
                 (
                     Constant == input.Constant ||
                     (Constant != null &&
-                    Constant.Equals(input.Constant))
+                    input.Constant != null && JToken.DeepEquals(JToken.FromObject(Constant), JToken.FromObject(input.Constant)))
                 )
                 
                 &&
@@ -151,7 +151,7 @@ public override int GetHashCode()
                 var hashCode = base.GetHashCode();
                 // A null Constant adds nothing, so unset and explicitly null hash the same.
                 if (Constant != null)
-                    hashCode = hashCode * 59 + Constant.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(JToken.FromObject(Constant));
                     if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         
         /// <summary>
         /// AdditionalValue is typed object, so it can hold any JSON value. Equality and hashing use
-        /// that runtime type's own Equals and GetHashCode.
+        /// its JSON content.
         /// </summary>
         private object _AdditionalValue;
         
@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     AdditionalValue == input.AdditionalValue ||
                     (this.AdditionalValue != null &&
                     
-                    this.AdditionalValue.Equals(input.AdditionalValue))
+                    input.AdditionalValue != null && JToken.DeepEquals(JToken.FromObject(this.AdditionalValue), JToken.FromObject(input.AdditionalValue)))
                 ) && 
                 (
                     AdditionalProperties == input.AdditionalProperties ||
@@ -269,7 +269,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 
                 if (AdditionalValue != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalValue.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(JToken.FromObject(AdditionalValue));
                 }
                 
                 if (AdditionalProperties != null)

@@ -102,8 +102,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return _flagEncapsulationMethod;
         }
         /// <summary>
-        /// Typed as object, so its shape is whatever the deserializer produces, and equality below
-        /// falls back to that object's own Equals.
+        /// Typed as object, so its shape is whatever the deserializer produces; equality below
+        /// compares it as JSON.
         /// </summary>
         private object _AdvancedConfig;
 
@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdvancedConfig == input.AdvancedConfig ||
                     (this.AdvancedConfig != null &&
-                    this.AdvancedConfig.Equals(input.AdvancedConfig))
+                    input.AdvancedConfig != null && JToken.DeepEquals(JToken.FromObject(this.AdvancedConfig), JToken.FromObject(input.AdvancedConfig)))
                 ) && 
                 (
                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // still applies.
                 hashCode = hashCode * 59 + this.Mode.GetHashCode();
                 if (this.AdvancedConfig != null)
-                    hashCode = hashCode * 59 + this.AdvancedConfig.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(JToken.FromObject(this.AdvancedConfig));
                 if (this.AdditionalProperties != null)
                 {
                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);

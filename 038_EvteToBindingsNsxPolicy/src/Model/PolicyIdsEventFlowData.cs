@@ -587,7 +587,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model  {
         (
           this.InnerFlowDetails == input.InnerFlowDetails ||
           (this.InnerFlowDetails != null &&
-            this.InnerFlowDetails.Equals(input.InnerFlowDetails))
+            input.InnerFlowDetails != null && JToken.DeepEquals(JToken.FromObject(this.InnerFlowDetails), JToken.FromObject(input.InnerFlowDetails)))
         ) && 
         (
           this.BytesToclient == input.BytesToclient ||
@@ -741,7 +741,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model  {
           
           if (this.InnerFlowDetails != null)
           {
-            hashCode = (hashCode * 59) + this.InnerFlowDetails.GetHashCode();
+            hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(JToken.FromObject(this.InnerFlowDetails));
           }
           
           {

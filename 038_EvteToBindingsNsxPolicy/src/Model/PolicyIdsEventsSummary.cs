@@ -345,8 +345,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Each field matches when both values are null, equal by reference, or equal by
-            // Equals. For the object-typed detail fields, Equals is whatever their runtime type
-            // provides.
+            // Equals. The object-typed detail field compares as JSON, by content.
             return
                 (
                     this.TotalCount == input.TotalCount ||
@@ -366,7 +365,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.IdsFlowDetails == input.IdsFlowDetails ||
                     (this.IdsFlowDetails != null &&
-                    this.IdsFlowDetails.Equals(input.IdsFlowDetails))
+                    input.IdsFlowDetails != null && JToken.DeepEquals(JToken.FromObject(this.IdsFlowDetails), JToken.FromObject(input.IdsFlowDetails)))
                 ) &&
                 (
                     this.ResourceType == input.ResourceType ||
@@ -463,7 +462,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.SiteId != null)
                     hashCode = (hashCode * 59) + this.SiteId.GetHashCode();
                 if (this.IdsFlowDetails != null)
-                    hashCode = (hashCode * 59) + this.IdsFlowDetails.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(JToken.FromObject(this.IdsFlowDetails));
                 if (this.ResourceType != null)
                     hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
                 if (this.UserDetails != null)

@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.Properties == input.Properties ||
                     (this.Properties != null &&
-                    this.Properties.Equals(input.Properties))
+                    input.Properties != null && JToken.DeepEquals(JToken.FromObject(this.Properties), JToken.FromObject(input.Properties)))
                 ) &&
                 (
                     this.ProductVersion == input.ProductVersion ||
@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // block lets this wrap around on overflow instead of throwing.
                 int hashCode = 41;
                 if (this.Properties != null)
-                    hashCode = (hashCode * 59) + this.Properties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(JToken.FromObject(this.Properties));
                 if (this.ProductVersion != null)
                     hashCode = (hashCode * 59) + this.ProductVersion.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Each field is equal when both are the same reference or null, or when this side's
             // value reports equality.
             return (this.Details == input.Details || (this.Details != null && this.Details.Equals(input.Details))) &&
-                (this.ErrorData == input.ErrorData || (this.ErrorData != null && this.ErrorData.Equals(input.ErrorData))) &&
+                (this.ErrorData == input.ErrorData || (this.ErrorData != null && input.ErrorData != null && JToken.DeepEquals(JToken.FromObject(this.ErrorData), JToken.FromObject(input.ErrorData)))) &&
                 (
                     this.ErrorCode == input.ErrorCode ||
                     (this.ErrorCode != null && this.ErrorCode.Equals(input.ErrorCode))
@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.Details != null)
                 hashCode = (hashCode * 59) + this.Details.GetHashCode();
             if (this.ErrorData != null)
-                hashCode = (hashCode * 59) + this.ErrorData.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(JToken.FromObject(this.ErrorData));
             hashCode = (hashCode * 59) + this.ErrorCode.GetHashCode();
             if (this.ModuleName != null)
                 hashCode = (hashCode * 59) + this.ModuleName.GetHashCode();

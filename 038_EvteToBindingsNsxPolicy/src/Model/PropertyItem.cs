@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -438,7 +439,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 (
                     this.Style == input.Style ||
                     (this.Style != null &&
-                    this.Style.Equals(input.Style))
+                    input.Style != null && JToken.DeepEquals(JToken.FromObject(this.Style), JToken.FromObject(input.Style)))
                 ) && 
                 (
                     this.Rowspan == input.Rowspan ||
@@ -488,7 +489,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.LabelValueSeparator != null)
                     hashCode = hashCode * 59 + this.LabelValueSeparator.GetHashCode();
                 if (this.Style != null)
-                    hashCode = hashCode * 59 + this.Style.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(JToken.FromObject(this.Style));
                 hashCode = hashCode * 59 + this.Rowspan.GetHashCode();
                 hashCode = hashCode * 59 + this.Heading.GetHashCode();
                 if (this.Navigation != null)

@@ -164,8 +164,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 			if (input == null) {
 				return false;
 			}
-			// Comparisons are ordinal and case-sensitive for strings. ErrorData uses its runtime
-			// Equals, so two structurally equal JObjects from separate parses may still differ.
+			// Comparisons are ordinal and case-sensitive for strings. ErrorData compares as
+			// JSON, so two structurally equal JObjects from separate parses are equal.
 			return
 				(
 					this.Details == input.Details ||
@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 				(
 					this.ErrorData == input.ErrorData ||
 					(this.ErrorData != null &&
-					this.ErrorData.Equals(input.ErrorData))
+					input.ErrorData != null && JToken.DeepEquals(JToken.FromObject(this.ErrorData), JToken.FromObject(input.ErrorData)))
 				) &&
 				(
 					this.ErrorCode == input.ErrorCode ||
@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 				if (this.Details != null)
 					hashCode = (hashCode * 59) + this.Details.GetHashCode();
 				if (this.ErrorData != null)
-					hashCode = (hashCode * 59) + this.ErrorData.GetHashCode();
+					hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(JToken.FromObject(this.ErrorData));
 				// No null check is needed here because a null long? hashes to 0, so a null code
 				// and a code of 0 add the same amount.
 				hashCode = (hashCode * 59) + this.ErrorCode.GetHashCode();

@@ -5,6 +5,7 @@ using System.Text;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -251,7 +252,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalValue == input.AdditionalValue ||
                     (this.AdditionalValue != null &&
-                    this.AdditionalValue.Equals(input.AdditionalValue))
+                    input.AdditionalValue != null && JToken.DeepEquals(JToken.FromObject(this.AdditionalValue), JToken.FromObject(input.AdditionalValue)))
                 ) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
@@ -280,7 +281,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.DisplayName != null)
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
                 if (this.AdditionalValue != null)
-                    hashCode = hashCode * 59 + this.AdditionalValue.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(JToken.FromObject(this.AdditionalValue));
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
