@@ -425,7 +425,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// This one hides the base property with new, unlike Visibility. Access through an
+        /// Hidden with new, like the other properties here. Access through an
         /// IpAddressPool reference reaches the base getter and returns its unset value instead of
         /// throwing.
         /// </summary>

@@ -276,7 +276,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     private readonly string _jsonString;
 
     /// <summary>
-    /// This includes the inherited ToString and base equality.
+    /// Hidden with new, so the inherited ToString and base equality read the base value and do not throw.
     /// </summary>
     public new MatchTypeEnum? MatchType {
         get {

@@ -155,8 +155,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				// Hash code generation for the AdditionalProperties
                 if(AdditionalProperties != null)
 				   hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
-				// For example, with only OptimizedIps set and its list hash h, the result is
-				// 41*59+h = 2419+h, wrapping on overflow.
+				// For example, with OptimizedIps holding one item whose hash is h, the result is
+				// 41*59+h = 2419+h; each further item multiplies by 59 and adds its hash, wrapping on overflow.
 				return hashCode;
 			}
         }

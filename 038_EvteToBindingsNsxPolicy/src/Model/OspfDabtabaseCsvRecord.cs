@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Compares with another OspfDabtabaseCsvRecord instance
         /// </summary>
         /// <param name="input">Instance of OspfDabtabaseCsvRecord to be compared</param>
-        /// <returns>Always <c>false</c></returns>
+        /// <returns>True when both records carry equal extension data</returns>
         public bool Equals(OspfDabtabaseCsvRecord input)
         {
             if (input == null)

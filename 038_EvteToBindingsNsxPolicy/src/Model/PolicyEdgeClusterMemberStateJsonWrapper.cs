@@ -158,8 +158,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // here.
             if (input == null) return false;
 
-            // JSON that differs only in whitespace or property order counts as unequal, and "UP"
-            // matches "up".
+            // JSON that differs only in whitespace, property order or letter case counts as unequal,
+            // so "UP" does not match "up".
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 

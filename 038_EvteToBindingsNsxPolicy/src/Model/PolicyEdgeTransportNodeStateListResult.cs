@@ -133,8 +133,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Starts from the base hash and folds in the rest with multiplier 59: with base b
-                // and list hash r, the result is b*59+r, wrapped.
+                // Starts from the base hash and folds in the rest with multiplier 59: each Results
+                // item hash r is folded in as h*59+r, in order, wrapped.
                 int hashCode = base.GetHashCode();
                 if (Results != null)
                     foreach (var item in Results)

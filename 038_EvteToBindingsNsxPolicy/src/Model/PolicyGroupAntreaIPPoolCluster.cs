@@ -177,8 +177,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Each set member adds one step; for example, with only DisplayName set the result
-                // is 41 * 59 + its hash.
+                // Each set member adds one step (AntreaIpPools one per item, in order); for example,
+                // with only DisplayName set the result is 41 * 59 + its hash.
                 int hashCode = 41;
                 if (this.AntreaIpPools != null)
                 {

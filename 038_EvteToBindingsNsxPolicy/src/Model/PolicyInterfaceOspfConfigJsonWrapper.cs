@@ -29,8 +29,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// This object is only used to wrap Json string. None of the properties are used in anyway
         /// </summary>
         public new int? HelloInterval {
-            // The rest are hidden with new, so base-typed code such as the inherited Equals,
-            // GetHashCode and ToString reads the unset base values and gets no exception.
+            // All properties, NetworkType included, are hidden with new, so base-typed code such as
+            // the inherited Equals, GetHashCode and ToString reads the unset base values and gets no exception.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
