@@ -77,15 +77,17 @@ namespace EvteTo.Tests
         {
             string id = Unique("hp");
             var result = _f.Run($@"
-                $profile = '{{""resource_type"":""PolicyHighPerformanceHostSwitchProfile"",""high_performance_configs"":[{{""high_performance_config_type"":""MISC_CONFIG"",""uplink_rx_ring_size"":4096}}]}}'
+                $profile = '{{""resource_type"":""PolicyHighPerformanceHostSwitchProfile"",""auto_config"":63,""high_performance_configs"":[{{""high_performance_config_type"":""MISC_CONFIG"",""uplink_rx_ring_size"":4096}}]}}'
                 $null = Invoke-CreateOrUpdatePolicyHostSwitchProfile -HostSwitchProfileId {id} -PolicyBaseHostSwitchProfile $profile -Confirm:$false
-                $config = (Invoke-GetPolicyHostSwitchProfile -HostSwitchProfileId {id}).HighPerformanceConfigs[0]
+                $read = Invoke-GetPolicyHostSwitchProfile -HostSwitchProfileId {id}
+                $config = $read.HighPerformanceConfigs[0]
                 $config.GetType().Name
-                $config.UplinkRxRingSize");
+                $config.UplinkRxRingSize
+                @($read.Validate()).Count");
 
             Assert.Null(result.Terminating);
             Assert.Empty(result.Errors);
-            Assert.Equal(new object[] { "MiscConfig", 4096 }, result.Values);
+            Assert.Equal(new object[] { "MiscConfig", 4096, 0 }, result.Values);
         }
 
         [Fact]
