@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets SshFingerprint
         /// </summary>
-        [DataMember(Name = "ssh_fingerprint", IsRequired = true, EmitDefaultValue = true)]
+        [DataMember(Name = "ssh_fingerprint", IsRequired = false, EmitDefaultValue = true)]
         public virtual string SshFingerprint
         {
             get { return _SshFingerprint; }
