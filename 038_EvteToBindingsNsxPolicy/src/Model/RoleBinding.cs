@@ -44,10 +44,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       get; set;
     }
     /// <summary>
-    /// Always false, so Type is never written out even after it has been assigned.
+    /// Type is written out whenever it holds a value.
     /// </summary>
     public bool ShouldSerializeType() {
-      return false;
+      return Type.HasValue;
     }
 
     [JsonConverter(typeof(StringEnumConverter))]
