@@ -48,7 +48,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             /// Enum BLOCK for BLOCK
             /// </summary>
             [EnumMember(Value = "BLOCK")]
-            BLOCK = 2        }
+            BLOCK = 2,
+
+            /// <summary>
+            /// Enum UNKNOWN for UNKNOWN
+            /// </summary>
+            [EnumMember(Value = "UNKNOWN")]
+            UNKNOWN = 3        }
         ///<summary>
         /// Status of the protocol traffic on datapath when service VM health and/or service VM reachability is down. &lt;p&gt;&lt;dl&gt;&lt;dt&gt;Values :&lt;/dt&gt;&lt;dd&gt;ALLOW &lt;/dd&gt;&lt;dd&gt; UNKNOWN &lt;/dd&gt;&lt;dd&gt; BLOCK : This is the default value.&lt;/dd&gt;&lt;/dl&gt;
         ///</summary>
