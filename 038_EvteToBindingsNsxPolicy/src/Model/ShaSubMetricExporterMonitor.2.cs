@@ -132,9 +132,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Only the two properties declared here are compared; resource type, extension data
-            // and anything on the base class are not part of this equality.
-            return 
+            // The base class members and the two properties declared here are compared; extension
+            // data is not part of this equality.
+            return base.Equals(input) &&
                 (
                     this.ParentMonitorId == input.ParentMonitorId ||
                     (this.ParentMonitorId != null &&
