@@ -50,13 +50,13 @@ namespace EvteTo.VimAutomation.Sdk.Util10
             var uid = DistinguishedName.GetConnectionDn(compositeUid);
             // Keys are matched on the relation key plus a hyphen, so with "DataCenter" a key such
             // as "DataCenter-Id" is taken and a key that merely starts with "DataCenterX" is not.
-            var rdnKeys = GetDnKeys(compositeUid).Where(x => x.StartsWith(relationKey + "-"));
+            var rdnKeys = GetDnKeys(compositeUid).Where(x => x.StartsWith(relationKey + "-")).Reverse();
             foreach (var key in rdnKeys)
             {
                 var value = DistinguishedName.GetRdnValue(compositeUid, key);
                 // Stripping the prefix turns "DataCenter-Id" back into "Id", the key the embedded
-                // resource would use in its own UID. Keys are visited leaf first, as GetDnKeys
-                // yields them.
+                // resource would use in its own UID. Keys are visited root first, the reverse of
+                // the order GetDnKeys yields them.
                 uid = DistinguishedName.AppendRdn(uid, key.Replace(relationKey + "-", ""), value);
             }
             return uid;
