@@ -100,11 +100,11 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
       }
 
       /// <summary>
-      /// CopyData never copies _extensionData, so after a lazy load ExtensionData keeps whatever
-      /// the constructor set, which is null for the lightweight constructor.
+      /// CopyData copies every cached value, including _extensionData, from the fetched gateway.
       /// </summary>
       private void CopyData(EdgeGatewayImpl value)
       {
+         _extensionData = value._extensionData;
          _orgVdc = value._orgVdc;
          _numberOfExtNetworks = value._numberOfExtNetworks;
          _numberOfOrgNetworks = value._numberOfOrgNetworks;
