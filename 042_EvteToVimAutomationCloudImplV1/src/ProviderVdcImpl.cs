@@ -53,8 +53,8 @@ internal class ProviderVdcImpl : CIObjectImpl, Interop.ProviderVdcInterop
 
    static ProviderVdcImpl()
    {
-      // The type info is built with typeof(OrgImpl) and paired with the provider VDC URN prefix.
-      ApiTypeInfo = new ApiTypeInfo(typeof(OrgImpl),
+      // The type info is built with typeof(ProviderVdcImpl) and paired with the provider VDC URN prefix.
+      ApiTypeInfo = new ApiTypeInfo(typeof(ProviderVdcImpl),
          "urn:vcloud:providervdc");
    }
 
@@ -117,9 +117,8 @@ internal class ProviderVdcImpl : CIObjectImpl, Interop.ProviderVdcInterop
     public ProviderVdcImpl(string id, string name, string type, Interop.CIClient client)
       : base(id, name, string.Empty, EntityType.ProviderVdc.ToString(), "", type, client)
     {
-       // This constructor marks the object as initialized even though it only has id, name and
-       // type, so Initialize() never fetches and all capacity values stay null.
-       IsInitialized = true;
+       // Only id, name and type are known here; the first member access triggers a fetch.
+       IsInitialized = false;
     }
 
     /// <summary>Explicitly initialize object data.</summary>
