@@ -99,7 +99,7 @@ internal class ProviderVdcStorageProfileImpl : CIObjectImpl, Interop.ProviderVdc
          storageProfileRec.StorageTotalMB,
          storageProfileRec.StorageUsedMB,
          storageProfileRec.IopsCapacity,
-         storageProfileRec.IopsCapacity
+         storageProfileRec.IopsAllocated
          ));
 
          IsInitialized = true;
