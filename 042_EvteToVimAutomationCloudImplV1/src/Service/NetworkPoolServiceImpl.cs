@@ -381,9 +381,9 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             int count = 0;
             foreach (NumericRange range in numericRange)
             {
-                // Adds End minus Start per range, e.g. Start 100 and End 199 gives 99, so an
-                // inclusive count would be one more.
-                count += range.End - range.Start;
+                // Adds End minus Start plus one per range, e.g. Start 100 and End 199 gives 100,
+                // since both ends are inclusive.
+                count += range.End - range.Start + 1;
             }
             return count;
         }
