@@ -21,7 +21,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.Resources
 
       internal static string CloudImpl_NetworkPoolServiceImpl_GetNetworkPool_OperationName => "Get network pool";
 
-      internal static string CloudImpl_OrgNetworkService_TryValidateUpdateOrgNetworkParams_ParameterNotApplicable => "The DNS suffix, DNS servers and static IP pool of isolated network '{0}' cannot be changed.";
+      internal static string CloudImpl_OrgNetworkService_TryValidateUpdateOrgNetworkParams_ParameterNotApplicable => "The DNS suffix, DNS servers and static IP pool of direct network '{0}' cannot be changed.";
 
       internal static string CloudImpl_OrgServiceImpl_NewOrg_OperationName => "Create organization";
 

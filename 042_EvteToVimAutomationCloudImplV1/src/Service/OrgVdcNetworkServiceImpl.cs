@@ -707,10 +707,10 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                 throw new ArgumentNullException("orgVdcNetwork");
             }
 
-            // Isolated networks reject any change to DNS suffix, DNS servers or pool. Only name
+            // Direct networks reject any change to DNS suffix, DNS servers or pool. Only name
             // and description can be changed here. The same None/null rules apply, so passing null
             // for a DNS server counts as a change.
-            if (orgVdcNetwork.NetworkType == OrgNetworkType.Isolated)
+            if (orgVdcNetwork.NetworkType == OrgNetworkType.Direct)
             {
                 if (dnsSuffix != null || dns1 != IPAddress.None || dns2 != IPAddress.None || staticIPPool != null)
                 {
