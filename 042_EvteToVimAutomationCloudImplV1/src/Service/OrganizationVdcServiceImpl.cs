@@ -313,15 +313,14 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
       }
 
       /// <summary>
-      /// Returns null rather than an empty sequence when ids is empty or no view resolves. The
-      /// foreach in the caller would then throw, so an empty id filter cannot list every storage
-      /// profile the way GetOrganizationVdc lists every VDC.
+      /// Returns an empty sequence when ids is empty or no view resolves, so an empty id filter
+      /// cannot list every storage profile the way GetOrganizationVdc lists every VDC.
       /// </summary>
       private IEnumerable<TResultRecord> GetOrgVdcStorageProfileById<TResultRecord, TVdcView>(string[] ids, CIViewLevel? viewLevel)
          where TResultRecord : QueryResultRecord
          where TVdcView : VdcStorageProfile
       {
-         IEnumerable<TResultRecord> records = null;
+         IEnumerable<TResultRecord> records = Enumerable.Empty<TResultRecord>();
 
          if (!CommonUtil.IsEmpty(ids))
          {
