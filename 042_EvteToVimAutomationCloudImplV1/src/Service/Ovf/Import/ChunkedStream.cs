@@ -148,17 +148,22 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service.Ovf.Import
             }
 
             Initialize();
+            if (_currentStream == null)
+            {
+                return 0;
+            }
 
             var totalSeekedBytes = offset;
+            var startPosition = _currentStream.Position;
 
             // Workaround for a bug in DeltaDiskFormat whereby seeking on the last chunk does not work if the offset exceeds
             // the actual number of bytes in the last chunk. If we do the seek on the last chunk before we know whether
             // this is the last chunk seek will succeed. This will only work while offset is smaller than an integer.
             _currentStream.Seek(offset, SeekOrigin.Current);
 
-            // The bytes this chunk can cover are limited by the chunk's full length, not by what
-            // is left after the current position.
-            var availableBytes = Math.Min(offset, _currentStream.Length);
+            // The bytes this chunk can cover are limited by what is left after the position held
+            // before the seek.
+            var availableBytes = Math.Min(offset, _currentStream.Length - startPosition);
             while (availableBytes < offset)
             {
                 // The remaining offset carries over into the next chunk; Position advances only by
@@ -172,6 +177,11 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service.Ovf.Import
                 }
                 _currentStream.Seek(offset, SeekOrigin.Current);
                 availableBytes = Math.Min(offset, _currentStream.Length);
+            }
+            if (_currentStream != null)
+            {
+                offset -= availableBytes;
+                _globalPosition += availableBytes;
             }
 
             // For example, asking to skip 100 bytes when only 60 are available leaves offset at
