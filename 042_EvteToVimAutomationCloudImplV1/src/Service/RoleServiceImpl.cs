@@ -142,8 +142,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             {
                foreach (Reference role in orgView.RoleReferences.RoleReference)
                {
-                  // The id is extracted with the org id type name, not the role one.
-                  roleIds.Add(IdUtil.GetIdFromUrl(role.Href, OrgImpl.ApiTypeInfo.IdTypeName));
+                  roleIds.Add(IdUtil.GetIdFromUrl(role.Href, CIRoleImpl.ApiTypeInfo.IdTypeName));
                }
             }
          }
