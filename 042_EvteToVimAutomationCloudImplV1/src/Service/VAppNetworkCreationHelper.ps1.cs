@@ -225,7 +225,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          if (firewallEnabled)
          {
             // When enabled, inbound traffic is dropped by default and the single rule allows any
-            // protocol from any source to any destination.
+            // protocol from internal sources to external destinations.
             return new FirewallService()
             {
                IsEnabled = true,
@@ -240,9 +240,9 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                      {
                         Any = true
                      },
-                     DestinationIp = "Any",
+                     DestinationIp = "External",
                      SourcePortRange = "any",
-                     SourceIp = "Any"
+                     SourceIp = "Internal"
                   }
                }
             };
