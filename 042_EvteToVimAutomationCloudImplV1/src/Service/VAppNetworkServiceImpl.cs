@@ -159,7 +159,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                             serverSideFilter,
                             nameFilter,
                             connectionType,
-                            null);
+                            null).ToList();
                     }
                     catch (Exception ex)
                     {
@@ -293,7 +293,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                             serverSideFilter,
                             nameFilter,
                             connectionType,
-                            orgNetwork.Id);
+                            orgNetwork.Id).ToList();
                     }
                     catch (Exception ex)
                     {
@@ -868,9 +868,9 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                     // The whole network configuration section of the vApp is fetched, edited
                     // locally and sent back; deleting a network means writing the section without
                     // that entry.
-                    var networkConfigSection = views.GetVAppNetworkConfigSection(nw);
                     try
                     {
+                        var networkConfigSection = views.GetVAppNetworkConfigSection(nw);
                         // Index of this network's entry within the section's NetworkConfig array;
                         // removing at that index drops exactly one entry.
                         int i = views.LocateVAppNetworkConfigurationIndexForNetwork(networkConfigSection, nw);
