@@ -259,11 +259,15 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          // and the VM names are then matched by the vApp-template path.
          var vAppTemplates = Client.VAppTemplateService.GetCloudVAppTemplate(null /*names*/,
             catalogs, null /*users*/);
-         // If the catalogs hold no vApp templates the list is empty, which leads to an unfiltered
-         // query over all template VMs.
+         // If the given catalogs hold no vApp templates, no template VMs are returned.
+         var vAppTemplateList = new List<CIVAppTemplateInterop>(vAppTemplates);
+         if (!EvteTo.VimAutomation.Sdk.Util10.CommonUtil.IsEmpty(catalogs) && vAppTemplateList.Count == 0)
+         {
+            return new List<CIVMTemplateInterop>();
+         }
          return GetCIVMTemplate(
             names,
-            new List<CIVAppTemplateInterop>(vAppTemplates));
+            vAppTemplateList);
       }
 
       #endregion
