@@ -63,8 +63,8 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
 
             if (result != null)
             {
-                base.Initialize(new ProviderVdcStorageProfileImpl(Id, result.Name, Description, result.Href, result.Type, CIClient,
-                    result.IsEnabled, "MB", result.StorageTotalMB, result.StorageUsedMB, result.IopsCapacity, result.IopsCapacity));
+                Initialize(new VdcStorageProfileImpl(Id, result.Name, Description, result.Href, result.Type, CIClient,
+                    result.IsEnabled, false, "MB", (long)result.StorageTotalMB, result.StorageUsedMB, result.IopsAllocated));
 
                 // Only set after a record was found, so a missing profile is never cached as
                 // loaded.
