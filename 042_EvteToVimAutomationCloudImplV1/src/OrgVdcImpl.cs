@@ -639,7 +639,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
         /// </summary>
         static OrgVdcImpl()
         {
-            _apiTypeInfo = new ApiTypeInfo(typeof(OrgImpl), "urn:vcloud:vdc");
+            _apiTypeInfo = new ApiTypeInfo(typeof(OrgVdcImpl), "urn:vcloud:vdc");
         }
         #endregion Private Members
     }
