@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <param name="input">Instance of SecurityLicenseUsageCSVRecord to be compared</param>
         /// <returns>Boolean</returns>
         public override bool Equals(System.Object input) {
-            // Routes through the typed overload, which always returns false.
+            // Routes through the typed overload.
             return this.Equals(input as SecurityLicenseUsageCSVRecord);
         }
 
