@@ -290,7 +290,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         private readonly string _jsonString;
         /// <summary>
-        /// the two lists below are only hidden.
+        /// AddressFamily and the two lists below are hidden with new, so a base-typed reference
+        /// reads the base value.
         /// </summary>
         public new AddressFamilyEnum? AddressFamily
         {
