@@ -356,6 +356,11 @@ namespace EvteTo.StandIn
                     xml.Elements(Ns + "Vdcs").Remove();
                     xml.Add(new XElement(Ns + "Vdcs", All("vdc").Where(v => v.ParentPath == "admin/vdc/" && (string)v.Xml.Attribute("orgGuid") == entry.Guid)
                         .Select(v => Ref("Vdc", api, v, "vdc", MediaType("Vdc")))));
+                    if (admin)
+                    {
+                        xml.Add(new XElement(Ns + "RoleReferences", All("role").Where(r => (string)r.Xml.Attribute("orgGuid") == entry.Guid)
+                            .Select(r => Ref("RoleReference", api, r, "admin/role", MediaType("AdminRole")))));
+                    }
                 }
             }
             if (entry.Kind == "catalog")
@@ -772,7 +777,8 @@ namespace EvteTo.StandIn
             string guid = urn.Substring(urn.LastIndexOf(':') + 1);
             string kind = urn.Split(':').Length > 2 ? urn.Split(':')[2] : string.Empty;
             Entry entry = Find(guid) ?? Find(kind + "-" + guid);
-            if (entry == null)
+            // An id of another object type names no entity, as the server's resolver has it.
+            if (entry == null || !Id(entry).StartsWith("urn:vcloud:" + kind + ":", StringComparison.OrdinalIgnoreCase))
             {
                 return Error(403, "ACCESS_TO_RESOURCE_IS_FORBIDDEN", "No entity " + urn + " is visible.");
             }

@@ -71,6 +71,7 @@ $vdc.Name
 $vdc.Org.Name
 $vdc.VMCpuCoreMHz
 $vdc.NetworkPool.Name
+$vdc.NetworkPool.Capacity
 $pool = New-OrgVdc -Name 'CloudTestsPoolVdc' -AllocationModelAllocationPool -CpuAllocationGHz 2.5 -MemoryAllocationGB 3 -StorageAllocationGB 5 -Org 'CloudTestsOrg' -ProviderVdc 'ProviderVdc1' -Confirm:$false
 ""$($pool.ProviderVdc.Name) $($pool.CpuAllocationGhz) $($pool.MemoryAllocationGB) $($pool.StorageLimitGB)""
 Remove-OrgVdc -OrgVdc $vdc, $pool -Confirm:$false
@@ -78,7 +79,7 @@ Remove-Org -Org $org -Force -Confirm:$false
 ");
             Assert.Null(result.Terminating);
             Assert.Empty(result.Errors);
-            Assert.Equal(new object[] { "CloudTestsOrg", true, "CloudTestsVdc", "CloudTestsOrg", 1000L, "NetworkPool1", "ProviderVdc1 2.5 3 5" }, result.Values);
+            Assert.Equal(new object[] { "CloudTestsOrg", true, "CloudTestsVdc", "CloudTestsOrg", 1000L, "NetworkPool1", 100, "ProviderVdc1 2.5 3 5" }, result.Values);
         }
 
         [Fact]
@@ -92,10 +93,10 @@ Remove-Org -Org $org -Force -Confirm:$false
         [Fact]
         public void GetCIRoleReadsARoleWithItsRights()
         {
-            var result = _fixture.Run("$role = Get-CIRole -Name 'vApp User'; $role.Name; $role.Rights.Count");
+            var result = _fixture.Run("$role = Get-CIRole -Name 'vApp User'; $role.Name; $role.Rights.Count; Get-CIRole -Org 'Org1' | ForEach-Object Name");
             Assert.Null(result.Terminating);
             Assert.Empty(result.Errors);
-            Assert.Equal(new object[] { "vApp User", 3 }, result.Values);
+            Assert.Equal(new object[] { "vApp User", 3, "Organization Administrator", "vApp User" }, result.Values);
         }
 
         [Fact]
