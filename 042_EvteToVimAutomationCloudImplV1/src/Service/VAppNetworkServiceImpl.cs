@@ -187,7 +187,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                             (string)null,
                             nameFilter,
                             connectionType,
-                            null);
+                            null).ToList();
                 }
                 catch (Exception ex)
                 {
@@ -230,7 +230,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                     serverSideFilter,
                     new[] { name },
                     null,
-                   null);
+                   null).ToList();
             }
             catch (Exception ex)
             {
