@@ -778,7 +778,7 @@ namespace EvteTo.StandIn
             string kind = urn.Split(':').Length > 2 ? urn.Split(':')[2] : string.Empty;
             Entry entry = Find(guid) ?? Find(kind + "-" + guid);
             // An id of another object type names no entity, as the server's resolver has it.
-            if (entry == null || !Id(entry).StartsWith("urn:vcloud:" + kind + ":", StringComparison.OrdinalIgnoreCase))
+            if (entry == null || (kind.Length > 0 && !Id(entry).StartsWith("urn:vcloud:" + kind + ":", StringComparison.OrdinalIgnoreCase)))
             {
                 return Error(403, "ACCESS_TO_RESOURCE_IS_FORBIDDEN", "No entity " + urn + " is visible.");
             }
