@@ -1,5 +1,5 @@
-// Stand-in for the vAPI JSON-RPC endpoint (settings kind "Cis", POST /api) that the generated bindings
-// (parts 005 and 013) call: the tagging categories and tags, sessions and the token exchange, kept in memory.
+// Stand-in for the vAPI JSON-RPC endpoint (settings kind "Cis", POST /api) that the generated bindings (evteto and
+// evteto.vapi) call: the tagging categories and tags, sessions and the token exchange, kept in memory.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

@@ -1,7 +1,7 @@
-// Stand-in for the image-factory service (settings kind "ImageFactory"; SOAP 1.1, namespace urn:imagefactory)
-// that the image builder module (part 002) reaches through its ImagefactoryPortType. It reads software depots
-// (an index.xml in a folder, or a .zip bundle holding one), keeps the connected depots and the profiles and
-// packages it is sent, and writes ISO, PXE and bundle files made from the depots' package files.
+// Stand-in for the image-factory service (settings kind "ImageFactory"; SOAP 1.1, namespace urn:imagefactory) that
+// the image builder module (EvteTo.ImageBuilder) reaches through its ImagefactoryPortType. It reads software depots
+// (an index.xml in a folder, or a .zip bundle holding one), keeps the connected depots and the profiles and packages
+// it is sent, and writes ISO, PXE and bundle files made from the depots' package files.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -1,8 +1,9 @@
 // Stand-in for the deploy rules server (settings kind "Rbd"; SOAP 1.1, namespace urn:rbd) that the deploy rules
-// module (part 011) reaches through RbdPortType, plus its HTTP cache, backup and restore endpoints. It keeps the
-// rules, the working and active rule sets, boot profiles, script bundles, options, proxies, custom certificates,
-// entity associations and cache entries it is sent; a backup is that state as JSON in a zip, a restore replaces it.
-// When it starts it registers itself as an extension of the virtualisation manager stand-in (VimServer.Deploy.cs).
+// module (EvteTo.DeployAutomation) reaches through RbdPortType, plus its HTTP cache, backup and restore endpoints. It
+// keeps the rules, the working and active rule sets, boot profiles, script bundles, options, proxies, custom
+// certificates, entity associations and cache entries it is sent; a backup is that state as JSON in a zip, a restore
+// replaces it. When it starts it registers itself as an extension of the virtualisation manager stand-in
+// (VimServer.Deploy.cs).
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -1,9 +1,9 @@
 // Stand-in for the update manager's SOAP service (settings kind "UpdateManager"; SOAP 1.1, namespace urn:integrity)
-// that the update manager module (parts 021 and 033) reaches through its IntegrityPortType. It logs in with a session
-// of the virtualisation manager (checked there with SessionIsActive), keeps the baselines it is sent, the patches the
-// settings seed, the baselines attached to inventory objects, and the compliance that scan, stage and remediation
-// tasks work out. When it starts it registers itself as an extension of the virtualisation manager stand-in
-// (VimServer.Deploy.cs).
+// that the update manager module (EvteTo.VumAutomation and its Client40) reaches through its IntegrityPortType. It
+// logs in with a session of the virtualisation manager (checked there with SessionIsActive), keeps the baselines it
+// is sent, the patches the settings seed, the baselines attached to inventory objects, and the compliance that scan,
+// stage and remediation tasks work out. When it starts it registers itself as an extension of the virtualisation
+// manager stand-in (VimServer.Deploy.cs).
 using System;
 using System.Collections.Generic;
 using System.Globalization;

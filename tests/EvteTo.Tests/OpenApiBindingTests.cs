@@ -13,8 +13,8 @@ using Xunit;
 namespace EvteTo.Tests
 {
     /// <summary>
-    /// The OpenAPI runtime through a real binding class (048's NetworkPoolsApi, HostsApi) against the
-    /// stand-in's REST store, over https with the certificate the stand-in made.
+    /// The OpenAPI runtime through a real binding class (the SDDC manager bindings' NetworkPoolsApi and HostsApi)
+    /// against the stand-in's REST store, over https with the certificate the stand-in made.
     /// </summary>
     [Collection("StandIn")]
     public sealed class OpenApiBindingTests : IDisposable
