@@ -285,7 +285,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          return result.ToArray();
       }
 
-#if VIRTUAL_DEVICE_HARD_DISK_FILTERS_V4
+#if VIRTUAL_DEVICE_OTHER_VERSION_MACHINE_FIRST_HARD_DISK_READ
       public IEnumerable<HardDiskInterop> GetVirtualHardDisk(IEnumerable<string> parentUidList,
                                                              IEnumerable<string> dnFilterList,
                                                              string[] idFilterList,

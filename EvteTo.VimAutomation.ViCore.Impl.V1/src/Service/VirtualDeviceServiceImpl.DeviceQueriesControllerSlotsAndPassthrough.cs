@@ -377,7 +377,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          return resultToReturn;
       }
 
-#if VIRTUAL_DEVICE_CONTENT_DEVICES_V10
+#if VIRTUAL_DEVICE_OLDER_CONTENT_DEVICE_READ
       private IEnumerable<T> GetVirtualDevice<T>(
          IEnumerable<Vim.ObjectContent> contentList,
          Dictionary<string, DistributedPortGroupImpl> dvPortgroupList,

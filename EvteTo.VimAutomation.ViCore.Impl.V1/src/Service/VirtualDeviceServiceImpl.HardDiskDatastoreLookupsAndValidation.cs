@@ -291,7 +291,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             }
         }
 
-#if VIRTUAL_DEVICE_SEARCH_DATASTORES_V8
+#if VIRTUAL_DEVICE_REPEAT_DATASTORE_HARD_DISK_SEARCH
         /// <summary>
         /// Returns an IEnumerable list of HardDiskInterop based on a provided DatastoreInterop list and filter
         /// </summary>

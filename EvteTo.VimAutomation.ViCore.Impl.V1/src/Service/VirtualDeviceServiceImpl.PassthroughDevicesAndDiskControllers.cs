@@ -420,7 +420,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             return diskController;
         }
 
-#if VIRTUAL_DEVICE_SCSI_CONTROLLERS_V11
+#if VIRTUAL_DEVICE_OTHER_VERSION_SCSI_CONTROLLER_READ
         /// <summary>
         /// This is an iterator, so nothing runs when it is called. The disk check and all
         /// controller queries run only when the result is first enumerated, and they run again on
