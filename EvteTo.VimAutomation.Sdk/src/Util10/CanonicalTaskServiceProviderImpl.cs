@@ -90,7 +90,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
                         continue;
                     }
 
-                    var tasks = ((CanonicalTaskResourceService<T>)_taskResourceServiceFactory.CreateService(client)).GetAllTasks();
+                    var tasks = _taskResourceServiceFactory.CreateService(client).GetAllTasks();
                     foreach (var taskRecord in tasks)
                     {
                         // A record carrying an error is reported instead of yielded; a record with
@@ -137,7 +137,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
                 string connectionId = taskGroup.Key;
                 // Unlike GetTaskList, this uses the non-Try lookup, so an unknown connection is
                 // left to that method's own behaviour.
-                var client = ((ClientManagerInterop<C>)_clientManager).GetClientByConnectionId(connectionId);
+                var client = _clientManager.GetClientByConnectionId(connectionId);
 
                 var tasksToRemoveFromList = new List<TaskInterop>();
                 foreach (var t in taskGroup)
@@ -192,7 +192,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
         {
             // The connection is derived from the task UID, so the UID must be a distinguished name
             // carrying its connection.
-            var client = ((ClientManagerInterop<C>)_clientManager).GetClientByConnectionId(DistinguishedName.GetConnectionDn(task.Uid));
+            var client = _clientManager.GetClientByConnectionId(DistinguishedName.GetConnectionDn(task.Uid));
             var taskService = (CanonicalTaskResourceService<T>)_taskResourceServiceFactory.CreateService(client);
             taskService.CancelTask(task.Uid);
         }

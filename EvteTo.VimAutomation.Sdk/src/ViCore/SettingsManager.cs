@@ -71,7 +71,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10
         private static bool? GetBool(SettingName name)
         {
             var value = UserSettings.GetSetting(name.ToString());
-            return value != null && bool.TryParse(value.ToString(), out var result) ? result : (bool?)null;
+            return value != null && bool.TryParse(value.ToString(), out var result) ? result : null;
         }
     }
 
