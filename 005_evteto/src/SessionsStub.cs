@@ -102,7 +102,7 @@ var _argValue = new StructValueBuilder(SessionsDefinitions.createInput.Value , c
            // ServiceUnavailable and Unauthenticated. Each error type sits behind a Lazy, so its
            // definition is read only when the runtime asks for it. A char[] token can be
            // overwritten by the caller once it is no longer needed, which a string cannot.
-           return (char[]) InvokeMethod<char[]>(new MethodIdentifier(interfaceId , "create"), _argValue , SessionsDefinitions.createInput.Value, SessionsDefinitions.createOutput.Value,
+           return InvokeMethod<char[]>(new MethodIdentifier(interfaceId , "create"), _argValue , SessionsDefinitions.createInput.Value, SessionsDefinitions.createOutput.Value,
                               new List<IType>() 
                                 { 
                                     new TypeReferenceImpl( new Lazy<IType>(() =>  evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), new TypeReferenceImpl( new Lazy<IType>(() =>  evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))},
@@ -299,7 +299,7 @@ public SessionsTypes.Info Get(System.Action<Progress> _progress, InvocationConfi
 var _argValue = new StructValueBuilder(SessionsDefinitions.get_Input.Value , converter);
            // The reply is decoded against get_Output into SessionsTypes.Info, with
            // ServiceUnavailable and Unauthenticated as the declared errors.
-           return (SessionsTypes.Info) InvokeMethod<SessionsTypes.Info>(new MethodIdentifier(interfaceId , "get"), _argValue , SessionsDefinitions.get_Input.Value, SessionsDefinitions.get_Output.Value,
+           return InvokeMethod<SessionsTypes.Info>(new MethodIdentifier(interfaceId , "get"), _argValue , SessionsDefinitions.get_Input.Value, SessionsDefinitions.get_Output.Value,
                               new List<IType>() 
                                 { 
                                     new TypeReferenceImpl( new Lazy<IType>(() =>  evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl( new Lazy<IType>(() =>  evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value))},

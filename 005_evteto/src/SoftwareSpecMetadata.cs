@@ -263,7 +263,7 @@ namespace evteto
                     /// Coerce the structure type
                     /// </summary>
                     public T _ConvertTo<T>() where T : IStructure {
-                        return ((T) BindingsUtil.ConvertTo<T>(this));
+                        return BindingsUtil.ConvertTo<T>(this);
                     }
 
                     /// <summary>

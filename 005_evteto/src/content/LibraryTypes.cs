@@ -94,9 +94,9 @@ public class LibraryTypes {
         public evteto.vapi.data.StructValue _GetDataValue() {
             // The wire keys use snake_case ("storage_backing"), not the C# member names; a key
             // must match the name in the StructType definition or GetField will not find it.
-            __origStructValue.SetField("name", evteto.vapi.bindings.BindingsUtil.ToDataValue(name, ((evteto.vapi.bindings.type.StructType) this._GetType()).GetField("name")));
-            __origStructValue.SetField("type", evteto.vapi.bindings.BindingsUtil.ToDataValue(type, ((evteto.vapi.bindings.type.StructType) this._GetType()).GetField("type")));
-            __origStructValue.SetField("storage_backing", evteto.vapi.bindings.BindingsUtil.ToDataValue(storageBacking, ((evteto.vapi.bindings.type.StructType) this._GetType()).GetField("storage_backing")));
+            __origStructValue.SetField("name", evteto.vapi.bindings.BindingsUtil.ToDataValue(name, this._GetType().GetField("name")));
+            __origStructValue.SetField("type", evteto.vapi.bindings.BindingsUtil.ToDataValue(type, this._GetType().GetField("type")));
+            __origStructValue.SetField("storage_backing", evteto.vapi.bindings.BindingsUtil.ToDataValue(storageBacking, this._GetType().GetField("storage_backing")));
             return __origStructValue;
         }
 
@@ -282,7 +282,7 @@ public class LibraryTypes {
         public evteto.vapi.data.StructValue _GetDataValue() {
             // The wire key is plural ("storage_backings") and must match the migrateSpec
             // definition.
-            __origStructValue.SetField("storage_backings", evteto.vapi.bindings.BindingsUtil.ToDataValue(storageBackings, ((evteto.vapi.bindings.type.StructType) this._GetType()).GetField("storage_backings")));
+            __origStructValue.SetField("storage_backings", evteto.vapi.bindings.BindingsUtil.ToDataValue(storageBackings, this._GetType().GetField("storage_backings")));
             return __origStructValue;
         }
 
@@ -405,7 +405,7 @@ public class LibraryTypes {
         }
 
         public evteto.vapi.data.StructValue _GetDataValue() {
-            __origStructValue.SetField("conversion_type", evteto.vapi.bindings.BindingsUtil.ToDataValue(conversionType, ((evteto.vapi.bindings.type.StructType) this._GetType()).GetField("conversion_type")));
+            __origStructValue.SetField("conversion_type", evteto.vapi.bindings.BindingsUtil.ToDataValue(conversionType, this._GetType().GetField("conversion_type")));
             return __origStructValue;
         }
 

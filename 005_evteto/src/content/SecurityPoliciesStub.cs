@@ -82,7 +82,7 @@ public class SecurityPoliciesStub : Stub, SecurityPolicies
     {
         // The builder stays empty because listInput declares no fields, yet it is still built on
         // every call so the invoker receives a typed input struct.
-        StructValueBuilder listInputValue = new StructValueBuilder(SecurityPoliciesDefinitions.listInput.Value as StructType, this.converter);
+        StructValueBuilder listInputValue = new StructValueBuilder(SecurityPoliciesDefinitions.listInput.Value, this.converter);
         // Only Error and Unauthenticated are declared, each behind a lazy reference, so other
         // server errors are not mapped to these types here.
         List<IType> listErrorDefinitions = new List<IType>();
@@ -136,7 +136,7 @@ public class SecurityPoliciesStub : Stub, SecurityPolicies
     /// the client is not authenticated.
     /// </exception>
     public System.Threading.Tasks.Task<List<SecurityPoliciesTypes.Info>> ListAsync(System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig)
-    {        StructValueBuilder listInputValue = new StructValueBuilder(SecurityPoliciesDefinitions.listInput.Value as StructType, this.converter);
+    {        StructValueBuilder listInputValue = new StructValueBuilder(SecurityPoliciesDefinitions.listInput.Value, this.converter);
         List<IType> listErrorDefinitions = new List<IType>();
         listErrorDefinitions.Add(new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })));
         listErrorDefinitions.Add(new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })));

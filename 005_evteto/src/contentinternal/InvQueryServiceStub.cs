@@ -40,7 +40,7 @@ namespace evteto.contentinternal
         {
             // The cast to Action<Progress> picks this overload and avoids an ambiguous null
             // argument.
-            return this.Query(id, bindingClass, (System.Action<Progress>) null, null);
+            return this.Query(id, bindingClass, null, null);
         }
         
         public System.Collections.Generic.List<IStructure> Query(string id, string bindingClass, System.Action<Progress> _progress, InvocationConfig _invocationConfig)
@@ -88,7 +88,7 @@ namespace evteto.contentinternal
         
         public System.Collections.Generic.List<IStructure> SynchronizedQuery(string id, string bindingClass)
         {
-            return this.SynchronizedQuery(id, bindingClass, (System.Action<Progress>) null, null);
+            return this.SynchronizedQuery(id, bindingClass, null, null);
         }
         
         public System.Collections.Generic.List<IStructure> SynchronizedQuery(string id, string bindingClass, System.Action<Progress> _progress, InvocationConfig _invocationConfig)
@@ -130,7 +130,7 @@ namespace evteto.contentinternal
         
         public string QueryXml(string id, string bindingClass)
         {
-            return this.QueryXml(id, bindingClass, (System.Action<Progress>) null, null);
+            return this.QueryXml(id, bindingClass, null, null);
         }
         
         public string QueryXml(string id, string bindingClass, System.Action<Progress> _progress, InvocationConfig _invocationConfig)
@@ -171,7 +171,7 @@ namespace evteto.contentinternal
         
         public string SynchronizedQueryXml(string id, string bindingClass)
         {
-            return this.SynchronizedQueryXml(id, bindingClass, (System.Action<Progress>) null, null);
+            return this.SynchronizedQueryXml(id, bindingClass, null, null);
         }
         
         public string SynchronizedQueryXml(string id, string bindingClass, System.Action<Progress> _progress, InvocationConfig _invocationConfig)

@@ -88,24 +88,24 @@ namespace evteto.contentinternal
 
         public T _ConvertTo<T>() where T : IStructure
         {
-            return BindingsUtil.ConvertTo<T>((IStructure)this);
+            return BindingsUtil.ConvertTo<T>(this);
         }
 
         public override bool Equals(object obj)
         {
-            return BindingsUtil.AreEqual((IStaticStructure)this, obj);
+            return BindingsUtil.AreEqual(this, obj);
         }
 
         public override int GetHashCode()
         {
-            return BindingsUtil.ComputeHashCode((IStaticStructure)this);
+            return BindingsUtil.ComputeHashCode(this);
         }
 
         public override string ToString()
         {
             // Passes the wrapped value, so the output can include fields that are not modelled in
             // this class.
-            return BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
         // Creates an empty StructValue that represents this structure.

@@ -22,7 +22,7 @@ namespace evteto.snapservice {
         /// </summary>
         /// <param name="iApiProvider">API provider used to invoke API methods.</param>
         /// <param name="config">Configuration for the stub methods.</param>
-        public CapabilityStub(IApiProvider iApiProvider, IStubConfiguration config) : this(iApiProvider, (TypeConverter) null, config) {
+        public CapabilityStub(IApiProvider iApiProvider, IStubConfiguration config) : this(iApiProvider, null, config) {
         }
 
     }

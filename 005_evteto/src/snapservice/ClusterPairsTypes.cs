@@ -143,7 +143,7 @@ public class ClusterPairsTypes {
         /// Conversion goes through the runtime using this object's current data.
         /// </summary>
         public T _ConvertTo<T>() where T : IStructure {
-            return (T) BindingsUtil.ConvertTo<T>(this);
+            return BindingsUtil.ConvertTo<T>(this);
         }
         /// <summary>
         /// Equality and hashing go through the runtime over the mutable fields. Changing a field on
@@ -225,7 +225,7 @@ public class ClusterPairsTypes {
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
         public T _ConvertTo<T>() where T : IStructure {
-            return (T) BindingsUtil.ConvertTo<T>(this);
+            return BindingsUtil.ConvertTo<T>(this);
         }
         public override bool Equals(object obj) {
             return BindingsUtil.AreEqual(this, obj);
@@ -299,7 +299,7 @@ public class ClusterPairsTypes {
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
         public T _ConvertTo<T>() where T : IStructure {
-            return (T) BindingsUtil.ConvertTo<T>(this);
+            return BindingsUtil.ConvertTo<T>(this);
         }
         public override bool Equals(object obj) {
             return BindingsUtil.AreEqual(this, obj);
@@ -377,7 +377,7 @@ public class ClusterPairsTypes {
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
         public T _ConvertTo<T>() where T : IStructure {
-            return (T) BindingsUtil.ConvertTo<T>(this);
+            return BindingsUtil.ConvertTo<T>(this);
         }
         public override bool Equals(object obj) {
             return BindingsUtil.AreEqual(this, obj);
@@ -473,7 +473,7 @@ public class ClusterPairsTypes {
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
         public T _ConvertTo<T>() where T : IStructure {
-            return (T) BindingsUtil.ConvertTo<T>(this);
+            return BindingsUtil.ConvertTo<T>(this);
         }
         public override bool Equals(object obj) {
             return BindingsUtil.AreEqual(this, obj);
@@ -615,7 +615,7 @@ public class ClusterPairsTypes {
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
         public T _ConvertTo<T>() where T : IStructure {
-            return (T) BindingsUtil.ConvertTo<T>(this);
+            return BindingsUtil.ConvertTo<T>(this);
         }
         public override bool Equals(object obj) {
             return BindingsUtil.AreEqual(this, obj);
@@ -719,7 +719,7 @@ public class ClusterPairsTypes {
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
         public T _ConvertTo<T>() where T : IStructure {
-            return (T) BindingsUtil.ConvertTo<T>(this);
+            return BindingsUtil.ConvertTo<T>(this);
         }
         public override bool Equals(object obj) {
             return BindingsUtil.AreEqual(this, obj);
@@ -784,7 +784,7 @@ public class ClusterPairsTypes {
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
         public T _ConvertTo<T>() where T : IStructure {
-            return (T) BindingsUtil.ConvertTo<T>(this);
+            return BindingsUtil.ConvertTo<T>(this);
         }
         public override bool Equals(object obj) {
             return BindingsUtil.AreEqual(this, obj);

@@ -100,7 +100,7 @@ namespace evteto.transfer
         }
         
         public T _ConvertTo<T>() where T : IStructure {
-            return BindingsUtil.ConvertTo<T>((IStructure) this);
+            return BindingsUtil.ConvertTo<T>(this);
         }
 
         public override bool Equals(Object obj) {

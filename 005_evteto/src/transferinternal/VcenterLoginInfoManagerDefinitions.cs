@@ -20,7 +20,7 @@ namespace evteto.transferinternal {
             // The required-field list is empty, so the struct type marks no field as required.
             var requiredStructFields = new List<string>();
             return new global::evteto.vapi.bindings.type.StructType(
-                    "com.evteto.transferinternal.vcenter_login_info_manager.vcenter_login_info", structFields, typeof(global::evteto.transferinternal.VcenterLoginInfoManagerTypes.VcenterLoginInfo), (List<global::evteto.vapi.data.ConstraintValidator>)null, false, requiredStructFields);
+                    "com.evteto.transferinternal.vcenter_login_info_manager.vcenter_login_info", structFields, typeof(global::evteto.transferinternal.VcenterLoginInfoManagerTypes.VcenterLoginInfo), null, false, requiredStructFields);
         });
 
         public static Lazy<global::evteto.vapi.bindings.type.StructType> setLoginInfosInput = new Lazy<global::evteto.vapi.bindings.type.StructType>(() => {
@@ -33,7 +33,7 @@ namespace evteto.transferinternal {
             }))));
             // Operation inputs bind to the generic StructValue rather than to a generated class.
             return new global::evteto.vapi.bindings.type.StructType(
-                    "operation-input", structFields, typeof(global::evteto.vapi.data.StructValue), (List<global::evteto.vapi.data.ConstraintValidator>)null, false, (List<string>)null);
+                    "operation-input", structFields, typeof(global::evteto.vapi.data.StructValue), null, false, null);
         });
 
         /// <summary>

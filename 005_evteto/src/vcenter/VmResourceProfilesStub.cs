@@ -33,7 +33,7 @@ public class VmResourceProfilesStub : Stub, VmResourceProfiles, IService {
      /// </summary>
      public void Create(evteto.vcenter.VmResourceProfilesTypes.CreateSpec spec)
      {
-         Create(spec, (Action<evteto.vapi.std.Progress>) null, (evteto.vapi.bindings.client.InvocationConfig) null);
+         Create(spec, null, null);
      }
 
      public void Create(evteto.vcenter.VmResourceProfilesTypes.CreateSpec spec, Action<evteto.vapi.std.Progress> _progress,
@@ -60,7 +60,7 @@ public class VmResourceProfilesStub : Stub, VmResourceProfiles, IService {
 
      public System.Threading.Tasks.Task CreateAsync(evteto.vcenter.VmResourceProfilesTypes.CreateSpec spec)
      {
-         return CreateAsync(spec, (System.Action<evteto.vapi.std.Progress>) null, (evteto.vapi.bindings.client.InvocationConfig) null);
+         return CreateAsync(spec, null, null);
      }
 
      /// <summary>
@@ -88,7 +88,7 @@ public class VmResourceProfilesStub : Stub, VmResourceProfiles, IService {
      /// </summary>
      public evteto.vcenter.VmResourceProfilesTypes.Info Get(string vmResourceProfile)
      {
-         return Get(vmResourceProfile, (Action<evteto.vapi.std.Progress>) null, (evteto.vapi.bindings.client.InvocationConfig) null);
+         return Get(vmResourceProfile, null, null);
      }
 
      public evteto.vcenter.VmResourceProfilesTypes.Info Get(string vmResourceProfile, Action<evteto.vapi.std.Progress> _progress,
@@ -112,7 +112,7 @@ public class VmResourceProfilesStub : Stub, VmResourceProfiles, IService {
 
      public System.Threading.Tasks.Task<evteto.vcenter.VmResourceProfilesTypes.Info> GetAsync(string vmResourceProfile)
      {
-         return GetAsync(vmResourceProfile, (System.Action<evteto.vapi.std.Progress>) null, (evteto.vapi.bindings.client.InvocationConfig) null);
+         return GetAsync(vmResourceProfile, null, null);
      }
 
      /// <summary>
@@ -138,7 +138,7 @@ public class VmResourceProfilesStub : Stub, VmResourceProfiles, IService {
      /// </summary>
      public evteto.vcenter.VmResourceProfilesTypes.ListResult List()
      {
-         return List((Action<evteto.vapi.std.Progress>) null, (evteto.vapi.bindings.client.InvocationConfig) null);
+         return List(null, null);
      }
 
      public evteto.vcenter.VmResourceProfilesTypes.ListResult List(Action<evteto.vapi.std.Progress> _progress,
@@ -160,7 +160,7 @@ public class VmResourceProfilesStub : Stub, VmResourceProfiles, IService {
 
      public System.Threading.Tasks.Task<evteto.vcenter.VmResourceProfilesTypes.ListResult> ListAsync()
      {
-         return ListAsync((System.Action<evteto.vapi.std.Progress>) null, (evteto.vapi.bindings.client.InvocationConfig) null);
+         return ListAsync(null, null);
      }
 
      /// <summary>
@@ -185,7 +185,7 @@ public class VmResourceProfilesStub : Stub, VmResourceProfiles, IService {
      /// </summary>
      public void Delete(string vmResourceProfile)
      {
-         Delete(vmResourceProfile, (Action<evteto.vapi.std.Progress>) null, (evteto.vapi.bindings.client.InvocationConfig) null);
+         Delete(vmResourceProfile, null, null);
      }
 
      public void Delete(string vmResourceProfile, Action<evteto.vapi.std.Progress> _progress,
@@ -209,7 +209,7 @@ public class VmResourceProfilesStub : Stub, VmResourceProfiles, IService {
 
      public System.Threading.Tasks.Task DeleteAsync(string vmResourceProfile)
      {
-         return DeleteAsync(vmResourceProfile, (System.Action<evteto.vapi.std.Progress>) null, (evteto.vapi.bindings.client.InvocationConfig) null);
+         return DeleteAsync(vmResourceProfile, null, null);
      }
 
      /// <summary>
@@ -236,7 +236,7 @@ public class VmResourceProfilesStub : Stub, VmResourceProfiles, IService {
      /// </summary>
      public evteto.vcenter.VmResourceProfilesTypes.VmResourceSpec ExtractResourceSpecFromVmConfig(evteto.vapi.bindings.IStructure vmConfig)
      {
-         return ExtractResourceSpecFromVmConfig(vmConfig, (Action<evteto.vapi.std.Progress>) null, (evteto.vapi.bindings.client.InvocationConfig) null);
+         return ExtractResourceSpecFromVmConfig(vmConfig, null, null);
      }
 
      public evteto.vcenter.VmResourceProfilesTypes.VmResourceSpec ExtractResourceSpecFromVmConfig(evteto.vapi.bindings.IStructure vmConfig, Action<evteto.vapi.std.Progress> _progress,
@@ -259,7 +259,7 @@ public class VmResourceProfilesStub : Stub, VmResourceProfiles, IService {
 
      public System.Threading.Tasks.Task<evteto.vcenter.VmResourceProfilesTypes.VmResourceSpec> ExtractResourceSpecFromVmConfigAsync(evteto.vapi.bindings.IStructure vmConfig)
      {
-         return ExtractResourceSpecFromVmConfigAsync(vmConfig, (System.Action<evteto.vapi.std.Progress>) null, (evteto.vapi.bindings.client.InvocationConfig) null);
+         return ExtractResourceSpecFromVmConfigAsync(vmConfig, null, null);
      }
 
      /// <summary>

@@ -130,7 +130,7 @@ public sealed class @HelloResult :
             return @apiRelease;
           }
           public void SetApiRelease(string @apiRelease) {
-            this.@apiRelease = (string) @apiRelease;
+            this.@apiRelease = @apiRelease;
           }
           public StructType _GetType() {
             return SystemDefinitions.@helloResult.Value;
@@ -202,7 +202,7 @@ public sealed class @HelloSpec :
           public void SetApiReleases(List<string> @apiReleases) {
             // The caller's list is stored by reference. Changing that list later changes what this
             // spec sends.
-            this.@apiReleases = (List<string>) @apiReleases;
+            this.@apiReleases = @apiReleases;
           }
           public StructType _GetType() {
             return SystemDefinitions.@helloSpec.Value;
@@ -278,31 +278,31 @@ public sealed class @ServiceLocator :
             return @instanceUuid;
           }
           public void SetInstanceUuid(string @instanceUuid) {
-            this.@instanceUuid = (string) @instanceUuid;
+            this.@instanceUuid = @instanceUuid;
           }
           public string GetUrl() {
             return @url;
           }
           public void SetUrl(string @url) {
-            this.@url = (string) @url;
+            this.@url = @url;
           }
           public Credential GetCredential() {
             return @credential;
           }
           public void SetCredential(Credential @credential) {
-            this.@credential = (Credential) @credential;
+            this.@credential = @credential;
           }
           public string GetSslThumbprint() {
             return @sslThumbprint;
           }
           public void SetSslThumbprint(string @sslThumbprint) {
-            this.@sslThumbprint = (string) @sslThumbprint;
+            this.@sslThumbprint = @sslThumbprint;
           }
           public string GetSslCertificate() {
             return @sslCertificate;
           }
           public void SetSslCertificate(string @sslCertificate) {
-            this.@sslCertificate = (string) @sslCertificate;
+            this.@sslCertificate = @sslCertificate;
           }
           public StructType _GetType() {
             return StructDefinitions.@serviceLocator.Value;
@@ -401,7 +401,7 @@ public sealed class @UsernamePassword :
             return @userName;
           }
           public void SetUserName(string @userName) {
-            this.@userName = (string) @userName;
+            this.@userName = @userName;
           }
           public char[] GetPassword() {
             return @password;
@@ -409,7 +409,7 @@ public sealed class @UsernamePassword :
           public void SetPassword(char[] @password) {
             // The array is stored by reference, not copied. If the caller clears it before
             // _GetDataValue runs, an empty password is sent.
-            this.@password = (char[]) @password;
+            this.@password = @password;
           }
           public StructType _GetType() {
             return StructDefinitions.@usernamePassword.Value;

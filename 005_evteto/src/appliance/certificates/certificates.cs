@@ -88,11 +88,11 @@ return new evteto.vapi.bindings.type.VoidType();
             _methodArguments.AddStructField("notification", notification);
             this.InvokeMethod<object>(
                 new evteto.vapi.core.MethodIdentifier(this.interfaceId, "notify") ,_methodArguments ,
-                NotificationDefinitions.notifyInput.Value ,NotificationDefinitions.notifyOutput.Value ,new global::System.Collections.Generic.List< evteto.vapi.bindings.type.IType > () { (evteto.vapi.bindings.type.IType) new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy< evteto.vapi.bindings.type.IType > (() => {
+                NotificationDefinitions.notifyInput.Value ,NotificationDefinitions.notifyOutput.Value ,new global::System.Collections.Generic.List< evteto.vapi.bindings.type.IType > () { new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy< evteto.vapi.bindings.type.IType > (() => {
                 return NotificationDefinitions.webHookError.Value;
-            })), (evteto.vapi.bindings.type.IType) new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy< evteto.vapi.bindings.type.IType > (() => {
+            })), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy< evteto.vapi.bindings.type.IType > (() => {
                 return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
-            })), (evteto.vapi.bindings.type.IType) new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy< evteto.vapi.bindings.type.IType > (() => {
+            })), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy< evteto.vapi.bindings.type.IType > (() => {
                 return evteto.vapi.std.errors.StructDefinitions.error.Value;
             }))}, _invocationConfig, _progress);
 
@@ -121,11 +121,11 @@ return new evteto.vapi.bindings.type.VoidType();
             _methodArguments.AddStructField("notification", notification);
             return this.InvokeMethodAsync<object>(
                 new evteto.vapi.core.MethodIdentifier(this.interfaceId, "notify") ,_methodArguments ,
-                NotificationDefinitions.notifyInput.Value ,NotificationDefinitions.notifyOutput.Value , new System.Collections.Generic.List< evteto.vapi.bindings.type.IType > () { (evteto.vapi.bindings.type.IType) new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy< evteto.vapi.bindings.type.IType > (() => {
+                NotificationDefinitions.notifyInput.Value ,NotificationDefinitions.notifyOutput.Value , new System.Collections.Generic.List< evteto.vapi.bindings.type.IType > () { new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy< evteto.vapi.bindings.type.IType > (() => {
                 return NotificationDefinitions.webHookError.Value;
-            })), (evteto.vapi.bindings.type.IType) new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy< evteto.vapi.bindings.type.IType > (() => {
+            })), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy< evteto.vapi.bindings.type.IType > (() => {
                 return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
-            })), (evteto.vapi.bindings.type.IType) new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy< evteto.vapi.bindings.type.IType > (() => {
+            })), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy< evteto.vapi.bindings.type.IType > (() => {
                 return evteto.vapi.std.errors.StructDefinitions.error.Value;
             }))}, _invocationConfig, _progress);
 
@@ -607,7 +607,7 @@ return new evteto.vapi.bindings.type.VoidType();
             private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
                 // The backing value is an ErrorValue rather than a plain StructValue. The cast
                 // reads the name from the error type's definition.
-                return new evteto.vapi.data.ErrorValue(((evteto.vapi.bindings.type.StructType) NotificationDefinitions.webHookError.Value).Name);
+                return new evteto.vapi.data.ErrorValue(NotificationDefinitions.webHookError.Value.Name);
             }
 
             public sealed class Builder {

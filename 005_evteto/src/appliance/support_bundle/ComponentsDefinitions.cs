@@ -20,7 +20,7 @@ namespace evteto.appliance.support_bundle {
         public static System.Lazy<evteto.vapi.bindings.type.StructType> get_Input = new System.Lazy<evteto.vapi.bindings.type.StructType>(() => {
                 var members = new Dictionary<String, evteto.vapi.bindings.type.IType>();
                 List<ConstraintValidator> validators = null;
-                return new StructType("operation-input", members, typeof(evteto.vapi.data.StructValue), validators, false, (List<String>) null);
+                return new StructType("operation-input", members, typeof(evteto.vapi.data.StructValue), validators, false, null);
             });
 
         public static System.Lazy<evteto.vapi.bindings.type.IType> get_Output = new System.Lazy<evteto.vapi.bindings.type.IType>(() => {

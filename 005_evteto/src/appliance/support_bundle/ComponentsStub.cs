@@ -42,7 +42,7 @@ namespace evteto.appliance.support_bundle {
         /// </exception>
         public Task<System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<string>>> GetAsync() {
             // Null progress and config select the base stub's defaults for this call.
-            return GetAsync((System.Action<evteto.vapi.std.Progress>) null, (evteto.vapi.bindings.client.InvocationConfig) null);
+            return GetAsync(null, null);
         }
 
         /// <summary>
@@ -57,7 +57,7 @@ namespace evteto.appliance.support_bundle {
         /// If there is any error
         /// </exception>
         public System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<string>> Get() {
-            return Get((System.Action<evteto.vapi.std.Progress>) null, (evteto.vapi.bindings.client.InvocationConfig) null);
+            return Get(null, null);
         }
 
         /// <summary>

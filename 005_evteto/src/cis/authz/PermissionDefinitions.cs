@@ -153,7 +153,7 @@ namespace evteto.cis.authz {
                 typeof(StructValue),
                 validators,
                 false,
-                (List<string>) null);
+                null);
         });
 
 
@@ -179,7 +179,7 @@ namespace evteto.cis.authz {
                 typeof(StructValue),
                 validators,
                 false,
-                (List<string>) null);
+                null);
         });
 
 
@@ -210,7 +210,7 @@ namespace evteto.cis.authz {
                 typeof(StructValue),
                 validators,
                 false,
-                (List<string>) null);
+                null);
         });
 
 
@@ -236,7 +236,7 @@ namespace evteto.cis.authz {
                 typeof(StructValue),
                 validators,
                 false,
-                (List<string>) null);
+                null);
         });
 
 
@@ -258,7 +258,7 @@ namespace evteto.cis.authz {
                 typeof(StructValue),
                 validators,
                 false,
-                (List<string>) null);
+                null);
         });
 
 
@@ -285,7 +285,7 @@ namespace evteto.cis.authz {
                 typeof(StructValue),
                 validators,
                 false,
-                (List<string>) null);
+                null);
         });
 
 
@@ -307,7 +307,7 @@ namespace evteto.cis.authz {
                 typeof(StructValue),
                 validators,
                 false,
-                (List<string>) null);
+                null);
         });
 
 
@@ -333,7 +333,7 @@ namespace evteto.cis.authz {
                 typeof(StructValue),
                 validators,
                 false,
-                (List<string>) null);
+                null);
         });
 
 

@@ -331,7 +331,7 @@ namespace evteto.cis.data
             {
                 // Reads the shared type definition on every call, so field names used by
                 // _GetDataValue must exist in that definition or GetField has nothing to match.
-                return (StructType) ResourceModelDefinitions.querySpec.Value;
+                return ResourceModelDefinitions.querySpec.Value;
             }
 
             /// <summary>
@@ -747,7 +747,7 @@ namespace evteto.cis.data
             /// </summary>
             public StructType _GetType()
             {
-                return (StructType) ResourceModelDefinitions.filter.Value;
+                return ResourceModelDefinitions.filter.Value;
             }
 
             /// <summary>
@@ -1360,7 +1360,7 @@ namespace evteto.cis.data
             /// </summary>
             public StructType _GetType()
             {
-                return (StructType)ResourceModelDefinitions.propertyPredicate.
+                return ResourceModelDefinitions.propertyPredicate.
                     Value;
             }
 
@@ -2178,7 +2178,7 @@ namespace evteto.cis.data
             /// </summary>
             public StructType _GetType()
             {
-                return (StructType) ResourceModelDefinitions.sortCriterion.
+                return ResourceModelDefinitions.sortCriterion.
                     Value;
             }
 
@@ -2622,7 +2622,7 @@ namespace evteto.cis.data
             /// </summary>
             public StructType _GetType()
             {
-                return (StructType) ResourceModelDefinitions.resultSet.Value;
+                return ResourceModelDefinitions.resultSet.Value;
             }
 
             /// <summary>
@@ -2855,7 +2855,7 @@ namespace evteto.cis.data
             /// </summary>
             public StructType _GetType()
             {
-                return (StructType) ResourceModelDefinitions.resourceItem.
+                return ResourceModelDefinitions.resourceItem.
                     Value;
             }
 
@@ -3034,7 +3034,7 @@ namespace evteto.cis.data
             /// </summary>
             public StructType _GetType()
             {
-                return (StructType) ResourceModelDefinitions.soapValue.Value;
+                return ResourceModelDefinitions.soapValue.Value;
             }
 
             /// <summary>

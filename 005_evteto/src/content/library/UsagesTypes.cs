@@ -175,7 +175,7 @@ public class UsagesTypes {
         public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
             // The cast is applied to what the conversion returns. A mismatched target fails with
             // InvalidCastException, as the summary states.
-            return (T) evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+            return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>
@@ -525,7 +525,7 @@ public class UsagesTypes {
         /// <paramref name="T"/>; i.e. if _hasTypeNameOf(T.class) returns false
         /// </exception>
         public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-            return (T) evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+            return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>
@@ -845,7 +845,7 @@ public class UsagesTypes {
         /// <paramref name="T"/>; i.e. if _hasTypeNameOf(T.class) returns false
         /// </exception>
         public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-            return (T) evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+            return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>
@@ -1135,7 +1135,7 @@ public class UsagesTypes {
         /// <paramref name="T"/>; i.e. if _hasTypeNameOf(T.class) returns false
         /// </exception>
         public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-            return (T) evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+            return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>

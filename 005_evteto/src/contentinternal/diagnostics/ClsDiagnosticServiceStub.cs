@@ -72,7 +72,7 @@ namespace evteto.contentinternal.diagnostics {
             // The wire method name "test_echo" and the input and output definitions together
             // select the remote operation. Passing null as the error list declares no expected
             // error types.
-            return (ClsDiagnosticServiceTypes.TestResult)InvokeMethod<ClsDiagnosticServiceTypes.TestResult>(
+            return InvokeMethod<ClsDiagnosticServiceTypes.TestResult>(
                 new MethodIdentifier(interfaceId, "test_echo"), _argumentBuilder,
                 ClsDiagnosticServiceDefinitions.testEchoInput.Value, ClsDiagnosticServiceDefinitions.testEchoOutput.Value, null, _invocationConfig, _progress);
         }
@@ -98,7 +98,7 @@ namespace evteto.contentinternal.diagnostics {
             _argumentBuilder.AddStructField("msg", msg);
             // The cast to the generic task only retypes what InvokeMethodAsync returns; the call
             // itself is identical to the blocking form.
-            return (Task<ClsDiagnosticServiceTypes.TestResult>)InvokeMethodAsync<ClsDiagnosticServiceTypes.TestResult>(
+            return InvokeMethodAsync<ClsDiagnosticServiceTypes.TestResult>(
                 new MethodIdentifier(interfaceId, "test_echo"), _argumentBuilder,
                 ClsDiagnosticServiceDefinitions.testEchoInput.Value, ClsDiagnosticServiceDefinitions.testEchoOutput.Value, null, _invocationConfig, _progress);
         }
@@ -120,7 +120,7 @@ namespace evteto.contentinternal.diagnostics {
             StructValueBuilder _argumentBuilder = new StructValueBuilder(ClsDiagnosticServiceDefinitions.testDatabaseConnectivityInput.Value, converter);
             // The method name "test_database_connectivity" must match the identifier the server
             // exposes under interfaceId.
-            return (ClsDiagnosticServiceTypes.TestResult)InvokeMethod<ClsDiagnosticServiceTypes.TestResult>(
+            return InvokeMethod<ClsDiagnosticServiceTypes.TestResult>(
                 new MethodIdentifier(interfaceId, "test_database_connectivity"), _argumentBuilder,
                 ClsDiagnosticServiceDefinitions.testDatabaseConnectivityInput.Value, ClsDiagnosticServiceDefinitions.testDatabaseConnectivityOutput.Value, null, _invocationConfig, _progress);
         }
@@ -139,7 +139,7 @@ namespace evteto.contentinternal.diagnostics {
         public Task<ClsDiagnosticServiceTypes.TestResult> TestDatabaseConnectivityAsync(Action<Progress> _progress, InvocationConfig _invocationConfig) {
             // The async form builds the same empty argument struct as the blocking form.
             StructValueBuilder _argumentBuilder = new StructValueBuilder(ClsDiagnosticServiceDefinitions.testDatabaseConnectivityInput.Value, converter);
-            return (Task<ClsDiagnosticServiceTypes.TestResult>)InvokeMethodAsync<ClsDiagnosticServiceTypes.TestResult>(
+            return InvokeMethodAsync<ClsDiagnosticServiceTypes.TestResult>(
                 new MethodIdentifier(interfaceId, "test_database_connectivity"), _argumentBuilder,
                 ClsDiagnosticServiceDefinitions.testDatabaseConnectivityInput.Value, ClsDiagnosticServiceDefinitions.testDatabaseConnectivityOutput.Value, null, _invocationConfig, _progress);
         }
@@ -161,7 +161,7 @@ namespace evteto.contentinternal.diagnostics {
             StructValueBuilder _argumentBuilder = new StructValueBuilder(ClsDiagnosticServiceDefinitions.testVirtualCenterConnectivityInput.Value, converter);
             // "test_virtual_center_connectivity" must match the server-side operation name
             // exactly.
-            return (ClsDiagnosticServiceTypes.TestResult)InvokeMethod<ClsDiagnosticServiceTypes.TestResult>(
+            return InvokeMethod<ClsDiagnosticServiceTypes.TestResult>(
                 new MethodIdentifier(interfaceId, "test_virtual_center_connectivity"), _argumentBuilder,
                 ClsDiagnosticServiceDefinitions.testVirtualCenterConnectivityInput.Value, ClsDiagnosticServiceDefinitions.testVirtualCenterConnectivityOutput.Value, null, _invocationConfig, _progress);
         }
@@ -180,7 +180,7 @@ namespace evteto.contentinternal.diagnostics {
         public Task<ClsDiagnosticServiceTypes.TestResult> TestVirtualCenterConnectivityAsync(Action<Progress> _progress, InvocationConfig _invocationConfig) {
             // The async form reuses the same definitions and method name as the blocking one.
             StructValueBuilder _argumentBuilder = new StructValueBuilder(ClsDiagnosticServiceDefinitions.testVirtualCenterConnectivityInput.Value, converter);
-            return (Task<ClsDiagnosticServiceTypes.TestResult>)InvokeMethodAsync<ClsDiagnosticServiceTypes.TestResult>(
+            return InvokeMethodAsync<ClsDiagnosticServiceTypes.TestResult>(
                 new MethodIdentifier(interfaceId, "test_virtual_center_connectivity"), _argumentBuilder,
                 ClsDiagnosticServiceDefinitions.testVirtualCenterConnectivityInput.Value, ClsDiagnosticServiceDefinitions.testVirtualCenterConnectivityOutput.Value, null, _invocationConfig, _progress);
         }
@@ -200,7 +200,7 @@ namespace evteto.contentinternal.diagnostics {
             // The argument struct is empty, shaped by testInventoryServiceConnectivityInput.
             StructValueBuilder _argumentBuilder = new StructValueBuilder(ClsDiagnosticServiceDefinitions.testInventoryServiceConnectivityInput.Value, converter);
             // The wire method name must match the definition names used in this same call.
-            return (ClsDiagnosticServiceTypes.TestResult)InvokeMethod<ClsDiagnosticServiceTypes.TestResult>(
+            return InvokeMethod<ClsDiagnosticServiceTypes.TestResult>(
                 new MethodIdentifier(interfaceId, "test_inventory_service_connectivity"), _argumentBuilder,
                 ClsDiagnosticServiceDefinitions.testInventoryServiceConnectivityInput.Value, ClsDiagnosticServiceDefinitions.testInventoryServiceConnectivityOutput.Value, null, _invocationConfig, _progress);
         }
@@ -219,7 +219,7 @@ namespace evteto.contentinternal.diagnostics {
         public Task<ClsDiagnosticServiceTypes.TestResult> TestInventoryServiceConnectivityAsync(Action<Progress> _progress, InvocationConfig _invocationConfig) {
             // The async form mirrors the blocking form: same definitions, same method name.
             StructValueBuilder _argumentBuilder = new StructValueBuilder(ClsDiagnosticServiceDefinitions.testInventoryServiceConnectivityInput.Value, converter);
-            return (Task<ClsDiagnosticServiceTypes.TestResult>)InvokeMethodAsync<ClsDiagnosticServiceTypes.TestResult>(
+            return InvokeMethodAsync<ClsDiagnosticServiceTypes.TestResult>(
                 new MethodIdentifier(interfaceId, "test_inventory_service_connectivity"), _argumentBuilder,
                 ClsDiagnosticServiceDefinitions.testInventoryServiceConnectivityInput.Value, ClsDiagnosticServiceDefinitions.testInventoryServiceConnectivityOutput.Value, null, _invocationConfig, _progress);
         }
@@ -240,7 +240,7 @@ namespace evteto.contentinternal.diagnostics {
             StructValueBuilder _argumentBuilder = new StructValueBuilder(ClsDiagnosticServiceDefinitions.testComponentManagerConnectivityInput.Value, converter);
             // "test_component_manager_connectivity" selects the remote operation under
             // interfaceId.
-            return (ClsDiagnosticServiceTypes.TestResult)InvokeMethod<ClsDiagnosticServiceTypes.TestResult>(
+            return InvokeMethod<ClsDiagnosticServiceTypes.TestResult>(
                 new MethodIdentifier(interfaceId, "test_component_manager_connectivity"), _argumentBuilder,
                 ClsDiagnosticServiceDefinitions.testComponentManagerConnectivityInput.Value, ClsDiagnosticServiceDefinitions.testComponentManagerConnectivityOutput.Value, null, _invocationConfig, _progress);
         }
@@ -259,7 +259,7 @@ namespace evteto.contentinternal.diagnostics {
         public Task<ClsDiagnosticServiceTypes.TestResult> TestComponentManagerConnectivityAsync(Action<Progress> _progress, InvocationConfig _invocationConfig) {
             // The async form mirrors the blocking form.
             StructValueBuilder _argumentBuilder = new StructValueBuilder(ClsDiagnosticServiceDefinitions.testComponentManagerConnectivityInput.Value, converter);
-            return (Task<ClsDiagnosticServiceTypes.TestResult>)InvokeMethodAsync<ClsDiagnosticServiceTypes.TestResult>(
+            return InvokeMethodAsync<ClsDiagnosticServiceTypes.TestResult>(
                 new MethodIdentifier(interfaceId, "test_component_manager_connectivity"), _argumentBuilder,
                 ClsDiagnosticServiceDefinitions.testComponentManagerConnectivityInput.Value, ClsDiagnosticServiceDefinitions.testComponentManagerConnectivityOutput.Value, null, _invocationConfig, _progress);
         }
@@ -279,7 +279,7 @@ namespace evteto.contentinternal.diagnostics {
             // The argument struct is empty, shaped by testActivityFrameworkInput.
             StructValueBuilder _argumentBuilder = new StructValueBuilder(ClsDiagnosticServiceDefinitions.testActivityFrameworkInput.Value, converter);
             // "test_activity_framework" must match the operation name on the server.
-            return (ClsDiagnosticServiceTypes.TestResult)InvokeMethod<ClsDiagnosticServiceTypes.TestResult>(
+            return InvokeMethod<ClsDiagnosticServiceTypes.TestResult>(
                 new MethodIdentifier(interfaceId, "test_activity_framework"), _argumentBuilder,
                 ClsDiagnosticServiceDefinitions.testActivityFrameworkInput.Value, ClsDiagnosticServiceDefinitions.testActivityFrameworkOutput.Value, null, _invocationConfig, _progress);
         }
@@ -298,7 +298,7 @@ namespace evteto.contentinternal.diagnostics {
         public Task<ClsDiagnosticServiceTypes.TestResult> TestActivityFrameworkAsync(Action<Progress> _progress, InvocationConfig _invocationConfig) {
             // The async form mirrors the blocking form.
             StructValueBuilder _argumentBuilder = new StructValueBuilder(ClsDiagnosticServiceDefinitions.testActivityFrameworkInput.Value, converter);
-            return (Task<ClsDiagnosticServiceTypes.TestResult>)InvokeMethodAsync<ClsDiagnosticServiceTypes.TestResult>(
+            return InvokeMethodAsync<ClsDiagnosticServiceTypes.TestResult>(
                 new MethodIdentifier(interfaceId, "test_activity_framework"), _argumentBuilder,
                 ClsDiagnosticServiceDefinitions.testActivityFrameworkInput.Value, ClsDiagnosticServiceDefinitions.testActivityFrameworkOutput.Value, null, _invocationConfig, _progress);
         }
@@ -329,7 +329,7 @@ namespace evteto.contentinternal.diagnostics {
             // Only Get declares an expected error type, the standard NotFound struct, so a missing
             // opId surfaces as that typed error rather than an unexpected one. The Lazy wrapper
             // defers resolving the error definition until the call is made.
-            return (evteto.contentinternal.diagnostics.model.ApiCallDiagnostics)InvokeMethod<evteto.contentinternal.diagnostics.model.ApiCallDiagnostics>(
+            return InvokeMethod<evteto.contentinternal.diagnostics.model.ApiCallDiagnostics>(
                 new MethodIdentifier(interfaceId, "get"), _argumentBuilder,
                 ClsDiagnosticServiceDefinitions.get_Input.Value, ClsDiagnosticServiceDefinitions.get_Output.Value, new List<IType>() {
 new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))
@@ -356,7 +356,7 @@ new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinit
             _argumentBuilder.AddStructField("op_id", opId);
             // The async Get declares the same NotFound error list as the blocking form. Both lists
             // must change together, or the two forms would report a missing opId differently.
-            return (Task<evteto.contentinternal.diagnostics.model.ApiCallDiagnostics>)InvokeMethodAsync<evteto.contentinternal.diagnostics.model.ApiCallDiagnostics>(
+            return InvokeMethodAsync<evteto.contentinternal.diagnostics.model.ApiCallDiagnostics>(
                 new MethodIdentifier(interfaceId, "get"), _argumentBuilder,
                 ClsDiagnosticServiceDefinitions.get_Input.Value, ClsDiagnosticServiceDefinitions.get_Output.Value, new List<IType>() {
 new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))
@@ -413,7 +413,7 @@ new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinit
             // InvokeMethodAsync yields a generic task for Object, and it is cast to the
             // non-generic Task because callers get no value. This relies on the generic task
             // deriving from Task.
-            return (Task)InvokeMethodAsync<Object>(
+            return InvokeMethodAsync<Object>(
                 new MethodIdentifier(interfaceId, "clear"), _argumentBuilder,
                 ClsDiagnosticServiceDefinitions.clearInput.Value, ClsDiagnosticServiceDefinitions.clearOutput.Value, null, _invocationConfig, _progress);
         }
@@ -453,7 +453,7 @@ new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinit
         public Task ClearAllAsync(Action<Progress> _progress, InvocationConfig _invocationConfig) {
             StructValueBuilder _argumentBuilder = new StructValueBuilder(ClsDiagnosticServiceDefinitions.clearAllInput.Value, converter);
             // The cast to Task drops the unused Object result, in the same way as ClearAsync.
-            return (Task)InvokeMethodAsync<Object>(
+            return InvokeMethodAsync<Object>(
                 new MethodIdentifier(interfaceId, "clear_all"), _argumentBuilder,
                 ClsDiagnosticServiceDefinitions.clearAllInput.Value, ClsDiagnosticServiceDefinitions.clearAllOutput.Value, null, _invocationConfig, _progress);
         }
@@ -474,7 +474,7 @@ new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinit
             StructValueBuilder _argumentBuilder = new StructValueBuilder(ClsDiagnosticServiceDefinitions.listInput.Value, converter);
             // The returned map is keyed by string name, as the listOutput definition shapes it. An
             // empty map is a possible result whenever the service reports no samples.
-            return (Dictionary<string, evteto.contentinternal.diagnostics.model.SampledValue>)InvokeMethod<Dictionary<string, evteto.contentinternal.diagnostics.model.SampledValue>>(
+            return InvokeMethod<Dictionary<string, evteto.contentinternal.diagnostics.model.SampledValue>>(
                 new MethodIdentifier(interfaceId, "list"), _argumentBuilder,
                 ClsDiagnosticServiceDefinitions.listInput.Value, ClsDiagnosticServiceDefinitions.listOutput.Value, null, _invocationConfig, _progress);
         }
@@ -492,7 +492,7 @@ new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinit
         /// </param>
         public Task<Dictionary<string, evteto.contentinternal.diagnostics.model.SampledValue>> ListAsync(Action<Progress> _progress, InvocationConfig _invocationConfig) {
             StructValueBuilder _argumentBuilder = new StructValueBuilder(ClsDiagnosticServiceDefinitions.listInput.Value, converter);
-            return (Task<Dictionary<string, evteto.contentinternal.diagnostics.model.SampledValue>>)InvokeMethodAsync<Dictionary<string, evteto.contentinternal.diagnostics.model.SampledValue>>(
+            return InvokeMethodAsync<Dictionary<string, evteto.contentinternal.diagnostics.model.SampledValue>>(
                 new MethodIdentifier(interfaceId, "list"), _argumentBuilder,
                 ClsDiagnosticServiceDefinitions.listInput.Value, ClsDiagnosticServiceDefinitions.listOutput.Value, null, _invocationConfig, _progress);
         }
@@ -514,7 +514,7 @@ new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinit
             // The method name says diagnostics values, but the summary describes an internal
             // service ID. Either way the value comes back as a plain String, shaped by
             // getDiagnosticsValuesOutput.
-            return (String)InvokeMethod<String>(
+            return InvokeMethod<String>(
                 new MethodIdentifier(interfaceId, "get_diagnostics_values"), _argumentBuilder,
                 ClsDiagnosticServiceDefinitions.getDiagnosticsValuesInput.Value, ClsDiagnosticServiceDefinitions.getDiagnosticsValuesOutput.Value, null, _invocationConfig, _progress);
         }
@@ -534,7 +534,7 @@ new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinit
             StructValueBuilder _argumentBuilder = new StructValueBuilder(ClsDiagnosticServiceDefinitions.getDiagnosticsValuesInput.Value, converter);
             // The generic argument is String here while the declared task type is System.String.
             // These are the same type, so the cast holds.
-            return (Task<System.String>)InvokeMethodAsync<String>(
+            return InvokeMethodAsync<String>(
                 new MethodIdentifier(interfaceId, "get_diagnostics_values"), _argumentBuilder,
                 ClsDiagnosticServiceDefinitions.getDiagnosticsValuesInput.Value, ClsDiagnosticServiceDefinitions.getDiagnosticsValuesOutput.Value, null, _invocationConfig, _progress);
         }
@@ -575,7 +575,7 @@ new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinit
             StructValueBuilder _argumentBuilder = new StructValueBuilder(ClsDiagnosticServiceDefinitions.garbageCollectInput.Value, converter);
             // The Object result is dropped by the cast to Task, the same pattern used by the other
             // void operations.
-            return (Task)InvokeMethodAsync<Object>(
+            return InvokeMethodAsync<Object>(
                 new MethodIdentifier(interfaceId, "garbage_collect"), _argumentBuilder,
                 ClsDiagnosticServiceDefinitions.garbageCollectInput.Value, ClsDiagnosticServiceDefinitions.garbageCollectOutput.Value, null, _invocationConfig, _progress);
         }

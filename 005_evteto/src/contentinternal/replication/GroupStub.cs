@@ -35,7 +35,7 @@ namespace evteto.contentinternal.replication {
         _builder.AddStructField("create_spec", createSpec);
         // Only the invalid-element error is declared for create, so the service's other errors are
         // not mapped to a declared error type here.
-        return (string) InvokeMethod<string>(new evteto.vapi.core.MethodIdentifier(interfaceId, "create"), _builder, evteto.contentinternal.replication.GroupDefinitions.createInput.Value, evteto.contentinternal.replication.GroupDefinitions.createOutput.Value, new List<evteto.vapi.bindings.type.IType>() { new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(()=>evteto.vapi.std.errors.StructDefinitions.invalidElementType.Value)), }, _invocationConfig, _progress);
+        return InvokeMethod<string>(new evteto.vapi.core.MethodIdentifier(interfaceId, "create"), _builder, evteto.contentinternal.replication.GroupDefinitions.createInput.Value, evteto.contentinternal.replication.GroupDefinitions.createOutput.Value, new List<evteto.vapi.bindings.type.IType>() { new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(()=>evteto.vapi.std.errors.StructDefinitions.invalidElementType.Value)), }, _invocationConfig, _progress);
       }
       /// <summary>Creates a replication group from the input create spec.</summary>
       /// <param name="clientToken">Client token <see cref="string"/> optional.</param>
@@ -54,7 +54,7 @@ namespace evteto.contentinternal.replication {
         _builder.AddStructField("create_spec", createSpec);
         // The declared error list must stay in step with the synchronous create, or the two calls
         // would report the same failure differently.
-        return (string)await InvokeMethodAsync<string>(new evteto.vapi.core.MethodIdentifier(interfaceId, "create"), _builder, evteto.contentinternal.replication.GroupDefinitions.createInput.Value, evteto.contentinternal.replication.GroupDefinitions.createOutput.Value, new List<evteto.vapi.bindings.type.IType>() { new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(()=>evteto.vapi.std.errors.StructDefinitions.invalidElementType.Value)), }, _invocationConfig, _progress);
+        return await InvokeMethodAsync<string>(new evteto.vapi.core.MethodIdentifier(interfaceId, "create"), _builder, evteto.contentinternal.replication.GroupDefinitions.createInput.Value, evteto.contentinternal.replication.GroupDefinitions.createOutput.Value, new List<evteto.vapi.bindings.type.IType>() { new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(()=>evteto.vapi.std.errors.StructDefinitions.invalidElementType.Value)), }, _invocationConfig, _progress);
       }
       /// <summary>Gets information about a specified replication group.</summary>
       /// <param name="replicationGroupId">Replication group identifier <see
@@ -73,7 +73,7 @@ namespace evteto.contentinternal.replication {
         _builder.AddStructField("replication_group_id", replicationGroupId);
         // NotFound is the only declared error, matching the documented case of an unknown
         // identifier.
-        return (evteto.contentinternal.replication.GroupTypes.Info) InvokeMethod<evteto.contentinternal.replication.GroupTypes.Info>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), _builder, evteto.contentinternal.replication.GroupDefinitions.get_Input.Value, evteto.contentinternal.replication.GroupDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>() { new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(()=>evteto.vapi.std.errors.StructDefinitions.notFound.Value)), }, _invocationConfig, _progress);
+        return InvokeMethod<evteto.contentinternal.replication.GroupTypes.Info>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), _builder, evteto.contentinternal.replication.GroupDefinitions.get_Input.Value, evteto.contentinternal.replication.GroupDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>() { new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(()=>evteto.vapi.std.errors.StructDefinitions.notFound.Value)), }, _invocationConfig, _progress);
       }
       /// <summary>Gets information about a specified replication group.</summary>
       /// <param name="replicationGroupId">Replication group identifier <see
@@ -90,7 +90,7 @@ namespace evteto.contentinternal.replication {
         evteto.vapi.bindings.StructValueBuilder _builder = new evteto.vapi.bindings.StructValueBuilder(evteto.contentinternal.replication.GroupDefinitions.get_Input.Value, converter);
         _builder.AddStructField("replication_group_id", replicationGroupId);
         // Error list matches the synchronous get so both report NotFound alike.
-        return (evteto.contentinternal.replication.GroupTypes.Info) await InvokeMethodAsync<evteto.contentinternal.replication.GroupTypes.Info>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), _builder, evteto.contentinternal.replication.GroupDefinitions.get_Input.Value, evteto.contentinternal.replication.GroupDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>() { new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(()=>evteto.vapi.std.errors.StructDefinitions.notFound.Value)), }, _invocationConfig, _progress);
+        return await InvokeMethodAsync<evteto.contentinternal.replication.GroupTypes.Info>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), _builder, evteto.contentinternal.replication.GroupDefinitions.get_Input.Value, evteto.contentinternal.replication.GroupDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>() { new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(()=>evteto.vapi.std.errors.StructDefinitions.notFound.Value)), }, _invocationConfig, _progress);
       }
       /// <summary>Lists the identifiers for all the replication groups in the content
       /// library.</summary> <returns> <see cref="string"/> identifiers of the replication groups in the
@@ -103,7 +103,7 @@ namespace evteto.contentinternal.replication {
         // List takes no arguments, so the builder gets no fields.
         evteto.vapi.bindings.StructValueBuilder _builder = new evteto.vapi.bindings.StructValueBuilder(evteto.contentinternal.replication.GroupDefinitions.listInput.Value, converter);
         // A null error list means list declares no error types of its own.
-        return (List<string>) InvokeMethod<List<string>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"), _builder, evteto.contentinternal.replication.GroupDefinitions.listInput.Value, evteto.contentinternal.replication.GroupDefinitions.listOutput.Value, null, _invocationConfig, _progress);
+        return InvokeMethod<List<string>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"), _builder, evteto.contentinternal.replication.GroupDefinitions.listInput.Value, evteto.contentinternal.replication.GroupDefinitions.listOutput.Value, null, _invocationConfig, _progress);
       }
       /// <summary>Lists the identifiers for all the replication groups in the content
       /// library.</summary> <returns> <see cref="string"/> identifiers of the replication groups in the
@@ -114,7 +114,7 @@ namespace evteto.contentinternal.replication {
       public async Task<List<string>> ListAsync(Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
         evteto.vapi.bindings.StructValueBuilder _builder = new evteto.vapi.bindings.StructValueBuilder(evteto.contentinternal.replication.GroupDefinitions.listInput.Value, converter);
         // Like the synchronous list, this declares no error types.
-        return (List<string>)await InvokeMethodAsync<List<string>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"), _builder, evteto.contentinternal.replication.GroupDefinitions.listInput.Value, evteto.contentinternal.replication.GroupDefinitions.listOutput.Value, null, _invocationConfig, _progress);
+        return await InvokeMethodAsync<List<string>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"), _builder, evteto.contentinternal.replication.GroupDefinitions.listInput.Value, evteto.contentinternal.replication.GroupDefinitions.listOutput.Value, null, _invocationConfig, _progress);
       }
       /// <summary>Updates the specified replication group
       /// in the content library.</summary> <param name="replicationGroupId">Replication group identifier <see

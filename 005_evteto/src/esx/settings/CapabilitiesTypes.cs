@@ -519,7 +519,7 @@ namespace evteto.esx.settings {
             /// </summary>
             public T _ConvertTo<T>() where T : IStructure {
                 return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(
-                    (IStructure)this);
+                    this);
             }
 
             /// <summary>

@@ -135,7 +135,7 @@ namespace evteto.esx.settings {
 
         public T _ConvertTo<T>() where T : IStructure {
             return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(
-                (IStructure)this);
+                this);
         }
 
         public override bool Equals(Object obj) {

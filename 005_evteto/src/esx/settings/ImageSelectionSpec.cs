@@ -162,7 +162,7 @@ namespace evteto.esx.settings {
         }
 
         public T _ConvertTo<T>() where T:evteto.vapi.bindings.IStructure {
-            return ((T)(evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this)));
+            return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
 

@@ -370,7 +370,7 @@ namespace evteto.esx.settings {
                 // The lookup is case-sensitive. For example "info" does not match INFO and yields
                 // a new unknown instance.
                 if (NAME_TO_VALUE_MAP.ContainsKey(name)) {
-                    return (Notification.Type)NAME_TO_VALUE_MAP[name];
+                    return NAME_TO_VALUE_MAP[name];
                 }
                 // An unrecognised name produces a fresh instance rather than an error, so values
                 // newer than this enumeration can still be carried through. Two such instances are

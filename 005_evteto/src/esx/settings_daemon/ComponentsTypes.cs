@@ -95,21 +95,21 @@ public class ComponentsTypes { /* access = public */
         /// <returns>Instance of the converted structure.</returns>
         public T _ConvertTo<T>() where T : IStructure {
             // The cast lets the interface-based overload handle the conversion.
-            return BindingsUtil.ConvertTo<T>((IStructure) this);
+            return BindingsUtil.ConvertTo<T>(this);
         }
 
         public override bool Equals(Object obj) {
             // Equality and the hash code are both computed from the structure's data, so they stay
             // consistent with each other.
-            return BindingsUtil.AreEqual((IStaticStructure) this, obj);
+            return BindingsUtil.AreEqual(this, obj);
         }
 
         public override int GetHashCode() {
-            return BindingsUtil.ComputeHashCode((IStaticStructure) this);
+            return BindingsUtil.ComputeHashCode(this);
         }
 
         public override string ToString() {
-            return BindingsUtil.ConvertToString((IStaticStructure) this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
         private static StructValue CreateEmptyStructValue() {

@@ -122,7 +122,7 @@ namespace evteto.esx.vm_sandbox {
                 // Operation inputs use the shared name "operation-input" and map to StructValue
                 // rather than a generated class, and pass null instead of an empty list as the
                 // last argument.
-                return new StructType("operation-input", fields, typeof(StructValue), validators, false, (List<string>)null);
+                return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
             });
             // Create, delete and update return nothing; only list and get produce a value.
             createOutput = new Lazy<IType>(() => new VoidType());
@@ -131,7 +131,7 @@ namespace evteto.esx.vm_sandbox {
                     { "entity", new StringType() }
                 };
                 List<ConstraintValidator> validators = null;
-                return new StructType("operation-input", fields, typeof(StructValue), validators, false, (List<string>)null);
+                return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
             });
             deleteOutput = new Lazy<IType>(() => new VoidType());
             updateInput = new Lazy<StructType>(() => {
@@ -140,7 +140,7 @@ namespace evteto.esx.vm_sandbox {
                     { "spec", new TypeReferenceImpl(new Lazy<IType>(() => updateSpec.Value)) }
                 };
                 List<ConstraintValidator> validators = null;
-                return new StructType("operation-input", fields, typeof(StructValue), validators, false, (List<string>)null);
+                return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
             });
             updateOutput = new Lazy<IType>(() => new VoidType());
             listInput = new Lazy<StructType>(() => {
@@ -149,7 +149,7 @@ namespace evteto.esx.vm_sandbox {
                     { "iteration", new OptionalType(new TypeReferenceImpl(new Lazy<IType>(() => iterationSpec.Value))) }
                 };
                 List<ConstraintValidator> validators = null;
-                return new StructType("operation-input", fields, typeof(StructValue), validators, false, (List<string>)null);
+                return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
             });
             listOutput = new Lazy<IType>(() => new TypeReferenceImpl(new Lazy<IType>(() => listResult.Value)));
             get_Input = new Lazy<StructType>(() => {
@@ -157,7 +157,7 @@ namespace evteto.esx.vm_sandbox {
                     { "entity", new StringType() }
                 };
                 List<ConstraintValidator> validators = null;
-                return new StructType("operation-input", fields, typeof(StructValue), validators, false, (List<string>)null);
+                return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
             });
             get_Output = new Lazy<IType>(() => new TypeReferenceImpl(new Lazy<IType>(() => info.Value)));
         }

@@ -107,7 +107,7 @@ namespace evteto.esx.vm_sandbox {
                     return createSpec.Value;
             })));
             List<evteto.vapi.data.ConstraintValidator> validators = null;
-            return new evteto.vapi.bindings.type.StructType("operation-input", builder, typeof(evteto.vapi.data.StructValue), validators, false, (List<string>)null );
+            return new evteto.vapi.bindings.type.StructType("operation-input", builder, typeof(evteto.vapi.data.StructValue), validators, false, null );
         });
 
 
@@ -126,7 +126,7 @@ namespace evteto.esx.vm_sandbox {
             var builder = new Dictionary<string,evteto.vapi.bindings.type.IType>();
             builder.Add("domain", new evteto.vapi.bindings.type.IdType("com.evteto.esx.vm_sandbox.security_domains"));
             List<evteto.vapi.data.ConstraintValidator> validators = null;
-            return new evteto.vapi.bindings.type.StructType("operation-input", builder, typeof(evteto.vapi.data.StructValue), validators, false, (List<string>)null );
+            return new evteto.vapi.bindings.type.StructType("operation-input", builder, typeof(evteto.vapi.data.StructValue), validators, false, null );
         });
 
 
@@ -146,7 +146,7 @@ namespace evteto.esx.vm_sandbox {
                     return applySpec.Value;
             })));
             List<evteto.vapi.data.ConstraintValidator> validators = null;
-            return new evteto.vapi.bindings.type.StructType("operation-input", builder, typeof(evteto.vapi.data.StructValue), validators, false, (List<string>)null );
+            return new evteto.vapi.bindings.type.StructType("operation-input", builder, typeof(evteto.vapi.data.StructValue), validators, false, null );
         });
 
 
@@ -168,7 +168,7 @@ namespace evteto.esx.vm_sandbox {
             var builder = new Dictionary<string,evteto.vapi.bindings.type.IType>();
             builder.Add("domain", new evteto.vapi.bindings.type.IdType("com.evteto.esx.vm_sandbox.security_domains"));
             List<evteto.vapi.data.ConstraintValidator> validators = null;
-            return new evteto.vapi.bindings.type.StructType("operation-input", builder, typeof(evteto.vapi.data.StructValue), validators, false, (List<string>)null );
+            return new evteto.vapi.bindings.type.StructType("operation-input", builder, typeof(evteto.vapi.data.StructValue), validators, false, null );
         });
 
 
@@ -191,7 +191,7 @@ namespace evteto.esx.vm_sandbox {
                     return filterSpec.Value;
             }))));
             List<evteto.vapi.data.ConstraintValidator> validators = null;
-            return new evteto.vapi.bindings.type.StructType("operation-input", builder, typeof(evteto.vapi.data.StructValue), validators, false, (List<string>)null );
+            return new evteto.vapi.bindings.type.StructType("operation-input", builder, typeof(evteto.vapi.data.StructValue), validators, false, null );
         });
 
 

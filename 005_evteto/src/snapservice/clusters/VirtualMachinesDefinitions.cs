@@ -353,7 +353,7 @@ public class VirtualMachinesDefinitions {
                     typeof(evteto.vapi.data.StructValue),
                     null,
                     false,
-                    (List<string>)null);
+                    null);
                return structBuilder;
             });
 
@@ -383,7 +383,7 @@ public class VirtualMachinesDefinitions {
                     typeof(evteto.vapi.data.StructValue),
                     null,
                     false,
-                    (List<string>)null);
+                    null);
                return structBuilder;
             });
 
@@ -411,7 +411,7 @@ public class VirtualMachinesDefinitions {
                     typeof(evteto.vapi.data.StructValue),
                     null,
                     false,
-                    (List<string>)null);
+                    null);
                return structBuilder;
             });
 
@@ -439,7 +439,7 @@ public class VirtualMachinesDefinitions {
                     typeof(evteto.vapi.data.StructValue),
                     null,
                     false,
-                    (List<string>)null);
+                    null);
                return structBuilder;
             });
 

@@ -67,11 +67,11 @@ namespace evteto.snapservice.info {
         /**
         * <summary>Returns output definition for method get </summary>
         */
-        public static Lazy<IType> get_Output = new Lazy<IType>((Func<IType>)(() => {
+        public static Lazy<IType> get_Output = new Lazy<IType>(() => {
             // The output refers to the info structure through a lazy reference, so it is built on
             // first use.
             return new TypeReferenceImpl(new Lazy<IType>(() => info.Value));
-        }));
+        });
     }
 
     /// <summary>
@@ -224,7 +224,7 @@ namespace evteto.snapservice.info {
             * <summary>Converts this object to {@param T} type</summary>
             */
             public T _ConvertTo<T>() where T : IStructure {
-                return BindingsUtil.ConvertTo<T>((IStructure)this);
+                return BindingsUtil.ConvertTo<T>(this);
             }
 
             /**
@@ -273,11 +273,11 @@ namespace evteto.snapservice.info {
             /// consistent with each other.
             /// </summary>
             public override bool Equals(Object obj) {
-                return BindingsUtil.AreEqual((IStaticStructure)this, obj);
+                return BindingsUtil.AreEqual(this, obj);
             }
 
             public override int GetHashCode() {
-                return BindingsUtil.ComputeHashCode((IStaticStructure)this);
+                return BindingsUtil.ComputeHashCode(this);
             }
 
             /**
@@ -285,7 +285,7 @@ namespace evteto.snapservice.info {
             */
             public override string ToString() {
                 // Renders using the backing value as well as this object.
-                return BindingsUtil.ConvertToString((IStaticStructure)this, this.__origStructValue);
+                return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
 
             private static StructValue CreateEmptyStructValue() {

@@ -51,12 +51,12 @@ namespace evteto.snapservice.protection_groups {
         /**
         * <summary>Returns output definition for method get </summary>
         */
-        public static Lazy<IType> get_Output = new Lazy<IType>((Func<IType>)(() => {
+        public static Lazy<IType> get_Output = new Lazy<IType>(() => {
             // The output type is wrapped in a lazy reference so
             // CapabilityDefinitions.capabilityInfo is resolved only when first needed, not when
             // this class is loaded.
             return new TypeReferenceImpl(new Lazy<IType>(() => CapabilityDefinitions.capabilityInfo.Value));
-        }));
+        });
     }
 
     /// <summary>

@@ -63,7 +63,7 @@ namespace evteto.snapservice.sites {
             List<ConstraintValidator> validators = null;
             // Unlike the other structures, the input binds to the generic StructValue rather than
             // a generated class.
-            return new StructType("operation-input", fields, typeof(StructValue), validators, false, (List<string>)null);
+            return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
         });
 
 

@@ -38,11 +38,11 @@ namespace evteto.vcenter.authorization
         public PrivilegeChecksTypes.ListResult List(PrivilegeChecksTypes.IterationSpec iteration, PrivilegeChecksTypes.FilterSpec filter, Action<Progress> _progress, InvocationConfig _invocationConfig) {
             // Field names must match the keys in listInput exactly, or building the input struct
             // will not line up with the declared type.
-            var @__builder = new evteto.vapi.bindings.StructValueBuilder(((evteto.vapi.bindings.type.StructType)PrivilegeChecksDefinitions.listInput.Value), converter);
+            var @__builder = new evteto.vapi.bindings.StructValueBuilder(PrivilegeChecksDefinitions.listInput.Value, converter);
             // Null arguments are still added; both fields are declared optional, so an absent
             // iteration or filter is a valid request.
-            @__builder.AddStructField("iteration", ((object) iteration));
-            @__builder.AddStructField("filter", ((object) filter));
+            @__builder.AddStructField("iteration", iteration);
+            @__builder.AddStructField("filter", filter);
             // The error list names the error types this call declares, so replies of those kinds
             // can be mapped back to typed errors.
             return InvokeMethod<PrivilegeChecksTypes.ListResult>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"),                 @__builder, PrivilegeChecksDefinitions.listInput.Value, PrivilegeChecksDefinitions.listOutput.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => {
@@ -62,9 +62,9 @@ namespace evteto.vcenter.authorization
         public Task<PrivilegeChecksTypes.ListResult> ListAsync(PrivilegeChecksTypes.IterationSpec iteration, PrivilegeChecksTypes.FilterSpec filter, Action<Progress> _progress, InvocationConfig _invocationConfig) {
             // Built in the same way as the blocking overload; any change to the input fields has
             // to be made in both methods.
-            var @__builder = new evteto.vapi.bindings.StructValueBuilder(((evteto.vapi.bindings.type.StructType)PrivilegeChecksDefinitions.listInput.Value), converter);
-            @__builder.AddStructField("iteration", ((object) iteration));
-            @__builder.AddStructField("filter", ((object) filter));
+            var @__builder = new evteto.vapi.bindings.StructValueBuilder(PrivilegeChecksDefinitions.listInput.Value, converter);
+            @__builder.AddStructField("iteration", iteration);
+            @__builder.AddStructField("filter", filter);
             return InvokeMethodAsync<PrivilegeChecksTypes.ListResult>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"),                 @__builder, PrivilegeChecksDefinitions.listInput.Value, PrivilegeChecksDefinitions.listOutput.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => {
                 return evteto.vapi.std.errors.StructDefinitions.error.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => {
                 return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => {

@@ -392,14 +392,14 @@ public class GpuProfileTypes {
         /// copy. A value returned earlier therefore reflects later writes.
         /// </summary>
         public evteto.vapi.data.StructValue _GetDataValue() {
-            __origStructValue.SetField("view", evteto.vapi.bindings.BindingsUtil.ToDataValue(view, ((evteto.vapi.bindings.type.StructType)_GetType()).GetField("view")));
-            __origStructValue.SetField("profile", evteto.vapi.bindings.BindingsUtil.ToDataValue(profile, ((evteto.vapi.bindings.type.StructType)_GetType()).GetField("profile")));
+            __origStructValue.SetField("view", evteto.vapi.bindings.BindingsUtil.ToDataValue(view, _GetType().GetField("view")));
+            __origStructValue.SetField("profile", evteto.vapi.bindings.BindingsUtil.ToDataValue(profile, _GetType().GetField("profile")));
             // The wire field names use snake_case and must match the names in the type definition,
             // otherwise GetField has no field to look up.
-            __origStructValue.SetField("minimum_required_memory", evteto.vapi.bindings.BindingsUtil.ToDataValue(minimumRequiredMemory, ((evteto.vapi.bindings.type.StructType)_GetType()).GetField("minimum_required_memory")));
-            __origStructValue.SetField("device_id", evteto.vapi.bindings.BindingsUtil.ToDataValue(deviceId, ((evteto.vapi.bindings.type.StructType)_GetType()).GetField("device_id")));
-            __origStructValue.SetField("mode", evteto.vapi.bindings.BindingsUtil.ToDataValue(mode, ((evteto.vapi.bindings.type.StructType)_GetType()).GetField("mode")));
-            __origStructValue.SetField("sharing", evteto.vapi.bindings.BindingsUtil.ToDataValue(sharing, ((evteto.vapi.bindings.type.StructType)_GetType()).GetField("sharing")));
+            __origStructValue.SetField("minimum_required_memory", evteto.vapi.bindings.BindingsUtil.ToDataValue(minimumRequiredMemory, _GetType().GetField("minimum_required_memory")));
+            __origStructValue.SetField("device_id", evteto.vapi.bindings.BindingsUtil.ToDataValue(deviceId, _GetType().GetField("device_id")));
+            __origStructValue.SetField("mode", evteto.vapi.bindings.BindingsUtil.ToDataValue(mode, _GetType().GetField("mode")));
+            __origStructValue.SetField("sharing", evteto.vapi.bindings.BindingsUtil.ToDataValue(sharing, _GetType().GetField("sharing")));
             return __origStructValue;
         }
 
@@ -595,12 +595,12 @@ public class GpuProfileTypes {
         /// The field names written here must match those in GpuProfileDefinitions.info.
         /// </summary>
         public evteto.vapi.data.StructValue _GetDataValue() {
-            __origStructValue.SetField("profile", evteto.vapi.bindings.BindingsUtil.ToDataValue(profile, ((evteto.vapi.bindings.type.StructType)_GetType()).GetField("profile")));
-            __origStructValue.SetField("device_name", evteto.vapi.bindings.BindingsUtil.ToDataValue(deviceName, ((evteto.vapi.bindings.type.StructType)_GetType()).GetField("device_name")));
-            __origStructValue.SetField("device_id", evteto.vapi.bindings.BindingsUtil.ToDataValue(deviceId, ((evteto.vapi.bindings.type.StructType)_GetType()).GetField("device_id")));
-            __origStructValue.SetField("memory", evteto.vapi.bindings.BindingsUtil.ToDataValue(memory, ((evteto.vapi.bindings.type.StructType)_GetType()).GetField("memory")));
-            __origStructValue.SetField("mode", evteto.vapi.bindings.BindingsUtil.ToDataValue(mode, ((evteto.vapi.bindings.type.StructType)_GetType()).GetField("mode")));
-            __origStructValue.SetField("sharing", evteto.vapi.bindings.BindingsUtil.ToDataValue(sharing, ((evteto.vapi.bindings.type.StructType)_GetType()).GetField("sharing")));
+            __origStructValue.SetField("profile", evteto.vapi.bindings.BindingsUtil.ToDataValue(profile, _GetType().GetField("profile")));
+            __origStructValue.SetField("device_name", evteto.vapi.bindings.BindingsUtil.ToDataValue(deviceName, _GetType().GetField("device_name")));
+            __origStructValue.SetField("device_id", evteto.vapi.bindings.BindingsUtil.ToDataValue(deviceId, _GetType().GetField("device_id")));
+            __origStructValue.SetField("memory", evteto.vapi.bindings.BindingsUtil.ToDataValue(memory, _GetType().GetField("memory")));
+            __origStructValue.SetField("mode", evteto.vapi.bindings.BindingsUtil.ToDataValue(mode, _GetType().GetField("mode")));
+            __origStructValue.SetField("sharing", evteto.vapi.bindings.BindingsUtil.ToDataValue(sharing, _GetType().GetField("sharing")));
             return __origStructValue;
         }
 

@@ -33,7 +33,7 @@ namespace evteto.vcenter.lcm {
             string report,Action<Progress> _progress, InvocationConfig _invocationConfig
         ) {
             var inputValue = new StructValueBuilder(ReportsDefinitions.get_Input.Value, converter);
-            inputValue.AddStructField("report", (System.Object) report);
+            inputValue.AddStructField("report", report);
             return InvokeMethod<ReportsTypes.Location>(new MethodIdentifier(interfaceId, "get"), inputValue, ReportsDefinitions.get_Input.Value, ReportsDefinitions.get_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;}))}, _invocationConfig, _progress);
         }
         public Task<ReportsTypes.Location> GetAsync(
@@ -45,7 +45,7 @@ namespace evteto.vcenter.lcm {
             string report,Action<Progress> _progress, InvocationConfig _invocationConfig
         ) {
             var inputValue = new StructValueBuilder(ReportsDefinitions.get_Input.Value, converter);
-            inputValue.AddStructField("report", (System.Object) report);
+            inputValue.AddStructField("report", report);
             return InvokeMethodAsync<ReportsTypes.Location>(new MethodIdentifier(interfaceId, "get"), inputValue, ReportsDefinitions.get_Input.Value, ReportsDefinitions.get_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;}))}, _invocationConfig, _progress);
         }
     }

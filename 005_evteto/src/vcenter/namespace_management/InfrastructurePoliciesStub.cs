@@ -154,7 +154,7 @@ namespace evteto.vcenter.namespace_management {
             inputValue.AddStructField("policy", policy);
             // The cast repeats the type parameter of InvokeMethod; both must name the same result
             // type, or the cast fails at run time.
-            return (InfrastructurePoliciesTypes.Info) InvokeMethod<InfrastructurePoliciesTypes.Info>(new MethodIdentifier(interfaceId,"get"),
+            return InvokeMethod<InfrastructurePoliciesTypes.Info>(new MethodIdentifier(interfaceId,"get"),
                 inputValue, InfrastructurePoliciesDefinitions.get_Input.Value, InfrastructurePoliciesDefinitions.get_Output.Value, new List<IType>{
                   new TypeReferenceImpl(new Lazy<IType>(()=> { return evteto.vapi.std.errors.StructDefinitions.notFound.Value;} )),
                   new TypeReferenceImpl(new Lazy<IType>(()=> { return evteto.vapi.std.errors.StructDefinitions.error.Value;} )),
@@ -176,7 +176,7 @@ namespace evteto.vcenter.namespace_management {
             inputValue.AddStructField("policy", policy);
             // Kept in step with the blocking Get, including the same three error types in the same
             // order.
-            return (InfrastructurePoliciesTypes.Info) await InvokeMethodAsync<InfrastructurePoliciesTypes.Info>(new MethodIdentifier(interfaceId,"get"),
+            return await InvokeMethodAsync<InfrastructurePoliciesTypes.Info>(new MethodIdentifier(interfaceId,"get"),
                 inputValue, InfrastructurePoliciesDefinitions.get_Input.Value, InfrastructurePoliciesDefinitions.get_Output.Value, new List<IType>{
                   new TypeReferenceImpl(new Lazy<IType>(()=> { return evteto.vapi.std.errors.StructDefinitions.notFound.Value;} )),
                   new TypeReferenceImpl(new Lazy<IType>(()=> { return evteto.vapi.std.errors.StructDefinitions.error.Value;} )),
@@ -209,7 +209,7 @@ namespace evteto.vcenter.namespace_management {
             // List takes no arguments, so the builder is created with no fields added; it is still
             // needed because the runtime expects an input struct for every call.
             StructValueBuilder inputValue = new StructValueBuilder(InfrastructurePoliciesDefinitions.listInput.Value, converter);
-            return (InfrastructurePoliciesTypes.ListResult) InvokeMethod<InfrastructurePoliciesTypes.ListResult>(new MethodIdentifier(interfaceId,"list"),
+            return InvokeMethod<InfrastructurePoliciesTypes.ListResult>(new MethodIdentifier(interfaceId,"list"),
                 inputValue, InfrastructurePoliciesDefinitions.listInput.Value, InfrastructurePoliciesDefinitions.listOutput.Value, new List<IType>{
                   new TypeReferenceImpl(new Lazy<IType>(()=> { return evteto.vapi.std.errors.StructDefinitions.error.Value;} )),
                   new TypeReferenceImpl(new Lazy<IType>(()=> { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;} ))}, _invocationConfig, _progress);
@@ -228,7 +228,7 @@ namespace evteto.vcenter.namespace_management {
         public async Task<InfrastructurePoliciesTypes.ListResult> ListAsync(Action<Progress> _progress, InvocationConfig _invocationConfig) {
             StructValueBuilder inputValue = new StructValueBuilder(InfrastructurePoliciesDefinitions.listInput.Value, converter);
             // Kept in step with the blocking List.
-            return (InfrastructurePoliciesTypes.ListResult) await InvokeMethodAsync<InfrastructurePoliciesTypes.ListResult>(new MethodIdentifier(interfaceId,"list"),
+            return await InvokeMethodAsync<InfrastructurePoliciesTypes.ListResult>(new MethodIdentifier(interfaceId,"list"),
                 inputValue, InfrastructurePoliciesDefinitions.listInput.Value, InfrastructurePoliciesDefinitions.listOutput.Value, new List<IType>{
                   new TypeReferenceImpl(new Lazy<IType>(()=> { return evteto.vapi.std.errors.StructDefinitions.error.Value;} )),
                   new TypeReferenceImpl(new Lazy<IType>(()=> { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;} ))},_invocationConfig, _progress);

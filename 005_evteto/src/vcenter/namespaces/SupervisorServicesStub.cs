@@ -44,7 +44,7 @@ namespace evteto.vcenter.namespaces {
 
   public void Set(string cluster, string serviceID, vapi_namespaces.SupervisorServicesTypes.SetSpec spec, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
    // Field names added to the builder must match the keys in set_Input.
-   var builder = new StructValueBuilder(SupervisorServicesDefinitions.set_Input.Value as StructType, converter);
+   var builder = new StructValueBuilder(SupervisorServicesDefinitions.set_Input.Value, converter);
    builder.AddStructField("cluster", cluster);
    builder.AddStructField("service_ID", serviceID);
    builder.AddStructField("spec", spec);
@@ -72,7 +72,7 @@ namespace evteto.vcenter.namespaces {
   /// be kept alike.
   /// </summary>
   public Task SetAsync(string cluster, string serviceID, vapi_namespaces.SupervisorServicesTypes.SetSpec spec, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
-   var builder = new StructValueBuilder(SupervisorServicesDefinitions.set_Input.Value as StructType, converter);
+   var builder = new StructValueBuilder(SupervisorServicesDefinitions.set_Input.Value, converter);
    builder.AddStructField("cluster", cluster);
    builder.AddStructField("service_ID", serviceID);
    builder.AddStructField("spec", spec);

@@ -67,7 +67,7 @@ namespace evteto.vcenter.network {
 			// the documented exceptions. Each is wrapped in a Lazy, so the shared error
 			// definitions are not built when this list is created.
 			var _out__ = InvokeMethod<ProjectsTypes.ListResult>(new MethodIdentifier(interfaceId, "list"), _in__, ProjectsDefinitions.listInput.Value, ProjectsDefinitions.listOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>() { new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => { return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;})), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;})) }, _invocationConfig, _progress);
-			return (evteto.vcenter.network.ProjectsTypes.ListResult) _out__;
+			return _out__;
 		}
 
 
@@ -147,7 +147,7 @@ namespace evteto.vcenter.network {
 			// Unlike list, get also declares notFound, matching the NotFoundException documented
 			// for an unknown project id. The async overload carries the same four entries.
 			var _out__ = InvokeMethod<ProjectsTypes.Info>(new MethodIdentifier(interfaceId, "get"), _in__, ProjectsDefinitions.get_Input.Value, ProjectsDefinitions.get_Output.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>() { new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => { return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;})), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;})), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})) }, _invocationConfig, _progress);
-			return (evteto.vcenter.network.ProjectsTypes.Info) _out__;
+			return _out__;
 		}
 
 

@@ -74,7 +74,7 @@ namespace evteto.vcenter.storage {
         public List<PoliciesTypes.Summary> List(PoliciesTypes.FilterSpec filter) {
             // A null progress callback and a null invocation configuration are passed explicitly.
             // The casts select the four-argument overload.
-            return List(filter, (Action<evteto.vapi.std.Progress>)null, (InvocationConfig)null);
+            return List(filter, null, null);
         }
 
         /// <summary>
@@ -85,7 +85,7 @@ namespace evteto.vcenter.storage {
         /// returned.</param>
         /// <returns>List&lt;Summary&gt;</returns>
         public Task<List<PoliciesTypes.Summary>> ListAsync(PoliciesTypes.FilterSpec filter) {
-            return ListAsync(filter, (Action<evteto.vapi.std.Progress>)null, (InvocationConfig)null);
+            return ListAsync(filter, null, null);
         }
 
         /// <summary>
@@ -116,11 +116,11 @@ namespace evteto.vcenter.storage {
             // in a Lazy reference, so the error definition is looked up only when it is needed,
             // not when the list is built on every call.
             return InvokeMethod<List<PoliciesTypes.Summary>>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "list"), _argBuilder, PoliciesDefinitions.listInput.Value, PoliciesDefinitions.listOutput.Value, new List<IType> {
-            (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
-            (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),
-            (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
-            (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
-            (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unableToAllocateResource.Value))}, _invocationConfig, _progress);
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unableToAllocateResource.Value))}, _invocationConfig, _progress);
 
         }
 
@@ -141,11 +141,11 @@ namespace evteto.vcenter.storage {
             // This is the same request as the blocking List, with the same input, output and error
             // definitions. Keep the two in step when either changes.
             return InvokeMethodAsync<List<PoliciesTypes.Summary>>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "list"), _argBuilder, PoliciesDefinitions.listInput.Value, PoliciesDefinitions.listOutput.Value, new List<IType> {
-            (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
-            (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),
-            (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
-            (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
-            (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unableToAllocateResource.Value))}, _invocationConfig, _progress);
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unableToAllocateResource.Value))}, _invocationConfig, _progress);
 
         }
 
@@ -170,7 +170,7 @@ namespace evteto.vcenter.storage {
         public PoliciesTypes.CompatibilityInfo CheckCompatibility(string policy, HashSet<string> datastores) {
             // Forwards to the full overload with no progress callback and no per-call
             // configuration.
-            return CheckCompatibility(policy, datastores, (Action<evteto.vapi.std.Progress>)null, (InvocationConfig)null);
+            return CheckCompatibility(policy, datastores, null, null);
         }
 
         /// <summary>
@@ -184,7 +184,7 @@ namespace evteto.vcenter.storage {
         /// for compatibility.</param>
         /// <returns>evteto.vcenter.storage.PoliciesTypes.CompatibilityInfo</returns>
         public Task<PoliciesTypes.CompatibilityInfo> CheckCompatibilityAsync(string policy, HashSet<string> datastores) {
-            return CheckCompatibilityAsync(policy, datastores, (Action<evteto.vapi.std.Progress>)null, (InvocationConfig)null);
+            return CheckCompatibilityAsync(policy, datastores, null, null);
         }
 
         /// <summary>
@@ -219,12 +219,12 @@ namespace evteto.vcenter.storage {
             // This operation declares the general error structure in addition to the ones List
             // declares. Keep this list in step with the async overload below.
             return InvokeMethod<PoliciesTypes.CompatibilityInfo>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "check_compatibility"), _argBuilder, PoliciesDefinitions.checkCompatibilityInput.Value, PoliciesDefinitions.checkCompatibilityOutput.Value, new List<IType> {
-            (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
-            (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
-            (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),
-            (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
-            (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
-            (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unableToAllocateResource.Value))}, _invocationConfig, _progress);
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unableToAllocateResource.Value))}, _invocationConfig, _progress);
 
         }
 
@@ -247,12 +247,12 @@ namespace evteto.vcenter.storage {
             // This mirrors the blocking CheckCompatibility call, using the same operation name,
             // field names and error list.
             return InvokeMethodAsync<PoliciesTypes.CompatibilityInfo>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "check_compatibility"), _argBuilder, PoliciesDefinitions.checkCompatibilityInput.Value, PoliciesDefinitions.checkCompatibilityOutput.Value, new List<IType> {
-            (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
-            (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
-            (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),
-            (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
-            (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
-            (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unableToAllocateResource.Value))}, _invocationConfig, _progress);
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unableToAllocateResource.Value))}, _invocationConfig, _progress);
 
         }
         #endregion Methods

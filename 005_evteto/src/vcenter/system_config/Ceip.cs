@@ -10,10 +10,10 @@ namespace evteto.vcenter.system_config {
         /// Passes a null converter through to the base stub; how that is handled is left to the
         /// base class.
         /// </summary>
-        public CeipStub(evteto.vapi.core.IApiProvider iApiProvider, evteto.vapi.bindings.IStubConfiguration config) : this(iApiProvider, (evteto.vapi.bindings.TypeConverter)null, config) {
+        public CeipStub(evteto.vapi.core.IApiProvider iApiProvider, evteto.vapi.bindings.IStubConfiguration config) : this(iApiProvider, null, config) {
         }
         public void Set(bool value_) {
-            this.Set(value_, (System.Action<evteto.vapi.std.Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            this.Set(value_, null, null);
         }
         public void Set(bool value_, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
             // The argument struct is built against set_Input, so the field name "value" must match
@@ -28,7 +28,7 @@ namespace evteto.vcenter.system_config {
             , _invocationConfig, _progress);
         }
         public System.Threading.Tasks.Task SetAsync(bool value_) {
-            return SetAsync(value_, (System.Action<evteto.vapi.std.Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            return SetAsync(value_, null, null);
         }
         /// <summary>
         /// Same request as the blocking Set; the returned task completes, or faults, when the
@@ -42,7 +42,7 @@ namespace evteto.vcenter.system_config {
             , _invocationConfig, _progress);
         }
         public System.Boolean Get() {
-            return this.Get((System.Action<evteto.vapi.std.Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            return this.Get(null, null);
         }
         public System.Boolean Get(System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
             // The get operation takes no arguments, so the builder stays empty and only carries
@@ -57,7 +57,7 @@ namespace evteto.vcenter.system_config {
             return _resultDataValue.Value;
         }
         public System.Threading.Tasks.Task<System.Boolean> GetAsync() {
-            return GetAsync((System.Action<evteto.vapi.std.Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            return GetAsync(null, null);
         }
         /// <summary>
         /// Unlike the blocking Get, the Boolean comes straight from the task with no Nullable round

@@ -130,7 +130,7 @@ private static readonly System.Collections.Generic.Dictionary<string, FeatureSta
             // The features list is optional, so a call may be sent without it.
             fields.Add("features", new OptionalType(new ListType(new StringType())));
             List<ConstraintValidator> validators = null;
-            return new StructType("operation-input", fields, typeof(StructValue), validators, false, (List<string>)null);
+            return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
         });
 
         public static Lazy<IType> get_Output = new Lazy<IType>(() => {

@@ -102,9 +102,9 @@ namespace evteto.vcenter.telemetry {
             /// </summary>
             public StructValue _GetDataValue()
             {
-                __origStructValue.SetField("target_mo", BindingsUtil.ToDataValue(targetMo, ((evteto.vapi.bindings.type.StructType) (_GetType())).GetField("target_mo")));
-                __origStructValue.SetField("collector_id", BindingsUtil.ToDataValue(collectorId, ((evteto.vapi.bindings.type.StructType) (_GetType())).GetField("collector_id")));
-                __origStructValue.SetField("data", BindingsUtil.ToDataValue(data, ((evteto.vapi.bindings.type.StructType) (_GetType())).GetField("data")));
+                __origStructValue.SetField("target_mo", BindingsUtil.ToDataValue(targetMo, _GetType().GetField("target_mo")));
+                __origStructValue.SetField("collector_id", BindingsUtil.ToDataValue(collectorId, _GetType().GetField("collector_id")));
+                __origStructValue.SetField("data", BindingsUtil.ToDataValue(data, _GetType().GetField("data")));
                 return __origStructValue;
             }
 

@@ -130,7 +130,7 @@ namespace evteto.vcenter.tokenservice {
         /// as an error rather than a data structure.
         /// </summary>
         private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
-            return new evteto.vapi.data.ErrorValue(((evteto.vapi.bindings.type.StructType)evteto.vapi.std.errors.StructDefinitions.error.Value).Name);
+            return new evteto.vapi.data.ErrorValue(vapi.std.errors.StructDefinitions.error.Value.Name);
         }
 
 

@@ -113,7 +113,7 @@ namespace evteto.vcenter.tokenservice {
         }
 
         private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
-            return new evteto.vapi.data.ErrorValue(((evteto.vapi.bindings.type.StructType)StructDefinitions.invalidGrant.Value).Name);
+            return new evteto.vapi.data.ErrorValue(StructDefinitions.invalidGrant.Value.Name);
         }
 
 

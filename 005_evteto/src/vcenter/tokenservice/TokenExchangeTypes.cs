@@ -243,15 +243,15 @@ namespace evteto.vcenter.tokenservice
             /// </summary>
             public StructValue _GetDataValue()
             {
-                __origStructValue.SetField("grant_type", BindingsUtil.ToDataValue(grantType, ((evteto.vapi.bindings.type.StructType) (_GetType())).GetField("grant_type")));
-                __origStructValue.SetField("resource", BindingsUtil.ToDataValue(resource, ((evteto.vapi.bindings.type.StructType) (_GetType())).GetField("resource")));
-                __origStructValue.SetField("audience", BindingsUtil.ToDataValue(audience, ((evteto.vapi.bindings.type.StructType) (_GetType())).GetField("audience")));
-                __origStructValue.SetField("scope", BindingsUtil.ToDataValue(scope, ((evteto.vapi.bindings.type.StructType) (_GetType())).GetField("scope")));
-                __origStructValue.SetField("requested_token_type", BindingsUtil.ToDataValue(requestedTokenType, ((evteto.vapi.bindings.type.StructType) (_GetType())).GetField("requested_token_type")));
-                __origStructValue.SetField("subject_token", BindingsUtil.ToDataValue(subjectToken, ((evteto.vapi.bindings.type.StructType) (_GetType())).GetField("subject_token")));
-                __origStructValue.SetField("subject_token_type", BindingsUtil.ToDataValue(subjectTokenType, ((evteto.vapi.bindings.type.StructType) (_GetType())).GetField("subject_token_type")));
-                __origStructValue.SetField("actor_token", BindingsUtil.ToDataValue(actorToken, ((evteto.vapi.bindings.type.StructType) (_GetType())).GetField("actor_token")));
-                __origStructValue.SetField("actor_token_type", BindingsUtil.ToDataValue(actorTokenType, ((evteto.vapi.bindings.type.StructType) (_GetType())).GetField("actor_token_type")));
+                __origStructValue.SetField("grant_type", BindingsUtil.ToDataValue(grantType, _GetType().GetField("grant_type")));
+                __origStructValue.SetField("resource", BindingsUtil.ToDataValue(resource, _GetType().GetField("resource")));
+                __origStructValue.SetField("audience", BindingsUtil.ToDataValue(audience, _GetType().GetField("audience")));
+                __origStructValue.SetField("scope", BindingsUtil.ToDataValue(scope, _GetType().GetField("scope")));
+                __origStructValue.SetField("requested_token_type", BindingsUtil.ToDataValue(requestedTokenType, _GetType().GetField("requested_token_type")));
+                __origStructValue.SetField("subject_token", BindingsUtil.ToDataValue(subjectToken, _GetType().GetField("subject_token")));
+                __origStructValue.SetField("subject_token_type", BindingsUtil.ToDataValue(subjectTokenType, _GetType().GetField("subject_token_type")));
+                __origStructValue.SetField("actor_token", BindingsUtil.ToDataValue(actorToken, _GetType().GetField("actor_token")));
+                __origStructValue.SetField("actor_token_type", BindingsUtil.ToDataValue(actorTokenType, _GetType().GetField("actor_token_type")));
                 return __origStructValue;
             }
 
@@ -534,12 +534,12 @@ namespace evteto.vcenter.tokenservice
             /// </summary>
             public StructValue _GetDataValue()
             {
-                __origStructValue.SetField("access_token", BindingsUtil.ToDataValue(accessToken, ((evteto.vapi.bindings.type.StructType) (_GetType())).GetField("access_token")));
-                __origStructValue.SetField("issued_token_type", BindingsUtil.ToDataValue(issuedTokenType, ((evteto.vapi.bindings.type.StructType) (_GetType())).GetField("issued_token_type")));
-                __origStructValue.SetField("token_type", BindingsUtil.ToDataValue(tokenType, ((evteto.vapi.bindings.type.StructType) (_GetType())).GetField("token_type")));
-                __origStructValue.SetField("expires_in", BindingsUtil.ToDataValue(expiresIn, ((evteto.vapi.bindings.type.StructType) (_GetType())).GetField("expires_in")));
-                __origStructValue.SetField("scope", BindingsUtil.ToDataValue(scope, ((evteto.vapi.bindings.type.StructType) (_GetType())).GetField("scope")));
-                __origStructValue.SetField("refresh_token", BindingsUtil.ToDataValue(refreshToken, ((evteto.vapi.bindings.type.StructType) (_GetType())).GetField("refresh_token")));
+                __origStructValue.SetField("access_token", BindingsUtil.ToDataValue(accessToken, _GetType().GetField("access_token")));
+                __origStructValue.SetField("issued_token_type", BindingsUtil.ToDataValue(issuedTokenType, _GetType().GetField("issued_token_type")));
+                __origStructValue.SetField("token_type", BindingsUtil.ToDataValue(tokenType, _GetType().GetField("token_type")));
+                __origStructValue.SetField("expires_in", BindingsUtil.ToDataValue(expiresIn, _GetType().GetField("expires_in")));
+                __origStructValue.SetField("scope", BindingsUtil.ToDataValue(scope, _GetType().GetField("scope")));
+                __origStructValue.SetField("refresh_token", BindingsUtil.ToDataValue(refreshToken, _GetType().GetField("refresh_token")));
                 return __origStructValue;
             }
 

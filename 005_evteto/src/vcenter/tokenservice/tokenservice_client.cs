@@ -109,11 +109,11 @@ namespace evteto.vcenter.tokenservice {
         /// equal field values compare equal and hash alike.
         /// </summary>
         public override bool Equals(object obj) {
-            return BindingsUtil.AreEqual((IStaticStructure) this, obj);
+            return BindingsUtil.AreEqual(this, obj);
         }
 
         public override int GetHashCode() {
-            return BindingsUtil.ComputeHashCode((IStaticStructure) this);
+            return BindingsUtil.ComputeHashCode(this);
         }
 
         public override String Message {
@@ -207,11 +207,11 @@ namespace evteto.vcenter.tokenservice {
 
 
         public override bool Equals(object obj) {
-            return BindingsUtil.AreEqual((IStaticStructure) this, obj);
+            return BindingsUtil.AreEqual(this, obj);
         }
 
         public override int GetHashCode() {
-            return BindingsUtil.ComputeHashCode((IStaticStructure) this);
+            return BindingsUtil.ComputeHashCode(this);
         }
 
         public override String Message {

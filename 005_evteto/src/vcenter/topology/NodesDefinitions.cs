@@ -87,7 +87,7 @@ namespace evteto.vcenter.topology {
                 List<evteto.vapi.data.ConstraintValidator> validators = null;
                 // Named "operation-input" with a raw StructValue binding because this is the
                 // method's parameter envelope, not a published structure.
-                return new StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, (List<string>) null);
+                return new StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
             });
 
           public static Lazy<IType> listOutput = new Lazy<IType>(() => new ListType(new TypeReferenceImpl(new Lazy<IType>(() => summary.Value))));
@@ -96,13 +96,13 @@ namespace evteto.vcenter.topology {
           /// The list method takes no path variables. Its filter is sent from the input struct
           /// instead.
           /// </summary>
-          public static evteto.vapi.inner.bindings.OperationDef listDef = new evteto.vapi.inner.bindings.OperationDef("list", "/vcenter/topology/nodes", "GET", (string) null, (string) null);
+          public static evteto.vapi.inner.bindings.OperationDef listDef = new evteto.vapi.inner.bindings.OperationDef("list", "/vcenter/topology/nodes", "GET", null, null);
 
           public static Lazy<StructType> get_Input = new Lazy<StructType>(() => {
                 Dictionary<string, IType> fields = new Dictionary<string, IType>();
                 fields.Add("node", new IdType("com.evteto.vcenter.VCenter.name"));
                 List<evteto.vapi.data.ConstraintValidator> validators = null;
-                return new StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, (List<string>) null);
+                return new StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
             });
 
           public static Lazy<IType> get_Output = new Lazy<IType>(() => new TypeReferenceImpl(new Lazy<IType>(() => info.Value)));
@@ -111,7 +111,7 @@ namespace evteto.vcenter.topology {
           /// The "{node}" placeholder in the path is filled in only after RegisterPathVariable in
           /// the static constructor maps it.
           /// </summary>
-          public static evteto.vapi.inner.bindings.OperationDef get_Def = new evteto.vapi.inner.bindings.OperationDef("get", "/vcenter/topology/nodes/{node}", "GET", (string) null, (string) null);
+          public static evteto.vapi.inner.bindings.OperationDef get_Def = new evteto.vapi.inner.bindings.OperationDef("get", "/vcenter/topology/nodes/{node}", "GET", null, null);
           static NodesDefinitions() {
               // Binds the path placeholder "node" to the input field "node". Without this binding,
               // get requests would leave "{node}" unresolved.

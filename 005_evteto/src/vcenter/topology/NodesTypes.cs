@@ -311,7 +311,7 @@ namespace evteto.vcenter.topology {
             public T _ConvertTo<T>() where T : IStructure {
                 // Conversion goes through the structure's data value, so unset fields convert as
                 // unset.
-                return BindingsUtil.ConvertTo<T>((IStructure)this);
+                return BindingsUtil.ConvertTo<T>(this);
             }
 
             public override bool Equals(Object obj) {
@@ -557,7 +557,7 @@ namespace evteto.vcenter.topology {
             }
 
             public T _ConvertTo<T>() where T : IStructure {
-                return BindingsUtil.ConvertTo<T>((IStructure)this);
+                return BindingsUtil.ConvertTo<T>(this);
             }
 
             public override bool Equals(Object obj) {
@@ -722,7 +722,7 @@ namespace evteto.vcenter.topology {
             }
 
             public T _ConvertTo<T>() where T : IStructure {
-                return BindingsUtil.ConvertTo<T>((IStructure)this);
+                return BindingsUtil.ConvertTo<T>(this);
             }
 
             public override bool Equals(Object obj) {

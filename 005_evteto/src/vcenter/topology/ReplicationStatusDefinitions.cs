@@ -69,7 +69,7 @@ namespace evteto.vcenter.topology {
                 return new evteto.vapi.bindings.type.StructType(
                 "operation-input",
                 fields, typeof(evteto.vapi.data.StructValue),
-                validators, false, (List<string>)null);
+                validators, false, null);
          });
 
          /// <summary>

@@ -95,7 +95,7 @@ namespace evteto.vcenter.utilization {
             var validators = (List<ConstraintValidator>)null;
             return new StructType(
                 "operation-input",
-                fields, typeof(StructValue), validators, false, (List<string>)null);
+                fields, typeof(StructValue), validators, false, null);
         });
         /// <summary>
         /// The output is a reference to list_result, so the result type is only built when a call

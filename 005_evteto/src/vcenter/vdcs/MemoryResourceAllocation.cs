@@ -184,7 +184,7 @@ public sealed class MemoryResourceAllocation :
     }
 
     public T _ConvertTo<T>() where T: IStructure {
-        return (T) BindingsUtil.ConvertTo<T>(this);
+        return BindingsUtil.ConvertTo<T>(this);
     }
 
     public override bool Equals(Object obj) {

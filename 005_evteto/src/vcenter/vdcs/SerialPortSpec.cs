@@ -967,7 +967,7 @@ namespace evteto.vcenter.vdcs {
     /// Converts this generic structure to the specific static structure type.
     ///</summary>
     public T _ConvertTo<T>() where T : IStructure {
-        return BindingsUtil.ConvertTo<T>((IStructure)this);
+        return BindingsUtil.ConvertTo<T>(this);
     }
 
 
@@ -978,7 +978,7 @@ namespace evteto.vcenter.vdcs {
     public override bool Equals(object obj) {
         // Equality and hashing are delegated together so that equal structures always hash alike.
         // Overriding one without the other would break dictionary and set lookups.
-        return BindingsUtil.AreEqual((IStaticStructure)this, obj);
+        return BindingsUtil.AreEqual(this, obj);
     }
 
 
@@ -986,7 +986,7 @@ namespace evteto.vcenter.vdcs {
     /// Computes the hash code for this object.
     ///</summary>
     public override int GetHashCode() {
-        return BindingsUtil.ComputeHashCode((IStaticStructure)this);
+        return BindingsUtil.ComputeHashCode(this);
     }
 
 
@@ -994,7 +994,7 @@ namespace evteto.vcenter.vdcs {
     /// Returns a human readable string representation of this object.
     ///</summary>
     public override string ToString() {
-        return BindingsUtil.ConvertToString((IStaticStructure)this, origStructValue);
+        return BindingsUtil.ConvertToString(this, origStructValue);
     }
 
 

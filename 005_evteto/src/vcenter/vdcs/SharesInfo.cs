@@ -348,7 +348,7 @@ namespace evteto.vcenter.vdcs {
     /// Converts this generic structure to the specific static structure type.
     ///</summary>
     public T _ConvertTo<T>() where T : IStructure {
-        return BindingsUtil.ConvertTo<T>((IStructure)this);
+        return BindingsUtil.ConvertTo<T>(this);
     }
 
 
@@ -357,7 +357,7 @@ namespace evteto.vcenter.vdcs {
     /// given object.
     ///</summary>
     public override bool Equals(object obj) {
-        return BindingsUtil.AreEqual((IStaticStructure)this, obj);
+        return BindingsUtil.AreEqual(this, obj);
     }
 
 
@@ -365,7 +365,7 @@ namespace evteto.vcenter.vdcs {
     /// Computes the hash code for this object.
     ///</summary>
     public override int GetHashCode() {
-        return BindingsUtil.ComputeHashCode((IStaticStructure)this);
+        return BindingsUtil.ComputeHashCode(this);
     }
 
 
@@ -373,7 +373,7 @@ namespace evteto.vcenter.vdcs {
     /// Returns a human readable string representation of this object.
     ///</summary>
     public override string ToString() {
-        return BindingsUtil.ConvertToString((IStaticStructure)this, origStructValue);
+        return BindingsUtil.ConvertToString(this, origStructValue);
     }
 
 

@@ -27,7 +27,7 @@ public class VAppStartupStub : evteto.vapi.bindings.Stub, VAppStartup, evteto.va
     public VAppStartupModel GetByVm(string vmId) {
         // The cast to Action<Progress> picks the full overload, so the null argument is not
         // ambiguous.
-        return this.GetByVm(vmId, (Action<evteto.vapi.std.Progress>)null, null);
+        return this.GetByVm(vmId, null, null);
     }
 
     public VAppStartupModel GetByVm(string vmId, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
@@ -38,12 +38,12 @@ public class VAppStartupStub : evteto.vapi.bindings.Stub, VAppStartup, evteto.va
         // The declared errors are the only ones the runtime maps to typed exceptions for this
         // call: not-found and not-allowed-in-current-state. Any other server error surfaces in a
         // generic form, so adding a server error here changes what callers can catch.
-        return (VAppStartupModel) InvokeMethod<VAppStartupModel>(
+        return InvokeMethod<VAppStartupModel>(
             new evteto.vapi.core.MethodIdentifier(interfaceId, "get_by_vm"), builder, VAppStartupDefinitions.getByVmInput.Value, VAppStartupDefinitions.getByVmOutput.Value, new List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;} ))}, _invocationConfig, _progress);
     }
 
     public Task<VAppStartupModel> GetByVmAsync(string vmId) {
-        return this.GetByVmAsync(vmId, (Action<evteto.vapi.std.Progress>)null, null);
+        return this.GetByVmAsync(vmId, null, null);
     }
 
     public Task<VAppStartupModel> GetByVmAsync(string vmId, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
@@ -56,7 +56,7 @@ public class VAppStartupStub : evteto.vapi.bindings.Stub, VAppStartup, evteto.va
     }
 
     public void UpdateByVm(string vmId, VAppStartupModel startup) {
-        this.UpdateByVm(vmId, startup, (Action<evteto.vapi.std.Progress>)null, null);
+        this.UpdateByVm(vmId, startup, null, null);
     }
 
     public void UpdateByVm(string vmId, VAppStartupModel startup, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
@@ -73,7 +73,7 @@ public class VAppStartupStub : evteto.vapi.bindings.Stub, VAppStartup, evteto.va
     }
 
     public Task UpdateByVmAsync(string vmId, VAppStartupModel startup) {
-        return this.UpdateByVmAsync(vmId, startup, (Action<evteto.vapi.std.Progress>)null, null);
+        return this.UpdateByVmAsync(vmId, startup, null, null);
     }
 
     public Task UpdateByVmAsync(string vmId, VAppStartupModel startup, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
@@ -87,7 +87,7 @@ public class VAppStartupStub : evteto.vapi.bindings.Stub, VAppStartup, evteto.va
     }
 
     public VAppStartupModel Get(string vAppId) {
-        return this.Get(vAppId, (Action<evteto.vapi.std.Progress>)null, null);
+        return this.Get(vAppId, null, null);
     }
 
     /// <summary>
@@ -97,12 +97,12 @@ public class VAppStartupStub : evteto.vapi.bindings.Stub, VAppStartup, evteto.va
     public VAppStartupModel Get(string vAppId, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         var builder = new evteto.vapi.bindings.StructValueBuilder(VAppStartupDefinitions.get_Input.Value, converter);
         builder.AddStructField("v_app_id", vAppId);
-        return (VAppStartupModel) InvokeMethod<VAppStartupModel>(
+        return InvokeMethod<VAppStartupModel>(
             new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), builder, VAppStartupDefinitions.get_Input.Value, VAppStartupDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;} )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;} ))}, _invocationConfig, _progress);
     }
 
     public Task<VAppStartupModel> GetAsync(string vAppId) {
-        return this.GetAsync(vAppId, (Action<evteto.vapi.std.Progress>)null, null);
+        return this.GetAsync(vAppId, null, null);
     }
 
     public Task<VAppStartupModel> GetAsync(string vAppId, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
@@ -113,7 +113,7 @@ public class VAppStartupStub : evteto.vapi.bindings.Stub, VAppStartup, evteto.va
     }
 
     public void Update(string vAppId, VAppStartupModel startup) {
-        this.Update(vAppId, startup, (Action<evteto.vapi.std.Progress>)null, null);
+        this.Update(vAppId, startup, null, null);
     }
 
     /// <summary>
@@ -129,7 +129,7 @@ public class VAppStartupStub : evteto.vapi.bindings.Stub, VAppStartup, evteto.va
     }
 
     public Task UpdateAsync(string vAppId, VAppStartupModel startup) {
-        return this.UpdateAsync(vAppId, startup, (Action<evteto.vapi.std.Progress>)null, null);
+        return this.UpdateAsync(vAppId, startup, null, null);
     }
 
     /// <summary>

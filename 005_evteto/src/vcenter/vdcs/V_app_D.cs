@@ -392,7 +392,7 @@ namespace evteto.vcenter.vdcs {
                 fields.Add("placement_reqs", new DynamicStructType());
                 // Every operation input shares the name "operation-input" and has no validators.
                 return new StructType(
-                    "operation-input",fields, typeof(evteto.vapi.data.StructValue), null, false, (List<string>)null);
+                    "operation-input",fields, typeof(evteto.vapi.data.StructValue), null, false, null);
             });
             createWithPlacementOutput = new global::System.Lazy<IType>(() => {
                     // A create with placement returns the identifier of the new VirtualApp, as
@@ -404,7 +404,7 @@ namespace evteto.vcenter.vdcs {
                 fields.Add("client_token", new OptionalType(new StringType()));
                 fields.Add("config_spec", new DynamicStructType());
                 return new StructType(
-                    "operation-input",fields, typeof(evteto.vapi.data.StructValue), null, false, (List<string>)null);
+                    "operation-input",fields, typeof(evteto.vapi.data.StructValue), null, false, null);
             });
             createOutput = new global::System.Lazy<IType>(() => {
                     return new IdType("VirtualApp");
@@ -413,7 +413,7 @@ namespace evteto.vcenter.vdcs {
                 Dictionary<string, IType> fields = new Dictionary<string, IType>();
                 fields.Add("v_app_id", new IdType("VirtualApp"));
                 return new StructType(
-                    "operation-input",fields, typeof(evteto.vapi.data.StructValue), null, false, (List<string>)null);
+                    "operation-input",fields, typeof(evteto.vapi.data.StructValue), null, false, null);
             });
             get_Output = new global::System.Lazy<IType>(() => {
                     // Get returns a full VAppModel resolved through the shared struct definitions.
@@ -425,7 +425,7 @@ namespace evteto.vcenter.vdcs {
                 // Update sends the whole vApp model, not individual fields.
                 fields.Add("v_app", new TypeReferenceImpl(new global::System.Lazy<IType>(() => StructDefinitions.VAppModel.Value)));
                 return new StructType(
-                    "operation-input",fields, typeof(evteto.vapi.data.StructValue), null, false, (List<string>)null);
+                    "operation-input",fields, typeof(evteto.vapi.data.StructValue), null, false, null);
             });
             updateOutput = new global::System.Lazy<IType>(() => {
                     // Update returns nothing; delete below likewise returns nothing.
@@ -436,7 +436,7 @@ namespace evteto.vcenter.vdcs {
                 fields.Add("client_token", new OptionalType(new StringType()));
                 fields.Add("clone_spec", new DynamicStructType());
                 return new StructType(
-                    "operation-input",fields, typeof(evteto.vapi.data.StructValue), null, false, (List<string>)null);
+                    "operation-input",fields, typeof(evteto.vapi.data.StructValue), null, false, null);
             });
             cloneOutput = new global::System.Lazy<IType>(() => {
                     return new IdType("VirtualApp");
@@ -445,7 +445,7 @@ namespace evteto.vcenter.vdcs {
                 Dictionary<string, IType> fields = new Dictionary<string, IType>();
                 fields.Add("v_app_id", new IdType("VirtualApp"));
                 return new StructType(
-                    "operation-input",fields, typeof(evteto.vapi.data.StructValue), null, false, (List<string>)null);
+                    "operation-input",fields, typeof(evteto.vapi.data.StructValue), null, false, null);
             });
             deleteOutput = new global::System.Lazy<IType>(() => {
                     return new VoidType();

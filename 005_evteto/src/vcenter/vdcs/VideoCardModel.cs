@@ -421,7 +421,7 @@ namespace evteto.vcenter.vdcs
          */
         public T _ConvertTo<T>() where T : IStructure {
             return BindingsUtil.ConvertTo<T>(
-                                             (IStructure) this);
+                                             this);
         }
         /**
          * Indicates whether some other object is "equal to" this one.
@@ -437,7 +437,7 @@ namespace evteto.vcenter.vdcs
         public override bool Equals(object obj) {
             // Equality and hash both delegate to the binding helper over the structure's field
             // values, so they stay consistent with each other.
-            return BindingsUtil.AreEqual((IStaticStructure) this, obj);
+            return BindingsUtil.AreEqual(this, obj);
         }
         /**
          * Returns a hash code value for the object.
@@ -448,7 +448,7 @@ namespace evteto.vcenter.vdcs
          * @return a hash code value for this object.
          */
         public override int GetHashCode() {
-            return BindingsUtil.ComputeHashCode((IStaticStructure) this);
+            return BindingsUtil.ComputeHashCode(this);
         }
         /**
          * Returns a string representation of the object.
@@ -460,7 +460,7 @@ namespace evteto.vcenter.vdcs
         public override string ToString() {
             // The backing structure is passed as well, so extra fields it holds can appear in the
             // text.
-            return BindingsUtil.ConvertToString((IStaticStructure) this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
         /// <summary>

@@ -103,7 +103,7 @@ namespace evteto.vcenter.vdcs {
         public evteto.vapi.bindings.type.StructType _GetType() {
             // The type comes from the shared StructDefinitions entry and is cast to StructType.
             // The field names used in _GetDataValue must exist in that definition.
-            return (evteto.vapi.bindings.type.StructType) StructDefinitions.virtualMachineModel.Value;
+            return StructDefinitions.virtualMachineModel.Value;
         }
         
         /// Return the IDL data of this object.

@@ -1114,7 +1114,7 @@ namespace evteto.vcenter.vdcs {
         public T _ConvertTo<T>() where T : IStructure {
           // The cast to IStructure makes the call go through the generic structure conversion path
           // in BindingsUtil.
-          return BindingsUtil.ConvertTo<T>((IStructure)this);
+          return BindingsUtil.ConvertTo<T>(this);
         }
         /// <summary>
         /// Check equality for two structures of the same type.
@@ -1126,7 +1126,7 @@ namespace evteto.vcenter.vdcs {
         public override bool Equals(object obj) {
             // Equality is delegated to BindingsUtil. The cast to IStaticStructure makes it use
             // this type's static definition when comparing.
-            return BindingsUtil.AreEqual((IStaticStructure)this, obj);
+            return BindingsUtil.AreEqual(this, obj);
         }
         /// <summary>
         /// Return a hash code value for this object.
@@ -1135,14 +1135,14 @@ namespace evteto.vcenter.vdcs {
         public override int GetHashCode() {
             // Hashing is delegated to BindingsUtil the same way as Equals, so the two stay
             // consistent with each other.
-            return BindingsUtil.ComputeHashCode((IStaticStructure)this);
+            return BindingsUtil.ComputeHashCode(this);
         }
         /// <summary>
         /// Return a string representation for this object.
         /// </summary>
         /// <return>String representation for this object.</return>
         public override string ToString() {
-            return BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, __origStructValue);
         }
         /// <summary>
         /// Builds the blank wire value that every public instance starts from. It carries only the

@@ -85,7 +85,7 @@ public sealed class VmExtraSettingsModel : evteto.vapi.bindings.IStaticStructure
     }
 
     public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-        return (T) evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
     }
 
 	/// Compares the specified object with this instance for equality.

@@ -41,7 +41,7 @@ namespace evteto.appliance.system.crypto_hash {
                 List<ConstraintValidator> validators = null;
                 // The list operation takes no parameters, so its input is an empty struct under
                 // the generic operation-input name.
-                return new StructType("operation-input", members, typeof(evteto.vapi.data.StructValue), validators, false, (List<String>) null);
+                return new StructType("operation-input", members, typeof(evteto.vapi.data.StructValue), validators, false, null);
             });
 
         public static System.Lazy<evteto.vapi.bindings.type.IType> listOutput = new System.Lazy<evteto.vapi.bindings.type.IType>(() => {

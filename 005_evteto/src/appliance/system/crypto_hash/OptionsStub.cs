@@ -39,7 +39,7 @@ namespace evteto.appliance.system.crypto_hash {
         /// </exception>
         public Task<evteto.appliance.system.crypto_hash.OptionsTypes.ListResult> ListAsync() {
             // Null progress and config select the base stub's defaults for this call.
-            return ListAsync((System.Action<evteto.vapi.std.Progress>) null, (evteto.vapi.bindings.client.InvocationConfig) null);
+            return ListAsync(null, null);
         }
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace evteto.appliance.system.crypto_hash {
         ///
         /// </exception>
         public evteto.appliance.system.crypto_hash.OptionsTypes.ListResult List() {
-            return List((System.Action<evteto.vapi.std.Progress>) null, (evteto.vapi.bindings.client.InvocationConfig) null);
+            return List(null, null);
         }
 
         /// <summary>

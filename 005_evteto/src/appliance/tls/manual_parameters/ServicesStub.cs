@@ -39,7 +39,7 @@ namespace evteto.appliance.tls.manual_parameters {
         /// type is sent.
         /// </summary>
         public ServicesTypes.ListResult List(Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
-            var builder = new evteto.vapi.bindings.StructValueBuilder(ServicesDefinitions.listInput.Value as evteto.vapi.bindings.type.StructType, this.converter);
+            var builder = new evteto.vapi.bindings.StructValueBuilder(ServicesDefinitions.listInput.Value, this.converter);
 
             // The error list names the error structs this call may report; list declares no
             // notFound because it takes no service id.
@@ -57,7 +57,7 @@ namespace evteto.appliance.tls.manual_parameters {
         /// Mirrors List, but the returned task completes when the remote call does.
         /// </summary>
         public Task<ServicesTypes.ListResult> ListAsync(Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
-            var builder = new evteto.vapi.bindings.StructValueBuilder(ServicesDefinitions.listInput.Value as evteto.vapi.bindings.type.StructType, this.converter);
+            var builder = new evteto.vapi.bindings.StructValueBuilder(ServicesDefinitions.listInput.Value, this.converter);
 
             // Keep this error list in step with the synchronous List so both forms surface the
             // same errors.
@@ -76,7 +76,7 @@ namespace evteto.appliance.tls.manual_parameters {
         /// the server does not know.
         /// </summary>
         public ServicesTypes.Info Get(string service, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
-            var builder = new evteto.vapi.bindings.StructValueBuilder(ServicesDefinitions.get_Input.Value as evteto.vapi.bindings.type.StructType, this.converter);
+            var builder = new evteto.vapi.bindings.StructValueBuilder(ServicesDefinitions.get_Input.Value, this.converter);
             // The field name "service" must match the key in get_Input, or the builder cannot
             // place the value.
             builder.AddStructField("service", service);
@@ -95,7 +95,7 @@ namespace evteto.appliance.tls.manual_parameters {
         /// Same input and error set as the synchronous Get, returned as a task.
         /// </summary>
         public Task<ServicesTypes.Info> GetAsync(string service, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
-            var builder = new evteto.vapi.bindings.StructValueBuilder(ServicesDefinitions.get_Input.Value as evteto.vapi.bindings.type.StructType, this.converter);
+            var builder = new evteto.vapi.bindings.StructValueBuilder(ServicesDefinitions.get_Input.Value, this.converter);
             builder.AddStructField("service", service);
 
             return this.InvokeMethodAsync<ServicesTypes.Info>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), builder, ServicesDefinitions.get_Input.Value, ServicesDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>() { new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))}, _invocationConfig, _progress);
@@ -114,7 +114,7 @@ namespace evteto.appliance.tls.manual_parameters {
         /// the result is read as a string task id rather than through set_Output, which is void.
         /// </summary>
         public string Set_Task(string service, ServicesTypes.SetSpec spec, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
-            var builder = new evteto.vapi.bindings.StructValueBuilder(ServicesDefinitions.set_Input.Value as evteto.vapi.bindings.type.StructType, this.converter);
+            var builder = new evteto.vapi.bindings.StructValueBuilder(ServicesDefinitions.set_Input.Value, this.converter);
             builder.AddStructField("service", service);
             // Both fields are required by set_Input; a spec that does not fit setSpec is reported
             // as invalidArgument.
@@ -136,7 +136,7 @@ namespace evteto.appliance.tls.manual_parameters {
         /// void deleteOutput.
         /// </summary>
         public string Delete_Task(string service, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
-            var builder = new evteto.vapi.bindings.StructValueBuilder(ServicesDefinitions.deleteInput.Value as evteto.vapi.bindings.type.StructType, this.converter);
+            var builder = new evteto.vapi.bindings.StructValueBuilder(ServicesDefinitions.deleteInput.Value, this.converter);
             builder.AddStructField("service", service);
 
             // No invalidArgument is declared here because only a service id is sent.

@@ -81,7 +81,7 @@ namespace evteto.cis.authz.sessions {
         /// Shorthand that sends no progress callback and no invocation config.
         /// </summary>
         public char[] Create(){
-            return Create((System.Action<evteto.vapi.std.Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            return Create(null, null);
         }
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace evteto.cis.authz.sessions {
         }
         
         public System.Threading.Tasks.Task<char[]> CreateAsync(){
-            return CreateAsync((System.Action<evteto.vapi.std.Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            return CreateAsync(null, null);
         }
 
         public System.Threading.Tasks.Task<char[]> CreateAsync(System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
@@ -111,7 +111,7 @@ namespace evteto.cis.authz.sessions {
         }
         
         public void Delete(){
-            this.Delete((System.Action<evteto.vapi.std.Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            this.Delete(null, null);
         }
 
         /// <summary>
@@ -133,7 +133,7 @@ namespace evteto.cis.authz.sessions {
         }
         
         public System.Threading.Tasks.Task DeleteAsync(){
-            return DeleteAsync((System.Action<evteto.vapi.std.Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            return DeleteAsync(null, null);
         }
 
         public System.Threading.Tasks.Task DeleteAsync(System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
@@ -142,7 +142,7 @@ namespace evteto.cis.authz.sessions {
         }
         
         public void KeepAlive(){
-            this.KeepAlive((System.Action<evteto.vapi.std.Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            this.KeepAlive(null, null);
         }
 
         /// <summary>
@@ -163,7 +163,7 @@ namespace evteto.cis.authz.sessions {
         }
         
         public System.Threading.Tasks.Task KeepAliveAsync(){
-            return KeepAliveAsync((System.Action<evteto.vapi.std.Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+            return KeepAliveAsync(null, null);
         }
 
         public System.Threading.Tasks.Task KeepAliveAsync(System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {

@@ -187,7 +187,7 @@ public sealed class CertificateVerificationInfo : evteto.vapi.bindings.IStaticSt
     /// <paramref name="T"/>; i.e. if _hasTypeNameOf(T.class) returns false
     /// </exception>
     public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-        return (T) evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
     }
 
     /// <summary>

@@ -29,7 +29,7 @@ namespace evteto.contentinternal.library.item {
             private Info(evteto.vapi.data.StructValue origStructValue) {
                 // A null backing value is rejected at construction so that later calls to
                 // _GetDataValue, _HasTypeNameOf and ToString can never dereference null.
-                if ((object)origStructValue == null) { throw new System.NullReferenceException(); }
+                if (origStructValue == null) { throw new System.NullReferenceException(); }
                 this.__origStructValue = origStructValue;
             }
             /**

@@ -36,7 +36,7 @@ public sealed class PrecheckStatus : evteto.vapi.bindings.ApiEnumeration<Prechec
     if (NAME_TO_VALUE_MAP.ContainsKey(name)){
       // Known names resolve to the shared static instances, so callers can compare them by
       // reference.
-      return (PrecheckStatus) NAME_TO_VALUE_MAP[name];
+      return NAME_TO_VALUE_MAP[name];
     }
     // An unrecognised name yields a fresh instance marked _UNKNOWN that keeps the name, rather
     // than an exception, so a status added on the service side can still be read.

@@ -123,22 +123,22 @@ namespace evteto.domain.v1.configuration {
         }
 
         public T _ConvertTo<T>() where T : IStructure {
-            return BindingsUtil.ConvertTo<T>((IStructure)this);
+            return BindingsUtil.ConvertTo<T>(this);
         }
 
         public override bool Equals(object obj)
         {
-            return BindingsUtil.AreEqual((IStaticStructure)this, obj);
+            return BindingsUtil.AreEqual(this, obj);
         }
 
         public override int GetHashCode()
         {
-            return BindingsUtil.ComputeHashCode((IStaticStructure)this);
+            return BindingsUtil.ComputeHashCode(this);
         }
 
         public override String ToString()
         {
-            return BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
         private static StructValue CreateEmptyStructValue() {

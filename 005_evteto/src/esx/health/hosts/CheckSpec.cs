@@ -53,7 +53,7 @@ namespace evteto.esx.health.hosts
 		/// </summary>
 		private CheckSpec(StructValue origStructValue)
 		{
-			if ((object) origStructValue == null) {
+			if (origStructValue == null) {
 				throw new NullReferenceException();
 			}
 			__origStructValue = origStructValue;
@@ -200,22 +200,22 @@ namespace evteto.esx.health.hosts
 
 		public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure
 		{
-			return BindingsUtil.ConvertTo<T>((IStructure)this);
+			return BindingsUtil.ConvertTo<T>(this);
 		}
 
 		public override bool Equals(object obj)
 		{
-			return BindingsUtil.AreEqual((IStaticStructure)this, obj);
+			return BindingsUtil.AreEqual(this, obj);
 		}
 
 		public override int GetHashCode()
 		{
-			return BindingsUtil.ComputeHashCode((IStaticStructure)this);
+			return BindingsUtil.ComputeHashCode(this);
 		}
 
 		public override string ToString()
 		{
-			return BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+			return BindingsUtil.ConvertToString(this, __origStructValue);
 		}
 
 

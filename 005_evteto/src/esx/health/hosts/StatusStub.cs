@@ -58,12 +58,12 @@ public class StatusStub : evteto.vapi.bindings.Stub, Status {
         // The argument struct is built against the same input type that is passed to InvokeMethod
         // below, so field names such as "host" and "spec" must match the keys declared in
         // StatusDefinitions.checkInput.
-        StructValueBuilder _argsBuilder = new StructValueBuilder(StatusDefinitions.checkInput.Value as StructType, converter);
+        StructValueBuilder _argsBuilder = new StructValueBuilder(StatusDefinitions.checkInput.Value, converter);
         // "host" is added before "spec", but the fields are looked up by name in the struct type,
         // so their order here does not matter.
         _argsBuilder.AddStructField("host", host);
         _argsBuilder.AddStructField("spec", spec);
-        { return this.InvokeMethod<StatusInfo>(new evteto.vapi.core.MethodIdentifier(interfaceId, "check"), _argsBuilder, StatusDefinitions.checkInput.Value as StructType, StatusDefinitions.checkOutput.Value, new List<IType>(){ new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; })) }, _invocationConfig, _progress); }
+        { return this.InvokeMethod<StatusInfo>(new evteto.vapi.core.MethodIdentifier(interfaceId, "check"), _argsBuilder, StatusDefinitions.checkInput.Value, StatusDefinitions.checkOutput.Value, new List<IType>(){ new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; })) }, _invocationConfig, _progress); }
     }
 
     /// <summary>Checks the status of a host.</summary>
@@ -88,12 +88,12 @@ public class StatusStub : evteto.vapi.bindings.Stub, Status {
         // The async variant builds exactly the same arguments as the synchronous Check. Any change
         // to the field names or the error list must be made in both methods, or the two calls will
         // behave differently.
-        StructValueBuilder _argsBuilder = new StructValueBuilder(StatusDefinitions.checkInput.Value as StructType, converter);
+        StructValueBuilder _argsBuilder = new StructValueBuilder(StatusDefinitions.checkInput.Value, converter);
         // Both calls use the method name "check" on the same interface id. Only the input struct
         // definition and the spec contents decide what is checked.
         _argsBuilder.AddStructField("host", host);
         _argsBuilder.AddStructField("spec", spec);
-        { return this.InvokeMethodAsync<StatusInfo>(new evteto.vapi.core.MethodIdentifier(interfaceId, "check"), _argsBuilder, StatusDefinitions.checkInput.Value as StructType, StatusDefinitions.checkOutput.Value, new List<IType>(){ new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; })) }, _invocationConfig, _progress); }
+        { return this.InvokeMethodAsync<StatusInfo>(new evteto.vapi.core.MethodIdentifier(interfaceId, "check"), _argsBuilder, StatusDefinitions.checkInput.Value, StatusDefinitions.checkOutput.Value, new List<IType>(){ new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; })) }, _invocationConfig, _progress); }
     }
 }
 }

@@ -167,7 +167,7 @@ namespace evteto.esx.health.perspectives
 			{
 				// A backing structure is always required. The public constructor supplies an empty
 				// one named after the info type.
-				if ((object) origStructValue == null) {
+				if (origStructValue == null) {
 					throw new NullReferenceException();
 				}
 				__origStructValue = origStructValue;
@@ -272,7 +272,7 @@ namespace evteto.esx.health.perspectives
 
 			public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure
 			{
-				return BindingsUtil.ConvertTo<T>((IStructure)this);
+				return BindingsUtil.ConvertTo<T>(this);
 			}
 
 			/// <summary>
@@ -281,17 +281,17 @@ namespace evteto.esx.health.perspectives
 			/// </summary>
 			public override bool Equals(object obj)
 			{
-				return BindingsUtil.AreEqual((IStaticStructure)this, obj);
+				return BindingsUtil.AreEqual(this, obj);
 			}
 
 			public override int GetHashCode()
 			{
-				return BindingsUtil.ComputeHashCode((IStaticStructure)this);
+				return BindingsUtil.ComputeHashCode(this);
 			}
 
 			public override string ToString()
 			{
-				return BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+				return BindingsUtil.ConvertToString(this, __origStructValue);
 			}
 
 
@@ -384,7 +384,7 @@ namespace evteto.esx.health.perspectives
 			/// </summary>
 			private UpdateSpec(StructValue origStructValue)
 			{
-				if ((object) origStructValue == null) {
+				if (origStructValue == null) {
 					throw new NullReferenceException();
 				}
 				__origStructValue = origStructValue;
@@ -472,22 +472,22 @@ namespace evteto.esx.health.perspectives
 
 			public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure
 			{
-				return BindingsUtil.ConvertTo<T>((IStructure)this);
+				return BindingsUtil.ConvertTo<T>(this);
 			}
 
 			public override bool Equals(object obj)
 			{
-				return BindingsUtil.AreEqual((IStaticStructure)this, obj);
+				return BindingsUtil.AreEqual(this, obj);
 			}
 
 			public override int GetHashCode()
 			{
-				return BindingsUtil.ComputeHashCode((IStaticStructure)this);
+				return BindingsUtil.ComputeHashCode(this);
 			}
 
 			public override string ToString()
 			{
-				return BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+				return BindingsUtil.ConvertToString(this, __origStructValue);
 			}
 
 
@@ -587,7 +587,7 @@ namespace evteto.esx.health.perspectives
 			/// </summary>
 			private ListResult(StructValue origStructValue)
 			{
-				if ((object) origStructValue == null) {
+				if (origStructValue == null) {
 					throw new NullReferenceException();
 				}
 				__origStructValue = origStructValue;
@@ -631,22 +631,22 @@ namespace evteto.esx.health.perspectives
 
 			public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure
 			{
-				return BindingsUtil.ConvertTo<T>((IStructure)this);
+				return BindingsUtil.ConvertTo<T>(this);
 			}
 
 			public override bool Equals(object obj)
 			{
-				return BindingsUtil.AreEqual((IStaticStructure)this, obj);
+				return BindingsUtil.AreEqual(this, obj);
 			}
 
 			public override int GetHashCode()
 			{
-				return BindingsUtil.ComputeHashCode((IStaticStructure)this);
+				return BindingsUtil.ComputeHashCode(this);
 			}
 
 			public override string ToString()
 			{
-				return BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+				return BindingsUtil.ConvertToString(this, __origStructValue);
 			}
 
 

@@ -122,7 +122,7 @@ namespace evteto.snapservice.clusters.virtual_machines {
                 // against SCHEDULED, ONE_TIME and the rest works only for values that came through
                 // this lookup.
                 if (NAME_TO_VALUE_MAP.ContainsKey(name)) {
-                    return NAME_TO_VALUE_MAP[name] as Type;
+                    return NAME_TO_VALUE_MAP[name];
                 }
                 // A name the bindings do not know still produces a usable constant that keeps the
                 // server's name, so a newer server that sends a new type does not break decoding.
@@ -163,7 +163,7 @@ namespace evteto.snapservice.clusters.virtual_machines {
             /// shared static instance rather than as a duplicate object.
             /// </summary>
             private object ReadResolve() {
-                return (Type) ValueOf(Name);
+                return ValueOf(Name);
             }
         }
     

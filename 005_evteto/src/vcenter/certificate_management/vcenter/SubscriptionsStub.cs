@@ -58,11 +58,11 @@ namespace evteto.vcenter.certificate_management.vcenter {
 			// not mapped to one of these kinds, so adding or removing a kind here changes what
 			// callers can catch. The lambdas wrapped in Lazy resolve each error definition only
 			// when it is first needed.
-			return (string)(InvokeMethod<string>(new MethodIdentifier(interfaceId, "create"), _args, SubscriptionsDefinitions.createInput.Value, SubscriptionsDefinitions.createOutput.Value, new List<IType>() {
+			return InvokeMethod<string>(new MethodIdentifier(interfaceId, "create"), _args, SubscriptionsDefinitions.createInput.Value, SubscriptionsDefinitions.createOutput.Value, new List<IType>() {
 					new TypeReferenceImpl(new global::System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.alreadyExists.Value)),
 					new TypeReferenceImpl(new global::System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
 					new TypeReferenceImpl(new global::System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unsupported.Value)),
-					new TypeReferenceImpl(new global::System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), }, _invocationConfig, _progress));
+					new TypeReferenceImpl(new global::System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), }, _invocationConfig, _progress);
 		}
 
 		/// <summary>Create a new subscription It is an error to attempt dispatch
@@ -114,9 +114,9 @@ namespace evteto.vcenter.certificate_management.vcenter {
 			// Get declares only notFound and the generic error, so an unknown identifier is
 			// reported as notFound rather than invalidArgument. The get_Input and get_Output
 			// definition names carry an underscore, unlike the other operations.
-			return (evteto.vcenter.certificate_management.vcenter.SubscriptionsTypes.Info)(InvokeMethod<evteto.vcenter.certificate_management.vcenter.SubscriptionsTypes.Info>(new MethodIdentifier(interfaceId, "get"), _args, SubscriptionsDefinitions.get_Input.Value, SubscriptionsDefinitions.get_Output.Value, new List<IType>() {
+			return InvokeMethod<evteto.vcenter.certificate_management.vcenter.SubscriptionsTypes.Info>(new MethodIdentifier(interfaceId, "get"), _args, SubscriptionsDefinitions.get_Input.Value, SubscriptionsDefinitions.get_Output.Value, new List<IType>() {
 					new TypeReferenceImpl(new global::System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
-					new TypeReferenceImpl(new global::System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), }, _invocationConfig, _progress));
+					new TypeReferenceImpl(new global::System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), }, _invocationConfig, _progress);
 		}
 
 		/// <summary>Get the detailed information about given subscription see Info It
@@ -255,8 +255,8 @@ namespace evteto.vcenter.certificate_management.vcenter {
 			_args.AddStructField("filter", filter);
 			// List declares only the generic error kind. Any more specific failure the server
 			// reports is not mapped to its own kind by this stub.
-			return (evteto.vcenter.certificate_management.vcenter.SubscriptionsTypes.ListResult)(InvokeMethod<evteto.vcenter.certificate_management.vcenter.SubscriptionsTypes.ListResult>(new MethodIdentifier(interfaceId, "list"), _args, SubscriptionsDefinitions.listInput.Value, SubscriptionsDefinitions.listOutput.Value, new List<IType>() {
-					new TypeReferenceImpl(new global::System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), }, _invocationConfig, _progress));
+			return InvokeMethod<evteto.vcenter.certificate_management.vcenter.SubscriptionsTypes.ListResult>(new MethodIdentifier(interfaceId, "list"), _args, SubscriptionsDefinitions.listInput.Value, SubscriptionsDefinitions.listOutput.Value, new List<IType>() {
+					new TypeReferenceImpl(new global::System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), }, _invocationConfig, _progress);
 		}
 
 		/// <summary>Get the list of available subscriptions Subscriptions can be in limbo

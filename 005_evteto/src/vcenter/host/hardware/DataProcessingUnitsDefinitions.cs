@@ -31,7 +31,7 @@ namespace evteto.vcenter.host.hardware {
                         cp.Add("UNUSED", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() { } );
                         // This validator is the only structure-level constraint here; the other
                         // structures pass null validators.
-                        structValidators.Add(new evteto.vapi.data.UnionValidator("management_state", cp) as evteto.vapi.data.ConstraintValidator);
+                        structValidators.Add(new evteto.vapi.data.UnionValidator("management_state", cp));
                     }
             return new evteto.vapi.bindings.type.StructType("com.evteto.vcenter.host.hardware.data_processing_units.info", structFields, typeof(evteto.vcenter.host.hardware.DataProcessingUnitsTypes.Info), structValidators, false, new List<string>());
         });

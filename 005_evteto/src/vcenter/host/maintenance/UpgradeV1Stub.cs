@@ -47,7 +47,7 @@ public string Apply_Task(string host, UpgradeV1Types.ApplySpec spec, System.Acti
     // The "$task" method name starts the work in the background and returns a task identifier
     // string; progress updates reach _progress, and only the seven error types listed are mapped
     // into typed errors.
-    return (string) InvokeMethod<string>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "apply$task"), builder, UpgradeV1Definitions.applyInput.Value, new StringType(),  new List<IType> { 
+    return InvokeMethod<string>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "apply$task"), builder, UpgradeV1Definitions.applyInput.Value, new StringType(),  new List<IType> { 
     new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; }) ), 
     new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; }) ), 
     new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; }) ), 

@@ -113,7 +113,7 @@ namespace evteto.vcenter.host.maintenance {
             UpgradeSpec(evteto.vapi.data.StructValue origStructValue) {
                 // Construction without a backing StructValue is refused, so every instance can
                 // serialize.
-                if ((object)origStructValue == null) { throw new NullReferenceException(); }
+                if (origStructValue == null) { throw new NullReferenceException(); }
                 this.__origStructValue = origStructValue;
             }
 
@@ -226,7 +226,7 @@ namespace evteto.vcenter.host.maintenance {
             public ApplySpec() : this(CreateEmptyStructValue()) { }
 
             ApplySpec(evteto.vapi.data.StructValue origStructValue) {
-                if ((object)origStructValue == null) { throw new NullReferenceException(); }
+                if (origStructValue == null) { throw new NullReferenceException(); }
                 this.__origStructValue = origStructValue;
             }
 

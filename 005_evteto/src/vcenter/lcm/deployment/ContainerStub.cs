@@ -36,13 +36,13 @@ namespace evteto.vcenter.lcm.deployment {
         public ContainerTypes.LocationConfig Connect(ContainerTypes.Connection location, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
             StructValueBuilder inputValue = new StructValueBuilder(ContainerDefinitions.connectInput.Value, converter);
             inputValue.AddStructField("location", location);
-            return (ContainerTypes.LocationConfig) InvokeMethod<ContainerTypes.LocationConfig>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "connect"), inputValue, ContainerDefinitions.connectInput.Value, ContainerDefinitions.connectOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>() {(evteto.vapi.bindings.type.IType) new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
+            return InvokeMethod<ContainerTypes.LocationConfig>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "connect"), inputValue, ContainerDefinitions.connectInput.Value, ContainerDefinitions.connectOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
         return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
 }
-)), (evteto.vapi.bindings.type.IType) new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
+)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
         return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
 }
-)), (evteto.vapi.bindings.type.IType) new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
+)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
         return evteto.vapi.std.errors.StructDefinitions.error.Value;
 }
 ))
@@ -63,13 +63,13 @@ namespace evteto.vcenter.lcm.deployment {
         public System.Threading.Tasks.Task<ContainerTypes.LocationConfig> ConnectAsync(ContainerTypes.Connection location, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
             StructValueBuilder inputValue = new StructValueBuilder(ContainerDefinitions.connectInput.Value, converter);
             inputValue.AddStructField("location", location);
-            return (System.Threading.Tasks.Task<ContainerTypes.LocationConfig>) InvokeMethodAsync<ContainerTypes.LocationConfig>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "connect"), inputValue, ContainerDefinitions.connectInput.Value, ContainerDefinitions.connectOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>() {(evteto.vapi.bindings.type.IType) new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
+            return InvokeMethodAsync<ContainerTypes.LocationConfig>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "connect"), inputValue, ContainerDefinitions.connectInput.Value, ContainerDefinitions.connectOutput.Value, new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>() {new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
         return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
 }
-)), (evteto.vapi.bindings.type.IType) new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
+)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
         return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
 }
-)), (evteto.vapi.bindings.type.IType) new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
+)), new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
         return evteto.vapi.std.errors.StructDefinitions.error.Value;
 }
 ))

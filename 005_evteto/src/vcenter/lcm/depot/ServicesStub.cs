@@ -45,7 +45,7 @@ namespace evteto.vcenter.lcm.depot {
         /// </summary>
         public void Set(ServicesTypes.SetSpec config)
         {
-             Set(config, (global::System.Action<evteto.vapi.std.Progress>) null, null);
+             Set(config, null, null);
         }
 
         /// <summary>

@@ -64,7 +64,7 @@ public class InteropBundleTypes {
         public StructValue _GetDataValue() {
             // The bytes are copied into the backing value only when this is called, so changes
             // made with SetData show up in serialized form only after the next call.
-            __origStructValue.SetField("data", BindingsUtil.ToDataValue(data, (IType)_GetType().GetField("data")));
+            __origStructValue.SetField("data", BindingsUtil.ToDataValue(data, _GetType().GetField("data")));
             return __origStructValue;
         }
 

@@ -326,7 +326,7 @@ public class WebHookError : evteto.vapi.bindings.ApiError, evteto.vapi.bindings.
             {
                 // The cast picks the IStaticStructure overload of ConvertToString for this
                 // ApiError subclass.
-                return evteto.vapi.bindings.BindingsUtil.ConvertToString((evteto.vapi.bindings.IStaticStructure)this, __origStructValue);
+                return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
         }
 

@@ -222,7 +222,7 @@ public class ClusterSupervisorServicesTypes {
                private CreateSpec(StructValue origStructValue) {
                       // A null StructValue is refused here, so __origStructValue is never null in
                       // any instance.
-                      if ((Object)origStructValue == null) {
+                      if (origStructValue == null) {
                             throw new global::System.NullReferenceException();
                       }
 
@@ -654,7 +654,7 @@ public class ClusterSupervisorServicesTypes {
                private SetSpec(StructValue origStructValue) {
                       // A null StructValue is refused here, so __origStructValue is never null in
                       // any instance.
-                      if ((Object)origStructValue == null) {
+                      if (origStructValue == null) {
                             throw new global::System.NullReferenceException();
                       }
 
@@ -1141,7 +1141,7 @@ public class ClusterSupervisorServicesTypes {
                private Message(StructValue origStructValue) {
                       // A null StructValue is refused here, so __origStructValue is never null in
                       // any instance.
-                      if ((Object)origStructValue == null) {
+                      if (origStructValue == null) {
                             throw new global::System.NullReferenceException();
                       }
 
@@ -1501,7 +1501,7 @@ public class ClusterSupervisorServicesTypes {
                private Info(StructValue origStructValue) {
                       // A null StructValue is refused here, so __origStructValue is never null in
                       // any instance.
-                      if ((Object)origStructValue == null) {
+                      if (origStructValue == null) {
                             throw new global::System.NullReferenceException();
                       }
 
@@ -2171,7 +2171,7 @@ public class ClusterSupervisorServicesTypes {
                private Summary(StructValue origStructValue) {
                       // A null StructValue is refused here, so __origStructValue is never null in
                       // any instance.
-                      if ((Object)origStructValue == null) {
+                      if (origStructValue == null) {
                             throw new global::System.NullReferenceException();
                       }
 

@@ -36,7 +36,7 @@ namespace evteto.vcenter.namespace_management.supervisors {
             List<ConstraintValidator> validators = null;
             // Method inputs use the fixed name "operation-input" and map to a plain StructValue
             // rather than a binding class.
-            return new StructType("operation-input", map, typeof(StructValue), validators, false, (List<string>)null);
+            return new StructType("operation-input", map, typeof(StructValue), validators, false, null);
         });
         /// <summary>
         /// The output is a reference to the result type, resolved lazily like the nested token

@@ -26,7 +26,7 @@ namespace evteto.vcenter.namespace_management.supervisors {
             var map = new Dictionary<String, IType>();
             map.Add("supervisor", new IdType("com.evteto.vcenter.namespace_management.supervisor.Supervisor"));
             List<ConstraintValidator> validators = null;
-            return new StructType("operation-input", map, typeof(StructValue), validators, false, (List<string>)null);
+            return new StructType("operation-input", map, typeof(StructValue), validators, false, null);
         });
         /// <summary>
         /// The call returns a list of zone entries, with one Info element for each zone.

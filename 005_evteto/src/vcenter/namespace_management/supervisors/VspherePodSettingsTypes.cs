@@ -94,7 +94,7 @@ namespace evteto.vcenter.namespace_management.supervisors {
 			}
 
 			public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-				return (T) BindingsUtil.ConvertTo<T>(this);
+				return BindingsUtil.ConvertTo<T>(this);
 			}
 
 			public override bool Equals(Object obj) {
@@ -225,7 +225,7 @@ namespace evteto.vcenter.namespace_management.supervisors {
 			}
 
 			public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-				return (T) BindingsUtil.ConvertTo<T>(this);
+				return BindingsUtil.ConvertTo<T>(this);
 			}
 
 			public override bool Equals(Object obj) {

@@ -16,8 +16,8 @@ namespace evteto.vcenter.stats.topn
         public static Lazy<evteto.vapi.bindings.type.StructType> topResult = new Lazy<evteto.vapi.bindings.type.StructType>(() =>
             {
                 Dictionary<string, evteto.vapi.bindings.type.IType> fields = new Dictionary<string, evteto.vapi.bindings.type.IType>();
-                fields.Add("sample_interval", (evteto.vapi.bindings.type.IntegerType)new evteto.vapi.bindings.type.IntegerType());
-                fields.Add("timestamp0", (evteto.vapi.bindings.type.DateTimeType)new evteto.vapi.bindings.type.DateTimeType());
+                fields.Add("sample_interval", new evteto.vapi.bindings.type.IntegerType());
+                fields.Add("timestamp0", new evteto.vapi.bindings.type.DateTimeType());
                 // The element type is referenced through a lazy wrapper, so topRow is resolved
                 // only on first use and not while this initializer runs.
                 fields.Add("dataset", new evteto.vapi.bindings.type.ListType(
@@ -29,9 +29,9 @@ namespace evteto.vcenter.stats.topn
         public static Lazy<evteto.vapi.bindings.type.StructType> topRow = new Lazy<evteto.vapi.bindings.type.StructType>(() =>
             {
                 Dictionary<string, evteto.vapi.bindings.type.IType> fields = new Dictionary<string, evteto.vapi.bindings.type.IType>();
-                fields.Add("object_type", (evteto.vapi.bindings.type.StringType)new evteto.vapi.bindings.type.StringType());
-                fields.Add("object_id", (evteto.vapi.bindings.type.StringType)new evteto.vapi.bindings.type.StringType());
-                fields.Add("object_name", (evteto.vapi.bindings.type.StringType)new evteto.vapi.bindings.type.StringType());
+                fields.Add("object_type", new evteto.vapi.bindings.type.StringType());
+                fields.Add("object_id", new evteto.vapi.bindings.type.StringType());
+                fields.Add("object_name", new evteto.vapi.bindings.type.StringType());
                 // Datum is reached through a lazy reference for the same reason, so declaration
                 // order does not matter.
                 fields.Add("datum_values", new evteto.vapi.bindings.type.ListType(
@@ -42,8 +42,8 @@ namespace evteto.vcenter.stats.topn
         public static Lazy<evteto.vapi.bindings.type.StructType> datum = new Lazy<evteto.vapi.bindings.type.StructType>(() =>
             {
                 Dictionary<string, evteto.vapi.bindings.type.IType> fields = new Dictionary<string, evteto.vapi.bindings.type.IType>();
-                fields.Add("timestamp", (evteto.vapi.bindings.type.DateTimeType)new evteto.vapi.bindings.type.DateTimeType());
-                fields.Add("value", (evteto.vapi.bindings.type.DoubleType)new evteto.vapi.bindings.type.DoubleType());
+                fields.Add("timestamp", new evteto.vapi.bindings.type.DateTimeType());
+                fields.Add("value", new evteto.vapi.bindings.type.DoubleType());
                 List<evteto.vapi.data.ConstraintValidator> validators = null;
                 return new evteto.vapi.bindings.type.StructType("com.evteto.vcenter.stats.topn.datum",fields, typeof(Datum), validators, false, new List<String>());
             });

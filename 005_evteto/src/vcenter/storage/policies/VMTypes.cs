@@ -39,7 +39,7 @@ namespace evteto.vcenter.storage.policies {
                 }
                 // The original StructValue is kept so that _GetDataValue, _HasTypeNameOf and
                 // ToString all work on the one underlying value.
-                __origStructValue = (StructValue)origStructValue;
+                __origStructValue = origStructValue;
             }
 
             public bool GetVmHome() {

@@ -47,7 +47,7 @@ namespace evteto.vcenter.trusted_infrastructure.trusted_clusters
             // result is a string (the task identifier) and not the Info structure described by
             // get_Output. The list that follows holds the error types the result may be mapped to:
             // error, invalidArgument, notFound, resourceBusy and unauthenticated.
-            return (string) base.InvokeMethod<string>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get$task"), _argsStructValueBuilder, ServicesAppliedConfigDefinitions.get_Input.Value, new evteto.vapi.bindings.type.StringType(), new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>(
+            return base.InvokeMethod<string>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get$task"), _argsStructValueBuilder, ServicesAppliedConfigDefinitions.get_Input.Value, new evteto.vapi.bindings.type.StringType(), new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>(
                 new evteto.vapi.bindings.type.IType[]{
         new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
         new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
@@ -72,7 +72,7 @@ namespace evteto.vcenter.trusted_infrastructure.trusted_clusters
             _argsStructValueBuilder.AddStructField("cluster", cluster);
             // Starts the update as a server task and returns its identifier. It declares the same
             // five error types as get.
-            return (string) base.InvokeMethod<string>(new evteto.vapi.core.MethodIdentifier(interfaceId, "update$task"), _argsStructValueBuilder, ServicesAppliedConfigDefinitions.updateInput.Value, new evteto.vapi.bindings.type.StringType(), new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>(
+            return base.InvokeMethod<string>(new evteto.vapi.core.MethodIdentifier(interfaceId, "update$task"), _argsStructValueBuilder, ServicesAppliedConfigDefinitions.updateInput.Value, new evteto.vapi.bindings.type.StringType(), new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>(
                 new evteto.vapi.bindings.type.IType[]{
         new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
         new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
@@ -97,7 +97,7 @@ namespace evteto.vcenter.trusted_infrastructure.trusted_clusters
             _argsStructValueBuilder.AddStructField("cluster", cluster);
             // Starts the delete as a server task and returns its identifier. It declares the same
             // five error types as get.
-            return (string) base.InvokeMethod<string>(new evteto.vapi.core.MethodIdentifier(interfaceId, "delete$task"), _argsStructValueBuilder, ServicesAppliedConfigDefinitions.deleteInput.Value, new evteto.vapi.bindings.type.StringType(), new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>(
+            return base.InvokeMethod<string>(new evteto.vapi.core.MethodIdentifier(interfaceId, "delete$task"), _argsStructValueBuilder, ServicesAppliedConfigDefinitions.deleteInput.Value, new evteto.vapi.bindings.type.StringType(), new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>(
                 new evteto.vapi.bindings.type.IType[]{
         new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
         new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),

@@ -63,7 +63,7 @@ namespace evteto.vcenter.ui.config {
                                   typeof(StructValue),
                                   validators,
                                   false,
-                                  (List<string>)null);
+                                  null);
         });
 
 
@@ -89,7 +89,7 @@ namespace evteto.vcenter.ui.config {
                                   typeof(StructValue),
                                   validators,
                                   false,
-                                  (List<string>)null);
+                                  null);
         });
 
 

@@ -57,7 +57,7 @@ namespace evteto.vcenter.ui.config {
 				/// setter changes only after this is called again.
 				/// </summary>
 				public evteto.vapi.data.StructValue _GetDataValue() {
-					__origStructValue.SetField("session_timeout", ((object)sessionTimeout).ToDataValue(_GetType().GetField("session_timeout"))); 
+					__origStructValue.SetField("session_timeout", sessionTimeout.ToDataValue(_GetType().GetField("session_timeout"))); 
 					return __origStructValue;
 				}
 
@@ -146,7 +146,7 @@ namespace evteto.vcenter.ui.config {
 				/// Mutates and returns the shared backing value, as in Info.
 				/// </summary>
 				public evteto.vapi.data.StructValue _GetDataValue() {
-					__origStructValue.SetField("session_timeout", ((object)sessionTimeout).ToDataValue(_GetType().GetField("session_timeout"))); 
+					__origStructValue.SetField("session_timeout", sessionTimeout.ToDataValue(_GetType().GetField("session_timeout"))); 
 					return __origStructValue;
 				}
 
@@ -226,7 +226,7 @@ namespace evteto.vcenter.ui.config {
 
 				public evteto.vapi.data.StructValue _GetDataValue() {
 					// A null timeout is handed to the converter as null rather than as zero.
-					__origStructValue.SetField("session_timeout", ((object)sessionTimeout).ToDataValue(_GetType().GetField("session_timeout"))); 
+					__origStructValue.SetField("session_timeout", sessionTimeout.ToDataValue(_GetType().GetField("session_timeout"))); 
 					return __origStructValue;
 				}
 

@@ -44,7 +44,7 @@ public static Lazy<StructType> get_Input = new Lazy<StructType>(() => {
             var fields = new Dictionary<String, IType>();
             fields.Add("plugin", new IdType("Plugin"));
             List<ConstraintValidator> validators = null;
-            return new StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, (List<String>)null);
+            return new StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
 });
 public static Lazy<IType> get_Output = new Lazy<IType>(() => {
             // The reference defers to info so the output type is resolved only when first needed.
@@ -57,7 +57,7 @@ public static Lazy<StructType> updateInput = new Lazy<StructType>(() => {
             // order.
             fields.Add("spec", new TypeReferenceImpl(new Lazy<IType> (() => { return updateSpec.Value; })));
             List<ConstraintValidator> validators = null;
-            return new StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, (List<String>)null);
+            return new StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
 });
 public static Lazy<IType> updateOutput = new Lazy<IType>(() => {
             return new TypeReferenceImpl(new Lazy<IType> (() => { return updateResult.Value; }));

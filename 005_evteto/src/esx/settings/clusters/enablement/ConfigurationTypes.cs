@@ -88,15 +88,15 @@ namespace evteto.esx.settings.clusters.enablement {
 
 
             public override bool Equals(object obj) {
-                return BindingsUtil.AreEqual((IStaticStructure)this, obj);
+                return BindingsUtil.AreEqual(this, obj);
             }
 
             public override int GetHashCode() {
-                return BindingsUtil.ComputeHashCode((IStaticStructure)this);
+                return BindingsUtil.ComputeHashCode(this);
             }
 
             public override string ToString() {
-                return evteto.vapi.bindings.BindingsUtil.ConvertToString((evteto.vapi.bindings.IStaticStructure)this, __origStructValue);
+                return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 
             /**

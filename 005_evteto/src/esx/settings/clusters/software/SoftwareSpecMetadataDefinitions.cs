@@ -20,7 +20,7 @@ namespace evteto.esx.settings.clusters.software
                 // validator.
                 List<evteto.vapi.data.ConstraintValidator> _validators = null;
                 return new StructType(
-                    "operation-input", _fields, typeof(evteto.vapi.data.StructValue), _validators, false, (List<string>) null);
+                    "operation-input", _fields, typeof(evteto.vapi.data.StructValue), _validators, false, null);
             });
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace evteto.esx.settings.hosts.software
                 {"host", new IdType("HostSystem")},
             };
             List<evteto.vapi.data.ConstraintValidator> validators = null;
-            return new StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, (List<string>)null);
+            return new StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
         });
         public static Lazy<IType> get_Output = new Lazy<IType>(() =>
         {

@@ -21,7 +21,7 @@ namespace evteto.esx.settings.hosts.software
         /// configuration.
         /// </summary>
         public SoftwareSpecMetadataStub(evteto.vapi.core.IApiProvider iApiProvider, evteto.vapi.bindings.IStubConfiguration config)
-            : this(iApiProvider, (evteto.vapi.bindings.TypeConverter)null, config)
+            : this(iApiProvider, null, config)
         { }
         public evteto.esx.settings.SoftwareSpecMetadata Get(string host)
         {

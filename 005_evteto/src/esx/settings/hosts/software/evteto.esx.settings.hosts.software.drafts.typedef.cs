@@ -174,7 +174,7 @@ public class DraftsTypes {
         /// empty one, so this null check guards only direct internal use.
         /// </summary>
         private ValidateResult(evteto.vapi.data.StructValue origStructValue) {
-            if ((object)origStructValue == null) {
+            if (origStructValue == null) {
                 throw new System.NullReferenceException();
             }
                 this.__origStructValue = origStructValue;
@@ -279,7 +279,7 @@ public class DraftsTypes {
         }
         
         private Metadata(evteto.vapi.data.StructValue origStructValue) {
-            if ((object)origStructValue == null) {
+            if (origStructValue == null) {
                 throw new System.NullReferenceException();
             }
                 this.__origStructValue = origStructValue;
@@ -409,7 +409,7 @@ public class DraftsTypes {
         }
         
         private Info(evteto.vapi.data.StructValue origStructValue) {
-            if ((object)origStructValue == null) {
+            if (origStructValue == null) {
                 throw new System.NullReferenceException();
             }
                 this.__origStructValue = origStructValue;
@@ -541,7 +541,7 @@ public class DraftsTypes {
         }
         
         private Summary(evteto.vapi.data.StructValue origStructValue) {
-            if ((object)origStructValue == null) {
+            if (origStructValue == null) {
                 throw new System.NullReferenceException();
             }
                 this.__origStructValue = origStructValue;
@@ -625,7 +625,7 @@ public class DraftsTypes {
         }
         
         private FilterSpec(evteto.vapi.data.StructValue origStructValue) {
-            if ((object)origStructValue == null) {
+            if (origStructValue == null) {
                 throw new System.NullReferenceException();
             }
                 this.__origStructValue = origStructValue;
@@ -722,7 +722,7 @@ public class DraftsTypes {
         }
         
         private CommitSpec(evteto.vapi.data.StructValue origStructValue) {
-            if ((object)origStructValue == null) {
+            if (origStructValue == null) {
                 throw new System.NullReferenceException();
             }
                 this.__origStructValue = origStructValue;
@@ -837,7 +837,7 @@ public class DraftsTypes {
         }
         
         private ImportSpec(evteto.vapi.data.StructValue origStructValue) {
-            if ((object)origStructValue == null) {
+            if (origStructValue == null) {
                 throw new System.NullReferenceException();
             }
                 this.__origStructValue = origStructValue;

@@ -92,7 +92,7 @@ public sealed class ListResult : evteto.vapi.bindings.IStaticStructure, evteto.v
     /// <para>Converts this structure into an instance of <typeparamref name="T"/>.</para>
     /// </summary>
     public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-        return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>((evteto.vapi.bindings.IStructure) this);
+        return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
     }
     /// <summary>
     /// <para>Checks if the other java object is of type defined by this <see cref="ListResult"/> and has equal state.</para>
@@ -222,7 +222,7 @@ public sealed class FilterSpec : evteto.vapi.bindings.IStaticStructure, evteto.v
     /// <para>Converts this structure into an instance of <typeparamref name="T"/>.</para>
     /// </summary>
     public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-        return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>((evteto.vapi.bindings.IStructure) this);
+        return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
     }
     /// <summary>
     /// <para>Checks if the other java object is of type defined by this <see cref="FilterSpec"/> and has equal state.</para>

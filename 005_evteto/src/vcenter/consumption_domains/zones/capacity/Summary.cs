@@ -95,7 +95,7 @@ public class SummaryStub : evteto.vapi.bindings.Stub, Summary, evteto.vapi.bindi
     _inputValue.AddStructField("zone", zone);
     // The list names the error types the call is declared to raise: NotFound, Unauthenticated and
     // the generic Error. They are lazy, so their definitions are only built when needed.
-    return (evteto.vcenter.consumption_domains.zones.capacity.SummaryTypes.Info) InvokeMethod<evteto.vcenter.consumption_domains.zones.capacity.SummaryTypes.Info>(
+    return InvokeMethod<evteto.vcenter.consumption_domains.zones.capacity.SummaryTypes.Info>(
           new MethodIdentifier(
             this.interfaceId,
             "get"),
@@ -279,7 +279,7 @@ public class SummaryStub : evteto.vapi.bindings.Stub, Summary, evteto.vapi.bindi
     _inputValue.AddStructField("zone", zone);
     // The list names the error types the call is declared to raise: NotFound, Unauthenticated and
     // the generic Error. The result is cast to ClusterInfo through getPerClusterOutput.
-    return (evteto.vcenter.consumption_domains.zones.capacity.SummaryTypes.ClusterInfo) InvokeMethod<evteto.vcenter.consumption_domains.zones.capacity.SummaryTypes.ClusterInfo>(
+    return InvokeMethod<evteto.vcenter.consumption_domains.zones.capacity.SummaryTypes.ClusterInfo>(
           new MethodIdentifier(
             this.interfaceId,
             "get_per_cluster"),

@@ -40,7 +40,7 @@ namespace evteto.vcenter.consumption_domains.zones.cluster {
                         { "clusters", new evteto.vapi.bindings.type.SetType(new evteto.vapi.bindings.type.IdType("ClusterComputeResource")) },
                     };
                     List<evteto.vapi.data.ConstraintValidator> validators = null;
-                    return new evteto.vapi.bindings.type.StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, (List<String>)null);
+                    return new evteto.vapi.bindings.type.StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
                 });
             // Add and remove both return the shared status shape through a reference rather than a
             // copy of it.
@@ -62,7 +62,7 @@ namespace evteto.vcenter.consumption_domains.zones.cluster {
                         { "clusters", new evteto.vapi.bindings.type.SetType(new evteto.vapi.bindings.type.IdType("ClusterComputeResource")) },
                     };
                     List<evteto.vapi.data.ConstraintValidator> validators = null;
-                    return new evteto.vapi.bindings.type.StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, (List<String>)null);
+                    return new evteto.vapi.bindings.type.StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
                 });
             remove_Output = new Lazy<evteto.vapi.bindings.type.IType>(
                 () => {
@@ -78,7 +78,7 @@ namespace evteto.vcenter.consumption_domains.zones.cluster {
                         { "zone", new evteto.vapi.bindings.type.IdType("com.evteto.vcenter.consumption_domains.Zone") },
                     };
                     List<evteto.vapi.data.ConstraintValidator> validators = null;
-                    return new evteto.vapi.bindings.type.StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, (List<String>)null);
+                    return new evteto.vapi.bindings.type.StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
                 });
             get_Output = new Lazy<evteto.vapi.bindings.type.IType>(
                 () => {
@@ -92,7 +92,7 @@ namespace evteto.vcenter.consumption_domains.zones.cluster {
                         { "cluster", new evteto.vapi.bindings.type.IdType("ClusterComputeResource") },
                     };
                     List<evteto.vapi.data.ConstraintValidator> validators = null;
-                    return new evteto.vapi.bindings.type.StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, (List<String>)null);
+                    return new evteto.vapi.bindings.type.StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
                 });
             evacuateAndRemoveOutput = new Lazy<evteto.vapi.bindings.type.IType>(
                 () => new evteto.vapi.bindings.type.VoidType());

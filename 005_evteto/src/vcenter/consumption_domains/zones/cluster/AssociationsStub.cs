@@ -43,7 +43,7 @@ namespace evteto.vcenter.consumption_domains.zones.cluster {
             @__req.AddStructField("clusters", clusters);
             // The operation name "add" must match the server method. The list that follows names
             // the error structs this call can report, so they can be mapped back to typed errors.
-            return (AssociationsTypes.Status) base.InvokeMethod<AssociationsTypes.Status>(new evteto.vapi.core.MethodIdentifier(interfaceId, "add"), @__req, AssociationsDefinitions.add_Input.Value, AssociationsDefinitions.add_Output.Value, new List<evteto.vapi.bindings.type.IType>() {
+            return base.InvokeMethod<AssociationsTypes.Status>(new evteto.vapi.core.MethodIdentifier(interfaceId, "add"), @__req, AssociationsDefinitions.add_Input.Value, AssociationsDefinitions.add_Output.Value, new List<evteto.vapi.bindings.type.IType>() {
                 new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
                   // Error types are wrapped in lazy references, so each definition is resolved
                   // only when an error of that kind is actually decoded.
@@ -80,7 +80,7 @@ namespace evteto.vcenter.consumption_domains.zones.cluster {
             evteto.vapi.bindings.StructValueBuilder @__req = new evteto.vapi.bindings.StructValueBuilder(AssociationsDefinitions.add_Input.Value, converter);
             @__req.AddStructField("zone", zone);
             @__req.AddStructField("clusters", clusters);
-            return (System.Threading.Tasks.Task<AssociationsTypes.Status>) base.InvokeMethodAsync<AssociationsTypes.Status>(new evteto.vapi.core.MethodIdentifier(interfaceId, "add"), @__req, AssociationsDefinitions.add_Input.Value, AssociationsDefinitions.add_Output.Value, new List<evteto.vapi.bindings.type.IType>() {
+            return base.InvokeMethodAsync<AssociationsTypes.Status>(new evteto.vapi.core.MethodIdentifier(interfaceId, "add"), @__req, AssociationsDefinitions.add_Input.Value, AssociationsDefinitions.add_Output.Value, new List<evteto.vapi.bindings.type.IType>() {
                 new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
                   return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                 })),
@@ -116,7 +116,7 @@ namespace evteto.vcenter.consumption_domains.zones.cluster {
             @__req.AddStructField("clusters", clusters);
             // The error list differs from add, so edit it for each operation rather than sharing
             // one list.
-            return (AssociationsTypes.Status) base.InvokeMethod<AssociationsTypes.Status>(new evteto.vapi.core.MethodIdentifier(interfaceId, "remove"), @__req, AssociationsDefinitions.remove_Input.Value, AssociationsDefinitions.remove_Output.Value, new List<evteto.vapi.bindings.type.IType>() {
+            return base.InvokeMethod<AssociationsTypes.Status>(new evteto.vapi.core.MethodIdentifier(interfaceId, "remove"), @__req, AssociationsDefinitions.remove_Input.Value, AssociationsDefinitions.remove_Output.Value, new List<evteto.vapi.bindings.type.IType>() {
                 new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
                   return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                 })),
@@ -149,7 +149,7 @@ namespace evteto.vcenter.consumption_domains.zones.cluster {
             evteto.vapi.bindings.StructValueBuilder @__req = new evteto.vapi.bindings.StructValueBuilder(AssociationsDefinitions.remove_Input.Value, converter);
             @__req.AddStructField("zone", zone);
             @__req.AddStructField("clusters", clusters);
-            return (System.Threading.Tasks.Task<AssociationsTypes.Status>) base.InvokeMethodAsync<AssociationsTypes.Status>(new evteto.vapi.core.MethodIdentifier(interfaceId, "remove"), @__req, AssociationsDefinitions.remove_Input.Value, AssociationsDefinitions.remove_Output.Value, new List<evteto.vapi.bindings.type.IType>() {
+            return base.InvokeMethodAsync<AssociationsTypes.Status>(new evteto.vapi.core.MethodIdentifier(interfaceId, "remove"), @__req, AssociationsDefinitions.remove_Input.Value, AssociationsDefinitions.remove_Output.Value, new List<evteto.vapi.bindings.type.IType>() {
                 new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
                   return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                 })),
@@ -182,7 +182,7 @@ namespace evteto.vcenter.consumption_domains.zones.cluster {
         {
             evteto.vapi.bindings.StructValueBuilder @__req = new evteto.vapi.bindings.StructValueBuilder(AssociationsDefinitions.get_Input.Value, converter);
             @__req.AddStructField("zone", zone);
-            return (HashSet<string>) base.InvokeMethod<HashSet<string>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), @__req, AssociationsDefinitions.get_Input.Value, AssociationsDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>() {
+            return base.InvokeMethod<HashSet<string>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), @__req, AssociationsDefinitions.get_Input.Value, AssociationsDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>() {
                 new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
                   return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                 })),
@@ -211,7 +211,7 @@ namespace evteto.vcenter.consumption_domains.zones.cluster {
         {
             evteto.vapi.bindings.StructValueBuilder @__req = new evteto.vapi.bindings.StructValueBuilder(AssociationsDefinitions.get_Input.Value, converter);
             @__req.AddStructField("zone", zone);
-            return (System.Threading.Tasks.Task<HashSet<string>>) base.InvokeMethodAsync<HashSet<string>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), @__req, AssociationsDefinitions.get_Input.Value, AssociationsDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>() {
+            return base.InvokeMethodAsync<HashSet<string>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), @__req, AssociationsDefinitions.get_Input.Value, AssociationsDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>() {
                 new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
                   return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                 })),
@@ -245,7 +245,7 @@ namespace evteto.vcenter.consumption_domains.zones.cluster {
             // The "$task" suffix selects the task-returning form of the operation. The output type
             // is a plain StringType instead of an entry in the definitions, and concurrentChange
             // is a possible error here but unauthorized is not.
-            return (string) base.InvokeMethod<string>(new evteto.vapi.core.MethodIdentifier(interfaceId, "evacuate_and_remove$task"), @__req, AssociationsDefinitions.evacuateAndRemoveInput.Value, new evteto.vapi.bindings.type.StringType(), new List<evteto.vapi.bindings.type.IType>() {
+            return base.InvokeMethod<string>(new evteto.vapi.core.MethodIdentifier(interfaceId, "evacuate_and_remove$task"), @__req, AssociationsDefinitions.evacuateAndRemoveInput.Value, new evteto.vapi.bindings.type.StringType(), new List<evteto.vapi.bindings.type.IType>() {
                 new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
                   return evteto.vapi.std.errors.StructDefinitions.concurrentChange.Value;
                 })),

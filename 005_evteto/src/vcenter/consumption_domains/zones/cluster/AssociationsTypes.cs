@@ -88,7 +88,7 @@ namespace evteto.vcenter.consumption_domains.zones.cluster {
                 return evteto.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
             }
             public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-                return ((T) evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this));
+                return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
             }
             public override bool Equals(object obj) {
                 return evteto.vapi.bindings.BindingsUtil.AreEqual(this, obj);

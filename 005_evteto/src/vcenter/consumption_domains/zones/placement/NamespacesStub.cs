@@ -10,12 +10,12 @@ public class NamespacesStub : evteto.vapi.bindings.Stub, Namespaces, evteto.vapi
     /// Passes a null converter to the main constructor. Which converter is then used depends on the
     /// base stub.
     /// </summary>
-    public NamespacesStub(evteto.vapi.core.IApiProvider iApiProvider, evteto.vapi.bindings.IStubConfiguration config) : this(iApiProvider, (evteto.vapi.bindings.TypeConverter)null, config) {
+    public NamespacesStub(evteto.vapi.core.IApiProvider iApiProvider, evteto.vapi.bindings.IStubConfiguration config) : this(iApiProvider, null, config) {
     }
     public NamespacesTypes.PlacementResult Place(NamespacesTypes.PlacementSpec spec) {
         // Null progress and invocation config mean no progress callbacks and default per-call
         // settings.
-        return Place(spec, (global::System.Action<evteto.vapi.std.Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+        return Place(spec, null, null);
     }
     public NamespacesTypes.PlacementResult Place(NamespacesTypes.PlacementSpec spec, global::System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
         // The input struct is built against the operation's declared input definition, so the
@@ -36,7 +36,7 @@ public class NamespacesStub : evteto.vapi.bindings.Stub, Namespaces, evteto.vapi
     /// Same defaults as the blocking overload; only the completion style differs.
     /// </summary>
     public global::System.Threading.Tasks.Task<NamespacesTypes.PlacementResult> PlaceAsync(NamespacesTypes.PlacementSpec spec) {
-        return PlaceAsync(spec, (global::System.Action<evteto.vapi.std.Progress>)null, (evteto.vapi.bindings.client.InvocationConfig)null);
+        return PlaceAsync(spec, null, null);
     }
     public global::System.Threading.Tasks.Task<NamespacesTypes.PlacementResult> PlaceAsync(NamespacesTypes.PlacementSpec spec, global::System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
         evteto.vapi.bindings.StructValueBuilder builder = new evteto.vapi.bindings.StructValueBuilder(NamespacesDefinitions.placeInput.Value, converter);

@@ -166,7 +166,7 @@ namespace evteto.vcenter.consumption_domains.zones.placement {
             }
     
             public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-                return (T)evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+                return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
             }
     
             /// <summary>
@@ -267,7 +267,7 @@ namespace evteto.vcenter.consumption_domains.zones.placement {
             }
     
             public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-                return (T)evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+                return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
             }
     
             public override bool Equals(object obj) {
@@ -445,7 +445,7 @@ namespace evteto.vcenter.consumption_domains.zones.placement {
             }
     
             public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-                return (T)evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+                return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
             }
     
             public override bool Equals(object obj) {
@@ -597,7 +597,7 @@ namespace evteto.vcenter.consumption_domains.zones.placement {
             }
     
             public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-                return (T)evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+                return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
             }
     
             public override bool Equals(object obj) {
@@ -699,7 +699,7 @@ namespace evteto.vcenter.consumption_domains.zones.placement {
             }
     
             public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-                return (T)evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+                return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
             }
     
             public override bool Equals(object obj) {
@@ -795,7 +795,7 @@ namespace evteto.vcenter.consumption_domains.zones.placement {
             }
     
             public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-                return (T)evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+                return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
             }
     
             public override bool Equals(object obj) {
@@ -928,7 +928,7 @@ namespace evteto.vcenter.consumption_domains.zones.placement {
             }
     
             public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-                return (T)evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+                return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
             }
     
             public override bool Equals(object obj) {
@@ -1108,7 +1108,7 @@ namespace evteto.vcenter.consumption_domains.zones.placement {
             }
     
             public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-                return (T)evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+                return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
             }
     
             public override bool Equals(object obj) {

@@ -63,7 +63,7 @@ namespace evteto.vcenter.internal_.tagging.plugin
                 System.Collections.Generic.List<ConstraintValidator> validators = null;
                 // Describes the wire-level argument struct of the operation, not a user-facing
                 // type. It therefore maps to the raw StructValue and carries no field-name list.
-                return  new evteto.vapi.bindings.type.StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, (System.Collections.Generic.List<string>)null);
+                return  new evteto.vapi.bindings.type.StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
             });
             queryOutput  = new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
                 // Wrapped in a reference so that the result definition is resolved only when the

@@ -199,9 +199,9 @@ public class CertificateTypes {
         public StructValue _GetDataValue() {
             // The fields are written into the shared backing value on every call. A change made
             // through a setter therefore appears only after this runs again.
-            __origStructValue.SetField("subscription", BindingsUtil.ToDataValue(subscription, (IType)_GetType().GetField("subscription")));
-            __origStructValue.SetField("cert_chain", BindingsUtil.ToDataValue(certChain, (IType)_GetType().GetField("cert_chain")));
-            __origStructValue.SetField("certificate_store", BindingsUtil.ToDataValue(certificateStore, (IType)_GetType().GetField("certificate_store")));
+            __origStructValue.SetField("subscription", BindingsUtil.ToDataValue(subscription, _GetType().GetField("subscription")));
+            __origStructValue.SetField("cert_chain", BindingsUtil.ToDataValue(certChain, _GetType().GetField("cert_chain")));
+            __origStructValue.SetField("certificate_store", BindingsUtil.ToDataValue(certificateStore, _GetType().GetField("certificate_store")));
             return __origStructValue;
         }
 
@@ -386,7 +386,7 @@ public class CertificateTypes {
         public override StructValue _GetDataValue() {
             // Writes errorType into the backing value. Setters take effect in serialized form only
             // after this is called.
-            __origStructValue.SetField("error_type", BindingsUtil.ToDataValue(errorType, (IType)_GetType().GetField("error_type")));
+            __origStructValue.SetField("error_type", BindingsUtil.ToDataValue(errorType, _GetType().GetField("error_type")));
             return __origStructValue;
         }
 

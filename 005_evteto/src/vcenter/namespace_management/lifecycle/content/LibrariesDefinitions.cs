@@ -38,13 +38,13 @@ namespace evteto.vcenter.namespace_management.lifecycle.content {
       { "library", new TypeReferenceImpl(new Lazy<IType>(() => {
         // The reference is resolved only when the type is first needed, so info can point at
         // contentLibrarySpec without depending on which static initializer runs first.
-        return (StructType) evteto.vcenter.namespace_management.lifecycle.content.LibrariesDefinitions.contentLibrarySpec.Value;
+        return contentLibrarySpec.Value;
       }))},
       { "status", new EnumType(typeof(evteto.vcenter.namespace_management.lifecycle.content.LibrariesTypes.Status)) },
       { "messages", new ListType(new TypeReferenceImpl(new Lazy<IType>(() => {
         // message is declared further down, but the deferred lookup means it is read only after
         // every static field has been assigned.
-        return (StructType) evteto.vcenter.namespace_management.lifecycle.content.LibrariesDefinitions.message.Value;
+        return message.Value;
       }))) },
       };
       List<evteto.vapi.data.ConstraintValidator> validators = null;
@@ -58,7 +58,7 @@ namespace evteto.vcenter.namespace_management.lifecycle.content {
       public static Lazy<StructType> summary = new Lazy<StructType>(() => {
       Dictionary<string, IType> fields = new Dictionary<string, IType>() {
       { "library", new TypeReferenceImpl(new Lazy<IType>(() => {
-        return (StructType) evteto.vcenter.namespace_management.lifecycle.content.LibrariesDefinitions.contentLibrarySpec.Value;
+        return contentLibrarySpec.Value;
       }))},
       { "status", new EnumType(typeof(evteto.vcenter.namespace_management.lifecycle.content.LibrariesTypes.Status)) },
       };
@@ -72,7 +72,7 @@ namespace evteto.vcenter.namespace_management.lifecycle.content {
       { "message", new TypeReferenceImpl(new Lazy<IType>(() => {
         // Each message carries its text as the shared localizable message struct, so the text
         // follows that type's shape rather than a plain string.
-        return (StructType) evteto.vapi.std.StructDefinitions.localizableMessage.Value;
+        return vapi.std.StructDefinitions.localizableMessage.Value;
       }))},
       };
       List<evteto.vapi.data.ConstraintValidator> validators = null;
@@ -83,7 +83,7 @@ namespace evteto.vcenter.namespace_management.lifecycle.content {
       Dictionary<string, IType> fields = new Dictionary<string, IType>() {
       { "libraries", new ListType(new TypeReferenceImpl(new Lazy<IType>(() => {
         // A list reply holds summaries, so detailed messages for a library come only from get.
-        return (StructType) evteto.vcenter.namespace_management.lifecycle.content.LibrariesDefinitions.summary.Value;
+        return summary.Value;
       }))) },
       };
       List<evteto.vapi.data.ConstraintValidator> validators = null;
@@ -97,7 +97,7 @@ namespace evteto.vcenter.namespace_management.lifecycle.content {
       public static Lazy<StructType> set_Input = new Lazy<StructType>(() => {
       Dictionary<string, IType> fields = new Dictionary<string, IType>() {
       { "spec", new TypeReferenceImpl(new Lazy<IType>(() => {
-        return (StructType) setSpec.Value;
+        return setSpec.Value;
       }))},
       };
       List<evteto.vapi.data.ConstraintValidator> validators = null;
@@ -134,7 +134,7 @@ namespace evteto.vcenter.namespace_management.lifecycle.content {
 
       public static Lazy<IType> get_Output = new Lazy<IType>(() => {
       return new TypeReferenceImpl(new Lazy<IType>(() => {
-        return (StructType) info.Value;
+        return info.Value;
       }));
       });
       /// <summary>
@@ -151,7 +151,7 @@ namespace evteto.vcenter.namespace_management.lifecycle.content {
       // The output is a deferred reference, so listResult and summary are built only when a list
       // reply is first converted.
       return new TypeReferenceImpl(new Lazy<IType>(() => {
-        return (StructType) listResult.Value;
+        return listResult.Value;
       }));
       });
 }

@@ -95,7 +95,7 @@ public class SettingsDefinitions {
                     })));
                 List<ConstraintValidator> validators = null;
                 return new evteto.vapi.bindings.type.StructType(
-                "operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, (List<string>) null);
+                "operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
                 });
 
     /// <summary>
@@ -113,7 +113,7 @@ public class SettingsDefinitions {
                     new evteto.vapi.bindings.type.IdType("com.evteto.vcenter.namespace_management.supervisor.Supervisor"));
                 List<ConstraintValidator> validators = null;
                 return new evteto.vapi.bindings.type.StructType(
-                "operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, (List<string>) null);
+                "operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
                 });
 
     /// <summary>

@@ -30,7 +30,7 @@ public class SettingsStub : evteto.vapi.bindings.Stub, evteto.vcenter.namespace_
     /// </summary>
     public SettingsStub(evteto.vapi.core.IApiProvider iApiProvider,
     evteto.vapi.bindings.IStubConfiguration config) :
-        this(iApiProvider, (evteto.vapi.bindings.TypeConverter) null, config) {
+        this(iApiProvider, null, config) {
     
     }
 

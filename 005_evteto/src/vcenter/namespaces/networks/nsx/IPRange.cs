@@ -89,8 +89,8 @@ namespace evteto.vcenter.namespaces.networks.nsx {
         public StructValue _GetDataValue() {
             // The field names passed here must match the names in the struct type definition
             // exactly, or the value will not line up with its field.
-            __origStructValue.SetField("address", ((object)address).ToDataValue(_GetType().GetField("address")));
-            __origStructValue.SetField("count", ((object)count).ToDataValue(_GetType().GetField("count")));
+            __origStructValue.SetField("address", address.ToDataValue(_GetType().GetField("address")));
+            __origStructValue.SetField("count", count.ToDataValue(_GetType().GetField("count")));
             // This returns the same backing object each time. A caller holding an earlier result
             // will see later writes.
             return __origStructValue;

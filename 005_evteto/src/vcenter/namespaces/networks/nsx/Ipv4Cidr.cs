@@ -91,8 +91,8 @@ namespace evteto.vcenter.namespaces.networks.nsx {
         public StructValue _GetDataValue() {
             // The field name strings must match the definition exactly; _GetType().GetField looks
             // each one up by that name.
-            __origStructValue.SetField("address", ((object)address).ToDataValue(_GetType().GetField("address")));
-            __origStructValue.SetField("prefix", ((object)prefix).ToDataValue(_GetType().GetField("prefix")));
+            __origStructValue.SetField("address", address.ToDataValue(_GetType().GetField("address")));
+            __origStructValue.SetField("prefix", prefix.ToDataValue(_GetType().GetField("prefix")));
             // The same backing object is returned on every call, so earlier results change when
             // this runs again.
             return __origStructValue;

@@ -106,11 +106,11 @@ namespace evteto.vcenter.namespaces.networks.nsx {
         /// Get the generic StructValue representation of this class.
         /// </summary>
         public StructValue _GetDataValue() {
-            __origStructValue.SetField("project", ((object)project).ToDataValue(_GetType().GetField("project")));
-            __origStructValue.SetField("name", ((object)name).ToDataValue(_GetType().GetField("name")));
+            __origStructValue.SetField("project", project.ToDataValue(_GetType().GetField("project")));
+            __origStructValue.SetField("name", name.ToDataValue(_GetType().GetField("name")));
             // The wire name is nsx_path while the property is nsxPath. The string here must follow
             // the definition, not the property name.
-            __origStructValue.SetField("nsx_path", ((object)nsxPath).ToDataValue(_GetType().GetField("nsx_path")));
+            __origStructValue.SetField("nsx_path", nsxPath.ToDataValue(_GetType().GetField("nsx_path")));
             // The same backing object is returned on every call, so any earlier result changes
             // when this runs again.
             return __origStructValue;

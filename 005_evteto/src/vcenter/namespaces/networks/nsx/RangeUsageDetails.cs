@@ -89,10 +89,10 @@ namespace evteto.vcenter.namespaces.networks.nsx {
         /// Get the generic StructValue representation of this class.
         /// </summary>
         public StructValue _GetDataValue() {
-            __origStructValue.SetField("ip_range", ((object)ipRange).ToDataValue(_GetType().GetField("ip_range")));
+            __origStructValue.SetField("ip_range", ipRange.ToDataValue(_GetType().GetField("ip_range")));
             // The wire name keeps the exact casing available_IP_ranges. The string must match the
             // definition, which also says how each IPRange is converted.
-            __origStructValue.SetField("available_IP_ranges", ((object)availableIPRanges).ToDataValue(_GetType().GetField("available_IP_ranges")));
+            __origStructValue.SetField("available_IP_ranges", availableIPRanges.ToDataValue(_GetType().GetField("available_IP_ranges")));
             // The same backing object is returned on every call, so earlier results change when
             // this runs again.
             return __origStructValue;

@@ -131,12 +131,12 @@ namespace evteto.vcenter.namespaces.networks.nsx {
         public StructValue _GetDataValue() {
             // subnet_info is converted through the field's type from the definition. The name
             // string must match it exactly.
-            __origStructValue.SetField("subnet_info", ((object)subnetInfo).ToDataValue(_GetType().GetField("subnet_info")));
+            __origStructValue.SetField("subnet_info", subnetInfo.ToDataValue(_GetType().GetField("subnet_info")));
             // The flags are always written, since a bool has no null. An unset flag goes out as
             // false.
-            __origStructValue.SetField("pod_default", ((object)podDefault).ToDataValue(_GetType().GetField("pod_default")));
-            __origStructValue.SetField("vm_default", ((object)vmDefault).ToDataValue(_GetType().GetField("vm_default")));
-            __origStructValue.SetField("name", ((object)name).ToDataValue(_GetType().GetField("name")));
+            __origStructValue.SetField("pod_default", podDefault.ToDataValue(_GetType().GetField("pod_default")));
+            __origStructValue.SetField("vm_default", vmDefault.ToDataValue(_GetType().GetField("vm_default")));
+            __origStructValue.SetField("name", name.ToDataValue(_GetType().GetField("name")));
             // The same backing object is returned on every call, so earlier results change when
             // this runs again.
             return __origStructValue;

@@ -155,7 +155,7 @@ namespace evteto.vcenter.namespaces.networks.nsx {
             System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator> validators = null;
             // Null here, while named structs pass an empty list, is kept the same as the get input
             // below.
-            return new evteto.vapi.bindings.type.StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, (System.Collections.Generic.List<string>)null);
+            return new evteto.vapi.bindings.type.StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
         });
         
         
@@ -180,7 +180,7 @@ namespace evteto.vcenter.namespaces.networks.nsx {
             fields.Add("vpc", new evteto.vapi.bindings.type.IdType("com.evteto.vcenter.namespace_management.networks.nsx.Vpc"));
             fields.Add("subnet", new evteto.vapi.bindings.type.IdType("com.evteto.vcenter.namespaces.networks.nsx.SharedSubnet"));
             System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator> validators = null;
-            return new evteto.vapi.bindings.type.StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, (System.Collections.Generic.List<string>)null);
+            return new evteto.vapi.bindings.type.StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
         });
         
         

@@ -232,12 +232,12 @@ namespace evteto.vcenter.namespaces.networks.nsx {
 
             public override int GetHashCode()
             {
-                return evteto.vapi.bindings.BindingsUtil.ComputeHashCode((evteto.vapi.bindings.IStaticStructure) this);
+                return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
 
             public override string ToString()
             {
-                return evteto.vapi.bindings.BindingsUtil.ConvertToString((evteto.vapi.bindings.IStaticStructure)this, __origStructValue);
+                return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 
             private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
@@ -404,12 +404,12 @@ namespace evteto.vcenter.namespaces.networks.nsx {
 
             public override int GetHashCode()
             {
-                return evteto.vapi.bindings.BindingsUtil.ComputeHashCode((evteto.vapi.bindings.IStaticStructure) this);
+                return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
 
             public override string ToString()
             {
-                return evteto.vapi.bindings.BindingsUtil.ConvertToString((evteto.vapi.bindings.IStaticStructure)this, __origStructValue);
+                return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 
             private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
@@ -517,12 +517,12 @@ namespace evteto.vcenter.namespaces.networks.nsx {
 
             public override int GetHashCode()
             {
-                return evteto.vapi.bindings.BindingsUtil.ComputeHashCode((evteto.vapi.bindings.IStaticStructure) this);
+                return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
 
             public override string ToString()
             {
-                return evteto.vapi.bindings.BindingsUtil.ConvertToString((evteto.vapi.bindings.IStaticStructure)this, __origStructValue);
+                return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
 
             private static evteto.vapi.data.StructValue CreateEmptyStructValue() {

@@ -46,7 +46,7 @@ namespace evteto.vcenter.namespaces.networks.nsx
         /// without a null check.
         /// </summary>
         private VpcConnectivityProfileInfo(evteto.vapi.data.StructValue origStructValue) {
-            if ((object) origStructValue == null) {
+            if (origStructValue == null) {
                 throw new global::System.NullReferenceException();
             }
             // The same struct value is kept for the life of the instance; conversion mutates it in

@@ -37,7 +37,7 @@ namespace evteto.vcenter.namespaces.networks.nsx
         /// Rejects a null struct value so the remaining members never need a null check.
         /// </summary>
         private VpcInfo(evteto.vapi.data.StructValue origStructValue) {
-            if ((object) origStructValue == null) {
+            if (origStructValue == null) {
                 throw new global::System.NullReferenceException();
             }
             __origStructValue = origStructValue;

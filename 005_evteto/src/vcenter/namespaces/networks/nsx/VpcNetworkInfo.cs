@@ -29,7 +29,7 @@ namespace evteto.vcenter.namespaces.networks.nsx
         /// A null struct value is refused so later members can use it directly.
         /// </summary>
         private VpcNetworkInfo(evteto.vapi.data.StructValue origStructValue) {
-            if ((object) origStructValue == null) {
+            if (origStructValue == null) {
                 throw new global::System.NullReferenceException();
             }
             __origStructValue = origStructValue;

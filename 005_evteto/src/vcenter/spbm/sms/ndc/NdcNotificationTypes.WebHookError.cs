@@ -17,7 +17,7 @@ public partial class NdcNotificationTypes {
 		private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
 			// The error definition is read as a StructType for its name, and the backing value is
 			// created as an ErrorValue so it serializes as an error.
-			var name = ((StructType)NdcNotificationDefinitions.webHookError.Value).Name;
+			var name = NdcNotificationDefinitions.webHookError.Value.Name;
 			return new evteto.vapi.data.ErrorValue(name);
 		}
 

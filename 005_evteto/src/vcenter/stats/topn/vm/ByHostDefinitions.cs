@@ -12,13 +12,13 @@ namespace evteto.vcenter.stats.topn.vm
         public static System.Lazy<global::evteto.vapi.bindings.type.StructType> get_Input = new Lazy<global::evteto.vapi.bindings.type.StructType>(() =>
             {
                     Dictionary<string, global::evteto.vapi.bindings.type.IType> fields = new Dictionary<string, global::evteto.vapi.bindings.type.IType>();
-                    fields.Add("counter", (evteto.vapi.bindings.type.StringType)new evteto.vapi.bindings.type.StringType());
-                    fields.Add("top", (evteto.vapi.bindings.type.IntegerType)new evteto.vapi.bindings.type.IntegerType());
+                    fields.Add("counter", new evteto.vapi.bindings.type.StringType());
+                    fields.Add("top", new evteto.vapi.bindings.type.IntegerType());
                     // The host is typed as an identifier of resource type HostSystem, not a free
                     // string.
-                    fields.Add("host", (evteto.vapi.bindings.type.IdType)new evteto.vapi.bindings.type.IdType("HostSystem"));
-                    fields.Add("interval", (evteto.vapi.bindings.type.IntegerType)new evteto.vapi.bindings.type.IntegerType());
-                    fields.Add("start", (evteto.vapi.bindings.type.DateTimeType)new evteto.vapi.bindings.type.DateTimeType());
+                    fields.Add("host", new evteto.vapi.bindings.type.IdType("HostSystem"));
+                    fields.Add("interval", new evteto.vapi.bindings.type.IntegerType());
+                    fields.Add("start", new evteto.vapi.bindings.type.DateTimeType());
                     // End and verbosity are optional, so null is allowed; every other field must
                     // be set.
                     fields.Add("end", new evteto.vapi.bindings.type.OptionalType(

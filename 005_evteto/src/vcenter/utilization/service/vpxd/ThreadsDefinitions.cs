@@ -87,7 +87,7 @@ public class ThreadsDefinitions {
             // Uses a generic input name and a plain StructValue type, because no data class exists
             // for the input.
             return new evteto.vapi.bindings.type.StructType(
-                  "operation-input", structFields, typeof(evteto.vapi.data.StructValue), structValidators, false, (List<string>)null);
+                  "operation-input", structFields, typeof(evteto.vapi.data.StructValue), structValidators, false, null);
             }
     );
 

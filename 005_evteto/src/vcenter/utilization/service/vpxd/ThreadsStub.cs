@@ -28,7 +28,7 @@ public class ThreadsStub : evteto.vapi.bindings.Stub, Threads, evteto.vapi.bindi
     /// invocations.
     /// <param name="iApiProvider">Provider that provides the API implementation.</param>
     /// <param name="config">Stub configuration; can be null</param>
-    public ThreadsStub(evteto.vapi.core.IApiProvider iApiProvider, evteto.vapi.bindings.IStubConfiguration config) : this(iApiProvider, (evteto.vapi.bindings.TypeConverter)null, config) {}
+    public ThreadsStub(evteto.vapi.core.IApiProvider iApiProvider, evteto.vapi.bindings.IStubConfiguration config) : this(iApiProvider, null, config) {}
 
 
 
@@ -46,7 +46,7 @@ public class ThreadsStub : evteto.vapi.bindings.Stub, Threads, evteto.vapi.bindi
         var _methodIdentifier = new MethodIdentifier(interfaceId, "list");
         // Null error types means no operation-specific errors are declared for the call. The
         // result is converted through listOutput.
-        var _result = InvokeMethod<ThreadsTypes.ListResult>(_methodIdentifier, _argsBuilder, ThreadsDefinitions.listInput.Value, ThreadsDefinitions.listOutput.Value, (IEnumerable<evteto.vapi.bindings.type.IType>)null, _invocationConfig, _progress);
+        var _result = InvokeMethod<ThreadsTypes.ListResult>(_methodIdentifier, _argsBuilder, ThreadsDefinitions.listInput.Value, ThreadsDefinitions.listOutput.Value, null, _invocationConfig, _progress);
         return _result;
     }
 
@@ -65,7 +65,7 @@ public class ThreadsStub : evteto.vapi.bindings.Stub, Threads, evteto.vapi.bindi
         var _methodIdentifier = new MethodIdentifier(interfaceId, "list");
         // Returns the task directly without awaiting it, so exceptions surface when the caller
         // awaits the task.
-        var _resultTask = InvokeMethodAsync<ThreadsTypes.ListResult>(_methodIdentifier, _argsBuilder, ThreadsDefinitions.listInput.Value, ThreadsDefinitions.listOutput.Value, (IEnumerable<evteto.vapi.bindings.type.IType>)null, _invocationConfig, _progress);
+        var _resultTask = InvokeMethodAsync<ThreadsTypes.ListResult>(_methodIdentifier, _argsBuilder, ThreadsDefinitions.listInput.Value, ThreadsDefinitions.listOutput.Value, null, _invocationConfig, _progress);
         return _resultTask;
     }
 }

@@ -324,7 +324,7 @@ public class NotificationsTypes {
         private static StructValue CreateEmptyStructValue() {
             // Built as an ErrorValue rather than a plain struct value so it serializes as an
             // error.
-            return new ErrorValue(((StructType)NotificationsDefinitions.webHookError.Value).Name);
+            return new ErrorValue(NotificationsDefinitions.webHookError.Value.Name);
         }
 
         /// <summary>

@@ -92,7 +92,7 @@ namespace evteto.esx.health.hosts.perspectives.before_exit_maintenance_mode {
                     new TypeReferenceImpl(new Lazy<IType>(suppressWarningsHelper0)),new TypeReferenceImpl(new Lazy<IType>(suppressWarningsHelper1)),new TypeReferenceImpl(new Lazy<IType>(suppressWarningsHelper2))	};
             // The interface id given in the constructor picks this stage's "check" on the service,
             // although the method name is the same as the initialization one.
-            return (evteto.esx.health.StatusInfo) this.InvokeMethod<evteto.esx.health.StatusInfo>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "check"), checkInputValue, evteto.esx.health.hosts.perspectives.before_exit_maintenance_mode.StatusDefinitions.checkInput.Value, evteto.esx.health.hosts.perspectives.before_exit_maintenance_mode.StatusDefinitions.checkOutput.Value, errorDefinitions, _invocationConfig, _progress);
+            return this.InvokeMethod<evteto.esx.health.StatusInfo>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "check"), checkInputValue, evteto.esx.health.hosts.perspectives.before_exit_maintenance_mode.StatusDefinitions.checkInput.Value, evteto.esx.health.hosts.perspectives.before_exit_maintenance_mode.StatusDefinitions.checkOutput.Value, errorDefinitions, _invocationConfig, _progress);
         }
 
         /// <summary>
@@ -146,7 +146,7 @@ namespace evteto.esx.health.hosts.perspectives.before_exit_maintenance_mode {
             System.Collections.Generic.IEnumerable<IType> errorDefinitions = new List<IType> {
                     new TypeReferenceImpl(new Lazy<IType>(suppressWarningsHelper3)),new TypeReferenceImpl(new Lazy<IType>(suppressWarningsHelper4)),new TypeReferenceImpl(new Lazy<IType>(suppressWarningsHelper5))	};
             // Errors listed above surface when the returned task is awaited.
-            return (System.Threading.Tasks.Task<evteto.esx.health.StatusInfo>) this.InvokeMethodAsync<evteto.esx.health.StatusInfo>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "check"), checkInputValue, evteto.esx.health.hosts.perspectives.before_exit_maintenance_mode.StatusDefinitions.checkInput.Value, evteto.esx.health.hosts.perspectives.before_exit_maintenance_mode.StatusDefinitions.checkOutput.Value, errorDefinitions, _invocationConfig, _progress);
+            return this.InvokeMethodAsync<evteto.esx.health.StatusInfo>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "check"), checkInputValue, evteto.esx.health.hosts.perspectives.before_exit_maintenance_mode.StatusDefinitions.checkInput.Value, evteto.esx.health.hosts.perspectives.before_exit_maintenance_mode.StatusDefinitions.checkOutput.Value, errorDefinitions, _invocationConfig, _progress);
         }
     }
 }

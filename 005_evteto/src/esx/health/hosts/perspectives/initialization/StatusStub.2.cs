@@ -97,7 +97,7 @@ namespace evteto.esx.health.hosts.perspectives.initialization {
                     new TypeReferenceImpl(new Lazy<IType>(suppressWarningsHelper0)),new TypeReferenceImpl(new Lazy<IType>(suppressWarningsHelper1)),new TypeReferenceImpl(new Lazy<IType>(suppressWarningsHelper2))	};
             // Input and output definitions passed here must match the ones used to build the
             // request, or the runtime would check the data against the wrong shape.
-            return (evteto.esx.health.StatusInfo) this.InvokeMethod<evteto.esx.health.StatusInfo>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "check"), checkInputValue, evteto.esx.health.hosts.perspectives.initialization.StatusDefinitions.checkInput.Value, evteto.esx.health.hosts.perspectives.initialization.StatusDefinitions.checkOutput.Value, errorDefinitions, _invocationConfig, _progress);
+            return this.InvokeMethod<evteto.esx.health.StatusInfo>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "check"), checkInputValue, evteto.esx.health.hosts.perspectives.initialization.StatusDefinitions.checkInput.Value, evteto.esx.health.hosts.perspectives.initialization.StatusDefinitions.checkOutput.Value, errorDefinitions, _invocationConfig, _progress);
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ namespace evteto.esx.health.hosts.perspectives.initialization {
                     new TypeReferenceImpl(new Lazy<IType>(suppressWarningsHelper3)),new TypeReferenceImpl(new Lazy<IType>(suppressWarningsHelper4)),new TypeReferenceImpl(new Lazy<IType>(suppressWarningsHelper5))	};
             // Returns the pending task; errors listed above surface when the task is awaited
             // rather than at this call.
-            return (System.Threading.Tasks.Task<evteto.esx.health.StatusInfo>) this.InvokeMethodAsync<evteto.esx.health.StatusInfo>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "check"), checkInputValue, evteto.esx.health.hosts.perspectives.initialization.StatusDefinitions.checkInput.Value, evteto.esx.health.hosts.perspectives.initialization.StatusDefinitions.checkOutput.Value, errorDefinitions, _invocationConfig, _progress);
+            return this.InvokeMethodAsync<evteto.esx.health.StatusInfo>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "check"), checkInputValue, evteto.esx.health.hosts.perspectives.initialization.StatusDefinitions.checkInput.Value, evteto.esx.health.hosts.perspectives.initialization.StatusDefinitions.checkOutput.Value, errorDefinitions, _invocationConfig, _progress);
         }
     }
 }

@@ -58,12 +58,12 @@ public class StatusStub : evteto.vapi.bindings.Stub, Status {
     public StatusInfo Check(string host, HashSet<string> excludeChecks, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
         // The argument field names must match the keys declared in this namespace's checkInput,
         // not those of the host-level status definitions.
-        StructValueBuilder _argsBuilder = new StructValueBuilder(StatusDefinitions.checkInput.Value as StructType, converter);
+        StructValueBuilder _argsBuilder = new StructValueBuilder(StatusDefinitions.checkInput.Value, converter);
         _argsBuilder.AddStructField("host", host);
         // excludeChecks is sent as a set field. The input type declares it as a set, not an
         // optional, so it is part of every call.
         _argsBuilder.AddStructField("exclude_checks", excludeChecks);
-        { return this.InvokeMethod<StatusInfo>(new evteto.vapi.core.MethodIdentifier(interfaceId, "check"), _argsBuilder, StatusDefinitions.checkInput.Value as StructType, StatusDefinitions.checkOutput.Value, new List<IType>(){ new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; })) }, _invocationConfig, _progress); }
+        { return this.InvokeMethod<StatusInfo>(new evteto.vapi.core.MethodIdentifier(interfaceId, "check"), _argsBuilder, StatusDefinitions.checkInput.Value, StatusDefinitions.checkOutput.Value, new List<IType>(){ new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; })) }, _invocationConfig, _progress); }
     }
 
     /// <summary>Checks the status of a host.</summary>
@@ -87,11 +87,11 @@ public class StatusStub : evteto.vapi.bindings.Stub, Status {
     public Task<StatusInfo> CheckAsync(string host, HashSet<string> excludeChecks, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
         // This is the async counterpart of Check, with the same arguments and error types, so the
         // two must be kept in step.
-        StructValueBuilder _argsBuilder = new StructValueBuilder(StatusDefinitions.checkInput.Value as StructType, converter);
+        StructValueBuilder _argsBuilder = new StructValueBuilder(StatusDefinitions.checkInput.Value, converter);
         _argsBuilder.AddStructField("host", host);
         // The same set field is sent as in the synchronous call.
         _argsBuilder.AddStructField("exclude_checks", excludeChecks);
-        { return this.InvokeMethodAsync<StatusInfo>(new evteto.vapi.core.MethodIdentifier(interfaceId, "check"), _argsBuilder, StatusDefinitions.checkInput.Value as StructType, StatusDefinitions.checkOutput.Value, new List<IType>(){ new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; })) }, _invocationConfig, _progress); }
+        { return this.InvokeMethodAsync<StatusInfo>(new evteto.vapi.core.MethodIdentifier(interfaceId, "check"), _argsBuilder, StatusDefinitions.checkInput.Value, StatusDefinitions.checkOutput.Value, new List<IType>(){ new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; })) }, _invocationConfig, _progress); }
     }
 }
 }

@@ -40,7 +40,7 @@ namespace evteto.esx.settings.clusters.software.drafts {
             private  Info(global::evteto.vapi.data.StructValue origStructValue) {
                 // A null struct value is rejected here with NullReferenceException instead of
                 // failing later in _GetDataValue.
-                if ((object)origStructValue == null) {
+                if (origStructValue == null) {
                     throw new global::System.NullReferenceException();
                 }
                 this.__origStructValue = origStructValue;
@@ -74,7 +74,7 @@ namespace evteto.esx.settings.clusters.software.drafts {
                 return global::evteto.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
             }
             public T _ConvertTo<T>() where T : global::evteto.vapi.bindings.IStructure {
-                return global::evteto.vapi.bindings.BindingsUtil.ConvertTo<T>((global::evteto.vapi.bindings.IStructure)this);
+                return global::evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
             }
             public override bool Equals(object obj) {
                 // Equals and GetHashCode both delegate to BindingsUtil, so change them together.
@@ -129,7 +129,7 @@ namespace evteto.esx.settings.clusters.software.drafts {
             public SetSpec() : this(CreateEmptyStructValue()) {
             }
             private  SetSpec(global::evteto.vapi.data.StructValue origStructValue) {
-                if ((object)origStructValue == null) {
+                if (origStructValue == null) {
                     throw new global::System.NullReferenceException();
                 }
                 this.__origStructValue = origStructValue;
@@ -159,7 +159,7 @@ namespace evteto.esx.settings.clusters.software.drafts {
                 return global::evteto.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
             }
             public T _ConvertTo<T>() where T : global::evteto.vapi.bindings.IStructure {
-                return global::evteto.vapi.bindings.BindingsUtil.ConvertTo<T>((global::evteto.vapi.bindings.IStructure)this);
+                return global::evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
             }
             public override bool Equals(object obj) {
                 return global::evteto.vapi.bindings.BindingsUtil.AreEqual(this, obj);

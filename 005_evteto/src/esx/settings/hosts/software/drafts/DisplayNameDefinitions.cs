@@ -34,7 +34,7 @@ var fields = new Dictionary<String, IType>() {
 };
 List<ConstraintValidator> validators = null;
 // Inputs use the shared name "operation-input" and bind to plain StructValue, not a typed class.
-return new StructType("operation-input", fields, typeof(StructValue), validators, false, (List<string>)null);
+return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
 });
 
 public static Lazy<IType> get_Output = new Lazy<IType>(() => {
@@ -49,7 +49,7 @@ var fields = new Dictionary<String, IType>() {
 {"spec", new TypeReferenceImpl(new Lazy<IType>(() => setSpec.Value))},
 };
 List<ConstraintValidator> validators = null;
-return new StructType("operation-input", fields, typeof(StructValue), validators, false, (List<string>)null);
+return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
 });
 
 public static Lazy<IType> set_Output = new Lazy<IType>(() => {

@@ -109,19 +109,19 @@ namespace evteto.vcenter.compute.policies.capabilities.vm_vm_anti_affinity {
         }
 
         public T _ConvertTo<T>() where T : IStructure {
-            return BindingsUtil.ConvertTo<T>((IStructure)this);
+            return BindingsUtil.ConvertTo<T>(this);
         }
 
         public override bool Equals(object obj) {
-            return BindingsUtil.AreEqual((IStaticStructure)this, obj);
+            return BindingsUtil.AreEqual(this, obj);
         }
 
         public override int GetHashCode() {
-            return BindingsUtil.ComputeHashCode((IStaticStructure)this);
+            return BindingsUtil.ComputeHashCode(this);
         }
 
         public override string ToString() {
-            return BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
         private static StructValue CreateEmptyStructValue() {

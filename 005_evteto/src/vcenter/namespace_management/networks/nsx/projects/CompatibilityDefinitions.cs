@@ -30,7 +30,7 @@ namespace evteto.vcenter.namespace_management.networks.nsx.projects {
             var values = new Dictionary<string, IType>();
             values.Add("project", new IdType("NSXProject"));
             List<ConstraintValidator> cv = null;
-            return new StructType("operation-input", values, typeof(StructValue),cv, false, (List<string>)null);
+            return new StructType("operation-input", values, typeof(StructValue),cv, false, null);
         });
 
         /// <summary>

@@ -25,7 +25,7 @@ namespace evteto.vcenter.namespace_management.networks.nsx.projects {
         /// Forwards a null type converter to the three-argument constructor. The cast makes the
         /// target overload explicit.
         /// </summary>
-        public VpcsStub(evteto.vapi.core.IApiProvider iApiProvider, evteto.vapi.bindings.IStubConfiguration config):this(iApiProvider, (evteto.vapi.bindings.TypeConverter)null, config) {
+        public VpcsStub(evteto.vapi.core.IApiProvider iApiProvider, evteto.vapi.bindings.IStubConfiguration config):this(iApiProvider, null, config) {
         }
 
         public VpcsTypes.ListResult List(System.String project, VpcsTypes.FilterSpec filter) {
@@ -40,7 +40,7 @@ namespace evteto.vcenter.namespace_management.networks.nsx.projects {
             _inputValue.AddStructField("filter", filter);
             // The list names the error structures this call may report. list includes
             // invalidArgument and get does not, so keep each list in step with its own operation.
-            return (VpcsTypes.ListResult) InvokeMethod<VpcsTypes.ListResult>(
+            return InvokeMethod<VpcsTypes.ListResult>(
             new evteto.vapi.core.MethodIdentifier(interfaceId, "list"),
             _inputValue,
             VpcsDefinitions.listInput.Value,
@@ -69,7 +69,7 @@ namespace evteto.vcenter.namespace_management.networks.nsx.projects {
             _inputValue.AddStructField("filter", filter);
             // Mirrors the blocking List call. Change the input keys and the error list in both
             // places together.
-            return (System.Threading.Tasks.Task<VpcsTypes.ListResult>) InvokeMethodAsync<VpcsTypes.ListResult>(
+            return InvokeMethodAsync<VpcsTypes.ListResult>(
             new evteto.vapi.core.MethodIdentifier(interfaceId, "list"),
             _inputValue,
             VpcsDefinitions.listInput.Value,
@@ -99,7 +99,7 @@ namespace evteto.vcenter.namespace_management.networks.nsx.projects {
             StructValueBuilder _inputValue = new StructValueBuilder(VpcsDefinitions.get_Input.Value, converter);
             _inputValue.AddStructField("project", project);
             _inputValue.AddStructField("vpc", vpc);
-            return (VpcsTypes.Info) InvokeMethod<VpcsTypes.Info>(
+            return InvokeMethod<VpcsTypes.Info>(
             new evteto.vapi.core.MethodIdentifier(interfaceId, "get"),
             _inputValue,
             VpcsDefinitions.get_Input.Value,
@@ -127,7 +127,7 @@ namespace evteto.vcenter.namespace_management.networks.nsx.projects {
             _inputValue.AddStructField("project", project);
             _inputValue.AddStructField("vpc", vpc);
             // Mirrors the blocking Get call, including its error list without invalidArgument.
-            return (System.Threading.Tasks.Task<VpcsTypes.Info>) InvokeMethodAsync<VpcsTypes.Info>(
+            return InvokeMethodAsync<VpcsTypes.Info>(
             new evteto.vapi.core.MethodIdentifier(interfaceId, "get"),
             _inputValue,
             VpcsDefinitions.get_Input.Value,

@@ -134,7 +134,7 @@ namespace evteto.vcenter.namespace_management.networks.nsx.projects {
 
             public T _ConvertTo<T>() where T: evteto.vapi.bindings.IStructure
             {
-                return (T)BindingsUtil.ConvertTo<T>(this);
+                return BindingsUtil.ConvertTo<T>(this);
             }
 
             public override bool Equals(System.Object obj)
@@ -292,7 +292,7 @@ namespace evteto.vcenter.namespace_management.networks.nsx.projects {
 
             public T _ConvertTo<T>() where T: evteto.vapi.bindings.IStructure
             {
-                return (T)BindingsUtil.ConvertTo<T>(this);
+                return BindingsUtil.ConvertTo<T>(this);
             }
 
             public override bool Equals(System.Object obj)
@@ -446,7 +446,7 @@ namespace evteto.vcenter.namespace_management.networks.nsx.projects {
 
             public T _ConvertTo<T>() where T: evteto.vapi.bindings.IStructure
             {
-                return (T)BindingsUtil.ConvertTo<T>(this);
+                return BindingsUtil.ConvertTo<T>(this);
             }
 
             public override bool Equals(System.Object obj)

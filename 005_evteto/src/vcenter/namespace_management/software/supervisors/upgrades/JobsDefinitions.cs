@@ -38,7 +38,7 @@ public class JobsDefinitions {
 
                 // The input is bound to a raw StructValue rather than a generated class. The null
                 // list differs from the empty list passed for createSpec.
-                var type = new  evteto.vapi.bindings.type.StructType("operation-input", builder, typeof(evteto.vapi.data.StructValue), validators, false, (List<string>)null);
+                var type = new  evteto.vapi.bindings.type.StructType("operation-input", builder, typeof(evteto.vapi.data.StructValue), validators, false, null);
 
                 return type;
     });

@@ -134,7 +134,7 @@ namespace evteto.vcenter.namespace_management.supervisors.control_plane.networks
             // Operation inputs are named "operation-input" and bound to the generic StructValue
             // rather than to a generated class. The caller builds them field by field, using the
             // keys in this dictionary.
-            return new evteto.vapi.bindings.type.StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, (List<String>)null);
+            return new evteto.vapi.bindings.type.StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
         });
 
 
@@ -152,7 +152,7 @@ namespace evteto.vcenter.namespace_management.supervisors.control_plane.networks
                 {"supervisor", new evteto.vapi.bindings.type.IdType("com.evteto.vcenter.namespace_management.supervisor.Supervisor")},
             };
             System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator> validators = null;
-            return new evteto.vapi.bindings.type.StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, (List<String>)null);
+            return new evteto.vapi.bindings.type.StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
         });
 
 

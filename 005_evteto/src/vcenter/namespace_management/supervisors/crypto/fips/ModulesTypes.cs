@@ -242,7 +242,7 @@ namespace evteto.vcenter.namespace_management.supervisors.crypto.fips
             /// Converts this structure to the specified structure type.
             /// </summary>
             public T _ConvertTo<T>() where T : IStructure {
-                return (T)BindingsUtil.ConvertTo<T>(this);
+                return BindingsUtil.ConvertTo<T>(this);
             }
 
             /// <summary>
@@ -451,7 +451,7 @@ namespace evteto.vcenter.namespace_management.supervisors.crypto.fips
             /// </summary>
             public T _ConvertTo<T>() where T : IStructure
             {
-                return (T)BindingsUtil.ConvertTo<T>(this);
+                return BindingsUtil.ConvertTo<T>(this);
             }
 
             /// <summary>

@@ -35,7 +35,7 @@ namespace evteto.vcenter.namespace_management.supervisors.recovery.backup {
                 {"spec", new TypeReferenceImpl(new Lazy<IType>(() => createSpec.Value))},
             };
             List<evteto.vapi.data.ConstraintValidator> createInputValidators =  null;
-            return new StructType("operation-input", createInput_field_names, typeof(evteto.vapi.data.StructValue), createInputValidators, false, (List<string>)null);
+            return new StructType("operation-input", createInput_field_names, typeof(evteto.vapi.data.StructValue), createInputValidators, false, null);
         });
         public static global::System.Lazy<IType> createOutput = new global::System.Lazy<IType>(() =>
         {

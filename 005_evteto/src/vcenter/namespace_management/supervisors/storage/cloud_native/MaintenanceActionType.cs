@@ -71,7 +71,7 @@ namespace evteto.vcenter.namespace_management.supervisors.storage.cloud_native {
             // Values defined by the idl
             if (NAME_TO_VALUE_MAP.ContainsKey(name))
             {
-                return NAME_TO_VALUE_MAP[name] as MaintenanceActionType;
+                return NAME_TO_VALUE_MAP[name];
             }
 
             // A name that is not in the map, such as one sent by a newer server, becomes a new

@@ -35,7 +35,7 @@ public class SettingsTypes {
     /// update_spec type name, so the wire value always has a name.
     /// </summary>
     private UpdateSpec(evteto.vapi.data.StructValue origStructValue) {
-      if ((object)origStructValue == null) {
+      if (origStructValue == null) {
         throw new NullReferenceException();
       }
       __origStructValue = origStructValue;
@@ -140,7 +140,7 @@ public class SettingsTypes {
     /// _HasTypeNameOf and ToString depend on.
     /// </summary>
     private Info(evteto.vapi.data.StructValue origStructValue) {
-      if ((object)origStructValue == null) {
+      if (origStructValue == null) {
         throw new NullReferenceException();
       }
       __origStructValue = origStructValue;

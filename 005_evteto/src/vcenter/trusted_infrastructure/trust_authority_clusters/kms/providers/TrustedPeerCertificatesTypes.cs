@@ -77,7 +77,7 @@ using BindingsUtil = evteto.vapi.bindings.BindingsUtil;
             public StructValue _GetDataValue() {
                 // Writes the current certificates into the backing value each time this is called,
                 // so any field set later is picked up. The same StructValue is returned each time.
-                this.__origStructValue.SetField("certificates", BindingsUtil.ToDataValue(this.certificates, ((StructType)_GetType()).GetField("certificates")));
+                this.__origStructValue.SetField("certificates", BindingsUtil.ToDataValue(this.certificates, _GetType().GetField("certificates")));
                 return this.__origStructValue;
             }
 
@@ -234,7 +234,7 @@ using BindingsUtil = evteto.vapi.bindings.BindingsUtil;
             public StructValue _GetDataValue() {
                 // Refreshes the certificates in the backing value before handing it over; the
                 // stub's conversion of a spec is expected to see the latest list.
-                this.__origStructValue.SetField("certificates", BindingsUtil.ToDataValue(this.certificates, ((StructType)_GetType()).GetField("certificates")));
+                this.__origStructValue.SetField("certificates", BindingsUtil.ToDataValue(this.certificates, _GetType().GetField("certificates")));
                 return this.__origStructValue;
             }
 

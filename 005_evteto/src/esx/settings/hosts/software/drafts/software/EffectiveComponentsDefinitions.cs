@@ -20,7 +20,7 @@ namespace evteto.esx.settings.hosts.software.drafts.software {
                 {"draft", new IdType("com.evteto.esx.settings.draft")}
             };
             var validators = (List<ConstraintValidator>) null;
-            return new StructType("operation-input", fields, typeof(StructValue), validators, false, (List<string>) null);
+            return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
         });
 
         /// <summary>
@@ -37,7 +37,7 @@ namespace evteto.esx.settings.hosts.software.drafts.software {
                 {"draft", new IdType("com.evteto.esx.settings.draft")}
             };
             var validators = (List<ConstraintValidator>) null;
-            return new StructType("operation-input", fields, typeof(StructValue), validators, false, (List<string>) null);
+            return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
         });
 
         /// <summary>

@@ -20,7 +20,7 @@ namespace evteto.esx.settings.hosts.software.drafts.software {
                 {"draft", new IdType("com.evteto.esx.settings.draft")}
             };
             var validators = (List<ConstraintValidator>) null;
-            return new StructType("operation-input", fields, typeof(StructValue), validators, false, (List<string>) null);
+            return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
         });
 
         public static Lazy<IType> deleteOutput = new Lazy<IType>(() => new VoidType());
@@ -33,7 +33,7 @@ namespace evteto.esx.settings.hosts.software.drafts.software {
                 {"draft", new IdType("com.evteto.esx.settings.draft")}
             };
             var validators = (List<ConstraintValidator>) null;
-            return new StructType("operation-input", fields, typeof(StructValue), validators, false, (List<string>) null);
+            return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
         });
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace evteto.esx.settings.hosts.software.drafts.software {
                 {"spec", new TypeReferenceImpl(new Lazy<IType>(() => evteto.esx.settings.StructDefinitions.hardwareSupportSpec.Value))}
             };
             var validators = (List<ConstraintValidator>) null;
-            return new StructType("operation-input", fields, typeof(StructValue), validators, false, (List<string>) null);
+            return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
         });
 
         public static Lazy<IType> set_Output = new Lazy<IType>(() => new VoidType());

@@ -74,7 +74,7 @@ public static readonly string RESOURCE_TYPE = "com.evteto.esx.settings.image";
             }
         
             public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-                return BindingsUtil.ConvertTo<T>((evteto.vapi.bindings.IStructure)this);
+                return BindingsUtil.ConvertTo<T>(this);
             }
         
             public override bool Equals(object obj) {
@@ -157,7 +157,7 @@ public static readonly string RESOURCE_TYPE = "com.evteto.esx.settings.image";
             }
         
             public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-                return BindingsUtil.ConvertTo<T>((evteto.vapi.bindings.IStructure)this);
+                return BindingsUtil.ConvertTo<T>(this);
             }
         
             public override bool Equals(object obj) {

@@ -71,12 +71,12 @@ namespace evteto.esx.settings.clusters.software.reports.hardware_compatibility.s
 		{	
 			// The input structure fixes the field names "cluster" and "update_spec" used just
 			// below.
-			evteto.vapi.bindings.StructValueBuilder inputValue = new evteto.vapi.bindings.StructValueBuilder(ComplianceStatusDefinitions.updateInput.Value as evteto.vapi.bindings.type.StructType, this.converter);
+			evteto.vapi.bindings.StructValueBuilder inputValue = new evteto.vapi.bindings.StructValueBuilder(ComplianceStatusDefinitions.updateInput.Value, this.converter);
 			inputValue.AddStructField("cluster", cluster);
 			inputValue.AddStructField("update_spec", updateSpec);
 			// The result type is given as a plain StringType, ignoring the void output definition.
 			// The invalidArgument and unauthorized errors are mapped here but not for Details.Get.
-			return this.InvokeMethod<String>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "update$task"), inputValue, ComplianceStatusDefinitions.updateInput.Value as evteto.vapi.bindings.type.StructType, new StringType(), new List<evteto.vapi.bindings.type.IType> {new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(()=>evteto.vapi.std.errors.StructDefinitions.error.Value)),
+			return this.InvokeMethod<String>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "update$task"), inputValue, ComplianceStatusDefinitions.updateInput.Value, new StringType(), new List<evteto.vapi.bindings.type.IType> {new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(()=>evteto.vapi.std.errors.StructDefinitions.error.Value)),
 				new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(()=>evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
 				new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(()=>evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
 				new TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(()=>evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),

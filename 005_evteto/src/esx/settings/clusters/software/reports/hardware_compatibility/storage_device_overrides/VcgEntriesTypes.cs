@@ -29,7 +29,7 @@ namespace evteto.esx.settings.clusters.software.reports.hardware_compatibility.s
             private Key(evteto.vapi.data.StructValue origStructValue) {
                 // Only the public constructor calls this, and it always passes a fresh empty
                 // value, so this throw guards direct use of the private path.
-                if ((object)origStructValue == null) {
+                if (origStructValue == null) {
                     throw new System.NullReferenceException();
                 }
                 __origStructValue = origStructValue;
@@ -94,20 +94,20 @@ namespace evteto.esx.settings.clusters.software.reports.hardware_compatibility.s
                 return evteto.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
             }
             public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-                return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>((evteto.vapi.bindings.IStructure)this);
+                return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
             }
             /// <summary>
             /// Equality and hashing go through the bindings helper, so two keys built from the same
             /// field values compare equal even if they are different instances.
             /// </summary>
             public override bool Equals(object obj) {
-                return evteto.vapi.bindings.BindingsUtil.AreEqual((evteto.vapi.bindings.IStaticStructure)this, obj);
+                return evteto.vapi.bindings.BindingsUtil.AreEqual(this, obj);
             }
             public override int GetHashCode() {
-                return evteto.vapi.bindings.BindingsUtil.ComputeHashCode((evteto.vapi.bindings.IStaticStructure)this);
+                return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
             public override string ToString() {
-                return evteto.vapi.bindings.BindingsUtil.ConvertToString((evteto.vapi.bindings.IStaticStructure)this, __origStructValue);
+                return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
             private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
                 // Names the empty value after the registered struct type, so Key must be
@@ -162,7 +162,7 @@ namespace evteto.esx.settings.clusters.software.reports.hardware_compatibility.s
             public ProductSelectionSpec() : this(CreateEmptyStructValue()) {
             }
             private ProductSelectionSpec(evteto.vapi.data.StructValue origStructValue) {
-                if ((object)origStructValue == null) {
+                if (origStructValue == null) {
                     throw new System.NullReferenceException();
                 }
                 __origStructValue = origStructValue;
@@ -198,16 +198,16 @@ namespace evteto.esx.settings.clusters.software.reports.hardware_compatibility.s
                 return evteto.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
             }
             public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-                return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>((evteto.vapi.bindings.IStructure)this);
+                return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
             }
             public override bool Equals(object obj) {
-                return evteto.vapi.bindings.BindingsUtil.AreEqual((evteto.vapi.bindings.IStaticStructure)this, obj);
+                return evteto.vapi.bindings.BindingsUtil.AreEqual(this, obj);
             }
             public override int GetHashCode() {
-                return evteto.vapi.bindings.BindingsUtil.ComputeHashCode((evteto.vapi.bindings.IStaticStructure)this);
+                return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
             public override string ToString() {
-                return evteto.vapi.bindings.BindingsUtil.ConvertToString((evteto.vapi.bindings.IStaticStructure)this, __origStructValue);
+                return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
             private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
                 return new evteto.vapi.data.StructValue(VcgEntriesDefinitions.productSelectionSpec.Value.Name);
@@ -239,7 +239,7 @@ namespace evteto.esx.settings.clusters.software.reports.hardware_compatibility.s
             public UpdateSpec() : this(CreateEmptyStructValue()) {
             }
             private UpdateSpec(evteto.vapi.data.StructValue origStructValue) {
-                if ((object)origStructValue == null) {
+                if (origStructValue == null) {
                     throw new System.NullReferenceException();
                 }
                 __origStructValue = origStructValue;
@@ -268,16 +268,16 @@ namespace evteto.esx.settings.clusters.software.reports.hardware_compatibility.s
                 return evteto.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
             }
             public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-                return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>((evteto.vapi.bindings.IStructure)this);
+                return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
             }
             public override bool Equals(object obj) {
-                return evteto.vapi.bindings.BindingsUtil.AreEqual((evteto.vapi.bindings.IStaticStructure)this, obj);
+                return evteto.vapi.bindings.BindingsUtil.AreEqual(this, obj);
             }
             public override int GetHashCode() {
-                return evteto.vapi.bindings.BindingsUtil.ComputeHashCode((evteto.vapi.bindings.IStaticStructure)this);
+                return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
             }
             public override string ToString() {
-                return evteto.vapi.bindings.BindingsUtil.ConvertToString((evteto.vapi.bindings.IStaticStructure)this, __origStructValue);
+                return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
             }
             private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
                 return new evteto.vapi.data.StructValue(VcgEntriesDefinitions.updateSpec.Value.Name);

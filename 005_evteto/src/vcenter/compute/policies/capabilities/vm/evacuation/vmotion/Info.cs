@@ -218,7 +218,7 @@ namespace evteto.vcenter.compute.policies.capabilities.vm.evacuation.vmotion {
         ///
         public T _ConvertTo<T>() where T : IStructure {
             // Conversion starts from this object rather than the held value.
-            return BindingsUtil.ConvertTo<T>(this as IStructure);
+            return BindingsUtil.ConvertTo<T>(this);
         }
 
         /// 

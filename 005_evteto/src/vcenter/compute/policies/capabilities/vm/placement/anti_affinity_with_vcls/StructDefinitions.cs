@@ -27,7 +27,7 @@ namespace evteto.vcenter.compute.policies.capabilities.vm.placement.anti_affinit
             members.Add("description", new StringType());
             // Optional, so a null provider passes. The lazy reference resolves the shared
             // managedBy definition only when first needed, not while this one is built.
-            members.Add("managed_by", new OptionalType((IType) new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vcenter.compute.policies.StructDefinitions.managedBy.Value))));
+            members.Add("managed_by", new OptionalType(new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vcenter.compute.policies.StructDefinitions.managedBy.Value))));
             // No validators are attached, so only the member types are checked.
             List<ConstraintValidator> validators = null;
             // The type name here also names every empty struct value that CreateSpec starts from.
@@ -46,7 +46,7 @@ namespace evteto.vcenter.compute.policies.capabilities.vm.placement.anti_affinit
             members.Add("description", new StringType());
             members.Add("capability", new IdType("com.evteto.vcenter.compute.policies.Capability"));
             // Optional and lazily resolved, as in the create spec.
-            members.Add("managed_by", new OptionalType((IType) new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vcenter.compute.policies.StructDefinitions.managedBy.Value))));
+            members.Add("managed_by", new OptionalType(new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vcenter.compute.policies.StructDefinitions.managedBy.Value))));
             List<ConstraintValidator> validators = null;
             return new StructType("com.evteto.vcenter.compute.policies.capabilities.vm.placement.anti_affinity_with_vcls.info", members, typeof(Info), validators, false, new List<string>());
         });
